@@ -1,0 +1,760 @@
+namespace Personal_TAX
+{
+    partial class frmCapitalGains2010
+    {
+        #region Windows Form Designer generated code
+
+        private void InitializeComponentPart3()
+        {
+            this.txt_chargegainbmidrtself_ly.Name = "txt_chargegainbmidrtself_ly";
+            this.txt_chargegainbmidrtself_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainbmidrtself_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainbmidrtself_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_chargegainbmidrtself_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_chargegainbmidrtself_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargegainbmidrtself_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainbmidrtself_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainbmidrtself_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_chargegainbmidrtself_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargegainbmidrtself_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargegainbmidrtself_ly.Properties.ReadOnly = true;
+            this.txt_chargegainbmidrtself_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargegainbmidrtself_ly.TabIndex = 1;
+            this.txt_chargegainbmidrtself_ly.TabStop = false;
+            // 
+            // txt_chargegainbhighrtself_ly
+            // 
+            this.txt_chargegainbhighrtself_ly.Location = new System.Drawing.Point(1, 60);
+            this.txt_chargegainbhighrtself_ly.Name = "txt_chargegainbhighrtself_ly";
+            this.txt_chargegainbhighrtself_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainbhighrtself_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainbhighrtself_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_chargegainbhighrtself_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_chargegainbhighrtself_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargegainbhighrtself_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainbhighrtself_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainbhighrtself_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_chargegainbhighrtself_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargegainbhighrtself_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargegainbhighrtself_ly.Properties.ReadOnly = true;
+            this.txt_chargegainbhighrtself_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargegainbhighrtself_ly.TabIndex = 1;
+            this.txt_chargegainbhighrtself_ly.TabStop = false;
+            // 
+            // txt_chargebrezoneself_ly
+            // 
+            this.txt_chargebrezoneself_ly.Location = new System.Drawing.Point(1, 259);
+            this.txt_chargebrezoneself_ly.Name = "txt_chargebrezoneself_ly";
+            this.txt_chargebrezoneself_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargebrezoneself_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargebrezoneself_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_chargebrezoneself_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_chargebrezoneself_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargebrezoneself_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargebrezoneself_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargebrezoneself_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_chargebrezoneself_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargebrezoneself_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargebrezoneself_ly.Properties.ReadOnly = true;
+            this.txt_chargebrezoneself_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargebrezoneself_ly.TabIndex = 1;
+            this.txt_chargebrezoneself_ly.TabStop = false;
+            // 
+            // txt_chargebcpoself_ly
+            // 
+            this.txt_chargebcpoself_ly.Location = new System.Drawing.Point(1, 177);
+            this.txt_chargebcpoself_ly.Name = "txt_chargebcpoself_ly";
+            this.txt_chargebcpoself_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargebcpoself_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargebcpoself_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_chargebcpoself_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_chargebcpoself_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargebcpoself_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargebcpoself_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargebcpoself_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_chargebcpoself_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargebcpoself_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargebcpoself_ly.Properties.ReadOnly = true;
+            this.txt_chargebcpoself_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargebcpoself_ly.TabIndex = 1;
+            this.txt_chargebcpoself_ly.TabStop = false;
+            // 
+            // txt_chargegainblowrtself_ly
+            // 
+            this.txt_chargegainblowrtself_ly.Location = new System.Drawing.Point(1, 133);
+            this.txt_chargegainblowrtself_ly.Name = "txt_chargegainblowrtself_ly";
+            this.txt_chargegainblowrtself_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainblowrtself_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainblowrtself_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_chargegainblowrtself_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_chargegainblowrtself_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargegainblowrtself_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainblowrtself_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainblowrtself_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_chargegainblowrtself_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargegainblowrtself_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargegainblowrtself_ly.Properties.ReadOnly = true;
+            this.txt_chargegainblowrtself_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargegainblowrtself_ly.TabIndex = 1;
+            this.txt_chargegainblowrtself_ly.TabStop = false;
+            // 
+            // label239
+            // 
+            this.label239.AutoSize = true;
+            this.label239.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label239.Location = new System.Drawing.Point(0, 1);
+            this.label239.Name = "label239";
+            this.label239.Size = new System.Drawing.Size(60, 13);
+            this.label239.TabIndex = 0;
+            this.label239.Text = "Last Year";
+            // 
+            // panelControl4
+            // 
+            this.panelControl4.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
+            this.panelControl4.Appearance.BackColor2 = System.Drawing.Color.Navy;
+            this.panelControl4.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl4.Appearance.Options.UseBackColor = true;
+            this.panelControl4.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl4.Controls.Add(this.label96);
+            this.panelControl4.Location = new System.Drawing.Point(5, 1);
+            this.panelControl4.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
+            this.panelControl4.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.panelControl4.Name = "panelControl4";
+            this.panelControl4.Size = new System.Drawing.Size(813, 24);
+            this.panelControl4.TabIndex = 197;
+            // 
+            // label96
+            // 
+            this.label96.BackColor = System.Drawing.Color.Transparent;
+            this.label96.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label96.ForeColor = System.Drawing.Color.White;
+            this.label96.Location = new System.Drawing.Point(3, 3);
+            this.label96.Name = "label96";
+            this.label96.Size = new System.Drawing.Size(647, 20);
+            this.label96.TabIndex = 93;
+            this.label96.Text = "In respect of net chargeable gains that arose in the period 1 December 2010 - 31" +
+                " December 2010";
+            // 
+            // label101
+            // 
+            this.label101.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label101.Location = new System.Drawing.Point(10, 143);
+            this.label101.Name = "label101";
+            this.label101.Size = new System.Drawing.Size(219, 27);
+            this.label101.TabIndex = 0;
+            this.label101.Text = "c) Enter amount of net gain on Foreign Life Policies to be charged at 40%";
+            // 
+            // label12
+            // 
+            this.label12.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label12.Location = new System.Drawing.Point(10, 70);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(219, 28);
+            this.label12.TabIndex = 0;
+            this.label12.Text = "a) Enter amount of net gain to be charged at 25%";
+            // 
+            // label100
+            // 
+            this.label100.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label100.Location = new System.Drawing.Point(10, 107);
+            this.label100.Name = "label100";
+            this.label100.Size = new System.Drawing.Size(219, 28);
+            this.label100.TabIndex = 0;
+            this.label100.Text = "b) Enter amount of net gain to be charged at 40% (excluding Foreign Life Policies" +
+                ")";
+            // 
+            // label53
+            // 
+            this.label53.AutoSize = true;
+            this.label53.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label53.Location = new System.Drawing.Point(10, 279);
+            this.label53.Name = "label53";
+            this.label53.Size = new System.Drawing.Size(84, 13);
+            this.label53.TabIndex = 0;
+            this.label53.Text = "Date of disposal";
+            // 
+            // label54
+            // 
+            this.label54.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label54.Location = new System.Drawing.Point(10, 299);
+            this.label54.Name = "label54";
+            this.label54.Size = new System.Drawing.Size(222, 62);
+            this.label54.TabIndex = 0;
+            this.label54.Text = "f) Enter the amount of net gain on windfall gains attributable to rezoning/releva" +
+                "nt planning decisions to be charged at 80% (S. 649B)";
+            // 
+            // label43
+            // 
+            this.label43.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label43.Location = new System.Drawing.Point(10, 217);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(223, 62);
+            this.label43.TabIndex = 0;
+            this.label43.Text = "e) Enter amount of net gain in respect of a disposal of land under Compulsory Pur" +
+                "chase Order (CPO) which has accrued in 2010 by virtue of S. 542(d)";
+            // 
+            // label99
+            // 
+            this.label99.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label99.Location = new System.Drawing.Point(10, 179);
+            this.label99.Name = "label99";
+            this.label99.Size = new System.Drawing.Size(223, 27);
+            this.label99.TabIndex = 0;
+            this.label99.Text = "d) Enter amount of net gain in respect of Venture Fund Capital to be charged at 1" +
+                "5%";
+            // 
+            // label98
+            // 
+            this.label98.AutoSize = true;
+            this.label98.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label98.Location = new System.Drawing.Point(614, 29);
+            this.label98.Name = "label98";
+            this.label98.Size = new System.Drawing.Size(48, 13);
+            this.label98.TabIndex = 0;
+            this.label98.Text = "Spouse";
+            // 
+            // label97
+            // 
+            this.label97.AutoSize = true;
+            this.label97.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label97.Location = new System.Drawing.Point(357, 29);
+            this.label97.Name = "label97";
+            this.label97.Size = new System.Drawing.Size(28, 13);
+            this.label97.TabIndex = 0;
+            this.label97.Text = "Self";
+            // 
+            // pnl_NetChargeableGain1stJan
+            // 
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.panel18);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.panel11);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.panel10);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.panel9);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.panel8);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.panel7);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.panelControl3);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.label33);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.label37);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.label88);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.label36);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.label22);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.label38);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.label87);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.label86);
+            this.pnl_NetChargeableGain1stJan.Controls.Add(this.label85);
+            this.pnl_NetChargeableGain1stJan.Location = new System.Drawing.Point(6, 1252);
+            this.pnl_NetChargeableGain1stJan.Name = "pnl_NetChargeableGain1stJan";
+            this.pnl_NetChargeableGain1stJan.Size = new System.Drawing.Size(763, 371);
+            this.pnl_NetChargeableGain1stJan.TabIndex = 203;
+            this.pnl_NetChargeableGain1stJan.Visible = false;
+            // 
+            // panel18
+            // 
+            this.panel18.Controls.Add(this.label34);
+            this.panel18.Controls.Add(this.label41);
+            this.panel18.Controls.Add(this.label227);
+            this.panel18.Controls.Add(this.label39);
+            this.panel18.Controls.Add(this.label26);
+            this.panel18.Controls.Add(this.label226);
+            this.panel18.Location = new System.Drawing.Point(235, 67);
+            this.panel18.Name = "panel18";
+            this.panel18.Size = new System.Drawing.Size(15, 263);
+            this.panel18.TabIndex = 203;
+            // 
+            // label34
+            // 
+            this.label34.AutoSize = true;
+            this.label34.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label34.ForeColor = System.Drawing.Color.Green;
+            this.label34.Location = new System.Drawing.Point(3, 5);
+            this.label34.Name = "label34";
+            this.label34.Size = new System.Drawing.Size(14, 13);
+            this.label34.TabIndex = 0;
+            this.label34.Text = "€";
+            // 
+            // label41
+            // 
+            this.label41.AutoSize = true;
+            this.label41.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label41.ForeColor = System.Drawing.Color.Green;
+            this.label41.Location = new System.Drawing.Point(3, 76);
+            this.label41.Name = "label41";
+            this.label41.Size = new System.Drawing.Size(14, 13);
+            this.label41.TabIndex = 0;
+            this.label41.Text = "€";
+            // 
+            // label227
+            // 
+            this.label227.AutoSize = true;
+            this.label227.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label227.ForeColor = System.Drawing.Color.Green;
+            this.label227.Location = new System.Drawing.Point(3, 42);
+            this.label227.Name = "label227";
+            this.label227.Size = new System.Drawing.Size(14, 13);
+            this.label227.TabIndex = 0;
+            this.label227.Text = "€";
+            // 
+            // label39
+            // 
+            this.label39.AutoSize = true;
+            this.label39.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label39.ForeColor = System.Drawing.Color.Green;
+            this.label39.Location = new System.Drawing.Point(3, 243);
+            this.label39.Name = "label39";
+            this.label39.Size = new System.Drawing.Size(14, 13);
+            this.label39.TabIndex = 0;
+            this.label39.Text = "€";
+            // 
+            // label26
+            // 
+            this.label26.AutoSize = true;
+            this.label26.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label26.ForeColor = System.Drawing.Color.Green;
+            this.label26.Location = new System.Drawing.Point(3, 153);
+            this.label26.Name = "label26";
+            this.label26.Size = new System.Drawing.Size(14, 13);
+            this.label26.TabIndex = 0;
+            this.label26.Text = "€";
+            // 
+            // label226
+            // 
+            this.label226.AutoSize = true;
+            this.label226.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label226.ForeColor = System.Drawing.Color.Green;
+            this.label226.Location = new System.Drawing.Point(3, 109);
+            this.label226.Name = "label226";
+            this.label226.Size = new System.Drawing.Size(14, 13);
+            this.label226.TabIndex = 0;
+            this.label226.Text = "€";
+            // 
+            // panel11
+            // 
+            this.panel11.Controls.Add(this.label35);
+            this.panel11.Controls.Add(this.label42);
+            this.panel11.Controls.Add(this.label224);
+            this.panel11.Controls.Add(this.label40);
+            this.panel11.Controls.Add(this.label24);
+            this.panel11.Controls.Add(this.label223);
+            this.panel11.Location = new System.Drawing.Point(503, 66);
+            this.panel11.Name = "panel11";
+            this.panel11.Size = new System.Drawing.Size(17, 263);
+            this.panel11.TabIndex = 202;
+            // 
+            // label35
+            // 
+            this.label35.AutoSize = true;
+            this.label35.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label35.ForeColor = System.Drawing.Color.Green;
+            this.label35.Location = new System.Drawing.Point(1, 4);
+            this.label35.Name = "label35";
+            this.label35.Size = new System.Drawing.Size(14, 13);
+            this.label35.TabIndex = 0;
+            this.label35.Text = "€";
+            // 
+            // label42
+            // 
+            this.label42.AutoSize = true;
+            this.label42.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label42.ForeColor = System.Drawing.Color.Green;
+            this.label42.Location = new System.Drawing.Point(2, 77);
+            this.label42.Name = "label42";
+            this.label42.Size = new System.Drawing.Size(14, 13);
+            this.label42.TabIndex = 0;
+            this.label42.Text = "€";
+            // 
+            // label224
+            // 
+            this.label224.AutoSize = true;
+            this.label224.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label224.ForeColor = System.Drawing.Color.Green;
+            this.label224.Location = new System.Drawing.Point(2, 44);
+            this.label224.Name = "label224";
+            this.label224.Size = new System.Drawing.Size(14, 13);
+            this.label224.TabIndex = 0;
+            this.label224.Text = "€";
+            // 
+            // label40
+            // 
+            this.label40.AutoSize = true;
+            this.label40.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label40.ForeColor = System.Drawing.Color.Green;
+            this.label40.Location = new System.Drawing.Point(1, 244);
+            this.label40.Name = "label40";
+            this.label40.Size = new System.Drawing.Size(14, 13);
+            this.label40.TabIndex = 0;
+            this.label40.Text = "€";
+            // 
+            // label24
+            // 
+            this.label24.AutoSize = true;
+            this.label24.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label24.ForeColor = System.Drawing.Color.Green;
+            this.label24.Location = new System.Drawing.Point(2, 154);
+            this.label24.Name = "label24";
+            this.label24.Size = new System.Drawing.Size(14, 13);
+            this.label24.TabIndex = 0;
+            this.label24.Text = "€";
+            // 
+            // label223
+            // 
+            this.label223.AutoSize = true;
+            this.label223.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label223.ForeColor = System.Drawing.Color.Green;
+            this.label223.Location = new System.Drawing.Point(2, 111);
+            this.label223.Name = "label223";
+            this.label223.Size = new System.Drawing.Size(14, 13);
+            this.label223.TabIndex = 0;
+            this.label223.Text = "€";
+            // 
+            // panel10
+            // 
+            this.panel10.Controls.Add(this.dt_chargeacpodatedisposalspouse_cy);
+            this.panel10.Controls.Add(this.txt_chargegainamidrtspouse_cy);
+            this.panel10.Controls.Add(this.txt_foreignlifeaspouse_cy);
+            this.panel10.Controls.Add(this.txt_chargegainahighrtspouse_cy);
+            this.panel10.Controls.Add(this.txt_chargearezonespouse_cy);
+            this.panel10.Controls.Add(this.txt_chargeacpospouse_cy);
+            this.panel10.Controls.Add(this.txt_chargegainalowrtspouse_cy);
+            this.panel10.Controls.Add(this.label230);
+            this.panel10.Location = new System.Drawing.Point(643, 43);
+            this.panel10.Name = "panel10";
+            this.panel10.Size = new System.Drawing.Size(117, 288);
+            this.panel10.TabIndex = 201;
+            // 
+            // dt_chargeacpodatedisposalspouse_cy
+            // 
+            this.dt_chargeacpodatedisposalspouse_cy.EditValue = new System.DateTime(2005, 9, 30, 0, 0, 0, 0);
+            this.dt_chargeacpodatedisposalspouse_cy.Location = new System.Drawing.Point(3, 234);
+            this.dt_chargeacpodatedisposalspouse_cy.Name = "dt_chargeacpodatedisposalspouse_cy";
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.EditFormat.FormatString = "dd/MM/yyyy";
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.Mask.EditMask = "(0?[1-9]|[12]\\d|30|31)/(0?[1-9]|10|11|12)/\\d{2}\\d{2}?";
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.Mask.PlaceHolder = ' ';
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.MaxValue = new System.DateTime(9999, 12, 31, 0, 0, 0, 0);
+            this.dt_chargeacpodatedisposalspouse_cy.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.dt_chargeacpodatedisposalspouse_cy.Size = new System.Drawing.Size(112, 20);
+            this.dt_chargeacpodatedisposalspouse_cy.TabIndex = 13;
+            // 
+            // txt_chargegainamidrtspouse_cy
+            // 
+            this.txt_chargegainamidrtspouse_cy.Location = new System.Drawing.Point(3, 25);
+            this.txt_chargegainamidrtspouse_cy.Name = "txt_chargegainamidrtspouse_cy";
+            this.txt_chargegainamidrtspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainamidrtspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainamidrtspouse_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_chargegainamidrtspouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainamidrtspouse_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_chargegainamidrtspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainamidrtspouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_chargegainamidrtspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargegainamidrtspouse_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_chargegainamidrtspouse_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargegainamidrtspouse_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargegainamidrtspouse_cy.TabIndex = 8;
+            this.txt_chargegainamidrtspouse_cy.Leave += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_Leave);
+            this.txt_chargegainamidrtspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+            this.txt_chargegainamidrtspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_chargegainamidrtspouse_cy.TextChanged += new System.EventHandler(this.txt_chargegainahighrtspouse_cy_TextChanged);
+            // 
+            // txt_foreignlifeaspouse_cy
+            // 
+            this.txt_foreignlifeaspouse_cy.Location = new System.Drawing.Point(3, 97);
+            this.txt_foreignlifeaspouse_cy.Name = "txt_foreignlifeaspouse_cy";
+            this.txt_foreignlifeaspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_foreignlifeaspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_foreignlifeaspouse_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_foreignlifeaspouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_foreignlifeaspouse_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_foreignlifeaspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_foreignlifeaspouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_foreignlifeaspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_foreignlifeaspouse_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_foreignlifeaspouse_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_foreignlifeaspouse_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_foreignlifeaspouse_cy.TabIndex = 10;
+            this.txt_foreignlifeaspouse_cy.Leave += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_Leave);
+            this.txt_foreignlifeaspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+            this.txt_foreignlifeaspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_foreignlifeaspouse_cy.TextChanged += new System.EventHandler(this.txt_foreignlifeaspouse_cy_TextChanged);
+            // 
+            // txt_chargegainahighrtspouse_cy
+            // 
+            this.txt_chargegainahighrtspouse_cy.Location = new System.Drawing.Point(3, 64);
+            this.txt_chargegainahighrtspouse_cy.Name = "txt_chargegainahighrtspouse_cy";
+            this.txt_chargegainahighrtspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainahighrtspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainahighrtspouse_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_chargegainahighrtspouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainahighrtspouse_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_chargegainahighrtspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainahighrtspouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_chargegainahighrtspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargegainahighrtspouse_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_chargegainahighrtspouse_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargegainahighrtspouse_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargegainahighrtspouse_cy.TabIndex = 9;
+            this.txt_chargegainahighrtspouse_cy.Leave += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_Leave);
+            this.txt_chargegainahighrtspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+            this.txt_chargegainahighrtspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_chargegainahighrtspouse_cy.TextChanged += new System.EventHandler(this.txt_chargegainahighrtspouse_cy_TextChanged);
+            // 
+            // txt_chargearezonespouse_cy
+            // 
+            this.txt_chargearezonespouse_cy.Location = new System.Drawing.Point(3, 264);
+            this.txt_chargearezonespouse_cy.Name = "txt_chargearezonespouse_cy";
+            this.txt_chargearezonespouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargearezonespouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargearezonespouse_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_chargearezonespouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargearezonespouse_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_chargearezonespouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargearezonespouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_chargearezonespouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargearezonespouse_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_chargearezonespouse_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargearezonespouse_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargearezonespouse_cy.TabIndex = 14;
+            this.txt_chargearezonespouse_cy.Leave += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_Leave);
+            this.txt_chargearezonespouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+            this.txt_chargearezonespouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_chargearezonespouse_cy.TextChanged += new System.EventHandler(this.txt_chargegainalowrtspouse_cy_TextChanged);
+            // 
+            // txt_chargeacpospouse_cy
+            // 
+            this.txt_chargeacpospouse_cy.Location = new System.Drawing.Point(3, 174);
+            this.txt_chargeacpospouse_cy.Name = "txt_chargeacpospouse_cy";
+            this.txt_chargeacpospouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargeacpospouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargeacpospouse_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_chargeacpospouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargeacpospouse_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_chargeacpospouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargeacpospouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_chargeacpospouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargeacpospouse_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_chargeacpospouse_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargeacpospouse_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargeacpospouse_cy.TabIndex = 12;
+            this.txt_chargeacpospouse_cy.Leave += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_Leave);
+            this.txt_chargeacpospouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+            this.txt_chargeacpospouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_chargeacpospouse_cy.TextChanged += new System.EventHandler(this.txt_chargegainalowrtspouse_cy_TextChanged);
+            // 
+            // txt_chargegainalowrtspouse_cy
+            // 
+            this.txt_chargegainalowrtspouse_cy.Location = new System.Drawing.Point(3, 131);
+            this.txt_chargegainalowrtspouse_cy.Name = "txt_chargegainalowrtspouse_cy";
+            this.txt_chargegainalowrtspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainalowrtspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainalowrtspouse_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_chargegainalowrtspouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainalowrtspouse_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_chargegainalowrtspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainalowrtspouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_chargegainalowrtspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargegainalowrtspouse_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_chargegainalowrtspouse_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargegainalowrtspouse_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargegainalowrtspouse_cy.TabIndex = 11;
+            this.txt_chargegainalowrtspouse_cy.Leave += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_Leave);
+            this.txt_chargegainalowrtspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+            this.txt_chargegainalowrtspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_chargegainalowrtspouse_cy.TextChanged += new System.EventHandler(this.txt_chargegainalowrtspouse_cy_TextChanged);
+            // 
+            // label230
+            // 
+            this.label230.AutoSize = true;
+            this.label230.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label230.Location = new System.Drawing.Point(0, 6);
+            this.label230.Name = "label230";
+            this.label230.Size = new System.Drawing.Size(79, 13);
+            this.label230.TabIndex = 0;
+            this.label230.Text = "Current Year";
+            // 
+            // panel9
+            // 
+            this.panel9.Controls.Add(this.dt_chargeacpodatedisposalspouse_ly);
+            this.panel9.Controls.Add(this.txt_chargegainamidrtspouse_ly);
+            this.panel9.Controls.Add(this.txt_foreignlifeaspouse_ly);
+            this.panel9.Controls.Add(this.txt_chargegainahighrtspouse_ly);
+            this.panel9.Controls.Add(this.txt_chargearezonespouse_ly);
+            this.panel9.Controls.Add(this.txt_chargeacpospouse_ly);
+            this.panel9.Controls.Add(this.txt_chargegainalowrtspouse_ly);
+            this.panel9.Controls.Add(this.label229);
+            this.panel9.Location = new System.Drawing.Point(519, 45);
+            this.panel9.Name = "panel9";
+            this.panel9.Size = new System.Drawing.Size(116, 286);
+            this.panel9.TabIndex = 200;
+            // 
+            // dt_chargeacpodatedisposalspouse_ly
+            // 
+            this.dt_chargeacpodatedisposalspouse_ly.EditValue = null;
+            this.dt_chargeacpodatedisposalspouse_ly.Location = new System.Drawing.Point(2, 232);
+            this.dt_chargeacpodatedisposalspouse_ly.Name = "dt_chargeacpodatedisposalspouse_ly";
+            this.dt_chargeacpodatedisposalspouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.dt_chargeacpodatedisposalspouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.dt_chargeacpodatedisposalspouse_ly.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.dt_chargeacpodatedisposalspouse_ly.Properties.ReadOnly = true;
+            this.dt_chargeacpodatedisposalspouse_ly.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.dt_chargeacpodatedisposalspouse_ly.Size = new System.Drawing.Size(112, 20);
+            this.dt_chargeacpodatedisposalspouse_ly.TabIndex = 204;
+            this.dt_chargeacpodatedisposalspouse_ly.TabStop = false;
+            // 
+            // txt_chargegainamidrtspouse_ly
+            // 
+            this.txt_chargegainamidrtspouse_ly.Location = new System.Drawing.Point(2, 23);
+            this.txt_chargegainamidrtspouse_ly.Name = "txt_chargegainamidrtspouse_ly";
+            this.txt_chargegainamidrtspouse_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainamidrtspouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainamidrtspouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_chargegainamidrtspouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_chargegainamidrtspouse_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargegainamidrtspouse_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainamidrtspouse_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargegainamidrtspouse_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainamidrtspouse_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_chargegainamidrtspouse_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargegainamidrtspouse_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargegainamidrtspouse_ly.Properties.ReadOnly = true;
+            this.txt_chargegainamidrtspouse_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargegainamidrtspouse_ly.TabIndex = 1;
+            this.txt_chargegainamidrtspouse_ly.TabStop = false;
+            // 
+            // txt_foreignlifeaspouse_ly
+            // 
+            this.txt_foreignlifeaspouse_ly.Location = new System.Drawing.Point(2, 95);
+            this.txt_foreignlifeaspouse_ly.Name = "txt_foreignlifeaspouse_ly";
+            this.txt_foreignlifeaspouse_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_foreignlifeaspouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_foreignlifeaspouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_foreignlifeaspouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_foreignlifeaspouse_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_foreignlifeaspouse_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_foreignlifeaspouse_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_foreignlifeaspouse_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_foreignlifeaspouse_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_foreignlifeaspouse_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_foreignlifeaspouse_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_foreignlifeaspouse_ly.Properties.ReadOnly = true;
+            this.txt_foreignlifeaspouse_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_foreignlifeaspouse_ly.TabIndex = 1;
+            this.txt_foreignlifeaspouse_ly.TabStop = false;
+            // 
+            // txt_chargegainahighrtspouse_ly
+            // 
+            this.txt_chargegainahighrtspouse_ly.Location = new System.Drawing.Point(2, 62);
+            this.txt_chargegainahighrtspouse_ly.Name = "txt_chargegainahighrtspouse_ly";
+            this.txt_chargegainahighrtspouse_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainahighrtspouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainahighrtspouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_chargegainahighrtspouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_chargegainahighrtspouse_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargegainahighrtspouse_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainahighrtspouse_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargegainahighrtspouse_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainahighrtspouse_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_chargegainahighrtspouse_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargegainahighrtspouse_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargegainahighrtspouse_ly.Properties.ReadOnly = true;
+            this.txt_chargegainahighrtspouse_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargegainahighrtspouse_ly.TabIndex = 1;
+            this.txt_chargegainahighrtspouse_ly.TabStop = false;
+            // 
+            // txt_chargearezonespouse_ly
+            // 
+            this.txt_chargearezonespouse_ly.Location = new System.Drawing.Point(2, 262);
+            this.txt_chargearezonespouse_ly.Name = "txt_chargearezonespouse_ly";
+            this.txt_chargearezonespouse_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargearezonespouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargearezonespouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_chargearezonespouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_chargearezonespouse_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargearezonespouse_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargearezonespouse_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargearezonespouse_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargearezonespouse_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_chargearezonespouse_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargearezonespouse_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargearezonespouse_ly.Properties.ReadOnly = true;
+            this.txt_chargearezonespouse_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargearezonespouse_ly.TabIndex = 1;
+            this.txt_chargearezonespouse_ly.TabStop = false;
+            // 
+            // txt_chargeacpospouse_ly
+            // 
+            this.txt_chargeacpospouse_ly.Location = new System.Drawing.Point(2, 172);
+            this.txt_chargeacpospouse_ly.Name = "txt_chargeacpospouse_ly";
+            this.txt_chargeacpospouse_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargeacpospouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargeacpospouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_chargeacpospouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_chargeacpospouse_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargeacpospouse_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargeacpospouse_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargeacpospouse_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargeacpospouse_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_chargeacpospouse_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargeacpospouse_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargeacpospouse_ly.Properties.ReadOnly = true;
+            this.txt_chargeacpospouse_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargeacpospouse_ly.TabIndex = 1;
+            this.txt_chargeacpospouse_ly.TabStop = false;
+            // 
+            // txt_chargegainalowrtspouse_ly
+            // 
+            this.txt_chargegainalowrtspouse_ly.Location = new System.Drawing.Point(2, 129);
+            this.txt_chargegainalowrtspouse_ly.Name = "txt_chargegainalowrtspouse_ly";
+            this.txt_chargegainalowrtspouse_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainalowrtspouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainalowrtspouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_chargegainalowrtspouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_chargegainalowrtspouse_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargegainalowrtspouse_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainalowrtspouse_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_chargegainalowrtspouse_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_chargegainalowrtspouse_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_chargegainalowrtspouse_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargegainalowrtspouse_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargegainalowrtspouse_ly.Properties.ReadOnly = true;
+            this.txt_chargegainalowrtspouse_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargegainalowrtspouse_ly.TabIndex = 1;
+            this.txt_chargegainalowrtspouse_ly.TabStop = false;
+            // 
+            // label229
+            // 
+            this.label229.AutoSize = true;
+            this.label229.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label229.Location = new System.Drawing.Point(1, 4);
+            this.label229.Name = "label229";
+            this.label229.Size = new System.Drawing.Size(60, 13);
+            this.label229.TabIndex = 0;
+            this.label229.Text = "Last Year";
+            // 
+            // panel8
+            // 
+            this.panel8.Controls.Add(this.dt_chargeacpodatedisposalself_cy);
+            this.panel8.Controls.Add(this.txt_chargegainamidrtself_cy);
+            this.panel8.Controls.Add(this.txt_foreignlifeaself_cy);
+            this.panel8.Controls.Add(this.txt_chargegainahighrtself_cy);
+            this.panel8.Controls.Add(this.txt_chargearezoneself_cy);
+            this.panel8.Controls.Add(this.txt_chargeacpoself_cy);
+            this.panel8.Controls.Add(this.txt_chargegainalowrtself_cy);
+            this.panel8.Controls.Add(this.label232);
+            this.panel8.Location = new System.Drawing.Point(373, 46);
+            this.panel8.Name = "panel8";
+            this.panel8.Size = new System.Drawing.Size(117, 284);
+            this.panel8.TabIndex = 199;
+        }
+
+        #endregion
+    }
+}

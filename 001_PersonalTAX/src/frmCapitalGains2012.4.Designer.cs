@@ -1,0 +1,734 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+
+namespace Personal_TAX
+{
+    public partial class frmCapitalGains2012 : frm_Master
+    {
+        private void InitializeComponentPart9()
+        {
+            panel1.Controls.Add(this.txt_commercial_ly);
+            panel1.Controls.Add(this.txt_foreignlife_ly);
+            panel1.Controls.Add(this.txt_developmentland_ly);
+            panel1.Controls.Add(this.txt_agricultural_ly);
+            this.panel1.Location = new System.Drawing.Point(193, 106);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(59, 247);
+            this.panel1.TabIndex = 212;
+            //---------------------------------------------------------------------------
+            // TextEdit txt_sharesexchanged_ly
+            //---------------------------------------------------------------------------
+            this.txt_sharesexchanged_ly.Location = new System.Drawing.Point(2, 167);
+            this.txt_sharesexchanged_ly.Name = "txt_sharesexchanged_ly";
+            this.txt_sharesexchanged_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_sharesexchanged_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_sharesexchanged_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_sharesexchanged_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_sharesexchanged_ly.Properties.ReadOnly = true;
+            this.txt_sharesexchanged_ly.Size = new System.Drawing.Size(55, 20);
+            this.txt_sharesexchanged_ly.TabIndex = 1;
+            this.txt_sharesexchanged_ly.TabStop = false;
+            //---------------------------------------------------------------------------
+            // TextEdit txt_offshorefundshighrt_ly
+            //---------------------------------------------------------------------------
+            this.txt_offshorefundshighrt_ly.Location = new System.Drawing.Point(2, 78);
+            this.txt_offshorefundshighrt_ly.Name = "txt_offshorefundshighrt_ly";
+            this.txt_offshorefundshighrt_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_offshorefundshighrt_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_offshorefundshighrt_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_offshorefundshighrt_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_offshorefundshighrt_ly.Properties.ReadOnly = true;
+            this.txt_offshorefundshighrt_ly.Size = new System.Drawing.Size(55, 20);
+            this.txt_offshorefundshighrt_ly.TabIndex = 1;
+            this.txt_offshorefundshighrt_ly.TabStop = false;
+            //---------------------------------------------------------------------------
+            // TextEdit txt_otherassets_ly
+            //---------------------------------------------------------------------------
+            this.txt_otherassets_ly.Location = new System.Drawing.Point(2, 224);
+            this.txt_otherassets_ly.Name = "txt_otherassets_ly";
+            this.txt_otherassets_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_otherassets_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_otherassets_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_otherassets_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_otherassets_ly.Properties.ReadOnly = true;
+            this.txt_otherassets_ly.Size = new System.Drawing.Size(55, 20);
+            this.txt_otherassets_ly.TabIndex = 1;
+            this.txt_otherassets_ly.TabStop = false;
+            //---------------------------------------------------------------------------
+            // TextEdit txt_residential_ly
+            //---------------------------------------------------------------------------
+            this.txt_residential_ly.Location = new System.Drawing.Point(2, 136);
+            this.txt_residential_ly.Name = "txt_residential_ly";
+            this.txt_residential_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_residential_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_residential_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_residential_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_residential_ly.Properties.ReadOnly = true;
+            this.txt_residential_ly.Size = new System.Drawing.Size(55, 20);
+            this.txt_residential_ly.TabIndex = 1;
+            this.txt_residential_ly.TabStop = false;
+            //---------------------------------------------------------------------------
+            // TextEdit txt_commercial_ly
+            //---------------------------------------------------------------------------
+            this.txt_commercial_ly.Location = new System.Drawing.Point(2, 113);
+            this.txt_commercial_ly.Name = "txt_commercial_ly";
+            this.txt_commercial_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_commercial_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_commercial_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_commercial_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_commercial_ly.Properties.ReadOnly = true;
+            this.txt_commercial_ly.Size = new System.Drawing.Size(55, 20);
+            this.txt_commercial_ly.TabIndex = 1;
+            this.txt_commercial_ly.TabStop = false;
+            //---------------------------------------------------------------------------
+            // TextEdit txt_foreignlife_ly
+            //---------------------------------------------------------------------------
+            this.txt_foreignlife_ly.Location = new System.Drawing.Point(2, 44);
+            this.txt_foreignlife_ly.Name = "txt_foreignlife_ly";
+            this.txt_foreignlife_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_foreignlife_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_foreignlife_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_foreignlife_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_foreignlife_ly.Properties.ReadOnly = true;
+            this.txt_foreignlife_ly.Size = new System.Drawing.Size(55, 20);
+            this.txt_foreignlife_ly.TabIndex = 1;
+            this.txt_foreignlife_ly.TabStop = false;
+            //---------------------------------------------------------------------------
+            // TextEdit txt_developmentland_ly
+            //---------------------------------------------------------------------------
+            this.txt_developmentland_ly.Location = new System.Drawing.Point(2, 23);
+            this.txt_developmentland_ly.Name = "txt_developmentland_ly";
+            this.txt_developmentland_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_developmentland_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_developmentland_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_developmentland_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_developmentland_ly.Properties.ReadOnly = true;
+            this.txt_developmentland_ly.Size = new System.Drawing.Size(55, 20);
+            this.txt_developmentland_ly.TabIndex = 1;
+            this.txt_developmentland_ly.TabStop = false;
+            //---------------------------------------------------------------------------
+            // TextEdit txt_agricultural_ly
+            //---------------------------------------------------------------------------
+            this.txt_agricultural_ly.Location = new System.Drawing.Point(2, 2);
+            this.txt_agricultural_ly.Name = "txt_agricultural_ly";
+            this.txt_agricultural_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_agricultural_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_agricultural_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_agricultural_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_agricultural_ly.Properties.ReadOnly = true;
+            this.txt_agricultural_ly.Size = new System.Drawing.Size(55, 20);
+            this.txt_agricultural_ly.TabIndex = 1;
+            this.txt_agricultural_ly.TabStop = false;
+            //---------------------------------------------------------------------------
+            // PanelControl panelControl5
+            //---------------------------------------------------------------------------
+            this.panelControl5.Appearance.BackColor = Color.LightSkyBlue;
+            this.panelControl5.Appearance.BackColor2 = Color.Navy;
+            this.panelControl5.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl5.Appearance.Options.UseBackColor = true;
+            this.panelControl5.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl5.Controls.Add(this.label108);
+            this.panelControl5.Location = new System.Drawing.Point(5, 3);
+            this.panelControl5.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
+            this.panelControl5.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.panelControl5.Name = "panelControl5";
+            this.panelControl5.Size = new System.Drawing.Size(816, 24);
+            this.panelControl5.TabIndex = 198;
+            //---------------------------------------------------------------------------
+            // Label label108
+            //---------------------------------------------------------------------------
+            this.label108.BackColor = Color.Transparent;
+            this.label108.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label108.ForeColor = Color.White;
+            this.label108.Location = new System.Drawing.Point(3, 3);
+            this.label108.Name = "label108";
+            this.label108.Size = new System.Drawing.Size(178, 20);
+            this.label108.TabIndex = 93;
+            this.label108.Text = "Details of Assets";
+            //---------------------------------------------------------------------------
+            // Label label23
+            //---------------------------------------------------------------------------
+            this.label23.AutoSize = true;
+            this.label23.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label23.Location = new System.Drawing.Point(10, 337);
+            this.label23.Name = "label23";
+            this.label23.Size = new System.Drawing.Size(70, 13);
+            this.label23.TabIndex = 0;
+            this.label23.Text = "Other Assets";
+            //---------------------------------------------------------------------------
+            // CheckEdit chk_mktacqspouse
+            //---------------------------------------------------------------------------
+            this.chk_mktacqspouse.Location = new System.Drawing.Point(300, 498);
+            this.chk_mktacqspouse.Name = "chk_mktacqspouse";
+            this.chk_mktacqspouse.Properties.Caption = "";
+            this.chk_mktacqspouse.Size = new System.Drawing.Size(26, 19);
+            this.chk_mktacqspouse.TabIndex = 28;
+            this.chk_mktacqspouse.TextChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_mktacqspouse.CheckedChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            //---------------------------------------------------------------------------
+            // CheckEdit chk_orgacqspouse
+            //---------------------------------------------------------------------------
+            this.chk_orgacqspouse.Location = new System.Drawing.Point(300, 451);
+            this.chk_orgacqspouse.Name = "chk_orgacqspouse";
+            this.chk_orgacqspouse.Properties.Caption = "";
+            this.chk_orgacqspouse.Size = new System.Drawing.Size(26, 19);
+            this.chk_orgacqspouse.TabIndex = 26;
+            this.chk_orgacqspouse.TextChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_orgacqspouse.CheckedChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            //---------------------------------------------------------------------------
+            // CheckEdit chk_disposalconnectpartiesspouse
+            //---------------------------------------------------------------------------
+            this.chk_disposalconnectpartiesspouse.Location = new System.Drawing.Point(300, 417);
+            this.chk_disposalconnectpartiesspouse.Name = "chk_disposalconnectpartiesspouse";
+            this.chk_disposalconnectpartiesspouse.Properties.Caption = "";
+            this.chk_disposalconnectpartiesspouse.Size = new System.Drawing.Size(26, 19);
+            this.chk_disposalconnectpartiesspouse.TabIndex = 24;
+            this.chk_disposalconnectpartiesspouse.TextChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_disposalconnectpartiesspouse.CheckedChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            //---------------------------------------------------------------------------
+            // CheckEdit chk_mktacqself
+            //---------------------------------------------------------------------------
+            this.chk_mktacqself.Location = new System.Drawing.Point(234, 498);
+            this.chk_mktacqself.Name = "chk_mktacqself";
+            this.chk_mktacqself.Properties.Caption = "";
+            this.chk_mktacqself.Size = new System.Drawing.Size(26, 19);
+            this.chk_mktacqself.TabIndex = 27;
+            this.chk_mktacqself.TextChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_mktacqself.CheckedChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            //---------------------------------------------------------------------------
+            // CheckEdit chk_orgacqself
+            //---------------------------------------------------------------------------
+            this.chk_orgacqself.Location = new System.Drawing.Point(234, 451);
+            this.chk_orgacqself.Name = "chk_orgacqself";
+            this.chk_orgacqself.Properties.Caption = "";
+            this.chk_orgacqself.Size = new System.Drawing.Size(26, 19);
+            this.chk_orgacqself.TabIndex = 25;
+            this.chk_orgacqself.TextChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_orgacqself.CheckedChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            //---------------------------------------------------------------------------
+            // CheckEdit chk_disposalconnectpartiesself
+            //---------------------------------------------------------------------------
+            this.chk_disposalconnectpartiesself.Location = new System.Drawing.Point(234, 417);
+            this.chk_disposalconnectpartiesself.Name = "chk_disposalconnectpartiesself";
+            this.chk_disposalconnectpartiesself.Properties.Caption = "";
+            this.chk_disposalconnectpartiesself.Size = new System.Drawing.Size(26, 19);
+            this.chk_disposalconnectpartiesself.TabIndex = 23;
+            this.chk_disposalconnectpartiesself.TextChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_disposalconnectpartiesself.CheckedChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            //---------------------------------------------------------------------------
+            // Label label29
+            //---------------------------------------------------------------------------
+            this.label29.AutoSize = true;
+            this.label29.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label29.Location = new System.Drawing.Point(299, 390);
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.Size(48, 13);
+            this.label29.TabIndex = 0;
+            this.label29.Text = "Spouse";
+            //---------------------------------------------------------------------------
+            // Label label28
+            //---------------------------------------------------------------------------
+            this.label28.AutoSize = true;
+            this.label28.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label28.Location = new System.Drawing.Point(232, 390);
+            this.label28.Name = "label28";
+            this.label28.Size = new System.Drawing.Size(28, 13);
+            this.label28.TabIndex = 0;
+            this.label28.Text = "Self";
+            //---------------------------------------------------------------------------
+            // Label label32
+            //---------------------------------------------------------------------------
+            this.label32.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label32.Location = new System.Drawing.Point(10, 492);
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.Size(214, 42);
+            this.label32.TabIndex = 0;
+            this.label32.Text = "- If the market value has been substituted for the cost of acquisition of any asse" +
+    "ts disposed of";
+            //---------------------------------------------------------------------------
+            // Label label31
+            //---------------------------------------------------------------------------
+            this.label31.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label31.Location = new System.Drawing.Point(10, 446);
+            this.label31.Name = "label31";
+            this.label31.Size = new System.Drawing.Size(214, 42);
+            this.label31.TabIndex = 0;
+            this.label31.Text = "- If any of the original acquisitions were between connected parties or otherwise " +
+    "not at arms length";
+            //---------------------------------------------------------------------------
+            // Label label30
+            //---------------------------------------------------------------------------
+            this.label30.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label30.Location = new System.Drawing.Point(10, 412);
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.Size(214, 30);
+            this.label30.TabIndex = 0;
+            this.label30.Text = "- If any disposal was between connected parties or otherwise not at arms length";
+            //---------------------------------------------------------------------------
+            // Label label27
+            //---------------------------------------------------------------------------
+            this.label27.AutoSize = true;
+            this.label27.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label27.Location = new System.Drawing.Point(10, 389);
+            this.label27.Name = "label27";
+            this.label27.Size = new System.Drawing.Size(165, 13);
+            this.label27.TabIndex = 0;
+            this.label27.Text = "Tick the box(es) to indicate:";
+            //---------------------------------------------------------------------------
+            // Label label25
+            //---------------------------------------------------------------------------
+            this.label25.AutoSize = true;
+            this.label25.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label25.Location = new System.Drawing.Point(10, 363);
+            this.label25.Name = "label25";
+            this.label25.Size = new System.Drawing.Size(190, 13);
+            this.label25.TabIndex = 0;
+            this.label25.Text = "Total Consideration on Disposals";
+            //---------------------------------------------------------------------------
+            // Label label2
+            //---------------------------------------------------------------------------
+            this.label2.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label2.Location = new System.Drawing.Point(191, 34);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(96, 13);
+            this.label2.TabIndex = 0;
+            this.label2.Text = "No. of Disposals";
+            //---------------------------------------------------------------------------
+            // Label label18
+            //---------------------------------------------------------------------------
+            this.label18.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label18.Location = new System.Drawing.Point(10, 302);
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.Size(172, 31);
+            this.label18.TabIndex = 0;
+            this.label18.Text = "Venture Fund Gains (S.541C(2)(a))";
+            //---------------------------------------------------------------------------
+            // Label label21
+            //---------------------------------------------------------------------------
+            this.label21.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label21.Location = new System.Drawing.Point(10, 269);
+            this.label21.Name = "label21";
+            this.label21.Size = new System.Drawing.Size(172, 31);
+            this.label21.TabIndex = 0;
+            this.label21.Text = "Shares or Securities exchanged (S.913(5))";
+            //---------------------------------------------------------------------------
+            // Label label19
+            //---------------------------------------------------------------------------
+            this.label19.AutoSize = true;
+            this.label19.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label19.Location = new System.Drawing.Point(10, 245);
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.Size(104, 13);
+            this.label19.TabIndex = 0;
+            this.label19.Text = "Residential Premises";
+            //---------------------------------------------------------------------------
+            // Label label15
+            //---------------------------------------------------------------------------
+            this.label15.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label15.Location = new System.Drawing.Point(10, 186);
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.Size(165, 31);
+            this.label15.TabIndex = 0;
+            this.label15.Text = "Offshore Funds (S. 747A) chargeable at 40%";
+            //---------------------------------------------------------------------------
+            // Label label17
+            //---------------------------------------------------------------------------
+            this.label17.AutoSize = true;
+            this.label17.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label17.Location = new System.Drawing.Point(10, 222);
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.Size(106, 13);
+            this.label17.TabIndex = 0;
+            this.label17.Text = "Commercial Premises";
+            //---------------------------------------------------------------------------
+            // Label label13
+            //---------------------------------------------------------------------------
+            this.label13.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label13.Location = new System.Drawing.Point(10, 153);
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.Size(173, 27);
+            this.label13.TabIndex = 0;
+            this.label13.Text = "Foreign Life Policies (S. 594) (Chargeable at 40%)";
+            //---------------------------------------------------------------------------
+            // Label label126
+            //---------------------------------------------------------------------------
+            this.label126.AutoSize = true;
+            this.label126.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label126.Location = new System.Drawing.Point(253, 50);
+            this.label126.Name = "label126";
+            this.label126.Size = new System.Drawing.Size(79, 13);
+            this.label126.TabIndex = 0;
+            this.label126.Text = "Current Year";
+            //---------------------------------------------------------------------------
+            // Label label124
+            //---------------------------------------------------------------------------
+            this.label124.AutoSize = true;
+            this.label124.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label124.Location = new System.Drawing.Point(426, 50);
+            this.label124.Name = "label124";
+            this.label124.Size = new System.Drawing.Size(79, 13);
+            this.label124.TabIndex = 0;
+            this.label124.Text = "Current Year";
+            //---------------------------------------------------------------------------
+            // Label label125
+            //---------------------------------------------------------------------------
+            this.label125.AutoSize = true;
+            this.label125.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label125.Location = new System.Drawing.Point(191, 50);
+            this.label125.Name = "label125";
+            this.label125.Size = new System.Drawing.Size(60, 13);
+            this.label125.TabIndex = 0;
+            this.label125.Text = "Last Year";
+            //---------------------------------------------------------------------------
+            // Label label123
+            //---------------------------------------------------------------------------
+            this.label123.AutoSize = true;
+            this.label123.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label123.Location = new System.Drawing.Point(334, 50);
+            this.label123.Name = "label123";
+            this.label123.Size = new System.Drawing.Size(60, 13);
+            this.label123.TabIndex = 0;
+            this.label123.Text = "Last Year";
+            //---------------------------------------------------------------------------
+            // Label label4
+            //---------------------------------------------------------------------------
+            this.label4.AutoSize = true;
+            this.label4.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label4.Location = new System.Drawing.Point(578, 35);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(148, 13);
+            this.label4.TabIndex = 0;
+            this.label4.Text = "Aggregate Consideration";
+            //---------------------------------------------------------------------------
+            // Label label11
+            //---------------------------------------------------------------------------
+            this.label11.AutoSize = true;
+            this.label11.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label11.Location = new System.Drawing.Point(10, 132);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(96, 13);
+            this.label11.TabIndex = 0;
+            this.label11.Text = "Development Land";
+            //---------------------------------------------------------------------------
+            // Label label9
+            //---------------------------------------------------------------------------
+            this.label9.AutoSize = true;
+            this.label9.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label9.Location = new System.Drawing.Point(10, 111);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(138, 13);
+            this.label9.TabIndex = 0;
+            this.label9.Text = "Agricultural Land / Buildings";
+            //---------------------------------------------------------------------------
+            // Label label3
+            //---------------------------------------------------------------------------
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label3.Location = new System.Drawing.Point(334, 34);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(170, 13);
+            this.label3.TabIndex = 0;
+            this.label3.Text = "Aggregate Areas in Hectares";
+            //---------------------------------------------------------------------------
+            // Label label7
+            //---------------------------------------------------------------------------
+            this.label7.AutoSize = true;
+            this.label7.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label7.Location = new System.Drawing.Point(10, 92);
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.Size(153, 13);
+            this.label7.TabIndex = 0;
+            this.label7.Text = "Shares / Securities - Unquoted";
+            //---------------------------------------------------------------------------
+            // Label label5
+            //---------------------------------------------------------------------------
+            this.label5.AutoSize = true;
+            this.label5.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label5.Location = new System.Drawing.Point(10, 73);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(142, 13);
+            this.label5.TabIndex = 0;
+            this.label5.Text = "Shares / Securities - Quoted";
+            //---------------------------------------------------------------------------
+            // Label label1
+            //---------------------------------------------------------------------------
+            this.label1.AutoSize = true;
+            this.label1.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.Location = new System.Drawing.Point(7, 34);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(172, 13);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Details of Assets Disposed of ";
+            //---------------------------------------------------------------------------
+            // frmCapitalGains2012
+            //---------------------------------------------------------------------------
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.BackColor = Color.White;
+            this.ClientSize = new System.Drawing.Size(803, 493);
+            this.Controls.Add(this.pnl_Body);
+            this.Name = "frmCapitalGains2012";
+            this.Text = "frmCapitalGains2011";
+            pnl_Body.ResumeLayout(false);
+            pnl_Link.ResumeLayout(false);
+            pnl_Link.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pic5.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic4.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic3.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic55.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic44.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic33.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic11.Properties)).EndInit();
+            pnl_NetChargeableGain1stOct.ResumeLayout(false);
+            pnl_NetChargeableGain1stOct.PerformLayout();
+            panel19.ResumeLayout(false);
+            panel19.PerformLayout();
+            panel26.ResumeLayout(false);
+            panel26.PerformLayout();
+            panel15.ResumeLayout(false);
+            panel15.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalspouse_cy.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifebspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmediumrtspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmidrtspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbhighrtspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebrezonespouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebcpospouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainblowrtspouse_cy.Properties)).EndInit();
+            panel14.ResumeLayout(false);
+            panel14.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalspouse_ly.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifebspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmediumrtspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmidrtspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbhighrtspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebrezonespouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebcpospouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainblowrtspouse_ly.Properties)).EndInit();
+            panel13.ResumeLayout(false);
+            panel13.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalself_cy.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifebself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmediumrtself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmidrtself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbhighrtself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebrezoneself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebcpoself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainblowrtself_cy.Properties)).EndInit();
+            panel12.ResumeLayout(false);
+            panel12.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalself_ly.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifebself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmediumrtself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmidrtself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbhighrtself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebrezoneself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebcpoself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainblowrtself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).EndInit();
+            this.panelControl4.ResumeLayout(false);
+            pnl_NetChargeableGain1stJan.ResumeLayout(false);
+            pnl_NetChargeableGain1stJan.PerformLayout();
+            panel18.ResumeLayout(false);
+            panel18.PerformLayout();
+            panel11.ResumeLayout(false);
+            panel11.PerformLayout();
+            panel10.ResumeLayout(false);
+            panel10.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalspouse_cy.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainamidrtspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainahighrtspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargearezonespouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeacpospouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainalowrtspouse_cy.Properties)).EndInit();
+            panel9.ResumeLayout(false);
+            panel9.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalspouse_ly.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainamidrtspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainahighrtspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargearezonespouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeacpospouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainalowrtspouse_ly.Properties)).EndInit();
+            panel8.ResumeLayout(false);
+            panel8.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalself_cy.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainamidrtself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainahighrtself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargearezoneself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeacpoself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainalowrtself_cy.Properties)).EndInit();
+            panel7.ResumeLayout(false);
+            panel7.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalself_ly.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainamidrtself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainahighrtself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargearezoneself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeacpoself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainalowrtself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).EndInit();
+            this.panelControl3.ResumeLayout(false);
+            pnl_ClaimReliefSpouse.ResumeLayout(false);
+            pnl_ClaimReliefSpouse.PerformLayout();
+            panel30.ResumeLayout(false);
+            panel30.PerformLayout();
+            panel29.ResumeLayout(false);
+            panel29.PerformLayout();
+            panel28.ResumeLayout(false);
+            panel28.PerformLayout();
+            panel27.ResumeLayout(false);
+            panel27.PerformLayout();
+            panel17.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.medit_otherspecify_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountconsiderationself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_disposalsitechildself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementreliefotheramount_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementrelieffamilyamount_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentreliefamount_cy.Properties)).EndInit();
+            panel16.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.medit_otherspecifyly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountconsiderationself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_disposalsitechildself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementreliefotheramount_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementrelieffamilyamount_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentreliefamount_ly.Properties)).EndInit();
+            panel25.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_exemptionspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_losscarriedforwardspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifehighrtspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossforwardspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_previousgainsrolledoverspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainspouse_cy.Properties)).EndInit();
+            panel24.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_exemptionspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_losscarriedforwardspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifehighrtspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossforwardspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_previousgainsrolledoverspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainspouse_ly.Properties)).EndInit();
+            panel23.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_exemptionself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_losscarriedforwardself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifehighrt_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossforwardself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_previousgainsrolledoverself_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainself_cy.Properties)).EndInit();
+            panel22.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_exemptionself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_losscarriedforwardself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifehighrt_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossforwardself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_previousgainsrolledoverself_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainself_ly.Properties)).EndInit();
+            panel21.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.medit_otherspecifyspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountconsiderationspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_disposalsitechildspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementreliefotheramountspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementrelieffamilyamountspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentreliefamountspouse_cy.Properties)).EndInit();
+            panel20.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.medit_otherspecifyspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountconsiderationspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_disposalsitechildspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementreliefotheramountspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementrelieffamilyamountspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentreliefamountspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).EndInit();
+            this.panelControl2.ResumeLayout(false);
+            pnl_DetailsofAssets.ResumeLayout(false);
+            pnl_DetailsofAssets.PerformLayout();
+            panel31.ResumeLayout(false);
+            panel31.PerformLayout();
+            panel6.ResumeLayout(false);
+            panel6.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_venturefuncapaggconsid_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesexchangedaggconsid_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_offshorefundshighrtaggconsid_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_totalconsid_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherassetsaggconsid_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentialaggconsid_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_commercialaggconsid_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaggconsid_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_devaggconsid_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_agriaggconsid_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesunquotedaggconsid_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesquotedaggconsid_cy.Properties)).EndInit();
+            panel5.ResumeLayout(false);
+            panel5.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_venturefuncapaggconsid_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesexchangedaggconsid_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_offshorefundshighrtaggconsid_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_totalconsid_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherassetsaggconsid_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentialaggconsid_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_commercialaggconsid_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaggconsid_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_devaggconsid_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_agriaggconsid_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesunquotedaggconsid_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesquotedaggconsid_ly.Properties)).EndInit();
+            panel4.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_developmentlandacreage_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_agriculturalacreage_cy.Properties)).EndInit();
+            panel3.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_developmentlandacreage_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_agriculturalacreage_ly.Properties)).EndInit();
+            panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesexchanged_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_offshorefundshighrt_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherassets_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residential_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_commercial_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlife_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_developmentland_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_agricultural_cy.Properties)).EndInit();
+            panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesexchanged_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_offshorefundshighrt_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherassets_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residential_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_commercial_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlife_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_developmentland_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_agricultural_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).EndInit();
+            this.panelControl5.ResumeLayout(false);
+            //---------------------------------------------------------------------------
+            // CheckEdit
+            //---------------------------------------------------------------------------
+            ((System.ComponentModel.ISupportInitialize)(this.chk_mktacqspouse.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_orgacqspouse.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_disposalconnectpartiesspouse.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_mktacqself.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_orgacqself.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_disposalconnectpartiesself.Properties)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}

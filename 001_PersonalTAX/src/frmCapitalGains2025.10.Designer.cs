@@ -1,0 +1,691 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Personal_TAX
+{
+    partial class frmCapitalGains2025
+    {
+        void InitializeComponentPart17()
+        {
+            this.txt_developmentlandacreage_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_developmentlandacreage_cy.Properties.DisplayFormat.FormatString = "{0:#######0.00}";
+            this.txt_developmentlandacreage_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_developmentlandacreage_cy.Properties.EditFormat.FormatString = "{0:#######0.00}";
+            this.txt_developmentlandacreage_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_developmentlandacreage_cy.Properties.Mask.EditMask = "#######0.00";
+            this.txt_developmentlandacreage_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_developmentlandacreage_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_developmentlandacreage_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_developmentlandacreage_cy.Size = new Size(85, 20);
+            this.txt_developmentlandacreage_cy.TabIndex = 7;
+            this.txt_developmentlandacreage_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_developmentlandacreage_cy.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.txt_developmentlandacreage_cy.KeyPress += new KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+
+            this.txt_agriculturalacreage_cy.Location = new Point(1, 2);
+            this.txt_agriculturalacreage_cy.Name = "txt_agriculturalacreage_cy";
+            this.txt_agriculturalacreage_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_agriculturalacreage_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_agriculturalacreage_cy.Properties.DisplayFormat.FormatString = "{0:#######0.00}";
+            this.txt_agriculturalacreage_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_agriculturalacreage_cy.Properties.EditFormat.FormatString = "{0:#######0.00}";
+            this.txt_agriculturalacreage_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_agriculturalacreage_cy.Properties.Mask.EditMask = "#######0.00";
+            this.txt_agriculturalacreage_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_agriculturalacreage_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_agriculturalacreage_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_agriculturalacreage_cy.Size = new Size(85, 20);
+            this.txt_agriculturalacreage_cy.TabIndex = 4;
+            this.txt_agriculturalacreage_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_agriculturalacreage_cy.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.txt_agriculturalacreage_cy.KeyPress += new KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+
+            this.panel3.Controls.Add(this.txt_developmentlandacreage_ly);
+            this.panel3.Controls.Add(this.txt_agriculturalacreage_ly);
+            this.panel3.Location = new Point(336, 107);
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new Size(88, 44);
+            this.panel3.TabIndex = 214;
+
+            this.txt_developmentlandacreage_ly.Location = new Point(1, 22);
+            this.txt_developmentlandacreage_ly.Name = "txt_developmentlandacreage_ly";
+            this.txt_developmentlandacreage_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_developmentlandacreage_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_developmentlandacreage_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_developmentlandacreage_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_developmentlandacreage_ly.Properties.ReadOnly = true;
+            this.txt_developmentlandacreage_ly.Size = new Size(85, 20);
+            this.txt_developmentlandacreage_ly.TabIndex = 1;
+            this.txt_developmentlandacreage_ly.TabStop = false;
+
+            this.txt_agriculturalacreage_ly.Location = new Point(1, 1);
+            this.txt_agriculturalacreage_ly.Name = "txt_agriculturalacreage_ly";
+            this.txt_agriculturalacreage_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_agriculturalacreage_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_agriculturalacreage_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_agriculturalacreage_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_agriculturalacreage_ly.Properties.ReadOnly = true;
+            this.txt_agriculturalacreage_ly.Size = new Size(85, 20);
+            this.txt_agriculturalacreage_ly.TabIndex = 1;
+            this.txt_agriculturalacreage_ly.TabStop = false;
+
+            this.panel2.Controls.Add(this.txt_sharesexchanged_cy);
+            this.panel2.Controls.Add(this.txt_offshorefundshighrt_cy);
+            this.panel2.Controls.Add(this.txt_otherassets_cy);
+            this.panel2.Controls.Add(this.txt_residential_cy);
+            this.panel2.Controls.Add(this.txt_commercial_cy);
+            this.panel2.Controls.Add(this.txt_foreignlife_cy);
+            this.panel2.Controls.Add(this.txt_developmentland_cy);
+            this.panel2.Controls.Add(this.txt_agricultural_cy);
+            this.panel2.Location = new Point(257, 106);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new Size(59, 247);
+            this.panel2.TabIndex = 213;
+
+            this.txt_sharesexchanged_cy.Location = new Point(2, 167);
+            this.txt_sharesexchanged_cy.Name = "txt_sharesexchanged_cy";
+            this.txt_sharesexchanged_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_sharesexchanged_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_sharesexchanged_cy.Properties.DisplayFormat.FormatString = "####0";
+            this.txt_sharesexchanged_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_sharesexchanged_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_sharesexchanged_cy.Properties.Mask.EditMask = "####0";
+            this.txt_sharesexchanged_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_sharesexchanged_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_sharesexchanged_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_sharesexchanged_cy.Size = new Size(55, 20);
+            this.txt_sharesexchanged_cy.TabIndex = 17;
+            this.txt_sharesexchanged_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_sharesexchanged_cy.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.txt_sharesexchanged_cy.KeyPress += new KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+
+            this.txt_offshorefundshighrt_cy.Location = new Point(2, 78);
+            this.txt_offshorefundshighrt_cy.Name = "txt_offshorefundshighrt_cy";
+            this.txt_offshorefundshighrt_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_offshorefundshighrt_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_offshorefundshighrt_cy.Properties.DisplayFormat.FormatString = "####0";
+            this.txt_offshorefundshighrt_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_offshorefundshighrt_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_offshorefundshighrt_cy.Properties.Mask.EditMask = "####0";
+            this.txt_offshorefundshighrt_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_offshorefundshighrt_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_offshorefundshighrt_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_offshorefundshighrt_cy.Size = new Size(55, 20);
+            this.txt_offshorefundshighrt_cy.TabIndex = 11;
+            this.txt_offshorefundshighrt_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_offshorefundshighrt_cy.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.txt_offshorefundshighrt_cy.KeyPress += new KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+
+            this.txt_otherassets_cy.Location = new Point(2, 224);
+            this.txt_otherassets_cy.Name = "txt_otherassets_cy";
+            this.txt_otherassets_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_otherassets_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_otherassets_cy.Properties.DisplayFormat.FormatString = "####0";
+            this.txt_otherassets_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_otherassets_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_otherassets_cy.Properties.Mask.EditMask = "####0";
+            this.txt_otherassets_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_otherassets_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_otherassets_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_otherassets_cy.Size = new Size(55, 20);
+            this.txt_otherassets_cy.TabIndex = 20;
+            this.txt_otherassets_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_otherassets_cy.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.txt_otherassets_cy.KeyPress += new KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+
+            this.txt_residential_cy.Location = new Point(2, 136);
+            this.txt_residential_cy.Name = "txt_residential_cy";
+            this.txt_residential_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_residential_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_residential_cy.Properties.DisplayFormat.FormatString = "####0";
+            this.txt_residential_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_residential_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_residential_cy.Properties.Mask.EditMask = "####0";
+            this.txt_residential_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_residential_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_residential_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_residential_cy.Size = new Size(55, 20);
+            this.txt_residential_cy.TabIndex = 15;
+            this.txt_residential_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_residential_cy.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.txt_residential_cy.KeyPress += new KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+
+            this.txt_commercial_cy.Location = new Point(2, 113);
+            this.txt_commercial_cy.Name = "txt_commercial_cy";
+            this.txt_commercial_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_commercial_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_commercial_cy.Properties.DisplayFormat.FormatString = "####0";
+            this.txt_commercial_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_commercial_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_commercial_cy.Properties.Mask.EditMask = "####0";
+            this.txt_commercial_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_commercial_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_commercial_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_commercial_cy.Size = new Size(55, 20);
+            this.txt_commercial_cy.TabIndex = 13;
+            this.txt_commercial_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_commercial_cy.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.txt_commercial_cy.KeyPress += new KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+
+            this.txt_foreignlife_cy.Location = new Point(2, 44);
+            this.txt_foreignlife_cy.Name = "txt_foreignlife_cy";
+            this.txt_foreignlife_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_foreignlife_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_foreignlife_cy.Properties.DisplayFormat.FormatString = "####0";
+            this.txt_foreignlife_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_foreignlife_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_foreignlife_cy.Properties.Mask.EditMask = "####0";
+            this.txt_foreignlife_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_foreignlife_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_foreignlife_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_foreignlife_cy.Size = new Size(55, 20);
+            this.txt_foreignlife_cy.TabIndex = 9;
+            this.txt_foreignlife_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_foreignlife_cy.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.txt_foreignlife_cy.KeyPress += new KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+
+            this.txt_developmentland_cy.Location = new Point(2, 23);
+            this.txt_developmentland_cy.Name = "txt_developmentland_cy";
+            this.txt_developmentland_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_developmentland_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_developmentland_cy.Properties.DisplayFormat.FormatString = "####0";
+            this.txt_developmentland_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_developmentland_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_developmentland_cy.Properties.Mask.EditMask = "####0";
+            this.txt_developmentland_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_developmentland_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_developmentland_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_developmentland_cy.Size = new Size(55, 20);
+            this.txt_developmentland_cy.TabIndex = 6;
+            this.txt_developmentland_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_developmentland_cy.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.txt_developmentland_cy.KeyPress += new KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+
+            this.txt_agricultural_cy.Location = new Point(2, 2);
+            this.txt_agricultural_cy.Name = "txt_agricultural_cy";
+            this.txt_agricultural_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_agricultural_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_agricultural_cy.Properties.DisplayFormat.FormatString = "####0";
+            this.txt_agricultural_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_agricultural_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_agricultural_cy.Properties.Mask.EditMask = "####0";
+            this.txt_agricultural_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_agricultural_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_agricultural_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_agricultural_cy.Size = new Size(55, 20);
+            this.txt_agricultural_cy.TabIndex = 3;
+            this.txt_agricultural_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_agricultural_cy.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.txt_agricultural_cy.KeyPress += new KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+
+            this.panel1.Controls.Add(this.txt_sharesexchanged_ly);
+            this.panel1.Controls.Add(this.txt_offshorefundshighrt_ly);
+            this.panel1.Controls.Add(this.txt_otherassets_ly);
+            this.panel1.Controls.Add(this.txt_residential_ly);
+            this.panel1.Controls.Add(this.txt_commercial_ly);
+            this.panel1.Controls.Add(this.txt_foreignlife_ly);
+            this.panel1.Controls.Add(this.txt_developmentland_ly);
+            this.panel1.Controls.Add(this.txt_agricultural_ly);
+            this.panel1.Location = new Point(193, 106);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new Size(59, 247);
+            this.panel1.TabIndex = 212;
+
+            this.txt_sharesexchanged_ly.Location = new Point(2, 167);
+            this.txt_sharesexchanged_ly.Name = "txt_sharesexchanged_ly";
+            this.txt_sharesexchanged_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_sharesexchanged_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_sharesexchanged_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_sharesexchanged_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_sharesexchanged_ly.Properties.ReadOnly = true;
+            this.txt_sharesexchanged_ly.Size = new Size(55, 20);
+            this.txt_sharesexchanged_ly.TabIndex = 1;
+            this.txt_sharesexchanged_ly.TabStop = false;
+
+            this.txt_offshorefundshighrt_ly.Location = new Point(2, 78);
+            this.txt_offshorefundshighrt_ly.Name = "txt_offshorefundshighrt_ly";
+            this.txt_offshorefundshighrt_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_offshorefundshighrt_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_offshorefundshighrt_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_offshorefundshighrt_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_offshorefundshighrt_ly.Properties.ReadOnly = true;
+            this.txt_offshorefundshighrt_ly.Size = new Size(55, 20);
+            this.txt_offshorefundshighrt_ly.TabIndex = 1;
+            this.txt_offshorefundshighrt_ly.TabStop = false;
+
+            this.txt_otherassets_ly.Location = new Point(2, 224);
+            this.txt_otherassets_ly.Name = "txt_otherassets_ly";
+            this.txt_otherassets_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_otherassets_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_otherassets_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_otherassets_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_otherassets_ly.Properties.ReadOnly = true;
+            this.txt_otherassets_ly.Size = new Size(55, 20);
+            this.txt_otherassets_ly.TabIndex = 1;
+            this.txt_otherassets_ly.TabStop = false;
+
+            this.txt_residential_ly.Location = new Point(2, 136);
+            this.txt_residential_ly.Name = "txt_residential_ly";
+            this.txt_residential_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_residential_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_residential_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_residential_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_residential_ly.Properties.ReadOnly = true;
+            this.txt_residential_ly.Size = new Size(55, 20);
+            this.txt_residential_ly.TabIndex = 1;
+            this.txt_residential_ly.TabStop = false;
+
+            this.txt_commercial_ly.Location = new Point(2, 113);
+            this.txt_commercial_ly.Name = "txt_commercial_ly";
+            this.txt_commercial_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_commercial_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_commercial_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_commercial_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_commercial_ly.Properties.ReadOnly = true;
+            this.txt_commercial_ly.Size = new Size(55, 20);
+            this.txt_commercial_ly.TabIndex = 1;
+            this.txt_commercial_ly.TabStop = false;
+
+            this.txt_foreignlife_ly.Location = new Point(2, 44);
+            this.txt_foreignlife_ly.Name = "txt_foreignlife_ly";
+            this.txt_foreignlife_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_foreignlife_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_foreignlife_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_foreignlife_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_foreignlife_ly.Properties.ReadOnly = true;
+            this.txt_foreignlife_ly.Size = new Size(55, 20);
+            this.txt_foreignlife_ly.TabIndex = 1;
+            this.txt_foreignlife_ly.TabStop = false;
+
+            this.txt_developmentland_ly.Location = new Point(2, 23);
+            this.txt_developmentland_ly.Name = "txt_developmentland_ly";
+            this.txt_developmentland_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_developmentland_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_developmentland_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_developmentland_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_developmentland_ly.Properties.ReadOnly = true;
+            this.txt_developmentland_ly.Size = new Size(55, 20);
+            this.txt_developmentland_ly.TabIndex = 1;
+            this.txt_developmentland_ly.TabStop = false;
+
+            this.txt_agricultural_ly.Location = new Point(2, 2);
+            this.txt_agricultural_ly.Name = "txt_agricultural_ly";
+            this.txt_agricultural_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_agricultural_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_agricultural_ly.Properties.AppearanceReadOnly.BackColor = Color.Gainsboro;
+            this.txt_agricultural_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_agricultural_ly.Properties.ReadOnly = true;
+            this.txt_agricultural_ly.Size = new Size(55, 20);
+            this.txt_agricultural_ly.TabIndex = 1;
+            this.txt_agricultural_ly.TabStop = false;
+
+            this.panelControl5.Appearance.BackColor = Color.LightSkyBlue;
+            this.panelControl5.Appearance.BackColor2 = Color.Navy;
+            this.panelControl5.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl5.Appearance.Options.UseBackColor = true;
+            this.panelControl5.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl5.Controls.Add(this.label108);
+            this.panelControl5.Location = new Point(5, 3);
+            this.panelControl5.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
+            this.panelControl5.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.panelControl5.Name = "panelControl5";
+            this.panelControl5.Size = new Size(770, 24);
+            this.panelControl5.TabIndex = 198;
+            this.panelControl5.VisibleChanged += new EventHandler(this.panelControl5_VisibleChanged);
+
+            this.label108.BackColor = Color.Transparent;
+            this.label108.Font = new Font("Arial", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label108.ForeColor = Color.White;
+            this.label108.Location = new Point(3, 3);
+            this.label108.Name = "label108";
+            this.label108.Size = new Size(178, 20);
+            this.label108.TabIndex = 93;
+            this.label108.Text = "Details of Assets";
+
+            this.label23.AutoSize = true;
+            this.label23.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label23.Location = new Point(10, 337);
+            this.label23.Name = "label23";
+            this.label23.Size = new Size(70, 13);
+            this.label23.TabIndex = 0;
+            this.label23.Text = "Other Assets";
+
+            this.chk_mktacqspouse.Location = new Point(341, 591);
+            this.chk_mktacqspouse.Name = "chk_mktacqspouse";
+            this.chk_mktacqspouse.Properties.Caption = "";
+            this.chk_mktacqspouse.Size = new Size(26, 19);
+            this.chk_mktacqspouse.TabIndex = 32;
+            this.chk_mktacqspouse.CheckedChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_mktacqspouse.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+
+            this.chk_orgacqspouse.Location = new Point(341, 535);
+            this.chk_orgacqspouse.Name = "chk_orgacqspouse";
+            this.chk_orgacqspouse.Properties.Caption = "";
+            this.chk_orgacqspouse.Size = new Size(26, 19);
+            this.chk_orgacqspouse.TabIndex = 30;
+            this.chk_orgacqspouse.CheckedChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_orgacqspouse.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+
+            this.chk_disposalconnectpartiesspouse.Location = new Point(341, 417);
+            this.chk_disposalconnectpartiesspouse.Name = "chk_disposalconnectpartiesspouse";
+            this.chk_disposalconnectpartiesspouse.Properties.Caption = "";
+            this.chk_disposalconnectpartiesspouse.Size = new Size(26, 19);
+            this.chk_disposalconnectpartiesspouse.TabIndex = 24;
+            this.chk_disposalconnectpartiesspouse.CheckedChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_disposalconnectpartiesspouse.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+
+            this.chk_mktacqself.Location = new Point(234, 591);
+            this.chk_mktacqself.Name = "chk_mktacqself";
+            this.chk_mktacqself.Properties.Caption = "";
+            this.chk_mktacqself.Size = new Size(26, 19);
+            this.chk_mktacqself.TabIndex = 31;
+            this.chk_mktacqself.CheckedChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_mktacqself.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+
+            this.chk_orgacqself.Location = new Point(234, 535);
+            this.chk_orgacqself.Name = "chk_orgacqself";
+            this.chk_orgacqself.Properties.Caption = "";
+            this.chk_orgacqself.Size = new Size(26, 19);
+            this.chk_orgacqself.TabIndex = 29;
+            this.chk_orgacqself.CheckedChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_orgacqself.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+
+            this.chk_disposalconnectpartiesself.Location = new Point(234, 417);
+            this.chk_disposalconnectpartiesself.Name = "chk_disposalconnectpartiesself";
+            this.chk_disposalconnectpartiesself.Properties.Caption = "";
+            this.chk_disposalconnectpartiesself.Size = new Size(26, 19);
+            this.chk_disposalconnectpartiesself.TabIndex = 23;
+            this.chk_disposalconnectpartiesself.CheckedChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+            this.chk_disposalconnectpartiesself.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
+
+            this.label29.AutoSize = true;
+            this.label29.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label29.Location = new Point(340, 390);
+            this.label29.Name = "label29";
+            this.label29.Size = new Size(48, 13);
+            this.label29.TabIndex = 0;
+            this.label29.Text = "Spouse";
+
+            this.label28.AutoSize = true;
+            this.label28.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label28.Location = new Point(232, 390);
+            this.label28.Name = "label28";
+            this.label28.Size = new Size(28, 13);
+            this.label28.TabIndex = 0;
+            this.label28.Text = "Self";
+
+            this.label32.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label32.Location = new Point(10, 591);
+            this.label32.Name = "label32";
+            this.label32.Size = new Size(214, 42);
+            this.label32.TabIndex = 0;
+            this.label32.Text = "- If the market value has been substituted for the cost of acquisition of any assets disposed of";
+
+            this.label31.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label31.Location = new Point(10, 537);
+            this.label31.Name = "label31";
+            this.label31.Size = new Size(214, 42);
+            this.label31.TabIndex = 0;
+            this.label31.Text = "- If any of the original acquisitions were between connected parties or otherwise not at arms length";
+
+            this.label30.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label30.Location = new Point(10, 412);
+            this.label30.Name = "label30";
+            this.label30.Size = new Size(214, 30);
+            this.label30.TabIndex = 0;
+            this.label30.Text = "- If any disposal was between connected parties or otherwise not at arms length";
+
+            this.label27.AutoSize = true;
+            this.label27.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label27.Location = new Point(10, 389);
+            this.label27.Name = "label27";
+            this.label27.Size = new Size(165, 13);
+            this.label27.TabIndex = 0;
+            this.label27.Text = "Tick the box(es) to indicate:";
+
+            this.label25.AutoSize = true;
+            this.label25.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label25.Location = new Point(10, 363);
+            this.label25.Name = "label25";
+            this.label25.Size = new Size(190, 13);
+            this.label25.TabIndex = 0;
+            this.label25.Text = "Total Consideration on Disposals";
+
+            this.label2.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label2.Location = new Point(191, 34);
+            this.label2.Name = "label2";
+            this.label2.Size = new Size(96, 13);
+            this.label2.TabIndex = 0;
+            this.label2.Text = "No. of Disposals";
+
+            this.label18.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label18.Location = new Point(10, 302);
+            this.label18.Name = "label18";
+            this.label18.Size = new Size(172, 31);
+            this.label18.TabIndex = 0;
+            this.label18.Text = "Venture Fund Gains (S.541C(2)(a))";
+
+            this.label21.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label21.Location = new Point(10, 269);
+            this.label21.Name = "label21";
+            this.label21.Size = new Size(172, 31);
+            this.label21.TabIndex = 0;
+            this.label21.Text = "Shares or Securities exchanged (S.913(5))";
+
+            this.label19.AutoSize = true;
+            this.label19.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label19.Location = new Point(10, 245);
+            this.label19.Name = "label19";
+            this.label19.Size = new Size(104, 13);
+            this.label19.TabIndex = 0;
+            this.label19.Text = "Residential Premises";
+
+            this.label15.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label15.Location = new Point(10, 186);
+            this.label15.Name = "label15";
+            this.label15.Size = new Size(165, 31);
+            this.label15.TabIndex = 0;
+            this.label15.Text = "Offshore Funds (S. 747A) chargeable at 40%";
+
+            this.label17.AutoSize = true;
+            this.label17.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label17.Location = new Point(10, 222);
+            this.label17.Name = "label17";
+            this.label17.Size = new Size(106, 13);
+            this.label17.TabIndex = 0;
+            this.label17.Text = "Commercial Premises";
+
+            this.label13.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label13.Location = new Point(10, 153);
+            this.label13.Name = "label13";
+            this.label13.Size = new Size(173, 27);
+            this.label13.TabIndex = 0;
+            this.label13.Text = "Foreign Life Policies (S. 594) (Chargeable at 40%)";
+
+            this.label126.AutoSize = true;
+            this.label126.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label126.Location = new Point(253, 50);
+            this.label126.Name = "label126";
+            this.label126.Size = new Size(79, 13);
+            this.label126.TabIndex = 0;
+            this.label126.Text = "Current Year";
+
+            this.label124.AutoSize = true;
+            this.label124.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label124.Location = new Point(426, 50);
+            this.label124.Name = "label124";
+            this.label124.Size = new Size(79, 13);
+            this.label124.TabIndex = 0;
+            this.label124.Text = "Current Year";
+
+            this.label125.AutoSize = true;
+            this.label125.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label125.Location = new Point(191, 50);
+            this.label125.Name = "label125";
+            this.label125.Size = new Size(60, 13);
+            this.label125.TabIndex = 0;
+            this.label125.Text = "Last Year";
+
+            this.label123.AutoSize = true;
+            this.label123.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label123.Location = new Point(334, 50);
+            this.label123.Name = "label123";
+            this.label123.Size = new Size(60, 13);
+            this.label123.TabIndex = 0;
+            this.label123.Text = "Last Year";
+
+            this.label4.AutoSize = true;
+            this.label4.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label4.Location = new Point(578, 35);
+            this.label4.Name = "label4";
+            this.label4.Size = new Size(148, 13);
+            this.label4.TabIndex = 0;
+            this.label4.Text = "Aggregate Consideration";
+
+            this.label11.AutoSize = true;
+            this.label11.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label11.Location = new Point(10, 132);
+            this.label11.Name = "label11";
+            this.label11.Size = new Size(96, 13);
+            this.label11.TabIndex = 0;
+            this.label11.Text = "Development Land";
+
+            this.label9.AutoSize = true;
+            this.label9.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label9.Location = new Point(10, 111);
+            this.label9.Name = "label9";
+            this.label9.Size = new Size(138, 13);
+            this.label9.TabIndex = 0;
+            this.label9.Text = "Agricultural Land / Buildings";
+
+            this.label3.AutoSize = true;
+            this.label3.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label3.Location = new Point(334, 34);
+            this.label3.Name = "label3";
+            this.label3.Size = new Size(170, 13);
+            this.label3.TabIndex = 0;
+            this.label3.Text = "Aggregate Areas in Hectares";
+
+            this.label7.AutoSize = true;
+            this.label7.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label7.Location = new Point(10, 92);
+            this.label7.Name = "label7";
+            this.label7.Size = new Size(153, 13);
+            this.label7.TabIndex = 0;
+            this.label7.Text = "Shares / Securities - Unquoted";
+
+            this.label5.AutoSize = true;
+            this.label5.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.label5.Location = new Point(10, 73);
+            this.label5.Name = "label5";
+            this.label5.Size = new Size(142, 13);
+            this.label5.TabIndex = 0;
+            this.label5.Text = "Shares / Securities - Quoted";
+
+            this.label1.AutoSize = true;
+            this.label1.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            this.label1.Location = new Point(7, 34);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(172, 13);
+            this.label1.TabIndex = 0;
+            this.label1.Text = "Details of Assets Disposed of ";
+
+            this.AutoScaleDimensions = new SizeF(6F, 13F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.BackColor = Color.White;
+            this.ClientSize = new Size(880, 800);
+            this.Controls.Add(this.pnl_Body);
+            this.Name = "frmCapitalGains2025";
+            this.Text = "frmCapitalGains2025";
+
+            this.pnl_Body.ResumeLayout(false);
+            this.pnl_DeferPayment.ResumeLayout(false);
+            this.pnl_DeferPayment.PerformLayout();
+            this.panel52.ResumeLayout(false);
+            this.panel52.PerformLayout();
+            this.panel53.ResumeLayout(false);
+            this.panel53.PerformLayout();
+            this.panel54.ResumeLayout(false);
+            this.panel54.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.medit_defcgdescspouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_defcgdatespouse_cy.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_defcgdatespouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_defcgamountspouse_cy.Properties)).EndInit();
+            this.panel55.ResumeLayout(false);
+            this.panel55.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.medit_defcgdescspouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_defcgdatespouse_ly.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_defcgdatespouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_defcgamountspouse_ly.Properties)).EndInit();
+            this.panel56.ResumeLayout(false);
+            this.panel56.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.medit_defcgdesc_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_defcgdate_cy.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_defcgdate_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_defcgamount_cy.Properties)).EndInit();
+            this.panel57.ResumeLayout(false);
+            this.panel57.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.medit_defcgdesc_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_defcgdate_ly.Properties.CalendarTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_defcgdate_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_defcgamount_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl8)).EndInit();
+            this.panelControl8.ResumeLayout(false);
+            this.panelControl8.PerformLayout();
+            this.pnl_ClaimRelfFarm.ResumeLayout(false);
+            this.pnl_ClaimRelfFarm.PerformLayout();
+            this.panel46.ResumeLayout(false);
+            this.panel46.PerformLayout();
+            this.panel47.ResumeLayout(false);
+            this.panel47.PerformLayout();
+            this.panel48.ResumeLayout(false);
+            this.panel48.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_farmRestructuringCertificateReferenceNumberSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdgrp_farmRestructuringCertificateIssuedSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdgrp_transactionOccuredWithin24mPeriodSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeableGainNetOfS604bReliefSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainRelievedUnders604bSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeableGainOnDisposalOfQualifyingLandBeforeS604bSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_incidentalCostsAcquisitionOfOtherQualifyingLandExchangedSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_incidentalCostsExchangeQualifyingLandConveyedOrTransferredSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_incidentalCostsExchangeQualifyingLandSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_incidentalCostsSaleQualifyingLandSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_incidentalCostsAcquisitionQualifyingLandSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_caseOfExchangeOfQualifyingLandMarketValueOtherQualifyingLandSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_caseOfExchangeOfQualifyingLandMarketValueSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_yearOfClaimSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_considerationPaidWhenAcquiredSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_considerationOtherQualifyingLandSpouse_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_considerationOnSaleSpouse_cy.Properties)).EndInit();
+            this.panel49.ResumeLayout(false);
+            this.panel49.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_farmRestructuringCertificateReferenceNumberSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdgrp_farmRestructuringCertificateIssuedSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdgrp_transactionOccuredWithin24mPeriodSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeableGainNetOfS604bReliefSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainRelievedUnders604bSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeableGainOnDisposalOfQualifyingLandBeforeS604bSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_incidentalCostsAcquisitionOfOtherQualifyingLandExchangedSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_incidentalCostsExchangeQualifyingLandConveyedOrTransferredSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_incidentalCostsExchangeQualifyingLandSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_incidentalCostsSaleQualifyingLandSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_incidentalCostsAcquisitionQualifyingLandSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_caseOfExchangeOfQualifyingLandMarketValueOtherQualifyingLandSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_caseOfExchangeOfQualifyingLandMarketValueSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_yearOfClaimSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_considerationOtherQualifyingLandSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_considerationPaidWhenAcquiredSpouse_ly.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_considerationOnSaleSpouse_ly.Properties)).EndInit();
+            this.panel50.ResumeLayout(false);
+            this.panel50.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_farmRestructuringCertificateReferenceNumberSelf_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdgrp_farmRestructuringCertificateIssuedSelf_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rdgrp_transactionOccuredWithin24mPeriodSelf_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeableGainNetOfS604bReliefSelf_cy.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainRelievedUnderS604bSelf_cy.Properties)).EndInit();
+        }
+    }
+}

@@ -1,0 +1,5 @@
+using DevExpress.XtraEditors;
+namespace Personal_TAX {
+	partial class frmPersonalTaxCredits2015 {
+	}
+}	

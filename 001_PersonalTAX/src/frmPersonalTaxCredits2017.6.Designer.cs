@@ -1,0 +1,837 @@
+namespace Personal_TAX
+{
+    public partial class frmPersonalTaxCredits2017 : frm_Master
+    {
+        private void InitializeComponentPart10()
+        {
+            this.panel73.Controls.Add(this.label69);
+            this.panel73.Controls.Add(this.label220);
+            this.panel73.Controls.Add(this.label219);
+            this.panel73.Controls.Add(this.label218);
+            this.panel73.Controls.Add(this.label217);
+            this.panel73.Controls.Add(this.label216);
+            this.panel73.Location = new System.Drawing.Point(451, 72);
+            this.panel73.Name = "panel73";
+            this.panel73.Size = new System.Drawing.Size(15, 184);
+            this.panel73.TabIndex = 210;
+            // 
+            // label69
+            // 
+            this.label69.AutoSize = true;
+            this.label69.ForeColor = System.Drawing.Color.Green;
+            this.label69.Location = new System.Drawing.Point(4, 164);
+            this.label69.Name = "label69";
+            this.label69.Size = new System.Drawing.Size(13, 13);
+            this.label69.TabIndex = 200;
+            this.label69.Text = "€";
+            // 
+            // label220
+            // 
+            this.label220.AutoSize = true;
+            this.label220.ForeColor = System.Drawing.Color.Green;
+            this.label220.Location = new System.Drawing.Point(4, 138);
+            this.label220.Name = "label220";
+            this.label220.Size = new System.Drawing.Size(13, 13);
+            this.label220.TabIndex = 200;
+            this.label220.Text = "€";
+            // 
+            // label219
+            // 
+            this.label219.AutoSize = true;
+            this.label219.ForeColor = System.Drawing.Color.Green;
+            this.label219.Location = new System.Drawing.Point(4, 112);
+            this.label219.Name = "label219";
+            this.label219.Size = new System.Drawing.Size(13, 13);
+            this.label219.TabIndex = 200;
+            this.label219.Text = "€";
+            // 
+            // label218
+            // 
+            this.label218.AutoSize = true;
+            this.label218.ForeColor = System.Drawing.Color.Green;
+            this.label218.Location = new System.Drawing.Point(4, 86);
+            this.label218.Name = "label218";
+            this.label218.Size = new System.Drawing.Size(13, 13);
+            this.label218.TabIndex = 200;
+            this.label218.Text = "€";
+            // 
+            // label217
+            // 
+            this.label217.AutoSize = true;
+            this.label217.ForeColor = System.Drawing.Color.Green;
+            this.label217.Location = new System.Drawing.Point(4, 60);
+            this.label217.Name = "label217";
+            this.label217.Size = new System.Drawing.Size(13, 13);
+            this.label217.TabIndex = 200;
+            this.label217.Text = "€";
+            // 
+            // label216
+            // 
+            this.label216.AutoSize = true;
+            this.label216.ForeColor = System.Drawing.Color.Green;
+            this.label216.Location = new System.Drawing.Point(4, 2);
+            this.label216.Name = "label216";
+            this.label216.Size = new System.Drawing.Size(13, 13);
+            this.label216.TabIndex = 200;
+            this.label216.Text = "€";
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.txt_amtmedexpenses_cy);
+            this.panel2.Controls.Add(this.label235);
+            this.panel2.Controls.Add(this.txt_totaldeductionsO_cy);
+            this.panel2.Controls.Add(this.txt_compensationO_cy);
+            this.panel2.Controls.Add(this.txt_insdeductionO_cy);
+            this.panel2.Controls.Add(this.txt_publicdeductionO_cy);
+            this.panel2.Controls.Add(this.txt_totalexpenses_cy);
+            this.panel2.Location = new System.Drawing.Point(639, 51);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(118, 205);
+            this.panel2.TabIndex = 205;
+            // 
+            // txt_amtmedexpenses_cy
+            // 
+            this.txt_amtmedexpenses_cy.Location = new System.Drawing.Point(4, 182);
+            this.txt_amtmedexpenses_cy.Name = "txt_amtmedexpenses_cy";
+            this.txt_amtmedexpenses_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_amtmedexpenses_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_amtmedexpenses_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_amtmedexpenses_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_amtmedexpenses_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_amtmedexpenses_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_amtmedexpenses_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_amtmedexpenses_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_amtmedexpenses_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_amtmedexpenses_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_amtmedexpenses_cy.Properties.ReadOnly = true;
+            this.txt_amtmedexpenses_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_amtmedexpenses_cy.TabIndex = 13;
+            this.txt_amtmedexpenses_cy.TabStop = false;
+            // 
+            // label235
+            // 
+            this.label235.AutoSize = true;
+            this.label235.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label235.Location = new System.Drawing.Point(1, 1);
+            this.label235.Name = "label235";
+            this.label235.Size = new System.Drawing.Size(79, 13);
+            this.label235.TabIndex = 200;
+            this.label235.Text = "Current Year";
+            // 
+            // txt_totaldeductionsO_cy
+            // 
+            this.txt_totaldeductionsO_cy.Location = new System.Drawing.Point(4, 156);
+            this.txt_totaldeductionsO_cy.Name = "txt_totaldeductionsO_cy";
+            this.txt_totaldeductionsO_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_totaldeductionsO_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_totaldeductionsO_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_totaldeductionsO_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_totaldeductionsO_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_totaldeductionsO_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_totaldeductionsO_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_totaldeductionsO_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_totaldeductionsO_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_totaldeductionsO_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_totaldeductionsO_cy.Properties.ReadOnly = true;
+            this.txt_totaldeductionsO_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_totaldeductionsO_cy.TabIndex = 12;
+            this.txt_totaldeductionsO_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
+            this.txt_totaldeductionsO_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_totaldeductionsO_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
+            this.txt_totaldeductionsO_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
+            // 
+            // txt_compensationO_cy
+            // 
+            this.txt_compensationO_cy.Location = new System.Drawing.Point(4, 130);
+            this.txt_compensationO_cy.Name = "txt_compensationO_cy";
+            this.txt_compensationO_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_compensationO_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_compensationO_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_compensationO_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_compensationO_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_compensationO_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_compensationO_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_compensationO_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_compensationO_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_compensationO_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_compensationO_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_compensationO_cy.TabIndex = 11;
+            this.txt_compensationO_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
+            this.txt_compensationO_cy.TextChanged += new System.EventHandler(this.txt_totalexpenses_cy_TextChanged);
+            this.txt_compensationO_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
+            this.txt_compensationO_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
+            // 
+            // txt_insdeductionO_cy
+            // 
+            this.txt_insdeductionO_cy.Location = new System.Drawing.Point(4, 104);
+            this.txt_insdeductionO_cy.Name = "txt_insdeductionO_cy";
+            this.txt_insdeductionO_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_insdeductionO_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_insdeductionO_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_insdeductionO_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_insdeductionO_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_insdeductionO_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_insdeductionO_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_insdeductionO_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_insdeductionO_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_insdeductionO_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_insdeductionO_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_insdeductionO_cy.TabIndex = 10;
+            this.txt_insdeductionO_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
+            this.txt_insdeductionO_cy.TextChanged += new System.EventHandler(this.txt_totalexpenses_cy_TextChanged);
+            this.txt_insdeductionO_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
+            this.txt_insdeductionO_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
+            // 
+            // txt_publicdeductionO_cy
+            // 
+            this.txt_publicdeductionO_cy.Location = new System.Drawing.Point(4, 78);
+            this.txt_publicdeductionO_cy.Name = "txt_publicdeductionO_cy";
+            this.txt_publicdeductionO_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_publicdeductionO_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_publicdeductionO_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_publicdeductionO_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_publicdeductionO_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_publicdeductionO_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_publicdeductionO_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_publicdeductionO_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_publicdeductionO_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_publicdeductionO_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_publicdeductionO_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_publicdeductionO_cy.TabIndex = 9;
+            this.txt_publicdeductionO_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
+            this.txt_publicdeductionO_cy.TextChanged += new System.EventHandler(this.txt_totalexpenses_cy_TextChanged);
+            this.txt_publicdeductionO_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
+            this.txt_publicdeductionO_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
+            // 
+            // txt_totalexpenses_cy
+            // 
+            this.txt_totalexpenses_cy.Location = new System.Drawing.Point(4, 20);
+            this.txt_totalexpenses_cy.Name = "txt_totalexpenses_cy";
+            this.txt_totalexpenses_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_totalexpenses_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_totalexpenses_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_totalexpenses_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_totalexpenses_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_totalexpenses_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_totalexpenses_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_totalexpenses_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_totalexpenses_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_totalexpenses_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_totalexpenses_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_totalexpenses_cy.TabIndex = 8;
+            this.txt_totalexpenses_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
+            this.txt_totalexpenses_cy.TextChanged += new System.EventHandler(this.txt_totalexpenses_cy_TextChanged);
+            this.txt_totalexpenses_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
+            this.txt_totalexpenses_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.txt_amtmedexpenses_ly);
+            this.panel1.Controls.Add(this.label234);
+            this.panel1.Controls.Add(this.txt_totaldeductionsO_ly);
+            this.panel1.Controls.Add(this.txt_compensationO_ly);
+            this.panel1.Controls.Add(this.txt_insdeductionO_ly);
+            this.panel1.Controls.Add(this.txt_publicdeductionO_ly);
+            this.panel1.Controls.Add(this.txt_totalexpenses_ly);
+            this.panel1.Location = new System.Drawing.Point(465, 51);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(117, 205);
+            this.panel1.TabIndex = 204;
+            // 
+            // txt_amtmedexpenses_ly
+            // 
+            this.txt_amtmedexpenses_ly.Location = new System.Drawing.Point(3, 182);
+            this.txt_amtmedexpenses_ly.Name = "txt_amtmedexpenses_ly";
+            this.txt_amtmedexpenses_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_amtmedexpenses_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_amtmedexpenses_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_amtmedexpenses_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_amtmedexpenses_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_amtmedexpenses_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_amtmedexpenses_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_amtmedexpenses_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_amtmedexpenses_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_amtmedexpenses_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_amtmedexpenses_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_amtmedexpenses_ly.Properties.ReadOnly = true;
+            this.txt_amtmedexpenses_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_amtmedexpenses_ly.TabIndex = 203;
+            this.txt_amtmedexpenses_ly.TabStop = false;
+            // 
+            // label234
+            // 
+            this.label234.AutoSize = true;
+            this.label234.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label234.Location = new System.Drawing.Point(0, 1);
+            this.label234.Name = "label234";
+            this.label234.Size = new System.Drawing.Size(60, 13);
+            this.label234.TabIndex = 200;
+            this.label234.Text = "Last Year";
+            // 
+            // txt_totaldeductionsO_ly
+            // 
+            this.txt_totaldeductionsO_ly.Location = new System.Drawing.Point(3, 156);
+            this.txt_totaldeductionsO_ly.Name = "txt_totaldeductionsO_ly";
+            this.txt_totaldeductionsO_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_totaldeductionsO_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_totaldeductionsO_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_totaldeductionsO_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_totaldeductionsO_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_totaldeductionsO_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_totaldeductionsO_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_totaldeductionsO_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_totaldeductionsO_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_totaldeductionsO_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_totaldeductionsO_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_totaldeductionsO_ly.Properties.ReadOnly = true;
+            this.txt_totaldeductionsO_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_totaldeductionsO_ly.TabIndex = 202;
+            this.txt_totaldeductionsO_ly.TabStop = false;
+            // 
+            // txt_compensationO_ly
+            // 
+            this.txt_compensationO_ly.Location = new System.Drawing.Point(3, 130);
+            this.txt_compensationO_ly.Name = "txt_compensationO_ly";
+            this.txt_compensationO_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_compensationO_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_compensationO_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_compensationO_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_compensationO_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_compensationO_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_compensationO_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_compensationO_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_compensationO_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_compensationO_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_compensationO_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_compensationO_ly.Properties.ReadOnly = true;
+            this.txt_compensationO_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_compensationO_ly.TabIndex = 202;
+            this.txt_compensationO_ly.TabStop = false;
+            // 
+            // txt_insdeductionO_ly
+            // 
+            this.txt_insdeductionO_ly.Location = new System.Drawing.Point(3, 104);
+            this.txt_insdeductionO_ly.Name = "txt_insdeductionO_ly";
+            this.txt_insdeductionO_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_insdeductionO_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_insdeductionO_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_insdeductionO_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_insdeductionO_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_insdeductionO_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_insdeductionO_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_insdeductionO_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_insdeductionO_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_insdeductionO_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_insdeductionO_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_insdeductionO_ly.Properties.ReadOnly = true;
+            this.txt_insdeductionO_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_insdeductionO_ly.TabIndex = 202;
+            this.txt_insdeductionO_ly.TabStop = false;
+            // 
+            // txt_publicdeductionO_ly
+            // 
+            this.txt_publicdeductionO_ly.Location = new System.Drawing.Point(3, 78);
+            this.txt_publicdeductionO_ly.Name = "txt_publicdeductionO_ly";
+            this.txt_publicdeductionO_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_publicdeductionO_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_publicdeductionO_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_publicdeductionO_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_publicdeductionO_ly.Properties.DisplayFormat.FormatString = "{0:#,###}";
+            this.txt_publicdeductionO_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_publicdeductionO_ly.Properties.EditFormat.FormatString = "{0:#,###}";
+            this.txt_publicdeductionO_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_publicdeductionO_ly.Properties.Mask.EditMask = "#,###";
+            this.txt_publicdeductionO_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_publicdeductionO_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_publicdeductionO_ly.Properties.ReadOnly = true;
+            this.txt_publicdeductionO_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_publicdeductionO_ly.TabIndex = 202;
+            this.txt_publicdeductionO_ly.TabStop = false;
+            // 
+            // txt_totalexpenses_ly
+            // 
+            this.txt_totalexpenses_ly.Location = new System.Drawing.Point(3, 20);
+            this.txt_totalexpenses_ly.Name = "txt_totalexpenses_ly";
+            this.txt_totalexpenses_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_totalexpenses_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_totalexpenses_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_totalexpenses_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_totalexpenses_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_totalexpenses_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_totalexpenses_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_totalexpenses_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_totalexpenses_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_totalexpenses_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_totalexpenses_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_totalexpenses_ly.Properties.ReadOnly = true;
+            this.txt_totalexpenses_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_totalexpenses_ly.TabIndex = 202;
+            this.txt_totalexpenses_ly.TabStop = false;
+            // 
+            // label72
+            // 
+            this.label72.AutoSize = true;
+            this.label72.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label72.Location = new System.Drawing.Point(10, 236);
+            this.label72.Name = "label72";
+            this.label72.Size = new System.Drawing.Size(390, 13);
+            this.label72.TabIndex = 200;
+            this.label72.Text = "Net Amount of \'Other\' Health Expenses on which tax relief is claimed";
+            // 
+            // label186
+            // 
+            this.label186.AutoSize = true;
+            this.label186.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label186.Location = new System.Drawing.Point(10, 210);
+            this.label186.Name = "label186";
+            this.label186.Size = new System.Drawing.Size(276, 13);
+            this.label186.TabIndex = 200;
+            this.label186.Text = "Total Deductions (\'Other\' health expenses only)";
+            // 
+            // label183
+            // 
+            this.label183.AutoSize = true;
+            this.label183.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label183.Location = new System.Drawing.Point(10, 184);
+            this.label183.Name = "label183";
+            this.label183.Size = new System.Drawing.Size(123, 13);
+            this.label183.TabIndex = 200;
+            this.label183.Text = "Compensation claim etc.";
+            // 
+            // label177
+            // 
+            this.label177.AutoSize = true;
+            this.label177.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label177.Location = new System.Drawing.Point(10, 158);
+            this.label177.Name = "label177";
+            this.label177.Size = new System.Drawing.Size(187, 13);
+            this.label177.TabIndex = 200;
+            this.label177.Text = "Under any policy of medical insurance";
+            // 
+            // label178
+            // 
+            this.label178.AutoSize = true;
+            this.label178.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label178.Location = new System.Drawing.Point(10, 132);
+            this.label178.Name = "label178";
+            this.label178.Size = new System.Drawing.Size(284, 13);
+            this.label178.TabIndex = 200;
+            this.label178.Text = "From any public / local authority (e.g. Local Health Office)";
+            // 
+            // label79
+            // 
+            this.label79.AutoSize = true;
+            this.label79.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label79.Location = new System.Drawing.Point(10, 103);
+            this.label79.Name = "label79";
+            this.label79.Size = new System.Drawing.Size(440, 13);
+            this.label79.TabIndex = 200;
+            this.label79.Text = "Deductions (Sums received/receivable in respect of \'other\' health expenses)";
+            // 
+            // label179
+            // 
+            this.label179.AutoSize = true;
+            this.label179.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label179.Location = new System.Drawing.Point(10, 74);
+            this.label179.Name = "label179";
+            this.label179.Size = new System.Drawing.Size(312, 13);
+            this.label179.TabIndex = 200;
+            this.label179.Text = "Enter total of \'Other\' Health Expenses incurred in 2017";
+            // 
+            // panelControl23
+            // 
+            this.panelControl23.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
+            this.panelControl23.Appearance.BackColor2 = System.Drawing.Color.Navy;
+            this.panelControl23.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl23.Appearance.Options.UseBackColor = true;
+            this.panelControl23.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl23.Controls.Add(this.label184);
+            this.panelControl23.Location = new System.Drawing.Point(3, 3);
+            this.panelControl23.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.UltraFlat;
+            this.panelControl23.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.panelControl23.Name = "panelControl23";
+            this.panelControl23.Size = new System.Drawing.Size(768, 24);
+            this.panelControl23.TabIndex = 199;
+            this.panelControl23.VisibleChanged += new System.EventHandler(this.panelControl2_VisibleChanged);
+            // 
+            // label184
+            // 
+            this.label184.BackColor = System.Drawing.Color.Transparent;
+            this.label184.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label184.ForeColor = System.Drawing.Color.White;
+            this.label184.Location = new System.Drawing.Point(3, 2);
+            this.label184.Name = "label184";
+            this.label184.Size = new System.Drawing.Size(447, 20);
+            this.label184.TabIndex = 93;
+            this.label184.Text = "\'Other\' Health Expenses";
+            // 
+            // pnl_ApprovedBodies
+            // 
+            this.pnl_ApprovedBodies.Controls.Add(this.label76);
+            this.pnl_ApprovedBodies.Controls.Add(this.panel12);
+            this.pnl_ApprovedBodies.Controls.Add(this.panel11);
+            this.pnl_ApprovedBodies.Controls.Add(this.panel10);
+            this.pnl_ApprovedBodies.Controls.Add(this.panel9);
+            this.pnl_ApprovedBodies.Controls.Add(this.panel8);
+            this.pnl_ApprovedBodies.Controls.Add(this.panel7);
+            this.pnl_ApprovedBodies.Controls.Add(this.label154);
+            this.pnl_ApprovedBodies.Controls.Add(this.label173);
+            this.pnl_ApprovedBodies.Controls.Add(this.panelControl22);
+            this.pnl_ApprovedBodies.Controls.Add(this.label167);
+            this.pnl_ApprovedBodies.Location = new System.Drawing.Point(6, 3795);
+            this.pnl_ApprovedBodies.Name = "pnl_ApprovedBodies";
+            this.pnl_ApprovedBodies.Size = new System.Drawing.Size(760, 204);
+            this.pnl_ApprovedBodies.TabIndex = 200;
+            this.pnl_ApprovedBodies.Visible = false;
+            // 
+            // label76
+            // 
+            this.label76.BackColor = System.Drawing.Color.Transparent;
+            this.label76.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label76.Location = new System.Drawing.Point(11, 110);
+            this.label76.Name = "label76";
+            this.label76.Size = new System.Drawing.Size(194, 32);
+            this.label76.TabIndex = 209;
+            this.label76.Text = "Name and address of Approved Sports Body/Bodies.";
+            // 
+            // panel12
+            // 
+            this.panel12.Controls.Add(this.medit_approvedsportsbodiesnameaddressspouse_cy);
+            this.panel12.Controls.Add(this.label243);
+            this.panel12.Controls.Add(this.txt_approvedsportbodiesspouse_cy);
+            this.panel12.Location = new System.Drawing.Point(642, 55);
+            this.panel12.Name = "panel12";
+            this.panel12.Size = new System.Drawing.Size(116, 135);
+            this.panel12.TabIndex = 208;
+            // 
+            // medit_approvedsportsbodiesnameaddressspouse_cy
+            // 
+            this.medit_approvedsportsbodiesnameaddressspouse_cy.Location = new System.Drawing.Point(3, 52);
+            this.medit_approvedsportsbodiesnameaddressspouse_cy.Name = "medit_approvedsportsbodiesnameaddressspouse_cy";
+            this.medit_approvedsportsbodiesnameaddressspouse_cy.Properties.MaxLength = 500;
+            this.medit_approvedsportsbodiesnameaddressspouse_cy.Properties.Enter += new System.EventHandler(this.medit_nursinghome1_cy_Properties_Enter);
+            this.medit_approvedsportsbodiesnameaddressspouse_cy.Size = new System.Drawing.Size(112, 71);
+            this.medit_approvedsportsbodiesnameaddressspouse_cy.TabIndex = 8;
+            this.medit_approvedsportsbodiesnameaddressspouse_cy.TextChanged += new System.EventHandler(this.medit_approvedsportsbodiesnameaddressspouse_cy_TextChanged);
+            // 
+            // label243
+            // 
+            this.label243.AutoSize = true;
+            this.label243.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label243.Location = new System.Drawing.Point(0, 1);
+            this.label243.Name = "label243";
+            this.label243.Size = new System.Drawing.Size(79, 13);
+            this.label243.TabIndex = 200;
+            this.label243.Text = "Current Year";
+            // 
+            // txt_approvedsportbodiesspouse_cy
+            // 
+            this.txt_approvedsportbodiesspouse_cy.Location = new System.Drawing.Point(3, 20);
+            this.txt_approvedsportbodiesspouse_cy.Name = "txt_approvedsportbodiesspouse_cy";
+            this.txt_approvedsportbodiesspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_approvedsportbodiesspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_approvedsportbodiesspouse_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_approvedsportbodiesspouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_approvedsportbodiesspouse_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_approvedsportbodiesspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_approvedsportbodiesspouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_approvedsportbodiesspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_approvedsportbodiesspouse_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_approvedsportbodiesspouse_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_approvedsportbodiesspouse_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_approvedsportbodiesspouse_cy.TabIndex = 7;
+            this.txt_approvedsportbodiesspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
+            this.txt_approvedsportbodiesspouse_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_approvedsportbodiesspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
+            this.txt_approvedsportbodiesspouse_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
+            // 
+            // panel11
+            // 
+            this.panel11.Controls.Add(this.label237);
+            this.panel11.Location = new System.Drawing.Point(506, 78);
+            this.panel11.Name = "panel11";
+            this.panel11.Size = new System.Drawing.Size(15, 93);
+            this.panel11.TabIndex = 207;
+            // 
+            // label237
+            // 
+            this.label237.AutoSize = true;
+            this.label237.ForeColor = System.Drawing.Color.Green;
+            this.label237.Location = new System.Drawing.Point(1, 1);
+            this.label237.Name = "label237";
+            this.label237.Size = new System.Drawing.Size(13, 13);
+            this.label237.TabIndex = 200;
+            this.label237.Text = "€";
+            // 
+            // panel10
+            // 
+            this.panel10.Controls.Add(this.medit_approvedsportsbodiesnameaddressspouse_ly);
+            this.panel10.Controls.Add(this.label242);
+            this.panel10.Controls.Add(this.txt_approvedsportbodiesspouse_ly);
+            this.panel10.Location = new System.Drawing.Point(519, 55);
+            this.panel10.Name = "panel10";
+            this.panel10.Size = new System.Drawing.Size(117, 135);
+            this.panel10.TabIndex = 206;
+            // 
+            // medit_approvedsportsbodiesnameaddressspouse_ly
+            // 
+            this.medit_approvedsportsbodiesnameaddressspouse_ly.Location = new System.Drawing.Point(4, 53);
+            this.medit_approvedsportsbodiesnameaddressspouse_ly.Name = "medit_approvedsportsbodiesnameaddressspouse_ly";
+            this.medit_approvedsportsbodiesnameaddressspouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.medit_approvedsportsbodiesnameaddressspouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.medit_approvedsportsbodiesnameaddressspouse_ly.Properties.MaxLength = 500;
+            this.medit_approvedsportsbodiesnameaddressspouse_ly.Properties.ReadOnly = true;
+            this.medit_approvedsportsbodiesnameaddressspouse_ly.Size = new System.Drawing.Size(112, 71);
+            this.medit_approvedsportsbodiesnameaddressspouse_ly.TabIndex = 205;
+            this.medit_approvedsportsbodiesnameaddressspouse_ly.TabStop = false;
+            // 
+            // label242
+            // 
+            this.label242.AutoSize = true;
+            this.label242.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label242.Location = new System.Drawing.Point(0, 1);
+            this.label242.Name = "label242";
+            this.label242.Size = new System.Drawing.Size(60, 13);
+            this.label242.TabIndex = 200;
+            this.label242.Text = "Last Year";
+            // 
+            // txt_approvedsportbodiesspouse_ly
+            // 
+            this.txt_approvedsportbodiesspouse_ly.Location = new System.Drawing.Point(3, 20);
+            this.txt_approvedsportbodiesspouse_ly.Name = "txt_approvedsportbodiesspouse_ly";
+            this.txt_approvedsportbodiesspouse_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_approvedsportbodiesspouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_approvedsportbodiesspouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_approvedsportbodiesspouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_approvedsportbodiesspouse_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_approvedsportbodiesspouse_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_approvedsportbodiesspouse_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_approvedsportbodiesspouse_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_approvedsportbodiesspouse_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_approvedsportbodiesspouse_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_approvedsportbodiesspouse_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_approvedsportbodiesspouse_ly.Properties.ReadOnly = true;
+            this.txt_approvedsportbodiesspouse_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_approvedsportbodiesspouse_ly.TabIndex = 202;
+            this.txt_approvedsportbodiesspouse_ly.TabStop = false;
+            // 
+            // panel9
+            // 
+            this.panel9.Controls.Add(this.medit_approvedsportsbodiesnameaddress_cy);
+            this.panel9.Controls.Add(this.txt_approvedsportbodies_cy);
+            this.panel9.Controls.Add(this.label241);
+            this.panel9.Location = new System.Drawing.Point(381, 55);
+            this.panel9.Name = "panel9";
+            this.panel9.Size = new System.Drawing.Size(116, 135);
+            this.panel9.TabIndex = 205;
+            // 
+            // medit_approvedsportsbodiesnameaddress_cy
+            // 
+            this.medit_approvedsportsbodiesnameaddress_cy.Location = new System.Drawing.Point(2, 53);
+            this.medit_approvedsportsbodiesnameaddress_cy.Name = "medit_approvedsportsbodiesnameaddress_cy";
+            this.medit_approvedsportsbodiesnameaddress_cy.Properties.MaxLength = 500;
+            this.medit_approvedsportsbodiesnameaddress_cy.Properties.Enter += new System.EventHandler(this.medit_nursinghome1_cy_Properties_Enter);
+            this.medit_approvedsportsbodiesnameaddress_cy.Size = new System.Drawing.Size(112, 71);
+            this.medit_approvedsportsbodiesnameaddress_cy.TabIndex = 6;
+            this.medit_approvedsportsbodiesnameaddress_cy.TextChanged += new System.EventHandler(this.medit_approvedsportsbodiesnameaddress_cy_TextChanged);
+            // 
+            // txt_approvedsportbodies_cy
+            // 
+            this.txt_approvedsportbodies_cy.Location = new System.Drawing.Point(2, 19);
+            this.txt_approvedsportbodies_cy.Name = "txt_approvedsportbodies_cy";
+            this.txt_approvedsportbodies_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_approvedsportbodies_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_approvedsportbodies_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_approvedsportbodies_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_approvedsportbodies_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_approvedsportbodies_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_approvedsportbodies_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_approvedsportbodies_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_approvedsportbodies_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_approvedsportbodies_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_approvedsportbodies_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_approvedsportbodies_cy.TabIndex = 5;
+            this.txt_approvedsportbodies_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
+            this.txt_approvedsportbodies_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_approvedsportbodies_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
+            this.txt_approvedsportbodies_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
+            // 
+            // label241
+            // 
+            this.label241.AutoSize = true;
+            this.label241.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label241.Location = new System.Drawing.Point(-1, 0);
+            this.label241.Name = "label241";
+            this.label241.Size = new System.Drawing.Size(79, 13);
+            this.label241.TabIndex = 200;
+            this.label241.Text = "Current Year";
+            // 
+            // panel8
+            // 
+            this.panel8.Controls.Add(this.label239);
+            this.panel8.Location = new System.Drawing.Point(244, 73);
+            this.panel8.Name = "panel8";
+            this.panel8.Size = new System.Drawing.Size(16, 98);
+            this.panel8.TabIndex = 204;
+            // 
+            // label239
+            // 
+            this.label239.AutoSize = true;
+            this.label239.ForeColor = System.Drawing.Color.Green;
+            this.label239.Location = new System.Drawing.Point(1, 5);
+            this.label239.Name = "label239";
+            this.label239.Size = new System.Drawing.Size(13, 13);
+            this.label239.TabIndex = 200;
+            this.label239.Text = "€";
+            // 
+            // panel7
+            // 
+            this.panel7.Controls.Add(this.medit_approvedsportsbodiesnameaddress_ly);
+            this.panel7.Controls.Add(this.txt_approvedsportbodies_ly);
+            this.panel7.Controls.Add(this.label240);
+            this.panel7.Location = new System.Drawing.Point(259, 55);
+            this.panel7.Name = "panel7";
+            this.panel7.Size = new System.Drawing.Size(116, 135);
+            this.panel7.TabIndex = 203;
+            // 
+            // medit_approvedsportsbodiesnameaddress_ly
+            // 
+            this.medit_approvedsportsbodiesnameaddress_ly.Location = new System.Drawing.Point(2, 53);
+            this.medit_approvedsportsbodiesnameaddress_ly.Name = "medit_approvedsportsbodiesnameaddress_ly";
+            this.medit_approvedsportsbodiesnameaddress_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.medit_approvedsportsbodiesnameaddress_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.medit_approvedsportsbodiesnameaddress_ly.Properties.MaxLength = 500;
+            this.medit_approvedsportsbodiesnameaddress_ly.Properties.ReadOnly = true;
+            this.medit_approvedsportsbodiesnameaddress_ly.Size = new System.Drawing.Size(112, 71);
+            this.medit_approvedsportsbodiesnameaddress_ly.TabIndex = 204;
+            this.medit_approvedsportsbodiesnameaddress_ly.TabStop = false;
+            // 
+            // txt_approvedsportbodies_ly
+            // 
+            this.txt_approvedsportbodies_ly.Location = new System.Drawing.Point(2, 19);
+            this.txt_approvedsportbodies_ly.Name = "txt_approvedsportbodies_ly";
+            this.txt_approvedsportbodies_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_approvedsportbodies_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.txt_approvedsportbodies_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_approvedsportbodies_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_approvedsportbodies_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_approvedsportbodies_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_approvedsportbodies_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_approvedsportbodies_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_approvedsportbodies_ly.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_approvedsportbodies_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_approvedsportbodies_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_approvedsportbodies_ly.Properties.ReadOnly = true;
+            this.txt_approvedsportbodies_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_approvedsportbodies_ly.TabIndex = 202;
+            this.txt_approvedsportbodies_ly.TabStop = false;
+            // 
+            // label240
+            // 
+            this.label240.AutoSize = true;
+            this.label240.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label240.Location = new System.Drawing.Point(0, 0);
+            this.label240.Name = "label240";
+            this.label240.Size = new System.Drawing.Size(60, 13);
+            this.label240.TabIndex = 200;
+            this.label240.Text = "Last Year";
+            // 
+            // label154
+            // 
+            this.label154.AutoSize = true;
+            this.label154.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label154.Location = new System.Drawing.Point(576, 36);
+            this.label154.Name = "label154";
+            this.label154.Size = new System.Drawing.Size(123, 13);
+            this.label154.TabIndex = 200;
+            this.label154.Text = "Spouse/Civil Partner";
+            // 
+            // label173
+            // 
+            this.label173.BackColor = System.Drawing.Color.Transparent;
+            this.label173.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label173.Location = new System.Drawing.Point(10, 72);
+            this.label173.Name = "label173";
+            this.label173.Size = new System.Drawing.Size(194, 32);
+            this.label173.TabIndex = 200;
+            this.label173.Text = "Amount of Donations to Approved Sports Bodies in 2017";
+            // 
+            // panelControl22
+            // 
+            this.panelControl22.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
+            this.panelControl22.Appearance.BackColor2 = System.Drawing.Color.Navy;
+            this.panelControl22.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl22.Appearance.Options.UseBackColor = true;
+            this.panelControl22.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl22.Controls.Add(this.label166);
+            this.panelControl22.Location = new System.Drawing.Point(3, 3);
+            this.panelControl22.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.UltraFlat;
+            this.panelControl22.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.panelControl22.Name = "panelControl22";
+            this.panelControl22.Size = new System.Drawing.Size(823, 24);
+            this.panelControl22.TabIndex = 199;
+            this.panelControl22.VisibleChanged += new System.EventHandler(this.panelControl2_VisibleChanged);
+            // 
+            // label166
+            // 
+            this.label166.BackColor = System.Drawing.Color.Transparent;
+            this.label166.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label166.ForeColor = System.Drawing.Color.White;
+            this.label166.Location = new System.Drawing.Point(3, 2);
+            this.label166.Name = "label166";
+            this.label166.Size = new System.Drawing.Size(447, 20);
+            this.label166.TabIndex = 93;
+            this.label166.Text = "Donations to Approved Sports Bodies";
+            // 
+            // label167
+            // 
+            this.label167.AutoSize = true;
+            this.label167.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label167.Location = new System.Drawing.Point(362, 35);
+            this.label167.Name = "label167";
+            this.label167.Size = new System.Drawing.Size(28, 13);
+            this.label167.TabIndex = 200;
+            this.label167.Text = "Self";
+            // 
+            // pnl_JobAssistAllowance
+            // 
+            this.pnl_JobAssistAllowance.Controls.Add(this.panel77);
+            this.pnl_JobAssistAllowance.Controls.Add(this.panel76);
+            this.pnl_JobAssistAllowance.Controls.Add(this.panel30);
+            this.pnl_JobAssistAllowance.Controls.Add(this.panel29);
+            this.pnl_JobAssistAllowance.Controls.Add(this.panel28);
+            this.pnl_JobAssistAllowance.Controls.Add(this.panel27);
+            this.pnl_JobAssistAllowance.Controls.Add(this.label124);
+            this.pnl_JobAssistAllowance.Controls.Add(this.label125);
+            this.pnl_JobAssistAllowance.Controls.Add(this.panelControl18);
+            this.pnl_JobAssistAllowance.Controls.Add(this.label130);
+            this.pnl_JobAssistAllowance.Location = new System.Drawing.Point(6, 3053);
+            this.pnl_JobAssistAllowance.Name = "pnl_JobAssistAllowance";
+            this.pnl_JobAssistAllowance.Size = new System.Drawing.Size(760, 95);
+            this.pnl_JobAssistAllowance.TabIndex = 200;
+            this.pnl_JobAssistAllowance.Visible = false;
+            // 
+            // panel77
+            // 
+            this.panel77.Controls.Add(this.label265);
+            this.panel77.Location = new System.Drawing.Point(505, 73);
+            this.panel77.Name = "panel77";
+            this.panel77.Size = new System.Drawing.Size(15, 16);
+            this.panel77.TabIndex = 209;
+            // 
+            // label265
+            // 
+            this.label265.AutoSize = true;
+            this.label265.ForeColor = System.Drawing.Color.Green;
+            this.label265.Location = new System.Drawing.Point(1, 1);
+            this.label265.Name = "label265";
+            this.label265.Size = new System.Drawing.Size(13, 13);
+            this.label265.TabIndex = 208;
+            this.label265.Text = "€";
+            // 
+            // panel76
+            // 
+            this.panel76.Controls.Add(this.label266);
+        }
+    }
+}

@@ -1,0 +1,703 @@
+#region Using Directives
+
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Helpers;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.Skins;
+using DevExpress.XtraTab;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+
+#endregion
+
+namespace Personal_TAX
+{
+    partial class frmPersonalTaxCredits2022
+    {
+        /// <summary>
+        /// Most spouse fields share the txt_SCI_Sh_amtSharesself handlers, so editing those affects
+        /// both columns; grid rows are sorted by the hidden OrderNo column.
+        /// </summary>
+        private void InitializeComponentPart6()
+        {
+            this.txt_SCI_Sh_amtinvestedprevspouse.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtinvestedprevspouse.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_SCI_Sh_amtinvestedprevspouse.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_SCI_Sh_amtinvestedprevspouse.Properties.Mask.PlaceHolder = ' ';
+            this.txt_SCI_Sh_amtinvestedprevspouse.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_SCI_Sh_amtinvestedprevspouse.Properties.MaxLength = 8;
+            this.txt_SCI_Sh_amtinvestedprevspouse.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_amtinvestedprevspouse.TabIndex = 16;
+            this.txt_SCI_Sh_amtinvestedprevspouse.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtinvestedprevspouse_Spin);
+            this.txt_SCI_Sh_amtinvestedprevspouse.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtinvestedprevspouse_TextChanged);
+            this.txt_SCI_Sh_amtinvestedprevspouse.KeyPress += new KeyPressEventHandler(this.txt_SCI_Sh_amtinvestedprevspouse_KeyPress);
+            this.txt_SCI_Sh_amtinvestedprevspouse.Leave += new System.EventHandler(this.txt_SCI_Sh_amtinvestedprevspouse_Leave);
+
+            this.txt_SCI_Sh_amtinvestedprevself.Location = new System.Drawing.Point(658, 424);
+            this.txt_SCI_Sh_amtinvestedprevself.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_amtinvestedprevself.Name = "txt_SCI_Sh_amtinvestedprevself";
+            this.txt_SCI_Sh_amtinvestedprevself.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_SCI_Sh_amtinvestedprevself.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_SCI_Sh_amtinvestedprevself.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtinvestedprevself.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtinvestedprevself.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtinvestedprevself.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtinvestedprevself.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_SCI_Sh_amtinvestedprevself.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_SCI_Sh_amtinvestedprevself.Properties.Mask.PlaceHolder = ' ';
+            this.txt_SCI_Sh_amtinvestedprevself.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_SCI_Sh_amtinvestedprevself.Properties.MaxLength = 8;
+            this.txt_SCI_Sh_amtinvestedprevself.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_amtinvestedprevself.TabIndex = 15;
+            this.txt_SCI_Sh_amtinvestedprevself.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtinvestedprevself_Spin);
+            this.txt_SCI_Sh_amtinvestedprevself.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtinvestedprevself_TextChanged);
+            this.txt_SCI_Sh_amtinvestedprevself.KeyPress += new KeyPressEventHandler(this.txt_SCI_Sh_amtinvestedprevself_KeyPress);
+            this.txt_SCI_Sh_amtinvestedprevself.Leave += new System.EventHandler(this.txt_SCI_Sh_amtinvestedprevself_Leave);
+
+            this.label593.AutoSize = true;
+            this.label593.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label593.ForeColor = System.Drawing.Color.Green;
+            this.label593.Location = new System.Drawing.Point(636, 426);
+            this.label593.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label593.Name = "label593";
+            this.label593.Size = new System.Drawing.Size(21, 21);
+            this.label593.TabIndex = 318;
+            this.label593.Text = "€";
+
+            this.label594.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label594.Location = new System.Drawing.Point(18, 424);
+            this.label594.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label594.Name = "label594";
+            this.label594.Size = new System.Drawing.Size(518, 42);
+            this.label594.TabIndex = 317;
+            this.label594.Text = "(vii) Amount invested for at least 7 years in previous years and carried forward in" +
+    "to 2022";
+
+            this.label459.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label459.Location = new System.Drawing.Point(30, 10);
+            this.label459.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label459.Name = "label459";
+            this.label459.Size = new System.Drawing.Size(1074, 48);
+            this.label459.TabIndex = 314;
+            this.label459.Text = "Note : The maximum of relief an individual may claim in respect of SURE, EII and S" +
+    "CI in respect of investments made in 2019 is €150,000 for Self + Spouse.";
+            this.label459.Visible = false;
+
+            this.label460.AutoSize = true;
+            this.label460.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label460.Location = new System.Drawing.Point(1004, 62);
+            this.label460.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label460.Name = "label460";
+            this.label460.Size = new System.Drawing.Size(73, 21);
+            this.label460.TabIndex = 313;
+            this.label460.Text = "Spouse";
+
+            this.label462.AutoSize = true;
+            this.label462.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label462.Location = new System.Drawing.Point(721, 62);
+            this.label462.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label462.Name = "label462";
+            this.label462.Size = new System.Drawing.Size(43, 21);
+            this.label462.TabIndex = 312;
+            this.label462.Text = "Self";
+
+            this.label527.AutoSize = true;
+            this.label527.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label527.ForeColor = System.Drawing.Color.Green;
+            this.label527.Location = new System.Drawing.Point(922, 91);
+            this.label527.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label527.Name = "label527";
+            this.label527.Size = new System.Drawing.Size(21, 21);
+            this.label527.TabIndex = 311;
+            this.label527.Text = "€";
+
+            this.label528.AutoSize = true;
+            this.label528.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label528.ForeColor = System.Drawing.Color.Green;
+            this.label528.Location = new System.Drawing.Point(922, 321);
+            this.label528.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label528.Name = "label528";
+            this.label528.Size = new System.Drawing.Size(21, 21);
+            this.label528.TabIndex = 310;
+            this.label528.Text = "€";
+
+            this.label529.AutoSize = true;
+            this.label529.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label529.ForeColor = System.Drawing.Color.Green;
+            this.label529.Location = new System.Drawing.Point(922, 377);
+            this.label529.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label529.Name = "label529";
+            this.label529.Size = new System.Drawing.Size(21, 21);
+            this.label529.TabIndex = 309;
+            this.label529.Text = "€";
+
+            this.label530.AutoSize = true;
+            this.label530.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label530.ForeColor = System.Drawing.Color.Green;
+            this.label530.Location = new System.Drawing.Point(922, 488);
+            this.label530.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label530.Name = "label530";
+            this.label530.Size = new System.Drawing.Size(21, 21);
+            this.label530.TabIndex = 308;
+            this.label530.Text = "€";
+
+            this.txt_SCI_Sh_taxnumberspouse.Location = new System.Drawing.Point(945, 209);
+            this.txt_SCI_Sh_taxnumberspouse.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_taxnumberspouse.Name = "txt_SCI_Sh_taxnumberspouse";
+            this.txt_SCI_Sh_taxnumberspouse.Properties.MaxLength = 10;
+            this.txt_SCI_Sh_taxnumberspouse.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_taxnumberspouse.TabIndex = 8;
+            this.txt_SCI_Sh_taxnumberspouse.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+
+            this.txt_SCI_Sh_companynamespouse.Location = new System.Drawing.Point(945, 151);
+            this.txt_SCI_Sh_companynamespouse.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_companynamespouse.Name = "txt_SCI_Sh_companynamespouse";
+            this.txt_SCI_Sh_companynamespouse.Properties.MaxLength = 40;
+            this.txt_SCI_Sh_companynamespouse.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_companynamespouse.TabIndex = 6;
+            this.txt_SCI_Sh_companynamespouse.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+
+            this.txt_SCI_Sh_amtSharesspouse.Location = new System.Drawing.Point(945, 90);
+            this.txt_SCI_Sh_amtSharesspouse.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_amtSharesspouse.Name = "txt_SCI_Sh_amtSharesspouse";
+            this.txt_SCI_Sh_amtSharesspouse.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_SCI_Sh_amtSharesspouse.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_SCI_Sh_amtSharesspouse.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtSharesspouse.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtSharesspouse.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtSharesspouse.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtSharesspouse.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_SCI_Sh_amtSharesspouse.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_SCI_Sh_amtSharesspouse.Properties.Mask.PlaceHolder = ' ';
+            this.txt_SCI_Sh_amtSharesspouse.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_SCI_Sh_amtSharesspouse.Properties.MaxLength = 8;
+            this.txt_SCI_Sh_amtSharesspouse.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_amtSharesspouse.TabIndex = 4;
+            this.txt_SCI_Sh_amtSharesspouse.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtSharesself_Spin);
+            this.txt_SCI_Sh_amtSharesspouse.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+            this.txt_SCI_Sh_amtSharesspouse.KeyPress += new KeyPressEventHandler(this.txt_SCI_Sh_amtSharesself_KeyPress);
+            this.txt_SCI_Sh_amtSharesspouse.Leave += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_Leave);
+
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Location = new System.Drawing.Point(945, 485);
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Name = "txt_SCI_Sh_amttobecarriedfwdspouse";
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Properties.Mask.PlaceHolder = ' ';
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Properties.MaxLength = 8;
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.TabIndex = 18;
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtSharesself_Spin);
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.KeyPress += new KeyPressEventHandler(this.txt_SCI_Sh_amtSharesself_KeyPress);
+            this.txt_SCI_Sh_amttobecarriedfwdspouse.Leave += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_Leave);
+
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Location = new System.Drawing.Point(945, 374);
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Name = "txt_SCI_Sh_amtdeductionunder502aspouse";
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Properties.Mask.PlaceHolder = ' ';
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Properties.MaxLength = 8;
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.TabIndex = 14;
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtSharesself_Spin);
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.KeyPress += new KeyPressEventHandler(this.txt_SCI_Sh_amtSharesself_KeyPress);
+            this.txt_SCI_Sh_amtdeductionunder502aspouse.Leave += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_Leave);
+
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Location = new System.Drawing.Point(945, 319);
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Name = "txt_SCI_Sh_amtinvestunder502aspouse";
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Properties.Mask.PlaceHolder = ' ';
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Properties.MaxLength = 8;
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_amtinvestunder502aspouse.TabIndex = 12;
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtSharesself_Spin);
+            this.txt_SCI_Sh_amtinvestunder502aspouse.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtinvestunder502aspouse_TextChanged);
+            this.txt_SCI_Sh_amtinvestunder502aspouse.KeyPress += new KeyPressEventHandler(this.txt_SCI_Sh_amtSharesself_KeyPress);
+            this.txt_SCI_Sh_amtinvestunder502aspouse.Leave += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_Leave);
+
+            this.dt_SCI_Sh_dateofqualificationspouse.EditValue = new System.DateTime(2007, 1, 1, 0, 0, 0, 0);
+            this.dt_SCI_Sh_dateofqualificationspouse.Location = new System.Drawing.Point(945, 264);
+            this.dt_SCI_Sh_dateofqualificationspouse.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.dt_SCI_Sh_dateofqualificationspouse.Name = "dt_SCI_Sh_dateofqualificationspouse";
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.EditFormat.FormatString = "dd/MM/yyyy";
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.Mask.EditMask = @"(0?[1-9]|[12]\d|30|31)/(0?[1-9]|10|11|12)/\d{2}\d{2}?";
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.Mask.PlaceHolder = ' ';
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.Mask.ShowPlaceHolders = false;
+            this.dt_SCI_Sh_dateofqualificationspouse.Properties.MaxValue = new System.DateTime(9999, 12, 31, 0, 0, 0, 0);
+            this.dt_SCI_Sh_dateofqualificationspouse.Size = new System.Drawing.Size(168, 26);
+            this.dt_SCI_Sh_dateofqualificationspouse.TabIndex = 10;
+            this.dt_SCI_Sh_dateofqualificationspouse.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtSharesself_Spin);
+            this.dt_SCI_Sh_dateofqualificationspouse.EditValueChanged += new System.EventHandler(this.dt_SCI_Sh_dateofqualificationspouse_EditValueChanged);
+            this.dt_SCI_Sh_dateofqualificationspouse.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+
+            this.dt_SCI_Sh_dateofqualificationself.EditValue = new System.DateTime(2007, 1, 1, 0, 0, 0, 0);
+            this.dt_SCI_Sh_dateofqualificationself.Location = new System.Drawing.Point(658, 264);
+            this.dt_SCI_Sh_dateofqualificationself.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.dt_SCI_Sh_dateofqualificationself.Name = "dt_SCI_Sh_dateofqualificationself";
+            this.dt_SCI_Sh_dateofqualificationself.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.dt_SCI_Sh_dateofqualificationself.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.dt_SCI_Sh_dateofqualificationself.Properties.CalendarTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.dt_SCI_Sh_dateofqualificationself.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
+            this.dt_SCI_Sh_dateofqualificationself.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.dt_SCI_Sh_dateofqualificationself.Properties.EditFormat.FormatString = "dd/MM/yyyy";
+            this.dt_SCI_Sh_dateofqualificationself.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.dt_SCI_Sh_dateofqualificationself.Properties.Mask.EditMask = @"(0?[1-9]|[12]\d|30|31)/(0?[1-9]|10|11|12)/\d{2}\d{2}?";
+            this.dt_SCI_Sh_dateofqualificationself.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.dt_SCI_Sh_dateofqualificationself.Properties.Mask.PlaceHolder = ' ';
+            this.dt_SCI_Sh_dateofqualificationself.Properties.Mask.ShowPlaceHolders = false;
+            this.dt_SCI_Sh_dateofqualificationself.Properties.MaxValue = new System.DateTime(9999, 12, 31, 0, 0, 0, 0);
+            this.dt_SCI_Sh_dateofqualificationself.Size = new System.Drawing.Size(168, 26);
+            this.dt_SCI_Sh_dateofqualificationself.TabIndex = 9;
+            this.dt_SCI_Sh_dateofqualificationself.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtSharesself_Spin);
+            this.dt_SCI_Sh_dateofqualificationself.EditValueChanged += new System.EventHandler(this.dt_SCI_Sh_dateofqualificationself_EditValueChanged);
+            this.dt_SCI_Sh_dateofqualificationself.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+
+            this.label531.AutoSize = true;
+            this.label531.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label531.ForeColor = System.Drawing.Color.Green;
+            this.label531.Location = new System.Drawing.Point(636, 95);
+            this.label531.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label531.Name = "label531";
+            this.label531.Size = new System.Drawing.Size(21, 21);
+            this.label531.TabIndex = 299;
+            this.label531.Text = "€";
+
+            this.txt_SCI_Sh_amtSharesself.Location = new System.Drawing.Point(658, 90);
+            this.txt_SCI_Sh_amtSharesself.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_amtSharesself.Name = "txt_SCI_Sh_amtSharesself";
+            this.txt_SCI_Sh_amtSharesself.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_SCI_Sh_amtSharesself.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_SCI_Sh_amtSharesself.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtSharesself.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtSharesself.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtSharesself.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtSharesself.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_SCI_Sh_amtSharesself.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_SCI_Sh_amtSharesself.Properties.Mask.PlaceHolder = ' ';
+            this.txt_SCI_Sh_amtSharesself.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_SCI_Sh_amtSharesself.Properties.MaxLength = 8;
+            this.txt_SCI_Sh_amtSharesself.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_amtSharesself.TabIndex = 3;
+            this.txt_SCI_Sh_amtSharesself.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtSharesself_Spin);
+            this.txt_SCI_Sh_amtSharesself.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+            this.txt_SCI_Sh_amtSharesself.KeyPress += new KeyPressEventHandler(this.txt_SCI_Sh_amtSharesself_KeyPress);
+            this.txt_SCI_Sh_amtSharesself.Leave += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_Leave);
+
+            this.label532.AutoSize = true;
+            this.label532.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label532.Location = new System.Drawing.Point(18, 95);
+            this.label532.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label532.Name = "label532";
+            this.label532.Size = new System.Drawing.Size(370, 21);
+            this.label532.TabIndex = 298;
+            this.label532.Text = "(i) Amount subscribed for eligible shares in 2022";
+
+            this.btn_SCIShares_Cancel.Appearance.Options.UseImage = true;
+            this.btn_SCIShares_Cancel.Appearance.Options.UseTextOptions = true;
+            this.btn_SCIShares_Cancel.Location = new System.Drawing.Point(991, 548);
+            this.btn_SCIShares_Cancel.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.btn_SCIShares_Cancel.Name = "btn_SCIShares_Cancel";
+            this.btn_SCIShares_Cancel.Size = new System.Drawing.Size(120, 37);
+            this.btn_SCIShares_Cancel.TabIndex = 20;
+            this.btn_SCIShares_Cancel.Text = "Cancel";
+            this.btn_SCIShares_Cancel.Click += new System.EventHandler(this.btn_SCIShares_Cancel_Click);
+
+            this.btn_SCIShares_Save.Appearance.Options.UseImage = true;
+            this.btn_SCIShares_Save.Appearance.Options.UseTextOptions = true;
+            this.btn_SCIShares_Save.Location = new System.Drawing.Point(865, 548);
+            this.btn_SCIShares_Save.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.btn_SCIShares_Save.Name = "btn_SCIShares_Save";
+            this.btn_SCIShares_Save.Size = new System.Drawing.Size(120, 37);
+            this.btn_SCIShares_Save.TabIndex = 19;
+            this.btn_SCIShares_Save.Text = "Save";
+            this.btn_SCIShares_Save.Click += new System.EventHandler(this.btn_SCIShares_Save_Click);
+
+            this.txt_SCI_Sh_amttobecarriedfwdself.Location = new System.Drawing.Point(658, 485);
+            this.txt_SCI_Sh_amttobecarriedfwdself.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_amttobecarriedfwdself.Name = "txt_SCI_Sh_amttobecarriedfwdself";
+            this.txt_SCI_Sh_amttobecarriedfwdself.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_SCI_Sh_amttobecarriedfwdself.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_SCI_Sh_amttobecarriedfwdself.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amttobecarriedfwdself.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amttobecarriedfwdself.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amttobecarriedfwdself.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amttobecarriedfwdself.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_SCI_Sh_amttobecarriedfwdself.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_SCI_Sh_amttobecarriedfwdself.Properties.Mask.PlaceHolder = ' ';
+            this.txt_SCI_Sh_amttobecarriedfwdself.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_SCI_Sh_amttobecarriedfwdself.Properties.MaxLength = 8;
+            this.txt_SCI_Sh_amttobecarriedfwdself.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_amttobecarriedfwdself.TabIndex = 17;
+            this.txt_SCI_Sh_amttobecarriedfwdself.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtSharesself_Spin);
+            this.txt_SCI_Sh_amttobecarriedfwdself.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+            this.txt_SCI_Sh_amttobecarriedfwdself.KeyPress += new KeyPressEventHandler(this.txt_SCI_Sh_amtSharesself_KeyPress);
+            this.txt_SCI_Sh_amttobecarriedfwdself.Leave += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_Leave);
+
+            this.label533.AutoSize = true;
+            this.label533.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label533.ForeColor = System.Drawing.Color.Green;
+            this.label533.Location = new System.Drawing.Point(636, 488);
+            this.label533.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label533.Name = "label533";
+            this.label533.Size = new System.Drawing.Size(21, 21);
+            this.label533.TabIndex = 294;
+            this.label533.Text = "€";
+
+            this.txt_SCI_Sh_amtdeductionunder502aself.Location = new System.Drawing.Point(658, 374);
+            this.txt_SCI_Sh_amtdeductionunder502aself.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_amtdeductionunder502aself.Name = "txt_SCI_Sh_amtdeductionunder502aself";
+            this.txt_SCI_Sh_amtdeductionunder502aself.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_SCI_Sh_amtdeductionunder502aself.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_SCI_Sh_amtdeductionunder502aself.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtdeductionunder502aself.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtdeductionunder502aself.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtdeductionunder502aself.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtdeductionunder502aself.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_SCI_Sh_amtdeductionunder502aself.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_SCI_Sh_amtdeductionunder502aself.Properties.Mask.PlaceHolder = ' ';
+            this.txt_SCI_Sh_amtdeductionunder502aself.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_SCI_Sh_amtdeductionunder502aself.Properties.MaxLength = 8;
+            this.txt_SCI_Sh_amtdeductionunder502aself.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_amtdeductionunder502aself.TabIndex = 13;
+            this.txt_SCI_Sh_amtdeductionunder502aself.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtSharesself_Spin);
+            this.txt_SCI_Sh_amtdeductionunder502aself.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+            this.txt_SCI_Sh_amtdeductionunder502aself.KeyPress += new KeyPressEventHandler(this.txt_SCI_Sh_amtSharesself_KeyPress);
+            this.txt_SCI_Sh_amtdeductionunder502aself.Leave += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_Leave);
+
+            this.label534.AutoSize = true;
+            this.label534.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label534.ForeColor = System.Drawing.Color.Green;
+            this.label534.Location = new System.Drawing.Point(636, 377);
+            this.label534.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label534.Name = "label534";
+            this.label534.Size = new System.Drawing.Size(21, 21);
+            this.label534.TabIndex = 292;
+            this.label534.Text = "€";
+
+            this.label535.AutoSize = true;
+            this.label535.BackColor = System.Drawing.Color.Transparent;
+            this.label535.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label535.Location = new System.Drawing.Point(18, 379);
+            this.label535.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label535.Name = "label535";
+            this.label535.Size = new System.Drawing.Size(436, 21);
+            this.label535.TabIndex = 291;
+            this.label535.Text = "(vi) Deduction from total income under Section 502(2)(a)";
+
+            this.txt_SCI_Sh_amtinvestunder502aself.Location = new System.Drawing.Point(658, 319);
+            this.txt_SCI_Sh_amtinvestunder502aself.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_amtinvestunder502aself.Name = "txt_SCI_Sh_amtinvestunder502aself";
+            this.txt_SCI_Sh_amtinvestunder502aself.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_SCI_Sh_amtinvestunder502aself.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_SCI_Sh_amtinvestunder502aself.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtinvestunder502aself.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtinvestunder502aself.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_SCI_Sh_amtinvestunder502aself.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_SCI_Sh_amtinvestunder502aself.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_SCI_Sh_amtinvestunder502aself.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_SCI_Sh_amtinvestunder502aself.Properties.Mask.PlaceHolder = ' ';
+            this.txt_SCI_Sh_amtinvestunder502aself.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_SCI_Sh_amtinvestunder502aself.Properties.MaxLength = 8;
+            this.txt_SCI_Sh_amtinvestunder502aself.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_amtinvestunder502aself.TabIndex = 11;
+            this.txt_SCI_Sh_amtinvestunder502aself.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_SCI_Sh_amtSharesself_Spin);
+            this.txt_SCI_Sh_amtinvestunder502aself.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtinvestunder502aself_TextChanged);
+            this.txt_SCI_Sh_amtinvestunder502aself.KeyPress += new KeyPressEventHandler(this.txt_SCI_Sh_amtSharesself_KeyPress);
+            this.txt_SCI_Sh_amtinvestunder502aself.Leave += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_Leave);
+
+            this.label536.AutoSize = true;
+            this.label536.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label536.ForeColor = System.Drawing.Color.Green;
+            this.label536.Location = new System.Drawing.Point(636, 321);
+            this.label536.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label536.Name = "label536";
+            this.label536.Size = new System.Drawing.Size(21, 21);
+            this.label536.TabIndex = 289;
+            this.label536.Text = "€";
+
+            this.label537.AutoSize = true;
+            this.label537.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label537.Location = new System.Drawing.Point(18, 269);
+            this.label537.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label537.Name = "label537";
+            this.label537.Size = new System.Drawing.Size(381, 21);
+            this.label537.TabIndex = 288;
+            this.label537.Text = "(iv) Date of the \"Statement of Qualification (SCI)\"";
+
+            this.txt_SCI_Sh_taxnumberself.Location = new System.Drawing.Point(658, 209);
+            this.txt_SCI_Sh_taxnumberself.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_taxnumberself.Name = "txt_SCI_Sh_taxnumberself";
+            this.txt_SCI_Sh_taxnumberself.Properties.Mask.PlaceHolder = ' ';
+            this.txt_SCI_Sh_taxnumberself.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_SCI_Sh_taxnumberself.Properties.MaxLength = 10;
+            this.txt_SCI_Sh_taxnumberself.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_taxnumberself.TabIndex = 7;
+            this.txt_SCI_Sh_taxnumberself.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+
+            this.label538.AutoSize = true;
+            this.label538.BackColor = System.Drawing.Color.Transparent;
+            this.label538.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label538.Location = new System.Drawing.Point(18, 214);
+            this.label538.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label538.Name = "label538";
+            this.label538.Size = new System.Drawing.Size(528, 21);
+            this.label538.TabIndex = 286;
+            this.label538.Text = "(iii) Tax reference number of company in which investment was made";
+
+            this.txt_SCI_Sh_companynameself.Location = new System.Drawing.Point(658, 151);
+            this.txt_SCI_Sh_companynameself.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.txt_SCI_Sh_companynameself.Name = "txt_SCI_Sh_companynameself";
+            this.txt_SCI_Sh_companynameself.Properties.MaxLength = 40;
+            this.txt_SCI_Sh_companynameself.Size = new System.Drawing.Size(168, 26);
+            this.txt_SCI_Sh_companynameself.TabIndex = 5;
+            this.txt_SCI_Sh_companynameself.TextChanged += new System.EventHandler(this.txt_SCI_Sh_amtSharesself_TextChanged);
+
+            this.label539.AutoSize = true;
+            this.label539.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label539.Location = new System.Drawing.Point(18, 489);
+            this.label539.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label539.Name = "label539";
+            this.label539.Size = new System.Drawing.Size(396, 21);
+            this.label539.TabIndex = 283;
+            this.label539.Text = "(viii) Amount to be carried forward to future periods";
+
+            this.label540.AutoSize = true;
+            this.label540.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label540.Location = new System.Drawing.Point(18, 324);
+            this.label540.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label540.Name = "label540";
+            this.label540.Size = new System.Drawing.Size(566, 42);
+            this.label540.TabIndex = 282;
+            this.label540.Text = "(v) Amount of investment which qualifies for relief under Section 502(2)(a)\r\n (Ma" +
+    "x qualifying relief = €250,000)";
+
+            this.label541.AutoSize = true;
+            this.label541.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label541.Location = new System.Drawing.Point(18, 156);
+            this.label541.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label541.Name = "label541";
+            this.label541.Size = new System.Drawing.Size(404, 21);
+            this.label541.TabIndex = 281;
+            this.label541.Text = "(ii) Name of company in which investment was made";
+
+            this.grd_SCIShares.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.grd_SCIShares.Location = new System.Drawing.Point(14, 51);
+            this.grd_SCIShares.MainView = this.grdView_SCIShares;
+            this.grd_SCIShares.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.grd_SCIShares.Name = "grd_SCIShares";
+            this.grd_SCIShares.Size = new System.Drawing.Size(1112, 390);
+            this.grd_SCIShares.TabIndex = 212;
+            this.grd_SCIShares.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.grdView_SCIShares});
+
+            this.grdView_SCIShares.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.grdView_SCIShares.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            this.grdView_SCIShares.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.grdView_SCIShares.Appearance.OddRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.grdView_SCIShares.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gridColumn32,
+            this.gridColumn33,
+            this.gridColumn36,
+            this.gridColumn37,
+            this.gridColumn34,
+            this.gridColumn35,
+            this.gridColumn38});
+            this.grdView_SCIShares.GridControl = this.grd_SCIShares;
+            this.grdView_SCIShares.Name = "grdView_SCIShares";
+            this.grdView_SCIShares.OptionsBehavior.Editable = false;
+            this.grdView_SCIShares.OptionsCustomization.AllowFilter = false;
+            this.grdView_SCIShares.OptionsCustomization.AllowGroup = false;
+            this.grdView_SCIShares.OptionsCustomization.AllowSort = false;
+            this.grdView_SCIShares.OptionsMenu.EnableColumnMenu = false;
+            this.grdView_SCIShares.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.grdView_SCIShares.OptionsView.EnableAppearanceEvenRow = true;
+            this.grdView_SCIShares.OptionsView.ShowGroupPanel = false;
+            this.grdView_SCIShares.OptionsView.ShowIndicator = false;
+            this.grdView_SCIShares.PaintStyleName = "Skin";
+            this.grdView_SCIShares.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
+            new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.gridColumn38, DevExpress.Data.ColumnSortOrder.Ascending)});
+            this.grdView_SCIShares.DoubleClick += new System.EventHandler(this.grdView_SCIShares_DoubleClick);
+
+            this.gridColumn32.Caption = "Investment (Self)";
+            this.gridColumn32.FieldName = "amtinvestunder502aself";
+            this.gridColumn32.Name = "gridColumn32";
+            this.gridColumn32.Visible = true;
+            this.gridColumn32.VisibleIndex = 0;
+            this.gridColumn32.Width = 126;
+
+            this.gridColumn33.Caption = "Investment (Spouse)";
+            this.gridColumn33.FieldName = "amtinvestunder502aspouse";
+            this.gridColumn33.Name = "gridColumn33";
+            this.gridColumn33.Visible = true;
+            this.gridColumn33.VisibleIndex = 1;
+            this.gridColumn33.Width = 130;
+
+            this.gridColumn36.Caption = "Company Name (Self)";
+            this.gridColumn36.FieldName = "companynameself";
+            this.gridColumn36.Name = "gridColumn36";
+            this.gridColumn36.Visible = true;
+            this.gridColumn36.VisibleIndex = 4;
+            this.gridColumn36.Width = 125;
+
+            this.gridColumn37.Caption = "Company Name (Spouse)";
+            this.gridColumn37.FieldName = "companynamespouse";
+            this.gridColumn37.Name = "gridColumn37";
+            this.gridColumn37.Visible = true;
+            this.gridColumn37.VisibleIndex = 5;
+            this.gridColumn37.Width = 139;
+
+            this.gridColumn34.Caption = "Tax Ref No (Self)";
+            this.gridColumn34.FieldName = "taxnumberself";
+            this.gridColumn34.Name = "gridColumn34";
+            this.gridColumn34.Visible = true;
+            this.gridColumn34.VisibleIndex = 2;
+            this.gridColumn34.Width = 109;
+
+            this.gridColumn35.Caption = "Tax Ref No (Spouse)";
+            this.gridColumn35.FieldName = "taxnumberspouse";
+            this.gridColumn35.Name = "gridColumn35";
+            this.gridColumn35.Visible = true;
+            this.gridColumn35.VisibleIndex = 3;
+            this.gridColumn35.Width = 110;
+
+            this.gridColumn38.Caption = "Order No";
+            this.gridColumn38.FieldName = "OrderNo";
+            this.gridColumn38.Name = "gridColumn38";
+
+            this.btn_SCIShares_Delete.Location = new System.Drawing.Point(991, 451);
+            this.btn_SCIShares_Delete.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.btn_SCIShares_Delete.Name = "btn_SCIShares_Delete";
+            this.btn_SCIShares_Delete.Size = new System.Drawing.Size(120, 37);
+            this.btn_SCIShares_Delete.TabIndex = 2;
+            this.btn_SCIShares_Delete.Text = "Delete";
+            this.btn_SCIShares_Delete.Click += new System.EventHandler(this.btn_SCIShares_Delete_Click);
+
+            this.btn_SCIShares_Edit.Location = new System.Drawing.Point(867, 451);
+            this.btn_SCIShares_Edit.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.btn_SCIShares_Edit.Name = "btn_SCIShares_Edit";
+            this.btn_SCIShares_Edit.Size = new System.Drawing.Size(120, 37);
+            this.btn_SCIShares_Edit.TabIndex = 1;
+            this.btn_SCIShares_Edit.Text = "Edit";
+            this.btn_SCIShares_Edit.Click += new System.EventHandler(this.btn_SCIShares_Edit_Click);
+
+            this.btn_SCIShares_Add.Appearance.Options.UseImage = true;
+            this.btn_SCIShares_Add.Appearance.Options.UseTextOptions = true;
+            this.btn_SCIShares_Add.Location = new System.Drawing.Point(744, 451);
+            this.btn_SCIShares_Add.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.btn_SCIShares_Add.Name = "btn_SCIShares_Add";
+            this.btn_SCIShares_Add.Size = new System.Drawing.Size(120, 37);
+            this.btn_SCIShares_Add.TabIndex = 0;
+            this.btn_SCIShares_Add.Text = "Add";
+            this.btn_SCIShares_Add.Click += new System.EventHandler(this.btn_SCIShares_Add_Click);
+
+            this.panelControl41.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
+            this.panelControl41.Appearance.BackColor2 = System.Drawing.Color.Navy;
+            this.panelControl41.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl41.Appearance.Options.UseBackColor = true;
+            this.panelControl41.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl41.Controls.Add(this.label542);
+            this.panelControl41.Location = new System.Drawing.Point(4, 0);
+            this.panelControl41.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
+            this.panelControl41.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.panelControl41.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.panelControl41.Name = "panelControl41";
+            this.panelControl41.Size = new System.Drawing.Size(1132, 38);
+            this.panelControl41.TabIndex = 196;
+            this.panelControl41.VisibleChanged += new System.EventHandler(this.panelControl2_VisibleChanged);
+
+            this.label542.AutoSize = true;
+            this.label542.BackColor = System.Drawing.Color.Transparent;
+            this.label542.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label542.ForeColor = System.Drawing.Color.White;
+            this.label542.Location = new System.Drawing.Point(4, 5);
+            this.label542.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label542.Name = "label542";
+            this.label542.Size = new System.Drawing.Size(1113, 24);
+            this.label542.TabIndex = 0;
+            this.label542.Text = "SCI - Shares issued in 2022 where an undertaking is made under section 502(3)(b) " +
+    "– shares held for a min. of 7 years";
+
+            this.pnl_SharesITMB.Controls.Add(this.pnl_SharesITMB_Entry);
+            this.pnl_SharesITMB.Controls.Add(this.grd_SharesITMB);
+            this.pnl_SharesITMB.Controls.Add(this.btn_SITMB_Delete);
+            this.pnl_SharesITMB.Controls.Add(this.btn_SITMB_Edit);
+            this.pnl_SharesITMB.Controls.Add(this.btn_SITMB_Add);
+            this.pnl_SharesITMB.Controls.Add(this.panelControl35);
+            this.pnl_SharesITMB.Location = new System.Drawing.Point(18, 20134);
+            this.pnl_SharesITMB.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.pnl_SharesITMB.Name = "pnl_SharesITMB";
+            this.pnl_SharesITMB.Size = new System.Drawing.Size(1137, 1025);
+            this.pnl_SharesITMB.TabIndex = 272;
+            this.pnl_SharesITMB.Tag = "11";
+            this.pnl_SharesITMB.Visible = false;
+
+            this.pnl_SharesITMB_Entry.Controls.Add(this.dt_statequalydatespouse);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.dt_statequalydateself);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.label416);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.label422);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.label423);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.label424);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.label425);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.label426);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.label427);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.txt_taxreferencespouse);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.txt_companynamespouse);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.txt_amteligiblesharesspouse);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.txt_amttobecarriedfwdspouse);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.txt_amtdeductionunder502aspouse);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.txt_amtinvestunder502aspouse);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.dt_eii5datespouse);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.dt_eii5dateself);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.label428);
+            this.pnl_SharesITMB_Entry.Controls.Add(this.txt_amteligiblesharesself);
+        }
+    }
+}

@@ -1,0 +1,512 @@
+using Personal_TAX.Classes_Classes;
+using Personal_TAX.Classes_Functions;
+using Personal_TAX.Classes_Logic;
+using Personal_TAX.DataLayer;
+using Personal_TAX.DataLayer.GetValue;
+using Personal_TAX.DataLayer.PersonalTaxCredits.Forms;
+using Personal_TAX.PT_WebClient;
+using Personal_TAX.WelriRenService;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Personal_TAX
+{
+    public partial class frmPersonalTaxCredits2023 : frm_Master
+    {
+
+        #region PRIVATE METHODS
+
+        /// <summary>
+        /// Hides the prior-year comparison columns and moves the current-year fields into the space
+        /// they leave. Every position is an absolute point inside the control's own parent, so
+        /// calling this twice gives the same layout. A control moved into a different container
+        /// would land somewhere else with these same numbers.
+        /// </summary>
+        private void DisabledLastYearDetails()
+        {
+            // Setting Visible to false hides the panel and all of its children, but the controls
+            // around it do not move. The Location assignments that follow are what close the gap.
+            panel1.Visible = false;
+            panel73.Location = new Point(625, 72);
+            panel7.Visible = false;
+            panel10.Visible = false;
+            panel9.Location = new Point(460, 55);
+            panel14.Location = new Point(460, 29);
+            panel8.Location = new Point(445, 73);
+            panel11.Location = new Point(626, 77);
+            panel13.Visible = false;
+            panel15.Location = new Point(445, 78);
+            panel16.Visible = false;
+            panel17.Location = new Point(460, 29);
+            // Y is taken from label87, so this panel sits level with that label wherever the
+            // designer placed it. Only X is fixed.
+            panel18.Location = new Point(445, label87.Location.Y);
+            panel68.Visible = false;
+            // Location returns a copy of the Point struct, so X cannot be assigned on its own. A
+            // new Point is built from the current Y, and only the column changes.
+            panel67.Location = new Point(460, panel67.Location.Y);
+            panel19.Visible = false;
+            panel21.Visible = false;
+            panel23.Visible = false;
+            panel25.Visible = false;
+            panel27.Visible = false;
+            panel29.Visible = false;
+            panel20.Location = new Point(460, 81);
+            panel24.Location = new Point(460, 51);
+            panel28.Location = new Point(460, 53);
+            // Current-year pairs stay 181 pixels apart. Panels go to 445 and 626, and labels to
+            // 460 and 641 (626 − 445 = 641 − 460 = 181). A pair added here needs the same spacing
+            // to line up with the rest.
+            panel76.Location = new Point(445, 72);
+            panel77.Location = new Point(626, 73);
+            panel78.Location = new Point(445, 101);
+            panel79.Location = new Point(626, 102);
+            panel80.Location = new Point(445, 127);
+            panel81.Location = new Point(626, 127);
+            label150.Location = new Point(460, 57);
+            label141.Location = new Point(641, 57);
+            label136.Location = new Point(460, 31);
+            label127.Location = new Point(641, 31);
+            label130.Location = new Point(460, 30);
+            label124.Location = new Point(641, 30);
+            label101.Location = new Point(460, 84);
+            panel33.Visible = false;
+            panel41.Visible = false;
+            panel34.Location = new Point(460, 42);
+            panel92.Location = new Point(445, 63);
+            panel94.Location = new Point(626, 62);
+            label119.Location = new Point(460, 28);
+            label113.Location = new Point(641, 28);
+            // Same pattern as above: both panels move across but keep their designer height.
+            panel57.Location = new Point(445, panel57.Location.Y);
+            panel58.Location = new Point(626, panel58.Location.Y);
+            panel45.Visible = false;
+            panel47.Visible = false;
+            panel49.Visible = false;
+            panel51.Visible = false;
+            panel53.Visible = false;
+            panel55.Visible = false;
+            panel46.Location = new Point(460, 48);
+            panel50.Location = new Point(460, 47);
+            panel54.Location = new Point(460, 43);
+            label29.Location = new Point(460, 33);
+            label23.Location = new Point(641, 33);
+            label39.Location = new Point(460, 29);
+            label25.Location = new Point(641, 29);
+            label46.Location = new Point(460, 27);
+            label37.Location = new Point(641, 27);
+            panel59.Location = new Point(445, 88);
+            panel60.Location = new Point(445, 67);
+            panel61.Location = new Point(445, 66);
+            panel82.Location = new Point(626, 87);
+            panel83.Location = new Point(626, 71);
+            panel84.Location = new Point(626, 68);
+            panel101.Visible = false;
+            panel102.Visible = false;
+            panel62.Visible = false;
+            panel64.Visible = false;
+            panel63.Location = new Point(460, 47);
+            panel85.Location = new Point(445, 65);
+            panel86.Location = new Point(626, 64);
+            label77.Location = new Point(460, 33);
+            label64.Location = new Point(641, 33);
+            label73.Location = new Point(10, 30);
+            label65.Location = new Point(280, 30);
+            label167.Location = new Point(460, 35);
+            label154.Location = new Point(641, 35);
+            panel104.Visible = false;
+            panel98.Location = new Point(625, 72);
+        }
+
+        private void EnabledLastYearDetails()
+        {
+            panel1.Visible = true;
+            panel7.Visible = true;
+            panel10.Visible = true;
+            panel13.Visible = true;
+            panel16.Visible = true;
+            panel19.Visible = true;
+            panel21.Visible = true;
+            panel23.Visible = true;
+            panel25.Visible = true;
+            panel27.Visible = true;
+            panel29.Visible = true;
+            panel45.Visible = true;
+            panel47.Visible = true;
+            panel49.Visible = true;
+            panel51.Visible = true;
+            panel53.Visible = true;
+            panel55.Visible = true;
+            panel62.Visible = true;
+            panel64.Visible = true;
+            panel101.Visible = true;
+            panel102.Visible = true;
+        }
+
+        /// <summary>
+        /// Locks the spouse's entry fields. Disabling does not clear anything, so values already
+        /// typed or loaded stay in the controls.
+        /// </summary>
+        private void SpouseDisabled()
+        {
+            txt_amtfilmspouse_cy.Enabled = false;
+            txt_amthealthspouse_cy.Enabled = false;
+            txt_amtjobclaimspouse_cy.Enabled = false;
+            txt_approvedsportbodiesspouse_cy.Enabled = false;
+            txt_incappersonallowspouse_cy.Enabled = false;
+            txt_norelativespouse_cy.Enabled = false;
+            txt_occupierreliefspouse_cy.Enabled = false;
+            txt_relativeallowspouse_cy.Enabled = false;
+            txt_rentpaids55spouse_cy.Enabled = false;
+            txt_rentpaidspouse_cy.Enabled = false;
+            txt_seaclaimspouse_cy.Enabled = false;
+            txt_seanodaysspouse_cy.Enabled = false;
+            txt_seasalaryspouse_cy.Enabled = false;
+
+            //Film Cert
+            txt_FilmCertamountspouse1.Enabled = false;
+            txt_FilmCertamountspouse2.Enabled = false;
+            txt_FilmCertamountspouse3.Enabled = false;
+            txt_FilmCertamountspouse4.Enabled = false;
+            txt_FilmCertamountspouse5.Enabled = false;
+            txt_FilmCertamountspouse6.Enabled = false;
+            txt_FilmCertamountspouse7.Enabled = false;
+            txt_FilmCertamountspouse8.Enabled = false;
+            txt_FilmCertamountspouse9.Enabled = false;
+            txt_FilmCertamountspouse10.Enabled = false;
+            chk_blindallowspouse.Enabled = false;
+            chk_dogallowspouse.Enabled = false;
+            chk_indicatepropincentivespouse.Enabled = false;
+            chk_payespouse.Enabled = false;
+
+            //eii cert
+            txt_EiiCertamountspouse1.Enabled = false;
+            txt_EiiCertamountspouse2.Enabled = false;
+            txt_EiiCertamountspouse3.Enabled = false;
+            txt_EiiCertamountspouse4.Enabled = false;
+            txt_EiiCertamountspouse5.Enabled = false;
+            txt_EiiCertamountspouse6.Enabled = false;
+            txt_EiiCertamountspouse7.Enabled = false;
+            txt_EiiCertamountspouse8.Enabled = false;
+            txt_EiiCertamountspouse9.Enabled = false;
+            txt_EiiCertamountspouse10.Enabled = false;
+
+            medit_approvedsportsbodiesnameaddressspouse_cy.Enabled = false;
+            // Disabling a panel disables every control inside it. Each child keeps its own Enabled
+            // setting, so when the panel is enabled again its children return to the state they
+            // had.
+            panel40.Enabled = false;
+            panel69.Enabled = false;
+            panel72.Enabled = false;
+            panel70.Enabled = false;
+            panel71.Enabled = false;
+            panel87.Enabled = false;
+            txt_livingCitySpouse.Enabled = false;
+
+            panel74.Enabled = false;
+            panel90.Enabled = false;
+            // A disabled label only shows greyed text. It takes no input either way.
+            label360.Enabled = false;
+
+            chk_earnedincomecreditspouse.Enabled = false;
+
+            label365.Enabled = false;
+
+            txt_ftcdaysatseaspouse_cy.Enabled = false;
+
+            //dog spouse
+            txt_assistdogspouse.Enabled = false;
+            txt_dogcreditspouse.Enabled = false;
+
+            //Section 472 BB
+            txt_SureAllowance_amtelispouse.Enabled = false;
+            txt_SureAllowance_companyspouse.Enabled = false;
+            txt_SureAllowance_taxnumberspouse.Enabled = false;
+            dt_SureAllowance_suredatespouse.Enabled = false;
+            txt_SureAllowance_amttotaldeductspouse.Enabled = false;
+            txt_SureAllowance_amtoneyearbeforespouse.Enabled = false;
+            txt_SureAllowance_amttwoyearsbeforespouse.Enabled = false;
+            txt_SureAllowance_amtthreeyearsbeforespouse.Enabled = false;
+            txt_SureAllowance_amtfouryearsbeforespouse.Enabled = false;
+            txt_SureAllowance_amtfiveyearsbeforespouse.Enabled = false;
+            txt_SureAllowance_amtsixyearsbeforespouse.Enabled = false;
+            txt_SureAllowance_amttobecarriedfwspouse.Enabled = false;
+
+            //Section 481
+            txt_amtsharesthreeyearsbeforespouse.Enabled = false;
+            txt_amtclaimedcarryfwdspouse.Enabled = false;
+            txt_amtclaimedcarryfwdnotusedspouse.Enabled = false;
+
+            txt_Certsthreeyears_certnumberspouse_1.Enabled = false;
+            txt_Certsthreeyears_certnumberspouse_2.Enabled = false;
+            txt_Certsthreeyears_certnumberspouse_3.Enabled = false;
+            txt_Certsthreeyears_certnumberspouse_4.Enabled = false;
+            txt_Certsthreeyears_certnumberspouse_5.Enabled = false;
+            txt_Certsthreeyears_certnumberspouse_6.Enabled = false;
+            txt_Certsthreeyears_certnumberspouse_7.Enabled = false;
+            txt_Certsthreeyears_certnumberspouse_8.Enabled = false;
+            txt_Certsthreeyears_certnumberspouse_9.Enabled = false;
+            txt_Certsthreeyears_certnumberspouse_10.Enabled = false;
+            txt_ssTotalClaimSpouse.Enabled = false;
+
+            txt_seaGoingNavalSpouse_cy.Enabled = false;
+
+            //Section 501
+
+            op_indicatorselforSelfSpouse.ReadOnly = true;
+            txt_amteligiblesharesspouse.Enabled = false;
+            txt_companynamespouse.Enabled = false;
+            txt_taxreferencespouse.Enabled = false;
+            dt_eii5datespouse.Enabled = false;
+            dt_statequalydatespouse.Enabled = false;
+            txt_amtinvestunder502aspouse.Enabled = false;
+            txt_amtdeductionunder502aspouse.Enabled = false;
+            txt_amttobecarriedfwdspouse.Enabled = false;
+
+            //Section 502
+            txt_SCI_Sh_amtSharesspouse.Enabled = false;
+            txt_SCI_Sh_companynamespouse.Enabled = false;
+            txt_SCI_Sh_taxnumberspouse.Enabled = false;
+            dt_SCI_Sh_dateofqualificationspouse.Enabled = false;
+            txt_SCI_Sh_amtinvestunder502aspouse.Enabled = false;
+            txt_SCI_Sh_amtdeductionunder502aspouse.Enabled = false;
+            txt_SCI_Sh_amttobecarriedfwdspouse.Enabled = false;
+
+            //Section 811C(rentpaid)
+            chk_rentConfirmationSpouse1.Enabled = false;
+            chk_rentConfirmationSpouse2.Enabled = false;
+            chk_rentConfirmationSpouse3.Enabled = false;
+            chk_propertyConfirmationSpouse1.Enabled = false;
+            chk_propertyConfirmationSpouse2.Enabled = false;
+            txt_rtbRegistrationNumSpouse.Enabled = false;
+            mem_rentedPropertyAddressSpouse.Enabled = false;
+            txt_rentedPropertyEircodeSpouse.Enabled = false;
+            txt_nameOfTenantSpouse.Enabled = false;
+            txt_ppsNumOfTenantSpouse.Enabled = false;
+            dt_tenancyStartDateSpouse.Enabled = false;
+            dt_tenancyEndDate2022Spouse.Enabled = false;
+            txt_grossRentPaidSpouse.Enabled = false;
+            mem_rentedPropertyLLAddressSpouse.Enabled = false;
+            txt_landlordEircodeSpouse.Enabled = false;
+            chk_landlordNonResidientSpouse.Enabled = false;
+            mem_agentNameAddressOfLandlordSpouse.Enabled = false;
+            txt_landlordPPSSpouse.Enabled = false;
+
+            //Section 221
+            txt_SureAllowance_amtinvestedprevspouse.Enabled = false;
+            txt_amtinvestedprevspouse.Enabled = false;
+            txt_Sharescurrentyearsheldminsevenyearamtinvestedprevspouse.Enabled = false;
+            txt_SCI_amtinvestedprevspouse.Enabled = false;
+            txt_SCI_Sh_amtinvestedprevspouse.Enabled = false;
+
+            //Section 244 BB
+            chk_soleresidencespouse.Enabled = false;
+            chk_formerseparatedspouse.Enabled = false;
+            chk_dependentrelativespouse.Enabled = false;
+
+            //Section 244 BB - This Year
+            txt_loanvalueprevyearspouse.Enabled = false;
+
+            txt_interestpaidcurrentyearspouse.Enabled = false;
+            txt_interestyoucurrentyearspouse.Enabled = false;
+            txt_daysintpaidcurrentyearspouse.Enabled = false;
+
+            txt_intpaidcurrentyearother2spouse.Enabled = false;
+            txt_daysintpaidcurrentyearother2spouse.Enabled = false;
+
+            txt_intpaidcurrentyearother3spouse.Enabled = false;
+            txt_daysintpaidcurrentyearother3spouse.Enabled = false;
+
+            //Section 244 BB - Prev Year
+            txt_interestpaidprevyearspouse.Enabled = false;
+            txt_interestyouprevyearspouse.Enabled = false;
+            txt_daysintpaidprevyearspouse.Enabled = false;
+
+            txt_intpaidprevyearother2spouse.Enabled = false;
+            txt_daysintpaidprevyearother2spouse.Enabled = false;
+
+            txt_intpaidprevyearother3spouse.Enabled = false;
+            txt_daysintpaidprevyearother3spouse.Enabled = false;
+        }
+
+        /// <summary>
+        /// Unlocks the spouse's entry fields. A control set to Enabled here still cannot be used
+        /// while any panel that contains it is disabled.
+        /// </summary>
+        private void SpouseEnabled()
+        {
+            txt_amtfilmspouse_cy.Enabled = true;
+            txt_amthealthspouse_cy.Enabled = true;
+            txt_amtjobclaimspouse_cy.Enabled = true;
+            txt_amtrepaymentclaimedspouse_cy.Enabled = true;
+            txt_approvedsportbodiesspouse_cy.Enabled = true;
+            txt_incappersonallowspouse_cy.Enabled = true;
+            txt_norelativespouse_cy.Enabled = true;
+            txt_occupierreliefspouse_cy.Enabled = true;
+            txt_relativeallowspouse_cy.Enabled = true;
+            txt_rentpaids55spouse_cy.Enabled = true;
+            txt_rentpaidspouse_cy.Enabled = true;
+            txt_seaclaimspouse_cy.Enabled = true;
+            txt_seanodaysspouse_cy.Enabled = true;
+            txt_seasalaryspouse_cy.Enabled = true;
+
+            //Film Cert
+            txt_FilmCertamountspouse1.Enabled = true;
+            txt_FilmCertamountspouse2.Enabled = true;
+            txt_FilmCertamountspouse3.Enabled = true;
+            txt_FilmCertamountspouse4.Enabled = true;
+            txt_FilmCertamountspouse5.Enabled = true;
+            txt_FilmCertamountspouse6.Enabled = true;
+            txt_FilmCertamountspouse7.Enabled = true;
+            txt_FilmCertamountspouse8.Enabled = true;
+            txt_FilmCertamountspouse9.Enabled = true;
+            txt_FilmCertamountspouse10.Enabled = true;
+            chk_blindallowspouse.Enabled = true;
+            chk_dogallowspouse.Enabled = true;
+            chk_indicatepropincentivespouse.Enabled = true;
+            chk_payespouse.Enabled = true;
+
+            //eii cert
+            txt_EiiCertamountspouse1.Enabled = true;
+            txt_EiiCertamountspouse2.Enabled = true;
+            txt_EiiCertamountspouse3.Enabled = true;
+            txt_EiiCertamountspouse4.Enabled = true;
+            txt_EiiCertamountspouse5.Enabled = true;
+            txt_EiiCertamountspouse6.Enabled = true;
+            txt_EiiCertamountspouse7.Enabled = true;
+            txt_EiiCertamountspouse8.Enabled = true;
+            txt_EiiCertamountspouse9.Enabled = true;
+            txt_EiiCertamountspouse10.Enabled = true;
+
+            // Enabling the panel lets its children respond again, except a child whose own Enabled
+            // is false.
+            panel87.Enabled = true;
+            txt_livingCitySpouse.Enabled = true;
+
+            panel74.Enabled = true;
+            panel90.Enabled = true;
+            label360.Enabled = true;
+
+            chk_earnedincomecreditspouse.Enabled = true;
+
+            label365.Enabled = true;
+
+            txt_ftcdaysatseaspouse_cy.Enabled = true;
+
+            //dog spouse
+            txt_assistdogspouse.Enabled = true;
+            txt_dogcreditspouse.Enabled = true;
+
+            //Section 472 BB
+            txt_SureAllowance_amtelispouse.Enabled = true;
+            txt_SureAllowance_companyspouse.Enabled = true;
+            txt_SureAllowance_taxnumberspouse.Enabled = true;
+            dt_SureAllowance_suredatespouse.Enabled = true;
+            txt_SureAllowance_amttotaldeductspouse.Enabled = true;
+            txt_SureAllowance_amtoneyearbeforespouse.Enabled = true;
+            txt_SureAllowance_amttwoyearsbeforespouse.Enabled = true;
+            txt_SureAllowance_amtthreeyearsbeforespouse.Enabled = true;
+            txt_SureAllowance_amtfouryearsbeforespouse.Enabled = true;
+            txt_SureAllowance_amtfiveyearsbeforespouse.Enabled = true;
+            txt_SureAllowance_amtsixyearsbeforespouse.Enabled = true;
+            txt_SureAllowance_amttobecarriedfwspouse.Enabled = true;
+
+            //Section 481
+            txt_amtsharesthreeyearsbeforespouse.Enabled = true;
+            txt_amtclaimedcarryfwdspouse.Enabled = true;
+            txt_amtclaimedcarryfwdnotusedspouse.Enabled = true;
+
+            txt_Certsthreeyears_certnumberspouse_1.Enabled = true;
+            txt_Certsthreeyears_certnumberspouse_2.Enabled = true;
+            txt_Certsthreeyears_certnumberspouse_3.Enabled = true;
+            txt_Certsthreeyears_certnumberspouse_4.Enabled = true;
+            txt_Certsthreeyears_certnumberspouse_5.Enabled = true;
+            txt_Certsthreeyears_certnumberspouse_6.Enabled = true;
+            txt_Certsthreeyears_certnumberspouse_7.Enabled = true;
+            txt_Certsthreeyears_certnumberspouse_8.Enabled = true;
+            txt_Certsthreeyears_certnumberspouse_9.Enabled = true;
+            txt_Certsthreeyears_certnumberspouse_10.Enabled = true;
+            txt_ssTotalClaimSpouse.Enabled = true;
+
+            txt_seaGoingNavalSpouse_cy.Enabled = true;
+
+            //Section 501
+            op_indicatorselforSelfSpouse.ReadOnly = false;
+            txt_companynamespouse.Enabled = true;
+            txt_taxreferencespouse.Enabled = true;
+            dt_eii5datespouse.Enabled = true;
+            dt_statequalydatespouse.Enabled = true;
+            txt_amtinvestunder502aspouse.Enabled = true;
+            txt_amtdeductionunder502aspouse.Enabled = true;
+            txt_amttobecarriedfwdspouse.Enabled = true;
+
+            //Section 502
+            txt_SCI_Sh_amtSharesspouse.Enabled = true;
+            txt_SCI_Sh_companynamespouse.Enabled = true;
+            txt_SCI_Sh_taxnumberspouse.Enabled = true;
+            dt_SCI_Sh_dateofqualificationspouse.Enabled = true;
+            txt_SCI_Sh_amtinvestunder502aspouse.Enabled = true;
+            txt_SCI_Sh_amtdeductionunder502aspouse.Enabled = true;
+            txt_SCI_Sh_amttobecarriedfwdspouse.Enabled = true;
+
+            //Section 811C(rentpaid)
+            chk_rentConfirmationSpouse1.Enabled = true;
+            chk_rentConfirmationSpouse2.Enabled = true;
+            chk_rentConfirmationSpouse3.Enabled = true;
+            chk_propertyConfirmationSpouse1.Enabled = true;
+            chk_propertyConfirmationSpouse2.Enabled = true;
+            txt_rtbRegistrationNumSpouse.Enabled = true;
+            mem_rentedPropertyAddressSpouse.Enabled = true;
+            txt_rentedPropertyEircodeSpouse.Enabled = true;
+            txt_nameOfTenantSpouse.Enabled = true;
+            txt_ppsNumOfTenantSpouse.Enabled = true;
+            dt_tenancyStartDateSpouse.Enabled = true;
+            dt_tenancyEndDate2022Spouse.Enabled = true;
+            txt_grossRentPaidSpouse.Enabled = true;
+            mem_rentedPropertyLLAddressSpouse.Enabled = true;
+            txt_landlordEircodeSpouse.Enabled = true;
+            chk_landlordNonResidientSpouse.Enabled = true;
+            mem_agentNameAddressOfLandlordSpouse.Enabled = true;
+            txt_landlordPPSSpouse.Enabled = true;
+
+            //Section 221
+            txt_SureAllowance_amtinvestedprevspouse.Enabled = true;
+            txt_amtinvestedprevspouse.Enabled = true;
+            txt_Sharescurrentyearsheldminsevenyearamtinvestedprevspouse.Enabled = true;
+            txt_SCI_amtinvestedprevspouse.Enabled = true;
+            txt_SCI_Sh_amtinvestedprevspouse.Enabled = true;
+
+            //Section 244 BB
+            chk_soleresidencespouse.Enabled = true;
+            chk_formerseparatedspouse.Enabled = true;
+            chk_dependentrelativespouse.Enabled = true;
+
+            //Section 244 BB - This Year
+            txt_loanvalueprevyearspouse.Enabled = true;
+
+            txt_interestpaidcurrentyearspouse.Enabled = true;
+            txt_interestyoucurrentyearspouse.Enabled = true;
+            txt_daysintpaidcurrentyearspouse.Enabled = true;
+
+            txt_intpaidcurrentyearother2spouse.Enabled = true;
+            txt_daysintpaidcurrentyearother2spouse.Enabled = true;
+
+            txt_intpaidcurrentyearother3spouse.Enabled = true;
+            txt_daysintpaidcurrentyearother3spouse.Enabled = true;
+
+            //Section 244 BB - Prev Year
+            txt_interestpaidprevyearspouse.Enabled = true;
+            txt_interestyouprevyearspouse.Enabled = true;
+            txt_daysintpaidprevyearspouse.Enabled = true;
+
+            txt_intpaidprevyearother2spouse.Enabled = true;
+            txt_daysintpaidprevyearother2spouse.Enabled = true;
+
+            txt_intpaidprevyearother3spouse.Enabled = true;
+            txt_daysintpaidprevyearother3spouse.Enabled = true;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,569 @@
+namespace Personal_TAX
+{
+    partial class frmPersonalTaxCredits2024
+    {
+        private void InitializeComponentPart28()
+        {
+            this.txt_medamtgrosspremiumspouse12_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse12_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse12_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse12_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse12_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse12_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse12_cy.TabIndex = 137;
+            this.txt_medamtgrosspremiumspouse12_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse12_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse12_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumspouse11_cy
+            // 
+            this.txt_medamtgrosspremiumspouse11_cy.Location = new System.Drawing.Point(3, 239);
+            this.txt_medamtgrosspremiumspouse11_cy.Name = "txt_medamtgrosspremiumspouse11_cy";
+            this.txt_medamtgrosspremiumspouse11_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumspouse11_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumspouse11_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse11_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse11_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse11_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse11_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse11_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse11_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse11_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse11_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse11_cy.TabIndex = 132;
+            this.txt_medamtgrosspremiumspouse11_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse11_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse11_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumspouse10_cy
+            // 
+            this.txt_medamtgrosspremiumspouse10_cy.Location = new System.Drawing.Point(3, 216);
+            this.txt_medamtgrosspremiumspouse10_cy.Name = "txt_medamtgrosspremiumspouse10_cy";
+            this.txt_medamtgrosspremiumspouse10_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumspouse10_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumspouse10_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse10_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse10_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse10_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse10_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse10_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse10_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse10_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse10_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse10_cy.TabIndex = 127;
+            this.txt_medamtgrosspremiumspouse10_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse10_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse10_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumspouse9_cy
+            // 
+            this.txt_medamtgrosspremiumspouse9_cy.Location = new System.Drawing.Point(3, 192);
+            this.txt_medamtgrosspremiumspouse9_cy.Name = "txt_medamtgrosspremiumspouse9_cy";
+            this.txt_medamtgrosspremiumspouse9_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumspouse9_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumspouse9_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse9_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse9_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse9_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse9_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse9_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse9_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse9_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse9_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse9_cy.TabIndex = 122;
+            this.txt_medamtgrosspremiumspouse9_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse9_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse9_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumspouse8_cy
+            // 
+            this.txt_medamtgrosspremiumspouse8_cy.Location = new System.Drawing.Point(3, 169);
+            this.txt_medamtgrosspremiumspouse8_cy.Name = "txt_medamtgrosspremiumspouse8_cy";
+            this.txt_medamtgrosspremiumspouse8_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumspouse8_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumspouse8_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse8_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse8_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse8_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse8_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse8_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse8_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse8_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse8_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse8_cy.TabIndex = 117;
+            this.txt_medamtgrosspremiumspouse8_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse8_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse8_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumspouse7_cy
+            // 
+            this.txt_medamtgrosspremiumspouse7_cy.Location = new System.Drawing.Point(3, 145);
+            this.txt_medamtgrosspremiumspouse7_cy.Name = "txt_medamtgrosspremiumspouse7_cy";
+            this.txt_medamtgrosspremiumspouse7_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumspouse7_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumspouse7_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse7_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse7_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse7_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse7_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse7_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse7_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse7_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse7_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse7_cy.TabIndex = 112;
+            this.txt_medamtgrosspremiumspouse7_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse7_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse7_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumspouse6_cy
+            // 
+            this.txt_medamtgrosspremiumspouse6_cy.Location = new System.Drawing.Point(3, 121);
+            this.txt_medamtgrosspremiumspouse6_cy.Name = "txt_medamtgrosspremiumspouse6_cy";
+            this.txt_medamtgrosspremiumspouse6_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumspouse6_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumspouse6_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse6_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse6_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse6_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse6_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse6_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse6_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse6_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse6_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse6_cy.TabIndex = 107;
+            this.txt_medamtgrosspremiumspouse6_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse6_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse6_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumspouse5_cy
+            // 
+            this.txt_medamtgrosspremiumspouse5_cy.Location = new System.Drawing.Point(3, 98);
+            this.txt_medamtgrosspremiumspouse5_cy.Name = "txt_medamtgrosspremiumspouse5_cy";
+            this.txt_medamtgrosspremiumspouse5_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumspouse5_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumspouse5_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse5_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse5_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse5_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse5_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse5_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse5_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse5_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse5_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse5_cy.TabIndex = 102;
+            this.txt_medamtgrosspremiumspouse5_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse5_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse5_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumspouse4_cy
+            // 
+            this.txt_medamtgrosspremiumspouse4_cy.Location = new System.Drawing.Point(3, 75);
+            this.txt_medamtgrosspremiumspouse4_cy.Name = "txt_medamtgrosspremiumspouse4_cy";
+            this.txt_medamtgrosspremiumspouse4_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumspouse4_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumspouse4_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse4_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse4_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse4_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse4_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse4_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse4_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse4_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse4_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse4_cy.TabIndex = 97;
+            this.txt_medamtgrosspremiumspouse4_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse4_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse4_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumspouse3_cy
+            // 
+            this.txt_medamtgrosspremiumspouse3_cy.Location = new System.Drawing.Point(3, 52);
+            this.txt_medamtgrosspremiumspouse3_cy.Name = "txt_medamtgrosspremiumspouse3_cy";
+            this.txt_medamtgrosspremiumspouse3_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumspouse3_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumspouse3_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse3_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse3_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse3_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse3_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse3_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse3_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse3_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse3_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse3_cy.TabIndex = 92;
+            this.txt_medamtgrosspremiumspouse3_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse3_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse3_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumspouse2_cy
+            // 
+            this.txt_medamtgrosspremiumspouse2_cy.Location = new System.Drawing.Point(3, 29);
+            this.txt_medamtgrosspremiumspouse2_cy.Name = "txt_medamtgrosspremiumspouse2_cy";
+            this.txt_medamtgrosspremiumspouse2_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumspouse2_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumspouse2_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse2_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse2_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse2_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse2_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse2_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse2_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse2_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse2_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse2_cy.TabIndex = 87;
+            this.txt_medamtgrosspremiumspouse2_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse2_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse2_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumspouse1_cy
+            // 
+            this.txt_medamtgrosspremiumspouse1_cy.Location = new System.Drawing.Point(3, 6);
+            this.txt_medamtgrosspremiumspouse1_cy.Name = "txt_medamtgrosspremiumspouse1_cy";
+            this.txt_medamtgrosspremiumspouse1_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumspouse1_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumspouse1_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse1_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse1_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumspouse1_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumspouse1_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumspouse1_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumspouse1_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumspouse1_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumspouse1_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumspouse1_cy.TabIndex = 82;
+            this.txt_medamtgrosspremiumspouse1_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumspouse1_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumspouse1_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // panel31
+            // 
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself16_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself15_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself14_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself13_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself12_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself11_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself10_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself9_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself8_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself7_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself6_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself5_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself4_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself3_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself2_cy);
+            this.panel31.Controls.Add(this.txt_medamtgrosspremiumself1_cy);
+            this.panel31.Location = new System.Drawing.Point(188, 150);
+            this.panel31.Name = "panel31";
+            this.panel31.Size = new System.Drawing.Size(118, 382);
+            this.panel31.TabIndex = 210;
+            // 
+            // txt_medamtgrosspremiumself16_cy
+            // 
+            this.txt_medamtgrosspremiumself16_cy.Location = new System.Drawing.Point(3, 354);
+            this.txt_medamtgrosspremiumself16_cy.Name = "txt_medamtgrosspremiumself16_cy";
+            this.txt_medamtgrosspremiumself16_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself16_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself16_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself16_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself16_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself16_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself16_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself16_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself16_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself16_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself16_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself16_cy.TabIndex = 77;
+            this.txt_medamtgrosspremiumself16_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself16_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself16_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself15_cy
+            // 
+            this.txt_medamtgrosspremiumself15_cy.Location = new System.Drawing.Point(3, 331);
+            this.txt_medamtgrosspremiumself15_cy.Name = "txt_medamtgrosspremiumself15_cy";
+            this.txt_medamtgrosspremiumself15_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself15_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself15_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself15_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself15_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself15_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself15_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself15_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself15_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself15_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself15_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself15_cy.TabIndex = 72;
+            this.txt_medamtgrosspremiumself15_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself15_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself15_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself14_cy
+            // 
+            this.txt_medamtgrosspremiumself14_cy.Location = new System.Drawing.Point(3, 308);
+            this.txt_medamtgrosspremiumself14_cy.Name = "txt_medamtgrosspremiumself14_cy";
+            this.txt_medamtgrosspremiumself14_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself14_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself14_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself14_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself14_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself14_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself14_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself14_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself14_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself14_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself14_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself14_cy.TabIndex = 67;
+            this.txt_medamtgrosspremiumself14_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself14_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself14_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself13_cy
+            // 
+            this.txt_medamtgrosspremiumself13_cy.Location = new System.Drawing.Point(3, 285);
+            this.txt_medamtgrosspremiumself13_cy.Name = "txt_medamtgrosspremiumself13_cy";
+            this.txt_medamtgrosspremiumself13_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself13_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself13_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself13_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself13_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself13_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself13_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself13_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself13_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself13_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself13_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself13_cy.TabIndex = 62;
+            this.txt_medamtgrosspremiumself13_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself13_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself13_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself12_cy
+            // 
+            this.txt_medamtgrosspremiumself12_cy.Location = new System.Drawing.Point(3, 262);
+            this.txt_medamtgrosspremiumself12_cy.Name = "txt_medamtgrosspremiumself12_cy";
+            this.txt_medamtgrosspremiumself12_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself12_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself12_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself12_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself12_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself12_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself12_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself12_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself12_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself12_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself12_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself12_cy.TabIndex = 57;
+            this.txt_medamtgrosspremiumself12_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself12_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself12_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself11_cy
+            // 
+            this.txt_medamtgrosspremiumself11_cy.Location = new System.Drawing.Point(3, 239);
+            this.txt_medamtgrosspremiumself11_cy.Name = "txt_medamtgrosspremiumself11_cy";
+            this.txt_medamtgrosspremiumself11_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself11_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself11_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself11_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself11_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself11_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself11_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself11_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself11_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself11_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself11_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself11_cy.TabIndex = 52;
+            this.txt_medamtgrosspremiumself11_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself11_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself11_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself10_cy
+            // 
+            this.txt_medamtgrosspremiumself10_cy.Location = new System.Drawing.Point(3, 216);
+            this.txt_medamtgrosspremiumself10_cy.Name = "txt_medamtgrosspremiumself10_cy";
+            this.txt_medamtgrosspremiumself10_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself10_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself10_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself10_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself10_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself10_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself10_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself10_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself10_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself10_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself10_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself10_cy.TabIndex = 47;
+            this.txt_medamtgrosspremiumself10_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself10_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself10_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself9_cy
+            // 
+            this.txt_medamtgrosspremiumself9_cy.Location = new System.Drawing.Point(3, 192);
+            this.txt_medamtgrosspremiumself9_cy.Name = "txt_medamtgrosspremiumself9_cy";
+            this.txt_medamtgrosspremiumself9_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself9_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself9_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself9_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself9_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself9_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself9_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself9_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself9_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself9_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself9_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself9_cy.TabIndex = 42;
+            this.txt_medamtgrosspremiumself9_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself9_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself9_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself8_cy
+            // 
+            this.txt_medamtgrosspremiumself8_cy.Location = new System.Drawing.Point(3, 169);
+            this.txt_medamtgrosspremiumself8_cy.Name = "txt_medamtgrosspremiumself8_cy";
+            this.txt_medamtgrosspremiumself8_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself8_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself8_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself8_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself8_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself8_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself8_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself8_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself8_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself8_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself8_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself8_cy.TabIndex = 37;
+            this.txt_medamtgrosspremiumself8_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself8_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself8_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself7_cy
+            // 
+            this.txt_medamtgrosspremiumself7_cy.Location = new System.Drawing.Point(3, 145);
+            this.txt_medamtgrosspremiumself7_cy.Name = "txt_medamtgrosspremiumself7_cy";
+            this.txt_medamtgrosspremiumself7_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself7_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself7_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself7_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself7_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself7_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself7_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself7_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself7_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself7_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself7_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself7_cy.TabIndex = 32;
+            this.txt_medamtgrosspremiumself7_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself7_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself7_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself6_cy
+            // 
+            this.txt_medamtgrosspremiumself6_cy.Location = new System.Drawing.Point(3, 121);
+            this.txt_medamtgrosspremiumself6_cy.Name = "txt_medamtgrosspremiumself6_cy";
+            this.txt_medamtgrosspremiumself6_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself6_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself6_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself6_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself6_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself6_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself6_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself6_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself6_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself6_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself6_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself6_cy.TabIndex = 27;
+            this.txt_medamtgrosspremiumself6_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself6_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself6_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself5_cy
+            // 
+            this.txt_medamtgrosspremiumself5_cy.Location = new System.Drawing.Point(3, 98);
+            this.txt_medamtgrosspremiumself5_cy.Name = "txt_medamtgrosspremiumself5_cy";
+            this.txt_medamtgrosspremiumself5_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself5_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself5_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself5_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself5_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself5_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself5_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself5_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself5_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself5_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself5_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself5_cy.TabIndex = 22;
+            this.txt_medamtgrosspremiumself5_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself5_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself5_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself4_cy
+            // 
+            this.txt_medamtgrosspremiumself4_cy.Location = new System.Drawing.Point(3, 75);
+            this.txt_medamtgrosspremiumself4_cy.Name = "txt_medamtgrosspremiumself4_cy";
+            this.txt_medamtgrosspremiumself4_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself4_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself4_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself4_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself4_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself4_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself4_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself4_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself4_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself4_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself4_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself4_cy.TabIndex = 17;
+            this.txt_medamtgrosspremiumself4_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself4_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself4_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself3_cy
+            // 
+            this.txt_medamtgrosspremiumself3_cy.Location = new System.Drawing.Point(3, 52);
+            this.txt_medamtgrosspremiumself3_cy.Name = "txt_medamtgrosspremiumself3_cy";
+            this.txt_medamtgrosspremiumself3_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself3_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself3_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself3_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself3_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself3_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself3_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself3_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself3_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself3_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself3_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself3_cy.TabIndex = 12;
+            this.txt_medamtgrosspremiumself3_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself3_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself3_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself2_cy
+            // 
+            this.txt_medamtgrosspremiumself2_cy.Location = new System.Drawing.Point(3, 29);
+            this.txt_medamtgrosspremiumself2_cy.Name = "txt_medamtgrosspremiumself2_cy";
+            this.txt_medamtgrosspremiumself2_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself2_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_medamtgrosspremiumself2_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself2_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself2_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+            this.txt_medamtgrosspremiumself2_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_medamtgrosspremiumself2_cy.Properties.Mask.EditMask = "#,###,##,#0";
+            this.txt_medamtgrosspremiumself2_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_medamtgrosspremiumself2_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_medamtgrosspremiumself2_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_medamtgrosspremiumself2_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_medamtgrosspremiumself2_cy.TabIndex = 7;
+            this.txt_medamtgrosspremiumself2_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
+            this.txt_medamtgrosspremiumself2_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.txt_medamtgrosspremiumself2_cy.Leave += new System.EventHandler(this.txt_medmonthsspouse16_cy_Leave);
+            // 
+            // txt_medamtgrosspremiumself1_cy
+            // 
+            this.txt_medamtgrosspremiumself1_cy.Location = new System.Drawing.Point(3, 6);
+            this.txt_medamtgrosspremiumself1_cy.Name = "txt_medamtgrosspremiumself1_cy";
+            this.txt_medamtgrosspremiumself1_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_medamtgrosspremiumself1_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+        }
+    }
+}

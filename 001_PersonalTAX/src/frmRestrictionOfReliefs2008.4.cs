@@ -1,0 +1,264 @@
+using DevExpress.XtraReports.UI;
+using System;
+using System.Windows.Forms;
+using PT_WinDataLayer;
+using Personal_TAX.Reports_SharedGroup;
+
+namespace Personal_TAX
+{
+    public partial class frmRestrictionOfReliefs2008 : frm_Master
+    {
+        /// <summary>
+        /// Copies every current-year text box on this screen onto objRestrictionofReliefs as a
+        /// number, so the record holds what is on screen at the moment of the call. Each listed
+        /// field is overwritten on every call, including fields whose box was left untouched. Any
+        /// earlier value on the record for those fields is replaced, not merged. Conversion is left
+        /// entirely to SetDoubleValue. This method does no range, sign or consistency checks of its
+        /// own, so blank or non-numeric text is handled however SetDoubleValue handles it. A new
+        /// box added to the screen is not stored until a matching assignment is added here.
+        /// </summary>
+        public void SetData()
+        {
+            // Every box is trimmed before conversion, so leading or trailing spaces typed by the
+            // user never reach SetDoubleValue. Fields come in pairs, the taxpayer ("self") first
+            // and then the spouse, both read from boxes named with the "_cy" suffix for the
+            // current year. Keep that pairing when adding a field, so each spouse box has a
+            // matching taxpayer box.
+            objRestrictionofReliefs.adjustedincomeself = SetDoubleValue(txt_adjustedincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.adjustedincomespouse = SetDoubleValue(txt_adjustedincomespouse_cy.Text.Trim());
+            objRestrictionofReliefs.aggspecifiedreliefself = SetDoubleValue(txt_aggspecifiedreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.aggspecifiedreliefspouse = SetDoubleValue(txt_aggspecifiedreliefspouse_cy.Text.Trim());
+            // The "wda" group stores one amount per building type for each person. The later "ba"
+            // group holds separate amounts for the same building types. The two groups are read
+            // from different boxes and stored in different fields, so they stay independent of
+            // each other.
+            objRestrictionofReliefs.wdaconvalhomeusedself = SetDoubleValue(txt_wdaconvalhomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaconvalhomeusedspouse = SetDoubleValue(txt_wdaconvalhomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdaholidaycampusedself = SetDoubleValue(txt_wdaholidaycampusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaholidaycampusedspouse = SetDoubleValue(txt_wdaholidaycampusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdahospitalusedself = SetDoubleValue(txt_wdahospitalusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdahospitalusedspouse = SetDoubleValue(txt_wdahospitalusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdahotelusedself = SetDoubleValue(txt_wdahotelusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdahotelusedspouse = SetDoubleValue(txt_wdahotelusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdamentalcareusedself = SetDoubleValue(txt_wdamentalcareusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdamentalcareusedspouse = SetDoubleValue(txt_wdamentalcareusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdanursinghomeusedself = SetDoubleValue(txt_wdanursinghomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdanursinghomeusedspouse = SetDoubleValue(txt_wdanursinghomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdaresidunitusedself = SetDoubleValue(txt_wdaresidunitusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaresidunitusedspouse = SetDoubleValue(txt_wdaresidunitusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdasportinjclinusedself = SetDoubleValue(txt_wdasportinjclinusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdasportinjclinusedspouse = SetDoubleValue(txt_wdasportinjclinusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.besreliefself = SetDoubleValue(txt_besreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.besreliefspouse = SetDoubleValue(txt_besreliefspouse_cy.Text.Trim());
+            objRestrictionofReliefs.carparkcapallself = SetDoubleValue(txt_carparkcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.carparkcapallspouse = SetDoubleValue(txt_carparkcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdexcessrelself = SetDoubleValue(txt_carryfwdexcessrelself_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdexcessrelspouse = SetDoubleValue(txt_carryfwdexcessrelspouse_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdlossself = SetDoubleValue(txt_carryfwdlossself_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdlossspouse = SetDoubleValue(txt_carryfwdlossspouse_cy.Text.Trim());
+            objRestrictionofReliefs.childcareself = SetDoubleValue(txt_childcareself_cy.Text.Trim());
+            objRestrictionofReliefs.childcarespouse = SetDoubleValue(txt_childcarespouse_cy.Text.Trim());
+            objRestrictionofReliefs.clawbackreliefself = SetDoubleValue(txt_clawbackreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.clawbackreliefspouse = SetDoubleValue(txt_clawbackreliefspouse_cy.Text.Trim());
+            objRestrictionofReliefs.custhsecapallself = SetDoubleValue(txt_custhsecapallself_cy.Text.Trim());
+            objRestrictionofReliefs.custhsecapallspouse = SetDoubleValue(txt_custhsecapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.custhsedblrentself = SetDoubleValue(txt_custhsedblrentself_cy.Text.Trim());
+            objRestrictionofReliefs.custhsedblrentspouse = SetDoubleValue(txt_custhsedblrentspouse_cy.Text.Trim());
+            objRestrictionofReliefs.donatapprovbodiesself = SetDoubleValue(txt_donatapprovbodiesself_cy.Text.Trim());
+            objRestrictionofReliefs.donatapprovbodiesspouse = SetDoubleValue(txt_donatapprovbodiesspouse_cy.Text.Trim());
+            objRestrictionofReliefs.donatsportself = SetDoubleValue(txt_donatsportself_cy.Text.Trim());
+            objRestrictionofReliefs.donatsportspouse = SetDoubleValue(txt_donatsportspouse_cy.Text.Trim());
+            objRestrictionofReliefs.entareacapallself = SetDoubleValue(txt_entareacapallself_cy.Text.Trim());
+            objRestrictionofReliefs.entareacapallspouse = SetDoubleValue(txt_entareacapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exbookusedself = SetDoubleValue(txt_exbookusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exbookusedspouse = SetDoubleValue(txt_exbookusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exincpatentusedself = SetDoubleValue(txt_exincpatentusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exincpatentusedspouse = SetDoubleValue(txt_exincpatentusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exminingusedsec143self = SetDoubleValue(txt_exminingusedsec143self_cy.Text.Trim());
+            objRestrictionofReliefs.exminingusedsec143spouse = SetDoubleValue(txt_exminingusedsec143spouse_cy.Text.Trim());
+            objRestrictionofReliefs.exminingusedself = SetDoubleValue(txt_exminingusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exminingusedspouse = SetDoubleValue(txt_exminingusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exmusicalusedself = SetDoubleValue(txt_exmusicalusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exmusicalusedspouse = SetDoubleValue(txt_exmusicalusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.expaintingusedself = SetDoubleValue(txt_expaintingusedself_cy.Text.Trim());
+            objRestrictionofReliefs.expaintingusedspouse = SetDoubleValue(txt_expaintingusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.expatentusedself = SetDoubleValue(txt_expatentusedself_cy.Text.Trim());
+            objRestrictionofReliefs.expatentusedspouse = SetDoubleValue(txt_expatentusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.explayusedself = SetDoubleValue(txt_explayusedself_cy.Text.Trim());
+            objRestrictionofReliefs.explayusedspouse = SetDoubleValue(txt_explayusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exprofgreyhoundusedself = SetDoubleValue(txt_exprofgreyhoundusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exprofgreyhoundusedspouse = SetDoubleValue(txt_exprofgreyhoundusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exprofstallfeeusedself = SetDoubleValue(txt_exprofstallfeeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exprofstallfeeusedspouse = SetDoubleValue(txt_exprofstallfeeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exprofwoodlandusedself = SetDoubleValue(txt_exprofwoodlandusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exprofwoodlandusedspouse = SetDoubleValue(txt_exprofwoodlandusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exsculptureusedself = SetDoubleValue(txt_exsculptureusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exsculptureusedspouse = SetDoubleValue(txt_exsculptureusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.greyhoundfeeusedself = SetDoubleValue(txt_greyhoundfeeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.greyhoundfeeusedspouse = SetDoubleValue(txt_greyhoundfeeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.investfilmself = SetDoubleValue(txt_investfilmself_cy.Text.Trim());
+            objRestrictionofReliefs.investfilmspouse = SetDoubleValue(txt_investfilmspouse_cy.Text.Trim());
+            objRestrictionofReliefs.lessorsreliefself = SetDoubleValue(txt_lessorsreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.lessorsreliefspouse = SetDoubleValue(txt_lessorsreliefspouse_cy.Text.Trim());
+            objRestrictionofReliefs.maxreliefallowself = SetDoubleValue(txt_maxreliefallowself_cy.Text.Trim());
+            objRestrictionofReliefs.maxreliefallowspouse = SetDoubleValue(txt_maxreliefallowspouse_cy.Text.Trim());
+            objRestrictionofReliefs.midshannonacccapallself = SetDoubleValue(txt_midshannonacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.midshannonacccapallspouse = SetDoubleValue(txt_midshannonacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.midshannoncapallself = SetDoubleValue(txt_midshannoncapallself_cy.Text.Trim());
+            objRestrictionofReliefs.midshannoncapallspouse = SetDoubleValue(txt_midshannoncapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbandblrentself = SetDoubleValue(txt_otherurbandblrentself_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbandblrentspouse = SetDoubleValue(txt_otherurbandblrentspouse_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbanrenewalself = SetDoubleValue(txt_otherurbanrenewalself_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbanrenewalspouse = SetDoubleValue(txt_otherurbanrenewalspouse_cy.Text.Trim());
+            objRestrictionofReliefs.overshopcapallself = SetDoubleValue(txt_overshopcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.overshopcapallspouse = SetDoubleValue(txt_overshopcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.parkridefaccapallself = SetDoubleValue(txt_parkridefaccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.parkridefaccapallspouse = SetDoubleValue(txt_parkridefaccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.parkrideschcapallself = SetDoubleValue(txt_parkrideschcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.parkrideschcapallspouse = SetDoubleValue(txt_parkrideschcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualareasacccapallself = SetDoubleValue(txt_qualareasacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualareasacccapallspouse = SetDoubleValue(txt_qualareasacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualresacccapallself = SetDoubleValue(txt_qualresacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualresacccapallspouse = SetDoubleValue(txt_qualresacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualrescapallself = SetDoubleValue(txt_qualrescapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualrescapallspouse = SetDoubleValue(txt_qualrescapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualresdblrentallself = SetDoubleValue(txt_qualresdblrentallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualresdblrentallspouse = SetDoubleValue(txt_qualresdblrentallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralacccapallself = SetDoubleValue(txt_qualruralacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralacccapallspouse = SetDoubleValue(txt_qualruralacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralcapallself = SetDoubleValue(txt_qualruralcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralcapallspouse = SetDoubleValue(txt_qualruralcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.recalctaxableincomeself = SetDoubleValue(txt_recalctaxableincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.recalctaxableincomespouse = SetDoubleValue(txt_recalctaxableincomespouse_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcaseivlossself = SetDoubleValue(txt_reliefcaseivlossself_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcaseivlossspouse = SetDoubleValue(txt_reliefcaseivlossspouse_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcasevlossself = SetDoubleValue(txt_reliefcasevlossself_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcasevlossspouse = SetDoubleValue(txt_reliefcasevlossspouse_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompextself = SetDoubleValue(txt_relintpdaqcompextself_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompextspouse = SetDoubleValue(txt_relintpdaqcompextspouse_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqpshipself = SetDoubleValue(txt_relintpdaqpshipself_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqpshipspouse = SetDoubleValue(txt_relintpdaqpshipspouse_cy.Text.Trim());
+            objRestrictionofReliefs.repaymenttaxusedself = SetDoubleValue(txt_repaymenttaxusedself_cy.Text.Trim());
+            objRestrictionofReliefs.repaymenttaxusedspouse = SetDoubleValue(txt_repaymenttaxusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.repaytaxreflossextself = SetDoubleValue(txt_repaytaxreflossextself_cy.Text.Trim());
+            objRestrictionofReliefs.repaytaxreflossextspouse = SetDoubleValue(txt_repaytaxreflossextspouse_cy.Text.Trim());
+            objRestrictionofReliefs.repaytaxreflossself = SetDoubleValue(txt_repaytaxreflossself_cy.Text.Trim());
+            objRestrictionofReliefs.repaytaxreflossspouse = SetDoubleValue(txt_repaytaxreflossspouse_cy.Text.Trim());
+            // The ring-fenced amounts for the 20 and 23 variants are kept in separate fields for
+            // each person. Nothing here adds them together. Any total is taken from its own box
+            // further down instead of being summed in this method.
+            objRestrictionofReliefs.rfflpgaintax23self = SetDoubleValue(txt_rfflpgaintax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfflpgaintax23spouse = SetDoubleValue(txt_rfflpgaintax23spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax20self = SetDoubleValue(txt_rfflppayttax20self_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax20spouse = SetDoubleValue(txt_rfflppayttax20spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax23self = SetDoubleValue(txt_rfflppayttax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax23spouse = SetDoubleValue(txt_rfflppayttax23spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshoregaintax23self = SetDoubleValue(txt_rfoffshoregaintax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshoregaintax23spouse = SetDoubleValue(txt_rfoffshoregaintax23spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax20self = SetDoubleValue(txt_rfoffshorepayttax20self_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax20spouse = SetDoubleValue(txt_rfoffshorepayttax20spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax23self = SetDoubleValue(txt_rfoffshorepayttax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax23spouse = SetDoubleValue(txt_rfoffshorepayttax23spouse_cy.Text.Trim());
+            objRestrictionofReliefs.ringfencedirtself = SetDoubleValue(txt_ringfencedirtself_cy.Text.Trim());
+            objRestrictionofReliefs.ringfencedirtspouse = SetDoubleValue(txt_ringfencedirtspouse_cy.Text.Trim());
+            objRestrictionofReliefs.ringfenceeudirtself = SetDoubleValue(txt_ringfenceeudirtself_cy.Text.Trim());
+            objRestrictionofReliefs.ringfenceeudirtspouse = SetDoubleValue(txt_ringfenceeudirtspouse_cy.Text.Trim());
+            objRestrictionofReliefs.sigbuildingself = SetDoubleValue(txt_sigbuildingself_cy.Text.Trim());
+            objRestrictionofReliefs.sigbuildingspouse = SetDoubleValue(txt_sigbuildingspouse_cy.Text.Trim());
+            objRestrictionofReliefs.stallionfeeusedself = SetDoubleValue(txt_stallionfeeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.stallionfeeusedspouse = SetDoubleValue(txt_stallionfeeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincomeself = SetDoubleValue(txt_taxableincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincomespouse = SetDoubleValue(txt_taxableincomespouse_cy.Text.Trim());
+            objRestrictionofReliefs.taxingtradeusedself = SetDoubleValue(txt_taxingtradeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.taxingtradeusedspouse = SetDoubleValue(txt_taxingtradeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.taxliabsect485self = SetDoubleValue(txt_taxliabsect485self_cy.Text.Trim());
+            objRestrictionofReliefs.taxliabsect485spouse = SetDoubleValue(txt_taxliabsect485spouse_cy.Text.Trim());
+            objRestrictionofReliefs.tcomputationself = SetDoubleValue(txt_tcomputationself_cy.Text.Trim());
+            objRestrictionofReliefs.tcomputationspouse = SetDoubleValue(txt_tcomputationspouse_cy.Text.Trim());
+            objRestrictionofReliefs.templebaracccapallself = SetDoubleValue(txt_templebaracccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.templebaracccapallspouse = SetDoubleValue(txt_templebaracccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.templebarcapallself = SetDoubleValue(txt_templebarcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.templebarcapallspouse = SetDoubleValue(txt_templebarcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.templebardblrentself = SetDoubleValue(txt_templebardblrentself_cy.Text.Trim());
+            objRestrictionofReliefs.templebardblrentspouse = SetDoubleValue(txt_templebardblrentspouse_cy.Text.Trim());
+            objRestrictionofReliefs.terminallosssself = SetDoubleValue(txt_terminallosssself_cy.Text.Trim());
+            // The spouse terminal-loss value is read from a box spelled txt_terminallosssspouse.
+            // The assignment depends on that exact control name, so renaming the control on the
+            // designer means renaming it here as well.
+            objRestrictionofReliefs.terminallossspouse = SetDoubleValue(txt_terminallosssspouse_cy.Text.Trim());
+            objRestrictionofReliefs.thirdlevelself = SetDoubleValue(txt_thirdlevelself_cy.Text.Trim());
+            objRestrictionofReliefs.thirdlevelspouse = SetDoubleValue(txt_thirdlevelspouse_cy.Text.Trim());
+            objRestrictionofReliefs.thresholdamtringfenceself = SetDoubleValue(txt_thresholdamtringfenceself_cy.Text.Trim());
+            objRestrictionofReliefs.thresholdamtringfencespouse = SetDoubleValue(txt_thresholdamtringfencespouse_cy.Text.Trim());
+            // The totals of capital allowances used and ring-fenced income come from boxes named
+            // with a "txt_cal" prefix, not from boxes matching the field name. Whatever figure
+            // those boxes show is what gets stored; this method does not recompute it from the
+            // individual amounts read above.
+            objRestrictionofReliefs.totalcapallusedself = SetDoubleValue(txt_caltotalcapallusedself_cy.Text.Trim());
+            objRestrictionofReliefs.totalcapallusedspouse = SetDoubleValue(txt_caltotalcapallusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.totalringfenceself = SetDoubleValue(txt_caltotalringfenceself_cy.Text.Trim());
+            objRestrictionofReliefs.totalringfencespouse = SetDoubleValue(txt_caltotalringfencespouse_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewacccapallself = SetDoubleValue(txt_townrenewacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewacccapallspouse = SetDoubleValue(txt_townrenewacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewcapallself = SetDoubleValue(txt_townrenewcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewcapallspouse = SetDoubleValue(txt_townrenewcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewacccapallself = SetDoubleValue(txt_urbrenewacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewacccapallspouse = SetDoubleValue(txt_urbrenewacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewcapallusedself = SetDoubleValue(txt_urbrenewcapallusedself_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewcapallusedspouse = SetDoubleValue(txt_urbrenewcapallusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewdblrentallself = SetDoubleValue(txt_urbrenewdblrentallself_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewdblrentallspouse = SetDoubleValue(txt_urbrenewdblrentallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.woodlandfeeusedself = SetDoubleValue(txt_woodlandfeeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.woodlandfeeusedspouse = SetDoubleValue(txt_woodlandfeeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.ycomputationself = SetDoubleValue(txt_ycomputationself_cy.Text.Trim());
+            objRestrictionofReliefs.ycomputationspouse = SetDoubleValue(txt_ycomputationspouse_cy.Text.Trim());
+            // The joint taxable income is a single value for the couple rather than a self/spouse
+            // pair. It is read from a box without the "_cy" suffix.
+            objRestrictionofReliefs.jointtaxableinc = SetDoubleValue(txt_jointtaxableinc.Text.Trim());
+            objRestrictionofReliefs.wdaspecialpallself = SetDoubleValue(txt_wdaspecialpallself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaspecialpallspouse = SetDoubleValue(txt_wdaspecialpallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baspecialballself = SetDoubleValue(txt_baspecialballself_cy.Text.Trim());
+            objRestrictionofReliefs.baspecialballspouse = SetDoubleValue(txt_baspecialballspouse_cy.Text.Trim());
+            // The excess relief boxes also lack the "_cy" suffix. Each person still gets a
+            // separate field, taxpayer first.
+            objRestrictionofReliefs.excessreliefself = SetDoubleValue(txt_excessreliefself.Text.Trim());
+            objRestrictionofReliefs.excessreliefspouse = SetDoubleValue(txt_excessreliefspouse.Text.Trim());
+            // The section 256 ring-fenced amounts are stored apart from the plain ring-fenced DIRT
+            // fields read earlier. Both sets end up on the record side by side.
+            objRestrictionofReliefs.ringfencedirtsec256self = SetDoubleValue(txt_ringfencedirtsec256self_cy.Text.Trim());
+            objRestrictionofReliefs.ringfencedirtsec256spouse = SetDoubleValue(txt_ringfencedirtsec256spouse_cy.Text.Trim());
+            // The building allowance fields from here through the holiday camp pair repeat the
+            // building types of the earlier "wda" block. Each one is read from its own
+            // "ba"-prefixed box.
+            objRestrictionofReliefs.wdaindbuildingusedself = SetDoubleValue(txt_wdaindbuildingusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaindbuildingusedspouse = SetDoubleValue(txt_wdaindbuildingusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.bahotelusedself = SetDoubleValue(txt_bahotelusedself_cy.Text.Trim());
+            objRestrictionofReliefs.bahotelusedspouse = SetDoubleValue(txt_bahotelusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.banursinghomeusedself = SetDoubleValue(txt_banursinghomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.banursinghomeusedspouse = SetDoubleValue(txt_banursinghomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baresidunitusedself = SetDoubleValue(txt_baresidunitusedself_cy.Text.Trim());
+            objRestrictionofReliefs.baresidunitusedspouse = SetDoubleValue(txt_baresidunitusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baconvalhomeusedself = SetDoubleValue(txt_baconvalhomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.baconvalhomeusedspouse = SetDoubleValue(txt_baconvalhomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.bahospitalusedself = SetDoubleValue(txt_bahospitalusedself_cy.Text.Trim());
+            objRestrictionofReliefs.bahospitalusedspouse = SetDoubleValue(txt_bahospitalusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.basportinjclinusedself = SetDoubleValue(txt_basportinjclinusedself_cy.Text.Trim());
+            objRestrictionofReliefs.basportinjclinusedspouse = SetDoubleValue(txt_basportinjclinusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.bamentalcareusedself = SetDoubleValue(txt_bamentalcareusedself_cy.Text.Trim());
+            objRestrictionofReliefs.bamentalcareusedspouse = SetDoubleValue(txt_bamentalcareusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baholidaycampusedself = SetDoubleValue(txt_baholidaycampusedself_cy.Text.Trim());
+            objRestrictionofReliefs.baholidaycampusedspouse = SetDoubleValue(txt_baholidaycampusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompextself = SetDoubleValue(txt_relintpdaqcompself_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompextspouse = SetDoubleValue(txt_relintpdaqcompspouse_cy.Text.Trim());
+            // The recalculated income pair is held separately from the recalculated taxable income
+            // pair read earlier. The two come from different boxes and may differ.
+            objRestrictionofReliefs.recalculatedincomeself = SetDoubleValue(txt_recalculatedincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.recalculatedincomespouse = SetDoubleValue(txt_recalculatedincomespouse_cy.Text.Trim());
+            // The taxable-income figures for the case named "2a not apply" are stored in their own
+            // pair of fields. They do not overwrite the ordinary taxable income values assigned
+            // earlier.
+            objRestrictionofReliefs.taxableincome2anotapplyself = SetDoubleValue(txt_taxableincome2anotapplyself_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincome2anotapplyspouse = SetDoubleValue(txt_taxableincome2anotapplyspouse_cy.Text.Trim());
+        }
+    }
+}

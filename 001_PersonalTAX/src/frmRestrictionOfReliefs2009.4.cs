@@ -1,0 +1,252 @@
+namespace Personal_TAX
+{
+    public partial class frmRestrictionOfReliefs2009 : frm_Master
+    {
+        /// <summary>
+        /// Copies every figure on the screen into objRestrictionofReliefs for the return's
+        /// calculation. Each field is set from its own text box, always trimmed and passed through
+        /// SetDoubleValue, so the assignments do not depend on each other and can be reordered
+        /// freely. If a conversion throws part way through, the fields above it already hold the
+        /// new screen values and the fields below keep their previous ones. Keep that in mind
+        /// before calling this inside a save that must be all or nothing.
+        /// </summary>
+        public void SetData()
+        {
+            // Nearly every field is paired: a self value and a spouse value, each read from a text
+            // box named txt_<field>_cy. A new relief needs both the self and spouse lines added
+            // here, and its control names must match the field names exactly. Nothing checks at
+            // run time that a value landed in the right field.
+            objRestrictionofReliefs.adjustedincomeself = SetDoubleValue(txt_adjustedincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.adjustedincomespouse = SetDoubleValue(txt_adjustedincomespouse_cy.Text.Trim());
+            // The aggregate specified relief and the adjusted income above are stored as plain
+            // inputs like every other field. This method computes no totals, so any relation
+            // between them is up to the calculation that reads objRestrictionofReliefs.
+            objRestrictionofReliefs.aggspecifiedreliefself = SetDoubleValue(txt_aggspecifiedreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.aggspecifiedreliefspouse = SetDoubleValue(txt_aggspecifiedreliefspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdaconvalhomeusedself = SetDoubleValue(txt_wdaconvalhomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaconvalhomeusedspouse = SetDoubleValue(txt_wdaconvalhomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdaholidaycampusedself = SetDoubleValue(txt_wdaholidaycampusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaholidaycampusedspouse = SetDoubleValue(txt_wdaholidaycampusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdahospitalusedself = SetDoubleValue(txt_wdahospitalusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdahospitalusedspouse = SetDoubleValue(txt_wdahospitalusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdahotelusedself = SetDoubleValue(txt_wdahotelusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdahotelusedspouse = SetDoubleValue(txt_wdahotelusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdamentalcareusedself = SetDoubleValue(txt_wdamentalcareusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdamentalcareusedspouse = SetDoubleValue(txt_wdamentalcareusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdanursinghomeusedself = SetDoubleValue(txt_wdanursinghomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdanursinghomeusedspouse = SetDoubleValue(txt_wdanursinghomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdaresidunitusedself = SetDoubleValue(txt_wdaresidunitusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaresidunitusedspouse = SetDoubleValue(txt_wdaresidunitusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdasportinjclinusedself = SetDoubleValue(txt_wdasportinjclinusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdasportinjclinusedspouse = SetDoubleValue(txt_wdasportinjclinusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.besreliefself = SetDoubleValue(txt_besreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.besreliefspouse = SetDoubleValue(txt_besreliefspouse_cy.Text.Trim());
+            objRestrictionofReliefs.carparkcapallself = SetDoubleValue(txt_carparkcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.carparkcapallspouse = SetDoubleValue(txt_carparkcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdexcessrelself = SetDoubleValue(txt_carryfwdexcessrelself_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdexcessrelspouse = SetDoubleValue(txt_carryfwdexcessrelspouse_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdlossself = SetDoubleValue(txt_carryfwdlossself_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdlossspouse = SetDoubleValue(txt_carryfwdlossspouse_cy.Text.Trim());
+            objRestrictionofReliefs.childcareself = SetDoubleValue(txt_childcareself_cy.Text.Trim());
+            objRestrictionofReliefs.childcarespouse = SetDoubleValue(txt_childcarespouse_cy.Text.Trim());
+            objRestrictionofReliefs.clawbackreliefself = SetDoubleValue(txt_clawbackreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.clawbackreliefspouse = SetDoubleValue(txt_clawbackreliefspouse_cy.Text.Trim());
+            objRestrictionofReliefs.custhsecapallself = SetDoubleValue(txt_custhsecapallself_cy.Text.Trim());
+            objRestrictionofReliefs.custhsecapallspouse = SetDoubleValue(txt_custhsecapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.custhsedblrentself = SetDoubleValue(txt_custhsedblrentself_cy.Text.Trim());
+            objRestrictionofReliefs.custhsedblrentspouse = SetDoubleValue(txt_custhsedblrentspouse_cy.Text.Trim());
+            objRestrictionofReliefs.donatapprovbodiesself = SetDoubleValue(txt_donatapprovbodiesself_cy.Text.Trim());
+            objRestrictionofReliefs.donatapprovbodiesspouse = SetDoubleValue(txt_donatapprovbodiesspouse_cy.Text.Trim());
+            objRestrictionofReliefs.donatsportself = SetDoubleValue(txt_donatsportself_cy.Text.Trim());
+            objRestrictionofReliefs.donatsportspouse = SetDoubleValue(txt_donatsportspouse_cy.Text.Trim());
+            objRestrictionofReliefs.entareacapallself = SetDoubleValue(txt_entareacapallself_cy.Text.Trim());
+            objRestrictionofReliefs.entareacapallspouse = SetDoubleValue(txt_entareacapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exbookusedself = SetDoubleValue(txt_exbookusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exbookusedspouse = SetDoubleValue(txt_exbookusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exincpatentusedself = SetDoubleValue(txt_exincpatentusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exincpatentusedspouse = SetDoubleValue(txt_exincpatentusedspouse_cy.Text.Trim());
+            // Two separate mining fields exist: one for the sec143 figure and one without it. They
+            // map to distinct controls and must not be merged.
+            objRestrictionofReliefs.exminingusedsec143self = SetDoubleValue(txt_exminingusedsec143self_cy.Text.Trim());
+            objRestrictionofReliefs.exminingusedsec143spouse = SetDoubleValue(txt_exminingusedsec143spouse_cy.Text.Trim());
+            objRestrictionofReliefs.exminingusedself = SetDoubleValue(txt_exminingusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exminingusedspouse = SetDoubleValue(txt_exminingusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exmusicalusedself = SetDoubleValue(txt_exmusicalusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exmusicalusedspouse = SetDoubleValue(txt_exmusicalusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.expaintingusedself = SetDoubleValue(txt_expaintingusedself_cy.Text.Trim());
+            objRestrictionofReliefs.expaintingusedspouse = SetDoubleValue(txt_expaintingusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.expatentusedself = SetDoubleValue(txt_expatentusedself_cy.Text.Trim());
+            objRestrictionofReliefs.expatentusedspouse = SetDoubleValue(txt_expatentusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.explayusedself = SetDoubleValue(txt_explayusedself_cy.Text.Trim());
+            objRestrictionofReliefs.explayusedspouse = SetDoubleValue(txt_explayusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exprofwoodlandusedself = SetDoubleValue(txt_exprofwoodlandusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exprofwoodlandusedspouse = SetDoubleValue(txt_exprofwoodlandusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exsculptureusedself = SetDoubleValue(txt_exsculptureusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exsculptureusedspouse = SetDoubleValue(txt_exsculptureusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.greyhoundfeeusedself = SetDoubleValue(txt_greyhoundfeeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.greyhoundfeeusedspouse = SetDoubleValue(txt_greyhoundfeeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.investfilmself = SetDoubleValue(txt_investfilmself_cy.Text.Trim());
+            objRestrictionofReliefs.investfilmspouse = SetDoubleValue(txt_investfilmspouse_cy.Text.Trim());
+            objRestrictionofReliefs.lessorsreliefself = SetDoubleValue(txt_lessorsreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.lessorsreliefspouse = SetDoubleValue(txt_lessorsreliefspouse_cy.Text.Trim());
+            objRestrictionofReliefs.maxreliefallowself = SetDoubleValue(txt_maxreliefallowself_cy.Text.Trim());
+            objRestrictionofReliefs.maxreliefallowspouse = SetDoubleValue(txt_maxreliefallowspouse_cy.Text.Trim());
+            objRestrictionofReliefs.midshannonacccapallself = SetDoubleValue(txt_midshannonacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.midshannonacccapallspouse = SetDoubleValue(txt_midshannonacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.midshannoncapallself = SetDoubleValue(txt_midshannoncapallself_cy.Text.Trim());
+            objRestrictionofReliefs.midshannoncapallspouse = SetDoubleValue(txt_midshannoncapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbandblrentself = SetDoubleValue(txt_otherurbandblrentself_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbandblrentspouse = SetDoubleValue(txt_otherurbandblrentspouse_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbanrenewalself = SetDoubleValue(txt_otherurbanrenewalself_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbanrenewalspouse = SetDoubleValue(txt_otherurbanrenewalspouse_cy.Text.Trim());
+            objRestrictionofReliefs.overshopcapallself = SetDoubleValue(txt_overshopcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.overshopcapallspouse = SetDoubleValue(txt_overshopcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.parkridefaccapallself = SetDoubleValue(txt_parkridefaccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.parkridefaccapallspouse = SetDoubleValue(txt_parkridefaccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.parkrideschcapallself = SetDoubleValue(txt_parkrideschcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.parkrideschcapallspouse = SetDoubleValue(txt_parkrideschcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualareasacccapallself = SetDoubleValue(txt_qualareasacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualareasacccapallspouse = SetDoubleValue(txt_qualareasacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualresacccapallself = SetDoubleValue(txt_qualresacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualresacccapallspouse = SetDoubleValue(txt_qualresacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualrescapallself = SetDoubleValue(txt_qualrescapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualrescapallspouse = SetDoubleValue(txt_qualrescapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualresdblrentallself = SetDoubleValue(txt_qualresdblrentallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualresdblrentallspouse = SetDoubleValue(txt_qualresdblrentallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralacccapallself = SetDoubleValue(txt_qualruralacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralacccapallspouse = SetDoubleValue(txt_qualruralacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralcapallself = SetDoubleValue(txt_qualruralcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralcapallspouse = SetDoubleValue(txt_qualruralcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.recalctaxableincomeself = SetDoubleValue(txt_recalctaxableincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.recalctaxableincomespouse = SetDoubleValue(txt_recalctaxableincomespouse_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcaseivlossself = SetDoubleValue(txt_reliefcaseivlossself_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcaseivlossspouse = SetDoubleValue(txt_reliefcaseivlossspouse_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcasevlossself = SetDoubleValue(txt_reliefcasevlossself_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcasevlossspouse = SetDoubleValue(txt_reliefcasevlossspouse_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompextself = SetDoubleValue(txt_relintpdaqcompextself_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompextspouse = SetDoubleValue(txt_relintpdaqcompextspouse_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqpshipself = SetDoubleValue(txt_relintpdaqpshipself_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqpshipspouse = SetDoubleValue(txt_relintpdaqpshipspouse_cy.Text.Trim());
+            objRestrictionofReliefs.repaymenttaxusedself = SetDoubleValue(txt_repaymenttaxusedself_cy.Text.Trim());
+            objRestrictionofReliefs.repaymenttaxusedspouse = SetDoubleValue(txt_repaymenttaxusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.repaytaxreflossextself = SetDoubleValue(txt_repaytaxreflossextself_cy.Text.Trim());
+            objRestrictionofReliefs.repaytaxreflossextspouse = SetDoubleValue(txt_repaytaxreflossextspouse_cy.Text.Trim());
+            objRestrictionofReliefs.repaytaxreflossself = SetDoubleValue(txt_repaytaxreflossself_cy.Text.Trim());
+            objRestrictionofReliefs.repaytaxreflossspouse = SetDoubleValue(txt_repaytaxreflossspouse_cy.Text.Trim());
+            // In the ring-fenced fields, the digits in the names (20, 23) are part of the control
+            // and field names. Each digit marks a separate input and is not a computed value.
+            objRestrictionofReliefs.rfflpgaintax23self = SetDoubleValue(txt_rfflpgaintax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfflpgaintax23spouse = SetDoubleValue(txt_rfflpgaintax23spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax20self = SetDoubleValue(txt_rfflppayttax20self_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax20spouse = SetDoubleValue(txt_rfflppayttax20spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax23self = SetDoubleValue(txt_rfflppayttax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax23spouse = SetDoubleValue(txt_rfflppayttax23spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshoregaintax23self = SetDoubleValue(txt_rfoffshoregaintax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshoregaintax23spouse = SetDoubleValue(txt_rfoffshoregaintax23spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax20self = SetDoubleValue(txt_rfoffshorepayttax20self_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax20spouse = SetDoubleValue(txt_rfoffshorepayttax20spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax23self = SetDoubleValue(txt_rfoffshorepayttax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax23spouse = SetDoubleValue(txt_rfoffshorepayttax23spouse_cy.Text.Trim());
+            objRestrictionofReliefs.ringfencedirtself = SetDoubleValue(txt_ringfencedirtself_cy.Text.Trim());
+            objRestrictionofReliefs.ringfencedirtspouse = SetDoubleValue(txt_ringfencedirtspouse_cy.Text.Trim());
+            objRestrictionofReliefs.ringfenceeudirtself = SetDoubleValue(txt_ringfenceeudirtself_cy.Text.Trim());
+            objRestrictionofReliefs.ringfenceeudirtspouse = SetDoubleValue(txt_ringfenceeudirtspouse_cy.Text.Trim());
+            objRestrictionofReliefs.sigbuildingself = SetDoubleValue(txt_sigbuildingself_cy.Text.Trim());
+            objRestrictionofReliefs.sigbuildingspouse = SetDoubleValue(txt_sigbuildingspouse_cy.Text.Trim());
+            objRestrictionofReliefs.stallionfeeusedself = SetDoubleValue(txt_stallionfeeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.stallionfeeusedspouse = SetDoubleValue(txt_stallionfeeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincomeself = SetDoubleValue(txt_taxableincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincomespouse = SetDoubleValue(txt_taxableincomespouse_cy.Text.Trim());
+            objRestrictionofReliefs.taxingtradeusedself = SetDoubleValue(txt_taxingtradeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.taxingtradeusedspouse = SetDoubleValue(txt_taxingtradeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.taxliabsect485self = SetDoubleValue(txt_taxliabsect485self_cy.Text.Trim());
+            objRestrictionofReliefs.taxliabsect485spouse = SetDoubleValue(txt_taxliabsect485spouse_cy.Text.Trim());
+            objRestrictionofReliefs.tcomputationself = SetDoubleValue(txt_tcomputationself_cy.Text.Trim());
+            objRestrictionofReliefs.tcomputationspouse = SetDoubleValue(txt_tcomputationspouse_cy.Text.Trim());
+            objRestrictionofReliefs.templebaracccapallself = SetDoubleValue(txt_templebaracccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.templebaracccapallspouse = SetDoubleValue(txt_templebaracccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.templebarcapallself = SetDoubleValue(txt_templebarcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.templebarcapallspouse = SetDoubleValue(txt_templebarcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.templebardblrentself = SetDoubleValue(txt_templebardblrentself_cy.Text.Trim());
+            objRestrictionofReliefs.templebardblrentspouse = SetDoubleValue(txt_templebardblrentspouse_cy.Text.Trim());
+            // The field name and control name here carry three s's, and the spouse line below does
+            // too in its control name only. Renaming either side must keep the pairing between the
+            // control and the field intact.
+            objRestrictionofReliefs.terminallosssself = SetDoubleValue(txt_terminallosssself_cy.Text.Trim());
+            // Unlike most lines, the control name (txt_terminallosssspouse_cy) and the field name
+            // (terminallossspouse) differ in spelling. A search-and-replace on one spelling will
+            // not find the other.
+            objRestrictionofReliefs.terminallossspouse = SetDoubleValue(txt_terminallosssspouse_cy.Text.Trim());
+            objRestrictionofReliefs.thirdlevelself = SetDoubleValue(txt_thirdlevelself_cy.Text.Trim());
+            objRestrictionofReliefs.thirdlevelspouse = SetDoubleValue(txt_thirdlevelspouse_cy.Text.Trim());
+            objRestrictionofReliefs.thresholdamtringfenceself = SetDoubleValue(txt_thresholdamtringfenceself_cy.Text.Trim());
+            objRestrictionofReliefs.thresholdamtringfencespouse = SetDoubleValue(txt_thresholdamtringfencespouse_cy.Text.Trim());
+            objRestrictionofReliefs.totalcapallusedself = SetDoubleValue(txt_totalcapallusedself_cy.Text.Trim());
+            objRestrictionofReliefs.totalcapallusedspouse = SetDoubleValue(txt_totalcapallusedspouse_cy.Text.Trim());
+            // These two fields are filled from the txt_caltotalringfence controls, not from a
+            // control named after the field. Look for the "cal" prefix when tracing where
+            // totalringfenceself and totalringfencespouse come from.
+            objRestrictionofReliefs.totalringfenceself = SetDoubleValue(txt_caltotalringfenceself_cy.Text.Trim());
+            objRestrictionofReliefs.totalringfencespouse = SetDoubleValue(txt_caltotalringfencespouse_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewacccapallself = SetDoubleValue(txt_townrenewacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewacccapallspouse = SetDoubleValue(txt_townrenewacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewcapallself = SetDoubleValue(txt_townrenewcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewcapallspouse = SetDoubleValue(txt_townrenewcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewacccapallself = SetDoubleValue(txt_urbrenewacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewacccapallspouse = SetDoubleValue(txt_urbrenewacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewcapallusedself = SetDoubleValue(txt_urbrenewcapallusedself_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewcapallusedspouse = SetDoubleValue(txt_urbrenewcapallusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewdblrentallself = SetDoubleValue(txt_urbrenewdblrentallself_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewdblrentallspouse = SetDoubleValue(txt_urbrenewdblrentallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.woodlandfeeusedself = SetDoubleValue(txt_woodlandfeeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.woodlandfeeusedspouse = SetDoubleValue(txt_woodlandfeeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.ycomputationself = SetDoubleValue(txt_ycomputationself_cy.Text.Trim());
+            objRestrictionofReliefs.ycomputationspouse = SetDoubleValue(txt_ycomputationspouse_cy.Text.Trim());
+            // jointtaxableinc is the one figure held for the couple rather than per person. Its
+            // text box also lacks the _cy suffix, so it does not follow the naming pattern used by
+            // the rest of the method.
+            objRestrictionofReliefs.jointtaxableinc = SetDoubleValue(txt_jointtaxableinc.Text.Trim());
+            objRestrictionofReliefs.wdaspecialpallself = SetDoubleValue(txt_wdaspecialpallself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaspecialpallspouse = SetDoubleValue(txt_wdaspecialpallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baspecialballself = SetDoubleValue(txt_baspecialballself_cy.Text.Trim());
+            objRestrictionofReliefs.baspecialballspouse = SetDoubleValue(txt_baspecialballspouse_cy.Text.Trim());
+            // The excessrelief pair is read from text boxes without the _cy suffix, unlike the
+            // surrounding fields. Keep these control names as they are when restructuring the
+            // screen.
+            objRestrictionofReliefs.excessreliefself = SetDoubleValue(txt_excessreliefself.Text.Trim());
+            objRestrictionofReliefs.excessreliefspouse = SetDoubleValue(txt_excessreliefspouse.Text.Trim());
+            // ringfencedirtsec256 is a separate pair from ringfencedirt above, with its own
+            // controls.
+            objRestrictionofReliefs.ringfencedirtsec256self = SetDoubleValue(txt_ringfencedirtsec256self_cy.Text.Trim());
+            objRestrictionofReliefs.ringfencedirtsec256spouse = SetDoubleValue(txt_ringfencedirtsec256spouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdaindbuildingusedself = SetDoubleValue(txt_wdaindbuildingusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaindbuildingusedspouse = SetDoubleValue(txt_wdaindbuildingusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.bahotelusedself = SetDoubleValue(txt_bahotelusedself_cy.Text.Trim());
+            objRestrictionofReliefs.bahotelusedspouse = SetDoubleValue(txt_bahotelusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.banursinghomeusedself = SetDoubleValue(txt_banursinghomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.banursinghomeusedspouse = SetDoubleValue(txt_banursinghomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baresidunitusedself = SetDoubleValue(txt_baresidunitusedself_cy.Text.Trim());
+            objRestrictionofReliefs.baresidunitusedspouse = SetDoubleValue(txt_baresidunitusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baconvalhomeusedself = SetDoubleValue(txt_baconvalhomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.baconvalhomeusedspouse = SetDoubleValue(txt_baconvalhomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.bahospitalusedself = SetDoubleValue(txt_bahospitalusedself_cy.Text.Trim());
+            objRestrictionofReliefs.bahospitalusedspouse = SetDoubleValue(txt_bahospitalusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.basportinjclinusedself = SetDoubleValue(txt_basportinjclinusedself_cy.Text.Trim());
+            objRestrictionofReliefs.basportinjclinusedspouse = SetDoubleValue(txt_basportinjclinusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.bamentalcareusedself = SetDoubleValue(txt_bamentalcareusedself_cy.Text.Trim());
+            objRestrictionofReliefs.bamentalcareusedspouse = SetDoubleValue(txt_bamentalcareusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baholidaycampusedself = SetDoubleValue(txt_baholidaycampusedself_cy.Text.Trim());
+            objRestrictionofReliefs.baholidaycampusedspouse = SetDoubleValue(txt_baholidaycampusedspouse_cy.Text.Trim());
+            // relintpdaqcomp is distinct from relintpdaqcompext, which is set earlier in the
+            // method. Both pairs are read and stored independently.
+            objRestrictionofReliefs.relintpdaqcompself = SetDoubleValue(txt_relintpdaqcompself_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompspouse = SetDoubleValue(txt_relintpdaqcompspouse_cy.Text.Trim());
+            // recalculatedincome and recalctaxableincome (set earlier) are different fields with
+            // different controls, despite their similar names.
+            objRestrictionofReliefs.recalculatedincomeself = SetDoubleValue(txt_recalculatedincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.recalculatedincomespouse = SetDoubleValue(txt_recalculatedincomespouse_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincome2anotapplyself = SetDoubleValue(txt_taxableincome2anotapplyself_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincome2anotapplyspouse = SetDoubleValue(txt_taxableincome2anotapplyspouse_cy.Text.Trim());
+        }
+    }
+}

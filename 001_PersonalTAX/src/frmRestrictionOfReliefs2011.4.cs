@@ -1,0 +1,249 @@
+namespace Personal_TAX
+{
+    public partial class frmRestrictionOfReliefs2011 : frm_Master
+    {
+        /// <summary>
+        /// Copies every relief, allowance, loss and income figure from the form's text boxes onto
+        /// objRestrictionofReliefs. Each value is trimmed and then passed through SetDoubleValue,
+        /// so a change to how that helper treats blank or non-numeric text changes every field here
+        /// at once. Only the record is written; no control is read back or changed.
+        /// </summary>
+        public void SetData()
+        {
+            // Each figure comes as a self/spouse pair read from matching txt_<name>self_cy and
+            // txt_<name>spouse_cy controls. Adding a relief means adding both lines so the record
+            // holds values for both people.
+            objRestrictionofReliefs.adjustedincomeself = SetDoubleValue(txt_adjustedincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.adjustedincomespouse = SetDoubleValue(txt_adjustedincomespouse_cy.Text.Trim());
+            objRestrictionofReliefs.aggspecifiedreliefself = SetDoubleValue(txt_aggspecifiedreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.aggspecifiedreliefspouse = SetDoubleValue(txt_aggspecifiedreliefspouse_cy.Text.Trim());
+            // The wda* fields below and the ba* fields further down cover the same property types,
+            // such as hotel, nursing home and hospital. Keep the two groups in step when a type is
+            // added or removed.
+            objRestrictionofReliefs.wdaconvalhomeusedself = SetDoubleValue(txt_wdaconvalhomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaconvalhomeusedspouse = SetDoubleValue(txt_wdaconvalhomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdaholidaycampusedself = SetDoubleValue(txt_wdaholidaycampusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaholidaycampusedspouse = SetDoubleValue(txt_wdaholidaycampusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdahospitalusedself = SetDoubleValue(txt_wdahospitalusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdahospitalusedspouse = SetDoubleValue(txt_wdahospitalusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdahotelusedself = SetDoubleValue(txt_wdahotelusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdahotelusedspouse = SetDoubleValue(txt_wdahotelusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdamentalcareusedself = SetDoubleValue(txt_wdamentalcareusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdamentalcareusedspouse = SetDoubleValue(txt_wdamentalcareusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdanursinghomeusedself = SetDoubleValue(txt_wdanursinghomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdanursinghomeusedspouse = SetDoubleValue(txt_wdanursinghomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdaresidunitusedself = SetDoubleValue(txt_wdaresidunitusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaresidunitusedspouse = SetDoubleValue(txt_wdaresidunitusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdasportinjclinusedself = SetDoubleValue(txt_wdasportinjclinusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdasportinjclinusedspouse = SetDoubleValue(txt_wdasportinjclinusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.besreliefself = SetDoubleValue(txt_besreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.besreliefspouse = SetDoubleValue(txt_besreliefspouse_cy.Text.Trim());
+            objRestrictionofReliefs.carparkcapallself = SetDoubleValue(txt_carparkcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.carparkcapallspouse = SetDoubleValue(txt_carparkcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdexcessrelself = SetDoubleValue(txt_carryfwdexcessrelself_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdexcessrelspouse = SetDoubleValue(txt_carryfwdexcessrelspouse_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdlossself = SetDoubleValue(txt_carryfwdlossself_cy.Text.Trim());
+            objRestrictionofReliefs.carryfwdlossspouse = SetDoubleValue(txt_carryfwdlossspouse_cy.Text.Trim());
+            objRestrictionofReliefs.childcareself = SetDoubleValue(txt_childcareself_cy.Text.Trim());
+            objRestrictionofReliefs.childcarespouse = SetDoubleValue(txt_childcarespouse_cy.Text.Trim());
+            objRestrictionofReliefs.clawbackreliefself = SetDoubleValue(txt_clawbackreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.clawbackreliefspouse = SetDoubleValue(txt_clawbackreliefspouse_cy.Text.Trim());
+            objRestrictionofReliefs.custhsecapallself = SetDoubleValue(txt_custhsecapallself_cy.Text.Trim());
+            objRestrictionofReliefs.custhsecapallspouse = SetDoubleValue(txt_custhsecapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.custhsedblrentself = SetDoubleValue(txt_custhsedblrentself_cy.Text.Trim());
+            objRestrictionofReliefs.custhsedblrentspouse = SetDoubleValue(txt_custhsedblrentspouse_cy.Text.Trim());
+            objRestrictionofReliefs.donatapprovbodiesself = SetDoubleValue(txt_donatapprovbodiesself_cy.Text.Trim());
+            objRestrictionofReliefs.donatapprovbodiesspouse = SetDoubleValue(txt_donatapprovbodiesspouse_cy.Text.Trim());
+            objRestrictionofReliefs.donatsportself = SetDoubleValue(txt_donatsportself_cy.Text.Trim());
+            objRestrictionofReliefs.donatsportspouse = SetDoubleValue(txt_donatsportspouse_cy.Text.Trim());
+            objRestrictionofReliefs.entareacapallself = SetDoubleValue(txt_entareacapallself_cy.Text.Trim());
+            objRestrictionofReliefs.entareacapallspouse = SetDoubleValue(txt_entareacapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exbookusedself = SetDoubleValue(txt_exbookusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exbookusedspouse = SetDoubleValue(txt_exbookusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exincpatentusedself = SetDoubleValue(txt_exincpatentusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exincpatentusedspouse = SetDoubleValue(txt_exincpatentusedspouse_cy.Text.Trim());
+            // There are two mining expenditure pairs: this one is tagged sec143 and the next one
+            // is untagged. Keep them apart, because they map to distinct properties.
+            objRestrictionofReliefs.exminingusedsec143self = SetDoubleValue(txt_exminingusedsec143self_cy.Text.Trim());
+            objRestrictionofReliefs.exminingusedsec143spouse = SetDoubleValue(txt_exminingusedsec143spouse_cy.Text.Trim());
+            objRestrictionofReliefs.exminingusedself = SetDoubleValue(txt_exminingusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exminingusedspouse = SetDoubleValue(txt_exminingusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exmusicalusedself = SetDoubleValue(txt_exmusicalusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exmusicalusedspouse = SetDoubleValue(txt_exmusicalusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.expaintingusedself = SetDoubleValue(txt_expaintingusedself_cy.Text.Trim());
+            objRestrictionofReliefs.expaintingusedspouse = SetDoubleValue(txt_expaintingusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.expatentusedself = SetDoubleValue(txt_expatentusedself_cy.Text.Trim());
+            objRestrictionofReliefs.expatentusedspouse = SetDoubleValue(txt_expatentusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.explayusedself = SetDoubleValue(txt_explayusedself_cy.Text.Trim());
+            objRestrictionofReliefs.explayusedspouse = SetDoubleValue(txt_explayusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exprofwoodlandusedself = SetDoubleValue(txt_exprofwoodlandusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exprofwoodlandusedspouse = SetDoubleValue(txt_exprofwoodlandusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.exsculptureusedself = SetDoubleValue(txt_exsculptureusedself_cy.Text.Trim());
+            objRestrictionofReliefs.exsculptureusedspouse = SetDoubleValue(txt_exsculptureusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.greyhoundfeeusedself = SetDoubleValue(txt_greyhoundfeeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.greyhoundfeeusedspouse = SetDoubleValue(txt_greyhoundfeeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.investfilmself = SetDoubleValue(txt_investfilmself_cy.Text.Trim());
+            objRestrictionofReliefs.investfilmspouse = SetDoubleValue(txt_investfilmspouse_cy.Text.Trim());
+            objRestrictionofReliefs.lessorsreliefself = SetDoubleValue(txt_lessorsreliefself_cy.Text.Trim());
+            objRestrictionofReliefs.lessorsreliefspouse = SetDoubleValue(txt_lessorsreliefspouse_cy.Text.Trim());
+            objRestrictionofReliefs.maxreliefallowself = SetDoubleValue(txt_maxreliefallowself_cy.Text.Trim());
+            objRestrictionofReliefs.maxreliefallowspouse = SetDoubleValue(txt_maxreliefallowspouse_cy.Text.Trim());
+            objRestrictionofReliefs.midshannonacccapallself = SetDoubleValue(txt_midshannonacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.midshannonacccapallspouse = SetDoubleValue(txt_midshannonacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.midshannoncapallself = SetDoubleValue(txt_midshannoncapallself_cy.Text.Trim());
+            objRestrictionofReliefs.midshannoncapallspouse = SetDoubleValue(txt_midshannoncapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbandblrentself = SetDoubleValue(txt_otherurbandblrentself_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbandblrentspouse = SetDoubleValue(txt_otherurbandblrentspouse_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbanrenewalself = SetDoubleValue(txt_otherurbanrenewalself_cy.Text.Trim());
+            objRestrictionofReliefs.otherurbanrenewalspouse = SetDoubleValue(txt_otherurbanrenewalspouse_cy.Text.Trim());
+            objRestrictionofReliefs.overshopcapallself = SetDoubleValue(txt_overshopcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.overshopcapallspouse = SetDoubleValue(txt_overshopcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.parkridefaccapallself = SetDoubleValue(txt_parkridefaccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.parkridefaccapallspouse = SetDoubleValue(txt_parkridefaccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.parkrideschcapallself = SetDoubleValue(txt_parkrideschcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.parkrideschcapallspouse = SetDoubleValue(txt_parkrideschcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualareasacccapallself = SetDoubleValue(txt_qualareasacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualareasacccapallspouse = SetDoubleValue(txt_qualareasacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualresacccapallself = SetDoubleValue(txt_qualresacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualresacccapallspouse = SetDoubleValue(txt_qualresacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualrescapallself = SetDoubleValue(txt_qualrescapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualrescapallspouse = SetDoubleValue(txt_qualrescapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualresdblrentallself = SetDoubleValue(txt_qualresdblrentallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualresdblrentallspouse = SetDoubleValue(txt_qualresdblrentallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralacccapallself = SetDoubleValue(txt_qualruralacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralacccapallspouse = SetDoubleValue(txt_qualruralacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralcapallself = SetDoubleValue(txt_qualruralcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.qualruralcapallspouse = SetDoubleValue(txt_qualruralcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.recalctaxableincomeself = SetDoubleValue(txt_recalctaxableincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.recalctaxableincomespouse = SetDoubleValue(txt_recalctaxableincomespouse_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcaseivlossself = SetDoubleValue(txt_reliefcaseivlossself_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcaseivlossspouse = SetDoubleValue(txt_reliefcaseivlossspouse_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcasevlossself = SetDoubleValue(txt_reliefcasevlossself_cy.Text.Trim());
+            objRestrictionofReliefs.reliefcasevlossspouse = SetDoubleValue(txt_reliefcasevlossspouse_cy.Text.Trim());
+            // The relintpdaq figures come in three pairs: compext and pship here, and comp further
+            // down. Each one maps to its own property.
+            objRestrictionofReliefs.relintpdaqcompextself = SetDoubleValue(txt_relintpdaqcompextself_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompextspouse = SetDoubleValue(txt_relintpdaqcompextspouse_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqpshipself = SetDoubleValue(txt_relintpdaqpshipself_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqpshipspouse = SetDoubleValue(txt_relintpdaqpshipspouse_cy.Text.Trim());
+            objRestrictionofReliefs.repaymenttaxusedself = SetDoubleValue(txt_repaymenttaxusedself_cy.Text.Trim());
+            objRestrictionofReliefs.repaymenttaxusedspouse = SetDoubleValue(txt_repaymenttaxusedspouse_cy.Text.Trim());
+            // The repaytaxrefloss figures have an "ext" variant and a plain variant. Each pair is
+            // read from its own controls.
+            objRestrictionofReliefs.repaytaxreflossextself = SetDoubleValue(txt_repaytaxreflossextself_cy.Text.Trim());
+            objRestrictionofReliefs.repaytaxreflossextspouse = SetDoubleValue(txt_repaytaxreflossextspouse_cy.Text.Trim());
+            objRestrictionofReliefs.repaytaxreflossself = SetDoubleValue(txt_repaytaxreflossself_cy.Text.Trim());
+            objRestrictionofReliefs.repaytaxreflossspouse = SetDoubleValue(txt_repaytaxreflossspouse_cy.Text.Trim());
+            // The rf* fields carry a number in their names, 20 or 23, that separates otherwise
+            // similar pairs. Match the number exactly when mapping controls to properties.
+            objRestrictionofReliefs.rfflpgaintax23self = SetDoubleValue(txt_rfflpgaintax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfflpgaintax23spouse = SetDoubleValue(txt_rfflpgaintax23spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax20self = SetDoubleValue(txt_rfflppayttax20self_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax20spouse = SetDoubleValue(txt_rfflppayttax20spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax23self = SetDoubleValue(txt_rfflppayttax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfflppayttax23spouse = SetDoubleValue(txt_rfflppayttax23spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshoregaintax23self = SetDoubleValue(txt_rfoffshoregaintax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshoregaintax23spouse = SetDoubleValue(txt_rfoffshoregaintax23spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax20self = SetDoubleValue(txt_rfoffshorepayttax20self_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax20spouse = SetDoubleValue(txt_rfoffshorepayttax20spouse_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax23self = SetDoubleValue(txt_rfoffshorepayttax23self_cy.Text.Trim());
+            objRestrictionofReliefs.rfoffshorepayttax23spouse = SetDoubleValue(txt_rfoffshorepayttax23spouse_cy.Text.Trim());
+            // The ringfence figures come in three variants: dirt, eudirt and dirtsec256. The
+            // sec256 pair is assigned further down, away from these lines.
+            objRestrictionofReliefs.ringfencedirtself = SetDoubleValue(txt_ringfencedirtself_cy.Text.Trim());
+            objRestrictionofReliefs.ringfencedirtspouse = SetDoubleValue(txt_ringfencedirtspouse_cy.Text.Trim());
+            objRestrictionofReliefs.ringfenceeudirtself = SetDoubleValue(txt_ringfenceeudirtself_cy.Text.Trim());
+            objRestrictionofReliefs.ringfenceeudirtspouse = SetDoubleValue(txt_ringfenceeudirtspouse_cy.Text.Trim());
+            objRestrictionofReliefs.sigbuildingself = SetDoubleValue(txt_sigbuildingself_cy.Text.Trim());
+            objRestrictionofReliefs.sigbuildingspouse = SetDoubleValue(txt_sigbuildingspouse_cy.Text.Trim());
+            objRestrictionofReliefs.stallionfeeusedself = SetDoubleValue(txt_stallionfeeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.stallionfeeusedspouse = SetDoubleValue(txt_stallionfeeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincomeself = SetDoubleValue(txt_taxableincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincomespouse = SetDoubleValue(txt_taxableincomespouse_cy.Text.Trim());
+            objRestrictionofReliefs.taxingtradeusedself = SetDoubleValue(txt_taxingtradeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.taxingtradeusedspouse = SetDoubleValue(txt_taxingtradeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.taxliabsect485self = SetDoubleValue(txt_taxliabsect485self_cy.Text.Trim());
+            objRestrictionofReliefs.taxliabsect485spouse = SetDoubleValue(txt_taxliabsect485spouse_cy.Text.Trim());
+            objRestrictionofReliefs.tcomputationself = SetDoubleValue(txt_tcomputationself_cy.Text.Trim());
+            objRestrictionofReliefs.tcomputationspouse = SetDoubleValue(txt_tcomputationspouse_cy.Text.Trim());
+            objRestrictionofReliefs.templebaracccapallself = SetDoubleValue(txt_templebaracccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.templebaracccapallspouse = SetDoubleValue(txt_templebaracccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.templebarcapallself = SetDoubleValue(txt_templebarcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.templebarcapallspouse = SetDoubleValue(txt_templebarcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.templebardblrentself = SetDoubleValue(txt_templebardblrentself_cy.Text.Trim());
+            objRestrictionofReliefs.templebardblrentspouse = SetDoubleValue(txt_templebardblrentspouse_cy.Text.Trim());
+            objRestrictionofReliefs.terminallosssself = SetDoubleValue(txt_terminallosssself_cy.Text.Trim());
+            // The control name has a tripled "s" in "losss" for both self and spouse, while the
+            // spouse property has only two. Copying the property name into a control reference
+            // will not compile against this form.
+            objRestrictionofReliefs.terminallossspouse = SetDoubleValue(txt_terminallosssspouse_cy.Text.Trim());
+            objRestrictionofReliefs.thirdlevelself = SetDoubleValue(txt_thirdlevelself_cy.Text.Trim());
+            objRestrictionofReliefs.thirdlevelspouse = SetDoubleValue(txt_thirdlevelspouse_cy.Text.Trim());
+            objRestrictionofReliefs.thresholdamtringfenceself = SetDoubleValue(txt_thresholdamtringfenceself_cy.Text.Trim());
+            objRestrictionofReliefs.thresholdamtringfencespouse = SetDoubleValue(txt_thresholdamtringfencespouse_cy.Text.Trim());
+            objRestrictionofReliefs.totalcapallusedself = SetDoubleValue(txt_totalcapallusedself_cy.Text.Trim());
+            objRestrictionofReliefs.totalcapallusedspouse = SetDoubleValue(txt_totalcapallusedspouse_cy.Text.Trim());
+            // The stored property names drop the "cal" that the control names carry. Renaming
+            // either side means matching txt_caltotalringfence* to totalringfence* by hand rather
+            // than by pattern.
+            objRestrictionofReliefs.totalringfenceself = SetDoubleValue(txt_caltotalringfenceself_cy.Text.Trim());
+            objRestrictionofReliefs.totalringfencespouse = SetDoubleValue(txt_caltotalringfencespouse_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewacccapallself = SetDoubleValue(txt_townrenewacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewacccapallspouse = SetDoubleValue(txt_townrenewacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewcapallself = SetDoubleValue(txt_townrenewcapallself_cy.Text.Trim());
+            objRestrictionofReliefs.townrenewcapallspouse = SetDoubleValue(txt_townrenewcapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewacccapallself = SetDoubleValue(txt_urbrenewacccapallself_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewacccapallspouse = SetDoubleValue(txt_urbrenewacccapallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewcapallusedself = SetDoubleValue(txt_urbrenewcapallusedself_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewcapallusedspouse = SetDoubleValue(txt_urbrenewcapallusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewdblrentallself = SetDoubleValue(txt_urbrenewdblrentallself_cy.Text.Trim());
+            objRestrictionofReliefs.urbrenewdblrentallspouse = SetDoubleValue(txt_urbrenewdblrentallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.woodlandfeeusedself = SetDoubleValue(txt_woodlandfeeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.woodlandfeeusedspouse = SetDoubleValue(txt_woodlandfeeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.ycomputationself = SetDoubleValue(txt_ycomputationself_cy.Text.Trim());
+            objRestrictionofReliefs.ycomputationspouse = SetDoubleValue(txt_ycomputationspouse_cy.Text.Trim());
+            // Joint taxable income is a single figure for the couple, so it has no self/spouse
+            // pair. Its control also lacks the _cy suffix that most controls on this screen use.
+            objRestrictionofReliefs.jointtaxableinc = SetDoubleValue(txt_jointtaxableinc.Text.Trim());
+            // These pairs and the rest of the method sit outside the rough alphabetical order
+            // above. Check this tail for an existing pair before adding a new one.
+            objRestrictionofReliefs.wdaspecialpallself = SetDoubleValue(txt_wdaspecialpallself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaspecialpallspouse = SetDoubleValue(txt_wdaspecialpallspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baspecialballself = SetDoubleValue(txt_baspecialballself_cy.Text.Trim());
+            objRestrictionofReliefs.baspecialballspouse = SetDoubleValue(txt_baspecialballspouse_cy.Text.Trim());
+            // The excess relief controls have no _cy suffix, unlike their neighbours. A search for
+            // "_cy" controls will miss this pair.
+            objRestrictionofReliefs.excessreliefself = SetDoubleValue(txt_excessreliefself.Text.Trim());
+            objRestrictionofReliefs.excessreliefspouse = SetDoubleValue(txt_excessreliefspouse.Text.Trim());
+            objRestrictionofReliefs.ringfencedirtsec256self = SetDoubleValue(txt_ringfencedirtsec256self_cy.Text.Trim());
+            objRestrictionofReliefs.ringfencedirtsec256spouse = SetDoubleValue(txt_ringfencedirtsec256spouse_cy.Text.Trim());
+            objRestrictionofReliefs.wdaindbuildingusedself = SetDoubleValue(txt_wdaindbuildingusedself_cy.Text.Trim());
+            objRestrictionofReliefs.wdaindbuildingusedspouse = SetDoubleValue(txt_wdaindbuildingusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.bahotelusedself = SetDoubleValue(txt_bahotelusedself_cy.Text.Trim());
+            objRestrictionofReliefs.bahotelusedspouse = SetDoubleValue(txt_bahotelusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.banursinghomeusedself = SetDoubleValue(txt_banursinghomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.banursinghomeusedspouse = SetDoubleValue(txt_banursinghomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baresidunitusedself = SetDoubleValue(txt_baresidunitusedself_cy.Text.Trim());
+            objRestrictionofReliefs.baresidunitusedspouse = SetDoubleValue(txt_baresidunitusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baconvalhomeusedself = SetDoubleValue(txt_baconvalhomeusedself_cy.Text.Trim());
+            objRestrictionofReliefs.baconvalhomeusedspouse = SetDoubleValue(txt_baconvalhomeusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.bahospitalusedself = SetDoubleValue(txt_bahospitalusedself_cy.Text.Trim());
+            objRestrictionofReliefs.bahospitalusedspouse = SetDoubleValue(txt_bahospitalusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.basportinjclinusedself = SetDoubleValue(txt_basportinjclinusedself_cy.Text.Trim());
+            objRestrictionofReliefs.basportinjclinusedspouse = SetDoubleValue(txt_basportinjclinusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.bamentalcareusedself = SetDoubleValue(txt_bamentalcareusedself_cy.Text.Trim());
+            objRestrictionofReliefs.bamentalcareusedspouse = SetDoubleValue(txt_bamentalcareusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.baholidaycampusedself = SetDoubleValue(txt_baholidaycampusedself_cy.Text.Trim());
+            objRestrictionofReliefs.baholidaycampusedspouse = SetDoubleValue(txt_baholidaycampusedspouse_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompself = SetDoubleValue(txt_relintpdaqcompself_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompspouse = SetDoubleValue(txt_relintpdaqcompspouse_cy.Text.Trim());
+            objRestrictionofReliefs.recalculatedincomeself = SetDoubleValue(txt_recalculatedincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.recalculatedincomespouse = SetDoubleValue(txt_recalculatedincomespouse_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincome2anotapplyself = SetDoubleValue(txt_taxableincome2anotapplyself_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincome2anotapplyspouse = SetDoubleValue(txt_taxableincome2anotapplyspouse_cy.Text.Trim());
+            // The employment investment relief figure is assigned here.
+            objRestrictionofReliefs.empinvestrelself = SetDoubleValue(txt_empinvestrelself_cy.Text.Trim());
+            objRestrictionofReliefs.empinvestrelself = SetDoubleValue(txt_empinvestrelself_cy.Text.Trim());
+        }
+    }
+}

@@ -1,0 +1,188 @@
+using System.Drawing;
+using Drawing2D = System.Drawing.Drawing2D;
+
+namespace Personal_TAX
+{
+    partial class frmSelfEmployedIncome2009
+    {
+        #region Theme
+
+        public void ChangeThemeOffice2003()
+        {
+            this.pnl_Buttons.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.pnl_Buttons.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.pnl_Buttons.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.pnl_Buttons.Appearance.Options.UseBackColor = true;
+
+            this.panelControl10.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl10.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl10.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl10.Appearance.Options.UseBackColor = true;
+
+            this.panelControl2.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl2.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl2.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl2.Appearance.Options.UseBackColor = true;
+
+            this.panelControl9.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl9.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl9.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl9.Appearance.Options.UseBackColor = true;
+
+            this.panelControl8.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl8.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl8.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl8.Appearance.Options.UseBackColor = true;
+
+            this.panelControl1.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl1.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl1.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl1.Appearance.Options.UseBackColor = true;
+
+            this.panelControl4.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl4.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl4.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl4.Appearance.Options.UseBackColor = true;
+
+            this.panelControl5.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl5.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl5.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl5.Appearance.Options.UseBackColor = true;
+
+            this.panelControl6.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl6.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl6.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl6.Appearance.Options.UseBackColor = true;
+
+            this.panelControl7.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl7.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl7.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl7.Appearance.Options.UseBackColor = true;
+
+            this.panelControl3.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl3.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl3.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl3.Appearance.Options.UseBackColor = true;
+
+            this.panelControl11.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl11.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl11.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl11.Appearance.Options.UseBackColor = true;
+
+            this.panelControl12.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl12.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl12.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl12.Appearance.Options.UseBackColor = true;
+
+            this.panelControl13.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl13.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl13.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl13.Appearance.Options.UseBackColor = true;
+
+            this.panelControl14.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl14.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl14.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl14.Appearance.Options.UseBackColor = true;
+
+            this.panelControl15.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl15.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl15.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl15.Appearance.Options.UseBackColor = true;
+
+            this.panelControl16.Appearance.BackColor = Color.FromArgb(90, 132, 204);
+            this.panelControl16.Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
+            this.panelControl16.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl16.Appearance.Options.UseBackColor = true;
+        }
+
+        public void ChangeThemeOffice2007Black()
+        {
+            this.pnl_Buttons.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.pnl_Buttons.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.pnl_Buttons.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.pnl_Buttons.Appearance.Options.UseBackColor = true;
+
+            this.panelControl10.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl10.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl10.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl10.Appearance.Options.UseBackColor = true;
+
+            this.panelControl2.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl2.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl2.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl2.Appearance.Options.UseBackColor = true;
+
+            this.panelControl9.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl9.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl9.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl9.Appearance.Options.UseBackColor = true;
+
+            this.panelControl8.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl8.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl8.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl8.Appearance.Options.UseBackColor = true;
+
+            this.panelControl1.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl1.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl1.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl1.Appearance.Options.UseBackColor = true;
+
+            this.panelControl4.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl4.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl4.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl4.Appearance.Options.UseBackColor = true;
+
+            this.panelControl5.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl5.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl5.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl5.Appearance.Options.UseBackColor = true;
+
+            this.panelControl6.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl6.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl6.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl6.Appearance.Options.UseBackColor = true;
+
+            this.panelControl7.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl7.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl7.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl7.Appearance.Options.UseBackColor = true;
+
+            this.panelControl3.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl3.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl3.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl3.Appearance.Options.UseBackColor = true;
+
+            this.panelControl11.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl11.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl11.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl11.Appearance.Options.UseBackColor = true;
+
+            this.panelControl12.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl12.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl12.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl12.Appearance.Options.UseBackColor = true;
+
+            this.panelControl13.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl13.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl13.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl13.Appearance.Options.UseBackColor = true;
+
+            this.panelControl14.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl14.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl14.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl14.Appearance.Options.UseBackColor = true;
+
+            this.panelControl15.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl15.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl15.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl15.Appearance.Options.UseBackColor = true;
+
+            this.panelControl16.Appearance.BackColor = Color.FromArgb(237, 238, 239);
+            this.panelControl16.Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
+            this.panelControl16.Appearance.GradientMode = Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl16.Appearance.Options.UseBackColor = true;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,220 @@
+namespace Personal_TAX
+{
+    public partial class frmSelfEmployedIncome2013 : frm_Master
+    {
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.PanelControl panelControl3;
+        private DevExpress.XtraEditors.PanelControl panelControl8;
+        private DevExpress.XtraEditors.PanelControl panelControl7;
+        private DevExpress.XtraEditors.PanelControl panelControl6;
+        private DevExpress.XtraEditors.PanelControl panelControl9;
+        private DevExpress.XtraEditors.PanelControl panelControl12;
+        private DevExpress.XtraEditors.PanelControl panelControl11;
+        private DevExpress.XtraEditors.PanelControl panelControl13;
+        private DevExpress.XtraEditors.PanelControl panelControl5;
+        private DevExpress.XtraEditors.PanelControl panelControl4;
+        private DevExpress.XtraEditors.PanelControl panelControl10;
+        private DevExpress.XtraEditors.PanelControl pnl_Buttons;
+        private DevExpress.XtraEditors.PanelControl panelControl14;
+        private DevExpress.XtraEditors.PanelControl panelControl16;
+        private DevExpress.XtraEditors.PanelControl panelControl17;
+        private DevExpress.XtraEditors.PanelControl panelControl15;
+
+        public void ChangeThemeMoneyTwins()
+        {
+            pnl_Buttons.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            pnl_Buttons.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            pnl_Buttons.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            pnl_Buttons.Appearance.Options.UseBackColor = true;
+
+            panelControl10.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl10.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl10.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl10.Appearance.Options.UseBackColor = true;
+
+            panelControl2.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl2.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl2.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl2.Appearance.Options.UseBackColor = true;
+
+            panelControl9.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl9.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl9.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl9.Appearance.Options.UseBackColor = true;
+
+            panelControl8.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl8.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl8.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl8.Appearance.Options.UseBackColor = true;
+
+            panelControl1.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl1.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl1.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl1.Appearance.Options.UseBackColor = true;
+
+            panelControl4.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl4.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl4.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl4.Appearance.Options.UseBackColor = true;
+
+            panelControl15.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl15.Appearance.Options.UseBackColor = true;
+
+            panelControl5.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl5.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl5.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl5.Appearance.Options.UseBackColor = true;
+
+            panelControl6.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl6.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl6.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl6.Appearance.Options.UseBackColor = true;
+
+            panelControl7.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl7.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl7.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl7.Appearance.Options.UseBackColor = true;
+
+            panelControl3.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl3.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl3.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl3.Appearance.Options.UseBackColor = true;
+
+            panelControl11.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl11.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl11.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl11.Appearance.Options.UseBackColor = true;
+
+            panelControl12.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl12.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl12.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl12.Appearance.Options.UseBackColor = true;
+
+            panelControl13.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl13.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl13.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl13.Appearance.Options.UseBackColor = true;
+
+            panelControl14.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl14.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl14.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl14.Appearance.Options.UseBackColor = true;
+
+            panelControl16.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl16.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl16.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl16.Appearance.Options.UseBackColor = true;
+
+            panelControl17.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl17.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl17.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl17.Appearance.Options.UseBackColor = true;
+
+            panelControl15.Appearance.BackColor = System.Drawing.Color.FromArgb(155, 193, 236);
+            panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(184, 212, 242);
+            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl15.Appearance.Options.UseBackColor = true;
+        }
+
+        public void ChangeThemeOffice2003()
+        {
+            pnl_Buttons.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            pnl_Buttons.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            pnl_Buttons.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            pnl_Buttons.Appearance.Options.UseBackColor = true;
+
+            panelControl10.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl10.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl10.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl10.Appearance.Options.UseBackColor = true;
+
+            panelControl2.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl2.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl2.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl2.Appearance.Options.UseBackColor = true;
+
+            panelControl9.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl9.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl9.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl9.Appearance.Options.UseBackColor = true;
+
+            panelControl8.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl8.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl8.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl8.Appearance.Options.UseBackColor = true;
+
+            panelControl1.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl1.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl1.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl1.Appearance.Options.UseBackColor = true;
+
+            panelControl4.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl4.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl4.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl4.Appearance.Options.UseBackColor = true;
+
+            panelControl15.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl15.Appearance.Options.UseBackColor = true;
+
+            panelControl5.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl5.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl5.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl5.Appearance.Options.UseBackColor = true;
+
+            panelControl6.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl6.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl6.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl6.Appearance.Options.UseBackColor = true;
+
+            panelControl7.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl7.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl7.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl7.Appearance.Options.UseBackColor = true;
+
+            panelControl3.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl3.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl3.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl3.Appearance.Options.UseBackColor = true;
+
+            panelControl11.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl11.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl11.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl11.Appearance.Options.UseBackColor = true;
+
+            panelControl12.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl12.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl12.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl12.Appearance.Options.UseBackColor = true;
+
+            panelControl13.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl13.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl13.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl13.Appearance.Options.UseBackColor = true;
+
+            panelControl14.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl14.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl14.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl14.Appearance.Options.UseBackColor = true;
+
+            panelControl16.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl16.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl16.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl16.Appearance.Options.UseBackColor = true;
+
+            panelControl17.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl17.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl17.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl17.Appearance.Options.UseBackColor = true;
+
+            panelControl15.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl15.Appearance.Options.UseBackColor = true;
+        }
+    }
+}

@@ -1,0 +1,774 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Personal_TAX
+{
+    partial class frmSelfEmployedIncome2016 : Personal_TAX.frm_Master
+    {
+        private void InitializeComponentPart8()
+        {
+            this.txt_drawings_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_drawings_ly.TabIndex = 109;
+            this.txt_drawings_ly.TabStop = false;
+            
+            this.txt_bankdebit_ly.Location = new System.Drawing.Point(26, 156);
+            this.txt_bankdebit_ly.Name = "txt_bankdebit_ly";
+            this.txt_bankdebit_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_bankdebit_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_bankdebit_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_bankdebit_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_bankdebit_ly.Properties.DisplayFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_bankdebit_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_bankdebit_ly.Properties.EditFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_bankdebit_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_bankdebit_ly.Properties.Mask.EditMask = "#,###,###,###";
+            this.txt_bankdebit_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_bankdebit_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_bankdebit_ly.Properties.ReadOnly = true;
+            this.txt_bankdebit_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_bankdebit_ly.TabIndex = 109;
+            this.txt_bankdebit_ly.TabStop = false;
+            
+            this.txt_assets_ly.Location = new System.Drawing.Point(26, 288);
+            this.txt_assets_ly.Name = "txt_assets_ly";
+            this.txt_assets_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_assets_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_assets_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_assets_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_assets_ly.Properties.DisplayFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_assets_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_assets_ly.Properties.EditFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_assets_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_assets_ly.Properties.Mask.EditMask = "#,###,###,###";
+            this.txt_assets_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_assets_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_assets_ly.Properties.ReadOnly = true;
+            this.txt_assets_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_assets_ly.TabIndex = 109;
+            this.txt_assets_ly.TabStop = false;
+            
+            this.txt_closingbalanceneg_ly.Location = new System.Drawing.Point(26, 90);
+            this.txt_closingbalanceneg_ly.Name = "txt_closingbalanceneg_ly";
+            this.txt_closingbalanceneg_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_closingbalanceneg_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_closingbalanceneg_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_closingbalanceneg_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_closingbalanceneg_ly.Properties.DisplayFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_closingbalanceneg_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_closingbalanceneg_ly.Properties.EditFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_closingbalanceneg_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_closingbalanceneg_ly.Properties.Mask.EditMask = "#,###,###,###";
+            this.txt_closingbalanceneg_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_closingbalanceneg_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_closingbalanceneg_ly.Properties.ReadOnly = true;
+            this.txt_closingbalanceneg_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_closingbalanceneg_ly.TabIndex = 109;
+            this.txt_closingbalanceneg_ly.TabStop = false;
+            
+            this.txt_clientaccbalancecredit_ly.Location = new System.Drawing.Point(26, 222);
+            this.txt_clientaccbalancecredit_ly.Name = "txt_clientaccbalancecredit_ly";
+            this.txt_clientaccbalancecredit_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_clientaccbalancecredit_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_clientaccbalancecredit_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_clientaccbalancecredit_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_clientaccbalancecredit_ly.Properties.DisplayFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_clientaccbalancecredit_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_clientaccbalancecredit_ly.Properties.EditFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_clientaccbalancecredit_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_clientaccbalancecredit_ly.Properties.Mask.EditMask = "#,###,###,###";
+            this.txt_clientaccbalancecredit_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_clientaccbalancecredit_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_clientaccbalancecredit_ly.Properties.ReadOnly = true;
+            this.txt_clientaccbalancecredit_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_clientaccbalancecredit_ly.TabIndex = 109;
+            this.txt_clientaccbalancecredit_ly.TabStop = false;
+            
+            this.txt_capitalintroduced_ly.Location = new System.Drawing.Point(26, 23);
+            this.txt_capitalintroduced_ly.Name = "txt_capitalintroduced_ly";
+            this.txt_capitalintroduced_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_capitalintroduced_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_capitalintroduced_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_capitalintroduced_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_capitalintroduced_ly.Properties.DisplayFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_capitalintroduced_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_capitalintroduced_ly.Properties.EditFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_capitalintroduced_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_capitalintroduced_ly.Properties.Mask.EditMask = "#,###,###,###";
+            this.txt_capitalintroduced_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_capitalintroduced_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_capitalintroduced_ly.Properties.ReadOnly = true;
+            this.txt_capitalintroduced_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_capitalintroduced_ly.TabIndex = 109;
+            this.txt_capitalintroduced_ly.TabStop = false;
+            
+            this.panelControl9.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
+            this.panelControl9.Appearance.BackColor2 = System.Drawing.Color.Navy;
+            this.panelControl9.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl9.Appearance.Options.UseBackColor = true;
+            this.panelControl9.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl9.Controls.Add(this.label105);
+            this.panelControl9.Location = new System.Drawing.Point(2, 5);
+            this.panelControl9.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
+            this.panelControl9.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.panelControl9.Name = "panelControl9";
+            this.panelControl9.Size = new System.Drawing.Size(763, 24);
+            this.panelControl9.TabIndex = 196;
+            this.panelControl9.VisibleChanged += new System.EventHandler(this.panelControl13_VisibleChanged);
+            
+            this.label105.BackColor = System.Drawing.Color.Transparent;
+            this.label105.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label105.ForeColor = System.Drawing.Color.White;
+            this.label105.Location = new System.Drawing.Point(3, 3);
+            this.label105.Name = "label105";
+            this.label105.Size = new System.Drawing.Size(307, 15);
+            this.label105.TabIndex = 93;
+            this.label105.Text = "Capital Account and Balance Sheet Items";
+
+            this.label114.AutoSize = true;
+            this.label114.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label114.ForeColor = System.Drawing.Color.Black;
+            this.label114.Location = new System.Drawing.Point(22, 232);
+            this.label114.Name = "label114";
+            this.label114.Size = new System.Drawing.Size(157, 13);
+            this.label114.TabIndex = 108;
+            this.label114.Text = "Client Account Balances (Debit)";
+
+            this.label113.AutoSize = true;
+            this.label113.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label113.ForeColor = System.Drawing.Color.Black;
+            this.label113.Location = new System.Drawing.Point(22, 166);
+            this.label113.Name = "label113";
+            this.label113.Size = new System.Drawing.Size(132, 13);
+            this.label113.TabIndex = 108;
+            this.label113.Text = "Debtors and Prepayments";
+
+            this.label130.AutoSize = true;
+            this.label130.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label130.ForeColor = System.Drawing.Color.Black;
+            this.label130.Location = new System.Drawing.Point(22, 298);
+            this.label130.Name = "label130";
+            this.label130.Size = new System.Drawing.Size(72, 13);
+            this.label130.TabIndex = 108;
+            this.label130.Text = "Tax Creditors";
+
+            this.label112.AutoSize = true;
+            this.label112.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label112.ForeColor = System.Drawing.Color.Black;
+            this.label112.Location = new System.Drawing.Point(22, 99);
+            this.label112.Name = "label112";
+            this.label112.Size = new System.Drawing.Size(164, 13);
+            this.label112.TabIndex = 108;
+            this.label112.Text = "Closing Capital Balance - positive";
+
+            this.label111.AutoSize = true;
+            this.label111.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label111.ForeColor = System.Drawing.Color.Black;
+            this.label111.Location = new System.Drawing.Point(22, 210);
+            this.label111.Name = "label111";
+            this.label111.Size = new System.Drawing.Size(154, 13);
+            this.label111.TabIndex = 108;
+            this.label111.Text = "Bank/Loans/Overdraft (Credit)";
+
+            this.label128.AutoSize = true;
+            this.label128.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label128.ForeColor = System.Drawing.Color.Black;
+            this.label128.Location = new System.Drawing.Point(22, 342);
+            this.label128.Name = "label128";
+            this.label128.Size = new System.Drawing.Size(152, 13);
+            this.label128.TabIndex = 108;
+            this.label128.Text = "If negative state amount here";
+
+            this.label110.AutoSize = true;
+            this.label110.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label110.ForeColor = System.Drawing.Color.Black;
+            this.label110.Location = new System.Drawing.Point(22, 144);
+            this.label110.Name = "label110";
+            this.label110.Size = new System.Drawing.Size(199, 13);
+            this.label110.TabIndex = 108;
+            this.label110.Text = "Stock, Work in progress, Finished goods";
+
+            this.label127.AutoSize = true;
+            this.label127.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label127.ForeColor = System.Drawing.Color.Black;
+            this.label127.Location = new System.Drawing.Point(22, 276);
+            this.label127.Name = "label127";
+            this.label127.Size = new System.Drawing.Size(115, 13);
+            this.label127.TabIndex = 108;
+            this.label127.Text = "Creditors and Accruals";
+
+            this.label109.AutoSize = true;
+            this.label109.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label109.ForeColor = System.Drawing.Color.Black;
+            this.label109.Location = new System.Drawing.Point(22, 77);
+            this.label109.Name = "label109";
+            this.label109.Size = new System.Drawing.Size(239, 13);
+            this.label109.TabIndex = 108;
+            this.label109.Text = "Drawings (Net of Tax and Pension contributions)";
+
+            this.label108.AutoSize = true;
+            this.label108.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label108.ForeColor = System.Drawing.Color.Black;
+            this.label108.Location = new System.Drawing.Point(22, 188);
+            this.label108.Name = "label108";
+            this.label108.Size = new System.Drawing.Size(94, 13);
+            this.label108.TabIndex = 108;
+            this.label108.Text = "Cash/Bank (Debit)";
+
+            this.label125.AutoSize = true;
+            this.label125.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label125.ForeColor = System.Drawing.Color.Black;
+            this.label125.Location = new System.Drawing.Point(22, 320);
+            this.label125.Name = "label125";
+            this.label125.Size = new System.Drawing.Size(106, 13);
+            this.label125.TabIndex = 108;
+            this.label125.Text = "Net Assets - positive";
+
+            this.label107.AutoSize = true;
+            this.label107.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label107.ForeColor = System.Drawing.Color.Black;
+            this.label107.Location = new System.Drawing.Point(22, 122);
+            this.label107.Name = "label107";
+            this.label107.Size = new System.Drawing.Size(152, 13);
+            this.label107.TabIndex = 108;
+            this.label107.Text = "If negative state amount here";
+
+            this.label124.AutoSize = true;
+            this.label124.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label124.ForeColor = System.Drawing.Color.Black;
+            this.label124.Location = new System.Drawing.Point(22, 254);
+            this.label124.Name = "label124";
+            this.label124.Size = new System.Drawing.Size(161, 13);
+            this.label124.TabIndex = 108;
+            this.label124.Text = "Client Account Balances (Credit)";
+
+            this.label106.AutoSize = true;
+            this.label106.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label106.ForeColor = System.Drawing.Color.Black;
+            this.label106.Location = new System.Drawing.Point(22, 55);
+            this.label106.Name = "label106";
+            this.label106.Size = new System.Drawing.Size(124, 13);
+            this.label106.TabIndex = 108;
+            this.label106.Text = "Cash/Capital Introduced";
+
+            this.pnl_ExpensesDeductions.Controls.Add(this.panel18);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label227);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label226);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label225);
+            this.pnl_ExpensesDeductions.Controls.Add(this.panel4);
+            this.pnl_ExpensesDeductions.Controls.Add(this.panelControl8);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label101);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label95);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label89);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label100);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label94);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label88);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label99);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label93);
+            this.pnl_ExpensesDeductions.Controls.Add(this.label87);
+            this.pnl_ExpensesDeductions.Location = new System.Drawing.Point(6, 2490);
+            this.pnl_ExpensesDeductions.Name = "pnl_ExpensesDeductions";
+            this.pnl_ExpensesDeductions.Size = new System.Drawing.Size(763, 269);
+            this.pnl_ExpensesDeductions.TabIndex = 205;
+            this.pnl_ExpensesDeductions.Visible = false;
+            
+            this.panel18.Controls.Add(this.label192);
+            this.panel18.Controls.Add(this.label104);
+            this.panel18.Controls.Add(this.label98);
+            this.panel18.Controls.Add(this.label92);
+            this.panel18.Controls.Add(this.label103);
+            this.panel18.Controls.Add(this.label97);
+            this.panel18.Controls.Add(this.label91);
+            this.panel18.Controls.Add(this.label102);
+            this.panel18.Controls.Add(this.label96);
+            this.panel18.Controls.Add(this.label90);
+            this.panel18.Controls.Add(this.txt_expensesother_cy);
+            this.panel18.Controls.Add(this.txt_depreciation_cy);
+            this.panel18.Controls.Add(this.txt_consproffees_cy);
+            this.panel18.Controls.Add(this.txt_provisionbaddebtsneg_cy);
+            this.panel18.Controls.Add(this.txt_repairsrenewals_cy);
+            this.panel18.Controls.Add(this.txt_subcontractors_cy);
+            this.panel18.Controls.Add(this.txt_provisionbaddebts_cy);
+            this.panel18.Controls.Add(this.txt_motortravelsubsist_cy);
+            this.panel18.Controls.Add(this.txt_staffcosts_cy);
+            this.panel18.Location = new System.Drawing.Point(636, 29);
+            this.panel18.Name = "panel18";
+            this.panel18.Size = new System.Drawing.Size(127, 232);
+            this.panel18.TabIndex = 206;
+            
+            this.label192.AutoSize = true;
+            this.label192.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label192.ForeColor = System.Drawing.Color.Black;
+            this.label192.Location = new System.Drawing.Point(10, 10);
+            this.label192.Name = "label192";
+            this.label192.Size = new System.Drawing.Size(79, 13);
+            this.label192.TabIndex = 201;
+            this.label192.Text = "Current Year";
+
+            this.label104.AutoSize = true;
+            this.label104.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label104.ForeColor = System.Drawing.Color.Green;
+            this.label104.Location = new System.Drawing.Point(0, 208);
+            this.label104.Name = "label104";
+            this.label104.Size = new System.Drawing.Size(13, 13);
+            this.label104.TabIndex = 110;
+            this.label104.Text = "€";
+
+            this.label98.AutoSize = true;
+            this.label98.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label98.ForeColor = System.Drawing.Color.Green;
+            this.label98.Location = new System.Drawing.Point(0, 142);
+            this.label98.Name = "label98";
+            this.label98.Size = new System.Drawing.Size(13, 13);
+            this.label98.TabIndex = 110;
+            this.label98.Text = "€";
+
+            this.label92.AutoSize = true;
+            this.label92.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label92.ForeColor = System.Drawing.Color.Green;
+            this.label92.Location = new System.Drawing.Point(0, 76);
+            this.label92.Name = "label92";
+            this.label92.Size = new System.Drawing.Size(13, 13);
+            this.label92.TabIndex = 110;
+            this.label92.Text = "€";
+
+            this.label103.AutoSize = true;
+            this.label103.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label103.ForeColor = System.Drawing.Color.Green;
+            this.label103.Location = new System.Drawing.Point(0, 186);
+            this.label103.Name = "label103";
+            this.label103.Size = new System.Drawing.Size(13, 13);
+            this.label103.TabIndex = 110;
+            this.label103.Text = "€";
+
+            this.label97.AutoSize = true;
+            this.label97.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label97.ForeColor = System.Drawing.Color.Green;
+            this.label97.Location = new System.Drawing.Point(0, 120);
+            this.label97.Name = "label97";
+            this.label97.Size = new System.Drawing.Size(13, 13);
+            this.label97.TabIndex = 110;
+            this.label97.Text = "€";
+
+            this.label91.AutoSize = true;
+            this.label91.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label91.ForeColor = System.Drawing.Color.Green;
+            this.label91.Location = new System.Drawing.Point(0, 54);
+            this.label91.Name = "label91";
+            this.label91.Size = new System.Drawing.Size(13, 13);
+            this.label91.TabIndex = 110;
+            this.label91.Text = "€";
+
+            this.label102.AutoSize = true;
+            this.label102.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label102.ForeColor = System.Drawing.Color.Green;
+            this.label102.Location = new System.Drawing.Point(0, 164);
+            this.label102.Name = "label102";
+            this.label102.Size = new System.Drawing.Size(13, 13);
+            this.label102.TabIndex = 110;
+            this.label102.Text = "€";
+
+            this.label96.AutoSize = true;
+            this.label96.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label96.ForeColor = System.Drawing.Color.Green;
+            this.label96.Location = new System.Drawing.Point(0, 98);
+            this.label96.Name = "label96";
+            this.label96.Size = new System.Drawing.Size(13, 13);
+            this.label96.TabIndex = 110;
+            this.label96.Text = "€";
+
+            this.label90.AutoSize = true;
+            this.label90.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label90.ForeColor = System.Drawing.Color.Green;
+            this.label90.Location = new System.Drawing.Point(0, 32);
+            this.label90.Name = "label90";
+            this.label90.Size = new System.Drawing.Size(13, 13);
+            this.label90.TabIndex = 110;
+            this.label90.Text = "€";
+            
+            this.txt_expensesother_cy.Location = new System.Drawing.Point(13, 204);
+            this.txt_expensesother_cy.Name = "txt_expensesother_cy";
+            this.txt_expensesother_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_expensesother_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_expensesother_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_expensesother_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_expensesother_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_expensesother_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_expensesother_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_expensesother_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_expensesother_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_expensesother_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_expensesother_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_expensesother_cy.TabIndex = 14;
+            this.txt_expensesother_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
+            this.txt_expensesother_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.txt_expensesother_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_expensesother_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            
+            this.txt_depreciation_cy.Location = new System.Drawing.Point(13, 138);
+            this.txt_depreciation_cy.Name = "txt_depreciation_cy";
+            this.txt_depreciation_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_depreciation_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_depreciation_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_depreciation_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_depreciation_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_depreciation_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_depreciation_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_depreciation_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_depreciation_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_depreciation_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_depreciation_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_depreciation_cy.TabIndex = 11;
+            this.txt_depreciation_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
+            this.txt_depreciation_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.txt_depreciation_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_depreciation_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            
+            this.txt_consproffees_cy.Location = new System.Drawing.Point(13, 72);
+            this.txt_consproffees_cy.Name = "txt_consproffees_cy";
+            this.txt_consproffees_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_consproffees_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_consproffees_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_consproffees_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_consproffees_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_consproffees_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_consproffees_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_consproffees_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_consproffees_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_consproffees_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_consproffees_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_consproffees_cy.TabIndex = 8;
+            this.txt_consproffees_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
+            this.txt_consproffees_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.txt_consproffees_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_consproffees_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            
+            this.txt_provisionbaddebtsneg_cy.Location = new System.Drawing.Point(13, 182);
+            this.txt_provisionbaddebtsneg_cy.Name = "txt_provisionbaddebtsneg_cy";
+            this.txt_provisionbaddebtsneg_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_provisionbaddebtsneg_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_provisionbaddebtsneg_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_provisionbaddebtsneg_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_provisionbaddebtsneg_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_provisionbaddebtsneg_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_provisionbaddebtsneg_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_provisionbaddebtsneg_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_provisionbaddebtsneg_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_provisionbaddebtsneg_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_provisionbaddebtsneg_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_provisionbaddebtsneg_cy.TabIndex = 13;
+            this.txt_provisionbaddebtsneg_cy.Leave += new System.EventHandler(this.txt_provisionbaddebtsneg_cy_Leave);
+            this.txt_provisionbaddebtsneg_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.txt_provisionbaddebtsneg_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_provisionbaddebtsneg_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            
+            this.txt_repairsrenewals_cy.Location = new System.Drawing.Point(13, 116);
+            this.txt_repairsrenewals_cy.Name = "txt_repairsrenewals_cy";
+            this.txt_repairsrenewals_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_repairsrenewals_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_repairsrenewals_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_repairsrenewals_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_repairsrenewals_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_repairsrenewals_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_repairsrenewals_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_repairsrenewals_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_repairsrenewals_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_repairsrenewals_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_repairsrenewals_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_repairsrenewals_cy.TabIndex = 10;
+            this.txt_repairsrenewals_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
+            this.txt_repairsrenewals_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.txt_repairsrenewals_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_repairsrenewals_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            
+            this.txt_subcontractors_cy.Location = new System.Drawing.Point(13, 50);
+            this.txt_subcontractors_cy.Name = "txt_subcontractors_cy";
+            this.txt_subcontractors_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_subcontractors_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_subcontractors_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_subcontractors_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_subcontractors_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_subcontractors_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_subcontractors_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_subcontractors_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_subcontractors_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_subcontractors_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_subcontractors_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_subcontractors_cy.TabIndex = 7;
+            this.txt_subcontractors_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
+            this.txt_subcontractors_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.txt_subcontractors_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_subcontractors_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            
+            this.txt_provisionbaddebts_cy.Location = new System.Drawing.Point(13, 160);
+            this.txt_provisionbaddebts_cy.Name = "txt_provisionbaddebts_cy";
+            this.txt_provisionbaddebts_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_provisionbaddebts_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_provisionbaddebts_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_provisionbaddebts_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_provisionbaddebts_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_provisionbaddebts_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_provisionbaddebts_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_provisionbaddebts_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_provisionbaddebts_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_provisionbaddebts_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_provisionbaddebts_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_provisionbaddebts_cy.TabIndex = 12;
+            this.txt_provisionbaddebts_cy.Leave += new System.EventHandler(this.txt_provisionbaddebts_cy_Leave);
+            this.txt_provisionbaddebts_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.txt_provisionbaddebts_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_provisionbaddebts_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            
+            this.txt_motortravelsubsist_cy.Location = new System.Drawing.Point(13, 94);
+            this.txt_motortravelsubsist_cy.Name = "txt_motortravelsubsist_cy";
+            this.txt_motortravelsubsist_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_motortravelsubsist_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_motortravelsubsist_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_motortravelsubsist_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_motortravelsubsist_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_motortravelsubsist_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_motortravelsubsist_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_motortravelsubsist_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_motortravelsubsist_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_motortravelsubsist_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_motortravelsubsist_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_motortravelsubsist_cy.TabIndex = 9;
+            this.txt_motortravelsubsist_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
+            this.txt_motortravelsubsist_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.txt_motortravelsubsist_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_motortravelsubsist_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            
+            this.txt_staffcosts_cy.Location = new System.Drawing.Point(13, 28);
+            this.txt_staffcosts_cy.Name = "txt_staffcosts_cy";
+            this.txt_staffcosts_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_staffcosts_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_staffcosts_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_staffcosts_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_staffcosts_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_staffcosts_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_staffcosts_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_staffcosts_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_staffcosts_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_staffcosts_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_staffcosts_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_staffcosts_cy.TabIndex = 6;
+            this.txt_staffcosts_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
+            this.txt_staffcosts_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.txt_staffcosts_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_staffcosts_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            
+            this.label227.AutoSize = true;
+            this.label227.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label227.ForeColor = System.Drawing.Color.Black;
+            this.label227.Location = new System.Drawing.Point(7, 124);
+            this.label227.Name = "label227";
+            this.label227.Size = new System.Drawing.Size(13, 13);
+            this.label227.TabIndex = 205;
+            this.label227.Text = "*";
+
+            this.label226.AutoSize = true;
+            this.label226.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label226.ForeColor = System.Drawing.Color.Black;
+            this.label226.Location = new System.Drawing.Point(7, 81);
+            this.label226.Name = "label226";
+            this.label226.Size = new System.Drawing.Size(13, 13);
+            this.label226.TabIndex = 204;
+            this.label226.Text = "*";
+
+            this.label225.AutoSize = true;
+            this.label225.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label225.ForeColor = System.Drawing.Color.Black;
+            this.label225.Location = new System.Drawing.Point(7, 59);
+            this.label225.Name = "label225";
+            this.label225.Size = new System.Drawing.Size(13, 13);
+            this.label225.TabIndex = 203;
+            this.label225.Text = "*";
+            
+            this.panel4.Controls.Add(this.label191);
+            this.panel4.Controls.Add(this.label190);
+            this.panel4.Controls.Add(this.label189);
+            this.panel4.Controls.Add(this.label188);
+            this.panel4.Controls.Add(this.label187);
+            this.panel4.Controls.Add(this.label186);
+            this.panel4.Controls.Add(this.label185);
+            this.panel4.Controls.Add(this.label184);
+            this.panel4.Controls.Add(this.label183);
+            this.panel4.Controls.Add(this.label182);
+            this.panel4.Controls.Add(this.txt_expensesother_ly);
+            this.panel4.Controls.Add(this.txt_depreciation_ly);
+            this.panel4.Controls.Add(this.txt_consproffees_ly);
+            this.panel4.Controls.Add(this.txt_provisionbaddebtsneg_ly);
+            this.panel4.Controls.Add(this.txt_repairsrenewals_ly);
+            this.panel4.Controls.Add(this.txt_subcontractors_ly);
+            this.panel4.Controls.Add(this.txt_provisionbaddebts_ly);
+            this.panel4.Controls.Add(this.txt_motortravelsubsist_ly);
+            this.panel4.Controls.Add(this.txt_staffcosts_ly);
+            this.panel4.Location = new System.Drawing.Point(484, 28);
+            this.panel4.Name = "panel4";
+            this.panel4.Size = new System.Drawing.Size(146, 234);
+            this.panel4.TabIndex = 202;
+            
+            this.label191.AutoSize = true;
+            this.label191.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));   
+            this.label191.ForeColor = System.Drawing.Color.Black;
+            this.label191.Location = new System.Drawing.Point(29, 11);
+            this.label191.Name = "label191";
+            this.label191.Size = new System.Drawing.Size(60, 13);
+            this.label191.TabIndex = 200;
+            this.label191.Text = "Last Year";
+
+            this.label190.AutoSize = true;
+            this.label190.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label190.ForeColor = System.Drawing.Color.Green;
+            this.label190.Location = new System.Drawing.Point(18, 209);
+            this.label190.Name = "label190";
+            this.label190.Size = new System.Drawing.Size(13, 13);
+            this.label190.TabIndex = 110;
+            this.label190.Text = "€";
+
+            this.label189.AutoSize = true;
+            this.label189.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label189.ForeColor = System.Drawing.Color.Green;
+            this.label189.Location = new System.Drawing.Point(18, 143);
+            this.label189.Name = "label189";
+            this.label189.Size = new System.Drawing.Size(13, 13);
+            this.label189.TabIndex = 110;
+            this.label189.Text = "€";
+
+            this.label188.AutoSize = true;
+            this.label188.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label188.ForeColor = System.Drawing.Color.Green;
+            this.label188.Location = new System.Drawing.Point(18, 77);
+            this.label188.Name = "label188";
+            this.label188.Size = new System.Drawing.Size(13, 13);
+            this.label188.TabIndex = 110;
+            this.label188.Text = "€";
+
+            this.label187.AutoSize = true;
+            this.label187.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label187.ForeColor = System.Drawing.Color.Green;
+            this.label187.Location = new System.Drawing.Point(18, 187);
+            this.label187.Name = "label187";
+            this.label187.Size = new System.Drawing.Size(13, 13);
+            this.label187.TabIndex = 110;
+            this.label187.Text = "€";
+
+            this.label186.AutoSize = true;
+            this.label186.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label186.ForeColor = System.Drawing.Color.Green;
+            this.label186.Location = new System.Drawing.Point(18, 121);
+            this.label186.Name = "label186";
+            this.label186.Size = new System.Drawing.Size(13, 13);
+            this.label186.TabIndex = 110;
+            this.label186.Text = "€";
+
+            this.label185.AutoSize = true;
+            this.label185.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label185.ForeColor = System.Drawing.Color.Green;
+            this.label185.Location = new System.Drawing.Point(18, 55);
+            this.label185.Name = "label185";
+            this.label185.Size = new System.Drawing.Size(13, 13);
+            this.label185.TabIndex = 110;
+            this.label185.Text = "€";
+
+            this.label184.AutoSize = true;
+            this.label184.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label184.ForeColor = System.Drawing.Color.Green;
+            this.label184.Location = new System.Drawing.Point(18, 165);
+            this.label184.Name = "label184";
+            this.label184.Size = new System.Drawing.Size(13, 13);
+            this.label184.TabIndex = 110;
+            this.label184.Text = "€";
+
+            this.label183.AutoSize = true;
+            this.label183.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label183.ForeColor = System.Drawing.Color.Green;
+            this.label183.Location = new System.Drawing.Point(18, 99);
+            this.label183.Name = "label183";
+            this.label183.Size = new System.Drawing.Size(13, 13);
+            this.label183.TabIndex = 110;
+            this.label183.Text = "€";
+
+            this.label182.AutoSize = true;
+            this.label182.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label182.ForeColor = System.Drawing.Color.Green;
+            this.label182.Location = new System.Drawing.Point(18, 33);
+            this.label182.Name = "label182";
+            this.label182.Size = new System.Drawing.Size(13, 13);
+            this.label182.TabIndex = 110;
+            this.label182.Text = "€";
+            
+            this.txt_expensesother_ly.Location = new System.Drawing.Point(31, 205);
+            this.txt_expensesother_ly.Name = "txt_expensesother_ly";
+            this.txt_expensesother_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_expensesother_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_expensesother_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_expensesother_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_expensesother_ly.Properties.DisplayFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_expensesother_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_expensesother_ly.Properties.EditFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_expensesother_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_expensesother_ly.Properties.Mask.EditMask = "#,###,###,###";
+            this.txt_expensesother_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_expensesother_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_expensesother_ly.Properties.ReadOnly = true;
+            this.txt_expensesother_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_expensesother_ly.TabIndex = 109;
+            this.txt_expensesother_ly.TabStop = false;
+            
+            this.txt_depreciation_ly.Location = new System.Drawing.Point(31, 139);
+            this.txt_depreciation_ly.Name = "txt_depreciation_ly";
+            this.txt_depreciation_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_depreciation_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_depreciation_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_depreciation_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_depreciation_ly.Properties.DisplayFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_depreciation_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_depreciation_ly.Properties.EditFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_depreciation_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_depreciation_ly.Properties.Mask.EditMask = "#,###,###,###";
+            this.txt_depreciation_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_depreciation_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_depreciation_ly.Properties.ReadOnly = true;
+            this.txt_depreciation_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_depreciation_ly.TabIndex = 109;
+            this.txt_depreciation_ly.TabStop = false;
+            
+            this.txt_consproffees_ly.Location = new System.Drawing.Point(31, 73);
+            this.txt_consproffees_ly.Name = "txt_consproffees_ly";
+            this.txt_consproffees_ly.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_consproffees_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_consproffees_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+            this.txt_consproffees_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+            this.txt_consproffees_ly.Properties.DisplayFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_consproffees_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_consproffees_ly.Properties.EditFormat.FormatString = "{0:#,###,###,###}";
+            this.txt_consproffees_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+
+            this.txt_consproffees_ly.Properties.Mask.EditMask = "#,###,###,###";
+            this.txt_consproffees_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_consproffees_ly.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_consproffees_ly.Properties.ReadOnly = true;
+            this.txt_consproffees_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_consproffees_ly.TabIndex = 109;
+            this.txt_consproffees_ly.TabStop = false;
+        }
+    }
+}

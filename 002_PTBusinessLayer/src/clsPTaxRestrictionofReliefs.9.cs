@@ -1,0 +1,14 @@
+using System.Data.SqlClient;
+
+namespace PT_BusinessLayer
+{
+    /// <summary>
+    /// Holds no state and has no members beyond an empty constructor.
+    /// </summary>
+    public class clsPTaxRestrictionofReliefs
+    {
+        public clsPTaxRestrictionofReliefs()
+        {
+        }
+    }
+}
