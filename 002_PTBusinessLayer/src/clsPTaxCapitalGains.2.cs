@@ -1,6 +1,4 @@
 using System;
-using DataAccess;
-using DatabaseTransaction;
 
 namespace PT_BusinessLayer
 {

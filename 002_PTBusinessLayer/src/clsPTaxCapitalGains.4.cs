@@ -8,104 +8,10 @@ namespace PT_BusinessLayer
     /// Holds one taxpayer's capital gains figures for a single return. Dates use DateTime.MinValue
     /// to mean "not set". String flags hold yes/no text and are compared as "YES".
     /// </summary>
-    public class clsPTaxCapitalGains
+    public partial class clsPTaxCapitalGains
     {
 
-
         #region "Variable Declarations"
-
-        private double dblsharesquotedaggconsid;
-        private double dblsharesunquotedaggconsid;
-        private double dblagriaggconsid;
-        private double dbldevaggconsid;
-        private double dblforeignlifeaggconsid;
-        private double dbloffshorefundshighrtaggconsid;
-        private double dblcommercialaggconsid;
-        private double dblresidentialaggconsid;
-        private double dblsharesexchangedaggconsid;
-        private double dblotherassetsaggconsid;
-        private double dbltotalconsid;
-        private double dblagriculturalacreage;
-        private double dbldevelopmentlandacreage;
-        private double dblagricultural;
-        private double dbldevelopmentland;
-        private double dblforeignlife;
-        private double dbloffshorefundshighrt;
-        private double dblcommercial;
-        private double dblresidential;
-        private double dblsharesexchanged;
-        private double dblotherassets;
-        private string strdisposalconnectpartiesself;
-        private string strmktacqself;
-        private string strorgacqself;
-        private double dblresidentreliefamount;
-        private double dblretirementrelieffamilyamount;
-        private double dblretirementreliefotheramount;
-        private double dbldisposalsitechildself;
-        private double dblamountconsiderationself;
-        private double dblgainself;
-        private double dblpreviousgainsrolledoverself;
-        private double dbllossself;
-        private double dbllossforwardself;
-        private double dblexemptionself;
-        private double dblchargeablegainself;
-        private double dblforeignlifehighrt;
-        private double dbllosscarriedforwardself;
-        private string strotherspecify;
-        private double dblchargegainalowrtself;
-        private double dblchargegainahighrtself;
-        private double dblforeignlifeaself;
-        private double dblforeignlifeaspouse;
-        private double dblchargegainblowrtself;
-        private double dblchargegainbhighrtself;
-        private double dblforeignlifebself;
-        private double dblventurefuncapaggconsid;
-        private double dblchargegainamidrtself;
-        private double dblchargegainbmidrtself;
-        private double dblchargegainbmediumrtself;
-        private double dblchargeacpoself;
-        private double dblchargearezoneself;
-        private double dblchargebcpoself;
-        private double dblchargebrezoneself;
-        private DateTime dtchargeacpodatedisposalself;
-        private DateTime dtchargebcpodatedisposalself;
-        private string streleccgtself;
-        private double dblchargeadisposalbusinessassetself;
-        private double dblchargeadisposalbusinessassetspouse;
-        private double dblchargebdisposalbusinessassetself;
-        private double dblchargebdisposalbusinessassetspouse;
-        private double dblchargeablegainsyear;
-        private double dblchargeablegainsyearspouse;
-        private double dbllossesinyear;
-        private double dbllossesinyearspouse;
-        private double dblgainrelievedunders604a;
-        private int intyearOfClaimSelf;
-        private double dblconsiderationPaidWhenAcquiredSelf;
-        private double dblconsiderationOnSaleSelf;
-        private double dblconsiderationOtherQualifyingLandSelf;
-        private double dblcaseOfExchangeOfQualifyingLandMarketValueSelf;
-        private double dblcaseOfExchangeOfQualifyingLandMarketValueOtherQualifyingLandSelf;
-        private double dblincidentalCostsAcquisitionQualifyingLandSelf;
-        private double dblincidentalCostsSaleQualifyingLandSelf;
-        private double dblincidentalCostsExchangeQualifyingLandSelf;
-        private double dblincidentalCostsExchangeQualifyingLandConveyedOrTransferredSelf;
-        private double dblincidentalCostsAcquisitionOfOtherQualifyingLandExchangedSelf;
-        private double dblchargeableGainOnDisposalOfQualifyingLandBeforeS604bSelf;
-        private double dblgainRelievedUnderS604bSelf;
-        private double dblchargeableGainNetOfS604bReliefSelf;
-        private string strtransactionOccuredWithin24mPeriodSelf;
-        private string strfarmRestructuringCertificateIssuedSelf;
-        private string strfarmRestructuringCertificateReferenceNumberSelf;
-        private double dblchargegainaentrepreviousself;
-        private double dblcurlossprioryearcarriedfwself;
-        private double dblunusedlossprioryearcarriedfwself;
-        private DateTime dtretirementrelieffamilydate;
-        private DateTime dtretirementreliefotheramountdate;
-        private double dbldefcgamount;
-        private DateTime dtdefcgdate;
-        private string strdefcgdesc;
-        private string strs5994adiself;
-        private double dbls5994adiamountself;
 
 
         #endregion
@@ -616,46 +522,7 @@ namespace PT_BusinessLayer
             get { return dblcurlossprioryearcarriedfwself; }
             set { dblcurlossprioryearcarriedfwself = value; }
         }
-        public double unusedlossprioryearcarriedfwself
-        {
-            get { return dblunusedlossprioryearcarriedfwself; }
-            set { dblunusedlossprioryearcarriedfwself = value; }
-        }
-        public DateTime retirementrelieffamilydate
-        {
-            get { return dtretirementrelieffamilydate; }
-            set { dtretirementrelieffamilydate = value; }
-        }
-        public DateTime retirementreliefotheramountdate
-        {
-            get { return dtretirementreliefotheramountdate; }
-            set { dtretirementreliefotheramountdate = value; }
-        }
-        public double defcgamount
-        {
-            get { return dbldefcgamount; }
-            set { dbldefcgamount = value; }
-        }
-        public DateTime defcgdate
-        {
-            get { return dtdefcgdate; }
-            set { dtdefcgdate = value; }
-        }
-        public string defcgdesc
-        {
-            get { return strdefcgdesc; }
-            set { strdefcgdesc = value; }
-        }
-        public string s5994adiself
-        {
-            get { return strs5994adiself; }
-            set { strs5994adiself = value; }
-        }
-        public double s5994adiamountself
-        {
-            get { return dbls5994adiamountself; }
-            set { dbls5994adiamountself = value; }
-        }
+
 
         
 

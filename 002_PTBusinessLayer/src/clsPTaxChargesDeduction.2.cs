@@ -1,7 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using PropertyTaxSubmission;
-using PT_DTO;
 
 namespace PT_BusinessLayer
 {

@@ -2,8 +2,6 @@ using System;
 
 using System.Data.SqlClient;
 
-using PT_BusinessEntities;
-using PT_DataAccessLayer ;
 
 namespace PT_BusinessLayer
 {

@@ -8,7 +8,7 @@ namespace PT_BusinessLayer
     /// derives anything. Any totals, caps or percentages held here are computed elsewhere and only
     /// stored on this object.
     /// </summary>
-    public class clsPTaxChargesDeduction
+    public partial class clsPTaxChargesDeduction
     {
         #region Declaration
         /// <summary>

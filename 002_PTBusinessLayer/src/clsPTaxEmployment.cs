@@ -1,4 +1,3 @@
-using Globals;
 using System;
 using System.Data;
 using System.Data.Common;

@@ -6,7 +6,7 @@ namespace PT_BusinessLayer
     /// last stored. A new instance reads 0 for every number and null for every text field, so a
     /// caller cannot tell "not entered" from "entered as zero" or "entered as empty".
     /// </summary>
-    public class clsPTaxIrishRentalIncome
+    public partial class clsPTaxIrishRentalIncome
     {
 
         /// <summary>
@@ -252,11 +252,7 @@ namespace PT_BusinessLayer
         }
 
         private string strrentaroomself;
-        public string rentaroomself
-        {
-            get { return strrentaroomself; }
-            set { strrentaroomself = value; }
-        }
+
 
         private string strrentaroomspouse;
         public string rentaroomspouse

@@ -1,11 +1,10 @@
-using Globals;
 using System.Data;
 using System.Data.OleDb;
 
 namespace PT_BusinessLayer
 {
     #region  Class PayeBikPensions
-    public class clsPTaxPayeBikPensions
+    public partial class clsPTaxPayeBikPensions
     {
 
         /// <summary>

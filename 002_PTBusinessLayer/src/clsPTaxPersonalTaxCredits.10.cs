@@ -1,4 +1,3 @@
-using GIT_DataLayer;
 using System;
 using System.Data;
 using System.Data.SqlClient;

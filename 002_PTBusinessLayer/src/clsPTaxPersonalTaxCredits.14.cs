@@ -1,5 +1,3 @@
-using PT_BusinessLayer.DataSetUtil;
-using PT_BusinessLayer.GlobalFunctions;
 using System;
 using System.Data;
 using System.Security;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Linq;
 using System.Security;
 using System.Web;
 
@@ -12,7 +11,7 @@ namespace PT_BusinessLayer
     /// root is added, so the caller embeds the result inside its own parent element. Attribute
     /// values are written in the order appended here.
     /// </summary>
-    public  class clsPTaxPersonalTaxCredits
+    public  partial class clsPTaxPersonalTaxCredits
     {
 
         #region "Generate XML"

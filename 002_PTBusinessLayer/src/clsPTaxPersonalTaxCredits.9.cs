@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using PT_DataAccessLayer.DataLayer.MS;
-using PT_DataAccessLayer.DataLayer.Oracle;
 using System.IO;
 using System.Security;
 using System.Security.Cryptography;

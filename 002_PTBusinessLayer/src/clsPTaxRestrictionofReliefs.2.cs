@@ -2,7 +2,6 @@
 
 using System.Data.SqlClient;
 
-using SharedCode;
 
 #endregion
 
@@ -10,834 +9,415 @@ namespace PT_BusinessLayer
 {
 	public partial class clsPTaxRestrictionofReliefs
 	{
-/// <summary>
-/// Every property in this class is a plain pass-through to its field, with no validation or
-/// rounding. Negative values, NaN and infinity are stored as given.
-/// </summary>
-double dblrelintpdaqpshipspouse;
+
 public double relintpdaqpshipspouse
 {
     get { return dblrelintpdaqpshipspouse; }
     set { dblrelintpdaqpshipspouse = value; }
 }
 
-/// <summary>
-/// The self and spouse properties are separate values. Setting one never changes the other, and no
-/// total of the pair is kept in this class.
-/// </summary>
-double dblrepaymenttaxusedself;
-public double repaymenttaxusedself
-{
-    get { return dblrepaymenttaxusedself; }
-    set { dblrepaymenttaxusedself = value; }
-}
-
-double dblrepaymenttaxusedspouse;
 public double repaymenttaxusedspouse
 {
     get { return dblrepaymenttaxusedspouse; }
     set { dblrepaymenttaxusedspouse = value; }
 }
 
-double dblrepaytaxreflossextself;
-public double repaytaxreflossextself
-{
-    get { return dblrepaytaxreflossextself; }
-    set { dblrepaytaxreflossextself = value; }
-}
-
-double dblrepaytaxreflossextspouse;
 public double repaytaxreflossextspouse
 {
     get { return dblrepaytaxreflossextspouse; }
     set { dblrepaytaxreflossextspouse = value; }
 }
 
-double dblrepaytaxreflossself;
-public double repaytaxreflossself
-{
-    get { return dblrepaytaxreflossself; }
-    set { dblrepaytaxreflossself = value; }
-}
-
-double dblrepaytaxreflossspouse;
 public double repaytaxreflossspouse
 {
     get { return dblrepaytaxreflossspouse; }
     set { dblrepaytaxreflossspouse = value; }
 }
 
-/// <summary>
-/// A figure is held in a double, so amounts can pick up small binary rounding errors. Rounding for
-/// display or storage has to be done by the caller.
-/// </summary>
-double dblrfflpgaintax23self;
-public double rfflpgaintax23self
-{
-    get { return dblrfflpgaintax23self; }
-    set { dblrfflpgaintax23self = value; }
-}
-
-double dblrfflpgaintax23spouse;
 public double rfflpgaintax23spouse
 {
     get { return dblrfflpgaintax23spouse; }
     set { dblrfflpgaintax23spouse = value; }
 }
 
-double dblrfflppayttax20self;
 public double rfflppayttax20self
 {
     get { return dblrfflppayttax20self; }
     set { dblrfflppayttax20self = value; }
 }
 
-double dblrfflppayttax20spouse;
 public double rfflppayttax20spouse
 {
     get { return dblrfflppayttax20spouse; }
     set { dblrfflppayttax20spouse = value; }
 }
 
-double dblrfflppayttax23self;
-public double rfflppayttax23self
-{
-    get { return dblrfflppayttax23self; }
-    set { dblrfflppayttax23self = value; }
-}
-
-double dblrfflppayttax23spouse;
 public double rfflppayttax23spouse
 {
     get { return dblrfflppayttax23spouse; }
     set { dblrfflppayttax23spouse = value; }
 }
 
-double dblrfoffshoregaintax23self;
-public double rfoffshoregaintax23self
-{
-    get { return dblrfoffshoregaintax23self; }
-    set { dblrfoffshoregaintax23self = value; }
-}
-
-double dblrfoffshoregaintax23spouse;
 public double rfoffshoregaintax23spouse
 {
     get { return dblrfoffshoregaintax23spouse; }
     set { dblrfoffshoregaintax23spouse = value; }
 }
 
-double dblrfoffshorepayttax20self;
-public double rfoffshorepayttax20self
-{
-    get { return dblrfoffshorepayttax20self; }
-    set { dblrfoffshorepayttax20self = value; }
-}
-
-double dblrfoffshorepayttax20spouse;
 public double rfoffshorepayttax20spouse
 {
     get { return dblrfoffshorepayttax20spouse; }
     set { dblrfoffshorepayttax20spouse = value; }
 }
 
-double dblrfoffshorepayttax23self;
-public double rfoffshorepayttax23self
-{
-    get { return dblrfoffshorepayttax23self; }
-    set { dblrfoffshorepayttax23self = value; }
-}
-
-double dblrfoffshorepayttax23spouse;
 public double rfoffshorepayttax23spouse
 {
     get { return dblrfoffshorepayttax23spouse; }
     set { dblrfoffshorepayttax23spouse = value; }
 }
 
-double dblringfencedirtself;
-public double ringfencedirtself
-{
-    get { return dblringfencedirtself; }
-    set { dblringfencedirtself = value; }
-}
-
-double dblringfencedirtspouse;
 public double ringfencedirtspouse
 {
     get { return dblringfencedirtspouse; }
     set { dblringfencedirtspouse = value; }
 }
 
-double dblringfenceeudirtself;
-public double ringfenceeudirtself
-{
-    get { return dblringfenceeudirtself; }
-    set { dblringfenceeudirtself = value; }
-}
-
-double dblringfenceeudirtspouse;
 public double ringfenceeudirtspouse
 {
     get { return dblringfenceeudirtspouse; }
     set { dblringfenceeudirtspouse = value; }
 }
 
-double dblringfenceincomeself;
-public double ringfenceincomeself
-{
-    get { return dblringfenceincomeself; }
-    set { dblringfenceincomeself = value; }
-}
-
-double dblringfenceincomespouse;
 public double ringfenceincomespouse
 {
     get { return dblringfenceincomespouse; }
     set { dblringfenceincomespouse = value; }
 }
 
-double dblscomputationself;
-public double scomputationself
-{
-    get { return dblscomputationself; }
-    set { dblscomputationself = value; }
-}
-
-double dblscomputationspouse;
 public double scomputationspouse
 {
     get { return dblscomputationspouse; }
     set { dblscomputationspouse = value; }
 }
 
-double dblsigbuildingself;
-public double sigbuildingself
-{
-    get { return dblsigbuildingself; }
-    set { dblsigbuildingself = value; }
-}
-
-double dblsigbuildingspouse;
 public double sigbuildingspouse
 {
     get { return dblsigbuildingspouse; }
     set { dblsigbuildingspouse = value; }
 }
 
-double dblstallionfeeusedself;
-public double stallionfeeusedself
-{
-    get { return dblstallionfeeusedself; }
-    set { dblstallionfeeusedself = value; }
-}
-
-double dblstallionfeeusedspouse;
 public double stallionfeeusedspouse
 {
     get { return dblstallionfeeusedspouse; }
     set { dblstallionfeeusedspouse = value; }
 }
 
-double dbltaxableincomeself;
-public double taxableincomeself
-{
-    get { return dbltaxableincomeself; }
-    set { dbltaxableincomeself = value; }
-}
-
-double dbltaxableincomespouse;
 public double taxableincomespouse
 {
     get { return dbltaxableincomespouse; }
     set { dbltaxableincomespouse = value; }
 }
 
-double dbltaxingtradeusedself;
-public double taxingtradeusedself
-{
-    get { return dbltaxingtradeusedself; }
-    set { dbltaxingtradeusedself = value; }
-}
-
-double dbltaxingtradeusedspouse;
 public double taxingtradeusedspouse
 {
     get { return dbltaxingtradeusedspouse; }
     set { dbltaxingtradeusedspouse = value; }
 }
 
-double dbltaxliabsect485self;
-public double taxliabsect485self
-{
-    get { return dbltaxliabsect485self; }
-    set { dbltaxliabsect485self = value; }
-}
-
-double dbltaxliabsect485spouse;
 public double taxliabsect485spouse
 {
     get { return dbltaxliabsect485spouse; }
     set { dbltaxliabsect485spouse = value; }
 }
 
-double dbltcomputationself;
-public double tcomputationself
-{
-    get { return dbltcomputationself; }
-    set { dbltcomputationself = value; }
-}
-
-double dbltcomputationspouse;
 public double tcomputationspouse
 {
     get { return dbltcomputationspouse; }
     set { dbltcomputationspouse = value; }
 }
 
-double dbltemplebaracccapallself;
-public double templebaracccapallself
-{
-    get { return dbltemplebaracccapallself; }
-    set { dbltemplebaracccapallself = value; }
-}
-
-double dbltemplebaracccapallspouse;
 public double templebaracccapallspouse
 {
     get { return dbltemplebaracccapallspouse; }
     set { dbltemplebaracccapallspouse = value; }
 }
 
-double dbltemplebarcapallself;
-public double templebarcapallself
-{
-    get { return dbltemplebarcapallself; }
-    set { dbltemplebarcapallself = value; }
-}
-
-double dbltemplebarcapallspouse;
 public double templebarcapallspouse
 {
     get { return dbltemplebarcapallspouse; }
     set { dbltemplebarcapallspouse = value; }
 }
 
-double dbltemplebardblrentself;
-public double templebardblrentself
-{
-    get { return dbltemplebardblrentself; }
-    set { dbltemplebardblrentself = value; }
-}
-
-double dbltemplebardblrentspouse;
 public double templebardblrentspouse
 {
     get { return dbltemplebardblrentspouse; }
     set { dbltemplebardblrentspouse = value; }
 }
 
-double dblterminallosssself;
-public double terminallosssself
-{
-    get { return dblterminallosssself; }
-    set { dblterminallosssself = value; }
-}
-
-double dblterminallossspouse;
 public double terminallossspouse
 {
     get { return dblterminallossspouse; }
     set { dblterminallossspouse = value; }
 }
 
-double dblthirdlevelself;
-public double thirdlevelself
-{
-    get { return dblthirdlevelself; }
-    set { dblthirdlevelself = value; }
-}
-
-double dblthirdlevelspouse;
 public double thirdlevelspouse
 {
     get { return dblthirdlevelspouse; }
     set { dblthirdlevelspouse = value; }
 }
 
-double dblthresholdamtringfenceself;
-public double thresholdamtringfenceself
-{
-    get { return dblthresholdamtringfenceself; }
-    set { dblthresholdamtringfenceself = value; }
-}
-
-double dblthresholdamtringfencespouse;
 public double thresholdamtringfencespouse
 {
     get { return dblthresholdamtringfencespouse; }
     set { dblthresholdamtringfencespouse = value; }
 }
 
-double dbltotalcapallusedself;
-public double totalcapallusedself
-{
-    get { return dbltotalcapallusedself; }
-    set { dbltotalcapallusedself = value; }
-}
-
-double dbltotalcapallusedspouse;
 public double totalcapallusedspouse
 {
     get { return dbltotalcapallusedspouse; }
     set { dbltotalcapallusedspouse = value; }
 }
 
-double dbltotalringfenceself;
-public double totalringfenceself
-{
-    get { return dbltotalringfenceself; }
-    set { dbltotalringfenceself = value; }
-}
-
-double dbltotalringfencespouse;
 public double totalringfencespouse
 {
     get { return dbltotalringfencespouse; }
     set { dbltotalringfencespouse = value; }
 }
 
-double dbltownrenewacccapallself;
-public double townrenewacccapallself
-{
-    get { return dbltownrenewacccapallself; }
-    set { dbltownrenewacccapallself = value; }
-}
-
-double dbltownrenewacccapallspouse;
 public double townrenewacccapallspouse
 {
     get { return dbltownrenewacccapallspouse; }
     set { dbltownrenewacccapallspouse = value; }
 }
 
-double dbltownrenewcapallself;
-public double townrenewcapallself
-{
-    get { return dbltownrenewcapallself; }
-    set { dbltownrenewcapallself = value; }
-}
-
-double dbltownrenewcapallspouse;
 public double townrenewcapallspouse
 {
     get { return dbltownrenewcapallspouse; }
     set { dbltownrenewcapallspouse = value; }
 }
 
-double dbltradespecreliefself;
 public double tradespecreliefself
 {
     get { return dbltradespecreliefself; }
     set { dbltradespecreliefself = value; }
 }
 
-double dbltradespecreliefspouse;
 public double tradespecreliefspouse
 {
     get { return dbltradespecreliefspouse; }
     set { dbltradespecreliefspouse = value; }
 }
 
-double dbltradinglossfwdself;
 public double tradinglossfwdself
 {
     get { return dbltradinglossfwdself; }
     set { dbltradinglossfwdself = value; }
 }
 
-double dbltradinglossfwdspouse;
 public double tradinglossfwdspouse
 {
     get { return dbltradinglossfwdspouse; }
     set { dbltradinglossfwdspouse = value; }
 }
 
-double dblurbrenewacccapallself;
-public double urbrenewacccapallself
-{
-    get { return dblurbrenewacccapallself; }
-    set { dblurbrenewacccapallself = value; }
-}
-
-double dblurbrenewacccapallspouse;
 public double urbrenewacccapallspouse
 {
     get { return dblurbrenewacccapallspouse; }
     set { dblurbrenewacccapallspouse = value; }
 }
 
-double dblurbrenewcapallusedself;
-public double urbrenewcapallusedself
-{
-    get { return dblurbrenewcapallusedself; }
-    set { dblurbrenewcapallusedself = value; }
-}
-
-double dblurbrenewcapallusedspouse;
 public double urbrenewcapallusedspouse
 {
     get { return dblurbrenewcapallusedspouse; }
     set { dblurbrenewcapallusedspouse = value; }
 }
 
-double dblurbrenewdblrentallself;
-public double urbrenewdblrentallself
-{
-    get { return dblurbrenewdblrentallself; }
-    set { dblurbrenewdblrentallself = value; }
-}
-
-double dblurbrenewdblrentallspouse;
 public double urbrenewdblrentallspouse
 {
     get { return dblurbrenewdblrentallspouse; }
     set { dblurbrenewdblrentallspouse = value; }
 }
 
-double dblwdaconvalhomeusedself;
-public double wdaconvalhomeusedself
-{
-    get { return dblwdaconvalhomeusedself; }
-    set { dblwdaconvalhomeusedself = value; }
-}
-
-double dblwdaconvalhomeusedspouse;
 public double wdaconvalhomeusedspouse
 {
     get { return dblwdaconvalhomeusedspouse; }
     set { dblwdaconvalhomeusedspouse = value; }
 }
 
-double dblwdaholidaycampusedself;
-public double wdaholidaycampusedself
-{
-    get { return dblwdaholidaycampusedself; }
-    set { dblwdaholidaycampusedself = value; }
-}
-
-double dblwdaholidaycampusedspouse;
 public double wdaholidaycampusedspouse
 {
     get { return dblwdaholidaycampusedspouse; }
     set { dblwdaholidaycampusedspouse = value; }
 }
 
-double dblwdahospitalusedself;
-public double wdahospitalusedself
-{
-    get { return dblwdahospitalusedself; }
-    set { dblwdahospitalusedself = value; }
-}
-
-double dblwdahospitalusedspouse;
 public double wdahospitalusedspouse
 {
     get { return dblwdahospitalusedspouse; }
     set { dblwdahospitalusedspouse = value; }
 }
 
-double dblwdahotelusedself;
-public double wdahotelusedself
-{
-    get { return dblwdahotelusedself; }
-    set { dblwdahotelusedself = value; }
-}
-
-double dblwdahotelusedspouse;
 public double wdahotelusedspouse
 {
     get { return dblwdahotelusedspouse; }
     set { dblwdahotelusedspouse = value; }
 }
 
-double dblwdaindbuildingusedself;
-public double wdaindbuildingusedself
-{
-    get { return dblwdaindbuildingusedself; }
-    set { dblwdaindbuildingusedself = value; }
-}
-
-double dblwdaindbuildingusedspouse;
 public double wdaindbuildingusedspouse
 {
     get { return dblwdaindbuildingusedspouse; }
     set { dblwdaindbuildingusedspouse = value; }
 }
 
-double dblwdamentalcareusedself;
-public double wdamentalcareusedself
-{
-    get { return dblwdamentalcareusedself; }
-    set { dblwdamentalcareusedself = value; }
-}
-
-double dblwdamentalcareusedspouse;
 public double wdamentalcareusedspouse
 {
     get { return dblwdamentalcareusedspouse; }
     set { dblwdamentalcareusedspouse = value; }
 }
 
-double dblwdanursinghomeusedself;
-public double wdanursinghomeusedself
-{
-    get { return dblwdanursinghomeusedself; }
-    set { dblwdanursinghomeusedself = value; }
-}
-
-double dblwdanursinghomeusedspouse;
 public double wdanursinghomeusedspouse
 {
     get { return dblwdanursinghomeusedspouse; }
     set { dblwdanursinghomeusedspouse = value; }
 }
 
-double dblwdaresidunitusedself;
-public double wdaresidunitusedself
-{
-    get { return dblwdaresidunitusedself; }
-    set { dblwdaresidunitusedself = value; }
-}
-
-double dblwdaresidunitusedspouse;
 public double wdaresidunitusedspouse
 {
     get { return dblwdaresidunitusedspouse; }
     set { dblwdaresidunitusedspouse = value; }
 }
 
-double dblwdasportinjclinusedself;
-public double wdasportinjclinusedself
-{
-    get { return dblwdasportinjclinusedself; }
-    set { dblwdasportinjclinusedself = value; }
-}
-
-double dblwdasportinjclinusedspouse;
 public double wdasportinjclinusedspouse
 {
     get { return dblwdasportinjclinusedspouse; }
     set { dblwdasportinjclinusedspouse = value; }
 }
 
-double dblwoodlandfeeusedself;
-public double woodlandfeeusedself
-{
-    get { return dblwoodlandfeeusedself; }
-    set { dblwoodlandfeeusedself = value; }
-}
-
-double dblwoodlandfeeusedspouse;
 public double woodlandfeeusedspouse
 {
     get { return dblwoodlandfeeusedspouse; }
     set { dblwoodlandfeeusedspouse = value; }
 }
 
-double dblycomputationself;
-public double ycomputationself
-{
-    get { return dblycomputationself; }
-    set { dblycomputationself = value; }
-}
-
-double dblycomputationspouse;
 public double ycomputationspouse
 {
     get { return dblycomputationspouse; }
     set { dblycomputationspouse = value; }
 }
 
-/// <summary>
-/// This one value covers both people. Unlike the paired properties, it has no self or spouse
-/// version.
-/// </summary>
-double dbljointtaxableinc;
 public double jointtaxableinc
 {
     get { return dbljointtaxableinc; }
     set { dbljointtaxableinc = value; }
 }
 
-double dblwdaspecialpallself;
-public double wdaspecialpallself
-{
-    get { return dblwdaspecialpallself; }
-    set { dblwdaspecialpallself = value; }
-}
-
-double dblwdaspecialpallspouse;
 public double wdaspecialpallspouse
 {
     get { return dblwdaspecialpallspouse; }
     set { dblwdaspecialpallspouse = value; }
 }
 
-double dblbaspecialballself;
 public double baspecialballself
 {
     get { return dblbaspecialballself; }
     set { dblbaspecialballself = value; }
 }
 
-double dblbaspecialballspouse;
 public double baspecialballspouse
 {
     get { return dblbaspecialballspouse; }
     set { dblbaspecialballspouse = value; }
 }
 
-/// <summary>
-/// This ring-fence figure is stored apart from the plain ring-fence figures. Setting one does not
-/// change the other.
-/// </summary>
-double dblringfencedirtsec256self;
-public double ringfencedirtsec256self
-{
-    get { return dblringfencedirtsec256self; }
-    set { dblringfencedirtsec256self = value; }
-}
-
-double dblringfencedirtsec256spouse;
 public double ringfencedirtsec256spouse
 {
     get { return dblringfencedirtsec256spouse; }
     set { dblringfencedirtsec256spouse = value; }
 }
 
-/// <summary>
-/// The excess relief figures are stored only as they are given. Nothing here works them out from
-/// the other figures, so the caller must keep them in step with those figures.
-/// </summary>
-double dblexcessreliefself;
-public double excessreliefself
-{
-    get { return dblexcessreliefself; }
-    set { dblexcessreliefself = value; }
-}
-
-double dblexcessreliefspouse;
 public double excessreliefspouse
 {
     get { return dblexcessreliefspouse; }
     set { dblexcessreliefspouse = value; }
 }
 
-double dblempinvestrelself;
 public double empinvestrelself
 {
     get { return dblempinvestrelself; }
     set { dblempinvestrelself = value; }
 }
 
-double dblempinvestrelspouse;
 public double empinvestrelspouse
 {
     get { return dblempinvestrelspouse; }
     set { dblempinvestrelspouse = value; }
 }
 
-double dbls823aforeignstateself;
 public double s823aforeignstateself
 {
     get { return dbls823aforeignstateself; }
     set { dbls823aforeignstateself = value; }
 }
 
-double dbls823aforeignstatespouse;
 public double s823aforeignstatespouse
 {
     get { return dbls823aforeignstatespouse; }
     set { dbls823aforeignstatespouse = value; }
 }
 
-/// <summary>
-/// This figure and the similarly named one below it are separate properties. Neither is derived
-/// from the other.
-/// </summary>
-double dblsec382abresidentialaccommodationself;
 public double sec382abresidentialaccommodationself
 {
     get { return dblsec382abresidentialaccommodationself; }
     set { dblsec382abresidentialaccommodationself = value; }
 }
 
-double dblsec382abresidentialaccommodationspouse;
 public double sec382abresidentialaccommodationspouse
 {
     get { return dblsec382abresidentialaccommodationspouse; }
     set { dblsec382abresidentialaccommodationspouse = value; }
 }
 
-double dblsec372aadresidentialaccommodationself;
 public double sec372aadresidentialaccommodationself
 {
     get { return dblsec372aadresidentialaccommodationself; }
     set { dblsec372aadresidentialaccommodationself = value; }
 }
 
-double dblsec372aadresidentialaccommodationspouse;
 public double sec372aadresidentialaccommodationspouse
 {
     get { return dblsec372aadresidentialaccommodationspouse; }
     set { dblsec372aadresidentialaccommodationspouse = value; }
 }
 
-/// <summary>
-/// These properties only hold values. A new relief property needs its field reset in
-/// InitDatabaseField, or the value survives into the next calculation when the object is reused.
-/// </summary>
-double dblchildcarefitnesscentreself;
 public double childcarefitnesscentreself
 {
     get { return dblchildcarefitnesscentreself; }
     set { dblchildcarefitnesscentreself = value; }
 }
 
-double dblchildcarefitnesscentrespouse;
 public double childcarefitnesscentrespouse
 {
     get { return dblchildcarefitnesscentrespouse; }
     set { dblchildcarefitnesscentrespouse = value; }
 }
 
-/// <summary>
-/// The 60 and 80 offshore gain figures are separate properties from the 23 figure. Each one must be
-/// set on its own.
-/// </summary>
-double dblrfoffshoregaintax60self;
 public double rfoffshoregaintax60self
 {
     get { return dblrfoffshoregaintax60self; }
     set { dblrfoffshoregaintax60self = value; }
 }
 
-double dblrfoffshoregaintax60spouse;
 public double rfoffshoregaintax60spouse
 {
     get { return dblrfoffshoregaintax60spouse; }
     set { dblrfoffshoregaintax60spouse = value; }
 }
 
-double dblrfoffshoregaintax80self;
 public double rfoffshoregaintax80self
 {
     get { return dblrfoffshoregaintax80self; }
     set { dblrfoffshoregaintax80self = value; }
 }
 
-double dblrfoffshoregaintax80spouse;
 public double rfoffshoregaintax80spouse
 {
     get { return dblrfoffshoregaintax80spouse; }

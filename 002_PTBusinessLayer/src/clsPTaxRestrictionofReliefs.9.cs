@@ -5,7 +5,7 @@ namespace PT_BusinessLayer
     /// <summary>
     /// Holds no state and has no members beyond an empty constructor.
     /// </summary>
-    public class clsPTaxRestrictionofReliefs
+    public partial class clsPTaxRestrictionofReliefs
     {
         public clsPTaxRestrictionofReliefs()
         {

@@ -346,109 +346,91 @@ namespace PT_BusinessLayer
         /// </summary>
         public int ClientID { get => intClientID; set => intClientID = value; }
         public int PTaxYearID { get => intPTaxYearID; set => intPTaxYearID = value; }
-        /// <summary>
-        /// Each property name is its field's name without the type prefix. Keep that pattern when
-        /// adding figures, so field and property can be matched at a glance.
-        /// </summary>
-        public double recalculatedincomeself { get => dblrecalculatedincomeself; set => dblrecalculatedincomeself = value; }
+
         public double recalculatedincomespouse { get => dblrecalculatedincomespouse; set => dblrecalculatedincomespouse = value; }
-        /// <summary>
-        /// The self and spouse properties are independent. Setting one never changes the other, so
-        /// copying a figure to both needs two assignments.
-        /// </summary>
-        public double taxableincome2anotapplyself { get => dbltaxableincome2anotapplyself; set => dbltaxableincome2anotapplyself = value; }
+
         public double taxableincome2anotapplyspouse { get => dbltaxableincome2anotapplyspouse; set => dbltaxableincome2anotapplyspouse = value; }
-        public double adjustedincomeself { get => dbladjustedincomeself; set => dbladjustedincomeself = value; }
+
         public double adjustedincomespouse { get => dbladjustedincomespouse; set => dbladjustedincomespouse = value; }
-        /// <summary>
-        /// Doubles hold binary fractions, so a sum of money figures may not equal the expected
-        /// decimal exactly. For example, 0.1 + 0.2 gives 0.30000000000000004. Round before
-        /// comparing totals.
-        /// </summary>
-        public double aggspecifiedreliefself { get => dblaggspecifiedreliefself; set => dblaggspecifiedreliefself = value; }
+
         public double aggspecifiedreliefspouse { get => dblaggspecifiedreliefspouse; set => dblaggspecifiedreliefspouse = value; }
-        public double baconvalhomeusedself { get => dblbaconvalhomeusedself; set => dblbaconvalhomeusedself = value; }
+
         public double baconvalhomeusedspouse { get => dblbaconvalhomeusedspouse; set => dblbaconvalhomeusedspouse = value; }
-        public double baholidaycampusedself { get => dblbaholidaycampusedself; set => dblbaholidaycampusedself = value; }
+
         public double baholidaycampusedspouse { get => dblbaholidaycampusedspouse; set => dblbaholidaycampusedspouse = value; }
-        public double bahospitalusedself { get => dblbahospitalusedself; set => dblbahospitalusedself = value; }
+
         public double bahospitalusedspouse { get => dblbahospitalusedspouse; set => dblbahospitalusedspouse = value; }
-        public double bahotelusedself { get => dblbahotelusedself; set => dblbahotelusedself = value; }
+
         public double bahotelusedspouse { get => dblbahotelusedspouse; set => dblbahotelusedspouse = value; }
-        public double bamentalcareusedself { get => dblbamentalcareusedself; set => dblbamentalcareusedself = value; }
+
         public double bamentalcareusedspouse { get => dblbamentalcareusedspouse; set => dblbamentalcareusedspouse = value; }
-        public double banursinghomeusedself { get => dblbanursinghomeusedself; set => dblbanursinghomeusedself = value; }
+
         public double banursinghomeusedspouse { get => dblbanursinghomeusedspouse; set => dblbanursinghomeusedspouse = value; }
-        public double baresidunitusedself { get => dblbaresidunitusedself; set => dblbaresidunitusedself = value; }
+
         public double baresidunitusedspouse { get => dblbaresidunitusedspouse; set => dblbaresidunitusedspouse = value; }
-        public double basportinjclinusedself { get => dblbasportinjclinusedself; set => dblbasportinjclinusedself = value; }
+
         public double basportinjclinusedspouse { get => dblbasportinjclinusedspouse; set => dblbasportinjclinusedspouse = value; }
-        public double besreliefself { get => dblbesreliefself; set => dblbesreliefself = value; }
+
         public double besreliefspouse { get => dblbesreliefspouse; set => dblbesreliefspouse = value; }
-        
-        public double carparkcapallself { get => dblcarparkcapallself; set => dblcarparkcapallself = value; }
+
         public double carparkcapallspouse { get => dblcarparkcapallspouse; set => dblcarparkcapallspouse = value; }
-        public double carryfwdexcessrelself { get => dblcarryfwdexcessrelself; set => dblcarryfwdexcessrelself = value; }
+
         public double carryfwdexcessrelspouse { get => dblcarryfwdexcessrelspouse; set => dblcarryfwdexcessrelspouse = value; }
-        public double carryfwdlossself { get => dblcarryfwdlossself; set => dblcarryfwdlossself = value; }
+
         public double carryfwdlossspouse { get => dblcarryfwdlossspouse; set => dblcarryfwdlossspouse = value; }
-        public double casevcapallself { get => dblcasevcapallself; set => dblcasevcapallself = value; }
+
         public double casevcapallspouse { get => dblcasevcapallspouse; set => dblcasevcapallspouse = value; }
-        public double casevlossself { get => dblcasevlossself; set => dblcasevlossself = value; }
+
         public double casevlossspouse { get => dblcasevlossspouse; set => dblcasevlossspouse = value; }
-        public double childcareself { get => dblchildcareself; set => dblchildcareself = value; }
+
         public double childcarespouse { get => dblchildcarespouse; set => dblchildcarespouse = value; }
-        public double clawbackreliefself { get => dblclawbackreliefself; set => dblclawbackreliefself = value; }
+
         public double clawbackreliefspouse { get => dblclawbackreliefspouse; set => dblclawbackreliefspouse = value; }
-        public double custhsecapallself { get => dblcusthsecapallself; set => dblcusthsecapallself = value; }
+
         public double custhsecapallspouse { get => dblcusthsecapallspouse; set => dblcusthsecapallspouse = value; }
-        public double custhsedblrentself { get => dblcusthsedblrentself; set => dblcusthsedblrentself = value; }
+
         public double custhsedblrentspouse { get => dblcusthsedblrentspouse; set => dblcusthsedblrentspouse = value; }
-        public double donatapprovbodiesself { get => dbldonatapprovbodiesself; set => dbldonatapprovbodiesself = value; }
+
         public double donatapprovbodiesspouse { get => dbldonatapprovbodiesspouse; set => dbldonatapprovbodiesspouse = value; }
-        public double donatsportself { get => dbldonatsportself; set => dbldonatsportself = value; }
+
         public double donatsportspouse { get => dbldonatsportspouse; set => dbldonatsportspouse = value; }
-        public double entareacapallself { get => dblentareacapallself; set => dblentareacapallself = value; }
+
         public double entareacapallspouse { get => dblentareacapallspouse; set => dblentareacapallspouse = value; }
-        public double exbookusedself { get => dblexbookusedself; set => dblexbookusedself = value; }
+
         public double exbookusedspouse { get => dblexbookusedspouse; set => dblexbookusedspouse = value; }
-        public double exincpatentusedself { get => dblexincpatentusedself; set => dblexincpatentusedself = value; }
+
         public double exincpatentusedspouse { get => dblexincpatentusedspouse; set => dblexincpatentusedspouse = value; }
-        public double exminingusedsec143self { get => dblexminingusedsec143self; set => dblexminingusedsec143self = value; }
+
         public double exminingusedsec143spouse { get => dblexminingusedsec143spouse; set => dblexminingusedsec143spouse = value; }
-        public double exminingusedself { get => dblexminingusedself; set => dblexminingusedself = value; }
+
         public double exminingusedspouse { get => dblexminingusedspouse; set => dblexminingusedspouse = value; }
-        public double exmusicalusedself { get => dblexmusicalusedself; set => dblexmusicalusedself = value; }
+
         public double exmusicalusedspouse { get => dblexmusicalusedspouse; set => dblexmusicalusedspouse = value; }
-        public double expaintingusedself { get => dblexpaintingusedself; set => dblexpaintingusedself = value; }
+
         public double expaintingusedspouse { get => dblexpaintingusedspouse; set => dblexpaintingusedspouse = value; }
-        public double expatentusedself { get => dblexpatentusedself; set => dblexpatentusedself = value; }
+
         public double expatentusedspouse { get => dblexpatentusedspouse; set => dblexpatentusedspouse = value; }
-        public double explayusedself { get => dblexplayusedself; set => dblexplayusedself = value; }
+
         public double explayusedspouse { get => dblexplayusedspouse; set => dblexplayusedspouse = value; }
-        public double exprofgreyhoundusedself { get => dblexprofgreyhoundusedself; set => dblexprofgreyhoundusedself = value; }
+
         public double exprofgreyhoundusedspouse { get => dblexprofgreyhoundusedspouse; set => dblexprofgreyhoundusedspouse = value; }
-        public double exprofstallfeeusedself { get => dblexprofstallfeeusedself; set => dblexprofstallfeeusedself = value; }
+
         public double exprofstallfeeusedspouse { get => dblexprofstallfeeusedspouse; set => dblexprofstallfeeusedspouse = value; }
-        public double exprofwoodlandusedself { get => dblexprofwoodlandusedself; set => dblexprofwoodlandusedself = value; }
+
         public double exprofwoodlandusedspouse { get => dblexprofwoodlandusedspouse; set => dblexprofwoodlandusedspouse = value; }
-        public double exsculptureusedself { get => dblexsculptureusedself; set => dblexsculptureusedself = value; }
+
         public double exsculptureusedspouse { get => dblexsculptureusedspouse; set => dblexsculptureusedspouse = value; }
-        public double greyhoundfeeusedself { get => dblgreyhoundfeeusedself; set => dblgreyhoundfeeusedself = value; }
+
         public double greyhoundfeeusedspouse { get => dblgreyhoundfeeusedspouse; set => dblgreyhoundfeeusedspouse = value; }
-        public double investfilmself { get => dblinvestfilmself; set => dblinvestfilmself = value; }
+
         public double investfilmspouse { get => dblinvestfilmspouse; set => dblinvestfilmspouse = value; }
-        public double lessorsreliefself { get => dbllessorsreliefself; set => dbllessorsreliefself = value; }
+
         public double lessorsreliefspouse { get => dbllessorsreliefspouse; set => dbllessorsreliefspouse = value; }
-        /// <summary>
-        /// Holding the limit here does not enforce it. A relief field may hold more than this value
-        /// unless the code that sets it applies the limit.
-        /// </summary>
-        public double maxreliefallowself { get => dblmaxreliefallowself; set => dblmaxreliefallowself = value; }
+
         public double maxreliefallowspouse { get => dblmaxreliefallowspouse; set => dblmaxreliefallowspouse = value; }
-        public double midshannonacccapallself { get => dblmidshannonacccapallself; set => dblmidshannonacccapallself = value; }
+
         public double midshannonacccapallspouse { get => dblmidshannonacccapallspouse; set => dblmidshannonacccapallspouse = value; }
-        public double midshannoncapallself { get => dblmidshannoncapallself; set => dblmidshannoncapallself = value; }
+
         public double midshannoncapallspouse { get => dblmidshannoncapallspouse; set => dblmidshannoncapallspouse = value; }
         public double othercasevcapallself { get => dblothercasevcapallself; set => dblothercasevcapallself = value; }
         public double othercasevcapallspouse { get => dblothercasevcapallspouse; set => dblothercasevcapallspouse = value; }
@@ -458,41 +440,38 @@ namespace PT_BusinessLayer
         public double othertradespecreliefspouse { get => dblothertradespecreliefspouse; set => dblothertradespecreliefspouse = value; }
         public double othertradinglossfwdself { get => dblothertradinglossfwdself; set => dblothertradinglossfwdself = value; }
         public double othertradinglossfwdspouse { get => dblothertradinglossfwdspouse; set => dblothertradinglossfwdspouse = value; }
-        public double otherurbandblrentself { get => dblotherurbandblrentself; set => dblotherurbandblrentself = value; }
+
         public double otherurbandblrentspouse { get => dblotherurbandblrentspouse; set => dblotherurbandblrentspouse = value; }
-        public double otherurbanrenewalself { get => dblotherurbanrenewalself; set => dblotherurbanrenewalself = value; }
+
         public double otherurbanrenewalspouse { get => dblotherurbanrenewalspouse; set => dblotherurbanrenewalspouse = value; }
-        public double overshopcapallself { get => dblovershopcapallself; set => dblovershopcapallself = value; }
+
         public double overshopcapallspouse { get => dblovershopcapallspouse; set => dblovershopcapallspouse = value; }
-        public double parkridefaccapallself { get => dblparkridefaccapallself; set => dblparkridefaccapallself = value; }
+
         public double parkridefaccapallspouse { get => dblparkridefaccapallspouse; set => dblparkridefaccapallspouse = value; }
-        public double parkrideschcapallself { get => dblparkrideschcapallself; set => dblparkrideschcapallself = value; }
+
         public double parkrideschcapallspouse { get => dblparkrideschcapallspouse; set => dblparkrideschcapallspouse = value; }
-        public double qualareasacccapallself { get => dblqualareasacccapallself; set => dblqualareasacccapallself = value; }
+
         public double qualareasacccapallspouse { get => dblqualareasacccapallspouse; set => dblqualareasacccapallspouse = value; }
-        public double qualresacccapallself { get => dblqualresacccapallself; set => dblqualresacccapallself = value; }
+
         public double qualresacccapallspouse { get => dblqualresacccapallspouse; set => dblqualresacccapallspouse = value; }
-        public double qualrescapallself { get => dblqualrescapallself; set => dblqualrescapallself = value; }
+
         public double qualrescapallspouse { get => dblqualrescapallspouse; set => dblqualrescapallspouse = value; }
-        public double qualresdblrentallself { get => dblqualresdblrentallself; set => dblqualresdblrentallself = value; }
+
         public double qualresdblrentallspouse { get => dblqualresdblrentallspouse; set => dblqualresdblrentallspouse = value; }
-        public double qualruralacccapallself { get => dblqualruralacccapallself; set => dblqualruralacccapallself = value; }
+
         public double qualruralacccapallspouse { get => dblqualruralacccapallspouse; set => dblqualruralacccapallspouse = value; }
-        public double qualruralcapallself { get => dblqualruralcapallself; set => dblqualruralcapallself = value; }
+
         public double qualruralcapallspouse { get => dblqualruralcapallspouse; set => dblqualruralcapallspouse = value; }
-        public double recalctaxableincomeself { get => dblrecalctaxableincomeself; set => dblrecalctaxableincomeself = value; }
+
         public double recalctaxableincomespouse { get => dblrecalctaxableincomespouse; set => dblrecalctaxableincomespouse = value; }
-        public double reliefcaseivlossself { get => dblreliefcaseivlossself; set => dblreliefcaseivlossself = value; }
+
         public double reliefcaseivlossspouse { get => dblreliefcaseivlossspouse; set => dblreliefcaseivlossspouse = value; }
-        public double reliefcasevlossself { get => dblreliefcasevlossself; set => dblreliefcasevlossself = value; }
+
         public double reliefcasevlossspouse { get => dblreliefcasevlossspouse; set => dblreliefcasevlossspouse = value; }
-        public double relintpdaqcompextself { get => dblrelintpdaqcompextself; set => dblrelintpdaqcompextself = value; }
+
         public double relintpdaqcompextspouse { get => dblrelintpdaqcompextspouse; set => dblrelintpdaqcompextspouse = value; }
-        public double relintpdaqcompself { get => dblrelintpdaqcompself; set => dblrelintpdaqcompself = value; }
+
         public double relintpdaqcompspouse { get => dblrelintpdaqcompspouse; set => dblrelintpdaqcompspouse = value; }
-        /// <summary>
-        /// Follows the same pass-through pattern as the properties above.
-        /// </summary>
-        public double relintpdaqpshipself { get => dblrelintpdaqpshipself; set => dblrelintpdaqpshipself = value; }
+
     }
 }

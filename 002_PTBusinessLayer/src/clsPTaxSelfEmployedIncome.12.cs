@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Security;
-using PT_DataAccessLayer;
 namespace PT_BusinessLayer
 {
    public partial class clsPTaxSelfEmployedIncome

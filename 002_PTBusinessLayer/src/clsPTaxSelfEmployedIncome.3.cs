@@ -3,30 +3,11 @@ using System.Data.SqlClient;
 
 namespace PT_BusinessLayer
 {
-    public class clsPTaxSelfEmployedIncome
+    public partial class clsPTaxSelfEmployedIncome
     {
-       
 
         # region attributes
-        string strincomeforself, strincomeforspouse, strtradedes;
-        int inttradeno, intmoretradnoself, intmoretradnospouse;
-        DateTime dtcease;
-        double dblbalcharges, dbladjustednetprofit, dbladjustednetloss, dblprofityear, dblunusedcap, dbladdunused, dblindustrial, dblmachinery, dblother, dblpriorloss, dblcurrentloss;
-        string strutifabstract40;
-        string strsection657B;
-        double dblpswt, dbladjustedprofits;
-        string strcessationoftrade, strhavechangedperiod;
-        double dblprofitsassessed;
-        DateTime dtaccountsfrom, dtaccountsto;
-        double dblaccountsyear;
-        string strpartnershipppsn, stradditionalnotetext;
-        double dblprofit, dblloss, dbldonation, dblgainssaleassets, dbllosssaleassets, dbllightheatphoneless250, dblmotorexpenseless250;
-        double dblassets, dblassetsneg, dblbankdebit, dblbankcredit, dblcapitalintroduced, dblclientaccbalancedebit, dblclientaccbalancecredit, dblclosingbalance, dblclosingbalanceneg;
-        double dblcreditorsaccruals, dbldebtors, dbldrawings, dbltaxcreditors, dblstock, dblconsproffees, dbldepreciation, dblexpensesother, dblstaffcosts;
-         double dblsubcontractors, dblmotortravelsubsist, dblrepairsrenewals, dblprovisionbaddebts, dblprovisionbaddebtsneg, dblpurchases, dbltradeprofit, dblsales, dblgovnreceipts, dblotherincome;
-        double dblstallionfees,dblgreyhoundfees, dblprofitdevelop;
         # endregion
-        string strsection644a;
 
         #region Getter and Setters
         public int tradeno

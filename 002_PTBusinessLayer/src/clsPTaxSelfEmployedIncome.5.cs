@@ -79,7 +79,7 @@ namespace PT_BusinessLayer
 					strtradedes="";
 				// ChangeText runs on the trimmed text. The emptiness test after it applies to its
 				// result.
-				strtradedes = Library.GlobalFunction.ChangeText(strtradedes.Trim());
+				strtradedes = GlobalFunction.ChangeText(strtradedes.Trim());
 				if(strtradedes!="")
                     strResult = strResult + " tradedes=\"" + strtradedes + "\"";
 				// Trade numbers below 1, including the default 0, leave out the tradeno attribute.
@@ -163,7 +163,7 @@ namespace PT_BusinessLayer
 					// is written instead of throwing.
 					if(stradditionalnotetext==null)
 						stradditionalnotetext="";
-					stradditionalnotetext = Library.GlobalFunction.ChangeText(stradditionalnotetext.Trim());
+					stradditionalnotetext = GlobalFunction.ChangeText(stradditionalnotetext.Trim());
 					if(stradditionalnotetext!="")
 						strResult = strResult +"    <AdditionalNote additionalnotetext=\""+stradditionalnotetext+"\"/>";
 					else

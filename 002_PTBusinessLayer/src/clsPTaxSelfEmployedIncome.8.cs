@@ -1,6 +1,3 @@
-using aldebexBusinessLogicHelper;
-using aldebexDataLayerHelper;
-using SerializationObject;
 using System;
 
 namespace PT_BusinessLayer

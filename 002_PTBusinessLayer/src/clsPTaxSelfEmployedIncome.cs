@@ -76,90 +76,14 @@ namespace PT_BusinessLayer
         /// </summary>
         public int ClientID { get => this.intClientID; set => this.intClientID = value; }
         public int PTaxYearID { get => this.intPTaxYearID; set => this.intPTaxYearID = value; }
-        public int tradeno { get => this.inttradeno; set => this.inttradeno = value; }
-        public int moretradnoself { get => this.intmoretradnoself; set => this.intmoretradnoself = value; }
-        public int moretradnospouse { get => this.intmoretradnospouse; set => this.intmoretradnospouse = value; }
-        public double balcharges { get => this.dblbalcharges; set => this.dblbalcharges = value; }
-        public double adjustednetprofit { get => this.dbladjustednetprofit; set => this.dbladjustednetprofit = value; }
-        public double adjustednetloss { get => this.dbladjustednetloss; set => this.dbladjustednetloss = value; }
-        public double profityear { get => this.dblprofityear; set => this.dblprofityear = value; }
-        public double unusedcap { get => this.dblunusedcap; set => this.dblunusedcap = value; }
-        public double addunused { get => this.dbladdunused; set => this.dbladdunused = value; }
-        public double industrial { get => this.dblindustrial; set => this.dblindustrial = value; }
-        public double machinery { get => this.dblmachinery; set => this.dblmachinery = value; }
-        public double other { get => this.dblother; set => this.dblother = value; }
-        public double priorloss { get => this.dblpriorloss; set => this.dblpriorloss = value; }
-        public double currentloss { get => this.dblcurrentloss; set => this.dblcurrentloss = value; }
-        public double pswt { get => this.dblpswt; set => this.dblpswt = value; }
-        public double adjustedprofits { get => this.dbladjustedprofits; set => this.dbladjustedprofits = value; }
-        public double profitsassessed { get => this.dblprofitsassessed; set => this.dblprofitsassessed = value; }
-        public double accountsyear { get => this.dblaccountsyear; set => this.dblaccountsyear = value; }
-        /// <summary>
-        /// These properties read fields that are declared further down the class. Field order in C#
-        /// does not affect access, so moving those declarations is harmless.
-        /// </summary>
-        public double profit { get => this.dblprofit; set => this.dblprofit = value; }
-        public double loss { get => this.dblloss; set => this.dblloss = value; }
-        public double donation { get => this.dbldonation; set => this.dbldonation = value; }
-        public double gainssaleassets { get => this.dblgainssaleassets; set => this.dblgainssaleassets = value; }
-        public double losssaleassets { get => this.dbllosssaleassets; set => this.dbllosssaleassets = value; }
-        public double lightheatphoneless250 { get => this.dbllightheatphoneless250; set => this.dbllightheatphoneless250 = value; }
-        public double motorexpenseless250 { get => this.dblmotorexpenseless250; set => this.dblmotorexpenseless250 = value; }
-        /// <summary>
-        /// Several amounts come in plain and "neg" pairs, such as assets and assetsneg. Each half
-        /// is its own field, so keeping the sign convention between them is up to the code that
-        /// fills them.
-        /// </summary>
-        public double assets { get => this.dblassets; set => this.dblassets = value; }
-        public double assetsneg { get => this.dblassetsneg; set => this.dblassetsneg = value; }
-        public double bankdebit { get => this.dblbankdebit; set => this.dblbankdebit = value; }
-        public double bankcredit { get => this.dblbankcredit; set => this.dblbankcredit = value; }
-        public double capitalintroduced { get => this.dblcapitalintroduced; set => this.dblcapitalintroduced = value; }
-        public double clientaccbalancedebit { get => this.dblclientaccbalancedebit; set => this.dblclientaccbalancedebit = value; }
-        public double clientaccbalancecredit { get => this.dblclientaccbalancecredit; set => this.dblclientaccbalancecredit = value; }
-        public double closingbalance { get => this.dblclosingbalance; set => this.dblclosingbalance = value; }
-        public double closingbalanceneg { get => this.dblclosingbalanceneg; set => this.dblclosingbalanceneg = value; }
-        public double creditorsaccruals { get => this.dblcreditorsaccruals; set => this.dblcreditorsaccruals = value; }
-        public double debtors { get => this.dbldebtors; set => this.dbldebtors = value; }
-        public double drawings { get => this.dbldrawings; set => this.dbldrawings = value; }
-        public double taxcreditors { get => this.dbltaxcreditors; set => this.dbltaxcreditors = value; }
-        public double stock { get => this.dblstock; set => this.dblstock = value; }
-        public double consproffees { get => this.dblconsproffees; set => this.dblconsproffees = value; }
-        public double depreciation { get => this.dbldepreciation; set => this.dbldepreciation = value; }
-        public double expensesother { get => this.dblexpensesother; set => this.dblexpensesother = value; }
-        public double staffcosts { get => this.dblstaffcosts; set => this.dblstaffcosts = value; }
-        public double subcontractors { get => this.dblsubcontractors; set => this.dblsubcontractors = value; }
-        public double motortravelsubsist { get => this.dblmotortravelsubsist; set => this.dblmotortravelsubsist = value; }
-        public double repairsrenewals { get => this.dblrepairsrenewals; set => this.dblrepairsrenewals = value; }
-        /// <summary>
-        /// provisionbaddebts and provisionbaddebtsneg follow the same split-field pattern, and
-        /// neither property derives from the other.
-        /// </summary>
-        public double provisionbaddebts { get => this.dblprovisionbaddebts; set => this.dblprovisionbaddebts = value; }
-        public double provisionbaddebtsneg { get => this.dblprovisionbaddebtsneg; set => this.dblprovisionbaddebtsneg = value; }
-        public double purchases { get => this.dblpurchases; set => this.dblpurchases = value; }
-        public double tradeprofit { get => this.dbltradeprofit; set => this.dbltradeprofit = value; }
-        public double sales { get => this.dblsales; set => this.dblsales = value; }
-        public double govnreceipts { get => this.dblgovnreceipts; set => this.dblgovnreceipts = value; }
-        public double otherincome { get => this.dblotherincome; set => this.dblotherincome = value; }
+
         public double doublerentded { get => this.dbldoublerentded; set => this.dbldoublerentded = value; }
         public double taxcredloss { get => this.dbltaxcredloss; set => this.dbltaxcredloss = value; }
         public double taxpayloss { get => this.dbltaxpayloss; set => this.dbltaxpayloss = value; }
         public double totalloss { get => this.dbltotalloss; set => this.dbltotalloss = value; }
-        public string incomeforself { get => this.strincomeforself; set => this.strincomeforself = value; }
-        public string incomeforspouse { get => this.strincomeforspouse; set => this.strincomeforspouse = value; }
-        public string tradedes { get => this.strtradedes; set => this.strtradedes = value; }
-        public string utifabstract40 { get => this.strutifabstract40; set => this.strutifabstract40 = value; }
-        public string propertyincentive { get => this.strpropertyincentive; set => this.strpropertyincentive = value; }
-        public string section657B { get => this.strsection657B; set => this.strsection657B = value; }
-        public string cessationoftrade { get => this.strcessationoftrade; set => this.strcessationoftrade = value; }
-        public string havechangedperiod { get => this.strhavechangedperiod; set => this.strhavechangedperiod = value; }
-        public string partnershipppsn { get => this.strpartnershipppsn; set => this.strpartnershipppsn = value; }
-        public string additionalnotetext { get => this.stradditionalnotetext; set => this.stradditionalnotetext = value; }
 
-        public DateTime cease { get => this.dtcease; set => this.dtcease = value; }
-        public DateTime accountsfrom { get => this.dtaccountsfrom; set => this.dtaccountsfrom = value; }
-        public DateTime accountsto { get => this.dtaccountsto; set => this.dtaccountsto = value; }
+        public string propertyincentive { get => this.strpropertyincentive; set => this.strpropertyincentive = value; }
+
         
         /// <summary>
         /// The fields from here on have no access modifier, so they are private. Code outside this
@@ -365,14 +289,7 @@ namespace PT_BusinessLayer
         double dblactualleasepayments;
         double dbldeemedcapitalexpenditure;
         double dblcapitalallowancesperiod;
-        /// <summary>
-        /// The properties for the fields declared above start here. Each one maps one-to-one onto
-        /// the field with the same name plus its type prefix.
-        /// </summary>
-        public double stallionfees { get => this.dblstallionfees; set => this.dblstallionfees = value; }
-        public double greyhoundfees { get => this.dblgreyhoundfees; set => this.dblgreyhoundfees = value; }
-        public double profitdevelop { get => this.dblprofitdevelop; set => this.dblprofitdevelop = value; }
-        public string section644a { get => this.strsection644a; set => this.strsection644a = value; }
+
         public double farmnitrates { get => this.dblfarmnitrates; set => this.dblfarmnitrates = value; }
         public double rezoninggains { get => this.dblrezoninggains; set => this.dblrezoninggains = value; }
         public double unusedcapnotded { get => this.dblunusedcapnotded; set => this.dblunusedcapnotded = value; }

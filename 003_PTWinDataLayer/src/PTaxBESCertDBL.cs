@@ -35,8 +35,8 @@ public class PTaxBESCertDBL
             objReader = objCmd.ExecuteReader();
             if (objReader.Read())
             {
-                objBESCert_member.ClientID = PT_BusinessLayer.GlobalFunction.SetIntegerValue(objReader["ClientID"].ToString());
-                objBESCert_member.PTaxYearID = PT_BusinessLayer.GlobalFunction.SetIntegerValue(objReader["PTaxYearID"].ToString());
+                objBESCert_member.ClientID = GlobalFunction.SetIntegerValue(objReader["ClientID"].ToString());
+                objBESCert_member.PTaxYearID = GlobalFunction.SetIntegerValue(objReader["PTaxYearID"].ToString());
                 objBESCert_member.amount = objReader["amount"].ToString();
                 objBESCert_member.spouse = objReader["spouse"].ToString();
                 // positionno is taken from the argument rather than from the row.
@@ -95,7 +95,7 @@ public class PTaxBESCertDBL
             objReader = objCmd.ExecuteReader();
             if (objReader.Read())
             {
-                intRecCount = PT_BusinessLayer.GlobalFunction.SetIntegerValue(objReader["RECCOUNT"].ToString());
+                intRecCount = GlobalFunction.SetIntegerValue(objReader["RECCOUNT"].ToString());
             }
             objReader.Close();
             // The connection is closed and reopened so that the same command can run the write
@@ -379,7 +379,7 @@ public class PTaxBESCertDBL
             objReader = objCmd.ExecuteReader();
             if (objReader.Read())
             {
-                intPOSNo = PT_BusinessLayer.GlobalFunction.SetIntegerValue(objReader["RECCOUNT"].ToString());
+                intPOSNo = GlobalFunction.SetIntegerValue(objReader["RECCOUNT"].ToString());
             }
             objReader.Close();
             objConn.Close();

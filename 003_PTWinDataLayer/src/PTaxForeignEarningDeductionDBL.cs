@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using PT_BusinessLayer;
-using SQLHelper;
 
 namespace PT_WinDataLayer
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using PT_BusinessLayer;
-using SolneMex;
 
 namespace PT_WinDataLayer
 {

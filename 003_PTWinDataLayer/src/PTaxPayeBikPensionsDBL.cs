@@ -4,7 +4,7 @@ using PT_BusinessLayer;
 
 namespace PT_WinDataLayer
 {
-    public class PTaxPayeBikPensionsDBL
+    public partial class PTaxPayeBikPensionsDBL
     {
         /// <summary>
         /// Returns the single PTaxPayeBikPensions row for the given client and tax year, mapped
