@@ -1071,5 +1071,6 @@ namespace Personal_TAX
 		#endregion
 
 		#endregion
+	    private System.Drawing.Printing.Margins Margins;
 	}
 }

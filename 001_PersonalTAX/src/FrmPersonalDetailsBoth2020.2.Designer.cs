@@ -367,5 +367,7 @@ namespace Personal_TAX
 
             boolChanged = true;
         }
+        private clsPTaxMandatoryDisclosure objPTaxMandatoryDisclosure;
+        private clsPTaxMandatoryDisclosure2 objPTaxMandatoryDisclosure2;
     }
 }

@@ -1074,5 +1074,6 @@ namespace Personal_TAX
         private DevExpress.XtraReports.UI.XRLabel xrLabel4;
         private DevExpress.XtraReports.UI.XRLine xrLine2;
 
+        private System.Drawing.Printing.Margins Margins;
     }
 }

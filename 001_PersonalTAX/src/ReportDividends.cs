@@ -380,5 +380,6 @@ if(strTempFontStyle=="Bold, Italic, Underline")
 
 			return L_FontStyle;
 		}
+	    private System.Drawing.Printing.Margins Margins;
 	}
 }

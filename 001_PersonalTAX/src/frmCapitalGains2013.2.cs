@@ -257,5 +257,6 @@ namespace Personal_TAX
                 arCapitalGainsTaxation.Add(objCapitalGainsTaxation);
             }
         }
+        private clsPTaxCapitalGainsTaxation objCapitalGainsTaxation;
     }
 }

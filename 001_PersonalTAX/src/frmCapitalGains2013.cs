@@ -446,5 +446,6 @@ namespace Personal_TAX
         }
 
         #endregion
+        private PT_BusinessLayer.clsPTaxCapitalGains objCapitalGains;
     }
 }

@@ -462,5 +462,7 @@ namespace Personal_TAX
                 pic2.Visible = false;
             }
         }
+        private PT_BusinessLayer.clsPTAXConnectedPerson objConnectedPerson;
+        private PT_BusinessLayer.clsPTAXConnectedPerson objConnectedPersonPrv;
     }
 }

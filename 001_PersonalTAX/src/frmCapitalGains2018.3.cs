@@ -299,5 +299,6 @@ namespace Personal_TAX
             objCapitalGains.chargegainaentrepreviousspouse = SetDoubleValue(txt_chargegainaentrepreviousspouse_cy.Text.Trim());
         }
         #endregion
+        private PT_BusinessLayer.clsPTaxCapitalGainsTaxation objCapitalGainsTaxation;
     }
 }

@@ -444,5 +444,8 @@ namespace Personal_TAX
                 label43.Text = "e) Enter amount of net gain in respect of a disposal of land under Compulsory Purchase Order (CPO) which has accrued in " + BriteRel.TaxYear.ToString() + " by virtue of S. 542(1)(d)";
             }
         }
+        private PT_BusinessLayer.clsPTaxCapitalGains objCapitalGains;
+        private PT_BusinessLayer.clsPTAXConnectedPerson objConnectedPerson;
+        private PT_BusinessLayer.clsPTAXConnectedPerson objConnectedPersonPrv;
     }
 }

@@ -448,5 +448,6 @@ namespace Personal_TAX
             this.objCapitalGains.unusedlossprioryearcarriedfwspouse = this.SetDoubleValue(this.txt_unusedlossprioryearcarriedfwspouse_cy.Text.Trim());
         }
         #endregion
+        private PT_BusinessLayer.clsPTaxCapitalGainsTaxation objCapitalGainsTaxation;
     }
 }

@@ -352,5 +352,6 @@ namespace Personal_TAX
         }
 
         #endregion
+        private clsPTaxCapitalGains objCapitalGains;
     }
 }

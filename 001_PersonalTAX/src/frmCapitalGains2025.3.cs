@@ -432,5 +432,6 @@ namespace Personal_TAX
             objCapitalGains.defcgdesc = this.medit_defcgdesc_cy.Text.Trim();
             objCapitalGains.defcgdescspouse = this.medit_defcgdescspouse_cy.Text.Trim();
         }
+        private clsPTaxCapitalGainsTaxation objCapitalGainsTaxation;
     }
 }

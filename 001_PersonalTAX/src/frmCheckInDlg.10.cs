@@ -2747,5 +2747,17 @@ namespace Personal_TAX
                 objRequestForShortNoticeDBL.SaveRequestForShortNoticeRecords(objShortNotice, BriteRel.ConnectionString, BriteRel.TaxYear);
             }
         }
+        private clsPTaxMandatoryDisclosure2 objclsPTaxMandatoryDisclosure2;
+        private clsPTaxSharesissuedincurrentyearafterbudget objclsPTaxSharesissuedincurrentyearafterbudget;
+        private clsPTaxForeignAccountDetails objFACC;
+        private clsPTaxForeignIncome objFI;
+        private clsPTaxCertsthreeyearsbefore objPTaxCertsthreeyearsbefore;
+        private clsPTaxCertsyearbefore objPTaxCertsyearbefore;
+        private clsPTaxForeignEmpTransBorder objPTaxForeignEmpTransBorder;
+        private clsPTaxMandatoryDisclosure objPTaxMandatoryDisclosure;
+        private clsPTaxRentalReliefSectionS97 objPTaxRentalReliefSectionS97;
+        private clsPTaxSCIinvestments objPTaxSCIinvestments;
+        private clsPTaxSharesissuedincurrentyear objPTaxSharesissuedincurrentyear;
+        private PTaxSelfEmployedIncomeDBL objSelfEmployedIncomeDBL;
     }
 }

@@ -580,5 +580,7 @@ namespace Personal_TAX
         {
             boolChanged = true;
         }
+        private SqlCommand objCommand;
+        private SqlConnection objConnection;
     }
 }

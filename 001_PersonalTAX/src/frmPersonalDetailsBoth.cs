@@ -951,5 +951,18 @@ namespace Personal_TAX
 			}
 			return intAddressID;
 		}
+        private frmChargeableAssetsAcquiredIn2007 frmCAA;
+        private frmChargesandDeductions frmCD;
+        private frmCapitalGains frmCG;
+        private frmExemptIncome frmEI;
+        private frmForeignIncome frmFI;
+        private frmIrishOtherIncome frmIOI;
+        private frmIrishRentalIncome frmIRI;
+        private frmPropertyBasedIncentive frmPBI;
+        private frmPAYEBIKPension frmPBP;
+        private frmPersonalTaxCredits frmPTC;
+        private frmRestrictionOfReliefs frmRR;
+        private System.Data.SqlClient.SqlCommand objCommand;
+        private System.Data.SqlClient.SqlConnection objConnection;
     }
 }

@@ -876,5 +876,7 @@ namespace Personal_TAX
         }
         #endregion "Functions"
 
+        private SqlCommand objCommand;
+        private SqlConnection objConnection;
     }
 }

@@ -1146,5 +1146,7 @@ namespace Personal_TAX
         #endregion
 
         #endregion
+        private SqlCommand objCommand;
+        private SqlConnection objConnection;
     }
 }

@@ -845,6 +845,17 @@ namespace Personal_TAX
                 return false;
             }
         }
+        private frmChargeableAssetsAcquiredIn2007 frmCAA;
+        private frmChargesandDeductions frmCD;
+        private frmCapitalGains frmCG;
+        private frmExemptIncome frmEI;
+        private frmForeignIncome frmFI;
+        private frmIrishOtherIncome frmIOI;
+        private frmIrishRentalIncome frmIRI;
+        private frmPropertyBasedIncentive frmPBI;
+        private frmPAYEBIKPension frmPBP;
+        private frmPersonalTaxCredits frmPTC;
+        private frmRestrictionOfReliefs frmRR;
     }
 
 }

@@ -915,5 +915,7 @@ namespace Personal_TAX
 			objCmd.Parameters.Add(new SqlParameter(strParameterName, SqlDbType.Int));
 			objCmd.Parameters[strParameterName].Value = iValue;
 		}
+	    private SqlCommand objCommand;
+	    private SqlConnection objConnection;
 	}
 }

@@ -901,5 +901,16 @@ namespace Personal_TAX
             }
         }
     #endregion
+        private frmChargeableAssetsAcquiredIn2007 frmCAA;
+        private frmChargesandDeductions frmCD;
+        private frmCapitalGains frmCG;
+        private frmExemptIncome frmEI;
+        private frmForeignIncome frmFI;
+        private frmIrishOtherIncome frmIOI;
+        private frmIrishRentalIncome frmIRI;
+        private frmPropertyBasedIncentive frmPBI;
+        private frmPAYEBIKPension frmPBP;
+        private frmPersonalTaxCredits2011 frmPTC;
+        private frmRestrictionOfReliefs frmRR;
     }
 }

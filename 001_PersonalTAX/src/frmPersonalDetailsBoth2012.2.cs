@@ -959,5 +959,7 @@ namespace Personal_TAX
 			objCmd.Parameters[strParameterName].Value = iValue;
 		}
 		#endregion
+	    private SqlCommand objCommand;
+	    private SqlConnection objConnection;
 	}
 }

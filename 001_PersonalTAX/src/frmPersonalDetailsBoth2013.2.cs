@@ -1020,5 +1020,7 @@ namespace Personal_TAX
 			}
 		}
 
+	    private SqlCommand objCommand;
+	    private SqlConnection objConnection;
 	}
 }

@@ -926,6 +926,17 @@ namespace Personal_TAX
             return true;
         }
         #endregion
+	    private frmChargeableAssetsAcquiredIn2007 frmCAA;
+	    private frmChargesandDeductions frmCD;
+	    private frmCapitalGains frmCG;
+	    private frmExemptIncome frmEI;
+	    private frmForeignIncome frmFI;
+	    private frmIrishOtherIncome frmIOI;
+	    private frmIrishRentalIncome frmIRI;
+	    private frmPropertyBasedIncentive frmPBI;
+	    private frmPAYEBIKPension frmPBP;
+	    private frmPersonalTaxCredits frmPTC;
+	    private frmRestrictionOfReliefs frmRR;
 	}
 
 }

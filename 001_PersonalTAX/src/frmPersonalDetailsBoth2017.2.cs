@@ -943,5 +943,18 @@ namespace Personal_TAX
             objCommand.Parameters.Add(new SqlParameter(strParameterName, System.Data.SqlDbType.Int));
             objCommand.Parameters[strParameterName].Value = intValue;
         }
+        private frmChargeableAssetsAcquiredIn2007 frmCAA;
+        private frmChargesandDeductions frmCD;
+        private frmCapitalGains frmCG;
+        private frmExemptIncome frmEI;
+        private frmForeignIncome frmFI;
+        private frmIrishOtherIncome frmIOI;
+        private frmIrishRentalIncome frmIRI;
+        private frmPropertyBasedIncentive frmPBI;
+        private frmPAYEBIKPension frmPBP;
+        private frmPersonalTaxCredits frmPTC;
+        private frmRestrictionOfReliefs frmRR;
+        private SqlCommand objCommand;
+        private SqlConnection objConnection;
     }
 }

@@ -922,5 +922,8 @@ namespace Personal_TAX
             FillResedentCountry();
 
         }
+        private PT_BusinessLayer.Address objAddress;
+        private clsPTaxPersonalInfo objPTaxPersonalInfo;
+        private clsPTaxResedentCountry objPTaxResidentCountry;
     }
 }

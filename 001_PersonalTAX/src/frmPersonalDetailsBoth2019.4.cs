@@ -623,5 +623,7 @@ namespace Personal_TAX
             }
             grd_MandatoryDisclosure2.DataSource = dtb;
         }
+        private clsPTaxMandatoryDisclosure objPTaxMandatoryDisclosure;
+        private clsPTaxMandatoryDisclosure2 objPTaxMandatoryDisclosure2;
     }
 }

@@ -747,5 +747,8 @@ namespace Personal_TAX
 
         }
 
+        private Address objAddress;
+        private clsPTaxPersonalInfo objPTaxPersonalInfo;
+        private clsPTaxResedentCountry objPTaxResidentCountry;
     }
 }

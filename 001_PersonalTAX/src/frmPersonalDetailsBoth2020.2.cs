@@ -998,5 +998,7 @@ namespace Personal_TAX
                 return false;
             }
         }
+        private SqlCommand objCommand;
+        private SqlConnection objConnection;
     }
 }

@@ -559,5 +559,8 @@ namespace Personal_TAX
             txt_numberoftransactionsec817hbsf.Text = "";
             txt_numberoftransactionsec817hbsp.Text = "";
         }
+        private Address objAddress;
+        private clsPTaxPersonalInfo objPTaxPersonalInfo;
+        private clsPTaxResedentCountry objPTaxResidentCountry;
     }
 }

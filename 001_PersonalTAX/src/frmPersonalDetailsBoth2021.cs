@@ -1162,6 +1162,9 @@ namespace Personal_TAX
 
 		}
 
+	    private Address objAddress;
+	    private clsPTaxPersonalInfo objPTaxPersonalInfo;
+	    private clsPTaxResedentCountry objPTaxResidentCountry;
 	}
 
 }

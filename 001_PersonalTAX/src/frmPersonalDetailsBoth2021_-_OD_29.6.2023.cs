@@ -595,5 +595,7 @@ namespace Personal_TAX
             }
             base.Dispose(disposing);
         }
+        private clsPTaxMandatoryDisclosure objPTaxMandatoryDisclosure;
+        private clsPTaxMandatoryDisclosure2 objPTaxMandatoryDisclosure2;
     }
 }

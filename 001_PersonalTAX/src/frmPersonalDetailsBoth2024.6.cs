@@ -685,5 +685,7 @@ namespace Personal_TAX
             }
             base.Dispose(disposing);
         }
+        private clsPTaxMandatoryDisclosure objPTaxMandatoryDisclosure;
+        private clsPTaxMandatoryDisclosure2 objPTaxMandatoryDisclosure2;
     }
 }

@@ -709,5 +709,8 @@ namespace Personal_TAX
 				pic199.Left = pic19.Left;
 			}
 		}
+	    private clsPTaxPersonalTaxCredits objPersonalTaxCredits;
+	    private clsPTaxMedicalInsuranceRelief objPTaxMedicalInsuranceRelief;
+	    private clsPTaxSinglePersonChildCredit objPTaxSinglePersonChildCredit;
 	}
 }

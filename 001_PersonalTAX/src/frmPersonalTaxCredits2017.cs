@@ -699,5 +699,8 @@ namespace Personal_TAX
             }
         }
         #endregion
+        private clsPTaxPersonalTaxCredits objPersonalTaxCredits;
+        private clsPTaxMedicalInsuranceRelief objPTaxMedicalInsuranceRelief;
+        private clsPTaxSinglePersonChildCredit objPTaxSinglePersonChildCredit;
     }
 }

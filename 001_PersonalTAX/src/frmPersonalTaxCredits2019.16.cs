@@ -198,5 +198,6 @@ namespace Personal_TAX {
             // Focus is set last because a control inside a hidden panel cannot take focus.
             focusControl.Focus();
         }
+        private clsPTaxSCIinvestments objSCIinvestments;
     }
 }

@@ -657,5 +657,6 @@ namespace Personal_TAX
                 }
             }
         }
+        private PT_BusinessLayer.clsPTaxPersonalTaxCredits objPersonalTaxCredits;
     }
 }

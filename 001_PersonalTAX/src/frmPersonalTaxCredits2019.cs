@@ -452,5 +452,9 @@ namespace Personal_TAX
                 pic31.Location = new System.Drawing.Point(pic23.Location.X, pic23.Location.Y);
             }
         }
+        private clsPTaxMedicalInsuranceRelief objPTaxMedicalInsuranceRelief;
+        private clsPTaxSinglePersonChildCredit objPTaxSinglePersonChildCredit;
+        private clsPTaxSharesissuedincurrentyear objSharesissuedincurrentyear;
+        private clsPTaxSharesissuedincurrentyearafterbudget objSharesissuedincurrentyearafterbudget;
     }
 }

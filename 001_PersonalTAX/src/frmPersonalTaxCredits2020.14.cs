@@ -261,5 +261,6 @@ namespace Personal_TAX
         {
         }
         #endregion
+        private clsPTaxSCIinvestments objSCIinvestments;
     }
 }

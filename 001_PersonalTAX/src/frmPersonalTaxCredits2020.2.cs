@@ -582,5 +582,6 @@ namespace Personal_TAX
                 this.pic21.Visible = false;
             }
         }
+        private PT_BusinessLayer.clsPTaxPersonalTaxCredits objPersonalTaxCredits;
     }
 }

@@ -524,5 +524,8 @@ namespace Personal_TAX
             // Called last, after all the year-specific text and layout changes above.
             SureYearchange();
         }
+        private clsPTaxMedicalInsuranceRelief objPTaxMedicalInsuranceRelief;
+        private clsPTaxSinglePersonChildCredit objPTaxSinglePersonChildCredit;
+        private clsPTaxSharesissuedincurrentyearafterbudget objSharesissuedincurrentyearafterbudget;
     }
 }

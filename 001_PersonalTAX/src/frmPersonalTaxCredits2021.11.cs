@@ -627,5 +627,6 @@ namespace Personal_TAX
         {
 
         }
+        private PT_BusinessLayer.clsPTaxSCIinvestments objSCIinvestments;
     }
 }

@@ -628,5 +628,6 @@ namespace Personal_TAX
 		private void txt_SureAllowance_amtsixyearsbeforespouse_Leave(object sender, EventArgs e)
 		{
 		}
+	    private clsPTaxSCIinvestments objSCIinvestments;
 	}
 }

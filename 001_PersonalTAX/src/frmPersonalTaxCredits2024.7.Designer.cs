@@ -654,5 +654,26 @@ this.txt_eiiamtself_cy = new DevExpress.XtraEditors.TextEdit();
         }
 
         #endregion
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn10;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn11;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn12;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn13;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn14;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn8;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn9;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label335;
+        private System.Windows.Forms.Label label412;
+        private System.Windows.Forms.Label label418;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Panel panel57;
+        private System.Windows.Forms.Panel panel58;
+        private DevExpress.XtraEditors.PanelControl panelControl9;
+        private DevExpress.XtraEditors.TextEdit txt_eiiaddtnlamtself;
+        private DevExpress.XtraEditors.TextEdit txt_eiiaddtnlamtspouse;
+        private DevExpress.XtraEditors.TextEdit txt_eiiamtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seedcapitalself;
+        private DevExpress.XtraEditors.TextEdit txt_seedcapitalspouse;
     }
 }

@@ -1042,6 +1042,51 @@ namespace Personal_TAX {
 
         #endregion
 
+        private DevExpress.XtraBars.Bar bar2;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraBars.BarButtonItem btnDelete;
+        private DevExpress.XtraBars.BarButtonItem btnPrint;
+        private DevExpress.XtraBars.BarButtonItem btnSave;
+        private DevExpress.XtraGrid.Columns.GridColumn col_Method;
+        private DevExpress.XtraGrid.GridControl grd_CostCentreBudget;
+        private DevExpress.Utils.ImageCollection ils_Toolbar;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private DevExpress.XtraEditors.PanelControl panel1;
+        private DevExpress.XtraEditors.PanelControl panel2;
+        private DevExpress.XtraEditors.PanelControl panelControl3;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repAmountEdit;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repMethod;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repType;
+        private DevExpress.XtraEditors.TextEdit txt_Apportionment;
+        private DevExpress.XtraEditors.TextEdit txt_ApportionmentBuilding;
+        private DevExpress.XtraEditors.TextEdit txt_ApportionmentOther;
+        private DevExpress.XtraEditors.TextEdit txt_ApportionmentPlant;
+        private DevExpress.XtraEditors.TextEdit txt_ApportionmentTotal;
+        private DevExpress.XtraEditors.TextEdit txt_BalAllowBuilding;
+        private DevExpress.XtraEditors.TextEdit txt_BalAllowOther;
+        private DevExpress.XtraEditors.TextEdit txt_BalAllowPlant;
+        private DevExpress.XtraEditors.TextEdit txt_BalAllowTotal;
+        private DevExpress.XtraEditors.TextEdit txt_PAddbackBuilding;
+        private DevExpress.XtraEditors.TextEdit txt_PAddbackOther;
+        private DevExpress.XtraEditors.TextEdit txt_PAddbackPlant;
+        private DevExpress.XtraEditors.TextEdit txt_PAddbackTotal;
+        private DevExpress.XtraEditors.TextEdit txt_WearTearBuilding;
+        private DevExpress.XtraEditors.TextEdit txt_WearTearOther;
+        private DevExpress.XtraEditors.TextEdit txt_WearTearPlant;
+        private DevExpress.XtraEditors.TextEdit txt_WearTearTotal;
     }
 
 }

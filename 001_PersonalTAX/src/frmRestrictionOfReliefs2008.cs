@@ -646,5 +646,6 @@ namespace Personal_TAX
             CheckStatus6();
             CheckStatus7();
         }
+        private PT_BusinessLayer.clsPTaxRestrictionofReliefs objRestrictionofReliefs;
     }
 }

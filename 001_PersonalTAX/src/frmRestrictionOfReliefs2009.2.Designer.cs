@@ -685,5 +685,35 @@ namespace Personal_TAX
             this.pic44.Visible = false;
         }
 
+        private DevExpress.XtraEditors.SimpleButton btn_DeleteRR1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label320;
+        private System.Windows.Forms.Label label323;
+        private System.Windows.Forms.Label label324;
+        private System.Windows.Forms.Label label325;
+        private System.Windows.Forms.Label label328;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel2;
+        private DevExpress.XtraEditors.TextEdit txt_recalculatedincomeself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_recalculatedincomeself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_recalculatedincomespouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxableincome2anotapplyself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxableincome2anotapplyself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxableincome2anotapplyspouse_ly;
     }
 }

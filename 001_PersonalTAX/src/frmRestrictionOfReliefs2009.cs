@@ -656,5 +656,6 @@ namespace Personal_TAX
             CheckStatus6();
             CheckStatus7();
         }
+        private clsPTaxRestrictionofReliefs objRestrictionofReliefs;
     }
 }

@@ -701,5 +701,6 @@ namespace Personal_TAX
             CheckStatus7();
         }
         #endregion === End of function to InVisible all Panels ===
+        private PT_BusinessLayer.clsPTaxRestrictionofReliefs objRestrictionofReliefs;
     }
 }

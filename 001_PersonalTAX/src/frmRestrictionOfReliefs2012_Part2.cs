@@ -693,5 +693,48 @@ namespace Personal_TAX
             this.pic55.Size = new System.Drawing.Size(16, 16);
             this.pic55.TabIndex = 3;
         }
+        private DevExpress.XtraEditors.SimpleButton btn_DeleteRR1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label320;
+        private System.Windows.Forms.Label label323;
+        private System.Windows.Forms.Label label324;
+        private System.Windows.Forms.Label label325;
+        private System.Windows.Forms.Label label328;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.LinkLabel linkLabel6;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel4;
+        private DevExpress.XtraEditors.PictureEdit pic1;
+        private DevExpress.XtraEditors.PictureEdit pic11;
+        private DevExpress.XtraEditors.PictureEdit pic2;
+        private DevExpress.XtraEditors.PictureEdit pic22;
+        private DevExpress.XtraEditors.TextEdit txt_excessreliefself;
+        private DevExpress.XtraEditors.TextEdit txt_excessreliefspouse;
+        private DevExpress.XtraEditors.TextEdit txt_recalculatedincomeself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_recalculatedincomeself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_recalculatedincomespouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_recalculatedincomespouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxableincome2anotapplyself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxableincome2anotapplyself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxableincome2anotapplyspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxableincome2anotapplyspouse_ly;
     }
 }

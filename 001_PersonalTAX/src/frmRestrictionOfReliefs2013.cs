@@ -731,5 +731,6 @@ namespace Personal_TAX
             objPTaxDetails.btnEnabledTrue();
         }
         #endregion
+        private PT_BusinessLayer.clsPTaxRestrictionofReliefs objRestrictionofReliefs;
     }
 }

@@ -577,5 +577,6 @@ namespace Personal_TAX
             }
         }
         #endregion
+        private PT_BusinessLayer.clsPTaxRestrictionofReliefs objRestrictionofReliefs;
     }
 }

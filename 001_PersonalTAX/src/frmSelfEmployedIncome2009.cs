@@ -716,5 +716,13 @@ namespace Personal_TAX
             // link height of 40 give a body height of 268.
             pnl_Body.Height = pnl_Link.Top + pnl_Link.Height + 5;
         }
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome1;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome2;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome3;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome4;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome5;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome6;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome7;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome8;
     }
 }

@@ -808,5 +808,13 @@ namespace Personal_TAX
             pnl_Link.Top = pnl_TradeBrowse.Top + pnl_TradeBrowse.Height + 5;
             pnl_Body.Height = pnl_Link.Top + pnl_Link.Height + 5;
         }
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome1;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome2;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome3;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome4;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome5;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome6;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome7;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome8;
     }
 }

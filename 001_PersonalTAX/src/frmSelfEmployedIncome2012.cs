@@ -657,5 +657,13 @@ namespace Personal_TAX
                 pic18.Visible = false;
             }
         }
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome1;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome2;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome3;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome4;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome5;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome6;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome7;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome8;
     }
 }

@@ -666,5 +666,13 @@ namespace Personal_TAX
         }
 
         
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome1;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome2;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome3;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome4;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome5;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome6;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome7;
+        private clsPTaxSelfEmployedIncome objSelfEmployedIncome8;
     }
 }

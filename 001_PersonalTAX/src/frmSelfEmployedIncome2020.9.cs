@@ -718,5 +718,6 @@ namespace Personal_TAX
             }
             base.Dispose(disposing);
         }
+        private frm_ProgressMsg pMsgfrm;
     }
 }

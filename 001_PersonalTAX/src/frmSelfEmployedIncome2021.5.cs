@@ -617,5 +617,6 @@ namespace Personal_TAX
             base.Dispose(disposing);
         }
         #endregion
+        private frm_ProgressMsg pMsgfrm;
     }
 }

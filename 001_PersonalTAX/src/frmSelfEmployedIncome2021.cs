@@ -708,5 +708,14 @@ namespace Personal_TAX
                 }
             }
         }
+        private PT_BusinessLayer.clsPTaxqualifyingCert objQualifingCert;
+        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome1;
+        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome2;
+        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome3;
+        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome4;
+        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome5;
+        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome6;
+        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome7;
+        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome8;
     }
 }

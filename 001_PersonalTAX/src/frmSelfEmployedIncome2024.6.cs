@@ -968,5 +968,6 @@ namespace Personal_TAX
 		}
 
 
+	    private frm_ProgressMsg pMsgfrm;
 	}
 }

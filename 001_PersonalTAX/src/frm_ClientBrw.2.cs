@@ -878,5 +878,6 @@ namespace Personal_TAX
             objCmd.Parameters[strParameterName].Value = dblValue;
         }
 
+	    private System.DateTime dtPeriodTo;
 	}
 }

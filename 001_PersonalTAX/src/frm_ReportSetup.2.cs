@@ -1200,5 +1200,6 @@ namespace Personal_TAX
 			// Restores the cursor set at the start of the method.
 			Cursor.Current = Cursors.Default;
 		}
+	    private CheckedListBox cbx_1;
 	}
 }

@@ -1139,5 +1139,8 @@ namespace Personal_TAX
             this.tvw_ReportDetails.EndUpdate();
             Cursor.Current = Cursors.Default;
         }
+        private GroupBox gBox_Orientation;
+        private GroupBox gBoxFont_1;
+        private GroupBox gBoxSetting_1;
     }
 }

@@ -232,5 +232,7 @@ namespace Personal_TAX
             }
         }
 
+        private ArrayList arAccessRepName;
+        private frm_ColumnSettings frm_CS;
     }
 }

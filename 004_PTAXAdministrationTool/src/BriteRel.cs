@@ -8,7 +8,7 @@ namespace PTAXAdministrationTool
 	/// <summary>
 	/// All the variables used throughout will be declare here and relate with the system
 	/// </summary>
-	public class BriteRel
+	public partial class BriteRel
 	{
 		/// <summary>
 		/// All members are static, so every instance shares one copy for the whole process.

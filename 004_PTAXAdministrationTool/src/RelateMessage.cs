@@ -8,7 +8,7 @@ namespace PTAXAdministrationTool
     /// Standard message boxes shared by the forms, all shown through XtraMessageBox so they match
     /// the DevExpress look.
     /// </summary>
-    public class RelateMessage
+    public partial class RelateMessage
     {
         private static string strCustomDelete;
         private static string strCustomInValid;
