@@ -14,7 +14,6 @@ namespace Personal_TAX
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraPrintingLinks;
     using DevExpress.XtraReports;
 
     /// <summary>

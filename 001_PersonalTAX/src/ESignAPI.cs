@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using Newtonsoft.Json;
+using PersonalTAX.Global;
 
 namespace Personal_TAX
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using PT_BusinessLayer;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSplashScreen;
 using System.Data.OleDb;
 
 namespace Personal_TAX

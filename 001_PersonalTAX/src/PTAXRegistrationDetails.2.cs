@@ -5,7 +5,7 @@ namespace Personal_TAX
     /// All values, counts and dates included, are strings. Null properties are left out when
     /// serialized, and a key missing from the JSON stays null on read.
     /// </summary>
-    public class PTAXRegistrationDetails
+    public partial class PTAXRegistrationDetails
     {
         /// <summary>
         /// Each attribute string is the JSON key, so changing one changes the exchanged format even

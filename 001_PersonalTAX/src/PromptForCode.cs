@@ -8,12 +8,10 @@ using System.Data;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Columns.FieldList;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 

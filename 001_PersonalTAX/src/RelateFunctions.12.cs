@@ -9,7 +9,6 @@ namespace Personal_TAX
     using System.Security.Principal;
 
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraPrintingLinks;
     using DevExpress.XtraPrinting;
     using System.Management;
 

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Text;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraEditors.Popup;
 using System.Security.Cryptography;
 using System.Net;
 using System.Drawing;

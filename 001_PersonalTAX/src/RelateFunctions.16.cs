@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Data;
-using Personal_TAX.Global;
 using DevExpress.Skins;
 using System.Timers;
 using System.Windows.Forms;

@@ -2,9 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
-using PT_BusinessLayer.Functions;
-using PT_BusinessLayer.HelperClasses;
-using PT_WinDataLayer.DataComponents;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -12,7 +9,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using ComboBox = System.Windows.Forms.ComboBox;
-using XmlOutput = PT_WinDataLayer.DataComponents.XmlOutput;
 
 namespace Personal_TAX
 {
@@ -664,8 +660,8 @@ namespace Personal_TAX
                     }
                     if (strType == "ComboBox")
                     {
-                        (objControl as DevExpress.XtraEditors.ComboBox).Enabled = false;
-                        objControl = objControl as DevExpress.XtraEditors.ComboBox;
+                        (objControl as ComboBox).Enabled = false;
+                        objControl = objControl as ComboBox;
                     }
                     if (strType == "CheckBox")
                     {
@@ -754,8 +750,8 @@ namespace Personal_TAX
                     }
                     if (strType == "ComboBox")
                     {
-                        (objControl as DevExpress.XtraEditors.ComboBox).Enabled = true;
-                        objControl = objControl as DevExpress.XtraEditors.ComboBox;
+                        (objControl as ComboBox).Enabled = true;
+                        objControl = objControl as ComboBox;
                     }
                     if (strType == "ComboBoxEdit")
                     {

@@ -9,7 +9,6 @@ using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using word = Microsoft.Office.Interop.Word;
 using excel = Microsoft.Office.Interop.Excel;
-using NewFederation;
 using ICSharpCode.SharpZipLib.Zip;
 using PT_WinDataLayer;
 namespace Personal_TAX

@@ -17,7 +17,6 @@ using System.Data.OleDb;
 using System.Security;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraPrinting;
-using WindowsApplication1;
 using DevExpress.XtraGrid.Columns;
 using System.Security.Cryptography;
 namespace Personal_TAX

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Printing;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
 using System.Drawing.Imaging;

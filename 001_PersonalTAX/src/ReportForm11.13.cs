@@ -1,7 +1,6 @@
 #region Using directives
 using System;
 using System.Data.OleDb;
-using PT_App;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Microsoft.IdentityModel.Tokens;

@@ -23,7 +23,7 @@ namespace Personal_TAX
         /// Returns true and starts the next numbered group header on a new page once the height
         /// reaches the usable limit or a break is forced.
         /// </summary>
-        private bool IsPageBreak(int intHeight, bool boolForceNewPage)
+        private bool IsPageBreak(int intHeight, bool boolForceNewPage = false)
         {
             bool Result = false;
 

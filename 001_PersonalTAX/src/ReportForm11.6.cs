@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using PT_BusinessLayer;
-using PT_CalculationLayer;
 using DevExpress.XtraReports.UI;
-using WinControl;
 
 namespace Personal_TAX
 {

@@ -1,6 +1,5 @@
 using System;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
 using System.Data.SqlClient;

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 using System.Drawing;
-using PersonalTAX_DXApp;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 namespace Personal_TAX

@@ -26,7 +26,7 @@ namespace Personal_TAX
         public DevExpress.XtraTreeList.Columns.TreeListColumn colBusName;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colBusID;
-        string strRegPath = Personal_TAX.BriteRel.REG_KEY;
+        string strRegPath = BriteRel.REG_KEY;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colOrganisationID;
         private System.Windows.Forms.Label txtStatus;
         private DevExpress.XtraTreeList.Columns.TreeListColumn colYear;

@@ -13,8 +13,6 @@ using DevExpress;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 
-using classPT_CheckInOut;
-using clsInOut = classPT_CheckInOut.classPT_CheckInOut;
 
 
 namespace Personal_TAX

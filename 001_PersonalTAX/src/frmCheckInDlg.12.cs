@@ -3,7 +3,6 @@ using System;
 namespace Personal_TAX {
 	using System.Windows.Forms;
 	using PT_BusinessLayer;
-	using PT_UI;
 
 	using PT_WinDataLayer;
 

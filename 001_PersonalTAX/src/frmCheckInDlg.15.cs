@@ -9,15 +9,7 @@ namespace Personal_TAX
 {
   public partial class frmCheckInDlg : frm_Master
   {
-    /// <summary>
-    /// Running total of non-empty values passed to AddIOITable. It only ever grows here, so it
-    /// covers every call made since the form was created.
-    /// </summary>
-    int attributeCount = 0;
-    /// <summary>
-    /// Must be assigned before AddIOITable receives a listed name, or the field assignment throws.
-    /// </summary>
-    clsPTaxIrishOtherIncome objIOI;
+
 
     /// <summary>
     /// Copies one named value into objIOI. Names are matched case-insensitively and must equal a

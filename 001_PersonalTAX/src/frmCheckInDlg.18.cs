@@ -1,20 +1,15 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting.Export.Pdf;
 using Microsoft.Office.Interop.Excel;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using PT_WinDataLayer.DataSet1TableAdapters;
 using System;
 using System.CodeDom;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using clsMyPfl = PT_BusinessLayer.clsMyProfile;
 
 namespace Personal_TAX
 {

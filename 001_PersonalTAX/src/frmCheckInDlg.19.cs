@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Security;
 using System.Xml.Schema;
 using DevExpress.XtraEditors;
-using DevExpress.XtraSplashScreen;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors.Repository;

@@ -6,13 +6,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 
-using PTWin.ITFilters;
 using PT_WinDataLayer;
-using PT_Win.clsWORDInterface1;
-using PTWin.ReportForm;
 
 using Microsoft.Office.Interop.Excel;
-using PT_Win.SqlQuery;
 
 
 namespace Personal_TAX

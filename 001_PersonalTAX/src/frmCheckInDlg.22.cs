@@ -10,11 +10,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 //Help
-using WindowsHelp;
 // Data Layer
 using PT_WinDataLayer;
-using PT_WinDataLayer.PTaxCommonDataTableAdapters;
-using PT_WinDataLayer.PTaxMainDataTableAdapters;
 using PT_BusinessLayer;
 using Microsoft.Office.Interop.Excel;
 using Newtonsoft.Json;

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
-using WinDataLayer;
-using PersonalTAXBusinessLayer;
 
 using System.Data.SqlClient;
-using DevExpress.Data.Filtering;
 namespace Personal_TAX
 {
     public partial class frmCheckInDlg : frm_Master

@@ -13,10 +13,8 @@ using DevExpress.XtraEditors.Controls;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 using Microsoft.Identity.Client;
-using User_Interface1;
 using System.Data.SqlClient;
 using ICSharpCode.SharpZipLib.Zip;
-using ReleaseDB;
 
 
 #endregion

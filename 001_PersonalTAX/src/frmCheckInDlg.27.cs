@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraCharts.Native;
 using Newtonsoft.Json.Linq;
 using PT_BusinessLayer;
 
@@ -14,12 +13,8 @@ namespace Personal_TAX
 {
     public partial class frmCheckInDlg : frm_Master
     {
+
         #region "Del1156"
-        /// <summary>
-        /// One count is shared by every handler below. It adds one per non-empty value across all
-        /// records, whether or not the name matches a field. Nothing here resets it.
-        /// </summary>
-        private int attributeCount;
 /// <summary>
 /// This record must be assigned before the handler below is called, or the first matching field
 /// throws NullReferenceException.

@@ -297,9 +297,9 @@ namespace Personal_TAX
                 this.AddCharParameter(cmd, "@AccountNo", dr["AccountNo"].ToString());
                 this.AddCharParameter(cmd, "@WithTax", dr["WithTax"].ToString());
                 this.AddDateParameter(cmd, "@TranDate", SetDateTimeValue(dr["TranDate"].ToString()));
-                this.AddDoubleParameter(cmd, "@Gross", SetDoubleValue(dr["Gross"].ToString()));
-                this.AddDoubleParameter(cmd, "@Tax", SetDoubleValue(dr["Tax"].ToString()));
-                this.AddDoubleParameter(cmd, "@Net", SetDoubleValue(dr["Net"].ToString()));
+                AddDoubleParameter(cmd, "@Gross", SetDoubleValue(dr["Gross"].ToString()));
+                AddDoubleParameter(cmd, "@Tax", SetDoubleValue(dr["Tax"].ToString()));
+                AddDoubleParameter(cmd, "@Net", SetDoubleValue(dr["Net"].ToString()));
                 this.AddIntParameter(cmd, "@CreatedBy", BriteRel.StaffID);
                 // CreatedBy and CreatedOn record this import, not values from the file.
                 this.AddDateParameter(cmd, "@CreatedOn", DateTime.Now);
@@ -367,9 +367,9 @@ namespace Personal_TAX
                 this.AddCharParameter(cmd, "@AccountNo", dr["AccountNo"].ToString());
                 this.AddCharParameter(cmd, "@WithTax", dr["WithTax"].ToString());
                 this.AddDateParameter(cmd, "@TranDate", SetDateTimeValue(dr["TranDate"].ToString()));
-                this.AddDoubleParameter(cmd, "@Gross", SetDoubleValue(dr["Gross"].ToString()));
-                this.AddDoubleParameter(cmd, "@Tax", SetDoubleValue(dr["Tax"].ToString()));
-                this.AddDoubleParameter(cmd, "@Net", SetDoubleValue(dr["Net"].ToString()));
+                AddDoubleParameter(cmd, "@Gross", SetDoubleValue(dr["Gross"].ToString()));
+                AddDoubleParameter(cmd, "@Tax", SetDoubleValue(dr["Tax"].ToString()));
+                AddDoubleParameter(cmd, "@Net", SetDoubleValue(dr["Net"].ToString()));
                 this.AddIntParameter(cmd, "@CreatedBy", BriteRel.StaffID);
                 this.AddDateParameter(cmd, "@CreatedOn", DateTime.Now);
                 this.AddCharParameter(cmd, "@Rate", dr["Rate"].ToString());
@@ -444,21 +444,21 @@ namespace Personal_TAX
                 this.AddIntParameter(cmd, "@TradeNo", SetIntegerValue(dr["TradeNo"].ToString()));
                 this.AddCharParameter(cmd, "@AssetType", dr["AssetType"].ToString());
                 this.AddCharParameter(cmd, "@CatType", dr["CatType"].ToString());
-                this.AddDoubleParameter(cmd, "@OpeningTWDV", SetDoubleValue(dr["OpeningTWDV"].ToString()));
-                this.AddDoubleParameter(cmd, "@Additions", SetDoubleValue(dr["Additions"].ToString()));
-                this.AddDoubleParameter(cmd, "@Disposals", SetDoubleValue(dr["Disposals"].ToString()));
-                this.AddDoubleParameter(cmd, "@Balancingallowances", SetDoubleValue(dr["Balancingallowances"].ToString()));
-                this.AddDoubleParameter(cmd, "@BalancingCharges", SetDoubleValue(dr["BalancingCharges"].ToString()));
-                this.AddDoubleParameter(cmd, "@Rate", SetDoubleValue(dr["Rate"].ToString()));
+                AddDoubleParameter(cmd, "@OpeningTWDV", SetDoubleValue(dr["OpeningTWDV"].ToString()));
+                AddDoubleParameter(cmd, "@Additions", SetDoubleValue(dr["Additions"].ToString()));
+                AddDoubleParameter(cmd, "@Disposals", SetDoubleValue(dr["Disposals"].ToString()));
+                AddDoubleParameter(cmd, "@Balancingallowances", SetDoubleValue(dr["Balancingallowances"].ToString()));
+                AddDoubleParameter(cmd, "@BalancingCharges", SetDoubleValue(dr["BalancingCharges"].ToString()));
+                AddDoubleParameter(cmd, "@Rate", SetDoubleValue(dr["Rate"].ToString()));
 
-                this.AddDoubleParameter(cmd, "@WT", SetDoubleValue(dr["WT"].ToString()));
-                this.AddDoubleParameter(cmd, "@ClosingTWDV", SetDoubleValue(dr["ClosingTWDV"].ToString()));
+                AddDoubleParameter(cmd, "@WT", SetDoubleValue(dr["WT"].ToString()));
+                AddDoubleParameter(cmd, "@ClosingTWDV", SetDoubleValue(dr["ClosingTWDV"].ToString()));
 
                 this.AddIntParameter(cmd, "@CreatedBy", BriteRel.StaffID);
                 this.AddDateParameter(cmd, "@CreatedOn", DateTime.Now);
-                this.AddDoubleParameter(cmd, "@OriginalValue", SetDoubleValue(dr["OriginalValue"].ToString()));
-                this.AddDoubleParameter(cmd, "@PercentageAddBack", SetDoubleValue(dr["PercentageAddBack"].ToString()));
-                this.AddDoubleParameter(cmd, "@PersonalUseAddback", SetDoubleValue(dr["PersonalUseAddback"].ToString()));
+                AddDoubleParameter(cmd, "@OriginalValue", SetDoubleValue(dr["OriginalValue"].ToString()));
+                AddDoubleParameter(cmd, "@PercentageAddBack", SetDoubleValue(dr["PercentageAddBack"].ToString()));
+                AddDoubleParameter(cmd, "@PersonalUseAddback", SetDoubleValue(dr["PersonalUseAddback"].ToString()));
                 this.AddCharParameter(cmd, "@AssetDescription", dr["AssetDescription"].ToString());
                 // Method is read through SetString so that a null or DBNull value becomes an empty
                 // string.
@@ -525,21 +525,21 @@ namespace Personal_TAX
                 this.AddIntParameter(cmd, "@TradeNo", SetIntegerValue(dr["TradeNo"].ToString()));
                 this.AddCharParameter(cmd, "@AssetType", dr["AssetType"].ToString());
                 this.AddCharParameter(cmd, "@CatType", dr["CatType"].ToString());
-                this.AddDoubleParameter(cmd, "@OpeningTWDV", SetDoubleValue(dr["OpeningTWDV"].ToString()));
-                this.AddDoubleParameter(cmd, "@Additions", SetDoubleValue(dr["Additions"].ToString()));
-                this.AddDoubleParameter(cmd, "@Disposals", SetDoubleValue(dr["Disposals"].ToString()));
-                this.AddDoubleParameter(cmd, "@Balancingallowances", SetDoubleValue(dr["Balancingallowances"].ToString()));
-                this.AddDoubleParameter(cmd, "@BalancingCharges", SetDoubleValue(dr["BalancingCharges"].ToString()));
-                this.AddDoubleParameter(cmd, "@Rate", SetDoubleValue(dr["Rate"].ToString()));
+                AddDoubleParameter(cmd, "@OpeningTWDV", SetDoubleValue(dr["OpeningTWDV"].ToString()));
+                AddDoubleParameter(cmd, "@Additions", SetDoubleValue(dr["Additions"].ToString()));
+                AddDoubleParameter(cmd, "@Disposals", SetDoubleValue(dr["Disposals"].ToString()));
+                AddDoubleParameter(cmd, "@Balancingallowances", SetDoubleValue(dr["Balancingallowances"].ToString()));
+                AddDoubleParameter(cmd, "@BalancingCharges", SetDoubleValue(dr["BalancingCharges"].ToString()));
+                AddDoubleParameter(cmd, "@Rate", SetDoubleValue(dr["Rate"].ToString()));
 
-                this.AddDoubleParameter(cmd, "@WT", SetDoubleValue(dr["WT"].ToString()));
-                this.AddDoubleParameter(cmd, "@ClosingTWDV", SetDoubleValue(dr["ClosingTWDV"].ToString()));
+                AddDoubleParameter(cmd, "@WT", SetDoubleValue(dr["WT"].ToString()));
+                AddDoubleParameter(cmd, "@ClosingTWDV", SetDoubleValue(dr["ClosingTWDV"].ToString()));
 
                 this.AddIntParameter(cmd, "@CreatedBy", BriteRel.StaffID);
                 this.AddDateParameter(cmd, "@CreatedOn", DateTime.Now);
-                this.AddDoubleParameter(cmd, "@OriginalValue", SetDoubleValue(dr["OriginalValue"].ToString()));
-                this.AddDoubleParameter(cmd, "@PercentageAddBack", SetDoubleValue(dr["PercentageAddBack"].ToString()));
-                this.AddDoubleParameter(cmd, "@PersonalUseAddback", SetDoubleValue(dr["PersonalUseAddback"].ToString()));
+                AddDoubleParameter(cmd, "@OriginalValue", SetDoubleValue(dr["OriginalValue"].ToString()));
+                AddDoubleParameter(cmd, "@PercentageAddBack", SetDoubleValue(dr["PercentageAddBack"].ToString()));
+                AddDoubleParameter(cmd, "@PersonalUseAddback", SetDoubleValue(dr["PersonalUseAddback"].ToString()));
                 this.AddCharParameter(cmd, "@AssetDescription", dr["AssetDescription"].ToString());
                 this.AddCharParameter(cmd, "@Method", SetString(dr["Method"]));
 

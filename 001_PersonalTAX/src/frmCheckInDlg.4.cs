@@ -12,7 +12,6 @@ using RelateOnlineRegistrationV4;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Data.SqlClient;
-using DevExpress.XtraTreeList.Data;
 using DevExpress.XtraCharts;
 
 namespace Personal_TAX

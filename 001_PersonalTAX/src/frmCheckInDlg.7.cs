@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml;
 using System.Data.SqlClient;
-using RelateFunctions;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Security.Cryptography;
 

@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using ICSharpCode.SharpZipLib.Zip;
-using PTWinDataLayer;
 namespace Personal_TAX
 {
 	public partial class frmCheckInDlg : frm_Master

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraCharts;
-using RelateOnlineRegistration;
 using Newtonsoft.Json;
 
 using PT_BusinessLayer;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Personal_TAX.Helpers;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 

@@ -13,7 +13,6 @@ using Excel = Microsoft.Office.Interop.Excel;
 using RelateOnlineRegistrationV4;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
-using Relate_Download;
 using Microsoft.IdentityModel.Tokens;
 using System.IdentityModel.Tokens.Jwt;
 using System.Security.Claims;

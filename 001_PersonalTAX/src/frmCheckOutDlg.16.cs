@@ -8,12 +8,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.Customization;
-using DevExpress.XtraGrid.Views.Layout.Frames;
-using DevExpress.XtraGrid.Views.TileView;
 using DevExpress.XtraBars;
-using DevExpress.CodeParser;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList;
 using System.Data.SqlClient;
@@ -24,7 +19,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraReports.UI;
 using System.Net.Mail;
 using PT_WinDataLayer;
-using DevExpress.XtraGrid.Scrolling;
 
 
 namespace Personal_TAX

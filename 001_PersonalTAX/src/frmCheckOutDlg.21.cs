@@ -7,14 +7,9 @@ using System.Net;
 using System.Web.Services;
 using System.Windows.Forms;
 
-using AForge;
-using AForge.Video;
 using System.Xml.Linq;
-using AForge.Video.DirectShow;
 using System.Linq.Expressions;
-using DevExpress.XtraCharts.Native;
 using ICSharpCode.SharpZipLib.Zip;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraPrinting;
 using System.Net.Http;
 using System.Net.Http.Headers;

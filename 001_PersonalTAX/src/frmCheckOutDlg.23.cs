@@ -8,14 +8,11 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using DevExpress.Utils.Win.Hook;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 
 using ICSharpCode.SharpZipLib.Zip;
-using RK_BusinessLayer;
-using RK_WinDataLayer;
 
 namespace Personal_TAX
 {

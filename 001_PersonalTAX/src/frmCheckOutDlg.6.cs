@@ -585,7 +585,7 @@ namespace Personal_TAX
 
                 // These lookups run whether or not a row exists. Their results are passed straight
                 // into the credit and other-income builders.
-                clsPTaxSinglePersonChildCredit objPTaxSinglePersonChildCredit =
+                DataTable objPTaxSinglePersonChildCredit =
                    objSinglePersonChildCreditDBL.FetchSinglePersontaxCredit(BriteRel.ClientID,
                   BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 

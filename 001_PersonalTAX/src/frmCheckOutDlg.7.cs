@@ -13,7 +13,6 @@ using DevExpress.XtraTreeList.Columns;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 using DesktopLicensing;
-using Personal_TAX.TaxBands;
 namespace Personal_TAX
 {
     public partial class frmCheckOutDlg : frm_Master

@@ -15,8 +15,6 @@ using PT_WinDataLayer;
 using DesktopLicensing;
 using Microsoft.Identity.Client;
 using Microsoft.Identity.Client.Desktop;
-using Personal_TAX.DeskTopReturn;
-using Relate.OAuth;
 
 namespace Personal_TAX
 {

@@ -48,7 +48,7 @@ namespace Personal_TAX
             // IsDataExist is compared with == 1 for single-record sections and with >= 1 for
             // multi-row sections. A single-record table returning 2 or more is treated the same as
             // empty, and the section keeps its InitDatabaseField defaults.
-            int nCapitalGains = LannodorFunctions.IsDataExist("PTaxCapitalGains", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nCapitalGains = RelateFunctions.IsDataExist("PTaxCapitalGains", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nCapitalGains == 1)
             {
                 // The fetch replaces the initialised object. When no row exists, the
@@ -56,12 +56,12 @@ namespace Personal_TAX
                 objCapitalGains = objCapitalGainsDBL.FetchCapitalGainsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
             }
             objChargeableAssets.InitDatabaseField();
-            if (LannodorFunctions.IsDataExist("PTaxChargeableAssets", BriteRel.ClientID, BriteRel.PTaxYearID) == 1)
+            if (RelateFunctions.IsDataExist("PTaxChargeableAssets", BriteRel.ClientID, BriteRel.PTaxYearID) == 1)
             {
                 objChargeableAssets = objChargeableAssetsDBL.FetchChargeableAssetsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
             }
             objChargesDeduction.InitDatabaseField();
-            int nChargesDeduction = LannodorFunctions.IsDataExist("PTaxChargesDeduction", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nChargesDeduction = RelateFunctions.IsDataExist("PTaxChargesDeduction", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nChargesDeduction == 1)
             {
                 objChargesDeduction = objChargesDeductionDBL.FetchChargesDeductionRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
@@ -70,14 +70,14 @@ namespace Personal_TAX
             objDirectorships.InitDatabaseField();
             // Directorships is tested with >= 1, unlike the sections around it, so several rows
             // still trigger the fetch.
-            if (LannodorFunctions.IsDataExist("PTaxDirectorships", BriteRel.ClientID, BriteRel.PTaxYearID) >= 1)
+            if (RelateFunctions.IsDataExist("PTaxDirectorships", BriteRel.ClientID, BriteRel.PTaxYearID) >= 1)
             {
                 objDirectorships = objDirectorshipsDBL.FetchPTaxDirectorshipsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             }
             //==========================================================================================
             objExemptIncome.InitDatabaseField();
-            int nExemptIncome = LannodorFunctions.IsDataExist("PTaxExemptIncome", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nExemptIncome = RelateFunctions.IsDataExist("PTaxExemptIncome", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nExemptIncome == 1)
             {
                 objExemptIncome = objExemptIncomeDBL.FetchExemptIncomeRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
@@ -85,7 +85,7 @@ namespace Personal_TAX
             }
             //===========================================================================================
             objForeignAccounts.InitDatabaseField();
-            int nForeignAccounts = LannodorFunctions.IsDataExist("PTaxForeignAccounts", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nForeignAccounts = RelateFunctions.IsDataExist("PTaxForeignAccounts", BriteRel.ClientID, BriteRel.PTaxYearID);
             // The table starts empty so that ForeignAccountsReturn still receives a non-null table
             // when the client has no rows.
             System.Data.DataTable dtForeignAccounts = new System.Data.DataTable();
@@ -95,7 +95,7 @@ namespace Personal_TAX
             }
             //=============================================================================================
             objForeignIncome.InitDatabaseField();
-            int nForeignIncome = LannodorFunctions.IsDataExist("PTaxForeignIncome", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nForeignIncome = RelateFunctions.IsDataExist("PTaxForeignIncome", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nForeignIncome == 1)
             {
                 objForeignIncome = objForeignIncomeDBL.FetchForeignIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
@@ -103,21 +103,21 @@ namespace Personal_TAX
             }
             //==============================================================================================
             objForeignLifePolicies.InitDatabaseField();
-            int nForeignLifePolicies = LannodorFunctions.IsDataExist("PTaxForeignLifePolicies", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nForeignLifePolicies = RelateFunctions.IsDataExist("PTaxForeignLifePolicies", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nForeignLifePolicies == 1)
             {
                 objForeignLifePolicies = objForeignLifePoliciesDBL.FetchForeignLifePoliciesRecord_2007(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
             }
             //===============================================================================================
             objIrishOtherIncome.InitDatabaseField();
-            int nIrishOtherIncome = LannodorFunctions.IsDataExist("PTaxIrishOtherIncome", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nIrishOtherIncome = RelateFunctions.IsDataExist("PTaxIrishOtherIncome", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nIrishOtherIncome == 1)
             {
                 objIrishOtherIncome = objIrishOtherIncomeDBL.FetchIrishOtherIncomeRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear, BriteRel.ConnectionString);
             }
             //================================================================================================
             objIrishRentalIncome.InitDatabaseField();
-            int nIrishRentalIncome = LannodorFunctions.IsDataExist("PTaxIrishRentalIncome", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nIrishRentalIncome = RelateFunctions.IsDataExist("PTaxIrishRentalIncome", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nIrishRentalIncome == 1)
             {
                 objIrishRentalIncome = objIrishRentalIncomeDBL.FetchIrishRentalIncomeRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
@@ -125,14 +125,14 @@ namespace Personal_TAX
             }
             //=================================================================================================
             objOffShoreFunds.InitDatabaseField();
-            int nOffShoreFunds = LannodorFunctions.IsDataExist("PTaxOffShoreFunds", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nOffShoreFunds = RelateFunctions.IsDataExist("PTaxOffShoreFunds", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nOffShoreFunds == 1)
             {
                 objOffShoreFunds = objOffShoreFundsDBL.FetchOffShoreFundsRecord_2007(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
             }
             //================================================================================================
             objOtherOffShoreFunds.InitDatabaseField();
-            int nOtherOffShoreFunds = LannodorFunctions.IsDataExist("PTaxOtherOffshoreFunds", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nOtherOffShoreFunds = RelateFunctions.IsDataExist("PTaxOtherOffshoreFunds", BriteRel.ClientID, BriteRel.PTaxYearID);
             // This table is never filled. The rows used for the return are fetched again into
             // DtOtherOffSFunds further down.
             System.Data.DataTable dtOtherOffShoreFunds = new System.Data.DataTable();
@@ -145,7 +145,7 @@ namespace Personal_TAX
             //PayeBikPension
             //=================================================================================================
             objPayeBikPensions.InitDatabaseField();
-            int nPayeBikPension = LannodorFunctions.IsDataExist("PTaxPayeBikPensions", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nPayeBikPension = RelateFunctions.IsDataExist("PTaxPayeBikPensions", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nPayeBikPension == 1)
             {
                 objPayeBikPensions = objPayeBikPensionsDBL.FetchPayeBikPensionsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
@@ -154,7 +154,7 @@ namespace Personal_TAX
             //Deferred Pmt
             //=================================================================================================
             objDeferredPayment.InitDatabaseField();
-            int nDeferredPayment = LannodorFunctions.IsDataExist("PTaxDeferredPayment2008", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nDeferredPayment = RelateFunctions.IsDataExist("PTaxDeferredPayment2008", BriteRel.ClientID, BriteRel.PTaxYearID);
             // This fetch only fills the local table. The deferred payment rows passed to the PAYE
             // builder are fetched again into DtDefPay.
             System.Data.DataTable dtDefPmt = new System.Data.DataTable();
@@ -167,7 +167,7 @@ namespace Personal_TAX
             //ElectionSection
             //=================================================================================================
             objElectionSection.InitDatabaseField();
-            int nElectionSection = LannodorFunctions.IsDataExist("PTaxElectionSection2008", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nElectionSection = RelateFunctions.IsDataExist("PTaxElectionSection2008", BriteRel.ClientID, BriteRel.PTaxYearID);
             System.Data.DataTable dtElectionSection = new System.Data.DataTable();
 
             if (nElectionSection >= 1)
@@ -178,7 +178,7 @@ namespace Personal_TAX
             //PTaxPersonalTaxCredits
             //=================================================================================================
             objPersonalTaxCredits.InitDatabaseField();
-            int nPersonalTaxCredits = LannodorFunctions.IsDataExist("PTaxPersonalTaxCredits", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nPersonalTaxCredits = RelateFunctions.IsDataExist("PTaxPersonalTaxCredits", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nPersonalTaxCredits == 1)
             {
                 objPersonalTaxCredits = objPersonalTaxCreditsDBL.FetchPersonalTaxCreditsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
@@ -188,7 +188,7 @@ namespace Personal_TAX
             //PTaxPropertyBasedIncentive
             //=================================================================================================
             objPropertyBasedIncentive.InitDatabaseField();
-            int nPropertyBasedIncentive = LannodorFunctions.IsDataExist("PTaxPropertyBasedIncentive", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nPropertyBasedIncentive = RelateFunctions.IsDataExist("PTaxPropertyBasedIncentive", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nPropertyBasedIncentive == 1)
             {
                 objPropertyBasedIncentive = objPropertyBasedIncentiveDBL.FetchPropertyBasedIncentiveRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
@@ -197,7 +197,7 @@ namespace Personal_TAX
             //PTaxRestrictionofReliefs
             //==================================================================================================
             objRestrictionofReliefs.InitDatabaseField();
-            int nRestrictionofReliefs = LannodorFunctions.IsDataExist("PTaxRestrictionofReliefs", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nRestrictionofReliefs = RelateFunctions.IsDataExist("PTaxRestrictionofReliefs", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nRestrictionofReliefs == 1)
             {
                 objRestrictionofReliefs = objRestrictionofReliefsDBL.FetchRestrictionofReliefsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
@@ -207,7 +207,7 @@ namespace Personal_TAX
             //CAPITAL Aquisitions
             //==================================================================================================
             objCapitalAcquisitions.InitDatabaseField();
-            int nCapitalAcquisitions = LannodorFunctions.IsDataExist("PTaxCapitalAcquisitions", BriteRel.ClientID, BriteRel.PTaxYearID);
+            int nCapitalAcquisitions = RelateFunctions.IsDataExist("PTaxCapitalAcquisitions", BriteRel.ClientID, BriteRel.PTaxYearID);
             if (nCapitalAcquisitions == 1)
             {
                 objCapitalAcquisitions = objCapitalAcquisitionsDBL.FetchCapitalAcquisitionsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
@@ -228,7 +228,7 @@ namespace Personal_TAX
             // Up to eight trades are fetched, numbered 1 to 8, into the eight objects in order.
             // Each one is emitted only if its tradeno matches its slot, so a trade number with no
             // stored row is skipped.
-            if (LannodorFunctions.IsDataExist("PTaxSelfEmployedIncome", BriteRel.ClientID, BriteRel.PTaxYearID) >= 1)
+            if (RelateFunctions.IsDataExist("PTaxSelfEmployedIncome", BriteRel.ClientID, BriteRel.PTaxYearID) >= 1)
             {
                 objSelfEmployedIncome = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, 1, BriteRel.TaxYear);
                 objSelfEmployedIncome1 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, 2, BriteRel.TaxYear);
@@ -245,7 +245,7 @@ namespace Personal_TAX
             // records still produce valid attribute text.
             string StrNotification = "false";
             string StrStatus = "";
-            if (LannodorFunctions.IsDataExist("PTaxRequestForShortNotice", BriteRel.ClientID, BriteRel.PTaxYearID) == 1)
+            if (RelateFunctions.IsDataExist("PTaxRequestForShortNotice", BriteRel.ClientID, BriteRel.PTaxYearID) == 1)
             {
                 objRequestForShortNotice = objRequestForShortNoticeDBL.FetchRequestForShortNoticeRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                 // Only the exact text "Yes" turns on the short notice request. "yes" or any other
@@ -262,7 +262,7 @@ namespace Personal_TAX
 
             //============================================================
             objPersonalInfo.InitDatabaseField();
-            if (LannodorFunctions.IsDataExist("PTaxPersonalInfo", BriteRel.ClientID, BriteRel.PTaxYearID) == 1)
+            if (RelateFunctions.IsDataExist("PTaxPersonalInfo", BriteRel.ClientID, BriteRel.PTaxYearID) == 1)
             {
                 objPersonalInfo = objPINFODBL.FetchPersonalDetailsRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
                 StrStatus = objPersonalInfo.highearner;
@@ -276,7 +276,7 @@ namespace Personal_TAX
             //========================================================================================
             string strbeginDate = "";
             string strendDate = "";
-            string strSchemaYear = LannodorFunctions.GetCurrentPTAXYear(BriteRel.ClientID, BriteRel.PTaxYearID);
+            string strSchemaYear = RelateFunctions.GetCurrentPTAXYear(BriteRel.ClientID, BriteRel.PTaxYearID);
             // Characters 9 to 12 of the trimmed year description are taken as the four-digit year.
             // A description shorter than 13 characters throws here, before the try block, so the
             // exception reaches the caller instead of being swallowed below.
@@ -290,14 +290,14 @@ namespace Personal_TAX
             {
                 // The product attribute is derived from the version text, for example "Version 5
                 // Build 12" becomes "Lannodor PT 5.12".
-                string strProduct = LannodorFunctions.DriveVersionInfo();
+                string strProduct = RelateFunctions.DriveVersionInfo();
                 strProduct = strProduct.Replace("Version ", "");
                 strProduct = strProduct.Replace(" Build ", ".");
                 strProduct = "Lannodor PT " + strProduct;
                 
 
                 // NEW: use configured URL from PTaxSettings (ROSServer field)
-                string _rosSchemaBaseUrl = LannodorFunctions.GetStringFieldValue("PTaxSettings", "ROSServer", "");
+                string _rosSchemaBaseUrl = RelateFunctions.GetStringFieldValue("PTaxSettings", "ROSServer", "");
                 // An empty or blank ROSServer setting falls back to the live service address.
                 if (string.IsNullOrWhiteSpace(_rosSchemaBaseUrl))
                     _rosSchemaBaseUrl = "https://www.ros.ie/service"; // LIVE default
@@ -607,13 +607,13 @@ namespace Personal_TAX
                     string strDetailsourcedtrself = objForeignIncome.detailsourcedtrself.Trim();
                     if (strDetailsourcedtrself == null)
                         strDetailsourcedtrself = "";
-                    strDetailsourcedtrself = LannodorFunctions.ChangeText(strDetailsourcedtrself.Trim());
+                    strDetailsourcedtrself = RelateFunctions.ChangeText(strDetailsourcedtrself.Trim());
                     if (strDetailsourcedtrself != "")
                         strForeign = strForeign + " detailsourcedtrself=\"" + strDetailsourcedtrself + "\"";
                     string strDetailsourcedtrspouse = objForeignIncome.detailsourcedtrspouse.Trim();
                     if (strDetailsourcedtrspouse == null)
                         strDetailsourcedtrspouse = "";
-                    strDetailsourcedtrspouse = LannodorFunctions.ChangeText(strDetailsourcedtrspouse.Trim());
+                    strDetailsourcedtrspouse = RelateFunctions.ChangeText(strDetailsourcedtrspouse.Trim());
                     if (strDetailsourcedtrspouse != "")
                         strForeign = strForeign + " detailsourcedtrspouse=\"" + strDetailsourcedtrspouse + "\"/>";
                     else
@@ -633,7 +633,7 @@ namespace Personal_TAX
                     string strDetailsourcedtrself = objForeignIncome.detailsourcedtrself.Trim();
                     if (strDetailsourcedtrself == null)
                         strDetailsourcedtrself = "";
-                    strDetailsourcedtrself = LannodorFunctions.ChangeText(strDetailsourcedtrself.Trim());
+                    strDetailsourcedtrself = RelateFunctions.ChangeText(strDetailsourcedtrself.Trim());
                     if (strDetailsourcedtrself != "")
                         strForeign = strForeign + " detailsourcedtrself=\"" + strDetailsourcedtrself + "\"/>";
                     else

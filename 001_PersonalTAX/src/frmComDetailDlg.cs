@@ -605,7 +605,7 @@ namespace Personal_TAX
 
             if (!rxEmail.Match(emailAddress).Success)
             {
-                Personal_TAX.RelateMessage.MsgInformation("Invalid Email Address");
+                RelateMessage.MsgInformation("Invalid Email Address");
                 // A rejected address also clears the website, and focus returns to the e-mail box
                 // so the user corrects it before moving on.
                 txt_Web.Text = "";
@@ -632,7 +632,7 @@ namespace Personal_TAX
 
             if (!rxEmail.Match(emailAddress).Success)
             {
-                Personal_TAX.RelateMessage.MsgInformation("Invalid Email Address");
+                RelateMessage.MsgInformation("Invalid Email Address");
                 // An invalid second address clears the website even if it came from the first
                 // address.
                 txt_Web.Text = "";

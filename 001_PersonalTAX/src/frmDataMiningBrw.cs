@@ -9,7 +9,6 @@ using DevExpress.XtraTreeList;
 using Excel = Microsoft.Office.Interop.Excel;
 using Word = Microsoft.Office.Interop.Word;
 using PT_BusinessLayer;
-using commonfunctions;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Columns;

@@ -12,7 +12,7 @@ using System.Security.Cryptography;
 
 namespace Personal_TAX
 {
-    public partial class frmEmailSettingsDlg : PersonalTAX.frm_Master
+    public partial class frmEmailSettingsDlg : frm_Master
     {
         #region Declarations
 
@@ -882,7 +882,7 @@ namespace Personal_TAX
                 }
                 else if (!result.Passed.Tested)
                 {
-                    decimal credit = RelateFunctions.CheckRemainingCredits();
+                    double credit = RelateFunctions.CheckRemainingCredits();
                     if (credit == 0)
                     {
                         RelateMessage.MsgInformation("E-Signing Registration is required.");
@@ -972,7 +972,7 @@ namespace Personal_TAX
                 }
                 else if (!result.Passed.Tested)
                 {
-                    decimal credit = RelateFunctions.CheckRemainingCredits();
+                    double credit = RelateFunctions.CheckRemainingCredits();
                     if (credit == 0)
                     {
                         RelateMessage.MsgInformation($"E-Signing Registration is required.");

@@ -1,26 +1,12 @@
 using System;
 using System.Windows.Forms;
 using PT_BusinessLayer;
-using BusinessAccess;
-using DynamicXml;
 
 namespace Personal_TAX
 {
     public partial class frmImportBrw : frm_Master
     {
 
-        /// <summary>
-        /// Counts every non-empty value passed to addSEMPITable, whether or not its field name is
-        /// recognised. addSEMPITable only ever increments it.
-        /// </summary>
-        int attributeCount;
-
-        /// <summary>
-        /// This is the record filled by addSEMPITable. It must be assigned before a recognised
-        /// field name is passed, or the assignment throws NullReferenceException. Values for
-        /// unrecognised names never touch it.
-        /// </summary>
-        clsPTaxSelfEmployedIncome objSEMPI;
 
         /// <summary>
         /// Copies one imported field onto objSEMPI. Names are matched ignoring case but otherwise

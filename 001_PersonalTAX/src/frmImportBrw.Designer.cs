@@ -646,7 +646,7 @@ namespace Personal_TAX
                                                 {
                                                     attr2.Value = "";
                                                 }
-                                                AddEmploymentTable(attr2.Name, attr2.Value);
+                                                AddEmploymentTable(attr2.Name, attr2.Value, 0);
                                             }
                                             objPTaxEmployment.ClientID = BriteRel.ClientID;
                                             objPTaxEmployment.PTaxYearID = BriteRel.PTaxYearID;
@@ -880,7 +880,7 @@ namespace Personal_TAX
                                                         {
                                                             attr2.Value = "";
                                                         }
-                                                        AddELCSTable(attr2.Name, attr2.Value);
+                                                        AddELCSTable(attr2.Name, attr2.Value, 0);
                                                     }
                                                     objELCS.ClientID = BriteRel.ClientID;
                                                     objELCS.PTaxYearID = BriteRel.PTaxYearID;
@@ -911,7 +911,7 @@ namespace Personal_TAX
                                                                 {
                                                                     attr3.Value = "";
                                                                 }
-                                                                AddForeignEarningDeductionTable(attr3.Name, attr3.Value);
+                                                                AddForeignEarningDeductionTable(attr3.Name, attr3.Value, 0);
                                                             }
                                                             objForeignCountry.ClientID = BriteRel.ClientID;
                                                             objForeignCountry.PTaxYearID = BriteRel.PTaxYearID;
@@ -967,7 +967,7 @@ namespace Personal_TAX
                                                 {
                                                     attr2.Value = "";
                                                 }
-                                                AddDEFPTable(attr2.Name, attr2.Value);
+                                                AddDEFPTable(attr2.Name, attr2.Value, 0);
                                             }
                                             objDP.ClientID = BriteRel.ClientID;
                                             objDP.PTaxYearID = BriteRel.PTaxYearID;
@@ -994,7 +994,7 @@ namespace Personal_TAX
                                                         {
                                                             attr2.Value = "";
                                                         }
-                                                        AddForeignEarningDeductionTable(attr2.Name, attr2.Value);
+                                                        AddForeignEarningDeductionTable(attr2.Name, attr2.Value, 0);
                                                     }
                                                     objForeignCountry.ClientID = BriteRel.ClientID;
                                                     objForeignCountry.PTaxYearID = BriteRel.PTaxYearID;
@@ -1024,7 +1024,7 @@ namespace Personal_TAX
                                                         {
                                                             attr2.Value = "";
                                                         }
-                                                        AddWeek53EmploymentTable(attr2.Name, attr2.Value);
+                                                        AddWeek53EmploymentTable(attr2.Name, attr2.Value, 0);
                                                     }
                                                     objPTaxWeek53Employment.ClientID = BriteRel.ClientID;
                                                     objPTaxWeek53Employment.PTaxYearID = BriteRel.PTaxYearID;
@@ -1048,7 +1048,7 @@ namespace Personal_TAX
                                                 {
                                                     attr2.Value = "";
                                                 }
-                                                AddELCSTable(attr2.Name, attr2.Value);
+                                                AddELCSTable(attr2.Name, attr2.Value, 0);
                                             }
                                             objELCS.ClientID = BriteRel.ClientID;
                                             objELCS.PTaxYearID = BriteRel.PTaxYearID;
@@ -1321,7 +1321,7 @@ namespace Personal_TAX
                                                     {
                                                         attr3.Value = "";
                                                     }
-                                                    AddRealEstateFunds(attr3.Name, attr3.Value);
+                                                    AddRealEstateFunds(attr3.Name, attr3.Value, 0);
                                                 }
                                                 objRealEstateFunds.ClientID = BriteRel.ClientID;
                                                 objRealEstateFunds.PTaxYearID = BriteRel.PTaxYearID;
@@ -2050,7 +2050,7 @@ namespace Personal_TAX
                                                 {
                                                     attr2.Value = "";
                                                 }
-                                                AddConnectedPersonToLoss(attr2.Name, attr2.Value);
+                                                AddConnectedPersonToLoss(attr2.Name, attr2.Value, 0);
                                             }
                                             objConnectedPerson.ClientID = BriteRel.ClientID;
                                             objConnectedPerson.PTaxYearID = BriteRel.PTaxYearID;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Xml;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Personal_TAX.PrintForms;
 namespace Personal_TAX
 {
 	public partial class frmImportBrw : Personal_TAX.frm_Master

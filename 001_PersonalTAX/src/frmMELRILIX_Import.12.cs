@@ -9,13 +9,10 @@ using System.Data.SqlClient;
 
 namespace Personal_TAX
 {
-    public class frmMELRILIX_Import : frm_Master
+    public partial class frmMELRILIX_Import : frm_Master
     {
-        #region Private Variables
 
-        private int intPTAXClientID;
-        private int intPTAXYearID;
-        private string strMELRILIXConnection;
+        #region Private Variables
 
         #endregion Private Variables
 

@@ -24,7 +24,7 @@ using PT_WinDataLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmMELRILIX_Import : PT_WinForms.frm_Master
+    public partial class frmMELRILIX_Import : frm_Master
     {
         /// <summary>
         /// Copies capital gains relief figures for one client and tax year from the Access source

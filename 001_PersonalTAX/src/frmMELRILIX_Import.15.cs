@@ -468,7 +468,7 @@ namespace Personal_TAX
                                 // The schedule line is written before the foreign income command
                                 // runs. If that command later fails, the schedule line stays in
                                 // place. Only self rows get a schedule line; spouse rows do not.
-                                InsertPTAXDividendSchedule(SetString(drOther["Description"]), "CANADA", SetDoubleValue(drOther["Gross"].ToString()), 0.0, "", SetDoubleValue(drOther["Tax"].ToString()));
+                                InsertPTAXDividendSchedule(SetString(drOther["Description"]), "CANADA", SetDoubleValue(drOther["Gross"].ToString()), 0, "", SetDoubleValue(drOther["Tax"].ToString()));
                             }
                             else
                             {
@@ -538,7 +538,7 @@ namespace Personal_TAX
                                 // The schedule line gets the full Gross and Tax whichever column
                                 // the gross went to above. It uses "CANADA" as the country, not
                                 // the row's Country field.
-                                InsertPTAXDividendSchedule(SetString(drOther["Description"]), "CANADA", SetDoubleValue(drOther["Gross"].ToString()), 0.0, "", SetDoubleValue(drOther["Tax"].ToString()));
+                                InsertPTAXDividendSchedule(SetString(drOther["Description"]), "CANADA", SetDoubleValue(drOther["Gross"].ToString()), 0, "", SetDoubleValue(drOther["Tax"].ToString()));
                             }
                             else
                             {
@@ -564,7 +564,7 @@ namespace Personal_TAX
                                 AddDblParameter(PTAXCommand, "@subusdividendsself", SetDoubleValue(drOther["Gross"].ToString()));
                                 // US dividend schedule lines are tagged "US", not with the row's
                                 // Country value.
-                                InsertPTAXDividendSchedule(SetString(drOther["Description"]), "US", SetDoubleValue(drOther["Gross"].ToString()), 0.0, "", SetDoubleValue(drOther["Tax"].ToString()));
+                                InsertPTAXDividendSchedule(SetString(drOther["Description"]), "US", SetDoubleValue(drOther["Gross"].ToString()), 0, "", SetDoubleValue(drOther["Tax"].ToString()));
                                 AddDblParameter(PTAXCommand, "@irishtaxdedencashself", SetDoubleValue(drOther["Tax"].ToString()));
                             }
                             else

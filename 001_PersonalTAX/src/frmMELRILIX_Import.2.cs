@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 
-using RelateFunctions = PT_BusinessLayer.RelateFunctions;
-using BriteRel = PT_BusinessLayer.BriteRel;
-using RelateMessage = PT_BusinessLayer.RelateMessage;
 
 namespace Personal_TAX
 {

@@ -2,12 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using ns1;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Net.Mail;
 using DevExpress.XtraEditors;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid;
@@ -32,19 +30,9 @@ namespace Personal_TAX
 	/// into PTaxChargesDeduction. Each import method reads source rows first, then writes them one
 	/// at a time.
 	/// </summary>
-	public class frmMELRILIX_Import : frm_Master
+	public partial class frmMELRILIX_Import : frm_Master
 	{
-        /// <summary>
-        /// Target client key. Rows are written only when this and intPTAXYearID are both greater
-        /// than zero; otherwise the source rows are read and then ignored.
-        /// </summary>
-        private int intPTAXClientID;
-        private int intPTAXYearID;
-        /// <summary>
-        /// Path to the source database file. It is placed directly after "Data Source=" in the Jet
-        /// connection string.
-        /// </summary>
-        private string strMELRILIXConnection;
+
 
         /// <summary>
         /// Copies loan rows into the home loan interest columns. SelfOrSpouse 0 fills the taxpayer

@@ -8,7 +8,7 @@ namespace Personal_TAX {
     /// Form that pulls client data from an Access practice database into the PTax SQL Server
     /// tables. This part imports specified reliefs and losses for one client and one year.
     /// </summary>
-    public class frmMELRILIX_Import : frm_Master {
+    public partial class frmMELRILIX_Import : frm_Master {
 
         // Support Function to Import MELRILIX PTax Data from Access 
         // This method imports PTax specific data from the MELRILIX for a specific client for a specific tax year.

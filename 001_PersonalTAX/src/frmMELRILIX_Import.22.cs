@@ -66,7 +66,7 @@ namespace Personal_TAX
                         // belong to the same person. Starting intTypeOfInvest at -1 keeps the
                         // first row at 0. For a SelfOrSpouse sequence 0, 0, 1, 1, 0 the incidences
                         // passed are 0, 1, 1, 2, 2.
-                        if (intTypeOfInvest == this.SetIntegerValue(dr["SelfOrSpouse"]))
+                        if (intTypeOfInvest == SetIntegerValue(dr["SelfOrSpouse"]))
                         {
                             intIncidence++;
                         }

@@ -71,7 +71,7 @@ namespace Personal_TAX
                     {
                         // SelfOrSpouse 0 means the client; any other value is treated as the
                         // spouse.
-                        if (this.SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
+                        if (SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
                         {
                             strSQLInsert = " Update PTaxPersonalInfo set dirself=@dirself, medcardself=@medcardself, prsiself=@prsiself, prsiexemptreasonself=@prsiexemptreasonself, exempthealthcontrself=@exempthealthcontrself, ";
                             strSQLInsert = strSQLInsert + " farmerself=@farmerself, citizenself=@citizenself, domicileself=@domicileself, nonresident=@nonresident, eucitizen=@eucitizen, claimmarriedtaxcredit=@claimmarriedtaxcredit, ";
@@ -88,7 +88,7 @@ namespace Personal_TAX
                     {
                         // The insert path fills only one person's columns. Any column not in the
                         // list gets its database default.
-                        if (this.SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
+                        if (SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
                         {
                         
                             strSQLInsert = " Insert into PTaxPersonalInfo (ClientID,PTAxYearID,dirself, medcardself, prsiself, prsiexemptreasonself, exempthealthcontrself, ";
@@ -115,7 +115,7 @@ namespace Personal_TAX
                     this.AddIntParameter(oCommand, "@PTaxYearID", intPTAXYearID);
                     // Boolean source fields are compared by their text, "TRUE" in any letter case.
                     // Anything else is stored as "No", including null, empty or "-1".
-                    if (this.SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
+                    if (SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
                     {
                         if (this.SetString(oRowIn["Director"]).ToUpper() == "TRUE")
                         {
@@ -240,7 +240,7 @@ namespace Personal_TAX
                         strTx = strTx.Replace("\0", "");
                         strTx = strTx.Trim();
                         this.AddCharParameter(oCommand, "@healthexemptreasonself", strTx);
-                        this.AddIntParameter(oCommand, "@nonrescountry", this.SetIntegerValue(oRowIn["CountryOfResidenceCode"]));
+                        this.AddIntParameter(oCommand, "@nonrescountry", SetIntegerValue(oRowIn["CountryOfResidenceCode"]));
                         // TaxID is passed through unchanged, with no null removal and no trimming.
                         this.AddCharParameter(oCommand, "@nonrestaxreg", this.SetString(oRowIn["TaxID"]));
                         // The 100-character test uses the trimmed text, but the first 99
@@ -369,7 +369,7 @@ namespace Personal_TAX
                         }
                         strTx = strTx.Trim();
                         this.AddCharParameter(oCommand, "@healthexemptreasonspouse", strTx);
-                        this.AddIntParameter(oCommand, "@nonrescountryspouse", this.SetIntegerValue(oRowIn["CountryOfResidenceCode"]));
+                        this.AddIntParameter(oCommand, "@nonrescountryspouse", SetIntegerValue(oRowIn["CountryOfResidenceCode"]));
                         this.AddCharParameter(oCommand, "@nonrestaxregspouse", this.SetString(oRowIn["TaxID"]));
                         if (this.SetString(oRowIn["AddressAboveCountry"]).Trim().Length > 100)
                         {
@@ -390,7 +390,7 @@ namespace Personal_TAX
                     // row updates it.
                     if (RelateFunctions.GetRecordCount("PTaxCapitalAcquisitions", "where clientid= " + intPTAXClientID.ToString() + " and ptaxyearid=" + intPTAXYearID.ToString()) > 0)
                     {
-                        if (this.SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
+                        if (SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
                         {
                             strSQLInsert = "Update PTaxCapitalAcquisitions Set giftinheritanceself=@giftinheritanceself ";
                             strSQLInsert = strSQLInsert + "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
@@ -403,7 +403,7 @@ namespace Personal_TAX
                     }
                     else
                     {
-                        if (this.SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
+                        if (SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
                         {
                             strSQLInsert = "Insert into PTaxCapitalAcquisitions(ClientID, PTaxYearID, giftinheritanceself) ";
                             strSQLInsert = strSQLInsert + "Values(@ClientID, @PTaxYearID, @giftinheritanceself) SELECT @@IDENTITY AS ID";
@@ -419,7 +419,7 @@ namespace Personal_TAX
                     oCommand.Parameters.Clear();
                     oCommand.CommandText = strSQLInsert;
 
-                    if (this.SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
+                    if (SetIntegerValue(oRowIn["SelfOrSpouse"]) == 0)
                     {
                         this.AddIntParameter(oCommand, "@ClientID", intPTAXClientID);
 

@@ -10,11 +10,8 @@ using System.Data.OleDb;
 using System.Data.Odbc;
 using System.Management;
 using Microsoft.Win32;
-using S22Relate;
 
 
-using Personal_TAX.Class_Files;
-using Relate_Administrator_Code;
 using System.Net.Mail;
 using DevExpress.XtraGrid.Columns;
 

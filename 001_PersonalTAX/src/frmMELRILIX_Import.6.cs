@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraSplashScreen;
 using Newtonsoft.Json;
 using System;
 using System.Data;

@@ -9,15 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 
 using PT_BusinessLayer;
-using PT_BusinessLayer.DataMiningClass;
-using PT_BusinessLayer.PT_DBDataSetTableAdapters;
-using RippleHelper;
-using PolicyTier = PT_BusinessLayer.DataMiningClass.PolicyTier;
-using RelateChat;
-using RelateHelper;
-using RelateProLicensing;
-using RelateSharedDataLayer;
-using PT_Messenger;
 using DevExpress.XtraEditors;
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json.Linq;

@@ -13,13 +13,12 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using Microsoft.Win32;
-using rtaoltemplateIE;
 namespace Personal_TAX
 {
 	/// <summary>
 	/// Summary description for frmMain.
 	/// </summary>
-	public partial class frmMain : PT_WinDataLayer.Templates.frm_Master
+	public partial class frmMain : frm_Master
 	{		
 		/// <summary>
 		/// Form Name 		: frmMain

@@ -8,10 +8,8 @@ using DevExpress.XtraNavBar;
 using System.Data;
 using System.Data.SqlClient;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraTreeList;
 using System.Security.Principal;
-using Personal_TAX.Authentication;
 
 namespace Personal_TAX
 { 

@@ -6,10 +6,6 @@ using PT_WinDataLayer;
 using PT_BusinessLayer;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid;
-using RelateStartUp;
-using Interop.Excel;
-using RegHelper;
-using BaseAppCommon.Models;
 
 namespace Personal_TAX
 {

@@ -7,7 +7,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
 using RelateOnlineRegistrationV4;
 
 using PT_WinDataLayer;
@@ -18,7 +17,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraEditors;
 #endregion
 

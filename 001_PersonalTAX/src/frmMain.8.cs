@@ -1,6 +1,5 @@
 namespace Personal_TAX
 {
-	using DevExpress.Data.Mask;
 	using DevExpress.LookAndFeel;
 	using DevExpress.Utils;
 	using DevExpress.XtraBars;

@@ -16,11 +16,8 @@ using DevExpress.XtraGrid.Columns;
 using System.Management;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraTreeList.ViewInfo;
 using System.Diagnostics.Eventing.Reader;
-using DevExpress.XtraEditors.ButtonPanel;
 using System.Security.Cryptography;
 using System.Reflection;
 using DevExpress.XtraTreeList.Columns;
@@ -421,7 +418,7 @@ namespace Personal_TAX {
 						else {
 							BriteRel.CheckOutStatus ="No";
 						}
-						BriteRel.strThemeSkinName = this.objLookAndFeel.LookAndFeel.SkinName;
+						BriteRel.strThemeSkinName = objLookAndFeel.LookAndFeel.SkinName;
 						// The client's password prompt must succeed before the payment browse
 						// opens.
 						if ( RelateFunctions.GetValidPassword( "Client", lngClientID, "open Client" ) ) {

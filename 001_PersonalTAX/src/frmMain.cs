@@ -7,8 +7,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Microsoft.Win32;      // For using Registry
-using Relate_Library;
-using Relate_BusLib;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;

@@ -400,7 +400,7 @@ namespace Personal_TAX
 
         }
 
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double IntValue = 0;
             try

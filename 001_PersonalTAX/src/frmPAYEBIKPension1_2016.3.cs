@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Relate;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
@@ -25,8 +24,6 @@ using DevExpress.XtraEditors.ImageResizer;
 using DevExpress.XtraEditors.ButtonPanel.ViewInfo;
 using DevExpress.XtraEditors.Alerter;
 
-using Report;
-using FENVERIO_Infotech;
 
 namespace Personal_TAX
 {

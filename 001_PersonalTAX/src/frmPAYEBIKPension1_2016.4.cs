@@ -7,7 +7,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
 using Microsoft.Identity.Client;
 using PT_WinDataLayer;
-using PT_WinDataLayer.NewDBDataSetTableAdapters;
 
 namespace Personal_TAX
 {
@@ -377,7 +376,7 @@ namespace Personal_TAX
         /// Any value that cannot be converted gives 0. Null gives 0 and so does "abc". A double is
         /// rounded to the nearest integer, with halves going to even, so 2.5 becomes 2.
         /// </summary>
-        private static int SetIntegerValue(Object Val)
+        private int SetIntegerValue(Object Val)
         {
             int Value = 0;
 

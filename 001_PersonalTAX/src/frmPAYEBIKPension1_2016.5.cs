@@ -9,8 +9,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrinting.Native;
-using PT_BusinessLayer.SASBLL;
-using PT_WinDataLayer.SASxsd;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
 
 namespace Personal_TAX
 {

@@ -1,6 +1,6 @@
 namespace Personal_TAX
 {
-    using BusinessLogicLayer;
+    using PT_BusinessLayer;
     using DevExpress.LookAndFeel;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;

@@ -525,7 +525,7 @@ namespace Personal_TAX
             objPayeBikPensions2010.s825cIndicatorSpouseYes = "";
             objPayeBikPensions2010.s825cIndicatorSpouseNo = "";
         }
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double D = 0;
             try

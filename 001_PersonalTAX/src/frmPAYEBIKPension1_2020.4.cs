@@ -600,7 +600,7 @@ namespace Personal_TAX
         /// Returns 0 for anything that cannot be converted. Null gives 0, "abc" gives 0, the string
         /// "3.6" gives 0 because it throws, and the double 3.6 gives 4.
         /// </summary>
-        private static int SetIntegerValue(object Val)
+        private int SetIntegerValue(object Val)
         {
             int functionReturnValue = 0;
             try

@@ -4,8 +4,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using RelateDesktopApp.Classes.Desktop;
-using RelateDesktopApp.Classes;
 using System.Linq;
 namespace Personal_TAX
 {

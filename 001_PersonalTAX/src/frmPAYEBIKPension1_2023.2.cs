@@ -13,7 +13,6 @@ using PT_WinDataLayer;
 using System.Xml.Serialization;
 using DesktopLicensing;
 using DevExpress.XtraBars;
-using Personal_Tax.Common;
 namespace Personal_TAX
 {
     // ---------------------------------------------------
@@ -653,7 +652,7 @@ namespace Personal_TAX
 
 
         #region "Function Convert"
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double DoubleValue = 0;
             try

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
-using WinDataAccessLayer;
+using PT_WinDataLayer;
 using PT_BusinessLayer;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;

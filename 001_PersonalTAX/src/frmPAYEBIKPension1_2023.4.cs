@@ -507,7 +507,7 @@ namespace Personal_TAX
 		/// Any value that does not convert, including null and DBNull, gives 0. Text such as
 		/// "1,200" fails Convert.ToInt32 and also gives 0.
 		/// </summary>
-		private static int SetIntegerValue(object Val)
+		private int SetIntegerValue(object Val)
 		{
 			int result = 0;
 			try

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using Personal_TAX.Properties;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -7,7 +7,6 @@ namespace Personal_TAX
 {
 	public partial class frmPTaxDetails : frm_Master
 	{
-        private static DevExpress.LookAndFeel.DefaultLookAndFeel objLookAndFeel1;
 
         /// <summary>
         /// Each theme method sets the global look-and-feel through the shared static

@@ -180,7 +180,7 @@ namespace Personal_TAX
             }
 
             // Assigned only when a personal-info record exists.
-            int intHighEarner;
+            string intHighEarner;
             //2***********personal***************************************
             objPersonalInfo.InitDatabaseField();
             if(RelateFunctions.IsDataExist("PTaxPersonalInfo", BriteRel.ClientID, BriteRel.PTaxYearID) >= 1)

@@ -68,7 +68,7 @@ namespace Personal_TAX
             PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncomeDBL7_inst = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();
             PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncomeDBL8_inst = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();
             PT_BusinessLayer.clsPTaxDeferredPayment objDeferredPayment = new PT_BusinessLayer.clsPTaxDeferredPayment();
-            PT_BusinessLayer.clsPTaxElectionSection objElectionSectionDBL = new PT_BusinessLayer.clsPTaxElectionSection();
+            PT_BusinessLayer.clsPTaxElectionSection objElectionSectionDBL_inst = new PT_BusinessLayer.clsPTaxElectionSection();
             PT_BusinessLayer.clsPTaxCapitalAcquisitions objCapitalAcquisitionsDBL_inst = new PT_BusinessLayer.clsPTaxCapitalAcquisitions();
             PT_BusinessLayer.clsPTaxPersonalInfo objPINFODBL_inst = new PT_BusinessLayer.clsPTaxPersonalInfo();
             // Each section object is initialised to defaults before any conditional fetch. That
@@ -170,7 +170,7 @@ namespace Personal_TAX
                 dtbl_DeferredPayment = objDeferredPaymentDBL.FetchDeferredPaymentRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
             }
 
-            objElectionSectionDBL.InitDatabaseField();
+            objElectionSectionDBL_inst.InitDatabaseField();
             int intExistNew1 = RelateFunctions.IsDataExist("PTaxElectionSection2008", BriteRel.ClientID, BriteRel.PTaxYearID);
             DataTable dtbl_ElectionSection = new DataTable();
             if (intExistNew1 >= 1)

@@ -270,7 +270,7 @@ namespace Personal_TAX
 				// emit an empty element when there is no data instead of being left out.
 				strXMLGenerate = strXMLGenerate + "<Form11 xmlns=\"http://www.ros.ie/schemas/form11/v14/\"  periodstart=\"" + periodStart + "\" periodend=\"" + periodEnd + "\" currency=\"E\"  product=\"" + productName + "\" formversion=\"14\" language=\"E\">";
 				string personalXml = "";
-				personalXml = ((strFrom == "Calculate") ? clsPTaxPersonalInfo.PersonalInfoReturn1(calculation: true, BriteRel.TaxYear, objResedentCountryDBL.FetchPTaxResedentCountryAll(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear)) : clsPTaxPersonalInfo.PersonalInfoReturn1(BriteRel.TaxYear, objResedentCountryDBL.FetchPTaxResedentCountryAll(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear)));
+				personalXml = ((strFrom == "Calculate") ? clsPTaxPersonalInfo.PersonalInfoReturn1(boolcalculate: true, BriteRel.TaxYear, objResedentCountryDBL.FetchPTaxResedentCountryAll(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear)) : clsPTaxPersonalInfo.PersonalInfoReturn1(BriteRel.TaxYear, objResedentCountryDBL.FetchPTaxResedentCountryAll(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear)));
 				// Ampersands returned by the section builders are escaped before they are
 				// embedded. Any ampersand already written as an entity would be escaped a second
 				// time.
@@ -718,7 +718,7 @@ namespace Personal_TAX
 				// Both the "Calculate" and "Form11" modes use the calculation variant. Any other
 				// mode, such as "Submit", uses the plain one. The unescaped-then-escaped result is
 				// also the text searched for at line 844.
-				selfAssessmentXml = ((!(strFrom == "Calculate") && !(strFrom == "Form11")) ? clsPTaxSelfAssessment.SelfAssessmentReturn(BriteRel.TaxYear, taxpayerstatus) : clsPTaxSelfAssessment.SelfAssessmentReturn(calculation: true, BriteRel.TaxYear, taxpayerstatus));
+				selfAssessmentXml = ((!(strFrom == "Calculate") && !(strFrom == "Form11")) ? clsPTaxSelfAssessment.SelfAssessmentReturn(BriteRel.TaxYear, taxpayerstatus) : clsPTaxSelfAssessment.SelfAssessmentReturn(boolCalculate: true, BriteRel.TaxYear, taxpayerstatus));
 				selfAssessmentXml = selfAssessmentXml.Replace("&", "&amp;");
 				strXMLGenerate += selfAssessmentXml;
 				// The CGT self assessment follows the income tax self assessment and is appended

@@ -1346,7 +1346,7 @@ namespace Personal_TAX
                             return false;
                         }
 
-                        frmReportPreview objPrev = new frmReportPreview(frm_Master.strSkinName);
+                        frmReportPreview objPrev = new frmReportPreview(strSkinName);
                         objPrev.printControl1.PrintingSystem = objReport.PrintingSystem;
                         objReport.ShowPreviewMarginLines = false;
                         objReport.CreateDocument();
@@ -1367,7 +1367,7 @@ namespace Personal_TAX
                     // Any other error response is shown as the validation-error report built from
                     // the raw response text, and the method returns false.
                     ValidationError objValidationError = new ValidationError(strResponse);
-                    frmReportPreview objPrev2 = new frmReportPreview(frm_Master.strSkinName);
+                    frmReportPreview objPrev2 = new frmReportPreview(strSkinName);
                     objPrev2.printControl1.PrintingSystem = objValidationError.PrintingSystem;
                     objValidationError.ShowPreviewMarginLines = false;
                     objValidationError.CreateDocument();
@@ -1421,7 +1421,7 @@ namespace Personal_TAX
                     return false;
                 }
 
-                frmReportPreview objPrev1 = new frmReportPreview(frm_Master.strSkinName);
+                frmReportPreview objPrev1 = new frmReportPreview(strSkinName);
                 objPrev1.printControl1.PrintingSystem = objReport1.PrintingSystem;
                 objReport1.ShowPreviewMarginLines = false;
                 objReport1.CreateDocument();

@@ -322,7 +322,7 @@ namespace Personal_TAX
 					DataTable dtr_ResdCountry = objResedentCountryDBL.FetchPTaxResedentCountryAll(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
 					DataTable dtr_MandDisclosure = objMandatoryDisclosureDBL.FetchPTaxMandatoryDisclosureAll(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 					DataTable dtr_MandatoryDisclosure = objMandatoryDisclosure2DBL.FetchPTaxMandatoryDisclosure2All(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-					text9 = objPTaxPersonalInfo.PersonalInfoReturn1(blnNewXML: true, BriteRel.TaxYear, dtr_ResdCountry, dtr_MandDisclosure, dtr_MandatoryDisclosure);
+					text9 = objPTaxPersonalInfo.PersonalInfoReturn1(boolcalculate: true, BriteRel.TaxYear, dtr_ResdCountry, dtr_MandDisclosure, dtr_MandatoryDisclosure);
 				}
 				else
 				{
@@ -951,7 +951,7 @@ namespace Personal_TAX
 				string text33 = "";
 				// Both "Calculate" and "Form11" use the new-layout self-assessment. text33 is kept
 				// so the service's version can replace it later at line 1017.
-				text33 = ((!(strFrom == "Calculate") && !(strFrom == "Form11")) ? objSelfAssessment.SelfAssessmentReturn(BriteRel.TaxYear, maritalStatus) : objSelfAssessment.SelfAssessmentReturn(blnNewXML: true, BriteRel.TaxYear, maritalStatus));
+				text33 = ((!(strFrom == "Calculate") && !(strFrom == "Form11")) ? objSelfAssessment.SelfAssessmentReturn(BriteRel.TaxYear, maritalStatus) : objSelfAssessment.SelfAssessmentReturn(boolCalculate: true, BriteRel.TaxYear, maritalStatus));
 				text33 = text33.Replace("&", "&amp;");
 				strXMLGenerate += text33;
 				// The CGT self-assessment block is appended only if at least one row exists.

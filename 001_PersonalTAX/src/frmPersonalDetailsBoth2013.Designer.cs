@@ -1075,12 +1075,12 @@ namespace Personal_TAX
 	    private DevExpress.XtraEditors.PictureEdit pic77;
 	    private DevExpress.XtraEditors.PictureEdit pic9;
 	    private System.Windows.Forms.Panel pnl_AdditionalNoteSpouse;
-	    private System.Windows.Forms.Panel pnl_Body;
+	    public System.Windows.Forms.Panel pnl_Body;
 	    private System.Windows.Forms.Panel pnl_ChangeContactSelf;
 	    private System.Windows.Forms.Panel pnl_ChangePersonalCircumstances;
 	    private System.Windows.Forms.Panel pnl_ExpressionOfDoubtSpouse;
 	    private System.Windows.Forms.Panel pnl_IndicateFor2007Spouse;
-	    private System.Windows.Forms.Panel pnl_Link;
+	    public System.Windows.Forms.Panel pnl_Link;
 	    private System.Windows.Forms.Panel pnl_MandatoryDisclosure;
 	    private System.Windows.Forms.Panel pnl_NonResidentSpouse;
 	    private System.Windows.Forms.Panel pnl_PersonalDetailsSelf;

@@ -70,7 +70,7 @@ namespace Personal_TAX
                 this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                 this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                 this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                base.objPTaxDetails.btnEnabledTrue();
+                objPTaxDetails.btnEnabledTrue();
                 return false;
             }
             if (this.chk_residentself.Checked && this.chk_nonresident.Checked)
@@ -85,7 +85,7 @@ namespace Personal_TAX
                 this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                 this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                 this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                base.objPTaxDetails.btnEnabledTrue();
+                objPTaxDetails.btnEnabledTrue();
                 return false;
             }
             // Ordinary residence is required only when self is resident, but the both-ticked check
@@ -102,7 +102,7 @@ namespace Personal_TAX
                 this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                 this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                 this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                base.objPTaxDetails.btnEnabledTrue();
+                objPTaxDetails.btnEnabledTrue();
                 return false;
             }
             if (this.chk_ordinaryresidentself.Checked && this.chk_nonordinaryresidentself.Checked)
@@ -117,7 +117,7 @@ namespace Personal_TAX
                 this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                 this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                 this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                base.objPTaxDetails.btnEnabledTrue();
+                objPTaxDetails.btnEnabledTrue();
                 return false;
             }
             // Domicile follows the same rule as ordinary residence: required only for a resident,
@@ -134,7 +134,7 @@ namespace Personal_TAX
                 this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                 this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                 this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                base.objPTaxDetails.btnEnabledTrue();
+                objPTaxDetails.btnEnabledTrue();
                 return false;
             }
             if (this.chk_domiciledself.Checked && this.chk_nondomiciledself.Checked)
@@ -149,7 +149,7 @@ namespace Personal_TAX
                 this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                 this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                 this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                base.objPTaxDetails.btnEnabledTrue();
+                objPTaxDetails.btnEnabledTrue();
                 return false;
             }
             // A resident self needs at least one row in the resident-country table with
@@ -166,7 +166,7 @@ namespace Personal_TAX
                 this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                 this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                 this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                base.objPTaxDetails.btnEnabledTrue();
+                objPTaxDetails.btnEnabledTrue();
                 return false;
             }
             // Full spouse checks, including missing answers and nationality, apply only when
@@ -186,7 +186,7 @@ namespace Personal_TAX
                     this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 if (this.chk_residentspouse.Checked && this.chk_nonresidentspouse.Checked)
@@ -201,7 +201,7 @@ namespace Personal_TAX
                     this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 if (this.chk_residentspouse.Checked && (!this.chk_ordinaryresidentspouse.Checked && !this.chk_nonordinaryresidentspouse.Checked))
@@ -216,7 +216,7 @@ namespace Personal_TAX
                     this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 if (this.chk_ordinaryresidentspouse.Checked && this.chk_nonordinaryresidentspouse.Checked)
@@ -231,7 +231,7 @@ namespace Personal_TAX
                     this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 if (this.chk_residentspouse.Checked && (!this.chk_domiciledspouse.Checked && !this.chk_nondomiciledspouse.Checked))
@@ -246,7 +246,7 @@ namespace Personal_TAX
                     this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 if (this.chk_domiciledspouse.Checked && this.chk_nondomiciledspouse.Checked)
@@ -261,7 +261,7 @@ namespace Personal_TAX
                     this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 // The spouse nationality count comes from the same table, using rows with
@@ -278,7 +278,7 @@ namespace Personal_TAX
                     this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 // A date equal to DateTime.MinValue, which is what Convert.ToDateTime(null)
@@ -298,7 +298,7 @@ namespace Personal_TAX
                     // On the COVID-19 date checks, focus moves to the field or tick box that
                     // failed so the user can correct it at once.
                     this.dt_fmcdatefromself.Focus();
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 if (this.chk_forcemajeureconcessionself.Checked && Convert.ToDateTime(this.dt_fmcdatetoself.DateTime) == Convert.ToDateTime(null))
@@ -314,7 +314,7 @@ namespace Personal_TAX
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                     this.dt_fmcdatetoself.Focus();
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 // Dates without the COVID-19 tick are rejected: the user must either tick the box
@@ -332,7 +332,7 @@ namespace Personal_TAX
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                     this.chk_forcemajeureconcessionself.Focus();
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 // The start date must fall in BriteRel.TaxYear; with a tax year of 2024,
@@ -356,7 +356,7 @@ namespace Personal_TAX
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                     this.dt_fmcdatefromself.Focus();
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 else
@@ -380,7 +380,7 @@ namespace Personal_TAX
                         this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                         this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                         this.dt_fmcdatetoself.Focus();
-                        base.objPTaxDetails.btnEnabledTrue();
+                        objPTaxDetails.btnEnabledTrue();
                         return false;
                     }
                     // The spouse COVID-19 checks mirror the self checks: both dates are required
@@ -399,7 +399,7 @@ namespace Personal_TAX
                         this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                         this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                         this.dt_fmcdatefromspouse.Focus();
-                        base.objPTaxDetails.btnEnabledTrue();
+                        objPTaxDetails.btnEnabledTrue();
                         return false;
                     }
                     if (this.chk_forcemajeureconcessionspouse.Checked && Convert.ToDateTime(this.dt_fmcdatetospouse.DateTime) == Convert.ToDateTime(null))
@@ -415,7 +415,7 @@ namespace Personal_TAX
                         this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                         this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                         this.dt_fmcdatetospouse.Focus();
-                        base.objPTaxDetails.btnEnabledTrue();
+                        objPTaxDetails.btnEnabledTrue();
                         return false;
                     }
                     if (!this.chk_forcemajeureconcessionspouse.Checked && (Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime) != Convert.ToDateTime(null) || Convert.ToDateTime(this.dt_fmcdatetospouse.DateTime) != Convert.ToDateTime(null)))
@@ -431,7 +431,7 @@ namespace Personal_TAX
                         this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                         this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                         this.chk_forcemajeureconcessionspouse.Focus();
-                        base.objPTaxDetails.btnEnabledTrue();
+                        objPTaxDetails.btnEnabledTrue();
                         return false;
                     }
                     if (this.chk_forcemajeureconcessionspouse.Checked && (Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear))
@@ -451,7 +451,7 @@ namespace Personal_TAX
                         this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                         this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                         this.dt_fmcdatefromspouse.Focus();
-                        base.objPTaxDetails.btnEnabledTrue();
+                        objPTaxDetails.btnEnabledTrue();
                         return false;
                     }
                     if (this.chk_forcemajeureconcessionspouse.Checked && (Convert.ToDateTime(this.dt_fmcdatetospouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatetospouse.DateTime).Year > BriteRel.TaxYear))
@@ -471,7 +471,7 @@ namespace Personal_TAX
                         this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                         this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                         this.dt_fmcdatetospouse.Focus();
-                        base.objPTaxDetails.btnEnabledTrue();
+                        objPTaxDetails.btnEnabledTrue();
                         return false;
                     }
                     else
@@ -498,7 +498,7 @@ namespace Personal_TAX
                     this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 if (this.chk_ordinaryresidentspouse.Checked && this.chk_nonordinaryresidentspouse.Checked && this.boolSpouseEnable)
@@ -513,7 +513,7 @@ namespace Personal_TAX
                     this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 if (this.chk_domiciledspouse.Checked && this.chk_nondomiciledspouse.Checked && this.boolSpouseEnable)
@@ -528,7 +528,7 @@ namespace Personal_TAX
                     this.pnl_NonResidentSpouse.Top = this.pnl_RemittancesSpouse.Top + this.pnl_RemittancesSpouse.Height + 2;
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 // The self COVID-19 date checks run here too, so a non-resident or single taxpayer
@@ -546,7 +546,7 @@ namespace Personal_TAX
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                     this.dt_fmcdatefromself.Focus();
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 if (this.chk_forcemajeureconcessionself.Checked && Convert.ToDateTime(this.dt_fmcdatetoself.DateTime) == Convert.ToDateTime(null))
@@ -562,7 +562,7 @@ namespace Personal_TAX
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                     this.dt_fmcdatetoself.Focus();
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 if (!this.chk_forcemajeureconcessionself.Checked && (Convert.ToDateTime(this.dt_fmcdatefromself.DateTime) != Convert.ToDateTime(null) || Convert.ToDateTime(this.dt_fmcdatetoself.DateTime) != Convert.ToDateTime(null)))
@@ -578,7 +578,7 @@ namespace Personal_TAX
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                     this.chk_forcemajeureconcessionself.Focus();
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 // Same year rule as the joint-assessment branch: an out-of-year self start date
@@ -601,7 +601,7 @@ namespace Personal_TAX
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                     this.dt_fmcdatefromself.Focus();
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 else if (this.chk_forcemajeureconcessionself.Checked && (Convert.ToDateTime(this.dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear))
@@ -621,7 +621,7 @@ namespace Personal_TAX
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                     this.dt_fmcdatetoself.Focus();
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 else if (this.chk_forcemajeureconcessionspouse.Checked && Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime) == Convert.ToDateTime(null))
@@ -637,7 +637,7 @@ namespace Personal_TAX
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                     this.dt_fmcdatefromspouse.Focus();
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 else if (this.chk_forcemajeureconcessionspouse.Checked && Convert.ToDateTime(this.dt_fmcdatetospouse.DateTime) == Convert.ToDateTime(null))
@@ -653,7 +653,7 @@ namespace Personal_TAX
                     this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                     this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                     this.dt_fmcdatetospouse.Focus();
-                    base.objPTaxDetails.btnEnabledTrue();
+                    objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
                 else
@@ -671,7 +671,7 @@ namespace Personal_TAX
                         this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                         this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                         this.chk_forcemajeureconcessionspouse.Focus();
-                        base.objPTaxDetails.btnEnabledTrue();
+                        objPTaxDetails.btnEnabledTrue();
                         return false;
                     }
                     if (this.chk_forcemajeureconcessionspouse.Checked && (Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear))
@@ -691,7 +691,7 @@ namespace Personal_TAX
                         this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                         this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                         this.dt_fmcdatefromspouse.Focus();
-                        base.objPTaxDetails.btnEnabledTrue();
+                        objPTaxDetails.btnEnabledTrue();
                         return false;
                     }
                     if (this.chk_forcemajeureconcessionspouse.Checked && (Convert.ToDateTime(this.dt_fmcdatetospouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatetospouse.DateTime).Year > BriteRel.TaxYear))
@@ -711,7 +711,7 @@ namespace Personal_TAX
                         this.pnl_Body.Width = this.pnl_NonResidentSpouse.Width + 2;
                         this.pnl_Body.Height = this.pnl_NonResidentSpouse.Height + this.pnl_NonResidentSpouse.Top + this.pnl_Link.Height + 2;
                         this.dt_fmcdatetospouse.Focus();
-                        base.objPTaxDetails.btnEnabledTrue();
+                        objPTaxDetails.btnEnabledTrue();
                         return false;
                     }
                     else

@@ -3,13 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using PT_BusinessLayer;
-using PT_BusinessLayer.Common;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using PT_BusinessLayer.BusinessClasses;
-using PT_BusinessLayer.BusinessObjects;
 using System.Web;
 
 namespace Personal_TAX

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PT_BusinessLayer;
-using PT_BusinessLayer.Personal;
 using PT_WinDataLayer;
 
 namespace Personal_TAX

@@ -3,7 +3,6 @@ namespace Personal_TAX
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using RelateProcedures;
 
     public partial class frmSelfEmployedIncome : PersonalTAX.frm_Master
     {

@@ -9,9 +9,6 @@ using Newtonsoft.Json;
 using DevExpress.XtraReports.UI;
 
 using PT_WinDataLayer;
-using Personal_TAX.WebRelateDataService;
-using Personal_TAX.ROS;
-using Personal_TAX.Forms.Tax_Returns;
 
 using PT_BusinessLayer;
 using System.Collections.Generic;

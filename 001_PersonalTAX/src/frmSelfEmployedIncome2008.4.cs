@@ -6,7 +6,6 @@ namespace Personal_TAX
   using System.Drawing.Drawing2D;
   using System.Windows.Forms;
   using DevExpress.XtraEditors.DXErrorProvider;
-  using ClassLibrary1;
 
   public partial class frmSelfEmployedIncome2008 : frm_Master
   {

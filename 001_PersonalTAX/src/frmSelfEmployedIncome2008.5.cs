@@ -1,10 +1,8 @@
 using System.Windows.Forms;
-using PersonalTax_InformationLayer;
 using PT_BusinessLayer;
 using System.Drawing;
-using PT_WinBusinessLayer;
 using DevExpress.XtraEditors;
-using PersonalTAX_WinDataLayer;
+using PT_WinDataLayer;
 
 namespace Personal_TAX
 {

@@ -1,7 +1,7 @@
 #region
 
 using System;
-using PT_BusinessLayer.BusinessObjects;
+using PT_BusinessLayer;
 
 #endregion
 

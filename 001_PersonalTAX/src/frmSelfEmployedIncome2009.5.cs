@@ -1,12 +1,10 @@
-using BusinessLayer;
-using WinDataLayer;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BusinessLayer.Windows;
 using DevExpress.XtraEditors;
 using System.Drawing.Printing;
-using WindowsFormsApplication1;
 
 namespace Personal_TAX
 {

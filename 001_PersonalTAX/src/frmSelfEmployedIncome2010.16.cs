@@ -5,13 +5,8 @@ namespace Personal_TAX {
 	using System.Windows.Forms;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Repository;
-	using TaxFramework_Net;
-	using PT_BusinessLayer.Classes;
-	using PT_BusinessLayer.Classes.TaxFramework_2010;
-	using PT_BusinessLayer.Methods;
-	using PT_BusinessLayer.Classes.TaxFramework_2011;
+	using PT_BusinessLayer;
 	using SortOrder = PT_BusinessLayer.Classes.TaxFramework_2011.SortOrder;
-	using PT_BusinessLayer.Classes.TaxFramework_2025;
 
 	public partial class frmSelfEmployedIncome2010 : frm_Master
 	{

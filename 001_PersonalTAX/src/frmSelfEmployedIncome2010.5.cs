@@ -1,10 +1,6 @@
 using Excel = Microsoft.Office.Interop.Excel;
-using BusinessLayer;
-using BusinessLayer.SelfEmployment;
-using BusinessLayer.Donations;
-using Personal_TAX.Classes;
-using DataLayer;
-using BusinessLayer.General;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;

@@ -2,8 +2,8 @@ using DevExpress.XtraEditors;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using BusinessLayer;
-using DataLayer;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
 
 namespace Personal_TAX
 {

@@ -5,12 +5,10 @@ namespace Personal_TAX
     using System.Resources;
     using DevExpress.XtraEditors;
     using DevExpress.XtraPrinting;
-    using uTILLS;
     using DevExpress.XtraBars.Docking;
     using DevExpress.XtraBars;
     using DevExpress.Skins;
     using PT_WinDataLayer;
-    using PT_WinDataLayer.BusinessObjects;
 
     public partial class frmSelfEmployedIncome2010 : frm_Master
     {

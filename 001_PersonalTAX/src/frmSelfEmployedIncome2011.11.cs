@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using PT_WinDataViews;
 using Personal_TAX;
 using DevExpress.XtraEditors.Controls;
 

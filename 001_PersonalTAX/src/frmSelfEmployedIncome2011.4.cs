@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using PT_BusinessLayer;
-using PT_BusinessLayer.Transections;
 
 namespace Personal_TAX
 {

@@ -1,7 +1,5 @@
 using System;
 
-using Personal_TAX.utils;
-using PersonalTaxAppRx.Classes;
 
 using RelateOnlineRegistrationV4;
 

@@ -9,7 +9,7 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraGrid.Columns;
 using PT_WinDataLayer;
 using Personal_TAX;
-using PT_BL;
+using PT_BusinessLayer;
 
 
 

@@ -2,8 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Microsoft.Win32;
-using RInterface;
-using RDataLayer;
+using PT_WinDataLayer;
 
 namespace Personal_TAX
 {

@@ -6,9 +6,7 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using PersonalTax.BusinessLayer.BusinessObjects;
-using PersonalTax.BusinessLayer.DataLayer.Models;
-using PersonalTAX.BusinessLayer;
+using PT_BusinessLayer;
 
 #endregion
 

@@ -19,19 +19,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 
-using Personal_TAX.Classes_PT_BLL;
-using Personal_TAX.Classes;
-using Personal_TAX.Classes_PT_DAL.SQL_Data_Access_Layer_based_functions;
-using Personal_TAX.Classes_PT_DAL.Class_functions;
-using Personal_TAX.The_Revenue_Commissioners_eFile_Services;
-using Personal_TAX.Source_Code_Security_Services;
-using Personal_TAX.Data_Storage_Security_Services;
-using Personal_TAX.Security_Architecture;
-using Personal_TAX.Security_Services;
-using Personal_TAX.Installation_Activation_Validation_and_OnLine_Registration_Services;
-using Personal_TAX.Source_Code_Security_Services.Secured_objects;
-using SecurityDynamics.Source_Code_Security;
-using Source_Code_Security.Exception_Handling;
 
 // Print Preview
 using DevExpress.XtraPrintingLinks;

@@ -7,10 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using Newtonsoft.Json;
-using Personal_TAX.Common;
-using PT_BusinessLayer.Common;
-using PT_BusinessLayer.Services.DocumentReading;
-using PT_BusinessLayer.Services.Registration;
+using PT_BusinessLayer;
 #pragma warning disable CS0618
 
 namespace Personal_TAX;

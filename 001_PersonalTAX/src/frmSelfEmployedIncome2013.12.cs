@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;
-using Personal_TAX.Properties;
 
 namespace Personal_TAX
 {

@@ -6,11 +6,9 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using PersonalTAXBDL;
 using DevExpress.XtraReports.UI;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors.Controls;
-using RelateAPI;
 
 
 namespace Personal_TAX

@@ -1,5 +1,4 @@
 using Microsoft.CSharp;
-using Personal_TAX.Properties;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;

@@ -1,13 +1,7 @@
 #region
 
 using System.Windows.Forms;
-using Business_Layer.DataEntities;
-using Business_Layer.DataEntities.RelatedContributions;
-using Business_Layer.DataEntities.SelfEmployed;
-using Business_Layer.Logic.CountryCodeLogic;
 using DevExpress.Utils;
-using Personal_TAX.GUI.AppResources;
-using Personal_TAX.GUI.HelpFiles;
 using Cursor = System.Windows.Forms.Cursor;
 
 #endregion

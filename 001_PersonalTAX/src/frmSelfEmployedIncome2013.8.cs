@@ -8,10 +8,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Error_Log;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Personal_TAX.SelfEmployed.Presentation.Forms;
 using System.Windows.Forms;
 using System.Windows;
 

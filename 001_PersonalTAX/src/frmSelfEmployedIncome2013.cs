@@ -7,7 +7,6 @@ namespace Personal_TAX
     using System.Windows.Forms;
     using DevExpress.Utils;
 
-    using DashBoard;
     using DevExpress.XtraCharts;
     using DevExpress.XtraCharts.Designer;
     using PT_BusinessLayer;

@@ -1,4 +1,3 @@
-using Personal_TAX.UserCustomControl;
 
 namespace Personal_TAX
 {

@@ -1,17 +1,12 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using PT_App;
-using PT_App.BLL;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Personal_TAX.BLL;
-using Personal_TAX.CLS;
-using Personal_TAX_Model;
 
 namespace Personal_TAX {
     public partial class frmSelfEmployedIncome2014 : frm_Master {

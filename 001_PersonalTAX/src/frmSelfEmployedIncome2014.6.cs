@@ -6,9 +6,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
-using BusinessLayer;
+using PT_BusinessLayer;
 using DevExpress.XtraBars;
-using BusinessLayer.Cache;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 

@@ -8,9 +8,7 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DotNet_Data_Library_V4;
 using PT_BusinessLayer;
-using PT_BusinessLayer.Classes;
 using PT_WinDataLayer;
 
 namespace Personal_TAX

@@ -1,34 +1,10 @@
-using Personal_TAX.Controls;
-using Personal_TAX.Main;
 using DevExpress.XtraEditors;
 namespace Personal_TAX
 {
     partial class frmSelfEmployedIncome2014
     {
+
         #region Designer generated code
-
-        private PanelControl panelControl1;
-        private PanelControl panelControl2;
-        private PanelControl panelControl3;
-        private PanelControl panelControl8;
-        private PanelControl panelControl7;
-
-        private PanelControl panelControl6;
-
-        private PanelControl panelControl9;
-        private PanelControl panelControl12;
-        private PanelControl panelControl11;
-        private PanelControl panelControl13;
-        private PanelControl panelControl5;
-        private PanelControl panelControl4;
-        private PanelControl panelControl10;
-        private PanelControl pnl_Buttons;
-
-        private PanelControl panelControl14;
-        private PanelControl panelControl16;
-        private PanelControl panelControl17;
-        private PanelControl panelControl15;
-        private PanelControl panelControl18;
         public void ChangeThemeBlack()
         {
             pnl_Buttons.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);

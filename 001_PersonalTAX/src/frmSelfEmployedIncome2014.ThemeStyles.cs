@@ -6,30 +6,7 @@ namespace Personal_TAX
 {
     public partial class frmSelfEmployedIncome2014 : frm_Master
     {
-        /// <summary>
-        /// Both theme methods dereference every one of these panels, so each must be assigned
-        /// before either method runs. A single null field throws NullReferenceException partway
-        /// through, leaving the earlier panels recoloured and the rest untouched.
-        /// </summary>
-        private PanelControl panelControl1;
-        private PanelControl panelControl2;
-        private PanelControl panelControl3;
-        private PanelControl panelControl8;
-        private PanelControl panelControl7;
-        private PanelControl panelControl6;
-        private PanelControl panelControl9;
-        private PanelControl panelControl12;
-        private PanelControl panelControl11;
-        private PanelControl panelControl13;
-        private PanelControl panelControl5;
-        private PanelControl panelControl4;
-        private PanelControl panelControl10;
-        private PanelControl pnl_Buttons;
-        private PanelControl panelControl14;
-        private PanelControl panelControl16;
-        private PanelControl panelControl17;
-        private PanelControl panelControl15;
-        private PanelControl panelControl18;
+
 
         /// <summary>
         /// Paints every panel of the form with the same vertical blue gradient. The values match

@@ -6,9 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraNavBar;
-using PT_BusinessLogic.Tools;
-using PT_BusinessLayer.Core;
-using PT_BusinessLayer.Model;
 using DevExpress.XtraEditors.TextEditController;
 using DevExpress.XtraEditors.Mask;
 

@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using CL_N_DataLayer;
 #endregion
 
 namespace Personal_TAX

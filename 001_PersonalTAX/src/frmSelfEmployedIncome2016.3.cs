@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Personal_TAX;
 using PT_BusinessLayer;
-using IOP;
 
 namespace Personal_TAX
 {

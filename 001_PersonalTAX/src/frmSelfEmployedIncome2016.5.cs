@@ -6,10 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using PT_WebDataLayer;
-using ProtaxServices;
-using RelateAdministration;
-using RelateOnline;
 using System.IO;
 
 namespace Personal_TAX

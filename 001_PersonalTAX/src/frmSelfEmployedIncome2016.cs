@@ -7,8 +7,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Microsoft.Identity.Client;
 
-using Relate_DataLayer;
-using Relate_BusinessLayer;
+using PT_WinDataLayer;
+using PT_BusinessLayer;
 
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using PT_WinDataLayer.DB_DataSetTableAdapters;
 using System;
 using System.Collections.Concurrent;
 using System.ComponentModel;

@@ -6,18 +6,13 @@ using System.Security.Cryptography;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 using DevExpress.XtraReports.UI;
-using Licensing;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using PersonalTaxSoftware;
-using IRISExcel;
-using Personal_TAX.PropertyIncomeClasses;
 using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
 using DevExpress.XtraCharts;
 using System.Xml.Serialization;
 using Microsoft.Win32;
-using Personal_TAX.ejTas;
 using System.Linq;
 
 namespace Personal_TAX

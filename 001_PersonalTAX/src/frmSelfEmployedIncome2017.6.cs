@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DevExpress.XtraPrinting;
 using System.Drawing;
-using Personal_TAX.Projects.Helper.Open_Books;
 using Newtonsoft.Json;
 namespace Personal_TAX
 {

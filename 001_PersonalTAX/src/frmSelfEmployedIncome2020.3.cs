@@ -7,8 +7,8 @@ using Microsoft.Office.Interop.Word;
 
 using DevExpress.XtraEditors;
 
-using Personal_TAX.PT_BusinessLayer;
-using Personal_TAX.PT_WinDataLayer;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
 namespace Personal_TAX
 {
     public partial class frmSelfEmployedIncome2020 : frm_Master

@@ -16,7 +16,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using ViewUtilitiesLayer;
 
 namespace Personal_TAX
 {

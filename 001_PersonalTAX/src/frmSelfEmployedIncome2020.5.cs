@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient; //for sqldataadapter
 using System.Windows.Forms;
-using Personal_TAX.Reports;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 

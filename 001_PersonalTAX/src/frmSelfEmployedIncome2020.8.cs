@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors;
-using PT_WinBusinessLayer;
+using PT_BusinessLayer;
 
 namespace Personal_TAX
 {

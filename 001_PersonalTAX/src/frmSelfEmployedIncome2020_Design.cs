@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
-using WinDAL;
-using BusinessLayer;
+using PT_WinDataLayer;
+using PT_BusinessLayer;
 using DevExpress.XtraReports.UI;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,11 +1,6 @@
-using PT_BusinessLayer.CommonClasses;
+using PT_BusinessLayer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using PT_BusinessLayer.SelfEmployed;
-using PT_BusinessLayer.SelfEmployedDAL;
-using PT_BusinessLayer.CommonBL;
-using PT_BusinessLayer.CommonClasses;
-using PT_BusinessLayer.CommonDAL;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -24,12 +19,7 @@ namespace Personal_TAX
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.Utils;
     using System.Windows.Forms;
-    using PT_BusinessLayer.SelfEmployed;
-    using PT_BusinessLayer.SelfEmployedDAL;
-    using PT_BusinessLayer.CommonDAL;
-    using PT_BusinessLayer.CommonClasses;
     using System.Drawing;
-    using PT_BusinessLayer.CommonBL;
     using System.Security.Cryptography;
 
     public partial class frmSelfEmployedIncome2021 : frm_Master     //inherit from frm_master as a changed form

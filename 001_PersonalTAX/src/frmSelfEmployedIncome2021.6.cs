@@ -19,9 +19,7 @@ using Microsoft.IdentityModel.Tokens;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PT_BusinessLayer;
-using PT_BusinessLayer.ViewModelClasses;
 using PT_WinDataLayer;
-using RelateOnline;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Personal_TAX

@@ -1,9 +1,7 @@
 #define TRACE
 
 using Microsoft.Identity.Client;
-using Personal_TAX.BusinessLayer;
-using Personal_TAX.BusinessLayer.Excel;
-using Personal_TAX.Common;
+using PT_BusinessLayer;
 using System;
 using System.ComponentModel;
 using System.Data;

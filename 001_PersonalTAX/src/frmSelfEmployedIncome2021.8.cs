@@ -7,7 +7,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Scrolling;
 using PT_BusinessLayer;
-using PT_WinDataLayer.DataBinder;
+using PT_WinDataLayer;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;

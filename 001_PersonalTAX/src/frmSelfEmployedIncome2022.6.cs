@@ -1,6 +1,4 @@
-using PTWinDataLayer;
-using Entities;
-using RelateOnlineRegistration;
+using PT_WinDataLayer;
 using System;
 using System.Collections.Generic;
 
@@ -8,28 +6,18 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BusinessLayer;
-using TaxDataHandler;
+using PT_BusinessLayer;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using RelateBusinessLayer;
-using PT_BusinessLayer.ROS;
 using System.Linq;
 using DevExpress.LookAndFeel;
-using PTWinDataLayer.PrintReports;
-using Global;
-using Global.Interfaces;
 using System.Text;
-using PTWinDataLayer.Entities;
-using PTWinDataLayer.DataSets;
 using System.CodeDom;
 using DevExpress.XtraPrinting;
-using PTWinDataLayer.ROS2024.TaxCredits;
 using System.Drawing.Printing;
-using PT_ITAligns;
 
 namespace Personal_TAX
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using Makeover;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Runtime.CompilerServices;

@@ -1,10 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Personal_TAX.Communication.V2;
-using Personal_TAX.Controller;
-using Personal_TAX.ModelForEmail;
-using Personal_TAX.GSScheme.V2;
 using System.Collections.Generic;
 
 namespace Personal_TAX {

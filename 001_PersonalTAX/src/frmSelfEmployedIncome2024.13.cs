@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using PT_BusinessLayer;
-using Personal_TAX.Properties;
 
 namespace Personal_TAX
 {

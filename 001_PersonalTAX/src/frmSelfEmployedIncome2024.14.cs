@@ -6,13 +6,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using PersonalTAX.PT_WinDataLayer;
-using PersonalTAX.WinDB;
+using PT_WinDataLayer;
 using Microsoft.Office.Interop.Word;
-using Personal_TAX.PersonalTAX.PT_WinDataLayer;
 using System.Linq;
 using Excel = Microsoft.Office.Interop.Excel;
-using AppLogger;
 
 namespace Personal_TAX
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using PT_BusinessLayer;
-using Relate.Desktop.Windows.Infrastructure.Application;
 using DevExpress.XtraEditors;
 
 namespace Personal_TAX

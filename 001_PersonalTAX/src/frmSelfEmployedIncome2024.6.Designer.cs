@@ -1,4 +1,3 @@
-using User_Personal_TAX;
 namespace Personal_TAX
 {
 	partial class frmSelfEmployedIncome2024

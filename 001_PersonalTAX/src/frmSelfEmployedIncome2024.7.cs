@@ -7,9 +7,7 @@ namespace Personal_TAX
     using ICSharpCode.SharpZipLib.Zip;
     using Microsoft.Identity.Client;
     using Newtonsoft.Json;
-    using PT_ClientchargesWinSForm.HelperClasses;
     using PT_WinDataLayer;
-    using RelateDesktopLicensing;
     using System;
     using System.Data;
     using System.Data.SqlClient;

@@ -68,7 +68,7 @@ namespace Personal_TAX
 			// caller never receives Yes or No.
 			if (BriteRel.CheckOut == "Yes")
 			{
-				TorviVia.MakeReadOnly(this);
+				RelateFunctions.MakeReadOnly(this);
                 this.btn_Yes.Visible = false;
 				this.btn_No.Visible = false;
 				this.btn_Cancel.Text = "Close";
@@ -474,7 +474,7 @@ namespace Personal_TAX
             {
                 sqlConn.Close();
                 SQLCmd.Dispose();
-                PelnoTra.ShowException("Open Name Change Record", SQLex.Message);
+                RelateMessage.ShowException("Open Name Change Record", SQLex.Message);
             }
             finally
             {

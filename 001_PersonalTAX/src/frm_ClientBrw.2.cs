@@ -5,7 +5,6 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Resources;
-using Globals;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
@@ -32,7 +31,7 @@ namespace Personal_TAX
                 // client come back.
                 strSql = "select P.Staff, P.status, P.PeriodTo  from client, PTAXAccountingYear as P  where P.clientid=" + Client.ToString() + " and client.id=" + Client.ToString() + " and periodto=(select max(periodto) from PTAXAccountingYear P, client where P.clientid=" + Client.ToString() + " and client.id=" + Client.ToString() + ")";
                 SqlDataReader objSqlReader = null;
-                SqlConnection objSqlCon = new SqlConnection(Globals.BriteRel.ConnectionString);
+                SqlConnection objSqlCon = new SqlConnection(BriteRel.ConnectionString);
                 objSqlCon.Open();
                 SqlCommand objSqlCmd = new SqlCommand(strSql, objSqlCon);
                 objSqlReader = objSqlCmd.ExecuteReader();
@@ -126,9 +125,9 @@ namespace Personal_TAX
 			DataTable dataTable1 = new DataTable();
 			SqlDataAdapter sqlDataAdapter1 = null;
 			string strSQL2 = "";
-                        DataTable dtblCGT = Globals.RelateFunctions.FillCGTDetails();
+                        DataTable dtblCGT = RelateFunctions.FillCGTDetails();
 
-                        DataTable dtblMaxYearDetails = Globals.RelateFunctions.FillMAXYearDetails();
+                        DataTable dtblMaxYearDetails = RelateFunctions.FillMAXYearDetails();
                         
 
                         if(strMode == "All")
@@ -654,7 +653,7 @@ namespace Personal_TAX
                             // message is shown. records may then be left unset or only partly
                             // filled.
                             grd_Client.CancelUpdate();
-                            Globals.RelateMessage.MsgError(sec.Message);
+                            RelateMessage.MsgError(sec.Message);
                         }
 
 		}
@@ -696,9 +695,9 @@ namespace Personal_TAX
 		{
 			if(strMode == "Personal Tax")
 			{
-				if(ClientFilterExists(Globals.BriteRel.StaffID))
+				if(ClientFilterExists(BriteRel.StaffID))
 				{
-					LoadClientFilter(Globals.BriteRel.StaffID);
+					LoadClientFilter(BriteRel.StaffID);
                     LoadSelectedClient(strText, chklst_Status, chkClientWithDatSet, chkClientWithoutDatSet, chk_CurrentTaxYear, chkNonTaxClient, false);
                     LoadClient(strText);
 				}
@@ -709,9 +708,9 @@ namespace Personal_TAX
 			}
 			else
 			{
-				if(ClientFilterExists(Globals.BriteRel.StaffID))
+				if(ClientFilterExists(BriteRel.StaffID))
 				{
-					LoadClientFilter(Globals.BriteRel.StaffID);
+					LoadClientFilter(BriteRel.StaffID);
                     LoadSelectedClient(strText, chklst_Status, chkClientWithDatSet, chkClientWithoutDatSet, chk_CurrentTaxYear, chkNonTaxClient, false);
                     LoadClient(strText);
 				}
@@ -731,7 +730,7 @@ namespace Personal_TAX
 		public void ClientAccountsDelete(int intClientID,int intPTaxYearID)
 		{
             Cursor.Current = Cursors.WaitCursor;
-            SqlConnection sqlCon = new SqlConnection(Globals.BriteRel.ConnectionString);
+            SqlConnection sqlCon = new SqlConnection(BriteRel.ConnectionString);
             SqlCommand sqlCmd = new SqlCommand("delete from PTAXAccountingYear where ClientID = " + intClientID.ToString() + " AND PTaxYearID = " + intPTaxYearID.ToString(), sqlCon);
             sqlCon.Open();
             sqlCmd.ExecuteNonQuery();
@@ -746,7 +745,7 @@ namespace Personal_TAX
         public void ClientDelete(int intClientID)
         {
             Cursor.Current = Cursors.WaitCursor;
-            SqlConnection sqlCon = new SqlConnection(Globals.BriteRel.ConnectionString);
+            SqlConnection sqlCon = new SqlConnection(BriteRel.ConnectionString);
             SqlCommand sqlCmd = new SqlCommand("Delete from Client where ID = " + intClientID.ToString(), sqlCon);
             sqlCon.Open();
             sqlCmd.ExecuteNonQuery();
@@ -785,7 +784,7 @@ namespace Personal_TAX
             string strSQL = "SELECT MAX(PTaxYearID) as MAXPTaxYearID from PTAXAccountingYear where ClientID = " +
                 intClientID.ToString();
 
-            SqlConnection Con = new SqlConnection(Globals.BriteRel.ConnectionString);
+            SqlConnection Con = new SqlConnection(BriteRel.ConnectionString);
             SqlCommand Cmd = new SqlCommand(strSQL, Con);
             Con.Open();
             SqlDataReader dr = null;
@@ -836,7 +835,7 @@ namespace Personal_TAX
             }
             catch (Exception ex)
             {
-                Globals.RelateMessage.MsgInformation("An error has occured\n" + ex.Message);
+                RelateMessage.MsgInformation("An error has occured\n" + ex.Message);
             }
             Con.Close();
             Con.Dispose();

@@ -10,7 +10,6 @@ using DevExpress.XtraTreeList;
 using System.Data.SqlClient;
 using ICSharpCode.SharpZipLib.Zip;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Wizard;
 
 namespace Personal_TAX
 {

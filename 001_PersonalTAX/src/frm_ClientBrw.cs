@@ -1,13 +1,9 @@
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraExport;
-using DevExpress.XtraExport.Xls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Localization;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Printing;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -31,10 +27,9 @@ namespace Personal_TAX
         /// Record. The query returns 'Header' rows (one per client) and 'Detail' rows (one per tax
         /// year). strMode "All" means no initial-letter filter, "1" means names starting with a
         /// digit, and any other value is compared with the first character of the name. The records
-        /// parameter is passed by value and is reassigned inside, so the caller's array is not
-        /// replaced.
+        /// parameter is passed by reference, so the caller receives the new array.
         /// </summary>
-        private void FetchSelectedDataOld(Record[] records,
+        private void FetchSelectedDataOld(ref Record[] records,
                                       string strMode,
                                       DevExpress.XtraEditors.CheckedListBoxControl objStatus,
                                       DevExpress.XtraEditors.CheckEdit objWithDataSet,

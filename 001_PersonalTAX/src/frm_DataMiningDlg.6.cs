@@ -814,7 +814,7 @@ namespace Personal_TAX
         {
             // Window dimensions are saved again here after closing, and they were already saved in
             // FormClosing. FormClosing saves them even when the close is then cancelled.
-            PT_BusinessLayer.SaveFrmDimensions objSaves = new PT_BusinessLayer.SaveFrmDimensions();
+            SaveFrmDimensions objSaves = new SaveFrmDimensions();
             objSaves.SaveParameters(this);
         }
 
@@ -824,7 +824,7 @@ namespace Personal_TAX
             // prompt is shown.
             CancelEditingValue();
 
-            PT_BusinessLayer.SaveFrmDimensions objSaves = new PT_BusinessLayer.SaveFrmDimensions();
+            SaveFrmDimensions objSaves = new SaveFrmDimensions();
             objSaves.SaveParameters(this);
             if (boolChange == true)
             {
@@ -857,7 +857,7 @@ namespace Personal_TAX
 
         private void frm_DataMiningDlg_Load(object sender, EventArgs e)
         {
-            PT_BusinessLayer.SaveFrmDimensions objSaves = new PT_BusinessLayer.SaveFrmDimensions();
+            SaveFrmDimensions objSaves = new SaveFrmDimensions();
             // The stored dimensions are restored on load, mirroring the SaveParameters calls made
             // when the form closes.
             objSaves.GetParameters(this);

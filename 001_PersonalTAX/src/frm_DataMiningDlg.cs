@@ -7,13 +7,11 @@ using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 
-using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Filtering;
 
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
@@ -376,6 +374,7 @@ namespace Personal_TAX
 				this.Cursor = Cursors.Default;
 				return;
 			}
+			strSourceSQL = lStr;
 			//~~~~~~~~~~~~ END SELECT TABLE NAME TO USE . . . ~~~~~~~~~
 
 

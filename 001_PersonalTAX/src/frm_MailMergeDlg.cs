@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using System.Data;
 using System.IO;
 using DevExpress.XtraEditors;
+using Word = Microsoft.Office.Interop.Word;
 
 namespace Personal_TAX
 {

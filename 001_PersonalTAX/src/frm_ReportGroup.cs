@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using RsPMSLibrary;
 using System.Resources;
 namespace Personal_TAX
 {

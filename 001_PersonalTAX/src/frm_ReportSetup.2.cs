@@ -7,6 +7,7 @@ using PT_WinDataLayer;
 using PT_BusinessLayer;
 
 using DevExpress.XtraEditors;
+using ComboBox = System.Windows.Forms.ComboBox;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 

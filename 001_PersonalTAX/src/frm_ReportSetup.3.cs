@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using ComboBox = System.Windows.Forms.ComboBox;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;

@@ -5,11 +5,10 @@ using DevExpress.XtraEditors;
 using PT_WinDataLayer;
 using Newtonsoft.Json;
 using Microsoft.Win32;
-using IXDADEX_Client_License;
 
 namespace Personal_TAX
 {
-    public partial class frm_Settings : PersonalTAX.frm_Master
+    public partial class frm_Settings : frm_Master
     {
         private bool boolChanged;
         private bool boolTaxDetailChanged;
@@ -128,7 +127,6 @@ namespace Personal_TAX
         private System.Windows.Forms.CheckBox chkChartPosition;
         private System.Windows.Forms.CheckBox chkReportSave;
         private System.Windows.Forms.Label label30;
-        private static DevExpress.LookAndFeel.DefaultLookAndFeel objLookAndFeel1;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog;
         private string strCityDescription;
         private int intCityCityID;

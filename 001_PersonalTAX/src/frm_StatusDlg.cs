@@ -12,7 +12,7 @@ namespace Personal_TAX
 	/// Dialog to add, view or edit one row of a status table or of EntityType. strMode is "Add",
 	/// "Edit"-style or "View", and strStatus is the description of the existing row.
 	/// </summary>
-	public class frm_StatusDlg : WinFW.Forms.frm_Master
+	public class frm_StatusDlg : frm_Master
 	{
 		#region Variables
 

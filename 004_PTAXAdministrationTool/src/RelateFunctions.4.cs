@@ -479,7 +479,7 @@ namespace PTAXAdministrationTool
             }
         }
 
-        public static bool PopulateSelectiveData(ComboBox objCombo, string strTableName, string strFieldToAdd, string strCondFieldName, int intCondFieldValue)
+        public static bool PopulateSelectiveData(System.Windows.Forms.ComboBox objCombo, string strTableName, string strFieldToAdd, string strCondFieldName, int intCondFieldValue)
         {
             DataSet ds = new DataSet();
             var Result = false;

@@ -10,13 +10,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using DevExpress.XtraTreeList.StyleFormatConditions;
-using DevExpress.XtraTreeList.ViewInfo;
 using DevExpress.XtraTreeList.Menu;
-using DevExpress.XtraTreeList.Handler;
-using DevExpress.XtraTreeList.Painter;
-using DevExpress.XtraTreeList.Frames;
 
 namespace PTAXAdministrationTool
 {

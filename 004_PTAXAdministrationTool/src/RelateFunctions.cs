@@ -9,8 +9,6 @@ using DevExpress.XtraEditors;
 using System.Runtime.InteropServices;
 using System.Xml.Schema;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;

@@ -7,7 +7,6 @@ using System.Data;
 using DevExpress.XtraEditors;
 using PTAXAdministrationTool.Properties;
 using System.Reflection;
-using NewRelateFramework;
 
 namespace PTAXAdministrationTool
 {

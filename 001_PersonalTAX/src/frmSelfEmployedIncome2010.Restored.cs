@@ -1,0 +1,1622 @@
+using DevExpress.BonusSkins;
+using DevExpress.LookAndFeel;
+using DevExpress.Skins;
+using DevExpress.Utils;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.TextEditController;
+using DevExpress.XtraEditors.ViewInfo;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid;
+using DevExpress.XtraNavBar;
+using DevExpress.XtraPrinting;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
+using Personal_TAX;
+using System.ComponentModel;
+using System.Data.SqlClient;
+using System.Data;
+using System.Drawing.Drawing2D;
+using System.Drawing.Printing;
+using System.Drawing.Text;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Management;
+using System.Net.Mail;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using System;
+
+namespace Personal_TAX
+{
+    // Members of frmSelfEmployedIncome2010 that none of its pieces holds, copied from the sibling year form named
+    // above each one (the nearest year that has it).
+    public partial class frmSelfEmployedIncome2010
+    {
+        // from frmSelfEmployedIncome2020
+        /// <summary>
+        /// Pages 2 to 6 move back to the previous page. Any other tag, such as page 1, validates
+        /// the trade, saves it and returns to the trade list.
+        /// </summary>
+        public void BackInvoke(int intUtag, object sender, System.EventArgs e)
+        {
+            if (boolHome == false)
+            {
+                switch (intUtag)
+                {
+                    case 2:
+                        linkLabel1_Click(sender, e);
+                        break;
+                    case 3:
+                        linkLabel2_Click(sender, e);
+                        break;
+                    case 4:
+                        linkLabel3_Click(sender, e);
+                        break;
+                    case 5:
+                        linkLabel4_Click(sender, e);
+                        break;
+                    case 6:
+                        linkLabel5_Click(sender, e);
+                        break;
+                    default:
+                        BriteRel.Validate = false;
+                        ValidateTradeOwner();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        ValidateMoretradno();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        ValidateAccountsFromAccountsTo();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        ValidateNetProfitLoss();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        ValidateProfitYear();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        ValidateTradeOwner();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        // Unlike NextInvoke, this path runs ValidateMoretradno only once before
+                        // the PRSI check.
+                        ValidatePRSIPaid();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        SaveData();
+                        PanelVisibleFalse();
+                        this.pnl_Link.Visible = true;
+                        this.pnl_TradeBrowse.Visible = true;
+                        pnl_Body.Width = this.pnl_TradeBrowse.Width + 15;
+                        this.pnl_TradeBrowse.Top = 18;
+                        this.pnl_Link.Top = this.pnl_TradeBrowse.Top + this.pnl_TradeBrowse.Height + 5;
+                        this.pnl_Body.Height = this.pnl_Link.Top + this.pnl_Link.Height + 5;
+                        boolHome = true;
+                        objPTaxDetails.btnEnabledFalse();
+                        LoadTradeDetails();
+                        CheckStatusFalse();
+                        CheckStatusAsTrade();
+                        break;
+                }
+            }
+        }
+
+        // from frmSelfEmployedIncome2009
+        /// <summary>
+        /// Gives every panel on the form a light vertical gradient and turns the heading labels
+        /// black so they stay readable on it. Each panel gets the same four settings; a panel added
+        /// to the form is not recoloured unless it is added to this list and to the other theme
+        /// methods.
+        /// </summary>
+        public void ChangeThemeAsphaltWorld()
+        {
+            // The top colour is near-white (250, 250, 250), blending down to a light grey (224,
+            // 224, 224) in BackColor2, so each panel darkens slightly towards its bottom edge.
+            panelControl10.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl10.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            // With a vertical gradient, BackColor is drawn at the top and BackColor2 at the
+            // bottom; without a gradient mode only BackColor would show.
+            panelControl10.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            // DevExpress draws the skin's own background unless UseBackColor is true, so without
+            // this line neither colour above would appear.
+            panelControl10.Appearance.Options.UseBackColor = true;
+            panelControl2.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl2.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl2.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl2.Appearance.Options.UseBackColor = true;
+            panelControl9.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl9.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl9.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl9.Appearance.Options.UseBackColor = true;
+            panelControl8.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl8.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl8.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl8.Appearance.Options.UseBackColor = true;
+            panelControl1.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl1.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl1.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl1.Appearance.Options.UseBackColor = true;
+            panelControl4.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl4.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl4.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl4.Appearance.Options.UseBackColor = true;
+            panelControl5.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl5.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl5.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl5.Appearance.Options.UseBackColor = true;
+            panelControl6.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl6.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl6.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl6.Appearance.Options.UseBackColor = true;
+            panelControl7.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl7.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl7.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl7.Appearance.Options.UseBackColor = true;
+            panelControl3.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl3.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl3.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl3.Appearance.Options.UseBackColor = true;
+            panelControl11.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl11.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl11.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl11.Appearance.Options.UseBackColor = true;
+            panelControl12.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl12.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl12.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl12.Appearance.Options.UseBackColor = true;
+            panelControl13.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl13.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl13.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl13.Appearance.Options.UseBackColor = true;
+            // The button strip takes the same gradient as the other panels, so it does not stand
+            // out from them.
+            pnl_Buttons.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            pnl_Buttons.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            pnl_Buttons.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            pnl_Buttons.Appearance.Options.UseBackColor = true;
+            panelControl14.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl14.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl14.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl14.Appearance.Options.UseBackColor = true;
+            panelControl15.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl15.Appearance.Options.UseBackColor = true;
+            panelControl16.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
+            panelControl16.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
+            panelControl16.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl16.Appearance.Options.UseBackColor = true;
+            // These labels are set to pure black, (0, 0, 0). No other label on the form is changed
+            // here.
+            label155.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label58.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label24.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label238.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label50.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label247.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label67.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label56.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label68.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label74.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label81.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label86.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label105.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label126.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label140.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+            label151.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
+        }
+
+        // from frmSelfEmployedIncome2009
+        /// <summary>
+        /// Gives every panel a mid-grey vertical gradient. Unlike ChangeThemeAsphaltWorld, this
+        /// method sets no label colours, so the headings keep whatever fore colour they had before
+        /// it ran. That is the designer colour, or black if the Asphalt World skin was applied
+        /// first.
+        /// </summary>
+        public void ChangeThemeBlack()
+        {
+            // The top is the darker grey (102, 102, 102) and the bottom the lighter (156, 156,
+            // 156). This gradient therefore runs dark to light, the opposite way from the Asphalt
+            // World one.
+            pnl_Buttons.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            pnl_Buttons.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            pnl_Buttons.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            // Needed for the same reason as in the other theme: without it the skin background is
+            // drawn instead of these colours.
+            pnl_Buttons.Appearance.Options.UseBackColor = true;
+            // The order in which panels are set does not matter here; each panel's appearance is
+            // independent of the others.
+            panelControl10.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl10.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl10.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl10.Appearance.Options.UseBackColor = true;
+            panelControl2.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl2.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl2.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl2.Appearance.Options.UseBackColor = true;
+            panelControl9.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl9.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl9.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl9.Appearance.Options.UseBackColor = true;
+            panelControl8.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl8.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl8.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl8.Appearance.Options.UseBackColor = true;
+            panelControl1.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl1.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl1.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl1.Appearance.Options.UseBackColor = true;
+            panelControl4.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl4.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl4.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl4.Appearance.Options.UseBackColor = true;
+            panelControl5.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl5.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl5.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl5.Appearance.Options.UseBackColor = true;
+            panelControl6.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl6.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl6.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl6.Appearance.Options.UseBackColor = true;
+            panelControl7.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl7.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl7.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl7.Appearance.Options.UseBackColor = true;
+            panelControl3.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl3.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl3.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl3.Appearance.Options.UseBackColor = true;
+            panelControl11.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl11.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl11.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl11.Appearance.Options.UseBackColor = true;
+            panelControl12.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl12.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl12.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl12.Appearance.Options.UseBackColor = true;
+            panelControl13.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl13.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl13.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl13.Appearance.Options.UseBackColor = true;
+            panelControl14.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl14.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl14.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl14.Appearance.Options.UseBackColor = true;
+            panelControl15.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl15.Appearance.Options.UseBackColor = true;
+            panelControl16.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
+            panelControl16.Appearance.BackColor2 = System.Drawing.Color.FromArgb(156, 156, 156);
+            panelControl16.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl16.Appearance.Options.UseBackColor = true;
+        }
+
+        // from frmSelfEmployedIncome2011
+        /// <summary>
+        /// Applies the Lilian colours to each panel as a vertical gradient from (239, 252, 255) at
+        /// the top to (185, 223, 248) at the bottom. Nothing is reset first, so a panel that is not
+        /// named here keeps whatever colours it had before, including those set by
+        /// ChangeThemeLiquidSky. The panel fields must already be created when this runs, or the
+        /// first access throws NullReferenceException. Like any Windows Forms control access, it
+        /// belongs on the thread that created the form.
+        /// </summary>
+        public void ChangeThemeLilian()
+        {
+            // BackColor is the top edge of the vertical gradient and BackColor2 the bottom edge.
+            // Color.FromArgb with three arguments gives a fully opaque colour with alpha 255.
+            this.pnl_Buttons.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.pnl_Buttons.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            // With Vertical, the fill blends from BackColor at the top to BackColor2 at the
+            // bottom, so each horizontal row of pixels has a single colour.
+            this.pnl_Buttons.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            // UseBackColor makes the panel paint with this appearance's colours instead of its
+            // look-and-feel defaults. Without it, the values above are stored but not used for
+            // painting.
+            this.pnl_Buttons.Appearance.Options.UseBackColor = true;
+            // The remaining panels repeat the same four assignments with the same values. Each
+            // panel's appearance is set on its own, so the order of the panels has no effect on
+            // the result.
+            this.panelControl10.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl10.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl10.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl10.Appearance.Options.UseBackColor = true;
+            this.panelControl2.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl2.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl2.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl2.Appearance.Options.UseBackColor = true;
+            this.panelControl9.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl9.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl9.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl9.Appearance.Options.UseBackColor = true;
+            this.panelControl8.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl8.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl8.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl8.Appearance.Options.UseBackColor = true;
+            this.panelControl1.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl1.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl1.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl1.Appearance.Options.UseBackColor = true;
+            this.panelControl4.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl4.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl4.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl4.Appearance.Options.UseBackColor = true;
+            this.panelControl5.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl5.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl5.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl5.Appearance.Options.UseBackColor = true;
+            this.panelControl6.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl6.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl6.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl6.Appearance.Options.UseBackColor = true;
+            this.panelControl7.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl7.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl7.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl7.Appearance.Options.UseBackColor = true;
+            this.panelControl3.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl3.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl3.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl3.Appearance.Options.UseBackColor = true;
+            this.panelControl11.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl11.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl11.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl11.Appearance.Options.UseBackColor = true;
+            this.panelControl12.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl12.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl12.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl12.Appearance.Options.UseBackColor = true;
+            this.panelControl13.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl13.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl13.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl13.Appearance.Options.UseBackColor = true;
+            this.panelControl14.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl14.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl14.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl14.Appearance.Options.UseBackColor = true;
+            this.panelControl15.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl15.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl15.Appearance.Options.UseBackColor = true;
+            this.panelControl16.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl16.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl16.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl16.Appearance.Options.UseBackColor = true;
+            // This is the last of 18 panels: pnl_Buttons plus panelControl1 through
+            // panelControl17. If a panel is added to only one theme method, it keeps the other
+            // theme's gradient after a switch. A new panel needs its four assignments in both
+            // methods.
+            this.panelControl17.Appearance.BackColor = Color.FromArgb(239, 252, 255);
+            this.panelControl17.Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
+            this.panelControl17.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl17.Appearance.Options.UseBackColor = true;
+        }
+
+        // from frmSelfEmployedIncome2011
+        /// <summary>
+        /// Applies the Liquid Sky colours to the same panels as ChangeThemeLilian, in the same
+        /// order. The top colour is slightly darker than Lilian's (234 against 239 red) and the
+        /// bottom is a deeper blue: (154, 213, 248) against (185, 223, 248). Top to bottom, this
+        /// gradient drops 80 in red and 39 in green, where Lilian drops 54 and 29; blue drops 7 in
+        /// both.
+        /// </summary>
+        public void ChangeThemeLiquidSky()
+        {
+            // Only the colour values differ from ChangeThemeLilian. The gradient mode and the
+            // UseBackColor flag are the same, so switching between the two themes changes nothing
+            // but the colours.
+            this.pnl_Buttons.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.pnl_Buttons.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.pnl_Buttons.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.pnl_Buttons.Appearance.Options.UseBackColor = true;
+            this.panelControl10.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl10.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl10.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl10.Appearance.Options.UseBackColor = true;
+            this.panelControl2.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl2.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl2.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl2.Appearance.Options.UseBackColor = true;
+            this.panelControl9.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl9.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl9.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl9.Appearance.Options.UseBackColor = true;
+            this.panelControl8.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl8.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl8.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl8.Appearance.Options.UseBackColor = true;
+            this.panelControl1.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl1.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl1.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl1.Appearance.Options.UseBackColor = true;
+            this.panelControl4.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl4.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl4.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl4.Appearance.Options.UseBackColor = true;
+            this.panelControl5.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl5.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl5.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl5.Appearance.Options.UseBackColor = true;
+            this.panelControl6.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl6.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl6.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl6.Appearance.Options.UseBackColor = true;
+            this.panelControl7.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl7.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl7.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl7.Appearance.Options.UseBackColor = true;
+            this.panelControl3.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl3.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl3.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl3.Appearance.Options.UseBackColor = true;
+            this.panelControl11.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl11.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl11.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl11.Appearance.Options.UseBackColor = true;
+            this.panelControl12.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl12.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl12.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl12.Appearance.Options.UseBackColor = true;
+            this.panelControl13.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl13.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl13.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl13.Appearance.Options.UseBackColor = true;
+            this.panelControl14.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl14.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl14.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl14.Appearance.Options.UseBackColor = true;
+            this.panelControl15.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl15.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl15.Appearance.Options.UseBackColor = true;
+            this.panelControl16.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl16.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl16.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl16.Appearance.Options.UseBackColor = true;
+            this.panelControl17.Appearance.BackColor = Color.FromArgb(234, 252, 255);
+            this.panelControl17.Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
+            this.panelControl17.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            this.panelControl17.Appearance.Options.UseBackColor = true;
+        }
+
+        // from frmSelfEmployedIncome2009
+        public void ChangeThemeUltraFlat()
+        {
+            pnl_Buttons.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            pnl_Buttons.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            pnl_Buttons.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            pnl_Buttons.Appearance.Options.UseBackColor = true;
+            panelControl10.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl10.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl10.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl10.Appearance.Options.UseBackColor = true;
+            panelControl2.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl2.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl2.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl2.Appearance.Options.UseBackColor = true;
+            panelControl9.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl9.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl9.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl9.Appearance.Options.UseBackColor = true;
+            panelControl8.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl8.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl8.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl8.Appearance.Options.UseBackColor = true;
+            panelControl1.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl1.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl1.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl1.Appearance.Options.UseBackColor = true;
+            panelControl4.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl4.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl4.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl4.Appearance.Options.UseBackColor = true;
+            panelControl5.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl5.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl5.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl5.Appearance.Options.UseBackColor = true;
+            panelControl6.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl6.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl6.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl6.Appearance.Options.UseBackColor = true;
+            panelControl7.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl7.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl7.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl7.Appearance.Options.UseBackColor = true;
+            panelControl3.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl3.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl3.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl3.Appearance.Options.UseBackColor = true;
+            panelControl11.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl11.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl11.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl11.Appearance.Options.UseBackColor = true;
+            panelControl12.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl12.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl12.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl12.Appearance.Options.UseBackColor = true;
+            panelControl13.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl13.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl13.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl13.Appearance.Options.UseBackColor = true;
+            panelControl14.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl14.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl14.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl14.Appearance.Options.UseBackColor = true;
+            panelControl15.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl15.Appearance.Options.UseBackColor = true;
+            panelControl16.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
+            panelControl16.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
+            panelControl16.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl16.Appearance.Options.UseBackColor = true;
+        }
+
+        // from frmSelfEmployedIncome2015
+		public void ChangeTradeNo()
+		{
+			// Copies the trade shown now into intOldTradeno before intTradeNo moves on.
+			intOldTradeno = intTradeNo;
+		}
+
+        // from frmSelfEmployedIncome2020
+        private void CheckStatus19() {
+            // When a current-year PRSI amount is present, the method returns early after hiding
+            // the prior-year marker.
+            if (SetDoubleValue(txt_amountofprsipaid_cy.Text.Trim()) > 0) {
+                pic19.Visible = true;
+                pic190.Visible = false;
+                return;
+            }
+            this.pic19.Visible = false;
+		}
+
+        // from frmSelfEmployedIncome2020
+        /// <summary>
+        /// This marker is only ever switched on here and never switched off. Once shown, it stays
+        /// visible until something else hides it.
+        /// </summary>
+        private void CheckStatus20()
+        {
+            if (this.pic20.Visible == false)
+            {
+                // Any one of the ticked boxes, or a succession tax credit above zero, is enough to
+                // show the marker.
+                if (SetDoubleValue(this.txt_successiontaxcredit.Text.Trim()) > 0 || this.chc_farmerbox.Checked || this.chk_successorbox.Checked || this.chk_confirmsuccessorage.Checked)
+                {
+                    this.pic20.Visible = true;
+                }
+            }
+        }
+
+        // from frmSelfEmployedIncome2009
+        /// <summary>
+        /// Recolours this form's panels, and for some skins its heading labels, to go with the
+        /// chosen skin. Only twenty skin names have a branch here; a new skin name needs its own
+        /// case and ChangeTheme method, or the form stays as it was.
+        /// </summary>
+        private void CheckTheme()
+        {
+            // An exact, case-sensitive match on the stored skin name picks the recolouring method.
+            // A name not listed here, including null, matches no case, so nothing is recoloured
+            // and the panels and labels keep the colours they already had.
+            switch (BriteRel.ThemeSkinName)
+            {
+                case "The Asphalt World":
+                    this.ChangeThemeAsphaltWorld();
+                    break;
+                case "Black":
+                    this.ChangeThemeBlack();
+                    break;
+                case "Blue":
+                    this.ChangeThemeBlue();
+                    break;
+                case "Caramel":
+                    this.ChangeThemeCaramel();
+                    break;
+                case "Coffee":
+                    // The case label is the skin name as the user sees it, while the method keeps
+                    // its own spelling; renaming either one does not update the other.
+                    this.ChangeThemeCoffie();
+                    break;
+                case "Flat":
+                    this.ChangeThemeFlat();
+                    break;
+                case "Glass Oceans":
+                    this.ChangeThemeGlassOceans();
+                    break;
+                case "iMaginary":
+                    this.ChangeThemeiMaginary();
+                    break;
+                case "Lilian":
+                    this.ChangeThemeLilian();
+                    break;
+                case "Liquid Sky":
+                    this.ChangeThemeLiquidSky();
+                    break;
+                case "London Liquid Sky":
+                    this.ChangeThemeLondonLiquidSky();
+                    break;
+                case "Money Twins":
+                    this.ChangeThemeMoneyTwins();
+                    break;
+                case "Office2003":
+                    this.ChangeThemeOffice2003();
+                    break;
+                case "Office 2007 Black":
+                    this.ChangeThemeOffice2007Black();
+                    break;
+                case "Office 2007 Blue":
+                    this.ChangeThemeOffice2007Blue();
+                    break;
+                case "Office 2007 Silver":
+                    this.ChangeThemeOffice2007Silver();
+                    break;
+                case "Stardust":
+                    this.ChangeThemeStardust();
+                    break;
+                case "Xmas 2008 Blue":
+                    this.ChangeThemeXmas2008Blue();
+                    break;
+                case "Style3D":
+                    this.ChangeThemeStyle3D();
+                    break;
+                case "UltraFlat":
+                    this.ChangeThemeUltraFlat();
+                    break;
+            }
+        }
+
+        // from frmSelfEmployedIncome2009
+		private void DisabledCurrentYearDetails()
+		{
+
+			// DISABLE CURRENT YEAR DETAILS
+			pnl_AdditionalNotes.Enabled = false;
+			pnl_CapitalAccountBalanceSheet.Enabled = false;
+			pnl_ExpensesDeductions.Enabled = false;
+			pnl_ExtractsAdjustedProfitComputation.Enabled = false;
+			pnl_ExtractsFromAccounts.Enabled = false;
+			pnl_Income.Enabled = false;
+			pnl_PrimaryTradeDetails.Enabled = false;
+			pnl_ProfitAssessable2007.Enabled = false;
+			pnl_PSWT.Enabled = false;
+			pnl_ReviewIncomeTax2006.Enabled = false;
+			pnl_TradingAccountItems.Enabled = false;
+			pnl_Losses.Enabled = false;
+			pnl_ElectionSection.Enabled = false;
+			pnl_UnUsedLosses.Enabled = false;
+			panelControl2.Enabled = false;
+			label25.Enabled = false;
+			label26.Enabled = false;
+			label27.Enabled = false;
+			label29.Enabled = false;
+			label31.Enabled = false;
+			chk_propertyincentive.Enabled = false;
+			panel11.Enabled = false;
+			panel12.Enabled = false;
+			panelControl11.Enabled = false;
+			label141.Enabled = false;
+			label143.Enabled = false;
+			label145.Enabled = false;
+			label142.Enabled = false;
+			label144.Enabled = false;
+			panel1.Enabled = false;
+			panel21.Enabled = false;
+
+			// DISABLED CURRENT YEAR BUTTON
+			ClearSchedule.Enabled = false;
+			// The handler is detached as well as the button disabled, so enabling the button again
+			// does not restore clearing unless the handler is attached again.
+			ClearSchedule.Click -= new System.EventHandler(ClearSchedule_Click);
+		}
+
+        // from frmSelfEmployedIncome
+        private void DisabledLastyearDetails()
+        {
+            panel1.Visible = false;
+            panel2.Visible = false;
+            panel3.Visible = false;
+            panel4.Visible = false;
+            panel5.Visible = false;
+            panel6.Visible = false;
+            panel14.Visible = false;
+            panel11.Visible = false;
+            panel7.Visible = false;
+            panel9.Visible = false;
+        }
+
+        // from frmSelfEmployedIncome
+        private void EnabledLastyearDetails()
+        {
+            panel2.Visible = true;
+            panel3.Visible = true;
+            panel4.Visible = true;
+            panel5.Visible = true;
+            panel6.Visible = true;
+            panel14.Visible = true;
+            panel11.Visible = true;
+            panel7.Visible = true;
+            panel9.Visible = true;
+        }
+
+        // from frmSelfEmployedIncome2020
+        /// <summary>
+        /// Pages 1 to 5 move forward to the next page. Any other tag validates the trade, saves it
+        /// and returns to the trade list. Nothing happens while the trade list is already showing.
+        /// </summary>
+        public void NextInvoke(int intUtag, object sender, System.EventArgs e)
+        {
+            if (boolHome == false)
+            {
+                switch (intUtag)
+                {
+                    case 1:
+                        linkLabel2_Click(sender, e);
+                        break;
+                    case 2:
+                        linkLabel3_Click(sender, e);
+                        break;
+                    case 3:
+                        linkLabel4_Click(sender, e);
+                        break;
+                    case 4:
+                        linkLabel5_Click(sender, e);
+                        break;
+                    case 5:
+                        linkLabel6_Click(sender, e);
+                        break;
+                    default:
+                        // The flag is reset before the checks run. Each validator sets it to true
+                        // to stop here without saving.
+                        BriteRel.Validate = false;
+                        ValidateTradeOwner();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        ValidateMoretradno();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        ValidateAccountsFromAccountsTo();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        ValidateNetProfitLoss();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        ValidateProfitYear();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        // The trade-owner and more-trade checks run a second time here. It is
+                        // harmless, because either check would already have stopped the save at
+                        // its first run.
+                        ValidateTradeOwner();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        ValidateMoretradno();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        ValidatePRSIPaid();
+                        if (BriteRel.Validate == true)
+                        {
+                            return;
+                        }
+                        // Saving comes only after every check has passed. The trade list is
+                        // reloaded afterwards, so it shows the saved values.
+                        SaveData();
+                        PanelVisibleFalse();
+                        this.pnl_Link.Visible = true;
+                        this.pnl_TradeBrowse.Visible = true;
+                        pnl_Body.Width = this.pnl_TradeBrowse.Width + 15;
+                        this.pnl_TradeBrowse.Top = 18;
+                        this.pnl_Link.Top = this.pnl_TradeBrowse.Top + this.pnl_TradeBrowse.Height + 5;
+                        this.pnl_Body.Height = this.pnl_Link.Top + this.pnl_Link.Height + 5;
+                        // boolHome being true blocks any further Next or Back page moves until a
+                        // section page is opened again.
+                        boolHome = true;
+                        objPTaxDetails.btnEnabledFalse();
+                        LoadTradeDetails();
+                        CheckStatusFalse();
+                        CheckStatusAsTrade();
+                        break;
+                }
+            }
+        }
+
+        // from frmSelfEmployedIncome2020
+        /// <summary>
+        /// Hides every section page and then runs only the current-year checks. Prior-year markers
+        /// are not refreshed here, so any marker that is already showing stays showing.
+        /// </summary>
+        public void PanelVisibleFalse()
+        {
+            this.pnl_PrimaryTradeDetails.Visible = false;
+            this.pnl_ProfitAssessable2007.Visible = false;
+            this.pnl_CapitalAllowances2007.Visible = false;
+            this.pnl_ReviewIncomeTax2006.Visible = false;
+            this.pnl_PSWT.Visible = false;
+            this.pnl_amountofprsipaid.Visible = false;
+            this.pnl_ExtractsFromAccounts.Visible = false;
+            this.pnl_Income.Visible = false;
+            this.pnl_TradingAccountItems.Visible = false;
+            this.pnl_ExpensesDeductions.Visible = false;
+            this.pnl_CapitalAccountBalanceSheet.Visible = false;
+            this.pnl_ExtractsAdjustedProfitComputation.Visible = false;
+            this.pnl_Adjustments.Visible = false;
+            this.pnl_AdditionalNotes.Visible = false;
+            this.pnl_Losses.Visible = false;
+            this.pnl_Profitassessable.Visible = false;
+            this.pnl_UnUsedLosses.Visible = false;
+            this.pnl_ProfitGains.Visible = false;
+            this.pnl_TerminalLossRelief.Visible = false;
+            this.pnl_SpecReliefCap.Visible = false;
+            this.pnl_SuccessionFarm.Visible = false;
+            this.pnl_Farmer.Visible = false;
+            this.pnl_FarmPartnership.Visible = false;
+            CheckStatus1();
+            CheckStatus2();
+            CheckStatus3();
+            CheckStatus4();
+            CheckStatus5();
+            CheckStatus6();
+            CheckStatus7();
+            CheckStatus8();
+            CheckStatus9();
+            CheckStatus10();
+            CheckStatus12();
+            CheckStatus13();
+            CheckStatus14();
+            CheckStatus15();
+            CheckStatus16();
+            CheckStatus19();
+            CheckStatus20();
+        }
+
+        // from frmSelfEmployedIncome2015
+		public void SaveData()
+		{			
+			objSelfEmployedIncome1.ClientID				= BriteRel.ClientID;
+			objSelfEmployedIncome1.PTaxYearID = BriteRel.PTaxYearID;
+			// All eight trade objects get the current client and tax year, although only the one
+			// matching intTradeNo is written below.
+			objSelfEmployedIncome2.ClientID				= BriteRel.ClientID;
+			objSelfEmployedIncome2.PTaxYearID = BriteRel.PTaxYearID;
+			objSelfEmployedIncome3.ClientID				= BriteRel.ClientID;
+			objSelfEmployedIncome3.PTaxYearID = BriteRel.PTaxYearID;
+			objSelfEmployedIncome4.ClientID				= BriteRel.ClientID;
+			objSelfEmployedIncome4.PTaxYearID = BriteRel.PTaxYearID;
+			objSelfEmployedIncome5.ClientID				= BriteRel.ClientID;
+			objSelfEmployedIncome5.PTaxYearID = BriteRel.PTaxYearID;
+			objSelfEmployedIncome6.ClientID				= BriteRel.ClientID;
+			objSelfEmployedIncome6.PTaxYearID = BriteRel.PTaxYearID;
+			objSelfEmployedIncome7.ClientID				= BriteRel.ClientID;
+			objSelfEmployedIncome7.PTaxYearID = BriteRel.PTaxYearID;
+			objSelfEmployedIncome8.ClientID				= BriteRel.ClientID;
+			objSelfEmployedIncome8.PTaxYearID = BriteRel.PTaxYearID;
+			// Saves only when a bound field has raised TextChanged since the last save. Otherwise
+			// the call does nothing beyond stamping the IDs above.
+			if (boolChange == true)
+			{
+				SetData();
+				// With no trade description nothing is saved and boolChange stays true, so the
+				// edits are kept and the next SaveData call tries again.
+				if (medit_tradedes.Text.Trim().Length <= 0)
+				{
+					return;
+				}
+				if (intTradeNo == 1)
+				{
+					objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome1,BriteRel.ConnectionString,intTradeNo,BriteRel.TaxYear);
+					// The extract-accounts status is updated only after the trade record is
+					// written. The flag is reset only after that call returns, so a failing update
+					// leaves it set for the next save.
+					if (boolExtractAccountsChange == true)
+					{
+						objSelfEmployedIncomeDBL.UpdateExtractAccountsStatus(BriteRel.ConnectionString,BriteRel.ClientID,BriteRel.PTaxYearID,intTradeNo,BriteRel.StaffID,BriteRel.TaxYear);
+						boolExtractAccountsChange = false;
+					}
+				}
+				else if (intTradeNo == 2)
+				{
+					objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome2,BriteRel.ConnectionString,intTradeNo,BriteRel.TaxYear);
+					if (boolExtractAccountsChange == true)
+					{
+						objSelfEmployedIncomeDBL.UpdateExtractAccountsStatus(BriteRel.ConnectionString,BriteRel.ClientID,BriteRel.PTaxYearID,intTradeNo,BriteRel.StaffID,BriteRel.TaxYear);
+						boolExtractAccountsChange = false;
+					}
+				}
+				else if (intTradeNo == 3)
+				{
+					objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome3,BriteRel.ConnectionString,intTradeNo,BriteRel.TaxYear);
+					if (boolExtractAccountsChange == true)
+					{
+						objSelfEmployedIncomeDBL.UpdateExtractAccountsStatus(BriteRel.ConnectionString,BriteRel.ClientID,BriteRel.PTaxYearID,intTradeNo,BriteRel.StaffID,BriteRel.TaxYear);
+						boolExtractAccountsChange = false;
+					}
+				}
+				else if (intTradeNo == 4)
+				{
+					objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome4,BriteRel.ConnectionString,intTradeNo,BriteRel.TaxYear);
+					if (boolExtractAccountsChange == true)
+					{
+						objSelfEmployedIncomeDBL.UpdateExtractAccountsStatus(BriteRel.ConnectionString,BriteRel.ClientID,BriteRel.PTaxYearID,intTradeNo,BriteRel.StaffID,BriteRel.TaxYear);
+						boolExtractAccountsChange = false;
+					}
+				}
+				else if (intTradeNo == 5)
+				{
+					objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome5,BriteRel.ConnectionString,intTradeNo,BriteRel.TaxYear);
+					if (boolExtractAccountsChange == true)
+					{
+						objSelfEmployedIncomeDBL.UpdateExtractAccountsStatus(BriteRel.ConnectionString,BriteRel.ClientID,BriteRel.PTaxYearID,intTradeNo,BriteRel.StaffID,BriteRel.TaxYear);
+						boolExtractAccountsChange = false;
+					}
+				}
+				else if (intTradeNo == 6)
+				{
+					objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome6,BriteRel.ConnectionString,intTradeNo,BriteRel.TaxYear);
+					if (boolExtractAccountsChange == true)
+					{
+						objSelfEmployedIncomeDBL.UpdateExtractAccountsStatus(BriteRel.ConnectionString,BriteRel.ClientID,BriteRel.PTaxYearID,intTradeNo,BriteRel.StaffID,BriteRel.TaxYear);
+						boolExtractAccountsChange = false;
+					}
+				}
+				else if (intTradeNo == 7)
+				{
+					objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome7,BriteRel.ConnectionString,intTradeNo,BriteRel.TaxYear);
+					if (boolExtractAccountsChange == true)
+					{
+						objSelfEmployedIncomeDBL.UpdateExtractAccountsStatus(BriteRel.ConnectionString,BriteRel.ClientID,BriteRel.PTaxYearID,intTradeNo,BriteRel.StaffID,BriteRel.TaxYear);
+						boolExtractAccountsChange = false;
+					}
+				}
+				else if (intTradeNo == 8)
+				{
+					objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome8,BriteRel.ConnectionString,intTradeNo,BriteRel.TaxYear);
+					if (boolExtractAccountsChange == true)
+					{
+						objSelfEmployedIncomeDBL.UpdateExtractAccountsStatus(BriteRel.ConnectionString,BriteRel.ClientID,BriteRel.PTaxYearID,intTradeNo,BriteRel.StaffID,BriteRel.TaxYear);
+						boolExtractAccountsChange = false;
+					}
+				}
+				// Cleared after the branch, so an intTradeNo outside 1 to 8 saves nothing yet
+				// still marks the form as unchanged.
+				boolChange = false;
+			}
+		}		
+
+        // from frmSelfEmployedIncome
+        public bool boolChange = false;
+
+        // from frmSelfEmployedIncome2016
+        public bool boolHome = false;
+
+        // from frmSelfEmployedIncome2009
+		/// <summary>
+		/// Fills the current-year boxes from the client's prepared accounts. If no accounts year ID
+		/// above zero is found, nothing is changed.
+		/// </summary>
+		private void btn_ExtractFromAccounts_Click(System.Object sender, System.EventArgs e)
+		{
+			int intRAPAccountsYearID = 0;
+
+			// With more than one set of accounts, the "accounts from" year picks the set, so an
+			// unset date (DateTime.MinValue) stops here and sends the user back to that date.
+			if (intNoofRAPAccounts > 1) {
+				// CHECK ACCOUNTS FROM AND TO
+				if ((dt_accountsfrom.DateTime != System.Convert.ToDateTime(null))) {
+					intRAPAccountsYearID = RelateFunctions.RAPAccountsYearID(BriteRel.ClientID, dt_accountsfrom.DateTime.Year);
+
+				} else {
+					RelateMessage.MsgInformation("Enter Data From");
+					PanelVisibleFalse();
+					pnl_ExtractsFromAccounts.Visible = true;
+					dt_accountsfrom.Focus();
+					return;
+				}
+			} else {
+				// With one set of accounts or none, a year of 0 is passed instead of a date year.
+				intRAPAccountsYearID = RelateFunctions.RAPAccountsYearID(BriteRel.ClientID, 0);
+			}
+			if (intRAPAccountsYearID > 0) {
+				double dblProfitLoss = 0;
+				double dblGovGrants = 0;
+				double dblSales = 0;
+				double dblOtherIncome = 0;
+				double dblPurchases = 0;
+				double dblTradingProfit = 0;
+				double dblSalaryWages = 0;
+				double dblProfFees = 0;
+				double dblConstrProfFees = 0;
+				double dblMotorTravelSynt = 0;
+				double dblRepairsRenovations = 0;
+				double dblDepreciation = 0;
+				double dblBadDebts = 0;
+				double dblOtherExpenses = 0;
+				double dblMotorExpenses = 0;
+				double dblCapIntro = 0;
+				double dblDrawings = 0;
+				double dblCapAccOpenBal = 0;
+				double dblRetPrBFwd = 0;
+				double dblRetPr = 0;
+				double dblClosingBal = 0;
+
+				double dblStock = 0;
+				double dblDebtors = 0;
+				double dblBankIn = 0;
+				double dblLoansOut = 0;
+				double dblClintAcc = 0;
+				double dblCredOut = 0;
+				double dblNetAssetLiablities = 0;
+				double dblMotExTax = 0;
+				double dblDonationTax = 0;
+				double dblEntTax = 0;
+				double dblUtiNTax = 0;
+				double dblOtherExpensesAdjustmentTax = 0;
+
+				double dblTaxSocSecCred = 0;
+
+				//PROFIT(LOSS)
+				dblProfitLoss = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "TurnTaxRoI", false);
+				dblGovGrants = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "GovGrants", false);
+				dblSales = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "Sales", false);
+				dblOtherIncome = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "OthIncProf", false);
+				dblPurchases = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "Purchases", false);
+				dblTradingProfit = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "GP", false);
+				dblSalaryWages = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "SalWageCosts", false);
+				dblProfFees = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "LegProf", false);
+				dblConstrProfFees = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "SubConCost", false);
+				dblMotorTravelSynt = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "MotorTaxRoI", false);
+				dblRepairsRenovations = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "Repairs", false);
+				dblDepreciation = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "DepnTaxRoI", false);
+				dblBadDebts = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "BadDebts", false);
+				dblOtherExpenses = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "OthExpTaxRoI", false);
+				dblMotorExpenses = dblMotorTravelSynt;
+
+				//BALANCE SHEET ACCOUNTS
+				dblCapIntro = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "CapAccFndsIntr", false);
+				dblDrawings = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "CapAccFndsWdTaxRoI", false);
+				dblCapAccOpenBal = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "CapAccBFwd", false);
+				dblRetPrBFwd = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "RetPrBFwd", false);
+				dblRetPr = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "RetPr", false);
+				// Closing capital is the sum of the signed balances. For example, -10,000 opening,
+				// 0 brought forward, -5,000 profit, -2,000 introduced and +3,000 drawings gives
+				// -14,000.
+				dblClosingBal = dblCapAccOpenBal + dblRetPrBFwd + dblRetPr + dblCapIntro + dblDrawings;
+				dblStock = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "StkFinGdsRawMatWIP", false);
+				dblDebtors = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "DrsPrepOthCurrAss", false);
+				dblBankIn = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "CashBankTaxRoI", false);
+				dblLoansOut = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "LnsOdBankAccs", false);
+				dblClintAcc = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "ClientBank", false);
+				dblCredOut = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "CreditorsTaxRoI", false);
+				dblNetAssetLiablities = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "NetAss", false);
+
+				//ADJUSTED PROFIT COMPUTATION
+				dblMotExTax = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "MotExpTax", false, 9);
+				dblDonationTax = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "CharPolit", false, 9);
+				dblEntTax = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "EntTax", false, 9);
+				// Entertainment is reported together with donations in one box.
+				dblDonationTax = dblDonationTax + dblEntTax;
+
+				dblUtiNTax = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "LightHeatTax", false, 9);
+				// Telephone and fax are added to light and heat in one box.
+				dblUtiNTax = dblUtiNTax + RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "TeleFaxTax", false, 9);
+
+				dblOtherExpensesAdjustmentTax = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "PrLsDispAdmin", false, 9);
+				dblTaxSocSecCred = RelateFunctions.RAPGroupBalance(BriteRel.ClientID, intRAPAccountsYearID, "TaxSocSecCr", false);
+
+				// SET ACCOUNTS ITEMS TO THU EDIT FEATURE
+				txt_sales_cy.Text = (-SetDoubleValue(dblSales)).ToString("#,###,###,###").ToString();
+				txt_govnreceipts_cy.Text = (-SetDoubleValue(dblGovGrants)).ToString("#,###,###,###").ToString();
+				txt_otherincome_cy.Text = (-SetDoubleValue(dblOtherIncome)).ToString("#,###,###,###").ToString();
+				txt_purchases_cy.Text = (SetDoubleValue(dblPurchases)).ToString("#,###,###,###").ToString();
+				txt_tradeprofit_cy.Text = (-SetDoubleValue(dblTradingProfit)).ToString("#,###,###,###").ToString();
+				txt_staffcosts_cy.Text = (SetDoubleValue(dblSalaryWages)).ToString("#,###,###,###").ToString();
+				txt_consproffees_cy.Text = (SetDoubleValue(dblProfFees)).ToString("#,###,###,###").ToString();
+				txt_subcontractors_cy.Text = (SetDoubleValue(dblConstrProfFees)).ToString("#,###,###,###").ToString();
+				txt_motortravelsubsist_cy.Text = (SetDoubleValue(dblMotorExpenses)).ToString("#,###,###,###").ToString();
+				txt_repairsrenewals_cy.Text = (SetDoubleValue(dblRepairsRenovations)).ToString("#,###,###,###").ToString();
+				// Split boxes: the sign picks which box of the pair gets the figure, and only that
+				// box is written.
+				if (dblBadDebts > 0) {
+					txt_provisionbaddebts_cy.Text = (SetDoubleValue(dblBadDebts)).ToString("#,###,###,###").ToString();
+				} else {
+					txt_provisionbaddebtsneg_cy.Text = (-SetDoubleValue(dblBadDebts)).ToString("#,###,###,###").ToString();
+				}
+				txt_depreciation_cy.Text = (SetDoubleValue(dblDepreciation)).ToString("#,###,###,###").ToString();
+				txt_expensesother_cy.Text = (SetDoubleValue(dblOtherExpenses)).ToString("#,###,###,###").ToString();
+				txt_capitalintroduced_cy.Text = (-SetDoubleValue(dblCapIntro)).ToString("#,###,###,###").ToString();
+				txt_drawings_cy.Text = SetDoubleValue(dblDrawings).ToString("#,###,###,###").ToString();
+
+
+				// A negative (credit) closing balance is a positive capital balance. Using the
+				// example above, -14,000 shows as 14,000 in the closing balance box.
+				if (dblClosingBal < 0) {
+					txt_closingbalance_cy.Text = (-SetDoubleValue(dblClosingBal)).ToString("#,###,###,###").ToString();
+				} else {
+					txt_closingbalanceneg_cy.Text = (SetDoubleValue(dblClosingBal)).ToString("#,###,###,###").ToString();
+				}
+
+				txt_stock_cy.Text = (SetDoubleValue(dblStock)).ToString("#,###,###,###").ToString();
+				txt_debtors_cy.Text = (SetDoubleValue(dblDebtors)).ToString("#,###,###,###").ToString();
+				txt_bankdebit_cy.Text = (SetDoubleValue(dblBankIn)).ToString("#,###,###,###").ToString();
+				txt_bankcredit_cy.Text = (-SetDoubleValue(dblLoansOut)).ToString("#,###,###,###").ToString();
+				if (dblClintAcc > 0) {
+					txt_clientaccbalancedebit_cy.Text = (SetDoubleValue(dblClintAcc)).ToString("#,###,###,###").ToString();
+				} else {
+					txt_clientaccbalancecredit_cy.Text = (-SetDoubleValue(dblClintAcc)).ToString("#,###,###,###").ToString();
+				}
+				txt_creditorsaccruals_cy.Text = (-SetDoubleValue(dblCredOut)).ToString("#,###,###,###").ToString();
+				txt_taxcreditors_cy.Text = (-SetDoubleValue(dblTaxSocSecCred)).ToString("#,###,###,###").ToString();
+
+				if (dblNetAssetLiablities > 0) {
+					txt_assets_cy.Text = (SetDoubleValue(dblNetAssetLiablities)).ToString("#,###,###,###").ToString();
+				} else {
+					txt_assetsneg_cy.Text = (-SetDoubleValue(dblNetAssetLiablities)).ToString("#,###,###,###").ToString();
+				}
+
+				// Retained profit is negative when there is a profit, so a negative value goes to
+				// the profit box and any other value goes to the loss box.
+				if (dblRetPr < 0) {
+					txt_profit_cy.Text = (-SetDoubleValue(dblRetPr)).ToString("#,###,###,###").ToString();
+				} else {
+					txt_loss_cy.Text = (SetDoubleValue(dblRetPr)).ToString("#,###,###,###").ToString();
+				}
+
+				txt_motorexpenseless250_cy.Text = (SetDoubleValue(dblMotExTax)).ToString("#,###,###,###").ToString();
+				txt_donation_cy.Text = (SetDoubleValue(dblDonationTax)).ToString("#,###,###,###").ToString();
+				txt_lightheatphoneless250_cy.Text = (SetDoubleValue(dblUtiNTax)).ToString("#,###,###,###").ToString();
+
+
+				// A negative disposal figure is a gain and a positive one is a loss.
+				if (dblOtherExpensesAdjustmentTax < 0) {
+					txt_gainssaleassets_cy.Text = (-SetDoubleValue(dblOtherExpensesAdjustmentTax)).ToString("#,###,###,###").ToString();
+				} else {
+					txt_losssaleassets_cy.Text = (SetDoubleValue(dblOtherExpensesAdjustmentTax)).ToString("#,###,###,###").ToString();
+				}
+			}
+		}
+
+        // from frmSelfEmployedIncome2009
+        /// <summary>
+        /// Ticking or unticking the self box marks the form as changed. No check is made against
+        /// the saved value, so ticking and then unticking again still leaves the flag set.
+        /// </summary>
+        private void chk_incomeforself_CheckStateChanged(object sender, EventArgs e)
+        {
+            boolChange = true;
+        }
+
+        // from frmSelfEmployedIncome2009
+        /// <summary>
+        /// Same rule as the self box: any state change of the spouse box flags unsaved changes,
+        /// whether the user made it or code did.
+        /// </summary>
+        private void chk_incomeforspouse_CheckStateChanged(object sender, EventArgs e)
+        {
+            boolChange = true;
+        }
+
+        // from frmSelfEmployedIncome2009
+        /// <summary>
+        /// Any change of the selected accounts year marks the form as having unsaved changes. The
+        /// event also fires when code sets the selection, such as when a saved record is loaded, so
+        /// that sets the flag too.
+        /// </summary>
+        private void cmb_accountsyear_Properties_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            boolChange = true;
+        }
+
+        // from frmSelfEmployedIncome2009
+		private void cmb_accountsyear_SelectedIndexChanged(System.Object sender, System.EventArgs e)
+		{
+			boolChange = true;
+		}
+
+        // from frmSelfEmployedIncome2009
+		private void cmb_accountsyear_SelectedValueChanged(System.Object sender, System.EventArgs e)
+		{
+			boolChange = true;
+		}
+
+        // from frmSelfEmployedIncome2020
+        public int count;
+
+        // from frmSelfEmployedIncome2020
+        private void linkLabel1_Click(object sender, System.EventArgs e)
+        {
+            // The page number is taken from the link's tag. NextInvoke and BackInvoke use it to
+            // pick the page next to this one.
+            count = SetValue(linkLabel1.Tag);
+            this.pnl_TradeBrowse.Visible = false;
+            this.pnl_Link.Visible = false;
+            PanelVisibleFalse();
+            this.pnl_PrimaryTradeDetails.Visible = true;
+            this.pnl_PrimaryTradeDetails.Top = 18;
+            // This fixed top is replaced at line 583. In the meantime it decides where
+            // pnl_ProfitAssessable2007 is placed at line 581.
+            this.pnl_FarmPartnership.Top = 359;
+            this.pnl_ProfitAssessable2007.Visible = true;
+            this.pnl_ProfitAssessable2007.Top = this.pnl_FarmPartnership.Top + this.pnl_FarmPartnership.Height + 18;
+            this.pnl_FarmPartnership.Visible = true;
+            this.pnl_FarmPartnership.Top = this.pnl_PrimaryTradeDetails.Top + this.pnl_PrimaryTradeDetails.Height;
+            pnl_Body.Width = pnl_ProfitAssessable2007.Width + 4;
+            pnl_Body.Height = this.pnl_ProfitAssessable2007.Top + this.pnl_ProfitAssessable2007.Height;
+            // The sender's text is used to pick which field gets focus, so renaming a link's
+            // caption changes where the cursor lands.
+            if (sender.ToString().EndsWith("Trade Details") == true)
+            {
+                this.chk_incomeforself.Focus();
+            }
+            else
+                if (sender.ToString().EndsWith("Profit assessable in 2007") == true)
+                {
+                    this.txt_adjustednetprofit_cy.Focus();
+                }
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+        // from frmSelfEmployedIncome2020
+        private void linkLabel2_Click(object sender, System.EventArgs e)
+        {
+            // The page number comes from linkLabel3's tag, not linkLabel2's, so this page shares
+            // that link's number.
+            count = SetValue(linkLabel3.Tag);
+            this.pnl_TradeBrowse.Visible = false;
+            this.pnl_Link.Visible = false;
+            PanelVisibleFalse();
+            this.pnl_CapitalAllowances2007.Visible = true;
+            this.pnl_CapitalAllowances2007.Top = 18;
+            this.pnl_Losses.Visible = true;
+            this.pnl_Losses.Top = this.pnl_CapitalAllowances2007.Top + this.pnl_CapitalAllowances2007.Height + 2;
+            this.pnl_UnUsedLosses.Visible = true;
+            this.pnl_UnUsedLosses.Top = this.pnl_Losses.Top + this.pnl_Losses.Height+2;
+
+            this.pnl_Body.Width = this.pnl_UnUsedLosses.Width + 4;
+            this.pnl_Body.Height = this.pnl_UnUsedLosses.Top + this.pnl_UnUsedLosses.Height + 2;
+            if (sender.ToString().EndsWith("Losses") == true)
+            {
+                this.txt_addunused_cy.Focus();
+            }
+            if (sender.ToString().EndsWith("Unused losses from a prior year") == true)
+            {
+                this.txt_priorloss_cy.Focus();
+            }
+            if (sender.ToString().EndsWith("Capital Allowances for the year 2008") == true)
+            {
+                this.chk_propertyincentive.Focus();
+            }
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+        // from frmSelfEmployedIncome2020
+        private void linkLabel3_Click(object sender, EventArgs e)
+        {
+            // count takes the value SetValue returns for the link's Tag.
+            count = SetValue(this.linkLabel4.Tag);
+            this.pnl_TradeBrowse.Visible = false;
+            this.pnl_Link.Visible = false;
+
+            // PanelVisibleFalse is called before showing this group so panels from an earlier link
+            // do not stay visible underneath.
+            PanelVisibleFalse();
+            pnl_TerminalLossRelief.Visible = true;
+            pnl_TerminalLossRelief.Top = 18;
+
+            pnl_PSWT.Visible = true;
+            // Each panel is placed 2 pixels below the bottom of the one above it; for example a
+            // panel at Top 18 with Height 100 puts the next one at Top 120.
+            pnl_PSWT.Top = pnl_TerminalLossRelief.Top + pnl_TerminalLossRelief.Height + 2;
+
+            pnl_amountofprsipaid.Visible = true;
+            pnl_amountofprsipaid.Top = pnl_PSWT.Top + pnl_PSWT.Height + 2;
+
+            pnl_ExtractsFromAccounts.Visible = true;
+            pnl_ExtractsFromAccounts.Top = pnl_amountofprsipaid.Top + pnl_amountofprsipaid.Height + 2;
+
+
+
+            // The body is sized from pnl_PSWT's width, so the stacked panels are assumed to share
+            // that width.
+            this.pnl_Body.Width = pnl_PSWT.Width + 6;
+            // The body ends 2 pixels below the last stacked panel, so panel heights must be final
+            // before this line runs.
+            this.pnl_Body.Height = pnl_ExtractsFromAccounts.Top + pnl_ExtractsFromAccounts.Height + 2;
+
+            // sender.ToString() of a LinkLabel ends with its Text, so the suffix or prefix of the
+            // clicked link's caption picks the field to focus; renaming a caption silently drops
+            // the focus jump.
+            if (sender.ToString().EndsWith("Review of Income Tax Year 2008"))
+            {
+                this.chk_havechangedperiod.Focus();
+            }
+            else if (sender.ToString().EndsWith("PSWT"))
+            {
+                this.txt_pswt_cy.Focus();
+            }
+            else if (sender.ToString().EndsWith("Extracts From Accounts"))
+            {
+                this.dt_accountsfrom.Focus();
+            }
+            else if (sender.ToString().StartsWith("Profits or Gains Attributable to Rezoning"))
+            {
+                this.txt_rezoninggains.Focus();
+            }
+            else if (sender.ToString().StartsWith("PRSI paid"))
+            {
+                this.txt_amountofprsipaid_cy.Focus();
+            }
+            else if (sender.ToString().StartsWith("Terminal Loss Relief"))
+            {
+                this.txt_amountofunusedloss_cy.Focus();
+            }
+            // Leaving the home view: boolHome is cleared and the parent's buttons are enabled
+            // after every link.
+            this.boolHome = false;
+            this.objPTaxDetails.btnEnabledTrue();
+        }
+
+        // from frmSelfEmployedIncome2020
+        private void linkLabel4_Click(object sender, System.EventArgs e)
+        {
+            // The page number comes from linkLabel8's tag.
+            count = SetValue(linkLabel8.Tag);
+            this.pnl_TradeBrowse.Visible = false;
+            this.pnl_Link.Visible = false;
+            PanelVisibleFalse();
+            this.pnl_Income.Visible = true;
+            this.pnl_Income.Top = 18;
+            this.pnl_TradingAccountItems.Visible = true;
+            this.pnl_TradingAccountItems.Top = this.pnl_Income.Top + this.pnl_Income.Height + 2;
+            this.pnl_ExpensesDeductions.Visible = true;
+            this.pnl_Body.Width = this.pnl_ExpensesDeductions.Width + 4;
+            this.pnl_ExpensesDeductions.Top = this.pnl_TradingAccountItems.Top + this.pnl_TradingAccountItems.Height + 2;
+            this.pnl_Body.Height = this.pnl_ExpensesDeductions.Top + this.pnl_ExpensesDeductions.Height;
+  
+            if (sender.ToString().EndsWith("Trading Account Items") == true)
+            {
+                this.txt_purchases_cy.Focus();
+            }
+            if (sender.ToString().EndsWith("Expenses and Deductions") == true)
+            {
+                this.txt_staffcosts_cy.Focus();
+            }
+            // This test runs last. A caption that ends in "Income" would also match here, and then
+            // this focus replaces any focus set earlier.
+            if (sender.ToString().EndsWith("Income") == true)
+            {
+                this.txt_sales_cy.Focus();
+            }
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+        // from frmSelfEmployedIncome2020
+        private void linkLabel5_Click(object sender, EventArgs e)
+        {
+            count = SetValue(this.linkLabel10.Tag);
+            this.pnl_TradeBrowse.Visible = false;
+            this.pnl_Link.Visible = false;
+
+            PanelVisibleFalse();
+            this.pnl_ExtractsAdjustedProfitComputation.Visible = true;
+            this.pnl_ExtractsAdjustedProfitComputation.Top = 18;
+
+            this.pnl_Adjustments.Visible = true;
+            this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
+
+            this.pnl_Profitassessable.Visible = true;
+            // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
+            // width is left as it was.
+            this.pnl_Profitassessable.Top = pnl_Adjustments.Top + pnl_Adjustments.Height;
+
+            this.pnl_Body.Height = pnl_Profitassessable.Top + pnl_Profitassessable.Height;
+
+            if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
+            {
+                this.txt_profit_cy.Focus();
+            }
+            else if (sender.ToString().EndsWith("Adjustments"))
+            {
+                this.txt_motorexpenseless250_cy.Focus();
+            }
+            else if (sender.ToString().EndsWith("Additional Notes"))
+            {
+                this.medit_additionalnotetext.Focus();
+            }
+            this.boolHome = false;
+            this.objPTaxDetails.btnEnabledTrue();
+        }
+
+        // from frmSelfEmployedIncome2020
+        private void linkLabel6_Click(object sender, EventArgs e)
+        {
+            count = SetValue(this.linkLabel11.Tag);
+            this.pnl_TradeBrowse.Visible = false;
+            this.pnl_Link.Visible = false;
+
+            PanelVisibleFalse();
+            this.pnl_CapitalAccountBalanceSheet.Visible = true;
+            this.pnl_Body.Width = pnl_CapitalAccountBalanceSheet.Width + 4;
+            this.pnl_CapitalAccountBalanceSheet.Top = 18;
+
+
+            this.pnl_AdditionalNotes.Visible = true;
+            // Overwrites the width set from the capital account panel, so the body is sized to the
+            // notes panel alone, plus 4.
+            this.pnl_Body.Width = pnl_AdditionalNotes.Width + 4;
+            this.pnl_AdditionalNotes.Top = pnl_CapitalAccountBalanceSheet.Top + pnl_CapitalAccountBalanceSheet.Height + 2;
+
+            this.pnl_Body.Height = pnl_AdditionalNotes.Top + pnl_AdditionalNotes.Height;
+            this.txt_capitalintroduced_cy.Focus();
+
+            this.boolHome = false;
+            this.objPTaxDetails.btnEnabledTrue();
+        }
+
+        // from frmSelfEmployedIncome2016
+        private frmPTaxDetails objPTaxDetails;
+
+        // from frmSelfEmployedIncome2013
+        private DevExpress.XtraEditors.PictureEdit pic19;
+
+        // from frmSelfEmployedIncome2013
+        private DevExpress.XtraEditors.PictureEdit pic190;
+
+        // from frmSelfEmployedIncome2017
+        private DevExpress.XtraEditors.PictureEdit pic20;
+
+        // from frmSelfEmployedIncome2015
+		private void txt_adjustednetloss_cy_Leave(object sender, System.EventArgs e)
+		{
+			if (BriteRel.Validate == false)
+			{
+				BriteRel.Validate = false;
+			}
+			TextEdit de = new TextEdit();
+			de = (TextEdit)sender;
+			de.Text = de.Text;
+			de.SelectAll();
+			// The mirror of the profit check. The field just left, here the loss, is the one reset
+			// to "0", so whichever amount was entered first wins.
+			if (SetDoubleValue(txt_adjustednetprofit_cy.Text.ToString()) > 0 && SetDoubleValue(txt_adjustednetloss_cy.Text.ToString()) > 0)
+			{
+				BriteRel.Validate = true;
+				RelateMessage.MsgInformation("Both the fields ‘Amount of Adjusted Net Loss’ and ‘Amount of Adjusted Net Profit’ cannot be filled up at the same time");
+				txt_adjustednetloss_cy.Text = "0";
+				txt_adjustednetloss_cy.Focus();
+			}
+		}
+
+        // from frmSelfEmployedIncome2015
+		private void txt_adjustednetprofit_cy_Leave(object sender, System.EventArgs e)
+		{
+			if (BriteRel.Validate == false)
+			{
+				BriteRel.Validate = false;
+			}
+			TextEdit de = new TextEdit();
+			de = (TextEdit)sender;
+			de.Text = de.Text;
+			// Selects the whole amount so that typing on return to the box replaces it instead of
+			// appending.
+			de.SelectAll();
+			// A profit entered while the adjusted loss is already positive is rejected. The profit
+			// is set back to "0" and focus returns to it, so the loss already entered is kept.
+			if (txt_adjustednetloss_cy.Text.Length > 0 && SetDoubleValue(txt_adjustednetloss_cy.Text.ToString()) > 0 && SetDoubleValue(txt_adjustednetprofit_cy.Text.ToString()) > 0)
+			{
+				BriteRel.Validate = true;
+				RelateMessage.MsgInformation("Both the fields ‘Amount of Adjusted Net Loss’ and ‘Amount of Adjusted Net Profit’ cannot be filled up at the same time");
+				txt_adjustednetprofit_cy.Text = "0";
+				txt_adjustednetprofit_cy.Focus();
+			}
+		}
+
+        // from frmSelfEmployedIncome2015
+		private void txt_adjustednetprofit_cy_TextChanged(object sender, System.EventArgs e)
+		{
+			boolChange = true;
+		}
+
+        // from frmSelfEmployedIncome2009
+		private void txt_machinery_cy_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			// Blocks typing a minus sign, which keeps the box consistent with the schedule
+			// results, where negative values are set to zero.
+			if (e.KeyChar.ToString() == "-") {
+				e.Handled = true;
+			}
+		}
+
+        // from frmSelfEmployedIncome2009
+		private void txt_partnershipppsn_TextChanged(System.Object sender, System.EventArgs e)
+		{
+			boolChange = true;
+		}
+
+        // from frmSelfEmployedIncome2015
+		private void txt_provisionbaddebts_cy_Leave(object sender, System.EventArgs e)
+		{
+			if (BriteRel.Validate == false)
+			{
+				BriteRel.Validate = false;
+			}
+			TextEdit de = new TextEdit();
+			de = (TextEdit)sender;
+			de.Text = de.Text;
+			de.SelectAll();
+			// Positive and negative bad-debt provisions cannot both be above zero. The field being
+			// left is zeroed and refocused.
+			if (SetDoubleValue(txt_provisionbaddebts_cy.Text.ToString()) > 0 && SetDoubleValue(txt_provisionbaddebtsneg_cy.Text.ToString()) > 0)
+			{
+				BriteRel.Validate = true;
+				RelateMessage.MsgInformation("Both the fields ‘Provision for Bad Debts Positive’ and ‘Provision for Bad Debts Negative’ cannot be filled up at the same time");
+				txt_provisionbaddebts_cy.Text = "0";
+				txt_provisionbaddebts_cy.Focus();
+				// Validate is set back to false once the message is shown. The net profit, net
+				// loss and closing balance checks leave it true.
+				BriteRel.Validate = false;
+			}
+		}
+
+        // from frmSelfEmployedIncome2015
+		private void txt_provisionbaddebtsneg_cy_Leave(object sender, System.EventArgs e)
+		{
+			if (BriteRel.Validate == false)
+			{
+				BriteRel.Validate = false;
+			}
+			TextEdit de = new TextEdit();
+			de = (TextEdit)sender;
+			de.Text = de.Text;
+			de.SelectAll();
+			// Same rule as the positive provision, but here the negative field is zeroed and
+			// refocused.
+			if (SetDoubleValue(txt_provisionbaddebtsneg_cy.Text.ToString()) > 0 && SetDoubleValue(txt_provisionbaddebts_cy.Text.ToString()) > 0)
+			{
+				BriteRel.Validate = true;
+				RelateMessage.MsgInformation("Both the fields ‘Provision for Bad Debts Positive’ and ‘Provision for Bad Debts Negative’ cannot be filled up at the same time");
+				txt_provisionbaddebtsneg_cy.Text = "0";
+				txt_provisionbaddebtsneg_cy.Focus();
+				BriteRel.Validate = false;
+			}
+		}
+    }
+}
