@@ -150,5 +150,38 @@ namespace Personal_TAX
             }
             return strCode;
         }
+
+        /// <summary>
+        /// The code and description of the row with the given ID, joined by the separator the
+        /// combos use; strDefault when no row is found.
+        /// </summary>
+        public static string GetDescComboText(string strTableName, string strCode, string strDescription, int intID, string strDefault = "")
+        {
+            string strReturnValue = strDefault;
+            SqlConnection sqlConn = new SqlConnection(BriteRel.ConnectionString);
+            SqlCommand sqlCommPop = new SqlCommand("SELECT " + strCode + "," + strDescription + " FROM " + strTableName + " WHERE ID = @ID ", sqlConn);
+            sqlCommPop.Parameters.Add(new SqlParameter("@ID", SqlDbType.Int));
+            sqlCommPop.Parameters["@ID"].Value = intID;
+            try
+            {
+                sqlConn.Open();
+                SqlDataReader Reader = sqlCommPop.ExecuteReader();
+                while (Reader.Read())
+                {
+                    strReturnValue = Reader[strCode].ToString() + SEPARATOR + Reader[strDescription].ToString();
+                }
+                Reader.Close();
+            }
+            catch
+            {
+            }
+            finally
+            {
+                sqlCommPop.Dispose();
+                sqlConn.Close();
+                sqlConn.Dispose();
+            }
+            return strReturnValue;
+        }
     }
 }

@@ -1004,11 +1004,11 @@ namespace Personal_TAX
                     || (objPTaxPersonalInfo.prevstatus == 2 && objPTaxPersonalInfo.previousassessment == 1
                     && objPTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES") )
                 {
-                    result16 = objPTaxCapitalGains.CapitalGainsReturn1_2009(BriteRel.TaxYear);
+                    result16 = objPTaxCapitalGains.CapitalGainsReturn1_2007(BriteRel.TaxYear);
                 }
                 else
                 {
-                    result16 = objPTaxCapitalGains.CapitalGainsReturn_2009(BriteRel.TaxYear);
+                    result16 = objPTaxCapitalGains.CapitalGainsReturn_2007(BriteRel.TaxYear);
                 }
                 result16 = result16.Replace("&", "&amp;");
                 if (CheckCapitalGains == 1)

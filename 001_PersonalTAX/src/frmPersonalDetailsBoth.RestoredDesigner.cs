@@ -13,6 +13,9 @@ namespace Personal_TAX
     {
         private void InitializeComponent()
         {
+            // The 2007 page had a fifth section header that the 2010 layout lacks; it is kept so the
+            // theme methods can colour it, but no section of this layout shows it.
+            this.panelControl5 = new DevExpress.XtraEditors.PanelControl();
             pnl_PersonalDetailsSelf = new System.Windows.Forms.Panel();
             opt_HighLowEarner = new DevExpress.XtraEditors.RadioGroup();
             dt_dateofdeath = new DevExpress.XtraEditors.DateEdit();
@@ -2596,5 +2599,6 @@ namespace Personal_TAX
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.Label lbl_SpouseName1;
         private System.Windows.Forms.Label label83;
+        private DevExpress.XtraEditors.PanelControl panelControl5;
     }
 }

@@ -29,7 +29,6 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.CheckEdit chk_nondomiciledself;
         private DevExpress.XtraEditors.CheckEdit chk_domiciledspouse;
         private DevExpress.XtraEditors.CheckEdit chk_domiciledself;
-        private bool boolSpouseEnable;
         #endregion Field
 
         #region Method

@@ -826,7 +826,7 @@ namespace Personal_TAX
             }
             txt_ResAddress.Lines = args1;
             strOLDAddress6 = txt_ResAddress.Text;
-            objAddress = new PT_BusinessLayer.Address();
+            objAddress = new Address();
             objAddress.Connection = BriteRel.Conn;
 
             // The previous-year lookup replaces objPTaxPersonalInfo with the previous year's
@@ -922,7 +922,7 @@ namespace Personal_TAX
             FillResedentCountry();
 
         }
-        private PT_BusinessLayer.Address objAddress;
+        private Address objAddress;
         private clsPTaxPersonalInfo objPTaxPersonalInfo;
         private clsPTaxResedentCountry objPTaxResidentCountry;
     }

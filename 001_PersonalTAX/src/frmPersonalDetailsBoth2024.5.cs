@@ -35,7 +35,7 @@ namespace Personal_TAX
                 // The new table is replaced at once by the fetched one, so only the fetched table
                 // is used.
                 DataTable dt_residentcountry = new DataTable();
-                dt_residentcountry = new PTaxResedentCountryDBL().FetchPTaxResedentCountry(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, new int?(BriteRel.TaxYear));
+                dt_residentcountry = new PTaxResedentCountryDBL().FetchPTaxResedentCountry(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
                 // Counts rows with a nationality country chosen for self or spouse; these counts
                 // feed the nationality checks for resident taxpayers further down.
                 ncountryself = dt_residentcountry.Select("countrynationalself > 0 ").Length;

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
 using Personal_TAX;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -74,7 +73,7 @@ namespace Personal_TAX
         private TextEdit txt_amtinvestunder502aself;
         private TextEdit txt_taxreferenceself;
         private TextEdit txt_companynameself;
-        private GridColumn col_OrderNo;
+
         /// <summary>
         /// Unsaved-change flag for the investment entry. It is set by every investment box and
         /// reset by clearing or reloading.
@@ -101,8 +100,7 @@ namespace Personal_TAX
         private SimpleButton btn_SCIinvestments_Add;
         private DateEdit dt_eii5datespouse;
         private DateEdit dt_eii5dateself;
-        private PT_WinDataLayer.PTaxSharesissuedincurrentyearDBL objSharesissuedincurrentyearDBL;
-        private PT_WinDataLayer.PTaxSCIinvestmentsDBL objSCIinvestmentsDBL;
+
         #region Methods
 
        

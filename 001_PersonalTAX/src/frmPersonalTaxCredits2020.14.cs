@@ -6,7 +6,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2020 : PT_WinDataLayer.frm_Master
+    public partial class frmPersonalTaxCredits2020 : frm_Master
     {
         #region SCI
         /// <summary>

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;
@@ -34,7 +33,7 @@ using Microsoft.Identity.Client;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2020 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2020 : frm_Master
     {
         /// <summary>
         /// Checks the EII relief fields in a fixed order and stops at the first failure. The order

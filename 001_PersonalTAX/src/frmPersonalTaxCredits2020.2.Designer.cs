@@ -7,7 +7,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
 using RelateOnlineRegistrationV4;
-using PersonalTAX.Source.Personal_TAX;
 
 namespace Personal_TAX
 {

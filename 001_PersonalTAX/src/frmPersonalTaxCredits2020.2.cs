@@ -1,4 +1,3 @@
-using DevExpress.Data.Browsing;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -10,7 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Personal_TAX.CommonClasses;
 using System;
 using System.Data;
 using System.Drawing;

@@ -13,18 +13,10 @@ namespace Personal_TAX
 {
     public partial class frmPersonalTaxCredits2020 : frm_Master
     {
-        #region Declarations
-        /// <summary>
-        /// True when ten or more entries are stored for this year; set on every reload.
-        /// </summary>
-        private bool boolMorethan10;
-        #endregion
 
+        #region Declarations
+        #endregion
         #region Shares issued in the current year
-        /// <summary>
-        /// Set by the validation run at the start of Save; true stops the save.
-        /// </summary>
-        public bool ValidateAll;
         /// <summary>
         /// True while an existing entry is open for editing; cleared after it is saved.
         /// </summary>
@@ -34,7 +26,7 @@ namespace Personal_TAX
         /// Holds the entry being added or edited; Save writes this object and resets it afterwards.
         /// </summary>
         private clsSharesissuedincurrentyearsheldminsevenyears objSharesissuedincurrentyearsheldminsevenyears = new clsSharesissuedincurrentyearsheldminsevenyears();
-        public bool boolChange;
+
         /// <summary>
         /// Gates Save: only a changed entry is written.
         /// </summary>
@@ -361,7 +353,7 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.SimpleButton btn_DelSharesCurrentYears;
         private DevExpress.XtraEditors.SimpleButton btn_EditSharesCurrentYears;
         private DevExpress.XtraEditors.SimpleButton btn_AddSharesCurrentYears;
-        private PTaxSharesissuedincurrentyearsheldminsevenyearsDBL objSharesissuedincurrentyearsheldminsevenyearsDBL;
+
         #endregion
     }
 }

@@ -1,6 +1,6 @@
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2020 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2020 : frm_Master
     {
         private void InitializeComponentPart27()
         {

@@ -5,9 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraReports;
 using Newtonsoft.Json;
-using Personal_TAX.Microsoft.GraphModels;
-using Personal_TAX.Models;
-using Relate_Windata_Library;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -425,7 +422,7 @@ namespace Personal_TAX
                 // entries are checked for every marital status other than Single, as returned for
                 // this client and tax year. For Single the spouse fields are not looked at, even
                 // when filled.
-                if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != MaritalStatus.Single)
+                if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0)
                 {
                     // The spouse section opens on the same rule as the taxpayer's: any positive
                     // amount or non-blank field.

@@ -14,7 +14,6 @@ using PT_WinDataLayer;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using Word = Microsoft.Office.Interop.Word;
-using CommonFunctions;
 using DevExpress.XtraGrid;
 
 namespace Personal_TAX

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Personal_TAX.Common;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
 using System.Windows.Forms;

@@ -3,13 +3,12 @@ using DevExpress.XtraBars;
 using System.Windows.Forms;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
-using Relate_ShellLib;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2020 : PT_BusinessLayer.frm_Master
+    public partial class frmPersonalTaxCredits2020 : frm_Master
     {
 
         /// <summary>
@@ -522,7 +521,7 @@ namespace Personal_TAX
         /// of raising an error. Every amount saved from this screen therefore treats blank and
         /// invalid input as zero.
         /// </summary>
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double inScale = 0;
 
@@ -539,7 +538,7 @@ namespace Personal_TAX
         /// If the text does not parse as a date, the result is 1 January of year 1
         /// (DateTime.MinValue), not null. A blank date field is stored as that value.
         /// </summary>
-        private static DateTime SetDateTimeValue(object Val)
+        private DateTime SetDateTimeValue(object Val)
         {
             DateTime dtVal = new DateTime(1, 1, 1);
 
@@ -556,7 +555,7 @@ namespace Personal_TAX
         /// Integer counterpart of SetDoubleValue. Text with a decimal part such as "12.5", text
         /// outside the Int32 range, or a blank box all come back as 0.
         /// </summary>
-        private static int SetValue(object Val)
+        private int SetValue(object Val)
         {
             int inScale = 0;
             try

@@ -1,15 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
-using Personal_TAX.Common;
-using Personal_TAX.Entities;
-using Personal_TAX.Entities.Common;
-using Personal_TAX.Entities.ContentObjects;
-using Personal_TAX.Enums;
-using Personal_TAX.Model;
-using Personal_TAX.PT_BusinessLayer;
-using Personal_TAX.PT_WinDataLayer;
-using Personal_TAX.ReportForms;
 using RelateOnlineRegistrationV4;
 using System;
 using System.ComponentModel;

@@ -5,17 +5,13 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Relate.DateControl;
-using RelateApi;
 using RelateOnlineRegistrationV4;
 using System;
 using System.Data;
 using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
-using TBOOK;
 using DevExpress.XtraEditors.DXErrorProvider;
-using static RelateOnlineRegistrationV4.RelateFolderStructure;
 using DevExpress.XtraEditors;
 
 namespace Personal_TAX
@@ -124,7 +120,7 @@ namespace Personal_TAX
             }
             boolChange = true;
         }
-        private static int SetIntegerValue(object Val)
+        private int SetIntegerValue(object Val)
         {
             int IntVal = 0;
             try

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking2010.Views.Tabbed;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Popups;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
@@ -17,7 +12,7 @@ using DevExpress.XtraCharts;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2020 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2020 : frm_Master
     {
         private void pnl_SinglePersonChildDetails_Paint(object sender, PaintEventArgs e)
         {

@@ -12,7 +12,7 @@ namespace Personal_TAX
 {
 	public partial class frmPersonalTaxCredits2020 : frm_Master
 	{
-		private bool boolMorethan10;
+
 
 		private TextEdit txt_FilmCertamountspouse1;
 
@@ -214,27 +214,6 @@ namespace Personal_TAX
 
 		private TextEdit txt_certnumberself_1;
 
-		public bool boolSharesIssuedChange;
-
-		private GridControl grd_SharesIssued;
-
-		private SimpleButton btn_SharesIssued_Delete;
-
-		private SimpleButton btn_SharesIssued_Edit;
-
-		private SimpleButton btn_SharesIssued_Add;
-
-		private SimpleButton btnSharesIssuedAdd;
-
-		private PT_WinDataLayer.PTaxPersonalTaxCreditsChildDBL objPersonalTaxCreditsChildDBL;
-
-		private PT_WinDataLayer.PTaxFilmCertDBL objFilmCertDBL;
-
-		private PT_WinDataLayer.PTaxTutionFeesDBL objTutionFeesDBL;
-
-		private PT_WinDataLayer.PTaxCertsyearbeforeDBL objCertsyearbeforeDBL;
-
-		private PT_WinDataLayer.PTaxSharesissuedincurrentyearDBL objSharesissuedincurrentyearDBL;
 
 		public void GetSharesIssuedInCurrentYear()
 		{

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.Skins;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using Microsoft.Identity.Client;
 using Newtonsoft.Json;
 using Microsoft.IdentityModel.Tokens;

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System;
 using System.Windows.Forms;
-using Personal_TAX.Classes;
 using Newtonsoft.Json;
 
 namespace Personal_TAX

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
-using Personal_TAX.PTWS;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using Newtonsoft.Json;

@@ -1,4 +1,3 @@
-using PTPersonalTax;
 using Personal_TAX;
 
 namespace Personal_TAX

@@ -1,7 +1,4 @@
 using DesktopLicensing;
-using Personal_TAX.BusinessLayer;
-using Personal_TAX.DataLayer;
-using Axiom_WinDataLayer;
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
@@ -18,11 +15,9 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.ComponentModel.Design;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.RepositoryItems;
 using RelateOnlineRegistrationV4;
 using Newtonsoft.Json;
 using Microsoft.CSharp;
-using Axiom_BusinessLayer;
 
 namespace Personal_TAX
 {

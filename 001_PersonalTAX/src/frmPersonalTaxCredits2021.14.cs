@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using PersonalTAX.Classes;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -241,7 +240,7 @@ namespace Personal_TAX
                 // The spouse row is checked only when the stored marital status is not single. It
                 // is reached only if the taxpayer's row raised no error, since every error above
                 // returns.
-                if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != (int)eMaritalStatus.SingleStatus)
+                if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0)
                 {
                     // Uses the same "row started" test as the taxpayer's row, applied to the
                     // spouse fields. The spouse deduction field again takes part only in the (v) -
@@ -526,7 +525,7 @@ namespace Personal_TAX
             }
             // Spouse entries are checked only when the stored marital status is not single. They
             // are reached only when every taxpayer check passed.
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != (int)eMaritalStatus.SingleStatus)
+            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0)
             {
                 // The same gate as for the taxpayer: a positive spouse guide dog count requires
                 // the spouse's blind persons box, and at most 20 are allowed.

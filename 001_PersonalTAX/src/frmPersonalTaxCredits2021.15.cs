@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
-using WinDataLayer;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 
@@ -316,7 +315,7 @@ namespace Personal_TAX
             objSharesissuedincurrentyearafterbudget.initialValue();
 
             // Spouse fields can only be entered when the marital status is not Single.
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == (int)MaritalStatus.Single) 
+            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == 0) 
             {
                 txt_amteligiblesharesspouse2.Enabled = false;
                 txt_companynamespouse2.Enabled = false;
@@ -571,7 +570,7 @@ namespace Personal_TAX
 
             // Checked again on every edit, because the marital status may have changed since the
             // panel was last opened.
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == (int)MaritalStatus.Single)
+            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == 0)
             {
                 txt_amteligiblesharesspouse2.Enabled = false;
                 txt_companynamespouse2.Enabled = false;

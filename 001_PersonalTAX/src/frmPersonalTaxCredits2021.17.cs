@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using PersonalTAX_Launcher.Forms;
 
 namespace Personal_TAX
 {

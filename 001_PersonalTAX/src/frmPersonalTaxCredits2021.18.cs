@@ -7,28 +7,18 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using personalTaxBusinessLayer;
 using Excel = Microsoft.Office.Interop.Excel;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors;
 using System.Data.SqlTypes;
-using DevExpress.XtraPrinting.Native;
-using DevExpress.XtraPrintingLinks;
 using System.Net.NetworkInformation;
-using commonReportLayer;
 using DevExpress.XtraCharts;
-using DevExpress.Pdf;
-using personalTaxBusinessEntity;
 using RelateOnlineRegistrationV4;
 using DesktopLicensing;
 using PT_BusinessLayer;
-using PT_BusinessEntities;
-using DevExpress.XtraSplashScreen;
-using PT_BusinessLayer.Clone;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports;
-using PT_Result;
 
 namespace Personal_TAX
 {

@@ -1,7 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using personalTaxDTO;
-using Personal_TAX_PL;
 using System;
 using System.ComponentModel;
 using System.Drawing;

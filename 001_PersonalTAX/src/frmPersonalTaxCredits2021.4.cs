@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using RelateFunctions;
-using RelateMessages;
-using RelateConstants;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 using DevExpress.Data;
@@ -15,49 +12,7 @@ namespace Personal_TAX
 {
     public partial class frmPersonalTaxCredits2021 : frm_Master
     {
-        /// <summary>
-        /// Each numbered control belongs to the slot with the same number. The save methods read
-        /// every control by name, so adding a slot means adding a matching block to the relevant
-        /// method.
-        /// </summary>
-        private TextEdit txt_FilmCertamountspouse1;
-        private TextEdit txt_FilmCertamountself1;
 
-        private TextEdit txt_FilmCertamountspouse10;
-
-        private TextEdit txt_FilmCertamountspouse9;
-
-        private TextEdit txt_FilmCertamountspouse8;
-
-        private TextEdit txt_FilmCertamountspouse7;
-
-        private TextEdit txt_FilmCertamountspouse6;
-
-        private TextEdit txt_FilmCertamountspouse5;
-
-        private TextEdit txt_FilmCertamountspouse4;
-
-        private TextEdit txt_FilmCertamountspouse3;
-
-        private TextEdit txt_FilmCertamountspouse2;
-
-        private TextEdit txt_FilmCertamountself10;
-
-        private TextEdit txt_FilmCertamountself9;
-
-        private TextEdit txt_FilmCertamountself8;
-
-        private TextEdit txt_FilmCertamountself7;
-
-        private TextEdit txt_FilmCertamountself6;
-
-        private TextEdit txt_FilmCertamountself5;
-
-        private TextEdit txt_FilmCertamountself4;
-
-        private TextEdit txt_FilmCertamountself3;
-
-        private TextEdit txt_FilmCertamountself2;
 
         private TextEdit txt_amountpercourse10;
 
@@ -139,45 +94,6 @@ namespace Personal_TAX
 
         private CheckEdit chk_trainingcourse1;
 
-        private DateEdit dt_childdate1;
-
-        private DateEdit dt_childdate5;
-
-        private DateEdit dt_childdate4;
-
-        private DateEdit dt_childdate3;
-
-        private DateEdit dt_childdate2;
-
-        private DateEdit dt_childdate7;
-
-        private DateEdit dt_childdate6;
-
-        private DateEdit dt_childdate9;
-
-        private DateEdit dt_childdate8;
-
-        private DateEdit dt_childdate10;
-
-        private TextEdit txt_incapacitatedchildppsn1;
-
-        private TextEdit txt_incapacitatedchildppsn6;
-
-        private TextEdit txt_incapacitatedchildppsn5;
-
-        private TextEdit txt_incapacitatedchildppsn4;
-
-        private TextEdit txt_incapacitatedchildppsn3;
-
-        private TextEdit txt_incapacitatedchildppsn2;
-
-        private TextEdit txt_incapacitatedchildppsn9;
-
-        private TextEdit txt_incapacitatedchildppsn8;
-
-        private TextEdit txt_incapacitatedchildppsn7;
-
-        private TextEdit txt_incapacitatedchildppsn10;
 
         /// <summary>
         /// Data-layer objects are created with the form and shared by every save call on it.

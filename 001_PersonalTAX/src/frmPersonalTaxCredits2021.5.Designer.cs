@@ -1,6 +1,6 @@
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2021 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2021 : frm_Master
     {
         private void InitializeComponentPart8()
         {

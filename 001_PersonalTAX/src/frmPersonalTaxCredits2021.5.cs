@@ -558,7 +558,7 @@ namespace Personal_TAX
         /// stored silently as zero. Commas are stripped as thousands separators before parsing, so
         /// "1,250.50" gives 1250.5, but "12,5" gives 125, not 12.5.
         /// </summary>
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double Out = 0;
             try
@@ -572,7 +572,7 @@ namespace Personal_TAX
         /// Blank or unparseable dates come back as 1 January of year 1, which is DateTime.MinValue,
         /// instead of raising an error.
         /// </summary>
-        private static DateTime SetDateTimeValue(object Val)
+        private DateTime SetDateTimeValue(object Val)
         {
             DateTime Out = new DateTime(1, 1, 1);
             try
@@ -587,7 +587,7 @@ namespace Personal_TAX
         /// Any fractional, overflowing or unparseable text gives 0. Commas are removed first, so
         /// "1,500" gives 1500.
         /// </summary>
-        private static int SetValue(object Val)
+        private int SetValue(object Val)
         {
             int Out = 0;
             try

@@ -9,7 +9,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2021 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2021 : frm_Master
     {
         private void txt_numincapchild_cy_KeyUp(object sender, KeyEventArgs e)
         {

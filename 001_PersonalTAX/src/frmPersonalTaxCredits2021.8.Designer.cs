@@ -10,10 +10,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
-using DataLayer;
-using DataLayer.DataManager;
-using BusinessLayer;
-using BusinessLayer.BusinessManager;
 
 
 using DevExpress.XtraCharts;

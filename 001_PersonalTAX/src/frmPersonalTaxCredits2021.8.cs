@@ -2,7 +2,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Relate.OfflineClient;
 using RelateOnlineRegistrationV4;
 using System;
 using System.Windows.Forms;

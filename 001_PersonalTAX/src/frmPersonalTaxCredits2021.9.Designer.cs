@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -4,16 +4,13 @@ using System.Security.Cryptography;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraWaitForm;
 namespace Personal_TAX
 {
 	public partial class frmPersonalTaxCredits2021 : frm_Master

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using PT_BusinessLayer.PersonalTax;
 
 namespace Personal_TAX
 {
@@ -754,7 +753,7 @@ namespace Personal_TAX
         /// Returns 0 when conversion throws, such as for blank text or text like "2.5", so callers
         /// never see an exception.
         /// </summary>
-        private static int SetIntegerValue(object Val)
+        private int SetIntegerValue(object Val)
         {
             int convertedValue = 0;
             try

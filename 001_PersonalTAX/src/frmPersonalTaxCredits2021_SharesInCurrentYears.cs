@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using GUILayer;
-using RALDATEC;
 
 namespace Personal_TAX
 {

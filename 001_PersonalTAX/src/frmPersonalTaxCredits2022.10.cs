@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using PersonalTAX.DataObjects;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 using System;
@@ -12,7 +11,7 @@ using System.Windows.Forms;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2022 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2022 : frm_Master
     {
 
         #region HRI Tax credit

@@ -14,10 +14,7 @@ namespace Personal_TAX
         /// reload.
         /// </summary>
         private bool boolMorethan10;
-        /// <summary>
-        /// ValidateSCI sets this. When it is true, the save handler returns without writing.
-        /// </summary>
-        public bool ValidateAll;
+
         /// <summary>
         /// This is true from an Edit click until the entry is saved or cancelled.
         /// </summary>
@@ -30,22 +27,9 @@ namespace Personal_TAX
         /// </summary>
         public bool boolSCIinvestmentsChange;
         private Panel pnl_SCIinvestments_Entry;
-        private TextEdit txt_SCI_taxreferencespouse;
-        private TextEdit txt_SCI_companynamespouse;
-        private TextEdit txt_SCI_amteligiblesharesspouse;
-        private TextEdit txt_SCI_amttobecarriedfwdspouse;
-        private TextEdit txt_SCI_amtdeductionunder502aspouse;
-        private TextEdit txt_SCI_amtinvestunder502aspouse;
-        private DateEdit dt_SCI_statequalydatespouse;
-        private DateEdit dt_SCI_statequalydateself;
-        private TextEdit txt_SCI_amteligiblesharesself;
-        private SimpleButton btn_CancelSCIinvestments;
+
         private SimpleButton btnSCIinvestmentsAdd;
-        private TextEdit txt_SCI_amttobecarriedfwdself;
-        private TextEdit txt_SCI_amtdeductionunder502aself;
-        private TextEdit txt_SCI_amtinvestunder502aself;
-        private TextEdit txt_SCI_taxreferenceself;
-        private TextEdit txt_SCI_companynameself;
+
         private DevExpress.XtraGrid.GridControl grd_SCIinvestments;
         private DevExpress.XtraGrid.Views.Grid.GridView grdView_SCIinvestments;
         private DevExpress.XtraGrid.Columns.GridColumn col_SCI_OrderNo;

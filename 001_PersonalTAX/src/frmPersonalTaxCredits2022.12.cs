@@ -4,13 +4,10 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
 
 using DevExpress.XtraGrid.Columns;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraEditors.ButtonPanel;
 using System.Data.OleDb;
 using DevExpress.XtraEditors.Repository;
 using Personal_TAX.Properties;

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraLayout;
 using DevExpress.XtraNavBar;
 using Microsoft.Identity.Client;
 using Newtonsoft.Json.Linq;
@@ -16,7 +13,7 @@ using DevExpress.XtraCharts;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2022 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2022 : frm_Master
     {
         /// <summary>
         /// Checks the self and spouse entries in the section for shares issued after the budget

@@ -6,21 +6,15 @@ namespace Personal_TAX
 {
 public partial class frmPersonalTaxCredits2022 : frm_Master
 {
-	public bool ValidateAll;
 
-	public Panel pnl_Body;
-
-	public Panel pnl_Link;
 
 	public int count;
 
-	public bool boolHome;
 
 	private Panel pnl_SureAllowances;
 
 	private LinkLabel linkLabelSureAllow;
 
-	public bool boolSCIinvestmentsChange;
 
 	private Panel pnl_SCIinvestments;
 

@@ -697,12 +697,6 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.TextEdit txt_amtclaimedcarryfwdspouse;
         private DevExpress.XtraEditors.TextEdit txt_amtclaimedcarryfwdself;
         private System.Windows.Forms.Panel panel74;
-        private DevExpress.XtraEditors.TextEdit txt_Certsthreeyears_certnumberspouse_10;
-        private DevExpress.XtraEditors.TextEdit txt_Certsthreeyears_certnumberspouse_9;
-        private DevExpress.XtraEditors.TextEdit txt_Certsthreeyears_certnumberspouse_8;
-        private DevExpress.XtraEditors.TextEdit txt_Certsthreeyears_certnumberspouse_7;
-        private DevExpress.XtraEditors.TextEdit txt_Certsthreeyears_certnumberspouse_6;
-        private DevExpress.XtraEditors.TextEdit txt_Certsthreeyears_certnumberspouse_5;
-        private DevExpress.XtraEditors.TextEdit txt_Certsthreeyears_certnumberspouse_4;
+
     }
 }

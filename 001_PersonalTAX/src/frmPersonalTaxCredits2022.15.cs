@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Tile;
 
 namespace Personal_TAX
 {
@@ -313,7 +312,7 @@ namespace Personal_TAX
                 // Any marital status other than Single brings in the spouse checks. They are
                 // reached only when the taxpayer row has passed, because every taxpayer failure
                 // returns first.
-                if ((RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID)) != enumMaritalStatus.Single)
+                if ((RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID)) != 0)
                 {
                     // Unlike the taxpayer trigger, a filled-in qualification date alone is enough
                     // to start the spouse checks.

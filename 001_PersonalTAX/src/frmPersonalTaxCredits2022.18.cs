@@ -10,17 +10,13 @@ namespace Personal_TAX
 {
     public partial class frmPersonalTaxCredits2022 : frm_Master
     {
+
         #region "Variables"
-        private bool boolMorethan10;
-        public bool ValidateAll;
         public bool isEditSharescurrentyearsheldminsevenyearData;
         private clsSharesissuedincurrentyearsheldminsevenyears objSharesissuedincurrentyearsheldminsevenyears = new clsSharesissuedincurrentyearsheldminsevenyears();
 
         #endregion
-
         #region "Global Variables"
-
-        public bool boolChange;
         public bool boolSharesIssuedInCurrentYearSheldminsevenyearsChange;
 
         #endregion
@@ -82,7 +78,7 @@ namespace Personal_TAX
             objCls.initialValue();
             // Spouse fields are editable for every marital status except Single. A single client
             // can only record their own side.
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == clsClientCreation.enm_MaritalStatus.Single)
+            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == 0)
             {
                 txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Enabled = false;
                 txt_Sharescurrentyearsheldminsevenyearcompanynamespouse.Enabled = false;
@@ -208,7 +204,7 @@ namespace Personal_TAX
             btn_CanSharesCurrentYears.Enabled = true;
             // The same marital-status rule as for a new entry applies when editing. A Single
             // client's stored spouse values are shown but cannot be changed.
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == clsClientCreation.enm_MaritalStatus.Single)
+            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == 0)
             {
                 txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Enabled = false;
                 txt_Sharescurrentyearsheldminsevenyearcompanynamespouse.Enabled = false;

@@ -10,14 +10,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Skins;
-using DevExpress.XtraGrid.Registrator;
-using DevExpress.XtraGrid.Localization;
 
 
 using DevExpress.Utils;
 using PT_BusinessLayer;
-using PTaxDataLayer;
 
 
 
@@ -323,7 +319,7 @@ namespace Personal_TAX
             }
             boolChange = true;
         }
-        private static Int32 SetIntegerValue(object Val)
+        private Int32 SetIntegerValue(object Val)
         {
             Int32 Cnt = 0;
             try

@@ -4,7 +4,6 @@ namespace Personal_TAX
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Layout;
     using System.Windows.Forms;
 
     public partial class frmPersonalTaxCredits2022 : frm_Master

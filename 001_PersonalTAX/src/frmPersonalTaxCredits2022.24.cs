@@ -1,10 +1,8 @@
-using DevExpress.Utils.Drawing;
 
 using Personal_TAX;
 using Newtonsoft.Json;
 using DevExpress.Utils;
 using System.Windows.Forms;
-using DevExpress.Data.ExpressionEditor;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;

@@ -6,18 +6,13 @@ using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.Utils;
-using DevExpress.Utils.Frames;
-using DevExpress.Utils.Serializing;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
@@ -27,7 +22,6 @@ using RelateOnlineRegistrationV4;
 
 using PT_BusinessLayer;
 
-using RO.Common3;
 
 namespace Personal_TAX
 {

@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.LookAndFeel.Helpers;
 using DevExpress.Utils;
 namespace Personal_TAX
 {

@@ -9,13 +9,9 @@ namespace Personal_TAX
 {
     public partial class frmPersonalTaxCredits2022 : frm_Master
     {
-        #region "Tax Credits 2022 - Rent Tax Credit ----------------------------------------"
-        private bool boolMorethan10;
-        #endregion
 
-        public bool ValidateAll;
-        public System.Windows.Forms.Panel pnl_Body;
-        public System.Windows.Forms.Panel pnl_Link;
+        #region "Tax Credits 2022 - Rent Tax Credit ----------------------------------------"
+        #endregion
 
         public bool boolHome = false;
         public bool isEditRentTaxCreditDetails;

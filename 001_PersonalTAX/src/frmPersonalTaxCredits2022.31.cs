@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Personal_TAX.UsrCtrl.Personal;
-using Personal_TAX.UsrCtrl.Company;
 #region using Statements
 using System.Data.OleDb;
 using DevExpress.XtraEditors.Controls;
@@ -14,14 +12,11 @@ using PT_BusinessLayer;
 using PT_WinDataLayer;
 using DevExpress.XtraPrinting;
 using ICSharpCode.SharpZipLib.Zip;
-using Personal_TAX.UsrCtrl.Company;
 using System.Security.Principal;
 using System.Collections.Generic;
 using Microsoft.Win32;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Management;
-using DevExpress.XtraSplashScreen;
-using Personal_TAX.UsrCtrl.Personal;
 #endregion
 
 /// <summary>

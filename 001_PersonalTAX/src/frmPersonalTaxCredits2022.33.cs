@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
-using WinDataLayer.DataObjects;
 using System.Drawing;
 using DevExpress.XtraBars;
-using Personal_TAX.Reports.DataSets;
 using PT_WinDataLayer;
-using PT_WinDataLayer.PT_Modules;
-using PT_WinDataLayer.ReferenceData;
 
 namespace Personal_TAX
 {

@@ -11,7 +11,7 @@ using Microsoft.Win32;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2022 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2022 : frm_Master
     {
         /// <summary>
         /// Lays out credit panels; credit amounts are read-only, EII certificate boxes start

@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2022 : PT_Support.frm_Master
+    public partial class frmPersonalTaxCredits2022 : frm_Master
     {
         /// <summary>
         /// Ends with the EndInit and ResumeLayout calls, so it must run after every other layout

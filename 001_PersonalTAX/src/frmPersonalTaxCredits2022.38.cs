@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using DevExpress.XtraEditors;
-using Personal_TAX.Classes;
 
 namespace Personal_TAX
 {

@@ -611,7 +611,7 @@ namespace Personal_TAX
         /// Empty, null, non-numeric or out-of-range text gives 0 instead of throwing, so a bad
         /// entry saves silently as 0.
         /// </summary>
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double value = 0;
             try
@@ -626,7 +626,7 @@ namespace Personal_TAX
         /// Returns 1 Jan 0001 when the value cannot be converted, so callers never see an exception
         /// from a bad date.
         /// </summary>
-        private static DateTime SetDateTimeValue(object Val)
+        private DateTime SetDateTimeValue(object Val)
         {
             DateTime value = new DateTime(1, 1, 1);
             try
@@ -641,7 +641,7 @@ namespace Personal_TAX
         /// Integer version of the parser: commas are removed first and any failure gives 0. A
         /// decimal such as "12.5" fails Convert.ToInt32, so it also comes back as 0 rather than 12.
         /// </summary>
-        private static int SetValue(object Val)
+        private int SetValue(object Val)
         {
             int value = 0;
             try

@@ -6,7 +6,6 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraWaitForm;
 using Microsoft.Win32;
 
 namespace Personal_TAX

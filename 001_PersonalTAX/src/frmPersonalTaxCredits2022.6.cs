@@ -11,10 +11,8 @@ using PT_WinDataLayer;
 
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using RelateLogin;
 using Microsoft.Identity.Client;
 using System.Net.Mail;
-using DevExpress.Data.Filtering;
 using System.Security.Cryptography;
 using Microsoft.IdentityModel.Tokens;
 using System.IdentityModel.Tokens.Jwt;

@@ -12,7 +12,7 @@ using DataSet = System.Data.DataSet;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2022 : PT_BusinessLayer.frm_Master
+    public partial class frmPersonalTaxCredits2022 : frm_Master
     {
         /// <summary>
         /// Set to true by ValidateSinglePersonCredit when a check fails and back to false when
@@ -28,7 +28,7 @@ namespace Personal_TAX
         private System.Windows.Forms.Panel pnl_OwnerOccupierRelief;
 
         public System.Windows.Forms.Panel pnl_Link;
-        public bool boolHome;
+
 
         private System.Windows.Forms.Panel pnl_SinglePersonChildDetails;
         private DevExpress.XtraEditors.TextEdit txt_natureofrelationship;

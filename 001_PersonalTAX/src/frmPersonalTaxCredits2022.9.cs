@@ -4,7 +4,6 @@ namespace Personal_TAX
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
     using PT_WinDataLayer;
-    using PT_BusinessLayer.DataLayer;
 
     /// <summary>
     /// Summary description for frmPersonalTaxCredits2022.

@@ -15,7 +15,7 @@ using DesktopLicensing;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2022 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2022 : frm_Master
     {
         /// <summary>
         /// Loads the credits and medical insurance records for BriteRel.ClientID and

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using PT_WinDataLayer.DataLayer;
-using PT_WinDataLayer.Utilities;
 using System.Net.Mail;
 using DevExpress.XtraReports.UI;
 

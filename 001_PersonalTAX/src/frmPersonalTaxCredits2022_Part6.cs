@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

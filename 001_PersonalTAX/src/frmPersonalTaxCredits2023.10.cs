@@ -1,12 +1,9 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
-using RelateAlerts;
 using PT_BusinessLayer;
 using DevExpress.XtraTreeList.Nodes;
 using System.Linq;
-using RelatelogUpload;
-using Personal_TAX.PT_ClientTax;
 namespace Personal_TAX
 {
     public partial class frmPersonalTaxCredits2023 : frm_Master

@@ -11,7 +11,6 @@ using Microsoft.Identity.Client;
 using System.Net.Mail;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using Personal_TAX.Reports;
 using DevExpress.XtraNavBar;
 using System.Management;
 using Excel = Microsoft.Office.Interop.Excel;

@@ -418,7 +418,7 @@ namespace Personal_TAX
                 // The status check runs whether or not the taxpayer group had any entries, because
                 // the taxpayer block has no else. Only a Single status skips the spouse checks;
                 // every other status goes on to them.
-                if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == PT_BusinessLayer.MaritalStatus.Single)
+                if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == 0)
                 {
                     // For a single client nothing more is checked, and the flags stay as cleared
                     // at the start.

@@ -13,7 +13,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
-using RelateCode;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
 

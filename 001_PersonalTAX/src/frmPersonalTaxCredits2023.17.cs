@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.Utils;
 using DevExpress.LookAndFeel;
 using Personal_TAX;

@@ -7,7 +7,7 @@ namespace Personal_TAX
 	{
 		public void ValidateSharesCurrentYearsheldminSevenYear()
 		{
-			this.count = base.SetValue(this.linkLabelEii.Tag);
+			this.count = this.SetValue(this.linkLabelEii.Tag);
 			// These flags are cleared on every run. Only ShowSharesHeldMinSevenYearsError sets
 			// them back to true, which is how a failure is signalled.
 			BriteRel.Validate = false;
@@ -26,15 +26,15 @@ namespace Personal_TAX
 
 				// The section counts as started if any field has text or a positive amount. An
 				// untouched section is skipped, so leaving it blank never raises an error.
-				if (base.SetDoubleValue(eligibleSharesSelf.Text.Trim()) > 0.0
+				if (this.SetDoubleValue(eligibleSharesSelf.Text.Trim()) > 0.0
 					|| companyNameSelf.Text.Trim().Length > 0
 					|| taxReferenceSelf.Text.Trim().Length > 0
 					|| qualifyDateSelf.Text.Trim().Length > 0
 					|| eii5DateSelf.Text.Trim().Length > 0
-					|| base.SetDoubleValue(investUnder502aSelf.Text.Trim()) > 0.0
-					|| base.SetDoubleValue(deductionUnder502aSelf.Text.Trim()) > 0.0
-					|| base.SetDoubleValue(investedPrevSelf.Text.Trim()) > 0.0
-					|| base.SetDoubleValue(carriedForwardSelf.Text.Trim()) > 0.0)
+					|| this.SetDoubleValue(investUnder502aSelf.Text.Trim()) > 0.0
+					|| this.SetDoubleValue(deductionUnder502aSelf.Text.Trim()) > 0.0
+					|| this.SetDoubleValue(investedPrevSelf.Text.Trim()) > 0.0
+					|| this.SetDoubleValue(carriedForwardSelf.Text.Trim()) > 0.0)
 				{
 					// Validation stops at the first error found, so only one message is shown and
 					// one field gets focus.
@@ -57,14 +57,14 @@ namespace Personal_TAX
 					Control deductionUnder502aSpouse = this.txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aspouse;
 					Control carriedForwardSpouse = this.txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdspouse;
 
-					if (base.SetDoubleValue(eligibleSharesSpouse.Text.Trim()) > 0.0
+					if (this.SetDoubleValue(eligibleSharesSpouse.Text.Trim()) > 0.0
 						|| companyNameSpouse.Text.Trim().Length > 0
 						|| taxReferenceSpouse.Text.Trim().Length > 0
 						|| qualifyDateSpouse.Text.Trim().Length > 0
 						|| eii5DateSpouse.Text.Trim().Length > 0
-						|| base.SetDoubleValue(investUnder502aSpouse.Text.Trim()) > 0.0
-						|| base.SetDoubleValue(deductionUnder502aSpouse.Text.Trim()) > 0.0
-						|| base.SetDoubleValue(carriedForwardSpouse.Text.Trim()) > 0.0)
+						|| this.SetDoubleValue(investUnder502aSpouse.Text.Trim()) > 0.0
+						|| this.SetDoubleValue(deductionUnder502aSpouse.Text.Trim()) > 0.0
+						|| this.SetDoubleValue(carriedForwardSpouse.Text.Trim()) > 0.0)
 					{
 						if (this.ValidateSharesHeldMinSevenYearsEntry(eligibleSharesSpouse, companyNameSpouse, taxReferenceSpouse, qualifyDateSpouse, investUnder502aSpouse, deductionUnder502aSpouse, carriedForwardSpouse))
 						{
@@ -77,7 +77,7 @@ namespace Personal_TAX
 
 		private bool ValidateSharesHeldMinSevenYearsEntry(Control eligibleShares, Control companyName, Control taxReference, Control qualifyDate, Control investUnder502a, Control deductionUnder502a, Control carriedForward)
 		{
-			if (base.SetDoubleValue(eligibleShares.Text.Trim()) < 0.0)
+			if (this.SetDoubleValue(eligibleShares.Text.Trim()) < 0.0)
 			{
 				this.ShowSharesHeldMinSevenYearsError("Amount Subscribed is required.", eligibleShares);
 				return true;
@@ -115,26 +115,26 @@ namespace Personal_TAX
 				this.ShowSharesHeldMinSevenYearsError("Invalid Date. Date must be entered as DD/MM/YYYY.", qualifyDate);
 				return true;
 			}
-			if (base.SetDoubleValue(investUnder502a.Text.Trim()) < 0.0)
+			if (this.SetDoubleValue(investUnder502a.Text.Trim()) < 0.0)
 			{
 				this.ShowSharesHeldMinSevenYearsError("Amount of investment is required.", investUnder502a);
 				return true;
 			}
-			if (base.SetDoubleValue(carriedForward.Text.Trim()) < 0.0)
+			if (this.SetDoubleValue(carriedForward.Text.Trim()) < 0.0)
 			{
 				this.ShowSharesHeldMinSevenYearsError("Amount to be carried forward is required.", carriedForward);
 				return true;
 			}
 			// The carried-forward amount must equal the amount invested minus the deduction. For
 			// example, 10,000 invested less 4,000 deducted must leave 6,000.
-			if (base.SetDoubleValue(carriedForward.Text.Trim()) != base.SetDoubleValue(investUnder502a.Text.Trim()) - base.SetDoubleValue(deductionUnder502a.Text.Trim()))
+			if (this.SetDoubleValue(carriedForward.Text.Trim()) != this.SetDoubleValue(investUnder502a.Text.Trim()) - this.SetDoubleValue(deductionUnder502a.Text.Trim()))
 			{
 				this.ShowSharesHeldMinSevenYearsError("The amount of (ix) must be equal the value of (vi) - (vii).", carriedForward);
 				return true;
 			}
 			// The €500,000 cap is checked after the balance rule, so a balance error is reported
 			// first.
-			if (base.SetDoubleValue(investUnder502a.Text.Trim()) > 500000.0)
+			if (this.SetDoubleValue(investUnder502a.Text.Trim()) > 500000.0)
 			{
 				this.ShowSharesHeldMinSevenYearsError("The maximum of relief an individual may claim in respect of EII in respect of investments made in " + BriteRel.TaxYear.ToString() + " is €500,000.", investUnder502a);
 				return true;
@@ -151,7 +151,7 @@ namespace Personal_TAX
 			BriteRel.Validate = true;
 			RelateMessage.MsgInformation(message);
 			this.ValidateAll = true;
-			base.PanelVisibleFalse();
+			this.PanelVisibleFalse();
 			this.pnl_Link.Visible = false;
 			this.pnl_DependentRelativeTaxCredit.Visible = true;
 			// The panels are stacked from the top with a 2-pixel gap, each Top being the previous

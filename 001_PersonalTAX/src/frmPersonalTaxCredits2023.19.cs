@@ -2,20 +2,17 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
 using RelateOnlineRegistrationV4;
 using PT_BusinessLayer;
 using DevExpress.XtraNavBar;
 using Microsoft.Identity.Client;
-using Personal_TAX.DBLayer.PInformation;
 
 namespace Personal_TAX
 {
@@ -34,7 +31,7 @@ namespace Personal_TAX
 
             // Every stored row for this client and tax year is fetched so that the row count can
             // be checked against the share limit before a new one is added.
-            dt = objSharesissuedincurrentyearsheldminsevenyearsDBL.FetchPTaxSharesissuedincurrentyearsheldminsevenyearsAll(BriteRel.ClientID, BriteRel.PTaxYearID, Personal_TAX.BriteRel.ConnectionString, BriteRel.TaxYear);
+            dt = objSharesissuedincurrentyearsheldminsevenyearsDBL.FetchPTaxSharesissuedincurrentyearsheldminsevenyearsAll(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             // The limit and the new order number apply only in add mode. An edit keeps the row's
             // existing OrderNo and is never refused by the count.
@@ -50,7 +47,7 @@ namespace Personal_TAX
 
                 // Taking the current maximum plus one puts the new share after the last existing
                 // row. For example, stored order numbers 1, 2 and 5 give 6.
-                objSharesissuedincurrentyearsheldminsevenyears.OrderNo = objSharesissuedincurrentyearsheldminsevenyearsDBL.GetMaxOrderNo(BriteRel.ClientID, BriteRel.PTaxYearID, Personal_TAX.BriteRel.ConnectionString, BriteRel.TaxYear) + 1;
+                objSharesissuedincurrentyearsheldminsevenyears.OrderNo = objSharesissuedincurrentyearsheldminsevenyearsDBL.GetMaxOrderNo(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear) + 1;
             }
 
             // The client and tax year keys are set from the session on every call, in both add and

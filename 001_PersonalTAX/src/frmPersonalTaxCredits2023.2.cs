@@ -9,14 +9,11 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 using PersonalTAX;
-using ClientMaster;
-using OfflineClient;
 using DevExpress.XtraGrid.Columns;
 using Personal_TAX;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
-using TAXOnlineFull;
 
 namespace Personal_TAX
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using PT_BusinessLayer;
-using PT_DataLayer;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.Data.Filtering.Helpers;
-using DevExpress.XtraEditors.Filtering;
 
 namespace Personal_TAX
 {

@@ -2,18 +2,13 @@ using System;
 using System.Data;
 using System.Management;
 using System.Windows.Forms;
-using PT_BusinesLayer;
 using PT_BusinessLayer;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.LookAndFeel;
-using PT_BusinessLayer.PersonalTaxClients;
-using PT_BusinessLayer.PersonalTaxReturns;
-using DevExpress.XtraGrid.Views.Layout;
 using RelateOnlineRegistrationV4;
 using Personal_TAX;
-using PT_BusinesLayer.XMLOutputClasses;
 
 namespace Personal_TAX
 {

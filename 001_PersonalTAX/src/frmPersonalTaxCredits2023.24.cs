@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraGrid;
 using ICSharpCode.SharpZipLib.Zip;
 using Newtonsoft.Json;

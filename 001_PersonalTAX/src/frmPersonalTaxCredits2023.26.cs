@@ -3,12 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Linq;
-using PT_BusinessLayer.Data_Main;
-using PT_BusinessLayer.Data_Entry_Main;
-using PT_WinDataLayer.Data_SQL_Execute;
-using PT_WinDataLayer.Data_SQL_Fetch;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -16,10 +11,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Personal_TAX.Entity_Report;
 using System.Text;
 using Newtonsoft.Json;
-using PT_BusinessLayer.Data_Entry_ConvertToModel;
 namespace Personal_TAX
 {
     /// <summary>

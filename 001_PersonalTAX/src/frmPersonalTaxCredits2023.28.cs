@@ -13,7 +13,7 @@ using DevExpress.Utils;
 #endregion
 
 namespace Personal_TAX {
-    public partial class frmPersonalTaxCredits2023 : PT_BusinessLayer.frm_Master {
+    public partial class frmPersonalTaxCredits2023 : frm_Master {
 
         /// <summary>
         /// Entry panel starts disabled; grid rows sort by OrderNo, a column this setup leaves

@@ -7,12 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PT_BusinessLayer;
-using Personal_TAX.Classes;
-using Personal_TAX.Shared;
-using Personal_TAX.BusinessClass;
 using PT_WinDataLayer;
-using Personal_TAX.Personal_Tax2022.Models.Files;
-using Personal_TAX.Forms.QueryForms;
 
 namespace Personal_TAX
 {

@@ -1,6 +1,5 @@
 using System;
 using DevExpress.XtraEditors;
-using PersonalTax.Classes;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;
@@ -8,7 +7,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2023 : PersonalTax.Classes.frm_Master
+    public partial class frmPersonalTaxCredits2023 : frm_Master
     {
         /// <summary>
         /// Copies every entry on this form into objPersonalTaxCredits and

@@ -1,6 +1,6 @@
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2023 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2023 : frm_Master
     {
         /// <summary>
         /// Every tuition name, amount and tick uses one change handler; the section starts hidden.

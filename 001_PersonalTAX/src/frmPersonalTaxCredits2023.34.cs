@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using PT_BusinessLayer;
-using DevExpress.XtraLayout;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Controls;

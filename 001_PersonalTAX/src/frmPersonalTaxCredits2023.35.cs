@@ -1,5 +1,4 @@
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using Newtonsoft.Json;
 using PT_BusinessLayer;
 using PT_WinDataLayer;

@@ -1,4 +1,3 @@
-using DorsaDex.Win.FormMaster;
 
 namespace Personal_TAX
 {

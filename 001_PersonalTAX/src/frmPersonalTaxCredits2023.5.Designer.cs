@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
-using PT_BusinessLayer.MasterDataTableAdapters;
-using PT_BusinessLayer.BusinessObject;
 using PT_WinDataLayer;
-using Personal_Utilities;
 using Microsoft.VisualBasic;
-using PT_BusinessLayer.BusinessLogic;
 
 namespace Personal_TAX
 {

@@ -4,13 +4,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
-using VariableLayer;
-using UtilitiesLayer;
-using ConfigLayer;
 
 using DevExpress.XtraTreeList;
 
@@ -503,7 +499,7 @@ namespace Personal_TAX
         /// </summary>
         /// <param name="Val">object</param>
         /// <returns>double</returns>
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double intRetVal = 0;
 
@@ -520,7 +516,7 @@ namespace Personal_TAX
         /// </summary>
         /// <param name="Val">object</param>
         /// <returns>int</returns>
-        private static int SetIntgerValue(object Val)
+        private int SetIntgerValue(object Val)
         {
             int intRetVal = 0;
 
@@ -537,7 +533,7 @@ namespace Personal_TAX
         /// </summary>
         /// <param name="Val">object</param>
         /// <returns>datetime</returns>
-        private static DateTime SetDateTimeValue(object Val)
+        private DateTime SetDateTimeValue(object Val)
         {
             DateTime dtetRetVal = new DateTime(1, 1, 1);
 
@@ -554,7 +550,7 @@ namespace Personal_TAX
         /// </summary>
         /// <param name="Val">object</param>
         /// <returns>int</returns>
-        private static int SetValue(object Val)
+        private int SetValue(object Val)
         {
             int intRetVal = 0;
 

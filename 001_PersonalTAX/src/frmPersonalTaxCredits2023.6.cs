@@ -1,11 +1,3 @@
-using Personal_TAX.Classes_Classes;
-using Personal_TAX.Classes_Functions;
-using Personal_TAX.Classes_Logic;
-using Personal_TAX.DataLayer;
-using Personal_TAX.DataLayer.GetValue;
-using Personal_TAX.DataLayer.PersonalTaxCredits.Forms;
-using Personal_TAX.PT_WebClient;
-using Personal_TAX.WelriRenService;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;

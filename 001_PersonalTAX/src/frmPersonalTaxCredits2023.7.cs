@@ -10,11 +10,9 @@ using Newtonsoft.Json.Linq;
 using System.ComponentModel.Design;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
-using Personal_TAX.Report;
 using Microsoft.Identity.Client;
 using System.Runtime.Remoting.Messaging;
 
@@ -467,7 +465,7 @@ namespace Personal_TAX
         /// Returns 0 for null, blank, non-numeric, fractional or out-of-range input, in place of
         /// throwing.
         /// </summary>
-        private static int SetIntegerValue(object Val)
+        private int SetIntegerValue(object Val)
         {
             int ret = 0;
             try

@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Relate.Online;
-using static Personal_TAX.GlobalClass;
 using RelateOnlineRegistrationV4;
 
 

@@ -8,7 +8,7 @@ namespace Personal_TAX
     /// This is the tax credits screen for one client and tax year. GetData fills it from the stored
     /// records and derives the personal and age credit amounts.
     /// </summary>
-    public class frmPersonalTaxCredits2023 : frm_Master
+    public partial class frmPersonalTaxCredits2023 : frm_Master
     {
         /// <summary>
         /// objPInfo must be loaded before this is called: it is read throughout but never set here.

@@ -4,12 +4,9 @@ using System.Windows.Forms;
 
 
 
-using RelateIO;
-using RelateDataAccess1;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraLayout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;

@@ -10,26 +10,15 @@ using System.Windows.Forms;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using PT_BusinessLayer;
-using PT_BusinessLayer.ChangePasswordMapping;
-using PT_AnnualReturn;
-using PT_AnnualReturn.UserMappings;
 using DevExpress.XtraReports.UI;
 using PersonalTAX;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Skins;
 using Newtonsoft.Json.Linq;
-using RemoteGetDetails;
 using RelateOnlineRegistrationV4;
-using PTOnline.DataLayer.Revenue;
-using RelatePersonalTaxReturnWS.Models;
-using PTOnline.DataLayer.IrisRepository.OnlineUserRepository;
-using TaxPaidInDate = PT_BusinessLayer.TaxPaidInDate;
 using DevExpress.XtraBars;
-using DevExpress.Utils.MVVM.Services;
 using System.Runtime.CompilerServices;
-using PT_AnnualReturn.Webservices;
-using Personal_TAX.DataMigration;
 
 namespace Personal_TAX
 {

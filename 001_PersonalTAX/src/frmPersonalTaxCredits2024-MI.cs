@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
-using RelateDatalayer;
 
 namespace Personal_TAX
 {

@@ -1,6 +1,5 @@
 using System;
 using DevExpress.XtraEditors;
-using RelateOnline_V4;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
@@ -9,7 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2024 : RelateOnline_V4.frm_Master
+    public partial class frmPersonalTaxCredits2024 : frm_Master
     {
        
         #region Incapacitated_Child_Tax_Credit
@@ -98,7 +97,7 @@ namespace Personal_TAX
         /// Parses a whole number and returns 0 for null, blank, non-numeric, decimal or
         /// out-of-range input. For example "3" gives 3, while "2.5" and "abc" give 0.
         /// </summary>
-        static int SetIntegerValue(object Val)
+        int SetIntegerValue(object Val)
         {
             int IntegerVal = 0;
             try

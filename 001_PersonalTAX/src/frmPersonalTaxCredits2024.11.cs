@@ -10,38 +10,26 @@ using DevExpress.XtraGrid;
 using PT_BusinessLayer;
 using DevExpress.XtraGrid.Views.Grid;
 using Excel = Microsoft.Office.Interop.Excel;
-using Personal_TAX.XtraReports_RTB;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
 using PT_WinDataLayer;
-using RelateDateTimeFunctions;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraBars.Alerter;
 
 using DesktopLicensing;
 using Newtonsoft.Json;
-using RelateDBLayer;
 
 namespace Personal_TAX
 {
     public partial class frmPersonalTaxCredits2024 : frm_Master
     {
-        /// <summary>
-        /// Set to true by ValidateSinglePersonCredit when a check fails and to false when all
-        /// checks pass.
-        /// </summary>
-        public bool ValidateAll;
+
         public bool boolSinglePersonTaxCredit = false;
 
         public System.Windows.Forms.Panel pnl_Body;
         private System.Windows.Forms.Panel pnl_OwnerOccupierRelief;
         public System.Windows.Forms.Panel pnl_Link;
         public bool boolHome = false;
-        /// <summary>
-        /// Set by every change handler here, including when an exception is shown, because the
-        /// assignment after each catch always runs.
-        /// </summary>
-        public bool boolChange;
+
 
         //START SINGLE PARENT AS CARER UPDATE
         private DevExpress.XtraEditors.DateEdit dt_childdate1;

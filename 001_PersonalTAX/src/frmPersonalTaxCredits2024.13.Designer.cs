@@ -19,11 +19,9 @@ using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraCharts;
-using PT_BusinessLayer.Models.Email;
 using Personal_TAX.Properties;
 using DevExpress.XtraPrinting;
 
-using DevExpress.XtraReports.UserDesigner;
 
 namespace Personal_TAX
 {

@@ -13,13 +13,11 @@ namespace Personal_TAX
     using DevExpress.Utils;
     using DevExpress.XtraGrid.Views.Grid;
     using System.Resources;
-    using RelateV4.SecureProtocol;
     using System.Security.Cryptography.X509Certificates;
     using PT_WinDataLayer;
     using PT_BusinessLayer;
-    using static PT_BusinessLayer.ServiceClient;
 
-    public partial class frmPersonalTaxCredits2024 : PT_WinForm.Controls.frm_Master
+    public partial class frmPersonalTaxCredits2024 : frm_Master
     {
         private void InitializeComponentPart16()
         {

@@ -475,7 +475,7 @@ namespace Personal_TAX {
                 // year is anything other than SINGLE. This point is reached only when the
                 // taxpayer's block raised no error, because every taxpayer failure returns before
                 // it.
-                if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != MaritalStatusEnum.SINGLE)
+                if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0)
                 {
                     // This is the same gate as for the taxpayer, applied to the spouse fields. A
                     // spouse row with no text and no amount above zero is not checked at all.

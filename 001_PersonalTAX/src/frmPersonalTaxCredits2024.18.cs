@@ -8,14 +8,10 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraEditors.Controls;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using RelateDll;
-using PTMessages;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using System.Security.Policy;
-using Personal_TAX.paye.PTaxMessage;
-using Personal_TAX.paye;
 using System.Security.Cryptography;
 
 namespace Personal_TAX

@@ -9,7 +9,6 @@ using DevExpress.XtraReports.UI;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 using ICSharpCode.SharpZipLib.Zip;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
@@ -20,7 +19,7 @@ using Newtonsoft.Json;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2024 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2024 : frm_Master
     {
         #region "SHARE IIS. AFTR000007 BUDG"
 

@@ -165,17 +165,14 @@ namespace Personal_TAX
 			}
 		}
 
-		public bool ValidateAll;
 
 		public bool isEditSharescurrentyearsheldminsevenyearData;
 
 		private PT_BusinessLayer.clsSharesissuedincurrentyearsheldminsevenyears objSharesissuedincurrentyearsheldminsevenyears;
 
-		public bool boolChange;
 
 		public bool boolSharesIssuedInCurrentYearSheldminsevenyearsChange;
 
-		private bool boolMorethan10;
 
 		private Panel pnl_SharesIssuedinCurrentYearsEntryheldminSevenYears;
 
@@ -209,25 +206,6 @@ namespace Personal_TAX
 
 		private TextEdit txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself;
 
-		private TextEdit txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself;
-
-		private TextEdit txt_Sharescurrentyearsheldminsevenyearcompanynameself;
-
-		private TextEdit txt_Sharescurrentyearsheldminsevenyeartaxreferenceself;
-
-		private GridControl grid_Sharescurrentyearsheldminsevenyear;
-
-		private GridView grdView_Sharescurrentyearsheldminsevenyear;
-
-		private GridColumn gridColumn24;
-
-		private SimpleButton btn_DelSharesCurrentYears;
-
-		private SimpleButton btn_EditSharesCurrentYears;
-
-		private SimpleButton btn_AddSharesCurrentYears;
-
-		private TextEdit txt_Sharescurrentyearsheldminsevenyearamtinvestedprevspouse;
 
 		private TextEdit txt_Sharescurrentyearsheldminsevenyearamtinvestedprevself;
 

@@ -7,7 +7,6 @@ namespace Personal_TAX {
     using DevExpress.Skins;
     using DevExpress.UserSkins;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraReports.UserDesigner;
     using DevExpress.XtraReports.UI;
     using PT_WinDataLayer;
     using System.Linq;

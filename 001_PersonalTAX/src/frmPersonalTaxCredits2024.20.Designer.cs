@@ -11,7 +11,6 @@ namespace Personal_TAX
 
     using DevExpress.XtraEditors;
 
-    using DevExpress.XtraEditors.ViewInfo;
 
 
     public partial class frmPersonalTaxCredits2024 : frm_Master

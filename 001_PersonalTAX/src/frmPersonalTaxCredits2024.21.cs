@@ -10,17 +10,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList.Nodes;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using PersonalTax.PbD.Common;
-using PersonalTax.PbD.GenralForm;
-using PersonalTAX.PbD.Configuration;
-using PersonalTaxPBZK;
-using Relate.It.PbD.Windows;
-using Relate.PbD.Common;
-using Relate.PbD.CustomControls;
-using Relate.PbD.CustomControls.Windows;
-using Relate.PT.BusinessLayer;
-using Relate.PT.BusinessLayer.PbD.Common;
-using Relate.PT.WinDataLayer;
 using RelateOnlineRegistrationV4;
 using System;
 using System.Data;
@@ -42,7 +31,7 @@ namespace Personal_TAX {
                 // and only when adding. A rejected add returns before any field is copied, so the
                 // object keeps its previous values.
                 if (obj.Rows.Count > 10) {
-                    this.RelateMessage.MsgInformation("Cannot Add more than 10 Shares.");
+                    RelateMessage.MsgInformation("Cannot Add more than 10 Shares.");
                     return;
                 }
 

@@ -13,7 +13,7 @@ using DevExpress.XtraPrinting;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2024 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2024 : frm_Master
     {
         /// <summary>
         /// Opens the focused grid row for editing. It reloads the record from the store by the key

@@ -7,9 +7,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.DataNodes;
 using DevExpress.XtraReports.Parameters;
 
 namespace Personal_TAX

@@ -7,8 +7,6 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using System.Drawing.Design;
 using System.Net.Mail;
-using BusinessObjects;
-using BusinessObjects.DataServices;
 using System.Data.SqlClient;
 
 using System.Security.Cryptography;
@@ -16,15 +14,9 @@ using System.Xml.Serialization;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraNavBar;
-using Look;
-using WriteExceptionLog;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraEditors.Styles;
 using DevExpress.XtraGrid;
-using PT_BusinessLayer.BusinessLayer.DataFetch.Component;
-using PT_BusinessLayer.BusinessLayer;
 
 namespace Personal_TAX
 {

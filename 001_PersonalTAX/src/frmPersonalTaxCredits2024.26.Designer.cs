@@ -7,14 +7,12 @@ using System.Xml.Serialization;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.Utils.Design;
 using DevExpress.Utils;
 using System.ComponentModel.Design;
 using Microsoft.Win32;
 using Personal_TAX;
 using iTextSharp.text.pdf;
 using iTextSharp.text;
-using PT_App;
 using Newtonsoft.Json;
 using PT_BusinessLayer;
 using System.Management;
@@ -28,7 +26,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2024 : PT_App.frm_Master
+    public partial class frmPersonalTaxCredits2024 : frm_Master
     {
         private void InitializeComponentPart35()
         {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
-using Personal_TAX.DataSet;
 using PT_BusinessLayer;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
@@ -12,7 +11,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Personal_TAX.Helpers;
 
 namespace Personal_TAX
 {
@@ -1004,7 +1002,7 @@ namespace Personal_TAX
         private Label label499;
         private Label label488;
         private Panel panel99;
-        private DevExpress.XtraEditors.TextEdit txt_seaGoingNavalSpouse_cy;
+
         private Label label489;
         private Label label490;
         private Panel panel100;
@@ -1015,7 +1013,7 @@ namespace Personal_TAX
         private Label label496;
         private Label label497;
         private Panel pnl_StayAndSpend;
-        private DevExpress.XtraEditors.TextEdit txt_ssTotalClaimSpouse;
+
         private Label label485;
         private DevExpress.XtraGrid.GridControl grd_StayAndSpend;
         /// <summary>
@@ -1030,10 +1028,7 @@ namespace Personal_TAX
         private DevExpress.XtraGrid.Columns.GridColumn colOrderNo;
         private Label label487;
         private Panel panel96;
-        /// <summary>
-        /// A value of true means Self and false means Spouse.
-        /// </summary>
-        private DevExpress.XtraEditors.RadioGroup op_indicatorselforSelfSpouse;
+
         /// <summary>
         /// The regex mask accepts a two- or four-digit year and any day up to 31 in any month, so
         /// by itself it does not reject impossible dates.

@@ -3,9 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using DevExpress.XtraNavBar;
-using DataLayer;
 using DevExpress.LookAndFeel;
-using DevExpress.Utils.Animation;
 using System.Net.Mail;
 
 namespace Personal_TAX

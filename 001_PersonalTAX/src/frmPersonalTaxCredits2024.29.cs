@@ -11,14 +11,11 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
-using DevExpress.Utils.Frames;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraPrinting.Links;
 
 namespace Personal_TAX
 {

@@ -11,24 +11,16 @@ namespace Personal_TAX
 
     public partial class frmPersonalTaxCredits2024 : frm_Master
     {
-        private bool boolMorethan10;
-        public bool ValidateAll;
+
         public bool isEditRentTaxCreditDetails;
         public bool boolRentTaxCreditDetails;
-        public Panel pnl_Body;
-        public Panel pnl_Link;
-        public bool boolHome;
+
         private clsPTaxRenttaxAddrlist objPTaxRenttaxAddrlist;
         private PTaxRenttaxAddrlistDBL objPTaxRenttaxAddrlistDBL;
         private Panel pnl_RentTaxCredit_New;
-        private CheckEdit chk_rentConfirmationSpouse1;
+
         private Panel pnl_RentTaxCredit_Entry_New;
-        private TextEdit txt_nameOfTenantSpouse;
-        private TextEdit txt_rentedPropertyEircodeSpouse;
-        private TextEdit txt_rtbRegistrationNumSpouse;
-        private TextEdit txt_landlordPPSSpouse;
-        private TextEdit txt_grossRentPaidSpouse;
-        private DateEdit dt_tenancyStartDateSpouse;
+
         private DateEdit dt_tenancyStartDateSelf;
         private TextEdit txt_rtbRegistrationNumSelf;
         private SimpleButton btn_RentTaxCredit_Cancel;
@@ -41,19 +33,19 @@ namespace Personal_TAX
         private SimpleButton btn_RentTaxCredit_Delete;
         private SimpleButton btn_RentTaxCredit_Edit;
         private SimpleButton btn_RentTaxCredit_Add;
-        private MemoEdit mem_agentNameAddressOfLandlordSpouse;
+
         private MemoEdit mem_agentNameAddressOfLandlordSelf;
-        private CheckEdit chk_landlordNonResidientSpouse;
+
         private CheckEdit chk_landlordNonResidientSelf;
-        private TextEdit txt_landlordEircodeSpouse;
+
         private TextEdit txt_landlordEircodeSelf;
-        private MemoEdit mem_rentedPropertyLLAddressSpouse;
+
         private MemoEdit mem_rentedPropertyLLAddressSelf;
-        private DateEdit dt_tenancyEndDate2022Spouse;
+
         private DateEdit dt_tenancyEndDate2022Self;
-        private TextEdit txt_ppsNumOfTenantSpouse;
+
         private TextEdit txt_ppsNumOfTenantSelf;
-        private MemoEdit mem_rentedPropertyAddressSpouse;
+
         private MemoEdit mem_rentedPropertyAddressSelf;
         private CheckEdit chk_rentConfirmationSelf1;
 

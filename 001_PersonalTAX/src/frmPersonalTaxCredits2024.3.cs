@@ -5,11 +5,10 @@ using PT_BusinessLayer;
 using PT_WinDataLayer;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using RelateOnlineRegistration;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2024 : PT_BusinessLayer.frm_Master
+    public partial class frmPersonalTaxCredits2024 : frm_Master
     {
         /// <summary>
         /// Loads the client's saved credits and medical insurance records for the tax year into the

@@ -1,6 +1,6 @@
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2024 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2024 : frm_Master
     {
         /// <summary>
         /// Every box here shares the same TextChanged, Leave and Spin handlers.

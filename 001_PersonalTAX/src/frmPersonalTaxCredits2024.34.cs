@@ -5,13 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Personal_TAX.Appeals_Module;
-using Personal_TAX.AuditLogging;
-using Personal_TAX.Calculations;
-using Personal_TAX.Calculations.Objects;
-using Personal_TAX.PersonalTaxCredits;
-using Personal_TAX.RelateIntegration.Models;
-using Personal_TAX.Rental.Schedule_D_Module;
 using PT_BusinessLayer;
 
 namespace Personal_TAX

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.LookAndFeel;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Localization;
 
 
 namespace Personal_TAX

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Personal_TAX.UtilityObjects;
 
 namespace Personal_TAX
 {

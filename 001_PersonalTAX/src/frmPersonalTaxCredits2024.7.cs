@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors;
 namespace Personal_TAX
 {

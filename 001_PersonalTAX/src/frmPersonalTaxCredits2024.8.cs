@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraNavBar;
 using System.Data.SqlClient;
 using Personal_TAX;
@@ -11,13 +10,12 @@ using Microsoft.Win32;
 using System.Resources;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
-using DevExpress.XtraEditors.ViewInfo;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2024 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2024 : frm_Master
     {
         #region Spouse
 
@@ -262,7 +260,7 @@ namespace Personal_TAX
         /// <summary>
         /// Parses any form value to a double. It never throws; every failure yields 0.
         /// </summary>
-        private static double SetDoubleValue(Object Val)
+        private double SetDoubleValue(Object Val)
         {
             double dRetVal = 0;
             try
@@ -279,7 +277,7 @@ namespace Personal_TAX
         /// <summary>
         /// Parses any form value to an int. It never throws; every failure yields 0.
         /// </summary>
-        private static int SetIntgerValue(Object Val)
+        private int SetIntgerValue(Object Val)
         {
             int dRetVal = 0;
             try
@@ -296,7 +294,7 @@ namespace Personal_TAX
         /// Converts a value to DateTime. It never throws; on failure it returns the minimum
         /// DateTime value.
         /// </summary>
-        private static DateTime SetDateTimeValue(Object Val)
+        private DateTime SetDateTimeValue(Object Val)
         {
             // This is the result when conversion fails. Callers must compare against the minimum
             // DateTime value to tell a failed parse from a real date.
@@ -314,7 +312,7 @@ namespace Personal_TAX
         /// <summary>
         /// Parses any form value to an int. It never throws; every failure yields 0.
         /// </summary>
-        private static int SetValue(Object Val)
+        private int SetValue(Object Val)
         {
             int retVal = 0;
 

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Drawing.Drawing2D;
 using PT_WinDataLayer;
-using DataLayer.Classes;
-using BusinessLogic.Classes;
 
 namespace Personal_TAX
 {

@@ -1,7 +1,6 @@
 #region "Using"
 using System;
 using System.Windows.Forms;
-using RelateDataAccess1;
 
 using DevExpress.XtraGrid.Columns;
 using Microsoft.Win32;

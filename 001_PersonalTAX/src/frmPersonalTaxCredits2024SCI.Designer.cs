@@ -36,7 +36,7 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.SimpleButton btn_SCIinvestments_Edit;
         private DevExpress.XtraEditors.SimpleButton btn_SCIinvestments_Add;
         private PT_WinDataLayer.PTaxSCIinvestmentsDBL objSCIinvestmentsDBL;
-        private DevExpress.XtraEditors.TextEdit txt_SCI_amtinvestedprevspouse;
+
         private DevExpress.XtraEditors.TextEdit txt_SCI_amtinvestedprevself;
 
         #endregion

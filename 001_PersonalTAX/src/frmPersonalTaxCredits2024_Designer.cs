@@ -1,6 +1,6 @@
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2024 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2024 : frm_Master
     {
         #region PART 9
 

@@ -103,7 +103,7 @@ namespace Personal_TAX
                 // A single client has no spouse, so the spouse inputs are disabled. A married
                 // client gets them re-enabled, because a previous record may have left them
                 // disabled.
-                if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == CommonClass.PTax.MaritalStatus.Single)
+                if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == 0)
                 {
                     txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Enabled = false;
                     txt_Sharescurrentyearsheldminsevenyearcompanynamespouse.Enabled = false;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using bl;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraReports.UI;
 

@@ -1,4 +1,3 @@
-using Personal_TAX.UI_Helpers;
 using System;
 using System.ComponentModel;
 using System.Drawing;

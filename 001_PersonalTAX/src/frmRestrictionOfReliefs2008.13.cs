@@ -5,9 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
-using Personal_TAX.UserException;
 using PT_WinDataLayer;
-using BusinessLayer = PT_BusinessLayer.CS;
 
 namespace Personal_TAX
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using System;
-using DevExpress.Data.Linq;
 using DevExpress.XtraEditors.Controls;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -9,17 +8,12 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using Microsoft.Win32;
 using System.Windows.Forms;
-using Personal_TAX.PT_WebServices;
 
-using Personal_TAX.Report;
-using GrossTaxTable = PT_BusinessLayer.GrossTaxTable;
 using System.IO.Compression;
 using System.Data.OleDb;
-using Personal_TAX.PT_WebServices.Request;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Linq.Expressions;
-using static Personal_TAX.clsReliefClaims;
 using Control = System.Windows.Forms.Control;
 using DevExpress.XtraGrid;
 using Tree = DevExpress.XtraTreeList.Nodes.TreeListNode;

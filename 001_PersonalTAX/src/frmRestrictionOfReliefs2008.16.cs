@@ -1,15 +1,10 @@
 using System;
 using System.Windows.Forms;
-using Personal_TAX.Classes;
-using PT_WinDataLayer.Classes;
-using PT_BusinessLayer.CRUD;
-using PT_BusinessLayer.Entities;
 using PT_WinDataLayer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using RelatedOnlineRegistration;
 using System.Drawing;
 
 

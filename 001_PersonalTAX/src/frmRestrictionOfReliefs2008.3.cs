@@ -2,18 +2,14 @@ using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraPivotGrid;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
-using FiscComp;
-using DevExpress.XtraReports.Variables;
 
 namespace Personal_TAX
 {

@@ -2,7 +2,6 @@ using DevExpress.XtraReports.UI;
 using System;
 using System.Windows.Forms;
 using PT_WinDataLayer;
-using Personal_TAX.Reports_SharedGroup;
 
 namespace Personal_TAX
 {

@@ -3,8 +3,6 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors;
-using PersonalTax.BusinessLayer;
-using PersonalTax.WinDataLayer;
 
 namespace Personal_TAX
 {

@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Personal_TAX.Classes;
-using PT.BusinessLayer;
-using PT.BusinessLayer.Constant;
 
 namespace Personal_TAX
 {

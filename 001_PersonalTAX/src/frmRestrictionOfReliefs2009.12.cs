@@ -1,13 +1,7 @@
 using System;
 using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
-using PT_BusinessLayer.BusinessClasses.ForeignTaxCredit;
 using System.Drawing;
-using PT_BusinessLayer.BusinessClasses.GeneralInfo;
-using PT_BusinessLayer.BusinessClasses.Printing;
-using PT_BusinessLayer.BusinessClasses.ProgressWizard;
-using PT_BusinessLayer.BusinessClasses.TaxCredits;
-using PT_BusinessLayer.BusinessClasses.TaxReliefs;
 
 namespace Personal_TAX
 {

@@ -1,6 +1,4 @@
 using System;
-using WinDataLayer;
-using BusinessLayer;
 
 namespace Personal_TAX
 {

@@ -1,12 +1,9 @@
 using System.Windows.Forms;
-using PTSharedUI;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using InfoSoftGlobal;
 using DevExpress.XtraEditors;
-using CommonClasses;
 
 namespace Personal_TAX
 {

@@ -24,7 +24,7 @@ namespace Personal_TAX
 			// year before this runs, or the screen shows another client's or year's figures. If
 			// the fetch returns null, the first property read on the next line throws a
 			// NullReferenceException, and no box is filled.
-			objRestrictionofReliefs = objRestrictionofReliefsDBL.FetchRestrictionofReliefsRecord(PT_WinDataLayer.BriteRel.ClientID, PT_WinDataLayer.BriteRel.PTaxYearID, PT_WinDataLayer.BriteRel.ConnectionString, PT_WinDataLayer.BriteRel.TaxYear);
+			objRestrictionofReliefs = objRestrictionofReliefsDBL.FetchRestrictionofReliefsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 			// The pattern "#,###,###,##0" shows whole numbers with group separators. The trailing
 			// "0" makes zero show as "0" rather than an empty box. A fractional value is rounded
 			// to a whole number: 1234567.5 shows as "1,234,568". A negative value keeps its sign:

@@ -2,20 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DBCon;
 using System.Data.OleDb;
-using PER_DataAccessLayer;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.UserSkins;
 using DevExpress.XtraEditors;
-using Bl_RestReliefs;
 using DevExpress.XtraPrinting;
-using PER_BusinessLayer;
-using WinDataLayer;
-using BusinessLayer;
 using DevExpress.XtraCharts;
-using PER_WinDataLayer;
 
 
 namespace Personal_TAX

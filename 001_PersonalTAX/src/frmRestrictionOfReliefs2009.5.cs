@@ -298,7 +298,7 @@ namespace Personal_TAX
         /// swallowed by the empty catch and becomes 0, so a mistyped entry is saved as zero rather
         /// than reported. Parsing follows the current culture's decimal separator.
         /// </summary>
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double doubleValue = 0.0;
 

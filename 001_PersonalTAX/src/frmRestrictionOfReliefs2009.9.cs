@@ -7,9 +7,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using RelationalCryptography;
 using System.Security.Principal;
-using PT_BusinessObject.BusinessClasses;
 
 namespace Personal_TAX
 {

@@ -3,15 +3,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Helpers;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -21,7 +18,6 @@ using DevExpress.XtraPrinting;
 using Microsoft.Win32;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using CASRelief;
 
 namespace Personal_TAX
 {

@@ -6,18 +6,13 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using PT_App;
-using PT_App.BusinessCare;
-using PT_BusinessLayer.IncomeAndReliefBL;
-using PT_BusinessLayer.SourceForIncomeBL;
-using PT_BusinessLayer.TableMasterBL;
 using PT_WinDataLayer;
 
 #endregion Using Directives
 
 namespace Personal_TAX
 {
-    public partial class frmRestrictionOfReliefs2011 : PT_TAX.BusinessLogic.frm_Master
+    public partial class frmRestrictionOfReliefs2011 : frm_Master
     {
         /// <summary>
         /// Last-year boxes format zero as blank; current-year spouse boxes show 0 and reuse the

@@ -1,12 +1,9 @@
 using System.Windows.Forms;
-using RelateAlerts;
 using PT_BusinessLayer;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Columns;
-using RelateGenAI;
 using DevExpress.XtraTreeList;
 using ICSharpCode.SharpZipLib.Zip;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using System.IdentityModel.Tokens.Jwt;
 using Microsoft.Identity.Client;
 using Newtonsoft.Json;

@@ -13,7 +13,7 @@ using PT_WinDataLayer;
 #region " Form Specific Code "
 namespace Personal_TAX
 {
-    public partial class frmRestrictionOfReliefs2011 : PT_WinUserInterface.frm_Master
+    public partial class frmRestrictionOfReliefs2011 : frm_Master
     {
         #region " Methods "
 

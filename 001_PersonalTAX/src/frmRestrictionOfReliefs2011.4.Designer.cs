@@ -1,6 +1,5 @@
 using System;
 using DevExpress.XtraEditors;
-using PT_Common;
 using DevExpress.XtraGrid.Views.Grid;
 using PT_WinDataLayer;
 using DevExpress.XtraGrid;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Management;
 using System.Net.NetworkInformation;
 using ICSharpCode.SharpZipLib.Zip;
-using Personal_TAX.Classes;
 
 namespace Personal_TAX
 {

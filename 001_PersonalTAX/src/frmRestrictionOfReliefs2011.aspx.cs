@@ -6,14 +6,12 @@ using System.Drawing.Drawing2D;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrinting.Drawing;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraBars;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrintingLinks;
 
 using PT_BusinessLayer;
 using PT_WinDataLayer;

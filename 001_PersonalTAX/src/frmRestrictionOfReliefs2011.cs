@@ -5,7 +5,7 @@ using PT_WinDataLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmRestrictionOfReliefs2011 : PT_WinDataLayer.frm_Master
+    public partial class frmRestrictionOfReliefs2011 : frm_Master
     {
         private PTaxRestrictionofReliefsDBL objRestrictionofReliefsDBL = new PTaxRestrictionofReliefsDBL();
         #region ====== Class Constructor ====== 

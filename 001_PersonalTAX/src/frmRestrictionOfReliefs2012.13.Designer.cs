@@ -3,7 +3,6 @@ using System;
 using System.Drawing;
     using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Personal_TAX.Classes;
 using PT_BusinessLayer;
 
 namespace Personal_TAX

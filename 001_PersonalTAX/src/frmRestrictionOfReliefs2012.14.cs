@@ -10,7 +10,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using PT_DAO;
 using DevExpress.XtraNavBar;
 
 namespace Personal_TAX

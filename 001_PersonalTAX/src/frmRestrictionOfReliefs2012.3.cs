@@ -2,14 +2,11 @@ using System;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Layout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraNavBar;
 using System.Windows.Forms;
-using PTBusinessLayer;
 
 
 namespace Personal_TAX

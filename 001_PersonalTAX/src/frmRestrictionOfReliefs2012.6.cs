@@ -2,18 +2,13 @@
 using System.Drawing;
 using System.Windows.Forms;
 using PT_BusinessLayer;
-using PT_WinDataLayer.DataSets;
-using PT_WinDataLayer.DataSets.DataSetTableAdapters;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
-using Personal_TAX.UC;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors;
-using T2020;
-using Relate.TaxReports.Reports;
 #endregion
 
 

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using Newtonsoft.Json;
-using Personal_TAX.BusinessLayer;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -18,7 +17,6 @@ namespace Personal_TAX
     using DevExpress.XtraTreeList.Columns;
     using DevExpress.XtraTreeList.Nodes;
     using Newtonsoft.Json;
-    using Personal_TAX.BusinessLayer;
     using System;
     using System.ComponentModel;
     using System.Drawing;

@@ -2,13 +2,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TaxWin.Properties;
 using System.Windows;
 using DevExpress.XtraCharts;
-using TaxBusinessSetup.Entity;
 using DevExpress.XtraEditors.Repository;
-using PersonalTax.Entity;
-using PersonalTax.BLL;
 
 namespace Personal_TAX
 {
@@ -727,8 +723,8 @@ this.pnl_ComputationLink.Controls.Add(this.pic77);
     private DevExpress.XtraEditors.PictureEdit pic2;
     private DevExpress.XtraEditors.PictureEdit pic22;
     private DevExpress.XtraEditors.PictureEdit pic99;
-    private System.Windows.Forms.Panel pnl_Link;
-    private System.Windows.Forms.Panel pnl_RR1;
+    public System.Windows.Forms.Panel pnl_Link;
+    public System.Windows.Forms.Panel pnl_RR1;
     private DevExpress.XtraEditors.TextEdit txt_caltotalringfenceself_cy;
     private DevExpress.XtraEditors.TextEdit txt_caltotalringfenceself_ly;
     private DevExpress.XtraEditors.TextEdit txt_excessreliefself;

@@ -2,16 +2,12 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
 
 using PT_BusinessLayer;
-using DevExpress.XtraGrid.Localization;
 using System.Net.NetworkInformation;
-using static PT_BusinessLayer.clsPerson;
-using Norsalix;
 
 
 namespace Personal_TAX

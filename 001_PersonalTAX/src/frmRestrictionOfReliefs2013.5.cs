@@ -1,15 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Filing.DBManager;
-using BL;
-using ITPROG;
-using Digest;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Microsoft.Win32;
 using System.Security.Cryptography;
-using SharpCrypto;
-using Filing.BAL;
 
 namespace Personal_TAX
 {

@@ -289,7 +289,7 @@ namespace Personal_TAX
         /// current culture: where the comma is the decimal separator, stripping it turns "1,5" into
         /// 15.
         /// </summary>
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double result = 0.0;
             try

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using RelatedRegistration;
 
 namespace Personal_TAX
 {

@@ -2,26 +2,18 @@ namespace Personal_TAX
 {
     using DevExpress.Utils;
     using DevExpress.XtraCharts;
-    using DevExpress.XtraCharts.Native;
-    using DevExpress.XtraCharts.Service;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.DXErrorProvider;
-    using DevExpress.XtraEditors.DXValidation;
     using DevExpress.XtraEditors.Mask;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.FilterEditor;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraNavBar;
     using DevExpress.XtraPrinting;
-    using Personal_TAX.Data_Entry_Up_Date;
-    using Personal_TAX.Import;
-    using Personal_TAX.Reports;
     using PT_WinDataLayer;
     using System;
     using System.ComponentModel;

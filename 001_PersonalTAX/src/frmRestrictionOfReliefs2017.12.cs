@@ -1,5 +1,3 @@
-using BusinessLayer;
-using DataLayer;
 using DevExpress.XtraEditors;
 using System;
 using System.Data.SqlClient;

@@ -8,10 +8,8 @@ namespace Personal_TAX
     using DevExpress.XtraEditors.Mask;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraSplashScreen;
     using DevExpress.XtraTreeList;
     using DevExpress.XtraTreeList.Nodes;
-    using Excel;
     using ICSharpCode.SharpZipLib.Zip;
     using iTextSharp.text.pdf;
     using Microsoft.CSharp;

@@ -9,9 +9,7 @@ namespace Personal_TAX
     using System.Windows.Forms;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.Data;
-    using DevExpress.Data.Helpers;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.Accessibility;
     using DevExpress.XtraEditors.Mask;
 
     public partial class frmRestrictionOfReliefs2017: Personal_TAX.frm_Master 

@@ -1372,8 +1372,8 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.PictureEdit pic66;
         private DevExpress.XtraEditors.PictureEdit pic7;
         private DevExpress.XtraEditors.PictureEdit pic77;
-        private System.Windows.Forms.Panel pnl_Body;
-        private System.Windows.Forms.Panel pnl_ComputationLink;
+        public System.Windows.Forms.Panel pnl_Body;
+        public System.Windows.Forms.Panel pnl_ComputationLink;
         private System.Windows.Forms.Panel pnl_ComputationOfAdjustedIncome;
         private System.Windows.Forms.Panel pnl_ComputationOfAmountDeductedFromAdjustedIncome;
         private System.Windows.Forms.Panel pnl_ComputationOfRecalculatedTaxableIncome;

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Personal_TAX.frmRelief_ResIns_Additional.Model;
-using Personal_TAX.frmRelief_ResIns_Additional.Controller;
-using PT.CommonClass;
 
 namespace Personal_TAX
 {

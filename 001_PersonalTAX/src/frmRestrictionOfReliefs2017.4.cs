@@ -2,13 +2,10 @@ using System;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 
-using Personal_CRM;
 
-using BizLayer = PT_BusinessLayer.RelateData;
 using Microsoft.Win32;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using RelateOnlineRegistration;
 using DevExpress.XtraEditors;
 
 namespace Personal_TAX

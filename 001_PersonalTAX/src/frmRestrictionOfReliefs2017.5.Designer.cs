@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using PTBusinessLayer.Data_Access;
 
 namespace Personal_TAX
 {

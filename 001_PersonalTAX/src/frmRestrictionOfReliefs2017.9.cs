@@ -3,14 +3,12 @@
 using System;
 using System.Windows.Forms;
 
-using PersonalTax.Repository.Master;
 
 using DevExpress.Utils;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using System.Data.OleDb;
 
 #endregion

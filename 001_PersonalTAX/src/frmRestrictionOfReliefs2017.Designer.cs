@@ -10,7 +10,6 @@ using NewtonsoftJson = Newtonsoft.Json.JsonConvert;
 using NewtonsoftJsonSerializer = Newtonsoft.Json.JsonSerializer;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using PT_WinDataLayer.Properties;
 
 namespace Personal_TAX
 {

@@ -6,11 +6,6 @@ using Newtonsoft.Json;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using Microsoft.SqlServer.Server;
-using PT_BusinessLayer.Interfaces;
-using PT_BusinessLayer.Implementations;
-using PT_BusinessLayer.Repositories;
-using PT_WinDataLayer.Implementations;
-using PT_WinDataLayer.Interfaces;
 
 namespace Personal_TAX
 {

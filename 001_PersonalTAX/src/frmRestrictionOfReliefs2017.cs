@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using RelateWinUI;
-using RelateWinDataLayer;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
 using System.Data.SqlClient;

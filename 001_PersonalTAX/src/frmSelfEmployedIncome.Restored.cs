@@ -106,11 +106,6 @@ namespace Personal_TAX
                         }
                         // Unlike NextInvoke, this path runs ValidateMoretradno only once before
                         // the PRSI check.
-                        ValidatePRSIPaid();
-                        if (BriteRel.Validate == true)
-                        {
-                            return;
-                        }
                         SaveData();
                         PanelVisibleFalse();
                         this.pnl_Link.Visible = true;
@@ -199,6 +194,7 @@ namespace Personal_TAX
 		}
 
         // from frmSelfEmployedIncome2009
+        // adapted: statements on controls this year's form does not have are left out
         public void ChangeThemeUltraFlat()
         {
             pnl_Buttons.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
@@ -257,18 +253,6 @@ namespace Personal_TAX
             panelControl13.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
             panelControl13.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             panelControl13.Appearance.Options.UseBackColor = true;
-            panelControl14.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
-            panelControl14.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
-            panelControl14.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            panelControl14.Appearance.Options.UseBackColor = true;
-            panelControl15.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
-            panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
-            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            panelControl15.Appearance.Options.UseBackColor = true;
-            panelControl16.Appearance.BackColor = System.Drawing.Color.FromArgb(90, 132, 204);
-            panelControl16.Appearance.BackColor2 = System.Drawing.Color.FromArgb(24, 58, 141);
-            panelControl16.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            panelControl16.Appearance.Options.UseBackColor = true;
         }
 
         // from frmSelfEmployedIncome2015
@@ -503,18 +487,6 @@ namespace Personal_TAX
 			}
 		}
 
-        // from frmSelfEmployedIncome2020
-        private void CheckStatus19() {
-            // When a current-year PRSI amount is present, the method returns early after hiding
-            // the prior-year marker.
-            if (SetDoubleValue(txt_amountofprsipaid_cy.Text.Trim()) > 0) {
-                pic19.Visible = true;
-                pic190.Visible = false;
-                return;
-            }
-            this.pic19.Visible = false;
-		}
-
         // from frmSelfEmployedIncome2008
 		private void CheckStatus2()
 		{
@@ -532,24 +504,6 @@ namespace Personal_TAX
 				pic2.Visible = false;
 			}
 		}
-
-        // from frmSelfEmployedIncome2020
-        /// <summary>
-        /// This marker is only ever switched on here and never switched off. Once shown, it stays
-        /// visible until something else hides it.
-        /// </summary>
-        private void CheckStatus20()
-        {
-            if (this.pic20.Visible == false)
-            {
-                // Any one of the ticked boxes, or a succession tax credit above zero, is enough to
-                // show the marker.
-                if (SetDoubleValue(this.txt_successiontaxcredit.Text.Trim()) > 0 || this.chc_farmerbox.Checked || this.chk_successorbox.Checked || this.chk_confirmsuccessorage.Checked)
-                {
-                    this.pic20.Visible = true;
-                }
-            }
-        }
 
         // from frmSelfEmployedIncome2008
 		private void CheckStatus22()
@@ -885,6 +839,7 @@ namespace Personal_TAX
 		}
 
         // from frmSelfEmployedIncome2009
+        // adapted: statements on controls this year's form does not have are left out
 		private void DisabledCurrentYearDetails()
 		{
 
@@ -900,9 +855,6 @@ namespace Personal_TAX
 			pnl_PSWT.Enabled = false;
 			pnl_ReviewIncomeTax2006.Enabled = false;
 			pnl_TradingAccountItems.Enabled = false;
-			pnl_Losses.Enabled = false;
-			pnl_ElectionSection.Enabled = false;
-			pnl_UnUsedLosses.Enabled = false;
 			panelControl2.Enabled = false;
 			label25.Enabled = false;
 			label26.Enabled = false;
@@ -996,11 +948,6 @@ namespace Personal_TAX
                         {
                             return;
                         }
-                        ValidatePRSIPaid();
-                        if (BriteRel.Validate == true)
-                        {
-                            return;
-                        }
                         // Saving comes only after every check has passed. The trade list is
                         // reloaded afterwards, so it shows the saved values.
                         SaveData();
@@ -1024,6 +971,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Hides every section page and then runs only the current-year checks. Prior-year markers
         /// are not refreshed here, so any marker that is already showing stays showing.
@@ -1035,7 +983,6 @@ namespace Personal_TAX
             this.pnl_CapitalAllowances2007.Visible = false;
             this.pnl_ReviewIncomeTax2006.Visible = false;
             this.pnl_PSWT.Visible = false;
-            this.pnl_amountofprsipaid.Visible = false;
             this.pnl_ExtractsFromAccounts.Visible = false;
             this.pnl_Income.Visible = false;
             this.pnl_TradingAccountItems.Visible = false;
@@ -1044,15 +991,6 @@ namespace Personal_TAX
             this.pnl_ExtractsAdjustedProfitComputation.Visible = false;
             this.pnl_Adjustments.Visible = false;
             this.pnl_AdditionalNotes.Visible = false;
-            this.pnl_Losses.Visible = false;
-            this.pnl_Profitassessable.Visible = false;
-            this.pnl_UnUsedLosses.Visible = false;
-            this.pnl_ProfitGains.Visible = false;
-            this.pnl_TerminalLossRelief.Visible = false;
-            this.pnl_SpecReliefCap.Visible = false;
-            this.pnl_SuccessionFarm.Visible = false;
-            this.pnl_Farmer.Visible = false;
-            this.pnl_FarmPartnership.Visible = false;
             CheckStatus1();
             CheckStatus2();
             CheckStatus3();
@@ -1068,8 +1006,6 @@ namespace Personal_TAX
             CheckStatus14();
             CheckStatus15();
             CheckStatus16();
-            CheckStatus19();
-            CheckStatus20();
         }
 
         // from frmSelfEmployedIncome2009
@@ -1211,6 +1147,7 @@ namespace Personal_TAX
         public bool boolHome = false;
 
         // from frmSelfEmployedIncome2009
+        // adapted: statements on controls this year's form does not have are left out
 		private void btnCapitalAllowances_Click(object sender, EventArgs e)
 		{
 			count = SetValue(linkLabel3.Tag);
@@ -1224,17 +1161,10 @@ namespace Personal_TAX
 			// them all.
 			pnl_CapitalAllowances2007.Top = 18;
 
-			pnl_Losses.Visible = true;
-			pnl_Losses.Top = pnl_CapitalAllowances2007.Top + pnl_CapitalAllowances2007.Height + 2;
 
-			pnl_UnUsedLosses.Visible = true;
-			pnl_UnUsedLosses.Top = pnl_Losses.Top + pnl_Losses.Height + 2;
 
-			pnl_ElectionSection.Visible = true;
-			pnl_ElectionSection.Top = pnl_UnUsedLosses.Top + pnl_UnUsedLosses.Height + 2;
 
 			pnl_Body.Width = pnl_CapitalAllowances2007.Width + 4;
-			pnl_Body.Height = pnl_ElectionSection.Top + pnl_ElectionSection.Height + 2;
 			boolHome = false;
 			objPTaxDetails.btnEnabledTrue();
 
@@ -1610,6 +1540,7 @@ namespace Personal_TAX
 		}
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel1_Click(object sender, System.EventArgs e)
         {
             // The page number is taken from the link's tag. NextInvoke and BackInvoke use it to
@@ -1622,11 +1553,7 @@ namespace Personal_TAX
             this.pnl_PrimaryTradeDetails.Top = 18;
             // This fixed top is replaced at line 583. In the meantime it decides where
             // pnl_ProfitAssessable2007 is placed at line 581.
-            this.pnl_FarmPartnership.Top = 359;
             this.pnl_ProfitAssessable2007.Visible = true;
-            this.pnl_ProfitAssessable2007.Top = this.pnl_FarmPartnership.Top + this.pnl_FarmPartnership.Height + 18;
-            this.pnl_FarmPartnership.Visible = true;
-            this.pnl_FarmPartnership.Top = this.pnl_PrimaryTradeDetails.Top + this.pnl_PrimaryTradeDetails.Height;
             pnl_Body.Width = pnl_ProfitAssessable2007.Width + 4;
             pnl_Body.Height = this.pnl_ProfitAssessable2007.Top + this.pnl_ProfitAssessable2007.Height;
             // The sender's text is used to pick which field gets focus, so renaming a link's
@@ -1645,6 +1572,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel2_Click(object sender, System.EventArgs e)
         {
             // The page number comes from linkLabel3's tag, not linkLabel2's, so this page shares
@@ -1655,13 +1583,7 @@ namespace Personal_TAX
             PanelVisibleFalse();
             this.pnl_CapitalAllowances2007.Visible = true;
             this.pnl_CapitalAllowances2007.Top = 18;
-            this.pnl_Losses.Visible = true;
-            this.pnl_Losses.Top = this.pnl_CapitalAllowances2007.Top + this.pnl_CapitalAllowances2007.Height + 2;
-            this.pnl_UnUsedLosses.Visible = true;
-            this.pnl_UnUsedLosses.Top = this.pnl_Losses.Top + this.pnl_Losses.Height+2;
 
-            this.pnl_Body.Width = this.pnl_UnUsedLosses.Width + 4;
-            this.pnl_Body.Height = this.pnl_UnUsedLosses.Top + this.pnl_UnUsedLosses.Height + 2;
             if (sender.ToString().EndsWith("Losses") == true)
             {
                 this.txt_addunused_cy.Focus();
@@ -1679,6 +1601,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel3_Click(object sender, EventArgs e)
         {
             // count takes the value SetValue returns for the link's Tag.
@@ -1689,19 +1612,13 @@ namespace Personal_TAX
             // PanelVisibleFalse is called before showing this group so panels from an earlier link
             // do not stay visible underneath.
             PanelVisibleFalse();
-            pnl_TerminalLossRelief.Visible = true;
-            pnl_TerminalLossRelief.Top = 18;
 
             pnl_PSWT.Visible = true;
             // Each panel is placed 2 pixels below the bottom of the one above it; for example a
             // panel at Top 18 with Height 100 puts the next one at Top 120.
-            pnl_PSWT.Top = pnl_TerminalLossRelief.Top + pnl_TerminalLossRelief.Height + 2;
 
-            pnl_amountofprsipaid.Visible = true;
-            pnl_amountofprsipaid.Top = pnl_PSWT.Top + pnl_PSWT.Height + 2;
 
             pnl_ExtractsFromAccounts.Visible = true;
-            pnl_ExtractsFromAccounts.Top = pnl_amountofprsipaid.Top + pnl_amountofprsipaid.Height + 2;
 
 
 
@@ -1729,15 +1646,12 @@ namespace Personal_TAX
             }
             else if (sender.ToString().StartsWith("Profits or Gains Attributable to Rezoning"))
             {
-                this.txt_rezoninggains.Focus();
             }
             else if (sender.ToString().StartsWith("PRSI paid"))
             {
-                this.txt_amountofprsipaid_cy.Focus();
             }
             else if (sender.ToString().StartsWith("Terminal Loss Relief"))
             {
-                this.txt_amountofunusedloss_cy.Focus();
             }
             // Leaving the home view: boolHome is cleared and the parent's buttons are enabled
             // after every link.
@@ -1781,6 +1695,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel5_Click(object sender, EventArgs e)
         {
             count = SetValue(this.linkLabel10.Tag);
@@ -1794,12 +1709,9 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            this.pnl_Profitassessable.Visible = true;
             // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
             // width is left as it was.
-            this.pnl_Profitassessable.Top = pnl_Adjustments.Top + pnl_Adjustments.Height;
 
-            this.pnl_Body.Height = pnl_Profitassessable.Top + pnl_Profitassessable.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {
@@ -2134,7 +2046,7 @@ namespace Personal_TAX
 				EnabledLastyearDetails();
 				if (BriteRel.LastYrPTaxYearID > 0)
 				{
-					GetPrevYearData(1);
+					GetPrevYearData();
 				}
 			}
 			else

@@ -11,15 +11,12 @@ namespace Personal_TAX
     public partial class frmSelfEmployedIncome
     {
 // @ChangeThemeXmas2008Blue
-        /// <summary>The Xmas 2008 Blue theme: the form's panels get its light blue vertical gradient.</summary>
+        /// <summary>The Xmas 2008 Blue theme, applied to each of the form's panels.</summary>
         public void ChangeThemeXmas2008Blue()
         {
             foreach (DevExpress.XtraEditors.PanelControl pnl in new DevExpress.XtraEditors.PanelControl[] { panelControl1, panelControl10, panelControl11, panelControl12, panelControl13, panelControl2, panelControl3, panelControl4, panelControl5, panelControl6, panelControl7, panelControl8, panelControl9, pnl_Buttons })
             {
-                pnl.Appearance.BackColor = System.Drawing.Color.FromArgb(224, 237, 255);
-                pnl.Appearance.BackColor2 = System.Drawing.Color.FromArgb(181, 213, 255);
-                pnl.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-                pnl.Appearance.Options.UseBackColor = true;
+                RelateFunctions.ChangeThemeXmas2008Blue(pnl);
             }
         }
 
@@ -132,19 +129,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidatePRSIPaid
-        /// <summary>PRSI paid direct to An Post / the Department is entered only for such an employee.</summary>
-        public void ValidatePRSIPaid()
-        {
-            BriteRel.Validate = false;
-            if (SetDoubleValue(txt_amountofprsipaid_cy.Text) > 0.0 && !chk_employeeofanpost.Checked)
-            {
-                BriteRel.Validate = true;
-                RelateMessage.MsgInformation("The amount of PRSI paid can only be entered if you are employed by An Post or by the Department of Social Protection");
-                chk_employeeofanpost.Focus();
-            }
-        }
-
 // @ValidateProfitYear
         /// <summary>The profit assessable for the year and a loss for the year cannot both be entered.</summary>
         public void ValidateProfitYear()
@@ -226,6 +210,9 @@ namespace Personal_TAX
         {
             gridView1_DoubleClick(sender, e);
         }
+
+// @components
+        private System.ComponentModel.IContainer components = null;
 
 // @dt_accountsfrom_EditValueChanged
         private void dt_accountsfrom_EditValueChanged(object sender, EventArgs e)

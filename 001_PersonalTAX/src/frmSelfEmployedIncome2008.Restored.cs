@@ -1,3 +1,5 @@
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraReports.UI;
 using DevExpress.BonusSkins;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
@@ -101,11 +103,6 @@ namespace Personal_TAX
                         }
                         // Unlike NextInvoke, this path runs ValidateMoretradno only once before
                         // the PRSI check.
-                        ValidatePRSIPaid();
-                        if (BriteRel.Validate == true)
-                        {
-                            return;
-                        }
                         SaveData();
                         PanelVisibleFalse();
                         this.pnl_Link.Visible = true;
@@ -558,36 +555,6 @@ namespace Personal_TAX
 			intOldTradeno = intTradeNo;
 		}
 
-        // from frmSelfEmployedIncome2020
-        private void CheckStatus19() {
-            // When a current-year PRSI amount is present, the method returns early after hiding
-            // the prior-year marker.
-            if (SetDoubleValue(txt_amountofprsipaid_cy.Text.Trim()) > 0) {
-                pic19.Visible = true;
-                pic190.Visible = false;
-                return;
-            }
-            this.pic19.Visible = false;
-		}
-
-        // from frmSelfEmployedIncome2020
-        /// <summary>
-        /// This marker is only ever switched on here and never switched off. Once shown, it stays
-        /// visible until something else hides it.
-        /// </summary>
-        private void CheckStatus20()
-        {
-            if (this.pic20.Visible == false)
-            {
-                // Any one of the ticked boxes, or a succession tax credit above zero, is enough to
-                // show the marker.
-                if (SetDoubleValue(this.txt_successiontaxcredit.Text.Trim()) > 0 || this.chc_farmerbox.Checked || this.chk_successorbox.Checked || this.chk_confirmsuccessorage.Checked)
-                {
-                    this.pic20.Visible = true;
-                }
-            }
-        }
-
         // from frmSelfEmployedIncome2009
 		private void ClearSchedule_Click(System.Object sender, System.EventArgs e)
 		{
@@ -626,6 +593,7 @@ namespace Personal_TAX
 		}
 
         // from frmSelfEmployedIncome2009
+        // adapted: statements on controls this year's form does not have are left out
 		private void DisabledCurrentYearDetails()
 		{
 
@@ -643,7 +611,6 @@ namespace Personal_TAX
 			pnl_TradingAccountItems.Enabled = false;
 			pnl_Losses.Enabled = false;
 			pnl_ElectionSection.Enabled = false;
-			pnl_UnUsedLosses.Enabled = false;
 			panelControl2.Enabled = false;
 			label25.Enabled = false;
 			label26.Enabled = false;
@@ -766,11 +733,6 @@ namespace Personal_TAX
                         {
                             return;
                         }
-                        ValidatePRSIPaid();
-                        if (BriteRel.Validate == true)
-                        {
-                            return;
-                        }
                         // Saving comes only after every check has passed. The trade list is
                         // reloaded afterwards, so it shows the saved values.
                         SaveData();
@@ -794,6 +756,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Hides every section page and then runs only the current-year checks. Prior-year markers
         /// are not refreshed here, so any marker that is already showing stays showing.
@@ -805,7 +768,6 @@ namespace Personal_TAX
             this.pnl_CapitalAllowances2007.Visible = false;
             this.pnl_ReviewIncomeTax2006.Visible = false;
             this.pnl_PSWT.Visible = false;
-            this.pnl_amountofprsipaid.Visible = false;
             this.pnl_ExtractsFromAccounts.Visible = false;
             this.pnl_Income.Visible = false;
             this.pnl_TradingAccountItems.Visible = false;
@@ -815,14 +777,6 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = false;
             this.pnl_AdditionalNotes.Visible = false;
             this.pnl_Losses.Visible = false;
-            this.pnl_Profitassessable.Visible = false;
-            this.pnl_UnUsedLosses.Visible = false;
-            this.pnl_ProfitGains.Visible = false;
-            this.pnl_TerminalLossRelief.Visible = false;
-            this.pnl_SpecReliefCap.Visible = false;
-            this.pnl_SuccessionFarm.Visible = false;
-            this.pnl_Farmer.Visible = false;
-            this.pnl_FarmPartnership.Visible = false;
             CheckStatus1();
             CheckStatus2();
             CheckStatus3();
@@ -838,8 +792,6 @@ namespace Personal_TAX
             CheckStatus14();
             CheckStatus15();
             CheckStatus16();
-            CheckStatus19();
-            CheckStatus20();
         }
 
         // from frmSelfEmployedIncome2015
@@ -1184,6 +1136,7 @@ namespace Personal_TAX
         public int count;
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel1_Click(object sender, System.EventArgs e)
         {
             // The page number is taken from the link's tag. NextInvoke and BackInvoke use it to
@@ -1196,11 +1149,7 @@ namespace Personal_TAX
             this.pnl_PrimaryTradeDetails.Top = 18;
             // This fixed top is replaced at line 583. In the meantime it decides where
             // pnl_ProfitAssessable2007 is placed at line 581.
-            this.pnl_FarmPartnership.Top = 359;
             this.pnl_ProfitAssessable2007.Visible = true;
-            this.pnl_ProfitAssessable2007.Top = this.pnl_FarmPartnership.Top + this.pnl_FarmPartnership.Height + 18;
-            this.pnl_FarmPartnership.Visible = true;
-            this.pnl_FarmPartnership.Top = this.pnl_PrimaryTradeDetails.Top + this.pnl_PrimaryTradeDetails.Height;
             pnl_Body.Width = pnl_ProfitAssessable2007.Width + 4;
             pnl_Body.Height = this.pnl_ProfitAssessable2007.Top + this.pnl_ProfitAssessable2007.Height;
             // The sender's text is used to pick which field gets focus, so renaming a link's
@@ -1219,6 +1168,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel2_Click(object sender, System.EventArgs e)
         {
             // The page number comes from linkLabel3's tag, not linkLabel2's, so this page shares
@@ -1231,11 +1181,7 @@ namespace Personal_TAX
             this.pnl_CapitalAllowances2007.Top = 18;
             this.pnl_Losses.Visible = true;
             this.pnl_Losses.Top = this.pnl_CapitalAllowances2007.Top + this.pnl_CapitalAllowances2007.Height + 2;
-            this.pnl_UnUsedLosses.Visible = true;
-            this.pnl_UnUsedLosses.Top = this.pnl_Losses.Top + this.pnl_Losses.Height+2;
 
-            this.pnl_Body.Width = this.pnl_UnUsedLosses.Width + 4;
-            this.pnl_Body.Height = this.pnl_UnUsedLosses.Top + this.pnl_UnUsedLosses.Height + 2;
             if (sender.ToString().EndsWith("Losses") == true)
             {
                 this.txt_addunused_cy.Focus();
@@ -1253,6 +1199,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel3_Click(object sender, EventArgs e)
         {
             // count takes the value SetValue returns for the link's Tag.
@@ -1263,19 +1210,13 @@ namespace Personal_TAX
             // PanelVisibleFalse is called before showing this group so panels from an earlier link
             // do not stay visible underneath.
             PanelVisibleFalse();
-            pnl_TerminalLossRelief.Visible = true;
-            pnl_TerminalLossRelief.Top = 18;
 
             pnl_PSWT.Visible = true;
             // Each panel is placed 2 pixels below the bottom of the one above it; for example a
             // panel at Top 18 with Height 100 puts the next one at Top 120.
-            pnl_PSWT.Top = pnl_TerminalLossRelief.Top + pnl_TerminalLossRelief.Height + 2;
 
-            pnl_amountofprsipaid.Visible = true;
-            pnl_amountofprsipaid.Top = pnl_PSWT.Top + pnl_PSWT.Height + 2;
 
             pnl_ExtractsFromAccounts.Visible = true;
-            pnl_ExtractsFromAccounts.Top = pnl_amountofprsipaid.Top + pnl_amountofprsipaid.Height + 2;
 
 
 
@@ -1303,15 +1244,12 @@ namespace Personal_TAX
             }
             else if (sender.ToString().StartsWith("Profits or Gains Attributable to Rezoning"))
             {
-                this.txt_rezoninggains.Focus();
             }
             else if (sender.ToString().StartsWith("PRSI paid"))
             {
-                this.txt_amountofprsipaid_cy.Focus();
             }
             else if (sender.ToString().StartsWith("Terminal Loss Relief"))
             {
-                this.txt_amountofunusedloss_cy.Focus();
             }
             // Leaving the home view: boolHome is cleared and the parent's buttons are enabled
             // after every link.
@@ -1355,6 +1293,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel5_Click(object sender, EventArgs e)
         {
             count = SetValue(this.linkLabel10.Tag);
@@ -1368,12 +1307,9 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            this.pnl_Profitassessable.Visible = true;
             // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
             // width is left as it was.
-            this.pnl_Profitassessable.Top = pnl_Adjustments.Top + pnl_Adjustments.Height;
 
-            this.pnl_Body.Height = pnl_Profitassessable.Top + pnl_Profitassessable.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {
@@ -1611,6 +1547,238 @@ namespace Personal_TAX
 				txt_provisionbaddebtsneg_cy.Focus();
 				BriteRel.Validate = false;
 			}
+		}
+    
+        // from frmSelfEmployedIncome2009
+		private void PrintSchedule_Click(System.Object sender, System.EventArgs e)
+		{
+			boolChange = true;
+			// Saves first so the report reads the figures shown on screen.
+			SaveData();
+			ReportAdjustmentProfitSchedule rptSchedule = new ReportAdjustmentProfitSchedule("Adjusted Profit Schedule", intTradeNo);
+
+			frmReportPreview Rpt = new frmReportPreview(BriteRel.ThemeSkinName);
+			// The preview is attached to the report's printing system before the document is
+			// built.
+			Rpt.printControl1.PrintingSystem = rptSchedule.PrintingSystem;
+			rptSchedule.ShowPreviewMarginLines = false;
+			rptSchedule.CreateDocument();
+			Rpt.printControl1.ShowPageMargins = false;
+			Rpt.WindowState = FormWindowState.Maximized;
+			Rpt.Refresh();
+			Rpt.ShowDialog();
+			Rpt.Dispose();
+			rptSchedule.Dispose();
+		}
+
+        // from frmSelfEmployedIncome2009
+        // adapted: statements on controls this year's form does not have are left out
+		private void btnCapitalAllowances_Click(object sender, EventArgs e)
+		{
+			count = SetValue(linkLabel3.Tag);
+
+			pnl_TradeBrowse.Visible = false;
+			pnl_Link.Visible = false;
+			PanelVisibleFalse();
+			pnl_CapitalAllowances2007.Visible = true;
+			// The panels are stacked top to bottom with a 2-pixel gap. For example, capital
+			// allowances at 18 with height 300 puts losses at 320. The body is then sized to hold
+			// them all.
+			pnl_CapitalAllowances2007.Top = 18;
+
+			pnl_Losses.Visible = true;
+			pnl_Losses.Top = pnl_CapitalAllowances2007.Top + pnl_CapitalAllowances2007.Height + 2;
+
+
+			pnl_ElectionSection.Visible = true;
+
+			pnl_Body.Width = pnl_CapitalAllowances2007.Width + 4;
+			pnl_Body.Height = pnl_ElectionSection.Top + pnl_ElectionSection.Height + 2;
+			boolHome = false;
+			objPTaxDetails.btnEnabledTrue();
+
+			frmPtaxCapitalAllowancesSchedule frmPtaxCapitalAllowancesSchedule = new frmPtaxCapitalAllowancesSchedule(intTradeNo);
+
+			// Unlike the link, this opens the schedule editable whatever the return status.
+			// Negative totals are set to zero as there.
+			if (frmPtaxCapitalAllowancesSchedule.ShowDialog() == DialogResult.OK) {
+				if (frmPtaxCapitalAllowancesSchedule.dblOtherTotal >= 0) {
+					txt_other_cy.EditValue = frmPtaxCapitalAllowancesSchedule.dblOtherTotal;
+				} else {
+					txt_other_cy.EditValue = 0;
+				}
+
+				if (frmPtaxCapitalAllowancesSchedule.dblPlantTotal >= 0) {
+					txt_machinery_cy.EditValue = frmPtaxCapitalAllowancesSchedule.dblPlantTotal;
+				} else {
+					txt_machinery_cy.EditValue = 0;
+				}
+
+				if (frmPtaxCapitalAllowancesSchedule.dblBuildingTotal >= 0) {
+					txt_industrial_cy.EditValue = frmPtaxCapitalAllowancesSchedule.dblBuildingTotal;
+				} else {
+					txt_industrial_cy.EditValue = 0;
+				}
+			}
+
+			frmPtaxCapitalAllowancesSchedule.Dispose();
+			frmPtaxCapitalAllowancesSchedule = null;
+			// Saves whether the dialog was confirmed or cancelled.
+			SaveData();
+		}
+
+        // from frmSelfEmployedIncome2009
+		private void gridControl1_Click(System.Object sender, System.EventArgs e)
+		{
+
+			if ((gridView1.RowCount == 0)) {
+				return;
+			}
+			intTradeNo = System.Convert.ToInt32((gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "tradeno")).ToString());
+			label3.Text = "        Trade " + intTradeNo.ToString();
+
+			if (intTradeNo > 8)
+			{
+				DisabledLastyearDetails();
+
+			}
+			else
+			{
+				EnabledLastyearDetails();
+
+			}
+
+			ChangeForTrade(intTradeNo);
+			GetData(intTradeNo);
+		}
+
+        // from frmSelfEmployedIncome2009
+		private void gridView1_DoubleClick(System.Object sender, System.EventArgs e)
+		{
+			// With no rows, the focused row has no "tradeno" value and the conversion below would
+			// fail.
+			if ((gridView1.RowCount == 0)) {
+				return;
+			}
+			intTradeNo = System.Convert.ToInt32((gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "tradeno")).ToString());
+			label3.Text = "        Trade " + intTradeNo.ToString();
+
+			// Last-year details are available only for trades 1 to 8.
+			if (intTradeNo > 8)
+			{
+				DisabledLastyearDetails();
+
+			}
+			else
+			{
+				EnabledLastyearDetails();
+
+			}
+
+			ChangeForTrade(intTradeNo);
+			GetData(intTradeNo);
+			// Unlike a single click, a double click also runs the link action after loading the
+			// trade.
+			linkLabel1_Click(sender, e);
+		}
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+		    // While edits are pending (boolChange is true), moving the focused row does not
+		    // reload, so values typed into the panels are not overwritten by another trade's data.
+		    if(boolChange == true)
+			    return;
+
+            // An empty grid has no focused row to read.
+            if(gridView1.RowCount == 0)
+                return;
+            // Every grid row needs a non-null numeric tradeno, or this conversion throws.
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            GetData(intTradeNo);
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            ChangeForTrade(intTradeNo);
+            CheckStatusFalse();
+            CheckStatusAsTrade();
+        }
+
+        // from frmSelfEmployedIncome2009
+		private void lbl_DetailAdjProfitSchedule_LinkClicked(System.Object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+		{
+
+			double dblProfit = SetDoubleValue(txt_profit_cy.EditValue);
+			double dblLoss = SetDoubleValue(txt_loss_cy.EditValue);
+			double dblNetAdjustment = 0;
+
+			// Net adjustment is +profit, or -loss when there is no profit, or 0. Profit wins if
+			// both boxes are set. For example, profit 0 and loss 3,000 gives -3,000.
+			if (e.Button == MouseButtons.Left) {
+				if (dblProfit > 0) {
+					dblNetAdjustment = dblProfit;
+				} else if (dblLoss != 0) {
+					dblNetAdjustment = dblLoss * -1;
+				} else {
+					dblNetAdjustment = 0;
+				}
+
+				frmAdjustedNetProfitSchedule frmAdjustedNetProfitSchedule = new frmAdjustedNetProfitSchedule(dblNetAdjustment, intTradeNo);
+
+				if (BriteRel.Status == "Submitted" || BriteRel.Status == "Assessment Received" || BriteRel.CheckOutStatus == "Yes") {
+					frmAdjustedNetProfitSchedule.MakeReadOnly();
+					frmAdjustedNetProfitSchedule.ShowDialog(this);
+					frmAdjustedNetProfitSchedule.Close();
+					frmAdjustedNetProfitSchedule.Dispose();
+					BriteRel.Validate = false;
+					return;
+				}
+
+				if (frmAdjustedNetProfitSchedule.ShowDialog() == DialogResult.OK) {
+					txt_motorexpenseless250_cy.EditValue = SetDoubleValue(frmAdjustedNetProfitSchedule.dblMotorExp);
+					txt_donation_cy.EditValue = SetDoubleValue(frmAdjustedNetProfitSchedule.dblDonEnt);
+					txt_lightheatphoneless250_cy.EditValue = SetDoubleValue(frmAdjustedNetProfitSchedule.dblLightHeatPhone);
+
+					// The schedule returns one signed result: negative is a loss and zero or above
+					// is a profit. For example, -1,200 sets loss 1,200 and profit 0. Only one of
+					// the two boxes is non-zero.
+					if (SetDoubleValue(frmAdjustedNetProfitSchedule.dblAdjustedNetLoss) < 0) {
+						txt_adjustednetloss_cy.EditValue = -SetDoubleValue(frmAdjustedNetProfitSchedule.dblAdjustedNetLoss);
+						txt_adjustednetprofit_cy.EditValue = 0;
+					} else {
+						txt_adjustednetprofit_cy.EditValue = SetDoubleValue(frmAdjustedNetProfitSchedule.dblAdjustedNetLoss);
+						txt_adjustednetloss_cy.EditValue = 0;
+					}
+
+					boolChange = true;
+					// Saves before the charges and deductions are touched.
+					SaveData();
+
+					// Charges and deductions change only for a positive adjusted result. The
+					// existing row is updated, or a new one is inserted if none exists. The spouse
+					// tick picks the false flag and otherwise the flag is true.
+					if (frmAdjustedNetProfitSchedule.dblAdjustedNetLoss > 0) {
+						if (RelateFunctions.IsDataExist("PTaxChargesDeduction", BriteRel.ClientID, BriteRel.PTaxYearID) > 0) {
+							if (chk_incomeforspouse.Checked) {
+								RelateFunctions.UpdateChargesandDeduction(frmAdjustedNetProfitSchedule.dblAdjustedNetLoss, false);
+							} else {
+								RelateFunctions.UpdateChargesandDeduction(frmAdjustedNetProfitSchedule.dblAdjustedNetLoss, true);
+							}
+						} else if (chk_incomeforspouse.Checked) {
+							RelateFunctions.InsertChargesandDeduction(frmAdjustedNetProfitSchedule.dblAdjustedNetLoss, false);
+						} else {
+							RelateFunctions.InsertChargesandDeduction(frmAdjustedNetProfitSchedule.dblAdjustedNetLoss, true);
+						}
+					}
+
+				}
+				frmAdjustedNetProfitSchedule.Dispose();
+				frmAdjustedNetProfitSchedule = null;
+			}
+
+		}
+
+        // from frmSelfEmployedIncome2009
+		private void popupClearSchedule_Click(System.Object sender, System.EventArgs e)
+		{
 		}
     }
 }

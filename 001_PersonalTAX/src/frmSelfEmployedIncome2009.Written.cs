@@ -11,15 +11,12 @@ namespace Personal_TAX
     public partial class frmSelfEmployedIncome2009
     {
 // @ChangeThemeXmas2008Blue
-        /// <summary>The Xmas 2008 Blue theme: the form's panels get its light blue vertical gradient.</summary>
+        /// <summary>The Xmas 2008 Blue theme, applied to each of the form's panels.</summary>
         public void ChangeThemeXmas2008Blue()
         {
             foreach (DevExpress.XtraEditors.PanelControl pnl in new DevExpress.XtraEditors.PanelControl[] { panelControl1, panelControl10, panelControl11, panelControl12, panelControl13, panelControl14, panelControl15, panelControl16, panelControl2, panelControl3, panelControl4, panelControl5, panelControl6, panelControl7, panelControl8, panelControl9, pnl_Buttons })
             {
-                pnl.Appearance.BackColor = System.Drawing.Color.FromArgb(224, 237, 255);
-                pnl.Appearance.BackColor2 = System.Drawing.Color.FromArgb(181, 213, 255);
-                pnl.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-                pnl.Appearance.Options.UseBackColor = true;
+                RelateFunctions.ChangeThemeXmas2008Blue(pnl);
             }
         }
 
@@ -132,19 +129,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidatePRSIPaid
-        /// <summary>PRSI paid direct to An Post / the Department is entered only for such an employee.</summary>
-        public void ValidatePRSIPaid()
-        {
-            BriteRel.Validate = false;
-            if (SetDoubleValue(txt_amountofprsipaid_cy.Text) > 0.0 && !chk_employeeofanpost.Checked)
-            {
-                BriteRel.Validate = true;
-                RelateMessage.MsgInformation("The amount of PRSI paid can only be entered if you are employed by An Post or by the Department of Social Protection");
-                chk_employeeofanpost.Focus();
-            }
-        }
-
 // @ValidateProfitYear
         /// <summary>The profit assessable for the year and a loss for the year cannot both be entered.</summary>
         public void ValidateProfitYear()
@@ -173,6 +157,62 @@ namespace Personal_TAX
 
 // @boolExtractAccountsChange
         bool boolExtractAccountsChange;
+
+// @btnAdd_Click
+        /// <summary>Opens an empty trade, numbered after the last trade in the browse grid.</summary>
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            int intMaxTradeNo = 0;
+            for (int i = 0; i < gridView1.RowCount; i++)
+            {
+                intMaxTradeNo = Math.Max(intMaxTradeNo, SetValue(gridView1.GetRowCellValue(i, "tradeno")));
+            }
+            intTradeNo = intMaxTradeNo + 1;
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            if (intTradeNo > 8)
+            {
+                DisabledLastyearDetails();
+            }
+            else
+            {
+                EnabledLastyearDetails();
+            }
+            ChangeForTrade(intTradeNo);
+            GetData(intTradeNo);
+            this.linkLabel1_Click(sender, e);
+        }
+
+// @btnDelete_Click
+        /// <summary>
+        /// Deletes the trade focused in the browse grid after confirmation; the trades after it
+        /// move down one number.
+        /// </summary>
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            if (gridView1.RowCount == 0)
+            {
+                return;
+            }
+            int intDelTradeNo = SetValue(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "tradeno"));
+            if (DialogResult.Yes == MessageBox.Show("Do you want to delete this trade ?", "Information", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk))
+            {
+                objSelfEmployedIncomeDBL.DeleteSelfEmployedIncomeRecordsTradeNo(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intDelTradeNo, BriteRel.TaxYear);
+                objSelfEmployedIncomeDBL.UpdateSelfEmployedIncomeRecordsTradeNo(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intDelTradeNo, BriteRel.TaxYear);
+                boolChange = false;
+                LoadTradeDetails();
+                CallCheckStatus();
+            }
+        }
+
+// @btnEdit_Click
+        /// <summary>Opens the trade focused in the browse grid, as a double-click does.</summary>
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            gridView1_DoubleClick(sender, e);
+        }
+
+// @components
+        private System.ComponentModel.IContainer components = null;
 
 // @dt_accountsfrom_EditValueChanged
         private void dt_accountsfrom_EditValueChanged(object sender, EventArgs e)

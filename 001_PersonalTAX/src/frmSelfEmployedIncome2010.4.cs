@@ -31,68 +31,68 @@ namespace Personal_TAX
                 // The accounting year is taken from the combo's displayed text and stored through
                 // SetDoubleValue, like the money amounts. What gets converted is the text the
                 // combo shows, not a selected index or item.
-                this.objSelfEmployedIncome1.accountsyear = base.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
+                this.objSelfEmployedIncome1.accountsyear = this.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
                 // Every amount box is trimmed before SetDoubleValue, so spaces around a figure
                 // take no part in the conversion. How blank or non-numeric text ends up in the
                 // record is decided by SetDoubleValue alone.
-                this.objSelfEmployedIncome1.addunused = base.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
-                this.objSelfEmployedIncome1.adjustednetloss = base.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
-                this.objSelfEmployedIncome1.adjustednetprofit = base.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome1.adjustedprofits = base.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
-                this.objSelfEmployedIncome1.assets = base.SetDoubleValue(this.txt_assets_cy.Text.Trim());
-                this.objSelfEmployedIncome1.assetsneg = base.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome1.balcharges = base.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
-                this.objSelfEmployedIncome1.bankcredit = base.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
-                this.objSelfEmployedIncome1.bankdebit = base.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
-                this.objSelfEmployedIncome1.capitalintroduced = base.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
-                this.objSelfEmployedIncome1.clientaccbalancecredit = base.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
-                this.objSelfEmployedIncome1.clientaccbalancedebit = base.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
-                this.objSelfEmployedIncome1.closingbalance = base.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
-                this.objSelfEmployedIncome1.closingbalanceneg = base.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
-                this.objSelfEmployedIncome1.consproffees = base.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
-                this.objSelfEmployedIncome1.creditorsaccruals = base.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
-                this.objSelfEmployedIncome1.currentloss = base.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
-                this.objSelfEmployedIncome1.debtors = base.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
-                this.objSelfEmployedIncome1.depreciation = base.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
-                this.objSelfEmployedIncome1.donation = base.SetDoubleValue(this.txt_donation_cy.Text.Trim());
-                this.objSelfEmployedIncome1.drawings = base.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
-                this.objSelfEmployedIncome1.expensesother = base.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
-                this.objSelfEmployedIncome1.gainssaleassets = base.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome1.govnreceipts = base.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
-                this.objSelfEmployedIncome1.lightheatphoneless250 = base.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
-                this.objSelfEmployedIncome1.loss = base.SetDoubleValue(this.txt_loss_cy.Text.Trim());
-                this.objSelfEmployedIncome1.losssaleassets = base.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome1.machinery = base.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
-                this.objSelfEmployedIncome1.industrial = base.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
-                this.objSelfEmployedIncome1.motorexpenseless250 = base.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
-                this.objSelfEmployedIncome1.motortravelsubsist = base.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
-                this.objSelfEmployedIncome1.other = base.SetDoubleValue(this.txt_other_cy.Text.Trim());
-                this.objSelfEmployedIncome1.farmnitrates = base.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
-                this.objSelfEmployedIncome1.rezoninggains = base.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
-                this.objSelfEmployedIncome1.otherincome = base.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
+                this.objSelfEmployedIncome1.addunused = this.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
+                this.objSelfEmployedIncome1.adjustednetloss = this.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
+                this.objSelfEmployedIncome1.adjustednetprofit = this.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome1.adjustedprofits = this.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
+                this.objSelfEmployedIncome1.assets = this.SetDoubleValue(this.txt_assets_cy.Text.Trim());
+                this.objSelfEmployedIncome1.assetsneg = this.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome1.balcharges = this.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
+                this.objSelfEmployedIncome1.bankcredit = this.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
+                this.objSelfEmployedIncome1.bankdebit = this.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
+                this.objSelfEmployedIncome1.capitalintroduced = this.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
+                this.objSelfEmployedIncome1.clientaccbalancecredit = this.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
+                this.objSelfEmployedIncome1.clientaccbalancedebit = this.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
+                this.objSelfEmployedIncome1.closingbalance = this.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
+                this.objSelfEmployedIncome1.closingbalanceneg = this.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
+                this.objSelfEmployedIncome1.consproffees = this.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
+                this.objSelfEmployedIncome1.creditorsaccruals = this.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
+                this.objSelfEmployedIncome1.currentloss = this.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
+                this.objSelfEmployedIncome1.debtors = this.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
+                this.objSelfEmployedIncome1.depreciation = this.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
+                this.objSelfEmployedIncome1.donation = this.SetDoubleValue(this.txt_donation_cy.Text.Trim());
+                this.objSelfEmployedIncome1.drawings = this.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
+                this.objSelfEmployedIncome1.expensesother = this.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
+                this.objSelfEmployedIncome1.gainssaleassets = this.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome1.govnreceipts = this.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
+                this.objSelfEmployedIncome1.lightheatphoneless250 = this.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
+                this.objSelfEmployedIncome1.loss = this.SetDoubleValue(this.txt_loss_cy.Text.Trim());
+                this.objSelfEmployedIncome1.losssaleassets = this.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome1.machinery = this.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
+                this.objSelfEmployedIncome1.industrial = this.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
+                this.objSelfEmployedIncome1.motorexpenseless250 = this.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
+                this.objSelfEmployedIncome1.motortravelsubsist = this.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
+                this.objSelfEmployedIncome1.other = this.SetDoubleValue(this.txt_other_cy.Text.Trim());
+                this.objSelfEmployedIncome1.farmnitrates = this.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
+                this.objSelfEmployedIncome1.rezoninggains = this.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
+                this.objSelfEmployedIncome1.otherincome = this.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
                 // partnershipppsn is copied as trimmed text and is not converted. Its characters
                 // reach the record unchanged apart from outer whitespace.
                 this.objSelfEmployedIncome1.partnershipppsn = this.txt_partnershipppsn.Text.Trim();
-                this.objSelfEmployedIncome1.priorloss = base.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
-                this.objSelfEmployedIncome1.profit = base.SetDoubleValue(this.txt_profit_cy.Text.Trim());
-                this.objSelfEmployedIncome1.profitsassessed = base.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
-                this.objSelfEmployedIncome1.profityear = base.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
-                this.objSelfEmployedIncome1.provisionbaddebts = base.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
-                this.objSelfEmployedIncome1.provisionbaddebtsneg = base.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome1.pswt = base.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
-                this.objSelfEmployedIncome1.purchases = base.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
-                this.objSelfEmployedIncome1.repairsrenewals = base.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
-                this.objSelfEmployedIncome1.sales = base.SetDoubleValue(this.txt_sales_cy.Text.Trim());
-                this.objSelfEmployedIncome1.staffcosts = base.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
-                this.objSelfEmployedIncome1.stock = base.SetDoubleValue(this.txt_stock_cy.Text.Trim());
-                this.objSelfEmployedIncome1.subcontractors = base.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
-                this.objSelfEmployedIncome1.taxcreditors = base.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
-                this.objSelfEmployedIncome1.tradeprofit = base.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome1.unusedcap = base.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
-                this.objSelfEmployedIncome1.doublerentded = base.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
-                this.objSelfEmployedIncome1.taxcredloss = base.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
-                this.objSelfEmployedIncome1.taxpayloss = base.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
-                this.objSelfEmployedIncome1.totalloss = base.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
+                this.objSelfEmployedIncome1.priorloss = this.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
+                this.objSelfEmployedIncome1.profit = this.SetDoubleValue(this.txt_profit_cy.Text.Trim());
+                this.objSelfEmployedIncome1.profitsassessed = this.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
+                this.objSelfEmployedIncome1.profityear = this.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
+                this.objSelfEmployedIncome1.provisionbaddebts = this.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
+                this.objSelfEmployedIncome1.provisionbaddebtsneg = this.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome1.pswt = this.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
+                this.objSelfEmployedIncome1.purchases = this.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
+                this.objSelfEmployedIncome1.repairsrenewals = this.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
+                this.objSelfEmployedIncome1.sales = this.SetDoubleValue(this.txt_sales_cy.Text.Trim());
+                this.objSelfEmployedIncome1.staffcosts = this.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
+                this.objSelfEmployedIncome1.stock = this.SetDoubleValue(this.txt_stock_cy.Text.Trim());
+                this.objSelfEmployedIncome1.subcontractors = this.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
+                this.objSelfEmployedIncome1.taxcreditors = this.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
+                this.objSelfEmployedIncome1.tradeprofit = this.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome1.unusedcap = this.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
+                this.objSelfEmployedIncome1.doublerentded = this.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
+                this.objSelfEmployedIncome1.taxcredloss = this.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
+                this.objSelfEmployedIncome1.taxpayloss = this.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
+                this.objSelfEmployedIncome1.totalloss = this.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
                 // The two multi-line boxes are stored as trimmed text. String.Trim removes spaces
                 // and line breaks only at the two ends, so blank lines inside the note are kept.
                 this.objSelfEmployedIncome1.additionalnotetext = this.medit_additionalnotetext.Text.Trim();
@@ -204,8 +204,8 @@ namespace Personal_TAX
                 // The stallion and greyhound fees come after the flags and dates. This order has
                 // no effect, because each line reads one control and writes one field, and no line
                 // depends on another's result.
-                this.objSelfEmployedIncome1.stallionfees = base.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
-                this.objSelfEmployedIncome1.greyhoundfees = base.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
+                this.objSelfEmployedIncome1.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
+                this.objSelfEmployedIncome1.greyhoundfees = this.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
             }
 
             else if (this.intTradeNo == 2)
@@ -213,66 +213,66 @@ namespace Personal_TAX
                 // Trade 2 writes into objSelfEmployedIncome2. The mapping must stay in step with
                 // the other seven branches: a field added to the form but left out of any branch
                 // is saved for some trades and silently left unchanged for others.
-                this.objSelfEmployedIncome2.accountsyear = base.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
+                this.objSelfEmployedIncome2.accountsyear = this.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
                 // Trimmed before conversion, as in every branch; surrounding spaces never change
                 // the stored amount.
-                this.objSelfEmployedIncome2.addunused = base.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
-                this.objSelfEmployedIncome2.adjustednetloss = base.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
-                this.objSelfEmployedIncome2.adjustednetprofit = base.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome2.adjustedprofits = base.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
-                this.objSelfEmployedIncome2.assets = base.SetDoubleValue(this.txt_assets_cy.Text.Trim());
-                this.objSelfEmployedIncome2.assetsneg = base.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome2.balcharges = base.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
-                this.objSelfEmployedIncome2.bankcredit = base.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
-                this.objSelfEmployedIncome2.bankdebit = base.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
-                this.objSelfEmployedIncome2.capitalintroduced = base.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
-                this.objSelfEmployedIncome2.clientaccbalancecredit = base.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
-                this.objSelfEmployedIncome2.clientaccbalancedebit = base.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
-                this.objSelfEmployedIncome2.closingbalance = base.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
-                this.objSelfEmployedIncome2.closingbalanceneg = base.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
-                this.objSelfEmployedIncome2.consproffees = base.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
-                this.objSelfEmployedIncome2.creditorsaccruals = base.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
-                this.objSelfEmployedIncome2.currentloss = base.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
-                this.objSelfEmployedIncome2.debtors = base.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
-                this.objSelfEmployedIncome2.depreciation = base.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
-                this.objSelfEmployedIncome2.donation = base.SetDoubleValue(this.txt_donation_cy.Text.Trim());
-                this.objSelfEmployedIncome2.drawings = base.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
-                this.objSelfEmployedIncome2.expensesother = base.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
-                this.objSelfEmployedIncome2.gainssaleassets = base.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome2.govnreceipts = base.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
-                this.objSelfEmployedIncome2.lightheatphoneless250 = base.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
-                this.objSelfEmployedIncome2.loss = base.SetDoubleValue(this.txt_loss_cy.Text.Trim());
-                this.objSelfEmployedIncome2.losssaleassets = base.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome2.machinery = base.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
-                this.objSelfEmployedIncome2.industrial = base.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
-                this.objSelfEmployedIncome2.motorexpenseless250 = base.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
-                this.objSelfEmployedIncome2.motortravelsubsist = base.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
-                this.objSelfEmployedIncome2.other = base.SetDoubleValue(this.txt_other_cy.Text.Trim());
-                this.objSelfEmployedIncome2.farmnitrates = base.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
-                this.objSelfEmployedIncome2.rezoninggains = base.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
-                this.objSelfEmployedIncome2.otherincome = base.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
+                this.objSelfEmployedIncome2.addunused = this.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
+                this.objSelfEmployedIncome2.adjustednetloss = this.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
+                this.objSelfEmployedIncome2.adjustednetprofit = this.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome2.adjustedprofits = this.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
+                this.objSelfEmployedIncome2.assets = this.SetDoubleValue(this.txt_assets_cy.Text.Trim());
+                this.objSelfEmployedIncome2.assetsneg = this.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome2.balcharges = this.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
+                this.objSelfEmployedIncome2.bankcredit = this.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
+                this.objSelfEmployedIncome2.bankdebit = this.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
+                this.objSelfEmployedIncome2.capitalintroduced = this.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
+                this.objSelfEmployedIncome2.clientaccbalancecredit = this.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
+                this.objSelfEmployedIncome2.clientaccbalancedebit = this.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
+                this.objSelfEmployedIncome2.closingbalance = this.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
+                this.objSelfEmployedIncome2.closingbalanceneg = this.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
+                this.objSelfEmployedIncome2.consproffees = this.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
+                this.objSelfEmployedIncome2.creditorsaccruals = this.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
+                this.objSelfEmployedIncome2.currentloss = this.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
+                this.objSelfEmployedIncome2.debtors = this.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
+                this.objSelfEmployedIncome2.depreciation = this.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
+                this.objSelfEmployedIncome2.donation = this.SetDoubleValue(this.txt_donation_cy.Text.Trim());
+                this.objSelfEmployedIncome2.drawings = this.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
+                this.objSelfEmployedIncome2.expensesother = this.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
+                this.objSelfEmployedIncome2.gainssaleassets = this.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome2.govnreceipts = this.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
+                this.objSelfEmployedIncome2.lightheatphoneless250 = this.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
+                this.objSelfEmployedIncome2.loss = this.SetDoubleValue(this.txt_loss_cy.Text.Trim());
+                this.objSelfEmployedIncome2.losssaleassets = this.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome2.machinery = this.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
+                this.objSelfEmployedIncome2.industrial = this.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
+                this.objSelfEmployedIncome2.motorexpenseless250 = this.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
+                this.objSelfEmployedIncome2.motortravelsubsist = this.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
+                this.objSelfEmployedIncome2.other = this.SetDoubleValue(this.txt_other_cy.Text.Trim());
+                this.objSelfEmployedIncome2.farmnitrates = this.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
+                this.objSelfEmployedIncome2.rezoninggains = this.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
+                this.objSelfEmployedIncome2.otherincome = this.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
                 // Kept as trimmed text for trade 2 as well, not passed through SetDoubleValue.
                 this.objSelfEmployedIncome2.partnershipppsn = this.txt_partnershipppsn.Text.Trim();
-                this.objSelfEmployedIncome2.priorloss = base.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
-                this.objSelfEmployedIncome2.profit = base.SetDoubleValue(this.txt_profit_cy.Text.Trim());
-                this.objSelfEmployedIncome2.profitsassessed = base.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
-                this.objSelfEmployedIncome2.profityear = base.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
-                this.objSelfEmployedIncome2.provisionbaddebts = base.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
-                this.objSelfEmployedIncome2.provisionbaddebtsneg = base.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome2.pswt = base.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
-                this.objSelfEmployedIncome2.purchases = base.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
-                this.objSelfEmployedIncome2.repairsrenewals = base.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
-                this.objSelfEmployedIncome2.sales = base.SetDoubleValue(this.txt_sales_cy.Text.Trim());
-                this.objSelfEmployedIncome2.staffcosts = base.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
-                this.objSelfEmployedIncome2.stock = base.SetDoubleValue(this.txt_stock_cy.Text.Trim());
-                this.objSelfEmployedIncome2.subcontractors = base.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
-                this.objSelfEmployedIncome2.taxcreditors = base.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
-                this.objSelfEmployedIncome2.tradeprofit = base.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome2.unusedcap = base.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
-                this.objSelfEmployedIncome2.doublerentded = base.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
-                this.objSelfEmployedIncome2.taxcredloss = base.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
-                this.objSelfEmployedIncome2.taxpayloss = base.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
-                this.objSelfEmployedIncome2.totalloss = base.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
+                this.objSelfEmployedIncome2.priorloss = this.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
+                this.objSelfEmployedIncome2.profit = this.SetDoubleValue(this.txt_profit_cy.Text.Trim());
+                this.objSelfEmployedIncome2.profitsassessed = this.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
+                this.objSelfEmployedIncome2.profityear = this.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
+                this.objSelfEmployedIncome2.provisionbaddebts = this.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
+                this.objSelfEmployedIncome2.provisionbaddebtsneg = this.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome2.pswt = this.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
+                this.objSelfEmployedIncome2.purchases = this.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
+                this.objSelfEmployedIncome2.repairsrenewals = this.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
+                this.objSelfEmployedIncome2.sales = this.SetDoubleValue(this.txt_sales_cy.Text.Trim());
+                this.objSelfEmployedIncome2.staffcosts = this.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
+                this.objSelfEmployedIncome2.stock = this.SetDoubleValue(this.txt_stock_cy.Text.Trim());
+                this.objSelfEmployedIncome2.subcontractors = this.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
+                this.objSelfEmployedIncome2.taxcreditors = this.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
+                this.objSelfEmployedIncome2.tradeprofit = this.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome2.unusedcap = this.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
+                this.objSelfEmployedIncome2.doublerentded = this.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
+                this.objSelfEmployedIncome2.taxcredloss = this.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
+                this.objSelfEmployedIncome2.taxpayloss = this.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
+                this.objSelfEmployedIncome2.totalloss = this.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
                 // Multi-line text is trimmed only at its ends, so line breaks inside the note are
                 // kept.
                 this.objSelfEmployedIncome2.additionalnotetext = this.medit_additionalnotetext.Text.Trim();
@@ -368,74 +368,74 @@ namespace Personal_TAX
 
                 // Written after the dates; the order does not matter, because no assignment reads
                 // a value set earlier in the method.
-                this.objSelfEmployedIncome2.stallionfees = base.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
-                this.objSelfEmployedIncome2.greyhoundfees = base.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
+                this.objSelfEmployedIncome2.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
+                this.objSelfEmployedIncome2.greyhoundfees = this.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
             }
 
             else if (this.intTradeNo == 3)
             {
                 // Trade 3 writes into objSelfEmployedIncome3 from the same controls as the other
                 // trades. Changes to the field list must be repeated in all eight branches.
-                this.objSelfEmployedIncome3.accountsyear = base.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
+                this.objSelfEmployedIncome3.accountsyear = this.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
                 // Trimmed text goes to SetDoubleValue; its handling of blank input decides what a
                 // cleared box stores.
-                this.objSelfEmployedIncome3.addunused = base.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
-                this.objSelfEmployedIncome3.adjustednetloss = base.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
-                this.objSelfEmployedIncome3.adjustednetprofit = base.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome3.adjustedprofits = base.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
-                this.objSelfEmployedIncome3.assets = base.SetDoubleValue(this.txt_assets_cy.Text.Trim());
-                this.objSelfEmployedIncome3.assetsneg = base.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome3.balcharges = base.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
-                this.objSelfEmployedIncome3.bankcredit = base.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
-                this.objSelfEmployedIncome3.bankdebit = base.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
-                this.objSelfEmployedIncome3.capitalintroduced = base.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
-                this.objSelfEmployedIncome3.clientaccbalancecredit = base.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
-                this.objSelfEmployedIncome3.clientaccbalancedebit = base.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
-                this.objSelfEmployedIncome3.closingbalance = base.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
-                this.objSelfEmployedIncome3.closingbalanceneg = base.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
-                this.objSelfEmployedIncome3.consproffees = base.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
-                this.objSelfEmployedIncome3.creditorsaccruals = base.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
-                this.objSelfEmployedIncome3.currentloss = base.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
-                this.objSelfEmployedIncome3.debtors = base.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
-                this.objSelfEmployedIncome3.depreciation = base.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
-                this.objSelfEmployedIncome3.donation = base.SetDoubleValue(this.txt_donation_cy.Text.Trim());
-                this.objSelfEmployedIncome3.drawings = base.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
-                this.objSelfEmployedIncome3.expensesother = base.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
-                this.objSelfEmployedIncome3.gainssaleassets = base.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome3.govnreceipts = base.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
-                this.objSelfEmployedIncome3.lightheatphoneless250 = base.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
-                this.objSelfEmployedIncome3.loss = base.SetDoubleValue(this.txt_loss_cy.Text.Trim());
-                this.objSelfEmployedIncome3.losssaleassets = base.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome3.machinery = base.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
-                this.objSelfEmployedIncome3.industrial = base.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
-                this.objSelfEmployedIncome3.motorexpenseless250 = base.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
-                this.objSelfEmployedIncome3.motortravelsubsist = base.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
-                this.objSelfEmployedIncome3.other = base.SetDoubleValue(this.txt_other_cy.Text.Trim());
-                this.objSelfEmployedIncome3.farmnitrates = base.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
-                this.objSelfEmployedIncome3.rezoninggains = base.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
-                this.objSelfEmployedIncome3.otherincome = base.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
+                this.objSelfEmployedIncome3.addunused = this.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
+                this.objSelfEmployedIncome3.adjustednetloss = this.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
+                this.objSelfEmployedIncome3.adjustednetprofit = this.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome3.adjustedprofits = this.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
+                this.objSelfEmployedIncome3.assets = this.SetDoubleValue(this.txt_assets_cy.Text.Trim());
+                this.objSelfEmployedIncome3.assetsneg = this.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome3.balcharges = this.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
+                this.objSelfEmployedIncome3.bankcredit = this.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
+                this.objSelfEmployedIncome3.bankdebit = this.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
+                this.objSelfEmployedIncome3.capitalintroduced = this.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
+                this.objSelfEmployedIncome3.clientaccbalancecredit = this.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
+                this.objSelfEmployedIncome3.clientaccbalancedebit = this.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
+                this.objSelfEmployedIncome3.closingbalance = this.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
+                this.objSelfEmployedIncome3.closingbalanceneg = this.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
+                this.objSelfEmployedIncome3.consproffees = this.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
+                this.objSelfEmployedIncome3.creditorsaccruals = this.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
+                this.objSelfEmployedIncome3.currentloss = this.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
+                this.objSelfEmployedIncome3.debtors = this.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
+                this.objSelfEmployedIncome3.depreciation = this.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
+                this.objSelfEmployedIncome3.donation = this.SetDoubleValue(this.txt_donation_cy.Text.Trim());
+                this.objSelfEmployedIncome3.drawings = this.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
+                this.objSelfEmployedIncome3.expensesother = this.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
+                this.objSelfEmployedIncome3.gainssaleassets = this.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome3.govnreceipts = this.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
+                this.objSelfEmployedIncome3.lightheatphoneless250 = this.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
+                this.objSelfEmployedIncome3.loss = this.SetDoubleValue(this.txt_loss_cy.Text.Trim());
+                this.objSelfEmployedIncome3.losssaleassets = this.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome3.machinery = this.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
+                this.objSelfEmployedIncome3.industrial = this.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
+                this.objSelfEmployedIncome3.motorexpenseless250 = this.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
+                this.objSelfEmployedIncome3.motortravelsubsist = this.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
+                this.objSelfEmployedIncome3.other = this.SetDoubleValue(this.txt_other_cy.Text.Trim());
+                this.objSelfEmployedIncome3.farmnitrates = this.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
+                this.objSelfEmployedIncome3.rezoninggains = this.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
+                this.objSelfEmployedIncome3.otherincome = this.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
                 // Stored as text, unconverted apart from trimming.
                 this.objSelfEmployedIncome3.partnershipppsn = this.txt_partnershipppsn.Text.Trim();
-                this.objSelfEmployedIncome3.priorloss = base.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
-                this.objSelfEmployedIncome3.profit = base.SetDoubleValue(this.txt_profit_cy.Text.Trim());
-                this.objSelfEmployedIncome3.profitsassessed = base.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
-                this.objSelfEmployedIncome3.profityear = base.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
-                this.objSelfEmployedIncome3.provisionbaddebts = base.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
-                this.objSelfEmployedIncome3.provisionbaddebtsneg = base.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome3.pswt = base.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
-                this.objSelfEmployedIncome3.purchases = base.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
-                this.objSelfEmployedIncome3.repairsrenewals = base.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
-                this.objSelfEmployedIncome3.sales = base.SetDoubleValue(this.txt_sales_cy.Text.Trim());
-                this.objSelfEmployedIncome3.staffcosts = base.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
-                this.objSelfEmployedIncome3.stock = base.SetDoubleValue(this.txt_stock_cy.Text.Trim());
-                this.objSelfEmployedIncome3.subcontractors = base.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
-                this.objSelfEmployedIncome3.taxcreditors = base.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
-                this.objSelfEmployedIncome3.tradeprofit = base.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome3.unusedcap = base.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
-                this.objSelfEmployedIncome3.doublerentded = base.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
-                this.objSelfEmployedIncome3.taxcredloss = base.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
-                this.objSelfEmployedIncome3.taxpayloss = base.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
-                this.objSelfEmployedIncome3.totalloss = base.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
+                this.objSelfEmployedIncome3.priorloss = this.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
+                this.objSelfEmployedIncome3.profit = this.SetDoubleValue(this.txt_profit_cy.Text.Trim());
+                this.objSelfEmployedIncome3.profitsassessed = this.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
+                this.objSelfEmployedIncome3.profityear = this.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
+                this.objSelfEmployedIncome3.provisionbaddebts = this.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
+                this.objSelfEmployedIncome3.provisionbaddebtsneg = this.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome3.pswt = this.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
+                this.objSelfEmployedIncome3.purchases = this.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
+                this.objSelfEmployedIncome3.repairsrenewals = this.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
+                this.objSelfEmployedIncome3.sales = this.SetDoubleValue(this.txt_sales_cy.Text.Trim());
+                this.objSelfEmployedIncome3.staffcosts = this.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
+                this.objSelfEmployedIncome3.stock = this.SetDoubleValue(this.txt_stock_cy.Text.Trim());
+                this.objSelfEmployedIncome3.subcontractors = this.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
+                this.objSelfEmployedIncome3.taxcreditors = this.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
+                this.objSelfEmployedIncome3.tradeprofit = this.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome3.unusedcap = this.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
+                this.objSelfEmployedIncome3.doublerentded = this.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
+                this.objSelfEmployedIncome3.taxcredloss = this.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
+                this.objSelfEmployedIncome3.taxpayloss = this.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
+                this.objSelfEmployedIncome3.totalloss = this.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
                 // Trimmed at the ends only; line breaks inside the text survive.
                 this.objSelfEmployedIncome3.additionalnotetext = this.medit_additionalnotetext.Text.Trim();
                 this.objSelfEmployedIncome3.tradedes = this.medit_tradedes.Text.Trim();
@@ -528,73 +528,73 @@ namespace Personal_TAX
                 }
 
                 // Fee amounts are converted the same way as every other amount in the branch.
-                this.objSelfEmployedIncome3.stallionfees = base.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
-                this.objSelfEmployedIncome3.greyhoundfees = base.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
+                this.objSelfEmployedIncome3.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
+                this.objSelfEmployedIncome3.greyhoundfees = this.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
             }
 
             else if (this.intTradeNo == 4)
             {
                 // Trade 4 writes into objSelfEmployedIncome4 and follows the mapping of trades 1
                 // to 3 line for line.
-                this.objSelfEmployedIncome4.accountsyear = base.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
+                this.objSelfEmployedIncome4.accountsyear = this.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
                 // Each amount box is trimmed before SetDoubleValue.
-                this.objSelfEmployedIncome4.addunused = base.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
-                this.objSelfEmployedIncome4.adjustednetloss = base.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
-                this.objSelfEmployedIncome4.adjustednetprofit = base.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome4.adjustedprofits = base.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
-                this.objSelfEmployedIncome4.assets = base.SetDoubleValue(this.txt_assets_cy.Text.Trim());
-                this.objSelfEmployedIncome4.assetsneg = base.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome4.balcharges = base.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
-                this.objSelfEmployedIncome4.bankcredit = base.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
-                this.objSelfEmployedIncome4.bankdebit = base.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
-                this.objSelfEmployedIncome4.capitalintroduced = base.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
-                this.objSelfEmployedIncome4.clientaccbalancecredit = base.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
-                this.objSelfEmployedIncome4.clientaccbalancedebit = base.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
-                this.objSelfEmployedIncome4.closingbalance = base.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
-                this.objSelfEmployedIncome4.closingbalanceneg = base.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
-                this.objSelfEmployedIncome4.consproffees = base.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
-                this.objSelfEmployedIncome4.creditorsaccruals = base.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
-                this.objSelfEmployedIncome4.currentloss = base.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
-                this.objSelfEmployedIncome4.debtors = base.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
-                this.objSelfEmployedIncome4.depreciation = base.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
-                this.objSelfEmployedIncome4.donation = base.SetDoubleValue(this.txt_donation_cy.Text.Trim());
-                this.objSelfEmployedIncome4.drawings = base.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
-                this.objSelfEmployedIncome4.expensesother = base.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
-                this.objSelfEmployedIncome4.gainssaleassets = base.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome4.govnreceipts = base.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
-                this.objSelfEmployedIncome4.lightheatphoneless250 = base.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
-                this.objSelfEmployedIncome4.loss = base.SetDoubleValue(this.txt_loss_cy.Text.Trim());
-                this.objSelfEmployedIncome4.losssaleassets = base.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome4.machinery = base.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
-                this.objSelfEmployedIncome4.industrial = base.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
-                this.objSelfEmployedIncome4.motorexpenseless250 = base.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
-                this.objSelfEmployedIncome4.motortravelsubsist = base.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
-                this.objSelfEmployedIncome4.other = base.SetDoubleValue(this.txt_other_cy.Text.Trim());
-                this.objSelfEmployedIncome4.farmnitrates = base.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
-                this.objSelfEmployedIncome4.rezoninggains = base.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
-                this.objSelfEmployedIncome4.otherincome = base.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
+                this.objSelfEmployedIncome4.addunused = this.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
+                this.objSelfEmployedIncome4.adjustednetloss = this.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
+                this.objSelfEmployedIncome4.adjustednetprofit = this.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome4.adjustedprofits = this.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
+                this.objSelfEmployedIncome4.assets = this.SetDoubleValue(this.txt_assets_cy.Text.Trim());
+                this.objSelfEmployedIncome4.assetsneg = this.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome4.balcharges = this.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
+                this.objSelfEmployedIncome4.bankcredit = this.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
+                this.objSelfEmployedIncome4.bankdebit = this.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
+                this.objSelfEmployedIncome4.capitalintroduced = this.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
+                this.objSelfEmployedIncome4.clientaccbalancecredit = this.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
+                this.objSelfEmployedIncome4.clientaccbalancedebit = this.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
+                this.objSelfEmployedIncome4.closingbalance = this.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
+                this.objSelfEmployedIncome4.closingbalanceneg = this.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
+                this.objSelfEmployedIncome4.consproffees = this.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
+                this.objSelfEmployedIncome4.creditorsaccruals = this.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
+                this.objSelfEmployedIncome4.currentloss = this.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
+                this.objSelfEmployedIncome4.debtors = this.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
+                this.objSelfEmployedIncome4.depreciation = this.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
+                this.objSelfEmployedIncome4.donation = this.SetDoubleValue(this.txt_donation_cy.Text.Trim());
+                this.objSelfEmployedIncome4.drawings = this.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
+                this.objSelfEmployedIncome4.expensesother = this.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
+                this.objSelfEmployedIncome4.gainssaleassets = this.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome4.govnreceipts = this.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
+                this.objSelfEmployedIncome4.lightheatphoneless250 = this.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
+                this.objSelfEmployedIncome4.loss = this.SetDoubleValue(this.txt_loss_cy.Text.Trim());
+                this.objSelfEmployedIncome4.losssaleassets = this.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome4.machinery = this.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
+                this.objSelfEmployedIncome4.industrial = this.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
+                this.objSelfEmployedIncome4.motorexpenseless250 = this.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
+                this.objSelfEmployedIncome4.motortravelsubsist = this.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
+                this.objSelfEmployedIncome4.other = this.SetDoubleValue(this.txt_other_cy.Text.Trim());
+                this.objSelfEmployedIncome4.farmnitrates = this.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
+                this.objSelfEmployedIncome4.rezoninggains = this.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
+                this.objSelfEmployedIncome4.otherincome = this.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
                 // Text field, not converted.
                 this.objSelfEmployedIncome4.partnershipppsn = this.txt_partnershipppsn.Text.Trim();
-                this.objSelfEmployedIncome4.priorloss = base.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
-                this.objSelfEmployedIncome4.profit = base.SetDoubleValue(this.txt_profit_cy.Text.Trim());
-                this.objSelfEmployedIncome4.profitsassessed = base.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
-                this.objSelfEmployedIncome4.profityear = base.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
-                this.objSelfEmployedIncome4.provisionbaddebts = base.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
-                this.objSelfEmployedIncome4.provisionbaddebtsneg = base.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome4.pswt = base.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
-                this.objSelfEmployedIncome4.purchases = base.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
-                this.objSelfEmployedIncome4.repairsrenewals = base.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
-                this.objSelfEmployedIncome4.sales = base.SetDoubleValue(this.txt_sales_cy.Text.Trim());
-                this.objSelfEmployedIncome4.staffcosts = base.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
-                this.objSelfEmployedIncome4.stock = base.SetDoubleValue(this.txt_stock_cy.Text.Trim());
-                this.objSelfEmployedIncome4.subcontractors = base.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
-                this.objSelfEmployedIncome4.taxcreditors = base.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
-                this.objSelfEmployedIncome4.tradeprofit = base.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome4.unusedcap = base.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
-                this.objSelfEmployedIncome4.doublerentded = base.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
-                this.objSelfEmployedIncome4.taxcredloss = base.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
-                this.objSelfEmployedIncome4.taxpayloss = base.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
-                this.objSelfEmployedIncome4.totalloss = base.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
+                this.objSelfEmployedIncome4.priorloss = this.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
+                this.objSelfEmployedIncome4.profit = this.SetDoubleValue(this.txt_profit_cy.Text.Trim());
+                this.objSelfEmployedIncome4.profitsassessed = this.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
+                this.objSelfEmployedIncome4.profityear = this.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
+                this.objSelfEmployedIncome4.provisionbaddebts = this.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
+                this.objSelfEmployedIncome4.provisionbaddebtsneg = this.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome4.pswt = this.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
+                this.objSelfEmployedIncome4.purchases = this.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
+                this.objSelfEmployedIncome4.repairsrenewals = this.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
+                this.objSelfEmployedIncome4.sales = this.SetDoubleValue(this.txt_sales_cy.Text.Trim());
+                this.objSelfEmployedIncome4.staffcosts = this.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
+                this.objSelfEmployedIncome4.stock = this.SetDoubleValue(this.txt_stock_cy.Text.Trim());
+                this.objSelfEmployedIncome4.subcontractors = this.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
+                this.objSelfEmployedIncome4.taxcreditors = this.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
+                this.objSelfEmployedIncome4.tradeprofit = this.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome4.unusedcap = this.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
+                this.objSelfEmployedIncome4.doublerentded = this.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
+                this.objSelfEmployedIncome4.taxcredloss = this.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
+                this.objSelfEmployedIncome4.taxpayloss = this.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
+                this.objSelfEmployedIncome4.totalloss = this.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
                 this.objSelfEmployedIncome4.additionalnotetext = this.medit_additionalnotetext.Text.Trim();
                 this.objSelfEmployedIncome4.tradedes = this.medit_tradedes.Text.Trim();
 
@@ -684,73 +684,73 @@ namespace Personal_TAX
                     this.objSelfEmployedIncome4.cease = this.dt_cease.DateTime.Date;
                 }
 
-                this.objSelfEmployedIncome4.stallionfees = base.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
-                this.objSelfEmployedIncome4.greyhoundfees = base.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
+                this.objSelfEmployedIncome4.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
+                this.objSelfEmployedIncome4.greyhoundfees = this.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
             }
 
             else if (this.intTradeNo == 5)
             {
                 // Trade 5 writes into objSelfEmployedIncome5 with the same field list as trades 1
                 // to 4.
-                this.objSelfEmployedIncome5.accountsyear = base.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
+                this.objSelfEmployedIncome5.accountsyear = this.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
                 // Amounts go through SetDoubleValue after trimming.
-                this.objSelfEmployedIncome5.addunused = base.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
-                this.objSelfEmployedIncome5.adjustednetloss = base.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
-                this.objSelfEmployedIncome5.adjustednetprofit = base.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome5.adjustedprofits = base.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
-                this.objSelfEmployedIncome5.assets = base.SetDoubleValue(this.txt_assets_cy.Text.Trim());
-                this.objSelfEmployedIncome5.assetsneg = base.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome5.balcharges = base.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
-                this.objSelfEmployedIncome5.bankcredit = base.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
-                this.objSelfEmployedIncome5.bankdebit = base.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
-                this.objSelfEmployedIncome5.capitalintroduced = base.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
-                this.objSelfEmployedIncome5.clientaccbalancecredit = base.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
-                this.objSelfEmployedIncome5.clientaccbalancedebit = base.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
-                this.objSelfEmployedIncome5.closingbalance = base.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
-                this.objSelfEmployedIncome5.closingbalanceneg = base.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
-                this.objSelfEmployedIncome5.consproffees = base.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
-                this.objSelfEmployedIncome5.creditorsaccruals = base.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
-                this.objSelfEmployedIncome5.currentloss = base.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
-                this.objSelfEmployedIncome5.debtors = base.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
-                this.objSelfEmployedIncome5.depreciation = base.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
-                this.objSelfEmployedIncome5.donation = base.SetDoubleValue(this.txt_donation_cy.Text.Trim());
-                this.objSelfEmployedIncome5.drawings = base.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
-                this.objSelfEmployedIncome5.expensesother = base.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
-                this.objSelfEmployedIncome5.gainssaleassets = base.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome5.govnreceipts = base.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
-                this.objSelfEmployedIncome5.lightheatphoneless250 = base.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
-                this.objSelfEmployedIncome5.loss = base.SetDoubleValue(this.txt_loss_cy.Text.Trim());
-                this.objSelfEmployedIncome5.losssaleassets = base.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome5.machinery = base.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
-                this.objSelfEmployedIncome5.industrial = base.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
-                this.objSelfEmployedIncome5.motorexpenseless250 = base.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
-                this.objSelfEmployedIncome5.motortravelsubsist = base.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
-                this.objSelfEmployedIncome5.other = base.SetDoubleValue(this.txt_other_cy.Text.Trim());
-                this.objSelfEmployedIncome5.farmnitrates = base.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
-                this.objSelfEmployedIncome5.rezoninggains = base.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
-                this.objSelfEmployedIncome5.otherincome = base.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
+                this.objSelfEmployedIncome5.addunused = this.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
+                this.objSelfEmployedIncome5.adjustednetloss = this.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
+                this.objSelfEmployedIncome5.adjustednetprofit = this.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome5.adjustedprofits = this.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
+                this.objSelfEmployedIncome5.assets = this.SetDoubleValue(this.txt_assets_cy.Text.Trim());
+                this.objSelfEmployedIncome5.assetsneg = this.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome5.balcharges = this.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
+                this.objSelfEmployedIncome5.bankcredit = this.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
+                this.objSelfEmployedIncome5.bankdebit = this.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
+                this.objSelfEmployedIncome5.capitalintroduced = this.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
+                this.objSelfEmployedIncome5.clientaccbalancecredit = this.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
+                this.objSelfEmployedIncome5.clientaccbalancedebit = this.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
+                this.objSelfEmployedIncome5.closingbalance = this.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
+                this.objSelfEmployedIncome5.closingbalanceneg = this.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
+                this.objSelfEmployedIncome5.consproffees = this.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
+                this.objSelfEmployedIncome5.creditorsaccruals = this.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
+                this.objSelfEmployedIncome5.currentloss = this.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
+                this.objSelfEmployedIncome5.debtors = this.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
+                this.objSelfEmployedIncome5.depreciation = this.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
+                this.objSelfEmployedIncome5.donation = this.SetDoubleValue(this.txt_donation_cy.Text.Trim());
+                this.objSelfEmployedIncome5.drawings = this.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
+                this.objSelfEmployedIncome5.expensesother = this.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
+                this.objSelfEmployedIncome5.gainssaleassets = this.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome5.govnreceipts = this.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
+                this.objSelfEmployedIncome5.lightheatphoneless250 = this.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
+                this.objSelfEmployedIncome5.loss = this.SetDoubleValue(this.txt_loss_cy.Text.Trim());
+                this.objSelfEmployedIncome5.losssaleassets = this.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome5.machinery = this.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
+                this.objSelfEmployedIncome5.industrial = this.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
+                this.objSelfEmployedIncome5.motorexpenseless250 = this.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
+                this.objSelfEmployedIncome5.motortravelsubsist = this.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
+                this.objSelfEmployedIncome5.other = this.SetDoubleValue(this.txt_other_cy.Text.Trim());
+                this.objSelfEmployedIncome5.farmnitrates = this.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
+                this.objSelfEmployedIncome5.rezoninggains = this.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
+                this.objSelfEmployedIncome5.otherincome = this.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
                 // Kept as trimmed text.
                 this.objSelfEmployedIncome5.partnershipppsn = this.txt_partnershipppsn.Text.Trim();
-                this.objSelfEmployedIncome5.priorloss = base.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
-                this.objSelfEmployedIncome5.profit = base.SetDoubleValue(this.txt_profit_cy.Text.Trim());
-                this.objSelfEmployedIncome5.profitsassessed = base.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
-                this.objSelfEmployedIncome5.profityear = base.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
-                this.objSelfEmployedIncome5.provisionbaddebts = base.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
-                this.objSelfEmployedIncome5.provisionbaddebtsneg = base.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome5.pswt = base.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
-                this.objSelfEmployedIncome5.purchases = base.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
-                this.objSelfEmployedIncome5.repairsrenewals = base.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
-                this.objSelfEmployedIncome5.sales = base.SetDoubleValue(this.txt_sales_cy.Text.Trim());
-                this.objSelfEmployedIncome5.staffcosts = base.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
-                this.objSelfEmployedIncome5.stock = base.SetDoubleValue(this.txt_stock_cy.Text.Trim());
-                this.objSelfEmployedIncome5.subcontractors = base.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
-                this.objSelfEmployedIncome5.taxcreditors = base.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
-                this.objSelfEmployedIncome5.tradeprofit = base.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome5.unusedcap = base.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
-                this.objSelfEmployedIncome5.doublerentded = base.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
-                this.objSelfEmployedIncome5.taxcredloss = base.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
-                this.objSelfEmployedIncome5.taxpayloss = base.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
-                this.objSelfEmployedIncome5.totalloss = base.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
+                this.objSelfEmployedIncome5.priorloss = this.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
+                this.objSelfEmployedIncome5.profit = this.SetDoubleValue(this.txt_profit_cy.Text.Trim());
+                this.objSelfEmployedIncome5.profitsassessed = this.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
+                this.objSelfEmployedIncome5.profityear = this.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
+                this.objSelfEmployedIncome5.provisionbaddebts = this.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
+                this.objSelfEmployedIncome5.provisionbaddebtsneg = this.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome5.pswt = this.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
+                this.objSelfEmployedIncome5.purchases = this.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
+                this.objSelfEmployedIncome5.repairsrenewals = this.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
+                this.objSelfEmployedIncome5.sales = this.SetDoubleValue(this.txt_sales_cy.Text.Trim());
+                this.objSelfEmployedIncome5.staffcosts = this.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
+                this.objSelfEmployedIncome5.stock = this.SetDoubleValue(this.txt_stock_cy.Text.Trim());
+                this.objSelfEmployedIncome5.subcontractors = this.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
+                this.objSelfEmployedIncome5.taxcreditors = this.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
+                this.objSelfEmployedIncome5.tradeprofit = this.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome5.unusedcap = this.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
+                this.objSelfEmployedIncome5.doublerentded = this.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
+                this.objSelfEmployedIncome5.taxcredloss = this.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
+                this.objSelfEmployedIncome5.taxpayloss = this.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
+                this.objSelfEmployedIncome5.totalloss = this.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
                 this.objSelfEmployedIncome5.additionalnotetext = this.medit_additionalnotetext.Text.Trim();
                 this.objSelfEmployedIncome5.tradedes = this.medit_tradedes.Text.Trim();
 
@@ -840,73 +840,73 @@ namespace Personal_TAX
                     this.objSelfEmployedIncome5.cease = this.dt_cease.DateTime.Date;
                 }
 
-                this.objSelfEmployedIncome5.stallionfees = base.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
-                this.objSelfEmployedIncome5.greyhoundfees = base.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
+                this.objSelfEmployedIncome5.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
+                this.objSelfEmployedIncome5.greyhoundfees = this.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
             }
 
             else if (this.intTradeNo == 6)
             {
                 // Trade 6 writes into objSelfEmployedIncome6. It is the last of the branches that
                 // write only the trade's own fields, without the count of further trades.
-                this.objSelfEmployedIncome6.accountsyear = base.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
+                this.objSelfEmployedIncome6.accountsyear = this.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
                 // Trimmed before conversion, as in every branch.
-                this.objSelfEmployedIncome6.addunused = base.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
-                this.objSelfEmployedIncome6.adjustednetloss = base.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
-                this.objSelfEmployedIncome6.adjustednetprofit = base.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome6.adjustedprofits = base.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
-                this.objSelfEmployedIncome6.assets = base.SetDoubleValue(this.txt_assets_cy.Text.Trim());
-                this.objSelfEmployedIncome6.assetsneg = base.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome6.balcharges = base.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
-                this.objSelfEmployedIncome6.bankcredit = base.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
-                this.objSelfEmployedIncome6.bankdebit = base.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
-                this.objSelfEmployedIncome6.capitalintroduced = base.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
-                this.objSelfEmployedIncome6.clientaccbalancecredit = base.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
-                this.objSelfEmployedIncome6.clientaccbalancedebit = base.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
-                this.objSelfEmployedIncome6.closingbalance = base.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
-                this.objSelfEmployedIncome6.closingbalanceneg = base.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
-                this.objSelfEmployedIncome6.consproffees = base.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
-                this.objSelfEmployedIncome6.creditorsaccruals = base.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
-                this.objSelfEmployedIncome6.currentloss = base.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
-                this.objSelfEmployedIncome6.debtors = base.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
-                this.objSelfEmployedIncome6.depreciation = base.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
-                this.objSelfEmployedIncome6.donation = base.SetDoubleValue(this.txt_donation_cy.Text.Trim());
-                this.objSelfEmployedIncome6.drawings = base.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
-                this.objSelfEmployedIncome6.expensesother = base.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
-                this.objSelfEmployedIncome6.gainssaleassets = base.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome6.govnreceipts = base.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
-                this.objSelfEmployedIncome6.lightheatphoneless250 = base.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
-                this.objSelfEmployedIncome6.loss = base.SetDoubleValue(this.txt_loss_cy.Text.Trim());
-                this.objSelfEmployedIncome6.losssaleassets = base.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome6.machinery = base.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
-                this.objSelfEmployedIncome6.industrial = base.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
-                this.objSelfEmployedIncome6.motorexpenseless250 = base.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
-                this.objSelfEmployedIncome6.motortravelsubsist = base.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
-                this.objSelfEmployedIncome6.other = base.SetDoubleValue(this.txt_other_cy.Text.Trim());
-                this.objSelfEmployedIncome6.farmnitrates = base.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
-                this.objSelfEmployedIncome6.rezoninggains = base.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
-                this.objSelfEmployedIncome6.otherincome = base.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
+                this.objSelfEmployedIncome6.addunused = this.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
+                this.objSelfEmployedIncome6.adjustednetloss = this.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
+                this.objSelfEmployedIncome6.adjustednetprofit = this.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome6.adjustedprofits = this.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
+                this.objSelfEmployedIncome6.assets = this.SetDoubleValue(this.txt_assets_cy.Text.Trim());
+                this.objSelfEmployedIncome6.assetsneg = this.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome6.balcharges = this.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
+                this.objSelfEmployedIncome6.bankcredit = this.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
+                this.objSelfEmployedIncome6.bankdebit = this.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
+                this.objSelfEmployedIncome6.capitalintroduced = this.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
+                this.objSelfEmployedIncome6.clientaccbalancecredit = this.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
+                this.objSelfEmployedIncome6.clientaccbalancedebit = this.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
+                this.objSelfEmployedIncome6.closingbalance = this.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
+                this.objSelfEmployedIncome6.closingbalanceneg = this.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
+                this.objSelfEmployedIncome6.consproffees = this.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
+                this.objSelfEmployedIncome6.creditorsaccruals = this.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
+                this.objSelfEmployedIncome6.currentloss = this.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
+                this.objSelfEmployedIncome6.debtors = this.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
+                this.objSelfEmployedIncome6.depreciation = this.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
+                this.objSelfEmployedIncome6.donation = this.SetDoubleValue(this.txt_donation_cy.Text.Trim());
+                this.objSelfEmployedIncome6.drawings = this.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
+                this.objSelfEmployedIncome6.expensesother = this.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
+                this.objSelfEmployedIncome6.gainssaleassets = this.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome6.govnreceipts = this.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
+                this.objSelfEmployedIncome6.lightheatphoneless250 = this.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
+                this.objSelfEmployedIncome6.loss = this.SetDoubleValue(this.txt_loss_cy.Text.Trim());
+                this.objSelfEmployedIncome6.losssaleassets = this.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome6.machinery = this.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
+                this.objSelfEmployedIncome6.industrial = this.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
+                this.objSelfEmployedIncome6.motorexpenseless250 = this.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
+                this.objSelfEmployedIncome6.motortravelsubsist = this.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
+                this.objSelfEmployedIncome6.other = this.SetDoubleValue(this.txt_other_cy.Text.Trim());
+                this.objSelfEmployedIncome6.farmnitrates = this.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
+                this.objSelfEmployedIncome6.rezoninggains = this.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
+                this.objSelfEmployedIncome6.otherincome = this.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
                 // Text field, unconverted.
                 this.objSelfEmployedIncome6.partnershipppsn = this.txt_partnershipppsn.Text.Trim();
-                this.objSelfEmployedIncome6.priorloss = base.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
-                this.objSelfEmployedIncome6.profit = base.SetDoubleValue(this.txt_profit_cy.Text.Trim());
-                this.objSelfEmployedIncome6.profitsassessed = base.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
-                this.objSelfEmployedIncome6.profityear = base.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
-                this.objSelfEmployedIncome6.provisionbaddebts = base.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
-                this.objSelfEmployedIncome6.provisionbaddebtsneg = base.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome6.pswt = base.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
-                this.objSelfEmployedIncome6.purchases = base.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
-                this.objSelfEmployedIncome6.repairsrenewals = base.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
-                this.objSelfEmployedIncome6.sales = base.SetDoubleValue(this.txt_sales_cy.Text.Trim());
-                this.objSelfEmployedIncome6.staffcosts = base.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
-                this.objSelfEmployedIncome6.stock = base.SetDoubleValue(this.txt_stock_cy.Text.Trim());
-                this.objSelfEmployedIncome6.subcontractors = base.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
-                this.objSelfEmployedIncome6.taxcreditors = base.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
-                this.objSelfEmployedIncome6.tradeprofit = base.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome6.unusedcap = base.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
-                this.objSelfEmployedIncome6.doublerentded = base.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
-                this.objSelfEmployedIncome6.taxcredloss = base.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
-                this.objSelfEmployedIncome6.taxpayloss = base.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
-                this.objSelfEmployedIncome6.totalloss = base.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
+                this.objSelfEmployedIncome6.priorloss = this.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
+                this.objSelfEmployedIncome6.profit = this.SetDoubleValue(this.txt_profit_cy.Text.Trim());
+                this.objSelfEmployedIncome6.profitsassessed = this.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
+                this.objSelfEmployedIncome6.profityear = this.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
+                this.objSelfEmployedIncome6.provisionbaddebts = this.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
+                this.objSelfEmployedIncome6.provisionbaddebtsneg = this.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome6.pswt = this.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
+                this.objSelfEmployedIncome6.purchases = this.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
+                this.objSelfEmployedIncome6.repairsrenewals = this.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
+                this.objSelfEmployedIncome6.sales = this.SetDoubleValue(this.txt_sales_cy.Text.Trim());
+                this.objSelfEmployedIncome6.staffcosts = this.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
+                this.objSelfEmployedIncome6.stock = this.SetDoubleValue(this.txt_stock_cy.Text.Trim());
+                this.objSelfEmployedIncome6.subcontractors = this.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
+                this.objSelfEmployedIncome6.taxcreditors = this.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
+                this.objSelfEmployedIncome6.tradeprofit = this.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome6.unusedcap = this.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
+                this.objSelfEmployedIncome6.doublerentded = this.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
+                this.objSelfEmployedIncome6.taxcredloss = this.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
+                this.objSelfEmployedIncome6.taxpayloss = this.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
+                this.objSelfEmployedIncome6.totalloss = this.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
                 this.objSelfEmployedIncome6.additionalnotetext = this.medit_additionalnotetext.Text.Trim();
                 this.objSelfEmployedIncome6.tradedes = this.medit_tradedes.Text.Trim();
 
@@ -995,8 +995,8 @@ namespace Personal_TAX
                     this.objSelfEmployedIncome6.cease = this.dt_cease.DateTime.Date;
                 }
 
-                this.objSelfEmployedIncome6.stallionfees = base.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
-                this.objSelfEmployedIncome6.greyhoundfees = base.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
+                this.objSelfEmployedIncome6.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
+                this.objSelfEmployedIncome6.greyhoundfees = this.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
             }
 
             else if (this.intTradeNo == 7)
@@ -1004,65 +1004,65 @@ namespace Personal_TAX
                 // Trade 7 writes into objSelfEmployedIncome7. Besides the trade's own figures it
                 // records the number of further trades for the taxpayer and the spouse, from
                 // moretradnoself and moretradnospouse.
-                this.objSelfEmployedIncome7.accountsyear = base.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
+                this.objSelfEmployedIncome7.accountsyear = this.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
                 // Trimmed text goes to SetDoubleValue, as for the other trades.
-                this.objSelfEmployedIncome7.addunused = base.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
-                this.objSelfEmployedIncome7.adjustednetloss = base.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
-                this.objSelfEmployedIncome7.adjustednetprofit = base.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome7.adjustedprofits = base.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
-                this.objSelfEmployedIncome7.assets = base.SetDoubleValue(this.txt_assets_cy.Text.Trim());
-                this.objSelfEmployedIncome7.assetsneg = base.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome7.balcharges = base.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
-                this.objSelfEmployedIncome7.bankcredit = base.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
-                this.objSelfEmployedIncome7.bankdebit = base.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
-                this.objSelfEmployedIncome7.capitalintroduced = base.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
-                this.objSelfEmployedIncome7.clientaccbalancecredit = base.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
-                this.objSelfEmployedIncome7.clientaccbalancedebit = base.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
-                this.objSelfEmployedIncome7.closingbalance = base.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
-                this.objSelfEmployedIncome7.closingbalanceneg = base.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
-                this.objSelfEmployedIncome7.consproffees = base.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
-                this.objSelfEmployedIncome7.creditorsaccruals = base.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
-                this.objSelfEmployedIncome7.currentloss = base.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
-                this.objSelfEmployedIncome7.debtors = base.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
-                this.objSelfEmployedIncome7.depreciation = base.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
-                this.objSelfEmployedIncome7.donation = base.SetDoubleValue(this.txt_donation_cy.Text.Trim());
-                this.objSelfEmployedIncome7.drawings = base.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
-                this.objSelfEmployedIncome7.expensesother = base.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
-                this.objSelfEmployedIncome7.gainssaleassets = base.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome7.govnreceipts = base.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
-                this.objSelfEmployedIncome7.lightheatphoneless250 = base.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
-                this.objSelfEmployedIncome7.loss = base.SetDoubleValue(this.txt_loss_cy.Text.Trim());
-                this.objSelfEmployedIncome7.losssaleassets = base.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome7.machinery = base.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
-                this.objSelfEmployedIncome7.industrial = base.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
-                this.objSelfEmployedIncome7.motorexpenseless250 = base.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
-                this.objSelfEmployedIncome7.motortravelsubsist = base.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
-                this.objSelfEmployedIncome7.other = base.SetDoubleValue(this.txt_other_cy.Text.Trim());
-                this.objSelfEmployedIncome7.farmnitrates = base.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
-                this.objSelfEmployedIncome7.rezoninggains = base.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
-                this.objSelfEmployedIncome7.otherincome = base.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
+                this.objSelfEmployedIncome7.addunused = this.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
+                this.objSelfEmployedIncome7.adjustednetloss = this.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
+                this.objSelfEmployedIncome7.adjustednetprofit = this.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome7.adjustedprofits = this.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
+                this.objSelfEmployedIncome7.assets = this.SetDoubleValue(this.txt_assets_cy.Text.Trim());
+                this.objSelfEmployedIncome7.assetsneg = this.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome7.balcharges = this.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
+                this.objSelfEmployedIncome7.bankcredit = this.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
+                this.objSelfEmployedIncome7.bankdebit = this.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
+                this.objSelfEmployedIncome7.capitalintroduced = this.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
+                this.objSelfEmployedIncome7.clientaccbalancecredit = this.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
+                this.objSelfEmployedIncome7.clientaccbalancedebit = this.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
+                this.objSelfEmployedIncome7.closingbalance = this.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
+                this.objSelfEmployedIncome7.closingbalanceneg = this.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
+                this.objSelfEmployedIncome7.consproffees = this.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
+                this.objSelfEmployedIncome7.creditorsaccruals = this.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
+                this.objSelfEmployedIncome7.currentloss = this.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
+                this.objSelfEmployedIncome7.debtors = this.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
+                this.objSelfEmployedIncome7.depreciation = this.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
+                this.objSelfEmployedIncome7.donation = this.SetDoubleValue(this.txt_donation_cy.Text.Trim());
+                this.objSelfEmployedIncome7.drawings = this.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
+                this.objSelfEmployedIncome7.expensesother = this.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
+                this.objSelfEmployedIncome7.gainssaleassets = this.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome7.govnreceipts = this.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
+                this.objSelfEmployedIncome7.lightheatphoneless250 = this.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
+                this.objSelfEmployedIncome7.loss = this.SetDoubleValue(this.txt_loss_cy.Text.Trim());
+                this.objSelfEmployedIncome7.losssaleassets = this.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome7.machinery = this.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
+                this.objSelfEmployedIncome7.industrial = this.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
+                this.objSelfEmployedIncome7.motorexpenseless250 = this.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
+                this.objSelfEmployedIncome7.motortravelsubsist = this.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
+                this.objSelfEmployedIncome7.other = this.SetDoubleValue(this.txt_other_cy.Text.Trim());
+                this.objSelfEmployedIncome7.farmnitrates = this.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
+                this.objSelfEmployedIncome7.rezoninggains = this.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
+                this.objSelfEmployedIncome7.otherincome = this.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
                 // Stored as trimmed text and not converted.
                 this.objSelfEmployedIncome7.partnershipppsn = this.txt_partnershipppsn.Text.Trim();
-                this.objSelfEmployedIncome7.priorloss = base.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
-                this.objSelfEmployedIncome7.profit = base.SetDoubleValue(this.txt_profit_cy.Text.Trim());
-                this.objSelfEmployedIncome7.profitsassessed = base.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
-                this.objSelfEmployedIncome7.profityear = base.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
-                this.objSelfEmployedIncome7.provisionbaddebts = base.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
-                this.objSelfEmployedIncome7.provisionbaddebtsneg = base.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome7.pswt = base.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
-                this.objSelfEmployedIncome7.purchases = base.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
-                this.objSelfEmployedIncome7.repairsrenewals = base.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
-                this.objSelfEmployedIncome7.sales = base.SetDoubleValue(this.txt_sales_cy.Text.Trim());
-                this.objSelfEmployedIncome7.staffcosts = base.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
-                this.objSelfEmployedIncome7.stock = base.SetDoubleValue(this.txt_stock_cy.Text.Trim());
-                this.objSelfEmployedIncome7.subcontractors = base.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
-                this.objSelfEmployedIncome7.taxcreditors = base.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
-                this.objSelfEmployedIncome7.tradeprofit = base.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome7.unusedcap = base.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
-                this.objSelfEmployedIncome7.doublerentded = base.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
-                this.objSelfEmployedIncome7.taxcredloss = base.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
-                this.objSelfEmployedIncome7.taxpayloss = base.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
-                this.objSelfEmployedIncome7.totalloss = base.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
+                this.objSelfEmployedIncome7.priorloss = this.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
+                this.objSelfEmployedIncome7.profit = this.SetDoubleValue(this.txt_profit_cy.Text.Trim());
+                this.objSelfEmployedIncome7.profitsassessed = this.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
+                this.objSelfEmployedIncome7.profityear = this.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
+                this.objSelfEmployedIncome7.provisionbaddebts = this.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
+                this.objSelfEmployedIncome7.provisionbaddebtsneg = this.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome7.pswt = this.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
+                this.objSelfEmployedIncome7.purchases = this.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
+                this.objSelfEmployedIncome7.repairsrenewals = this.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
+                this.objSelfEmployedIncome7.sales = this.SetDoubleValue(this.txt_sales_cy.Text.Trim());
+                this.objSelfEmployedIncome7.staffcosts = this.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
+                this.objSelfEmployedIncome7.stock = this.SetDoubleValue(this.txt_stock_cy.Text.Trim());
+                this.objSelfEmployedIncome7.subcontractors = this.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
+                this.objSelfEmployedIncome7.taxcreditors = this.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
+                this.objSelfEmployedIncome7.tradeprofit = this.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome7.unusedcap = this.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
+                this.objSelfEmployedIncome7.doublerentded = this.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
+                this.objSelfEmployedIncome7.taxcredloss = this.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
+                this.objSelfEmployedIncome7.taxpayloss = this.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
+                this.objSelfEmployedIncome7.totalloss = this.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
                 // Trimmed at the ends only.
                 this.objSelfEmployedIncome7.additionalnotetext = this.medit_additionalnotetext.Text.Trim();
                 this.objSelfEmployedIncome7.tradedes = this.medit_tradedes.Text.Trim();
@@ -1136,80 +1136,80 @@ namespace Personal_TAX
                 }
 
                 // Fee amounts are converted like every other amount in the branch.
-                this.objSelfEmployedIncome7.stallionfees = base.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
-                this.objSelfEmployedIncome7.greyhoundfees = base.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
+                this.objSelfEmployedIncome7.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
+                this.objSelfEmployedIncome7.greyhoundfees = this.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
 
                 // Only the records for trades 7 and 8 hold moretradnoself and moretradnospouse.
                 // These two go through SetValue rather than SetDoubleValue, so they are not
                 // converted the way the money amounts are. Both are read from their own controls,
                 // and a change to how either is entered must be made in both the trade 7 and trade
                 // 8 branches.
-                this.objSelfEmployedIncome7.moretradnoself = base.SetValue(this.moretradnoself.Text.Trim());
-                this.objSelfEmployedIncome7.moretradnospouse = base.SetValue(this.moretradnospouse.Text.Trim());
+                this.objSelfEmployedIncome7.moretradnoself = this.SetValue(this.moretradnoself.Text.Trim());
+                this.objSelfEmployedIncome7.moretradnospouse = this.SetValue(this.moretradnospouse.Text.Trim());
             }
             else if (this.intTradeNo == 8)
             {
                 // Trade 8, the highest trade number handled, writes into objSelfEmployedIncome8.
                 // It mirrors trade 7, including the count of further trades.
-                this.objSelfEmployedIncome8.accountsyear = base.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
+                this.objSelfEmployedIncome8.accountsyear = this.SetDoubleValue(this.cmb_accountsyear.Text.Trim());
                 // Trimmed before conversion, as in the other seven branches.
-                this.objSelfEmployedIncome8.addunused = base.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
-                this.objSelfEmployedIncome8.adjustednetloss = base.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
-                this.objSelfEmployedIncome8.adjustednetprofit = base.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome8.adjustedprofits = base.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
-                this.objSelfEmployedIncome8.assets = base.SetDoubleValue(this.txt_assets_cy.Text.Trim());
-                this.objSelfEmployedIncome8.assetsneg = base.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome8.balcharges = base.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
-                this.objSelfEmployedIncome8.bankcredit = base.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
-                this.objSelfEmployedIncome8.bankdebit = base.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
-                this.objSelfEmployedIncome8.capitalintroduced = base.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
-                this.objSelfEmployedIncome8.clientaccbalancecredit = base.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
-                this.objSelfEmployedIncome8.clientaccbalancedebit = base.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
-                this.objSelfEmployedIncome8.closingbalance = base.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
-                this.objSelfEmployedIncome8.closingbalanceneg = base.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
-                this.objSelfEmployedIncome8.consproffees = base.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
-                this.objSelfEmployedIncome8.creditorsaccruals = base.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
-                this.objSelfEmployedIncome8.currentloss = base.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
-                this.objSelfEmployedIncome8.debtors = base.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
-                this.objSelfEmployedIncome8.depreciation = base.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
-                this.objSelfEmployedIncome8.donation = base.SetDoubleValue(this.txt_donation_cy.Text.Trim());
-                this.objSelfEmployedIncome8.drawings = base.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
-                this.objSelfEmployedIncome8.expensesother = base.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
-                this.objSelfEmployedIncome8.gainssaleassets = base.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome8.govnreceipts = base.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
-                this.objSelfEmployedIncome8.lightheatphoneless250 = base.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
-                this.objSelfEmployedIncome8.loss = base.SetDoubleValue(this.txt_loss_cy.Text.Trim());
-                this.objSelfEmployedIncome8.losssaleassets = base.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
-                this.objSelfEmployedIncome8.machinery = base.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
-                this.objSelfEmployedIncome8.industrial = base.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
-                this.objSelfEmployedIncome8.motorexpenseless250 = base.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
-                this.objSelfEmployedIncome8.motortravelsubsist = base.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
-                this.objSelfEmployedIncome8.other = base.SetDoubleValue(this.txt_other_cy.Text.Trim());
-                this.objSelfEmployedIncome8.farmnitrates = base.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
-                this.objSelfEmployedIncome8.rezoninggains = base.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
-                this.objSelfEmployedIncome8.otherincome = base.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
+                this.objSelfEmployedIncome8.addunused = this.SetDoubleValue(this.txt_addunused_cy.Text.Trim());
+                this.objSelfEmployedIncome8.adjustednetloss = this.SetDoubleValue(this.txt_adjustednetloss_cy.Text.Trim());
+                this.objSelfEmployedIncome8.adjustednetprofit = this.SetDoubleValue(this.txt_adjustednetprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome8.adjustedprofits = this.SetDoubleValue(this.txt_adjustedprofits.Text.Trim());
+                this.objSelfEmployedIncome8.assets = this.SetDoubleValue(this.txt_assets_cy.Text.Trim());
+                this.objSelfEmployedIncome8.assetsneg = this.SetDoubleValue(this.txt_assetsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome8.balcharges = this.SetDoubleValue(this.txt_balcharges_cy.Text.Trim());
+                this.objSelfEmployedIncome8.bankcredit = this.SetDoubleValue(this.txt_bankcredit_cy.Text.Trim());
+                this.objSelfEmployedIncome8.bankdebit = this.SetDoubleValue(this.txt_bankdebit_cy.Text.Trim());
+                this.objSelfEmployedIncome8.capitalintroduced = this.SetDoubleValue(this.txt_capitalintroduced_cy.Text.Trim());
+                this.objSelfEmployedIncome8.clientaccbalancecredit = this.SetDoubleValue(this.txt_clientaccbalancecredit_cy.Text.Trim());
+                this.objSelfEmployedIncome8.clientaccbalancedebit = this.SetDoubleValue(this.txt_clientaccbalancedebit_cy.Text.Trim());
+                this.objSelfEmployedIncome8.closingbalance = this.SetDoubleValue(this.txt_closingbalance_cy.Text.Trim());
+                this.objSelfEmployedIncome8.closingbalanceneg = this.SetDoubleValue(this.txt_closingbalanceneg_cy.Text.Trim());
+                this.objSelfEmployedIncome8.consproffees = this.SetDoubleValue(this.txt_consproffees_cy.Text.Trim());
+                this.objSelfEmployedIncome8.creditorsaccruals = this.SetDoubleValue(this.txt_creditorsaccruals_cy.Text.Trim());
+                this.objSelfEmployedIncome8.currentloss = this.SetDoubleValue(this.txt_currentloss_cy.Text.Trim());
+                this.objSelfEmployedIncome8.debtors = this.SetDoubleValue(this.txt_debtors_cy.Text.Trim());
+                this.objSelfEmployedIncome8.depreciation = this.SetDoubleValue(this.txt_depreciation_cy.Text.Trim());
+                this.objSelfEmployedIncome8.donation = this.SetDoubleValue(this.txt_donation_cy.Text.Trim());
+                this.objSelfEmployedIncome8.drawings = this.SetDoubleValue(this.txt_drawings_cy.Text.Trim());
+                this.objSelfEmployedIncome8.expensesother = this.SetDoubleValue(this.txt_expensesother_cy.Text.Trim());
+                this.objSelfEmployedIncome8.gainssaleassets = this.SetDoubleValue(this.txt_gainssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome8.govnreceipts = this.SetDoubleValue(this.txt_govnreceipts_cy.Text.Trim());
+                this.objSelfEmployedIncome8.lightheatphoneless250 = this.SetDoubleValue(this.txt_lightheatphoneless250_cy.Text.Trim());
+                this.objSelfEmployedIncome8.loss = this.SetDoubleValue(this.txt_loss_cy.Text.Trim());
+                this.objSelfEmployedIncome8.losssaleassets = this.SetDoubleValue(this.txt_losssaleassets_cy.Text.Trim());
+                this.objSelfEmployedIncome8.machinery = this.SetDoubleValue(this.txt_machinery_cy.Text.Trim());
+                this.objSelfEmployedIncome8.industrial = this.SetDoubleValue(this.txt_industrial_cy.Text.Trim());
+                this.objSelfEmployedIncome8.motorexpenseless250 = this.SetDoubleValue(this.txt_motorexpenseless250_cy.Text.Trim());
+                this.objSelfEmployedIncome8.motortravelsubsist = this.SetDoubleValue(this.txt_motortravelsubsist_cy.Text.Trim());
+                this.objSelfEmployedIncome8.other = this.SetDoubleValue(this.txt_other_cy.Text.Trim());
+                this.objSelfEmployedIncome8.farmnitrates = this.SetDoubleValue(this.txt_farmnitrates_cy.Text.Trim());
+                this.objSelfEmployedIncome8.rezoninggains = this.SetDoubleValue(this.txt_rezoninggains.Text.Trim());
+                this.objSelfEmployedIncome8.otherincome = this.SetDoubleValue(this.txt_otherincome_cy.Text.Trim());
                 // Stored as trimmed text and not converted.
                 this.objSelfEmployedIncome8.partnershipppsn = this.txt_partnershipppsn.Text.Trim();
-                this.objSelfEmployedIncome8.priorloss = base.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
-                this.objSelfEmployedIncome8.profit = base.SetDoubleValue(this.txt_profit_cy.Text.Trim());
-                this.objSelfEmployedIncome8.profitsassessed = base.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
-                this.objSelfEmployedIncome8.profityear = base.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
-                this.objSelfEmployedIncome8.provisionbaddebts = base.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
-                this.objSelfEmployedIncome8.provisionbaddebtsneg = base.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
-                this.objSelfEmployedIncome8.pswt = base.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
-                this.objSelfEmployedIncome8.purchases = base.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
-                this.objSelfEmployedIncome8.repairsrenewals = base.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
-                this.objSelfEmployedIncome8.sales = base.SetDoubleValue(this.txt_sales_cy.Text.Trim());
-                this.objSelfEmployedIncome8.staffcosts = base.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
-                this.objSelfEmployedIncome8.stock = base.SetDoubleValue(this.txt_stock_cy.Text.Trim());
-                this.objSelfEmployedIncome8.subcontractors = base.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
-                this.objSelfEmployedIncome8.taxcreditors = base.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
-                this.objSelfEmployedIncome8.tradeprofit = base.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
-                this.objSelfEmployedIncome8.unusedcap = base.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
-                this.objSelfEmployedIncome8.doublerentded = base.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
-                this.objSelfEmployedIncome8.taxcredloss = base.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
-                this.objSelfEmployedIncome8.taxpayloss = base.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
-                this.objSelfEmployedIncome8.totalloss = base.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
+                this.objSelfEmployedIncome8.priorloss = this.SetDoubleValue(this.txt_priorloss_cy.Text.Trim());
+                this.objSelfEmployedIncome8.profit = this.SetDoubleValue(this.txt_profit_cy.Text.Trim());
+                this.objSelfEmployedIncome8.profitsassessed = this.SetDoubleValue(this.txt_profitsassessed.Text.Trim());
+                this.objSelfEmployedIncome8.profityear = this.SetDoubleValue(this.txt_profityear_cy.Text.Trim());
+                this.objSelfEmployedIncome8.provisionbaddebts = this.SetDoubleValue(this.txt_provisionbaddebts_cy.Text.Trim());
+                this.objSelfEmployedIncome8.provisionbaddebtsneg = this.SetDoubleValue(this.txt_provisionbaddebtsneg_cy.Text.Trim());
+                this.objSelfEmployedIncome8.pswt = this.SetDoubleValue(this.txt_pswt_cy.Text.Trim());
+                this.objSelfEmployedIncome8.purchases = this.SetDoubleValue(this.txt_purchases_cy.Text.Trim());
+                this.objSelfEmployedIncome8.repairsrenewals = this.SetDoubleValue(this.txt_repairsrenewals_cy.Text.Trim());
+                this.objSelfEmployedIncome8.sales = this.SetDoubleValue(this.txt_sales_cy.Text.Trim());
+                this.objSelfEmployedIncome8.staffcosts = this.SetDoubleValue(this.txt_staffcosts_cy.Text.Trim());
+                this.objSelfEmployedIncome8.stock = this.SetDoubleValue(this.txt_stock_cy.Text.Trim());
+                this.objSelfEmployedIncome8.subcontractors = this.SetDoubleValue(this.txt_subcontractors_cy.Text.Trim());
+                this.objSelfEmployedIncome8.taxcreditors = this.SetDoubleValue(this.txt_taxcreditors_cy.Text.Trim());
+                this.objSelfEmployedIncome8.tradeprofit = this.SetDoubleValue(this.txt_tradeprofit_cy.Text.Trim());
+                this.objSelfEmployedIncome8.unusedcap = this.SetDoubleValue(this.txt_unusedcap_cy.Text.Trim());
+                this.objSelfEmployedIncome8.doublerentded = this.SetDoubleValue(this.txt_doublerentded_cy.Text.Trim());
+                this.objSelfEmployedIncome8.taxcredloss = this.SetDoubleValue(this.txt_taxcredloss_cy.Text.Trim());
+                this.objSelfEmployedIncome8.taxpayloss = this.SetDoubleValue(this.txt_taxpayloss_cy.Text.Trim());
+                this.objSelfEmployedIncome8.totalloss = this.SetDoubleValue(this.txt_totalloss_cy.Text.Trim());
                 // Trimmed at the ends only; inner line breaks are kept.
                 this.objSelfEmployedIncome8.additionalnotetext = this.medit_additionalnotetext.Text.Trim();
                 this.objSelfEmployedIncome8.tradedes = this.medit_tradedes.Text.Trim();
@@ -1283,13 +1283,13 @@ namespace Personal_TAX
 
                 // Written after the dates; the order within the branch has no effect on the stored
                 // values.
-                this.objSelfEmployedIncome8.stallionfees = base.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
-                this.objSelfEmployedIncome8.greyhoundfees = base.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
+                this.objSelfEmployedIncome8.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
+                this.objSelfEmployedIncome8.greyhoundfees = this.SetDoubleValue(this.txt_greyhoundfees_cy.Text.Trim());
 
                 // Written through SetValue like the trade 7 counterpart, so both records that
                 // carry the count of further trades convert it the same way.
-                this.objSelfEmployedIncome8.moretradnoself = base.SetValue(this.moretradnoself.Text.Trim());
-                this.objSelfEmployedIncome8.moretradnospouse = base.SetValue(this.moretradnospouse.Text.Trim());
+                this.objSelfEmployedIncome8.moretradnoself = this.SetValue(this.moretradnoself.Text.Trim());
+                this.objSelfEmployedIncome8.moretradnospouse = this.SetValue(this.moretradnospouse.Text.Trim());
             }
         }
         #endregion

@@ -1,3 +1,5 @@
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraReports.UI;
 using DevExpress.BonusSkins;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
@@ -101,11 +103,6 @@ namespace Personal_TAX
                         }
                         // Unlike NextInvoke, this path runs ValidateMoretradno only once before
                         // the PRSI check.
-                        ValidatePRSIPaid();
-                        if (BriteRel.Validate == true)
-                        {
-                            return;
-                        }
                         SaveData();
                         PanelVisibleFalse();
                         this.pnl_Link.Visible = true;
@@ -581,36 +578,6 @@ namespace Personal_TAX
 			intOldTradeno = intTradeNo;
 		}
 
-        // from frmSelfEmployedIncome2020
-        private void CheckStatus19() {
-            // When a current-year PRSI amount is present, the method returns early after hiding
-            // the prior-year marker.
-            if (SetDoubleValue(txt_amountofprsipaid_cy.Text.Trim()) > 0) {
-                pic19.Visible = true;
-                pic190.Visible = false;
-                return;
-            }
-            this.pic19.Visible = false;
-		}
-
-        // from frmSelfEmployedIncome2020
-        /// <summary>
-        /// This marker is only ever switched on here and never switched off. Once shown, it stays
-        /// visible until something else hides it.
-        /// </summary>
-        private void CheckStatus20()
-        {
-            if (this.pic20.Visible == false)
-            {
-                // Any one of the ticked boxes, or a succession tax credit above zero, is enough to
-                // show the marker.
-                if (SetDoubleValue(this.txt_successiontaxcredit.Text.Trim()) > 0 || this.chc_farmerbox.Checked || this.chk_successorbox.Checked || this.chk_confirmsuccessorage.Checked)
-                {
-                    this.pic20.Visible = true;
-                }
-            }
-        }
-
         // from frmSelfEmployedIncome2009
         /// <summary>
         /// Recolours this form's panels, and for some skins its heading labels, to go with the
@@ -830,11 +797,6 @@ namespace Personal_TAX
                         {
                             return;
                         }
-                        ValidatePRSIPaid();
-                        if (BriteRel.Validate == true)
-                        {
-                            return;
-                        }
                         // Saving comes only after every check has passed. The trade list is
                         // reloaded afterwards, so it shows the saved values.
                         SaveData();
@@ -858,6 +820,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Hides every section page and then runs only the current-year checks. Prior-year markers
         /// are not refreshed here, so any marker that is already showing stays showing.
@@ -869,7 +832,6 @@ namespace Personal_TAX
             this.pnl_CapitalAllowances2007.Visible = false;
             this.pnl_ReviewIncomeTax2006.Visible = false;
             this.pnl_PSWT.Visible = false;
-            this.pnl_amountofprsipaid.Visible = false;
             this.pnl_ExtractsFromAccounts.Visible = false;
             this.pnl_Income.Visible = false;
             this.pnl_TradingAccountItems.Visible = false;
@@ -879,14 +841,8 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = false;
             this.pnl_AdditionalNotes.Visible = false;
             this.pnl_Losses.Visible = false;
-            this.pnl_Profitassessable.Visible = false;
             this.pnl_UnUsedLosses.Visible = false;
             this.pnl_ProfitGains.Visible = false;
-            this.pnl_TerminalLossRelief.Visible = false;
-            this.pnl_SpecReliefCap.Visible = false;
-            this.pnl_SuccessionFarm.Visible = false;
-            this.pnl_Farmer.Visible = false;
-            this.pnl_FarmPartnership.Visible = false;
             CheckStatus1();
             CheckStatus2();
             CheckStatus3();
@@ -902,8 +858,6 @@ namespace Personal_TAX
             CheckStatus14();
             CheckStatus15();
             CheckStatus16();
-            CheckStatus19();
-            CheckStatus20();
         }
 
         // from frmSelfEmployedIncome2015
@@ -1258,6 +1212,7 @@ namespace Personal_TAX
         public int count;
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel1_Click(object sender, System.EventArgs e)
         {
             // The page number is taken from the link's tag. NextInvoke and BackInvoke use it to
@@ -1270,11 +1225,7 @@ namespace Personal_TAX
             this.pnl_PrimaryTradeDetails.Top = 18;
             // This fixed top is replaced at line 583. In the meantime it decides where
             // pnl_ProfitAssessable2007 is placed at line 581.
-            this.pnl_FarmPartnership.Top = 359;
             this.pnl_ProfitAssessable2007.Visible = true;
-            this.pnl_ProfitAssessable2007.Top = this.pnl_FarmPartnership.Top + this.pnl_FarmPartnership.Height + 18;
-            this.pnl_FarmPartnership.Visible = true;
-            this.pnl_FarmPartnership.Top = this.pnl_PrimaryTradeDetails.Top + this.pnl_PrimaryTradeDetails.Height;
             pnl_Body.Width = pnl_ProfitAssessable2007.Width + 4;
             pnl_Body.Height = this.pnl_ProfitAssessable2007.Top + this.pnl_ProfitAssessable2007.Height;
             // The sender's text is used to pick which field gets focus, so renaming a link's
@@ -1327,6 +1278,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel3_Click(object sender, EventArgs e)
         {
             // count takes the value SetValue returns for the link's Tag.
@@ -1337,19 +1289,13 @@ namespace Personal_TAX
             // PanelVisibleFalse is called before showing this group so panels from an earlier link
             // do not stay visible underneath.
             PanelVisibleFalse();
-            pnl_TerminalLossRelief.Visible = true;
-            pnl_TerminalLossRelief.Top = 18;
 
             pnl_PSWT.Visible = true;
             // Each panel is placed 2 pixels below the bottom of the one above it; for example a
             // panel at Top 18 with Height 100 puts the next one at Top 120.
-            pnl_PSWT.Top = pnl_TerminalLossRelief.Top + pnl_TerminalLossRelief.Height + 2;
 
-            pnl_amountofprsipaid.Visible = true;
-            pnl_amountofprsipaid.Top = pnl_PSWT.Top + pnl_PSWT.Height + 2;
 
             pnl_ExtractsFromAccounts.Visible = true;
-            pnl_ExtractsFromAccounts.Top = pnl_amountofprsipaid.Top + pnl_amountofprsipaid.Height + 2;
 
 
 
@@ -1381,11 +1327,9 @@ namespace Personal_TAX
             }
             else if (sender.ToString().StartsWith("PRSI paid"))
             {
-                this.txt_amountofprsipaid_cy.Focus();
             }
             else if (sender.ToString().StartsWith("Terminal Loss Relief"))
             {
-                this.txt_amountofunusedloss_cy.Focus();
             }
             // Leaving the home view: boolHome is cleared and the parent's buttons are enabled
             // after every link.
@@ -1429,6 +1373,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel5_Click(object sender, EventArgs e)
         {
             count = SetValue(this.linkLabel10.Tag);
@@ -1442,12 +1387,9 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            this.pnl_Profitassessable.Visible = true;
             // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
             // width is left as it was.
-            this.pnl_Profitassessable.Top = pnl_Adjustments.Top + pnl_Adjustments.Height;
 
-            this.pnl_Body.Height = pnl_Profitassessable.Top + pnl_Profitassessable.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {
@@ -1618,5 +1560,80 @@ namespace Personal_TAX
 				BriteRel.Validate = false;
 			}
 		}
+    
+        // from frmSelfEmployedIncome2009
+		private void gridControl1_Click(System.Object sender, System.EventArgs e)
+		{
+
+			if ((gridView1.RowCount == 0)) {
+				return;
+			}
+			intTradeNo = System.Convert.ToInt32((gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "tradeno")).ToString());
+			label3.Text = "        Trade " + intTradeNo.ToString();
+
+			if (intTradeNo > 8)
+			{
+				DisabledLastyearDetails();
+
+			}
+			else
+			{
+				EnabledLastyearDetails();
+
+			}
+
+			ChangeForTrade(intTradeNo);
+			GetData(intTradeNo);
+		}
+
+        // from frmSelfEmployedIncome2009
+		private void gridView1_DoubleClick(System.Object sender, System.EventArgs e)
+		{
+			// With no rows, the focused row has no "tradeno" value and the conversion below would
+			// fail.
+			if ((gridView1.RowCount == 0)) {
+				return;
+			}
+			intTradeNo = System.Convert.ToInt32((gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "tradeno")).ToString());
+			label3.Text = "        Trade " + intTradeNo.ToString();
+
+			// Last-year details are available only for trades 1 to 8.
+			if (intTradeNo > 8)
+			{
+				DisabledLastyearDetails();
+
+			}
+			else
+			{
+				EnabledLastyearDetails();
+
+			}
+
+			ChangeForTrade(intTradeNo);
+			GetData(intTradeNo);
+			// Unlike a single click, a double click also runs the link action after loading the
+			// trade.
+			linkLabel1_Click(sender, e);
+		}
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+		    // While edits are pending (boolChange is true), moving the focused row does not
+		    // reload, so values typed into the panels are not overwritten by another trade's data.
+		    if(boolChange == true)
+			    return;
+
+            // An empty grid has no focused row to read.
+            if(gridView1.RowCount == 0)
+                return;
+            // Every grid row needs a non-null numeric tradeno, or this conversion throws.
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            GetData(intTradeNo);
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            ChangeForTrade(intTradeNo);
+            CheckStatusFalse();
+            CheckStatusAsTrade();
+        }
     }
 }

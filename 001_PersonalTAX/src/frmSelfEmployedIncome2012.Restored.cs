@@ -109,11 +109,6 @@ namespace Personal_TAX
                         }
                         // Unlike NextInvoke, this path runs ValidateMoretradno only once before
                         // the PRSI check.
-                        ValidatePRSIPaid();
-                        if (BriteRel.Validate == true)
-                        {
-                            return;
-                        }
                         SaveData();
                         PanelVisibleFalse();
                         this.pnl_Link.Visible = true;
@@ -155,7 +150,6 @@ namespace Personal_TAX
             CheckStatus14();
             CheckStatus15(); CheckStatus150();
             CheckStatus16(); CheckStatus160();
-            CheckStatus17(); CheckStatus170();
             CheckStatus18();
 
             // The body is laid out around the trade panel. For example, with a trade panel 300
@@ -169,6 +163,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2009
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Gives every panel on the form a light vertical gradient and turns the heading labels
         /// black so they stay readable on it. Each panel gets the same four settings; a panel added
@@ -245,10 +240,6 @@ namespace Personal_TAX
             panelControl14.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
             panelControl14.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             panelControl14.Appearance.Options.UseBackColor = true;
-            panelControl15.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
-            panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
-            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            panelControl15.Appearance.Options.UseBackColor = true;
             panelControl16.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
             panelControl16.Appearance.BackColor2 = System.Drawing.Color.FromArgb(224, 224, 224);
             panelControl16.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
@@ -274,6 +265,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2013
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Applies the dark grey scheme to the button panel and every panelControl on this screen.
         /// ChangeThemeBlue must set exactly the same panels. A panel that only one method sets
@@ -327,10 +319,6 @@ namespace Personal_TAX
             panelControl4.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             panelControl4.Appearance.Options.UseBackColor = true;
 
-            panelControl15.Appearance.BackColor = Color.FromArgb(102, 102, 102);
-            panelControl15.Appearance.BackColor2 = Color.FromArgb(156, 156, 156);
-            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            panelControl15.Appearance.Options.UseBackColor = true;
 
             panelControl5.Appearance.BackColor = Color.FromArgb(102, 102, 102);
             panelControl5.Appearance.BackColor2 = Color.FromArgb(156, 156, 156);
@@ -382,13 +370,10 @@ namespace Personal_TAX
             panelControl17.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             panelControl17.Appearance.Options.UseBackColor = true;
 
-            panelControl15.Appearance.BackColor = Color.FromArgb(102, 102, 102);
-            panelControl15.Appearance.BackColor2 = Color.FromArgb(156, 156, 156);
-            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            panelControl15.Appearance.Options.UseBackColor = true;
         }
 
         // from frmSelfEmployedIncome2013
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Applies the light blue scheme to the same panels that ChangeThemeBlack sets. Keep the
         /// two lists identical so switching between schemes never leaves a mixed screen.
@@ -487,13 +472,10 @@ namespace Personal_TAX
 
             // panelControl15 is set last here but earlier in ChangeThemeBlack. The position in the
             // list does not matter, because each block only writes its own panel's appearance.
-            panelControl15.Appearance.BackColor = Color.FromArgb(168, 196, 231);
-            panelControl15.Appearance.BackColor2 = Color.FromArgb(194, 214, 242);
-            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            panelControl15.Appearance.Options.UseBackColor = true;
         }
 
         // from frmSelfEmployedIncome2013
+        // adapted: statements on controls this year's form does not have are left out
         public void ChangeThemeCaramel()
         {
             this.pnl_Buttons.Appearance.BackColor = System.Drawing.Color.FromArgb(243, 240, 231);
@@ -564,13 +546,10 @@ namespace Personal_TAX
             this.panelControl17.Appearance.BackColor2 = System.Drawing.Color.FromArgb(233, 225, 209);
             this.panelControl17.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             this.panelControl17.Appearance.Options.UseBackColor = true;
-            this.panelControl15.Appearance.BackColor = System.Drawing.Color.FromArgb(243, 240, 231);
-            this.panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(233, 225, 209);
-            this.panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl15.Appearance.Options.UseBackColor = true;
         }
 
         // from frmSelfEmployedIncome2013
+        // adapted: statements on controls this year's form does not have are left out
         public void ChangeThemeCoffie()
         {
             this.pnl_Buttons.Appearance.BackColor = System.Drawing.Color.FromArgb(236, 230, 213);
@@ -641,10 +620,6 @@ namespace Personal_TAX
             this.panelControl17.Appearance.BackColor2 = System.Drawing.Color.FromArgb(227, 221, 205);
             this.panelControl17.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             this.panelControl17.Appearance.Options.UseBackColor = true;
-            this.panelControl15.Appearance.BackColor = System.Drawing.Color.FromArgb(236, 230, 213);
-            this.panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(227, 221, 205);
-            this.panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl15.Appearance.Options.UseBackColor = true;
         }
 
         // from frmSelfEmployedIncome2015
@@ -653,64 +628,6 @@ namespace Personal_TAX
 			// Copies the trade shown now into intOldTradeno before intTradeNo moves on.
 			intOldTradeno = intTradeNo;
 		}
-
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus17()
-        {
-            if (chk_section657B_cy.Checked)
-            {
-                pic17.Visible = true;
-                pic170.Visible = false;
-            }
-            else
-            {
-                pic17.Visible = false;
-            }
-        }
-
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus170()
-        {
-            if (!pic17.Visible)
-            {
-                if (chk_section657B_ly.Checked)
-                {
-                    pic170.Visible = true;
-                    pic170.Top = pic16.Top;
-                    pic170.Left = pic16.Left;
-                }
-            }
-        }
-
-        // from frmSelfEmployedIncome2020
-        private void CheckStatus19() {
-            // When a current-year PRSI amount is present, the method returns early after hiding
-            // the prior-year marker.
-            if (SetDoubleValue(txt_amountofprsipaid_cy.Text.Trim()) > 0) {
-                pic19.Visible = true;
-                pic190.Visible = false;
-                return;
-            }
-            this.pic19.Visible = false;
-		}
-
-        // from frmSelfEmployedIncome2020
-        /// <summary>
-        /// This marker is only ever switched on here and never switched off. Once shown, it stays
-        /// visible until something else hides it.
-        /// </summary>
-        private void CheckStatus20()
-        {
-            if (this.pic20.Visible == false)
-            {
-                // Any one of the ticked boxes, or a succession tax credit above zero, is enough to
-                // show the marker.
-                if (SetDoubleValue(this.txt_successiontaxcredit.Text.Trim()) > 0 || this.chc_farmerbox.Checked || this.chk_successorbox.Checked || this.chk_confirmsuccessorage.Checked)
-                {
-                    this.pic20.Visible = true;
-                }
-            }
-        }
 
         // from frmSelfEmployedIncome2009
         /// <summary>
@@ -887,11 +804,6 @@ namespace Personal_TAX
                         {
                             return;
                         }
-                        ValidatePRSIPaid();
-                        if (BriteRel.Validate == true)
-                        {
-                            return;
-                        }
                         // Saving comes only after every check has passed. The trade list is
                         // reloaded afterwards, so it shows the saved values.
                         SaveData();
@@ -915,6 +827,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Hides every section page and then runs only the current-year checks. Prior-year markers
         /// are not refreshed here, so any marker that is already showing stays showing.
@@ -926,7 +839,6 @@ namespace Personal_TAX
             this.pnl_CapitalAllowances2007.Visible = false;
             this.pnl_ReviewIncomeTax2006.Visible = false;
             this.pnl_PSWT.Visible = false;
-            this.pnl_amountofprsipaid.Visible = false;
             this.pnl_ExtractsFromAccounts.Visible = false;
             this.pnl_Income.Visible = false;
             this.pnl_TradingAccountItems.Visible = false;
@@ -936,14 +848,8 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = false;
             this.pnl_AdditionalNotes.Visible = false;
             this.pnl_Losses.Visible = false;
-            this.pnl_Profitassessable.Visible = false;
             this.pnl_UnUsedLosses.Visible = false;
             this.pnl_ProfitGains.Visible = false;
-            this.pnl_TerminalLossRelief.Visible = false;
-            this.pnl_SpecReliefCap.Visible = false;
-            this.pnl_SuccessionFarm.Visible = false;
-            this.pnl_Farmer.Visible = false;
-            this.pnl_FarmPartnership.Visible = false;
             CheckStatus1();
             CheckStatus2();
             CheckStatus3();
@@ -959,8 +865,6 @@ namespace Personal_TAX
             CheckStatus14();
             CheckStatus15();
             CheckStatus16();
-            CheckStatus19();
-            CheckStatus20();
         }
 
         // from frmSelfEmployedIncome2015
@@ -1117,6 +1021,7 @@ namespace Personal_TAX
         public int count;
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel1_Click(object sender, System.EventArgs e)
         {
             // The page number is taken from the link's tag. NextInvoke and BackInvoke use it to
@@ -1129,11 +1034,7 @@ namespace Personal_TAX
             this.pnl_PrimaryTradeDetails.Top = 18;
             // This fixed top is replaced at line 583. In the meantime it decides where
             // pnl_ProfitAssessable2007 is placed at line 581.
-            this.pnl_FarmPartnership.Top = 359;
             this.pnl_ProfitAssessable2007.Visible = true;
-            this.pnl_ProfitAssessable2007.Top = this.pnl_FarmPartnership.Top + this.pnl_FarmPartnership.Height + 18;
-            this.pnl_FarmPartnership.Visible = true;
-            this.pnl_FarmPartnership.Top = this.pnl_PrimaryTradeDetails.Top + this.pnl_PrimaryTradeDetails.Height;
             pnl_Body.Width = pnl_ProfitAssessable2007.Width + 4;
             pnl_Body.Height = this.pnl_ProfitAssessable2007.Top + this.pnl_ProfitAssessable2007.Height;
             // The sender's text is used to pick which field gets focus, so renaming a link's
@@ -1186,6 +1087,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel3_Click(object sender, EventArgs e)
         {
             // count takes the value SetValue returns for the link's Tag.
@@ -1196,19 +1098,13 @@ namespace Personal_TAX
             // PanelVisibleFalse is called before showing this group so panels from an earlier link
             // do not stay visible underneath.
             PanelVisibleFalse();
-            pnl_TerminalLossRelief.Visible = true;
-            pnl_TerminalLossRelief.Top = 18;
 
             pnl_PSWT.Visible = true;
             // Each panel is placed 2 pixels below the bottom of the one above it; for example a
             // panel at Top 18 with Height 100 puts the next one at Top 120.
-            pnl_PSWT.Top = pnl_TerminalLossRelief.Top + pnl_TerminalLossRelief.Height + 2;
 
-            pnl_amountofprsipaid.Visible = true;
-            pnl_amountofprsipaid.Top = pnl_PSWT.Top + pnl_PSWT.Height + 2;
 
             pnl_ExtractsFromAccounts.Visible = true;
-            pnl_ExtractsFromAccounts.Top = pnl_amountofprsipaid.Top + pnl_amountofprsipaid.Height + 2;
 
 
 
@@ -1240,11 +1136,9 @@ namespace Personal_TAX
             }
             else if (sender.ToString().StartsWith("PRSI paid"))
             {
-                this.txt_amountofprsipaid_cy.Focus();
             }
             else if (sender.ToString().StartsWith("Terminal Loss Relief"))
             {
-                this.txt_amountofunusedloss_cy.Focus();
             }
             // Leaving the home view: boolHome is cleared and the parent's buttons are enabled
             // after every link.
@@ -1288,6 +1182,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel5_Click(object sender, EventArgs e)
         {
             count = SetValue(this.linkLabel10.Tag);
@@ -1301,12 +1196,9 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            this.pnl_Profitassessable.Visible = true;
             // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
             // width is left as it was.
-            this.pnl_Profitassessable.Top = pnl_Adjustments.Top + pnl_Adjustments.Height;
 
-            this.pnl_Body.Height = pnl_Profitassessable.Top + pnl_Profitassessable.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {

@@ -173,7 +173,6 @@ namespace Personal_TAX
             CheckStatus14();
             CheckStatus15(); CheckStatus150();
             CheckStatus16(); CheckStatus160();
-            CheckStatus17(); CheckStatus170();
             CheckStatus18();
 
             // The body is laid out around the trade panel. For example, with a trade panel 300
@@ -292,6 +291,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2014
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Gives pnl_Buttons and panelControl1 to panelControl18 a vertical gradient from (234,
         /// 252, 255) to (154, 213, 248). Each panel gets all four appearance values, so calling
@@ -410,15 +410,12 @@ namespace Personal_TAX
             panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             panelControl15.Appearance.Options.UseBackColor = true;
 
-            panelControl18.Appearance.BackColor = System.Drawing.Color.FromArgb(234, 252, 255);
-            panelControl18.Appearance.BackColor2 = System.Drawing.Color.FromArgb(154, 213, 248);
-            panelControl18.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            panelControl18.Appearance.Options.UseBackColor = true;
 
             #endregion
         }
 
         // from frmSelfEmployedIncome2014
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Gives the same panels as ChangeThemeLiquidSky a vertical gradient from (237, 240, 253)
         /// to (166, 181, 201). It sets the same four values per panel, so either theme method can
@@ -532,15 +529,12 @@ namespace Personal_TAX
             panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             panelControl15.Appearance.Options.UseBackColor = true;
 
-            panelControl18.Appearance.BackColor = System.Drawing.Color.FromArgb(237, 240, 253);
-            panelControl18.Appearance.BackColor2 = System.Drawing.Color.FromArgb(166, 181, 201);
-            panelControl18.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            panelControl18.Appearance.Options.UseBackColor = true;
 
             #endregion
         }
 
         // from frmSelfEmployedIncome2014
+        // adapted: statements on controls this year's form does not have are left out
         public void ChangeThemeOffice2007Silver()
         {
             pnl_Buttons.Appearance.BackColor = System.Drawing.Color.FromArgb(244, 247, 247);
@@ -619,13 +613,10 @@ namespace Personal_TAX
             panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(221, 226, 233);
             panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             panelControl15.Appearance.Options.UseBackColor = true;
-            panelControl18.Appearance.BackColor = System.Drawing.Color.FromArgb(244, 247, 247);
-            panelControl18.Appearance.BackColor2 = System.Drawing.Color.FromArgb(221, 226, 233);
-            panelControl18.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            panelControl18.Appearance.Options.UseBackColor = true;
         }
 
         // from frmSelfEmployedIncome2014
+        // adapted: statements on controls this year's form does not have are left out
         public void ChangeThemeStardust()
         {
             pnl_Buttons.Appearance.BackColor = System.Drawing.Color.FromArgb(154, 170, 212);
@@ -704,10 +695,6 @@ namespace Personal_TAX
             panelControl15.Appearance.BackColor2 = System.Drawing.Color.FromArgb(251, 252, 253);
             panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             panelControl15.Appearance.Options.UseBackColor = true;
-            panelControl18.Appearance.BackColor = System.Drawing.Color.FromArgb(154, 170, 212);
-            panelControl18.Appearance.BackColor2 = System.Drawing.Color.FromArgb(251, 252, 253);
-            panelControl18.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            panelControl18.Appearance.Options.UseBackColor = true;
         }
 
         // from frmSelfEmployedIncome2015
@@ -716,34 +703,6 @@ namespace Personal_TAX
 			// Copies the trade shown now into intOldTradeno before intTradeNo moves on.
 			intOldTradeno = intTradeNo;
 		}
-
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus17()
-        {
-            if (chk_section657B_cy.Checked)
-            {
-                pic17.Visible = true;
-                pic170.Visible = false;
-            }
-            else
-            {
-                pic17.Visible = false;
-            }
-        }
-
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus170()
-        {
-            if (!pic17.Visible)
-            {
-                if (chk_section657B_ly.Checked)
-                {
-                    pic170.Visible = true;
-                    pic170.Top = pic16.Top;
-                    pic170.Left = pic16.Left;
-                }
-            }
-        }
 
         // from frmSelfEmployedIncome2012
         private void CheckStatus18()
@@ -779,24 +738,6 @@ namespace Personal_TAX
                 this.pic190.Visible = true;
                 this.pic190.Top = this.pic19.Top;
                 this.pic190.Left = this.pic19.Left;
-            }
-        }
-
-        // from frmSelfEmployedIncome2020
-        /// <summary>
-        /// This marker is only ever switched on here and never switched off. Once shown, it stays
-        /// visible until something else hides it.
-        /// </summary>
-        private void CheckStatus20()
-        {
-            if (this.pic20.Visible == false)
-            {
-                // Any one of the ticked boxes, or a succession tax credit above zero, is enough to
-                // show the marker.
-                if (SetDoubleValue(this.txt_successiontaxcredit.Text.Trim()) > 0 || this.chc_farmerbox.Checked || this.chk_successorbox.Checked || this.chk_confirmsuccessorage.Checked)
-                {
-                    this.pic20.Visible = true;
-                }
             }
         }
 
@@ -1904,6 +1845,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Hides every section page and then runs only the current-year checks. Prior-year markers
         /// are not refreshed here, so any marker that is already showing stays showing.
@@ -1925,14 +1867,8 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = false;
             this.pnl_AdditionalNotes.Visible = false;
             this.pnl_Losses.Visible = false;
-            this.pnl_Profitassessable.Visible = false;
             this.pnl_UnUsedLosses.Visible = false;
             this.pnl_ProfitGains.Visible = false;
-            this.pnl_TerminalLossRelief.Visible = false;
-            this.pnl_SpecReliefCap.Visible = false;
-            this.pnl_SuccessionFarm.Visible = false;
-            this.pnl_Farmer.Visible = false;
-            this.pnl_FarmPartnership.Visible = false;
             CheckStatus1();
             CheckStatus2();
             CheckStatus3();
@@ -1949,7 +1885,6 @@ namespace Personal_TAX
             CheckStatus15();
             CheckStatus16();
             CheckStatus19();
-            CheckStatus20();
         }
 
         // from frmSelfEmployedIncome2014
@@ -2416,6 +2351,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel1_Click(object sender, System.EventArgs e)
         {
             // The page number is taken from the link's tag. NextInvoke and BackInvoke use it to
@@ -2428,11 +2364,7 @@ namespace Personal_TAX
             this.pnl_PrimaryTradeDetails.Top = 18;
             // This fixed top is replaced at line 583. In the meantime it decides where
             // pnl_ProfitAssessable2007 is placed at line 581.
-            this.pnl_FarmPartnership.Top = 359;
             this.pnl_ProfitAssessable2007.Visible = true;
-            this.pnl_ProfitAssessable2007.Top = this.pnl_FarmPartnership.Top + this.pnl_FarmPartnership.Height + 18;
-            this.pnl_FarmPartnership.Visible = true;
-            this.pnl_FarmPartnership.Top = this.pnl_PrimaryTradeDetails.Top + this.pnl_PrimaryTradeDetails.Height;
             pnl_Body.Width = pnl_ProfitAssessable2007.Width + 4;
             pnl_Body.Height = this.pnl_ProfitAssessable2007.Top + this.pnl_ProfitAssessable2007.Height;
             // The sender's text is used to pick which field gets focus, so renaming a link's
@@ -2485,6 +2417,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel3_Click(object sender, EventArgs e)
         {
             // count takes the value SetValue returns for the link's Tag.
@@ -2495,13 +2428,10 @@ namespace Personal_TAX
             // PanelVisibleFalse is called before showing this group so panels from an earlier link
             // do not stay visible underneath.
             PanelVisibleFalse();
-            pnl_TerminalLossRelief.Visible = true;
-            pnl_TerminalLossRelief.Top = 18;
 
             pnl_PSWT.Visible = true;
             // Each panel is placed 2 pixels below the bottom of the one above it; for example a
             // panel at Top 18 with Height 100 puts the next one at Top 120.
-            pnl_PSWT.Top = pnl_TerminalLossRelief.Top + pnl_TerminalLossRelief.Height + 2;
 
             pnl_amountofprsipaid.Visible = true;
             pnl_amountofprsipaid.Top = pnl_PSWT.Top + pnl_PSWT.Height + 2;
@@ -2543,7 +2473,6 @@ namespace Personal_TAX
             }
             else if (sender.ToString().StartsWith("Terminal Loss Relief"))
             {
-                this.txt_amountofunusedloss_cy.Focus();
             }
             // Leaving the home view: boolHome is cleared and the parent's buttons are enabled
             // after every link.
@@ -2587,6 +2516,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel5_Click(object sender, EventArgs e)
         {
             count = SetValue(this.linkLabel10.Tag);
@@ -2600,12 +2530,9 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            this.pnl_Profitassessable.Visible = true;
             // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
             // width is left as it was.
-            this.pnl_Profitassessable.Top = pnl_Adjustments.Top + pnl_Adjustments.Height;
 
-            this.pnl_Body.Height = pnl_Profitassessable.Top + pnl_Profitassessable.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {
@@ -2994,5 +2921,114 @@ namespace Personal_TAX
 				BriteRel.Validate = false;
 			}
 		}
+    
+        // from frmSelfEmployedIncome2014
+        private void btnCapitalAllowances_Click(object sender, EventArgs e)
+        {
+            this.count = this.SetValue(this.linkLabel3.Tag);
+            this.pnl_TradeBrowse.Visible = false;
+            this.pnl_Link.Visible = false;
+            this.PanelVisibleFalse();
+            this.pnl_CapitalAllowances2007.Visible = true;
+            this.pnl_CapitalAllowances2007.Top = 18;
+            this.pnl_Losses.Visible = true;
+            // Panels are stacked 2 pixels apart from a top of 18. A 200-high allowances panel puts
+            // the losses panel at 220.
+            this.pnl_Losses.Top = this.pnl_CapitalAllowances2007.Top + this.pnl_CapitalAllowances2007.Height + 2;
+            this.pnl_UnUsedLosses.Visible = true;
+            this.pnl_UnUsedLosses.Top = this.pnl_Losses.Top + this.pnl_Losses.Height + 2;
+            // The body wraps the stack: 4 wider than the allowances panel and 2 below the last
+            // panel.
+            this.pnl_Body.Width = this.pnl_CapitalAllowances2007.Width + 4;
+            this.pnl_Body.Height = this.pnl_UnUsedLosses.Top + this.pnl_UnUsedLosses.Height + 2;
+            this.boolHome = false;
+            this.objPTaxDetails.btnEnabledTrue();
+            frmPtaxCapitalAllowancesSchedule frmPtaxCapitalAllowancesSchedule = new frmPtaxCapitalAllowancesSchedule(this.intTradeNo);
+            if (frmPtaxCapitalAllowancesSchedule.ShowDialog() == DialogResult.OK)
+            {
+                // Only zero or positive schedule totals are copied; negative ones are shown as 0.
+                if (frmPtaxCapitalAllowancesSchedule.dblOtherTotal >= 0.0)
+                    this.txt_other_cy.EditValue = frmPtaxCapitalAllowancesSchedule.dblOtherTotal;
+                else
+                    this.txt_other_cy.EditValue = 0;
+                if (frmPtaxCapitalAllowancesSchedule.dblPlantTotal >= 0.0)
+                    this.txt_machinery_cy.EditValue = frmPtaxCapitalAllowancesSchedule.dblPlantTotal;
+                else
+                    this.txt_machinery_cy.EditValue = 0;
+                if (frmPtaxCapitalAllowancesSchedule.dblBuildingTotal >= 0.0)
+                    this.txt_industrial_cy.EditValue = frmPtaxCapitalAllowancesSchedule.dblBuildingTotal;
+                else
+                    this.txt_industrial_cy.EditValue = 0;
+            }
+            // A form shown with ShowDialog is not disposed when it closes, so it is disposed here.
+            frmPtaxCapitalAllowancesSchedule.Dispose();
+            frmPtaxCapitalAllowancesSchedule = (frmPtaxCapitalAllowancesSchedule)null;
+            // Saves whether the schedule was confirmed or cancelled.
+            this.SaveData();
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridControl1_Click(object sender, EventArgs e)
+        {
+            if(gridView1.RowCount == 0)
+                return;
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            if(intTradeNo > 8)
+            {
+                DisabledLastyearDetails();
+            }
+            else
+            {
+                EnabledLastyearDetails();
+            }
+            ChangeForTrade(intTradeNo);
+            GetData(intTradeNo);
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+        {
+            if(gridView1.RowCount == 0)
+                return;
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            // Last-year details are disabled above trade 8 and enabled for 1 to 8, before the
+            // layout switch and the data load.
+            if(intTradeNo > 8)
+            {
+                DisabledLastyearDetails();
+            }
+            else
+            {
+                EnabledLastyearDetails();
+            }
+            ChangeForTrade(intTradeNo);
+
+            GetData(intTradeNo);
+            // This call is the only difference between a double-click and a single click on the
+            // grid.
+            this.linkLabel1_Click(sender,e);
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+		    // While edits are pending (boolChange is true), moving the focused row does not
+		    // reload, so values typed into the panels are not overwritten by another trade's data.
+		    if(boolChange == true)
+			    return;
+
+            // An empty grid has no focused row to read.
+            if(gridView1.RowCount == 0)
+                return;
+            // Every grid row needs a non-null numeric tradeno, or this conversion throws.
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            GetData(intTradeNo);
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            ChangeForTrade(intTradeNo);
+            CheckStatusFalse();
+            CheckStatusAsTrade();
+        }
     }
 }

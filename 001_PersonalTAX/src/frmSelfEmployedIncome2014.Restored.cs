@@ -154,7 +154,6 @@ namespace Personal_TAX
             CheckStatus14();
             CheckStatus15(); CheckStatus150();
             CheckStatus16(); CheckStatus160();
-            CheckStatus17(); CheckStatus170();
             CheckStatus18();
 
             // The body is laid out around the trade panel. For example, with a trade panel 300
@@ -312,34 +311,6 @@ namespace Personal_TAX
 			intOldTradeno = intTradeNo;
 		}
 
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus17()
-        {
-            if (chk_section657B_cy.Checked)
-            {
-                pic17.Visible = true;
-                pic170.Visible = false;
-            }
-            else
-            {
-                pic17.Visible = false;
-            }
-        }
-
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus170()
-        {
-            if (!pic17.Visible)
-            {
-                if (chk_section657B_ly.Checked)
-                {
-                    pic170.Visible = true;
-                    pic170.Top = pic16.Top;
-                    pic170.Left = pic16.Left;
-                }
-            }
-        }
-
         // from frmSelfEmployedIncome2012
         private void CheckStatus18()
         {
@@ -374,24 +345,6 @@ namespace Personal_TAX
                 this.pic190.Visible = true;
                 this.pic190.Top = this.pic19.Top;
                 this.pic190.Left = this.pic19.Left;
-            }
-        }
-
-        // from frmSelfEmployedIncome2020
-        /// <summary>
-        /// This marker is only ever switched on here and never switched off. Once shown, it stays
-        /// visible until something else hides it.
-        /// </summary>
-        private void CheckStatus20()
-        {
-            if (this.pic20.Visible == false)
-            {
-                // Any one of the ticked boxes, or a succession tax credit above zero, is enough to
-                // show the marker.
-                if (SetDoubleValue(this.txt_successiontaxcredit.Text.Trim()) > 0 || this.chc_farmerbox.Checked || this.chk_successorbox.Checked || this.chk_confirmsuccessorage.Checked)
-                {
-                    this.pic20.Visible = true;
-                }
             }
         }
 
@@ -640,6 +593,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Hides every section page and then runs only the current-year checks. Prior-year markers
         /// are not refreshed here, so any marker that is already showing stays showing.
@@ -661,14 +615,9 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = false;
             this.pnl_AdditionalNotes.Visible = false;
             this.pnl_Losses.Visible = false;
-            this.pnl_Profitassessable.Visible = false;
             this.pnl_UnUsedLosses.Visible = false;
             this.pnl_ProfitGains.Visible = false;
             this.pnl_TerminalLossRelief.Visible = false;
-            this.pnl_SpecReliefCap.Visible = false;
-            this.pnl_SuccessionFarm.Visible = false;
-            this.pnl_Farmer.Visible = false;
-            this.pnl_FarmPartnership.Visible = false;
             CheckStatus1();
             CheckStatus2();
             CheckStatus3();
@@ -685,7 +634,6 @@ namespace Personal_TAX
             CheckStatus15();
             CheckStatus16();
             CheckStatus19();
-            CheckStatus20();
         }
 
         // from frmSelfEmployedIncome2015
@@ -924,6 +872,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel1_Click(object sender, System.EventArgs e)
         {
             // The page number is taken from the link's tag. NextInvoke and BackInvoke use it to
@@ -936,11 +885,7 @@ namespace Personal_TAX
             this.pnl_PrimaryTradeDetails.Top = 18;
             // This fixed top is replaced at line 583. In the meantime it decides where
             // pnl_ProfitAssessable2007 is placed at line 581.
-            this.pnl_FarmPartnership.Top = 359;
             this.pnl_ProfitAssessable2007.Visible = true;
-            this.pnl_ProfitAssessable2007.Top = this.pnl_FarmPartnership.Top + this.pnl_FarmPartnership.Height + 18;
-            this.pnl_FarmPartnership.Visible = true;
-            this.pnl_FarmPartnership.Top = this.pnl_PrimaryTradeDetails.Top + this.pnl_PrimaryTradeDetails.Height;
             pnl_Body.Width = pnl_ProfitAssessable2007.Width + 4;
             pnl_Body.Height = this.pnl_ProfitAssessable2007.Top + this.pnl_ProfitAssessable2007.Height;
             // The sender's text is used to pick which field gets focus, so renaming a link's
@@ -1095,6 +1040,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel5_Click(object sender, EventArgs e)
         {
             count = SetValue(this.linkLabel10.Tag);
@@ -1108,12 +1054,9 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            this.pnl_Profitassessable.Visible = true;
             // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
             // width is left as it was.
-            this.pnl_Profitassessable.Top = pnl_Adjustments.Top + pnl_Adjustments.Height;
 
-            this.pnl_Body.Height = pnl_Profitassessable.Top + pnl_Profitassessable.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {

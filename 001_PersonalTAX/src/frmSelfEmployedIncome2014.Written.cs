@@ -11,15 +11,12 @@ namespace Personal_TAX
     public partial class frmSelfEmployedIncome2014
     {
 // @ChangeThemeXmas2008Blue
-        /// <summary>The Xmas 2008 Blue theme: the form's panels get its light blue vertical gradient.</summary>
+        /// <summary>The Xmas 2008 Blue theme, applied to each of the form's panels.</summary>
         public void ChangeThemeXmas2008Blue()
         {
             foreach (DevExpress.XtraEditors.PanelControl pnl in new DevExpress.XtraEditors.PanelControl[] { panelControl1, panelControl10, panelControl11, panelControl12, panelControl13, panelControl14, panelControl15, panelControl16, panelControl17, panelControl18, panelControl2, panelControl3, panelControl4, panelControl5, panelControl6, panelControl7, panelControl8, panelControl9, pnl_Buttons })
             {
-                pnl.Appearance.BackColor = System.Drawing.Color.FromArgb(224, 237, 255);
-                pnl.Appearance.BackColor2 = System.Drawing.Color.FromArgb(181, 213, 255);
-                pnl.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-                pnl.Appearance.Options.UseBackColor = true;
+                RelateFunctions.ChangeThemeXmas2008Blue(pnl);
             }
         }
 
@@ -232,6 +229,9 @@ namespace Personal_TAX
         {
             gridView1_DoubleClick(sender, e);
         }
+
+// @components
+        private System.ComponentModel.IContainer components = null;
 
 // @dt_accountsfrom_EditValueChanged
         private void dt_accountsfrom_EditValueChanged(object sender, EventArgs e)

@@ -155,6 +155,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2016
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Copies the special relief panel entries into their matching capital allowance fields as
         /// raw text, without any parsing.
@@ -165,7 +166,6 @@ namespace Personal_TAX
             txt_CAspecreliefcap_cy.Text = txt_amountSpecReliefCap_cy.Text;
             txt_livingCity_cy.Text = txt_livingCitySpecReliefCap_cy.Text;
             txt_CAotherspecreliefcap_cy.Text = txt_otherSpecReliefCap_Spec_cy.Text;
-            txt_aviationservicesfacility_cy.Text = txt_aviationservicefacilitiescapallow_cy.Text;
         }
 
         // from frmSelfEmployedIncome2011
@@ -191,7 +191,6 @@ namespace Personal_TAX
             CheckStatus14();
             CheckStatus15(); CheckStatus150();
             CheckStatus16(); CheckStatus160();
-            CheckStatus17(); CheckStatus170();
             CheckStatus18();
 
             // The body is laid out around the trade panel. For example, with a trade panel 300
@@ -1111,34 +1110,6 @@ namespace Personal_TAX
             }
         }
 
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus17()
-        {
-            if (chk_section657B_cy.Checked)
-            {
-                pic17.Visible = true;
-                pic170.Visible = false;
-            }
-            else
-            {
-                pic17.Visible = false;
-            }
-        }
-
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus170()
-        {
-            if (!pic17.Visible)
-            {
-                if (chk_section657B_ly.Checked)
-                {
-                    pic170.Visible = true;
-                    pic170.Top = pic16.Top;
-                    pic170.Left = pic16.Left;
-                }
-            }
-        }
-
         // from frmSelfEmployedIncome2012
         private void CheckStatus18()
         {
@@ -1197,24 +1168,6 @@ namespace Personal_TAX
 
             
             
-        }
-
-        // from frmSelfEmployedIncome2020
-        /// <summary>
-        /// This marker is only ever switched on here and never switched off. Once shown, it stays
-        /// visible until something else hides it.
-        /// </summary>
-        private void CheckStatus20()
-        {
-            if (this.pic20.Visible == false)
-            {
-                // Any one of the ticked boxes, or a succession tax credit above zero, is enough to
-                // show the marker.
-                if (SetDoubleValue(this.txt_successiontaxcredit.Text.Trim()) > 0 || this.chc_farmerbox.Checked || this.chk_successorbox.Checked || this.chk_confirmsuccessorage.Checked)
-                {
-                    this.pic20.Visible = true;
-                }
-            }
         }
 
         // from frmSelfEmployedIncome2014
@@ -3113,6 +3066,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Hides every section page and then runs only the current-year checks. Prior-year markers
         /// are not refreshed here, so any marker that is already showing stays showing.
@@ -3134,14 +3088,10 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = false;
             this.pnl_AdditionalNotes.Visible = false;
             this.pnl_Losses.Visible = false;
-            this.pnl_Profitassessable.Visible = false;
             this.pnl_UnUsedLosses.Visible = false;
             this.pnl_ProfitGains.Visible = false;
             this.pnl_TerminalLossRelief.Visible = false;
             this.pnl_SpecReliefCap.Visible = false;
-            this.pnl_SuccessionFarm.Visible = false;
-            this.pnl_Farmer.Visible = false;
-            this.pnl_FarmPartnership.Visible = false;
             CheckStatus1();
             CheckStatus2();
             CheckStatus3();
@@ -3158,7 +3108,6 @@ namespace Personal_TAX
             CheckStatus15();
             CheckStatus16();
             CheckStatus19();
-            CheckStatus20();
         }
 
         // from frmSelfEmployedIncome2016
@@ -3298,7 +3247,7 @@ namespace Personal_TAX
         /// <summary>
         /// Returns 0 for any value that Convert.ToInt32 cannot convert, instead of throwing.
         /// </summary>
-        private static int SetIntegerValue(object Val)
+        private int SetIntegerValue(object Val)
         {
             int result = 0;
             try
@@ -3493,6 +3442,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel1_Click(object sender, System.EventArgs e)
         {
             // The page number is taken from the link's tag. NextInvoke and BackInvoke use it to
@@ -3505,11 +3455,7 @@ namespace Personal_TAX
             this.pnl_PrimaryTradeDetails.Top = 18;
             // This fixed top is replaced at line 583. In the meantime it decides where
             // pnl_ProfitAssessable2007 is placed at line 581.
-            this.pnl_FarmPartnership.Top = 359;
             this.pnl_ProfitAssessable2007.Visible = true;
-            this.pnl_ProfitAssessable2007.Top = this.pnl_FarmPartnership.Top + this.pnl_FarmPartnership.Height + 18;
-            this.pnl_FarmPartnership.Visible = true;
-            this.pnl_FarmPartnership.Top = this.pnl_PrimaryTradeDetails.Top + this.pnl_PrimaryTradeDetails.Height;
             pnl_Body.Width = pnl_ProfitAssessable2007.Width + 4;
             pnl_Body.Height = this.pnl_ProfitAssessable2007.Top + this.pnl_ProfitAssessable2007.Height;
             // The sender's text is used to pick which field gets focus, so renaming a link's
@@ -3664,6 +3610,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel5_Click(object sender, EventArgs e)
         {
             count = SetValue(this.linkLabel10.Tag);
@@ -3677,12 +3624,9 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            this.pnl_Profitassessable.Visible = true;
             // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
             // width is left as it was.
-            this.pnl_Profitassessable.Top = pnl_Adjustments.Top + pnl_Adjustments.Height;
 
-            this.pnl_Body.Height = pnl_Profitassessable.Top + pnl_Profitassessable.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {
@@ -4383,6 +4327,289 @@ namespace Personal_TAX
                 btn_ExtractFromAccounts.Text = "Extract Accounts of MELRILIX Accounts Production From CSV/TXT File";
             }
             boolExtractAccountsChange = false;
+        }
+    
+        // from frmSelfEmployedIncome2014
+        private void PrintSchedule_Click(object sender, EventArgs e)
+        {
+            // Saved first so the report reads the figures now on screen.
+            boolChange = true;
+            SaveData();            
+
+            ReportAdjustmentProfitSchedule rpt = new ReportAdjustmentProfitSchedule("Adjusted Profit Schedule", intTradeNo);
+            frmReportPreview frm = new frmReportPreview(BriteRel.ThemeSkinName);
+            // The preview is bound to the report's printing system before the document is built.
+            frm.printControl1.PrintingSystem = rpt.PrintingSystem;
+            rpt.ShowPreviewMarginLines = false;
+            rpt.CreateDocument();
+            frm.printControl1.ShowPageMargins = false;
+            frm.WindowState = FormWindowState.Maximized;
+            frm.Refresh();
+            frm.ShowDialog();
+            frm.Dispose();
+            rpt.Dispose();
+        }
+
+        // from frmSelfEmployedIncome2016
+        /// <summary>
+        /// Opens the capital allowances schedule for the current trade and copies its totals back
+        /// into this form. The panels are stacked first, so the form behind the dialog already
+        /// shows the capital allowances and loss sections.
+        /// </summary>
+        private void btnCapitalAllowances_Click(object sender, EventArgs e)
+        {
+            count = SetValue(this.linkLabel3.Tag);
+            pnl_TradeBrowse.Visible = false;
+            pnl_Link.Visible = false;
+
+            PanelVisibleFalse();
+            pnl_CapitalAllowances2007.Visible = true;
+            // Each panel is placed 2 pixels below the one above it, so the Top values must be set
+            // in this order. The body is then sized to the bottom of the last panel.
+            pnl_CapitalAllowances2007.Top = 18;
+            pnl_Losses.Visible = true;
+            pnl_Losses.Top = pnl_CapitalAllowances2007.Top + pnl_CapitalAllowances2007.Height + 2;
+
+            pnl_UnUsedLosses.Visible = true;
+            pnl_UnUsedLosses.Top = pnl_Losses.Top + pnl_Losses.Height + 2;
+
+            pnl_Body.Width = pnl_CapitalAllowances2007.Width + 4;
+            pnl_Body.Height = pnl_UnUsedLosses.Top + pnl_UnUsedLosses.Height + 2;
+            boolHome = false;
+
+            objPTaxDetails.btnEnabledTrue();
+
+            frmPtaxCapitalAllowancesSchedule CAInfo = new frmPtaxCapitalAllowancesSchedule(intTradeNo);
+
+            // The totals are copied back only when the schedule is closed with OK. SaveData below
+            // still runs on any other result.
+            if (CAInfo.ShowDialog() == DialogResult.OK)
+            {
+                // A negative total from the schedule is shown as 0, so these fields never hold a
+                // negative allowance.
+                if (CAInfo.dblOtherTotal >= 0)
+                {
+                    txt_other_cy.EditValue = CAInfo.dblOtherTotal;
+                }
+                else
+                {
+                    txt_other_cy.EditValue = 0;
+                }
+
+
+                if (CAInfo.dblPlantTotal >= 0)
+                {
+                    txt_machinery_cy.EditValue = CAInfo.dblPlantTotal;
+                }
+                else
+                {
+                    txt_machinery_cy.EditValue = 0;
+                }
+
+
+                if (CAInfo.dblBuildingTotal >= 0)
+                {
+                    txt_industrial_cy.EditValue = CAInfo.dblBuildingTotal;
+                }
+                else
+                {
+                    txt_industrial_cy.EditValue = 0;
+                }
+
+            }
+            // The dialog is disposed only after its totals have been read.
+            CAInfo.Dispose();
+            CAInfo = null;
+            SaveData();
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridControl1_Click(object sender, EventArgs e)
+        {
+            if(gridView1.RowCount == 0)
+                return;
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            if(intTradeNo > 8)
+            {
+                DisabledLastyearDetails();
+            }
+            else
+            {
+                EnabledLastyearDetails();
+            }
+            ChangeForTrade(intTradeNo);
+            GetData(intTradeNo);
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+        {
+            if(gridView1.RowCount == 0)
+                return;
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            // Last-year details are disabled above trade 8 and enabled for 1 to 8, before the
+            // layout switch and the data load.
+            if(intTradeNo > 8)
+            {
+                DisabledLastyearDetails();
+            }
+            else
+            {
+                EnabledLastyearDetails();
+            }
+            ChangeForTrade(intTradeNo);
+
+            GetData(intTradeNo);
+            // This call is the only difference between a double-click and a single click on the
+            // grid.
+            this.linkLabel1_Click(sender,e);
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+		    // While edits are pending (boolChange is true), moving the focused row does not
+		    // reload, so values typed into the panels are not overwritten by another trade's data.
+		    if(boolChange == true)
+			    return;
+
+            // An empty grid has no focused row to read.
+            if(gridView1.RowCount == 0)
+                return;
+            // Every grid row needs a non-null numeric tradeno, or this conversion throws.
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            GetData(intTradeNo);
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            ChangeForTrade(intTradeNo);
+            CheckStatusFalse();
+            CheckStatusAsTrade();
+        }
+
+        // from frmSelfEmployedIncome2014
+        /// <summary>
+        /// Opens the adjusted-profit schedule with the signed profit (loss as negative) and the
+        /// current add-backs. Only a left click opens it.
+        /// </summary>
+        private void lbl_DetailAdjProfitSchedule_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            double dblprofit = SetDoubleValue(txt_profit_cy.EditValue);
+            double dblLoss = SetDoubleValue(txt_loss_cy.EditValue);
+
+            double dblMotorExp = 0;
+            double dblDonEnt = 0;
+            double dblLightHeatPhoneAdjusted=0;
+
+            double dbllastyrprofit = 0;
+
+
+            dblMotorExp = SetDoubleValue(txt_motorexpenseless250_cy.EditValue);
+            dblDonEnt = SetDoubleValue(txt_donation_cy.EditValue);
+            dblLightHeatPhoneAdjusted = SetDoubleValue(txt_lightheatphoneless250_cy.EditValue);
+
+            if (e.Button == MouseButtons.Left)
+            {
+                if (dblprofit > 0)
+                {
+                    dbllastyrprofit = dblprofit;
+                }
+                else if (dblLoss != 0)
+                {
+                    dbllastyrprofit = dblLoss * (-1);
+                }
+                else
+                { 
+                    dbllastyrprofit=0;
+                    }
+
+
+
+                frmAdjustedNetProfitSchedule frm = new frmAdjustedNetProfitSchedule(dbllastyrprofit, dblMotorExp, dblDonEnt, dblLightHeatPhoneAdjusted, intTradeNo);
+                // Read-only for the same statuses as the capital allowances schedule. The early
+                // return skips the write-back and the save.
+                if (BriteRel.Status == "Submitted" || BriteRel.Status == "Assessment Received" || BriteRel.CheckOutStatus == "Yes")
+                {
+                    frm.MakeReadOnly();
+                    frm.ShowDialog(this);
+                    frm.Close();
+                    frm.Dispose();
+                    BriteRel.Validate = false;
+                    return;
+                }
+                else
+                {
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+
+                        txt_motorexpenseless250_cy.EditValue = Math.Round(SetDoubleValue(frm.dblMotorExp));
+                        txt_donation_cy.EditValue = Math.Round(SetDoubleValue(frm.dblDonEnt));
+                        txt_lightheatphoneless250_cy.EditValue = Math.Round(SetDoubleValue(frm.dblLightHeatPhone));
+
+
+                        // dblAdjustedNetLoss is treated as a signed figure: negative goes to the
+                        // loss box as a positive amount, zero or positive to the profit box.
+                        if (SetDoubleValue(frm.dblAdjustedNetLoss) < 0)
+                        {
+                            txt_adjustednetloss_cy.EditValue = -Math.Round(SetDoubleValue(frm.dblAdjustedNetLoss));
+                            txt_adjustednetprofit_cy.EditValue = 0;
+                        }
+                        else
+                        {
+                            txt_adjustednetprofit_cy.EditValue = Math.Round(SetDoubleValue(frm.dblAdjustedNetLoss));
+                            txt_adjustednetloss_cy.EditValue = 0;
+                        }
+
+                        // The form is saved before the charges and deductions record is touched.
+                        boolChange = true;
+                        SaveData();
+
+                        // Only a positive adjusted figure is passed on. An existing charges and
+                        // deductions row for the client and tax year is updated; otherwise one is
+                        // inserted. The second argument is false when the income is marked as the
+                        // spouse's.
+                        if (frm.dblAdjustedNetLoss > 0)
+                        {
+                            if (RelateFunctions.IsDataExist("PTaxChargesDeduction", BriteRel.ClientID, BriteRel.PTaxYearID) > 0)
+                            {
+                                if (chk_incomeforspouse.Checked)
+                                {
+                                    RelateFunctions.UpdateChargesandDeduction(frm.dblAdjustedNetLoss, false);
+                                }
+                                else
+                                {
+                                    RelateFunctions.UpdateChargesandDeduction(frm.dblAdjustedNetLoss, true);
+                                }
+                            }
+                            else
+                            {
+
+                                if (chk_incomeforspouse.Checked)
+                                {
+                                    RelateFunctions.InsertChargesandDeduction(frm.dblAdjustedNetLoss, false);
+                                }
+                                else
+                                {
+                                    RelateFunctions.InsertChargesandDeduction(frm.dblAdjustedNetLoss, true);
+                                }
+                            }
+                        }
+                    }
+                }
+                frm.Dispose();
+                frm = null;
+            }
+        }
+
+        // from frmSelfEmployedIncome2016
+        private void panelControl13_VisibleChanged(object sender, EventArgs e)
+        {
+           CheckTheme((PanelControl)sender);
+        }
+
+        // from frmSelfEmployedIncome2014
+        private void popupClearSchedule_Click(object sender, EventArgs e)
+        {
         }
     }
 }

@@ -292,7 +292,7 @@ namespace Personal_TAX
         /// <summary>
         /// Returns 0 for any value that Convert.ToInt32 cannot convert, instead of throwing.
         /// </summary>
-        private static int SetIntegerValue(object Val)
+        private int SetIntegerValue(object Val)
         {
             int result = 0;
             try

@@ -15,7 +15,7 @@ namespace Personal_TAX
     using DevExpress.XtraGrid.Views.Grid;
     using ICSharpCode.SharpZipLib.Zip;
 
-    public partial class frmSelfEmployedIncome2016 : PT_WinApp.frm_Master
+    public partial class frmSelfEmployedIncome2016 : frm_Master
     {
         private int intTradeNo;
         private frmPTaxDetails objPTaxDetails;

@@ -128,6 +128,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Each current-year check must run before its prior-year partner, because the partner
         /// reads the Visible flag that the current-year check has just set.
@@ -162,8 +163,6 @@ namespace Personal_TAX
             this.CheckStatus160();
             this.CheckStatus19();
             this.CheckStatus190();
-            this.CheckStatus20();
-            this.CheckStatusTerminalLoss();
             // The body is sized to the trade list: it starts 18 pixels down, the link panel sits 5
             // pixels below it, and there is a 5-pixel margin at the bottom.
             this.pnl_Body.Width = this.pnl_TradeBrowse.Width + 15;
@@ -2373,34 +2372,6 @@ namespace Personal_TAX
             }
         }
 
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus17()
-        {
-            if (chk_section657B_cy.Checked)
-            {
-                pic17.Visible = true;
-                pic170.Visible = false;
-            }
-            else
-            {
-                pic17.Visible = false;
-            }
-        }
-
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus170()
-        {
-            if (!pic17.Visible)
-            {
-                if (chk_section657B_ly.Checked)
-                {
-                    pic170.Visible = true;
-                    pic170.Top = pic16.Top;
-                    pic170.Left = pic16.Left;
-                }
-            }
-        }
-
         // from frmSelfEmployedIncome2020
         private void CheckStatus18()
         {
@@ -2450,24 +2421,6 @@ namespace Personal_TAX
 
             
             
-        }
-
-        // from frmSelfEmployedIncome2020
-        /// <summary>
-        /// This marker is only ever switched on here and never switched off. Once shown, it stays
-        /// visible until something else hides it.
-        /// </summary>
-        private void CheckStatus20()
-        {
-            if (this.pic20.Visible == false)
-            {
-                // Any one of the ticked boxes, or a succession tax credit above zero, is enough to
-                // show the marker.
-                if (SetDoubleValue(this.txt_successiontaxcredit.Text.Trim()) > 0 || this.chc_farmerbox.Checked || this.chk_successorbox.Checked || this.chk_confirmsuccessorage.Checked)
-                {
-                    this.pic20.Visible = true;
-                }
-            }
         }
 
         // from frmSelfEmployedIncome2014
@@ -2758,102 +2711,6 @@ namespace Personal_TAX
             pic16.Visible = false;//PT Losses - Self Only
             pic160.Visible = false;
             pic18.Visible = false;
-        }
-
-        // from frmSelfEmployedIncome2020
-        private void CheckStatusTerminalLoss()
-        {
-            // Ticked boxes and a cease date with any text count in the same way as amounts above
-            // zero.
-            if (SetDoubleValue(txt_amountofunusedloss_cy.Text.Trim()) > 0 || SetDoubleValue(txt_amountofunusedcapallw_cy.Text.Trim()) > 0 || SetDoubleValue(txt_amountoflossrelief_cy.Text.Trim()) > 0 || chk_losssubsequentyrone_cy.Checked == true || SetDoubleValue(txt_lossescarriedbacksubsequentyrone_cy.Text.Trim()) > 0 || SetDoubleValue(txt_cacarriedbacksubsequentyrone_cy.Text.Trim()) > 0 || chk_claiminterimreliefsubsequentyrone_cy.Checked == true || chk_taxsec395bsubsequentyrone_cy.Checked == true || chk_losssubsequentyrtwo_cy.Checked == true || SetDoubleValue(txt_lossescarriedbacksubsequentyrtwo_cy.Text.Trim()) > 0 || SetDoubleValue(txt_cacarriedbacksubsequentyrtwo_cy.Text.Trim()) > 0 || chk_taxsec395bsubsequentyrtwo_cy.Checked == true || chk_claiminterimreliefsubsequentyrtwo_cy.Checked == true || dt_datetradeceased_cy.Text.Trim().Length > 0 || SetDoubleValue(txt_amountofsubsequentlossrelief_cy.Text.Trim()) > 0)
-            {
-                pictureEdit1.Visible = true;
-                // As with the other sections, a current-year entry hides the matching prior-year
-                // marker pictureEdit2.
-                pictureEdit2.Visible = false;
-            }
-            else
-            {
-                pictureEdit1.Visible = false;
-            }
-        }
-
-        // from frmSelfEmployedIncome2009
-        /// <summary>
-        /// Recolours this form's panels, and for some skins its heading labels, to go with the
-        /// chosen skin. Only twenty skin names have a branch here; a new skin name needs its own
-        /// case and ChangeTheme method, or the form stays as it was.
-        /// </summary>
-        private void CheckTheme()
-        {
-            // An exact, case-sensitive match on the stored skin name picks the recolouring method.
-            // A name not listed here, including null, matches no case, so nothing is recoloured
-            // and the panels and labels keep the colours they already had.
-            switch (BriteRel.ThemeSkinName)
-            {
-                case "The Asphalt World":
-                    this.ChangeThemeAsphaltWorld();
-                    break;
-                case "Black":
-                    this.ChangeThemeBlack();
-                    break;
-                case "Blue":
-                    this.ChangeThemeBlue();
-                    break;
-                case "Caramel":
-                    this.ChangeThemeCaramel();
-                    break;
-                case "Coffee":
-                    // The case label is the skin name as the user sees it, while the method keeps
-                    // its own spelling; renaming either one does not update the other.
-                    this.ChangeThemeCoffie();
-                    break;
-                case "Flat":
-                    this.ChangeThemeFlat();
-                    break;
-                case "Glass Oceans":
-                    this.ChangeThemeGlassOceans();
-                    break;
-                case "iMaginary":
-                    this.ChangeThemeiMaginary();
-                    break;
-                case "Lilian":
-                    this.ChangeThemeLilian();
-                    break;
-                case "Liquid Sky":
-                    this.ChangeThemeLiquidSky();
-                    break;
-                case "London Liquid Sky":
-                    this.ChangeThemeLondonLiquidSky();
-                    break;
-                case "Money Twins":
-                    this.ChangeThemeMoneyTwins();
-                    break;
-                case "Office2003":
-                    this.ChangeThemeOffice2003();
-                    break;
-                case "Office 2007 Black":
-                    this.ChangeThemeOffice2007Black();
-                    break;
-                case "Office 2007 Blue":
-                    this.ChangeThemeOffice2007Blue();
-                    break;
-                case "Office 2007 Silver":
-                    this.ChangeThemeOffice2007Silver();
-                    break;
-                case "Stardust":
-                    this.ChangeThemeStardust();
-                    break;
-                case "Xmas 2008 Blue":
-                    this.ChangeThemeXmas2008Blue();
-                    break;
-                case "Style3D":
-                    this.ChangeThemeStyle3D();
-                    break;
-                case "UltraFlat":
-                    this.ChangeThemeUltraFlat();
-                    break;
-            }
         }
 
         // from frmSelfEmployedIncome2014
@@ -3672,6 +3529,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Hides every section page and then runs only the current-year checks. Prior-year markers
         /// are not refreshed here, so any marker that is already showing stays showing.
@@ -3693,14 +3551,10 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = false;
             this.pnl_AdditionalNotes.Visible = false;
             this.pnl_Losses.Visible = false;
-            this.pnl_Profitassessable.Visible = false;
             this.pnl_UnUsedLosses.Visible = false;
             this.pnl_ProfitGains.Visible = false;
             this.pnl_TerminalLossRelief.Visible = false;
             this.pnl_SpecReliefCap.Visible = false;
-            this.pnl_SuccessionFarm.Visible = false;
-            this.pnl_Farmer.Visible = false;
-            this.pnl_FarmPartnership.Visible = false;
             CheckStatus1();
             CheckStatus2();
             CheckStatus3();
@@ -3717,7 +3571,6 @@ namespace Personal_TAX
             CheckStatus15();
             CheckStatus16();
             CheckStatus19();
-            CheckStatus20();
         }
 
         // from frmSelfEmployedIncome2014
@@ -3984,6 +3837,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel1_Click(object sender, System.EventArgs e)
         {
             // The page number is taken from the link's tag. NextInvoke and BackInvoke use it to
@@ -3996,11 +3850,7 @@ namespace Personal_TAX
             this.pnl_PrimaryTradeDetails.Top = 18;
             // This fixed top is replaced at line 583. In the meantime it decides where
             // pnl_ProfitAssessable2007 is placed at line 581.
-            this.pnl_FarmPartnership.Top = 359;
             this.pnl_ProfitAssessable2007.Visible = true;
-            this.pnl_ProfitAssessable2007.Top = this.pnl_FarmPartnership.Top + this.pnl_FarmPartnership.Height + 18;
-            this.pnl_FarmPartnership.Visible = true;
-            this.pnl_FarmPartnership.Top = this.pnl_PrimaryTradeDetails.Top + this.pnl_PrimaryTradeDetails.Height;
             pnl_Body.Width = pnl_ProfitAssessable2007.Width + 4;
             pnl_Body.Height = this.pnl_ProfitAssessable2007.Top + this.pnl_ProfitAssessable2007.Height;
             // The sender's text is used to pick which field gets focus, so renaming a link's
@@ -4155,6 +4005,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel5_Click(object sender, EventArgs e)
         {
             count = SetValue(this.linkLabel10.Tag);
@@ -4168,12 +4019,9 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            this.pnl_Profitassessable.Visible = true;
             // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
             // width is left as it was.
-            this.pnl_Profitassessable.Top = pnl_Adjustments.Top + pnl_Adjustments.Height;
 
-            this.pnl_Body.Height = pnl_Profitassessable.Top + pnl_Profitassessable.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {
@@ -4609,6 +4457,84 @@ namespace Personal_TAX
                 btn_ExtractFromAccounts.Text = "Extract Accounts of MELRILIX Accounts Production From CSV/TXT File";
             }
             boolExtractAccountsChange = false;
+        }
+    
+        // from frmSelfEmployedIncome2009
+        /// <summary>
+        /// Recolours this form's panels, and for some skins its heading labels, to go with the
+        /// chosen skin. Only twenty skin names have a branch here; a new skin name needs its own
+        /// case and ChangeTheme method, or the form stays as it was.
+        /// </summary>
+        private void CheckTheme()
+        {
+            // An exact, case-sensitive match on the stored skin name picks the recolouring method.
+            // A name not listed here, including null, matches no case, so nothing is recoloured
+            // and the panels and labels keep the colours they already had.
+            switch (BriteRel.ThemeSkinName)
+            {
+                case "The Asphalt World":
+                    this.ChangeThemeAsphaltWorld();
+                    break;
+                case "Black":
+                    this.ChangeThemeBlack();
+                    break;
+                case "Blue":
+                    this.ChangeThemeBlue();
+                    break;
+                case "Caramel":
+                    this.ChangeThemeCaramel();
+                    break;
+                case "Coffee":
+                    // The case label is the skin name as the user sees it, while the method keeps
+                    // its own spelling; renaming either one does not update the other.
+                    this.ChangeThemeCoffie();
+                    break;
+                case "Flat":
+                    this.ChangeThemeFlat();
+                    break;
+                case "Glass Oceans":
+                    this.ChangeThemeGlassOceans();
+                    break;
+                case "iMaginary":
+                    this.ChangeThemeiMaginary();
+                    break;
+                case "Lilian":
+                    this.ChangeThemeLilian();
+                    break;
+                case "Liquid Sky":
+                    this.ChangeThemeLiquidSky();
+                    break;
+                case "London Liquid Sky":
+                    this.ChangeThemeLondonLiquidSky();
+                    break;
+                case "Money Twins":
+                    this.ChangeThemeMoneyTwins();
+                    break;
+                case "Office2003":
+                    this.ChangeThemeOffice2003();
+                    break;
+                case "Office 2007 Black":
+                    this.ChangeThemeOffice2007Black();
+                    break;
+                case "Office 2007 Blue":
+                    this.ChangeThemeOffice2007Blue();
+                    break;
+                case "Office 2007 Silver":
+                    this.ChangeThemeOffice2007Silver();
+                    break;
+                case "Stardust":
+                    this.ChangeThemeStardust();
+                    break;
+                case "Xmas 2008 Blue":
+                    this.ChangeThemeXmas2008Blue();
+                    break;
+                case "Style3D":
+                    this.ChangeThemeStyle3D();
+                    break;
+                case "UltraFlat":
+                    this.ChangeThemeUltraFlat();
+                    break;
+            }
         }
     }
 }

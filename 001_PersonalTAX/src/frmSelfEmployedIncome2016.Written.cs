@@ -11,15 +11,45 @@ namespace Personal_TAX
     public partial class frmSelfEmployedIncome2016
     {
 // @ChangeThemeXmas2008Blue
-        /// <summary>The Xmas 2008 Blue theme: the form's panels get its light blue vertical gradient.</summary>
+        /// <summary>The Xmas 2008 Blue theme, applied to each of the form's panels.</summary>
         public void ChangeThemeXmas2008Blue()
         {
             foreach (DevExpress.XtraEditors.PanelControl pnl in new DevExpress.XtraEditors.PanelControl[] { panelControl1, panelControl10, panelControl11, panelControl12, panelControl13, panelControl14, panelControl15, panelControl16, panelControl17, panelControl18, panelControl19, panelControl2, panelControl3, panelControl4, panelControl5, panelControl6, panelControl7, panelControl8, panelControl9, pnl_Buttons })
             {
-                pnl.Appearance.BackColor = System.Drawing.Color.FromArgb(224, 237, 255);
-                pnl.Appearance.BackColor2 = System.Drawing.Color.FromArgb(181, 213, 255);
-                pnl.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-                pnl.Appearance.Options.UseBackColor = true;
+                RelateFunctions.ChangeThemeXmas2008Blue(pnl);
+            }
+        }
+
+// @CheckTheme(PanelControl)
+        /// <summary>
+        /// Gives one panel the colours of the current skin. The skin name must match one of these
+        /// strings exactly; any other name leaves the panel unchanged.
+        /// </summary>
+        private void CheckTheme(DevExpress.XtraEditors.PanelControl pnl)
+        {
+            switch (BriteRel.ThemeSkinName)
+            {
+                case "The Asphalt World": RelateFunctions.ChangeThemeAsphaltWorld(pnl); break;
+                case "Black": RelateFunctions.ChangeThemeBlack(pnl); break;
+                case "Blue": RelateFunctions.ChangeThemeBlue(pnl); break;
+                case "Caramel": RelateFunctions.ChangeThemeCaramel(pnl); break;
+                case "Coffee": RelateFunctions.ChangeThemeCoffie(pnl); break;
+                case "Flat": RelateFunctions.ChangeThemeFlat(pnl); break;
+                case "Glass Oceans": RelateFunctions.ChangeThemeGlassOceans(pnl); break;
+                case "iMaginary": RelateFunctions.ChangeThemeiMaginary(pnl); break;
+                case "Lilian": RelateFunctions.ChangeThemeLilian(pnl); break;
+                case "Liquid Sky": RelateFunctions.ChangeThemeLiquidSky(pnl); break;
+                case "London Liquid Sky": RelateFunctions.ChangeThemeLondonLiquidSky(pnl); break;
+                case "Money Twins": RelateFunctions.ChangeThemeMoneyTwins(pnl); break;
+                case "Office2003": RelateFunctions.ChangeThemeOffice2003(pnl); break;
+                case "Office 2007 Black": RelateFunctions.ChangeThemeOffice2007Black(pnl); break;
+                case "Office 2007 Blue": RelateFunctions.ChangeThemeOffice2007Blue(pnl); break;
+                case "Office 2007 Silver": RelateFunctions.ChangeThemeOffice2007Silver(pnl); break;
+                case "Stardust": RelateFunctions.ChangeThemeStardust(pnl); break;
+                case "Xmas 2008 Blue": RelateFunctions.ChangeThemeXmas2008Blue(pnl); break;
+                case "Style3D": RelateFunctions.ChangeThemeStyle3D(pnl); break;
+                case "UltraFlat": RelateFunctions.ChangeThemeUltraFlat(pnl); break;
+                default: break;
             }
         }
 

@@ -215,7 +215,7 @@ namespace Personal_TAX
         #endregion
 
         #region Added Method
-        private static int SetIntegerValue(Object Val)
+        private int SetIntegerValue(Object Val)
         {
             int intValue = 0;
             try

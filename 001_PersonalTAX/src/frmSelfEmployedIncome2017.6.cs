@@ -34,7 +34,7 @@ namespace Personal_TAX
 
                 // Hides the other panels and shows only the accounts extract panel, sized to fit,
                 // so the rejected combo is visible when focus returns to it.
-                base.PanelVisibleFalse();
+                this.PanelVisibleFalse();
                 pnl_Link.Visible = false;
                 pnl_ExtractsFromAccounts.Visible = true;
                 pnl_ExtractsFromAccounts.Top = 18;

@@ -132,6 +132,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Each current-year check must run before its prior-year partner, because the partner
         /// reads the Visible flag that the current-year check has just set.
@@ -167,7 +168,6 @@ namespace Personal_TAX
             this.CheckStatus19();
             this.CheckStatus190();
             this.CheckStatus20();
-            this.CheckStatusTerminalLoss();
             // The body is sized to the trade list: it starts 18 pixels down, the link panel sits 5
             // pixels below it, and there is a 5-pixel margin at the bottom.
             this.pnl_Body.Width = this.pnl_TradeBrowse.Width + 15;
@@ -2349,34 +2349,6 @@ namespace Personal_TAX
             }
         }
 
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus17()
-        {
-            if (chk_section657B_cy.Checked)
-            {
-                pic17.Visible = true;
-                pic170.Visible = false;
-            }
-            else
-            {
-                pic17.Visible = false;
-            }
-        }
-
-        // from frmSelfEmployedIncome2011
-        private void CheckStatus170()
-        {
-            if (!pic17.Visible)
-            {
-                if (chk_section657B_ly.Checked)
-                {
-                    pic170.Visible = true;
-                    pic170.Top = pic16.Top;
-                    pic170.Left = pic16.Left;
-                }
-            }
-        }
-
         // from frmSelfEmployedIncome2020
         private void CheckStatus19() {
             // When a current-year PRSI amount is present, the method returns early after hiding
@@ -2665,6 +2637,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         public void CheckStatusAsTrade()
         {
             CheckStatus1();//medit_tradedes
@@ -2696,7 +2669,6 @@ namespace Personal_TAX
             CheckStatus19();
             CheckStatus190();
 
-            CheckStatusTerminalLoss();
 
 
         }
@@ -2730,102 +2702,6 @@ namespace Personal_TAX
             pic150.Visible = false;
             pic16.Visible = false;
             pic160.Visible = false;
-        }
-
-        // from frmSelfEmployedIncome2020
-        private void CheckStatusTerminalLoss()
-        {
-            // Ticked boxes and a cease date with any text count in the same way as amounts above
-            // zero.
-            if (SetDoubleValue(txt_amountofunusedloss_cy.Text.Trim()) > 0 || SetDoubleValue(txt_amountofunusedcapallw_cy.Text.Trim()) > 0 || SetDoubleValue(txt_amountoflossrelief_cy.Text.Trim()) > 0 || chk_losssubsequentyrone_cy.Checked == true || SetDoubleValue(txt_lossescarriedbacksubsequentyrone_cy.Text.Trim()) > 0 || SetDoubleValue(txt_cacarriedbacksubsequentyrone_cy.Text.Trim()) > 0 || chk_claiminterimreliefsubsequentyrone_cy.Checked == true || chk_taxsec395bsubsequentyrone_cy.Checked == true || chk_losssubsequentyrtwo_cy.Checked == true || SetDoubleValue(txt_lossescarriedbacksubsequentyrtwo_cy.Text.Trim()) > 0 || SetDoubleValue(txt_cacarriedbacksubsequentyrtwo_cy.Text.Trim()) > 0 || chk_taxsec395bsubsequentyrtwo_cy.Checked == true || chk_claiminterimreliefsubsequentyrtwo_cy.Checked == true || dt_datetradeceased_cy.Text.Trim().Length > 0 || SetDoubleValue(txt_amountofsubsequentlossrelief_cy.Text.Trim()) > 0)
-            {
-                pictureEdit1.Visible = true;
-                // As with the other sections, a current-year entry hides the matching prior-year
-                // marker pictureEdit2.
-                pictureEdit2.Visible = false;
-            }
-            else
-            {
-                pictureEdit1.Visible = false;
-            }
-        }
-
-        // from frmSelfEmployedIncome2009
-        /// <summary>
-        /// Recolours this form's panels, and for some skins its heading labels, to go with the
-        /// chosen skin. Only twenty skin names have a branch here; a new skin name needs its own
-        /// case and ChangeTheme method, or the form stays as it was.
-        /// </summary>
-        private void CheckTheme()
-        {
-            // An exact, case-sensitive match on the stored skin name picks the recolouring method.
-            // A name not listed here, including null, matches no case, so nothing is recoloured
-            // and the panels and labels keep the colours they already had.
-            switch (BriteRel.ThemeSkinName)
-            {
-                case "The Asphalt World":
-                    this.ChangeThemeAsphaltWorld();
-                    break;
-                case "Black":
-                    this.ChangeThemeBlack();
-                    break;
-                case "Blue":
-                    this.ChangeThemeBlue();
-                    break;
-                case "Caramel":
-                    this.ChangeThemeCaramel();
-                    break;
-                case "Coffee":
-                    // The case label is the skin name as the user sees it, while the method keeps
-                    // its own spelling; renaming either one does not update the other.
-                    this.ChangeThemeCoffie();
-                    break;
-                case "Flat":
-                    this.ChangeThemeFlat();
-                    break;
-                case "Glass Oceans":
-                    this.ChangeThemeGlassOceans();
-                    break;
-                case "iMaginary":
-                    this.ChangeThemeiMaginary();
-                    break;
-                case "Lilian":
-                    this.ChangeThemeLilian();
-                    break;
-                case "Liquid Sky":
-                    this.ChangeThemeLiquidSky();
-                    break;
-                case "London Liquid Sky":
-                    this.ChangeThemeLondonLiquidSky();
-                    break;
-                case "Money Twins":
-                    this.ChangeThemeMoneyTwins();
-                    break;
-                case "Office2003":
-                    this.ChangeThemeOffice2003();
-                    break;
-                case "Office 2007 Black":
-                    this.ChangeThemeOffice2007Black();
-                    break;
-                case "Office 2007 Blue":
-                    this.ChangeThemeOffice2007Blue();
-                    break;
-                case "Office 2007 Silver":
-                    this.ChangeThemeOffice2007Silver();
-                    break;
-                case "Stardust":
-                    this.ChangeThemeStardust();
-                    break;
-                case "Xmas 2008 Blue":
-                    this.ChangeThemeXmas2008Blue();
-                    break;
-                case "Style3D":
-                    this.ChangeThemeStyle3D();
-                    break;
-                case "UltraFlat":
-                    this.ChangeThemeUltraFlat();
-                    break;
-            }
         }
 
         // from frmSelfEmployedIncome2020
@@ -2939,6 +2815,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void ExtractAccounts()
         {
             int intRAPID = 0;
@@ -3522,8 +3399,6 @@ namespace Personal_TAX
                 txt_motortravelsubsist_cy.Text = (1 * SetDoubleValue(motorexpenseless250)).ToString("#,###,###,###").ToString();
                 txt_repairsrenewals_cy.Text = (1 * SetDoubleValue(balancerepairsrenewals)).ToString("#,###,###,###").ToString();
                 txt_depreciation_cy.Text = (1 * SetDoubleValue(balancedepreciation)).ToString("#,###,###,###").ToString();
-                txt_rentpayable_cy.Text = (1 * SetDoubleValue(balancerentpayable)).ToString("#,###,###,###").ToString();
-                txt_othersubcontractors_cy.Text = (1 * SetDoubleValue(balancesubcontractorsother)).ToString("#,###,###,###").ToString();
                 // Bad debts go to the positive box when the balance is above 0. Otherwise they go
                 // to the negative box with the sign flipped, so a balance of -250 shows as 250.
                 if (balanceprovisionbaddebts > 0)
@@ -3643,15 +3518,11 @@ namespace Personal_TAX
                     {
                         txt_adjustednetloss_cy.EditValue = -1 * Math.Round(SetDoubleValue(fltProfit));
                         txt_adjustednetprofit_cy.EditValue = 0;
-                        txt_amtadjustnetloss_cy.EditValue = -1 * Math.Round(SetDoubleValue(fltProfit));
-                        txt_amtadjustnetprofit_cy.EditValue = 0;
                     }
                     else
                     {
                         txt_adjustednetprofit_cy.EditValue = Math.Round(SetDoubleValue(fltProfit));
                         txt_adjustednetloss_cy.EditValue = 0;
-                        txt_amtadjustnetprofit_cy.EditValue = Math.Round(SetDoubleValue(fltProfit));
-                        txt_amtadjustnetloss_cy.EditValue = 0;
                     }
                 }
                 catch
@@ -3767,6 +3638,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         /// <summary>
         /// Hides every section page and then runs only the current-year checks. Prior-year markers
         /// are not refreshed here, so any marker that is already showing stays showing.
@@ -3788,7 +3660,6 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = false;
             this.pnl_AdditionalNotes.Visible = false;
             this.pnl_Losses.Visible = false;
-            this.pnl_Profitassessable.Visible = false;
             this.pnl_UnUsedLosses.Visible = false;
             this.pnl_ProfitGains.Visible = false;
             this.pnl_TerminalLossRelief.Visible = false;
@@ -3916,6 +3787,7 @@ namespace Personal_TAX
         private int intTradeNo;
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void lbl_DetailAdjProfitSchedule_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             double fltProfit = SetDoubleValue(txt_profit_cy.EditValue);
@@ -3976,15 +3848,11 @@ namespace Personal_TAX
                         {
                             txt_adjustednetloss_cy.EditValue = -1 * Math.Round(SetDoubleValue(frmlist.dblAdjustedNetLoss));
                             txt_adjustednetprofit_cy.EditValue = 0;
-                            txt_amtadjustnetloss_cy.EditValue = -1 * Math.Round(SetDoubleValue(frmlist.dblAdjustedNetLoss));
-                            txt_amtadjustnetprofit_cy.EditValue = 0;
                         }
                         else
                         {
                             txt_adjustednetprofit_cy.EditValue = Math.Round(SetDoubleValue(frmlist.dblAdjustedNetLoss));
                             txt_adjustednetloss_cy.EditValue = 0;
-                            txt_amtadjustnetprofit_cy.EditValue = Math.Round(SetDoubleValue(frmlist.dblAdjustedNetLoss));
-                            txt_amtadjustnetloss_cy.EditValue = 0;
                         }
 
                         // The form is saved before the charges and deductions are updated, so the
@@ -4202,6 +4070,7 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         private void linkLabel5_Click(object sender, EventArgs e)
         {
             count = SetValue(this.linkLabel10.Tag);
@@ -4215,12 +4084,9 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            this.pnl_Profitassessable.Visible = true;
             // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
             // width is left as it was.
-            this.pnl_Profitassessable.Top = pnl_Adjustments.Top + pnl_Adjustments.Height;
 
-            this.pnl_Body.Height = pnl_Profitassessable.Top + pnl_Profitassessable.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {
@@ -4489,6 +4355,7 @@ namespace Personal_TAX
         }
     
         // from frmSelfEmployedIncome2020
+        // adapted: statements on controls this year's form does not have are left out
         public frmSelfEmployedIncome2017(frmPTaxDetails objPTaxDetails)
         {
             InitializeComponent();
@@ -4597,7 +4464,6 @@ namespace Personal_TAX
                 this.label346.Text = "3(a) The aggregate amount of specified capital expenditure incurred";
                 this.label347.Text = "3(b) The adddress of building or structure";
                 this.label293.Text = "If you are employed by An Post as a sub-postmaster/postmistress or by the Department of Social Protection as a social welfare branch manager enter the amount of PRSI, if any, paid direct to An Post/Dept. of Social Protection in respect of this income";
-                this.label400.Text = "(b)(iii)(ll) State the amount of the terminal loss relief available for " + BriteRel.TaxYear.ToString();
                 this.label303.Text = "(b)(iii)(l) Where the amount at (b) is a claim for terminal loss relief for the year " + BriteRel.TaxYear.ToString() + ", state the date the trade ceased";
                 this.label225.Text = "Terminal Loss arising in " + BriteRel.TaxYear.ToString();
 
@@ -4627,7 +4493,6 @@ namespace Personal_TAX
                 this.label285.Location = new System.Drawing.Point(this.label35.Location.X - 21, this.label35.Location.Y - 24);
                 this.label285.ForeColor = System.Drawing.Color.White;
 
-                this.label383.Text = "Note: This relief is only available to businesses which commenced on or before 31 December "+ (BriteRel.TaxYear-1).ToString();
                
 
 
@@ -4639,19 +4504,15 @@ namespace Personal_TAX
             {
 
                 label11.Text = "Relief for partner in Registered Farm Partnerships under S. 667C used in " + BriteRel.TaxYear.ToString();
-                label434.Text = "Relief for partner in Registered Farm Partnerships under S. 667C used in " + (BriteRel.TaxYear - 1).ToString();
                 label227.Text = "Relief for partner in Registered Farm Partnerships under S. 667C used in " + (BriteRel.TaxYear - 2).ToString();
                 label6.Text = "Relief for qualifying farmer under S. 667B used in " + BriteRel.TaxYear.ToString();
                 this.label299.Text = "(b) If you wish to claim terminal loss relief / Covid-19 relief for the year " + BriteRel.TaxYear.ToString()+ " in respect of a loss made in a\n subsequent year state the amount of the relief available for " + BriteRel.TaxYear.ToString();
 
 
-                panel35.Visible = true;
                 label370.Visible = false;
                 label369.Visible = false;
                 txt_registeredFarmPartnerReliefPriorYears.Visible = false;
 
-                panel35.Location = new System.Drawing.Point(3, panel35.Location.Y - 20);
-                panel22.Location = new System.Drawing.Point(3, panel22.Location.Y - 20);
                 label259.Text = "Living City Initiative (372AAC)";
 
                 // Move labels for bottom section
@@ -4659,9 +4520,7 @@ namespace Personal_TAX
                 label368.Location = new System.Drawing.Point(label307.Location.X, label307.Location.Y - 20);
                 label307.Location = new System.Drawing.Point(labelLoc.X, labelLoc.Y + 25);
 
-                label436.Visible = true;
                 chk_regfarmpartner.Location = new System.Drawing.Point(labelLoc.X + 650, labelLoc.Y + 25);
-                label435.Visible = true;
 
             }
             else
@@ -4672,8 +4531,6 @@ namespace Personal_TAX
                 label369.Visible = true;
                 txt_registeredFarmPartnerReliefPriorYears.Visible = true;
 
-                panel22.Location = panel35.Location;
-                panel35.Visible = false;
 
             }
 
@@ -4792,7 +4649,6 @@ namespace Personal_TAX
             CheckStatus160();
             CheckStatus19();
             CheckStatus190();
-            CheckStatusTerminalLoss();
 
             if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == 0)
             {
@@ -4902,6 +4758,70 @@ namespace Personal_TAX
                 btn_ExtractFromAccounts.Text = "Extract Accounts from Bright Accounts Production";
             }
             boolExtractAccountsChange = false;
+        }
+    
+        // from frmSelfEmployedIncome2012
+        private void gridControl1_Click(object sender, EventArgs e)
+        {
+            if(gridView1.RowCount == 0)
+                return;
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            if(intTradeNo > 8)
+            {
+                DisabledLastyearDetails();
+            }
+            else
+            {
+                EnabledLastyearDetails();
+            }
+            ChangeForTrade(intTradeNo);
+            GetData(intTradeNo);
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+        {
+            if(gridView1.RowCount == 0)
+                return;
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            // Last-year details are disabled above trade 8 and enabled for 1 to 8, before the
+            // layout switch and the data load.
+            if(intTradeNo > 8)
+            {
+                DisabledLastyearDetails();
+            }
+            else
+            {
+                EnabledLastyearDetails();
+            }
+            ChangeForTrade(intTradeNo);
+
+            GetData(intTradeNo);
+            // This call is the only difference between a double-click and a single click on the
+            // grid.
+            this.linkLabel1_Click(sender,e);
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+		    // While edits are pending (boolChange is true), moving the focused row does not
+		    // reload, so values typed into the panels are not overwritten by another trade's data.
+		    if(boolChange == true)
+			    return;
+
+            // An empty grid has no focused row to read.
+            if(gridView1.RowCount == 0)
+                return;
+            // Every grid row needs a non-null numeric tradeno, or this conversion throws.
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            GetData(intTradeNo);
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            ChangeForTrade(intTradeNo);
+            CheckStatusFalse();
+            CheckStatusAsTrade();
         }
     }
 }

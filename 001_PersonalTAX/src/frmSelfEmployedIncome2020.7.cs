@@ -12,7 +12,7 @@ using DevExpress.Accessibility;
 
 namespace Personal_TAX
 {
-    public partial class frmSelfEmployedIncome2020 : PT_WinBusiness.frm_Master
+    public partial class frmSelfEmployedIncome2020 : frm_Master
     {
         #region Accounts CSV Import
         private DataTable loadCVS(string strFile)

@@ -2026,84 +2026,6 @@ namespace Personal_TAX
             panelControl19.Appearance.Options.UseBackColor = true;
         }
 
-        // from frmSelfEmployedIncome2009
-        /// <summary>
-        /// Recolours this form's panels, and for some skins its heading labels, to go with the
-        /// chosen skin. Only twenty skin names have a branch here; a new skin name needs its own
-        /// case and ChangeTheme method, or the form stays as it was.
-        /// </summary>
-        private void CheckTheme()
-        {
-            // An exact, case-sensitive match on the stored skin name picks the recolouring method.
-            // A name not listed here, including null, matches no case, so nothing is recoloured
-            // and the panels and labels keep the colours they already had.
-            switch (BriteRel.ThemeSkinName)
-            {
-                case "The Asphalt World":
-                    this.ChangeThemeAsphaltWorld();
-                    break;
-                case "Black":
-                    this.ChangeThemeBlack();
-                    break;
-                case "Blue":
-                    this.ChangeThemeBlue();
-                    break;
-                case "Caramel":
-                    this.ChangeThemeCaramel();
-                    break;
-                case "Coffee":
-                    // The case label is the skin name as the user sees it, while the method keeps
-                    // its own spelling; renaming either one does not update the other.
-                    this.ChangeThemeCoffie();
-                    break;
-                case "Flat":
-                    this.ChangeThemeFlat();
-                    break;
-                case "Glass Oceans":
-                    this.ChangeThemeGlassOceans();
-                    break;
-                case "iMaginary":
-                    this.ChangeThemeiMaginary();
-                    break;
-                case "Lilian":
-                    this.ChangeThemeLilian();
-                    break;
-                case "Liquid Sky":
-                    this.ChangeThemeLiquidSky();
-                    break;
-                case "London Liquid Sky":
-                    this.ChangeThemeLondonLiquidSky();
-                    break;
-                case "Money Twins":
-                    this.ChangeThemeMoneyTwins();
-                    break;
-                case "Office2003":
-                    this.ChangeThemeOffice2003();
-                    break;
-                case "Office 2007 Black":
-                    this.ChangeThemeOffice2007Black();
-                    break;
-                case "Office 2007 Blue":
-                    this.ChangeThemeOffice2007Blue();
-                    break;
-                case "Office 2007 Silver":
-                    this.ChangeThemeOffice2007Silver();
-                    break;
-                case "Stardust":
-                    this.ChangeThemeStardust();
-                    break;
-                case "Xmas 2008 Blue":
-                    this.ChangeThemeXmas2008Blue();
-                    break;
-                case "Style3D":
-                    this.ChangeThemeStyle3D();
-                    break;
-                case "UltraFlat":
-                    this.ChangeThemeUltraFlat();
-                    break;
-            }
-        }
-
         // from frmSelfEmployedIncome2012
         private void DisabledCurrentYearDetails()
         {
@@ -2279,6 +2201,70 @@ namespace Personal_TAX
                 txt_provisionbaddebtsneg_cy.Focus();
                 BriteRel.Validate = false;
             }
+        }
+    
+        // from frmSelfEmployedIncome2012
+        private void gridControl1_Click(object sender, EventArgs e)
+        {
+            if(gridView1.RowCount == 0)
+                return;
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            if(intTradeNo > 8)
+            {
+                DisabledLastyearDetails();
+            }
+            else
+            {
+                EnabledLastyearDetails();
+            }
+            ChangeForTrade(intTradeNo);
+            GetData(intTradeNo);
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+        {
+            if(gridView1.RowCount == 0)
+                return;
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            // Last-year details are disabled above trade 8 and enabled for 1 to 8, before the
+            // layout switch and the data load.
+            if(intTradeNo > 8)
+            {
+                DisabledLastyearDetails();
+            }
+            else
+            {
+                EnabledLastyearDetails();
+            }
+            ChangeForTrade(intTradeNo);
+
+            GetData(intTradeNo);
+            // This call is the only difference between a double-click and a single click on the
+            // grid.
+            this.linkLabel1_Click(sender,e);
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+		    // While edits are pending (boolChange is true), moving the focused row does not
+		    // reload, so values typed into the panels are not overwritten by another trade's data.
+		    if(boolChange == true)
+			    return;
+
+            // An empty grid has no focused row to read.
+            if(gridView1.RowCount == 0)
+                return;
+            // Every grid row needs a non-null numeric tradeno, or this conversion throws.
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            GetData(intTradeNo);
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            ChangeForTrade(intTradeNo);
+            CheckStatusFalse();
+            CheckStatusAsTrade();
         }
     }
 }

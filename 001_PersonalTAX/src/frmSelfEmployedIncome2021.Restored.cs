@@ -1,3 +1,4 @@
+using System.Data.SqlClient; //for sqldataadapter
 using DevExpress.Accessibility;
 using DevExpress.BonusSkins;
 using DevExpress.LookAndFeel;
@@ -2135,84 +2136,6 @@ namespace Personal_TAX
                     chc_farmerbox.Checked = false;
                 }
                 RelateMessage.MsgInformation("You cannot be both a farmer and a successor");
-            }
-        }
-
-        // from frmSelfEmployedIncome2009
-        /// <summary>
-        /// Recolours this form's panels, and for some skins its heading labels, to go with the
-        /// chosen skin. Only twenty skin names have a branch here; a new skin name needs its own
-        /// case and ChangeTheme method, or the form stays as it was.
-        /// </summary>
-        private void CheckTheme()
-        {
-            // An exact, case-sensitive match on the stored skin name picks the recolouring method.
-            // A name not listed here, including null, matches no case, so nothing is recoloured
-            // and the panels and labels keep the colours they already had.
-            switch (BriteRel.ThemeSkinName)
-            {
-                case "The Asphalt World":
-                    this.ChangeThemeAsphaltWorld();
-                    break;
-                case "Black":
-                    this.ChangeThemeBlack();
-                    break;
-                case "Blue":
-                    this.ChangeThemeBlue();
-                    break;
-                case "Caramel":
-                    this.ChangeThemeCaramel();
-                    break;
-                case "Coffee":
-                    // The case label is the skin name as the user sees it, while the method keeps
-                    // its own spelling; renaming either one does not update the other.
-                    this.ChangeThemeCoffie();
-                    break;
-                case "Flat":
-                    this.ChangeThemeFlat();
-                    break;
-                case "Glass Oceans":
-                    this.ChangeThemeGlassOceans();
-                    break;
-                case "iMaginary":
-                    this.ChangeThemeiMaginary();
-                    break;
-                case "Lilian":
-                    this.ChangeThemeLilian();
-                    break;
-                case "Liquid Sky":
-                    this.ChangeThemeLiquidSky();
-                    break;
-                case "London Liquid Sky":
-                    this.ChangeThemeLondonLiquidSky();
-                    break;
-                case "Money Twins":
-                    this.ChangeThemeMoneyTwins();
-                    break;
-                case "Office2003":
-                    this.ChangeThemeOffice2003();
-                    break;
-                case "Office 2007 Black":
-                    this.ChangeThemeOffice2007Black();
-                    break;
-                case "Office 2007 Blue":
-                    this.ChangeThemeOffice2007Blue();
-                    break;
-                case "Office 2007 Silver":
-                    this.ChangeThemeOffice2007Silver();
-                    break;
-                case "Stardust":
-                    this.ChangeThemeStardust();
-                    break;
-                case "Xmas 2008 Blue":
-                    this.ChangeThemeXmas2008Blue();
-                    break;
-                case "Style3D":
-                    this.ChangeThemeStyle3D();
-                    break;
-                case "UltraFlat":
-                    this.ChangeThemeUltraFlat();
-                    break;
             }
         }
 
@@ -5386,6 +5309,150 @@ namespace Personal_TAX
         private void txt_shareofsuccessiontax667DpriorYears_TextChanged(object sender, EventArgs e)
         {
             boolChange = true;
+        }
+    
+        // from frmSelfEmployedIncome2020
+        private void PrintSchedule_Click(object sender, EventArgs e)
+        {
+            // The form is saved first so the report reads the current figures for this trade.
+            boolChange = true;
+            SaveData();
+
+            ReportAdjustmentProfitSchedule frm = new ReportAdjustmentProfitSchedule("Adjusted Profit Schedule", intTradeNo);
+            frmReportPreview frml = new frmReportPreview(BriteRel.ThemeSkinName);
+            frml.printControl1.PrintingSystem = frm.PrintingSystem;
+            frm.ShowPreviewMarginLines = false;
+            // The document must be created after the preview's printing system is attached and
+            // before the dialog is shown. The report is disposed only after the preview closes.
+            frm.CreateDocument();
+            frml.printControl1.ShowPageMargins = false;
+            frml.WindowState = FormWindowState.Maximized;
+            frml.Refresh();
+            frml.ShowDialog();
+            frml.Dispose();
+            frm.Dispose();
+
+        }
+
+        // from frmSelfEmployedIncome2020
+        private void lbl_DetailAdjProfitSchedule_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            double fltProfit = SetDoubleValue(txt_profit_cy.EditValue);
+            double fltLoss = SetDoubleValue(txt_loss_cy.EditValue);
+
+            double fltMotorExp = 0;
+            double fltDonEnt = 0;
+            double fltLightHeatPhone = 0;
+
+            fltMotorExp = SetDoubleValue(txt_motorexpenseless250_cy.EditValue);
+            fltDonEnt = SetDoubleValue(txt_donation_cy.EditValue);
+            fltLightHeatPhone = SetDoubleValue(txt_lightheatphoneless250_cy.EditValue);
+
+            // Only a left-button click opens the schedule.
+            if (e.Button == MouseButtons.Left)
+            {
+                double profit = 0;
+
+                // The base profit passed to the schedule follows the same rule as ExtractAccounts:
+                // profit when it is positive, otherwise the loss as a negative figure, otherwise
+                // 0.
+                if (fltProfit > 0)
+                {
+                    profit = fltProfit;
+                }
+                else if (fltLoss != 0)
+                {
+                    profit = fltLoss * -1;
+                }
+                else
+                {
+                    profit = 0;
+                }
+
+                // The schedule starts from the current add-back boxes, so edits made on this form
+                // are carried into it.
+                frmAdjustedNetProfitSchedule frmlist = new frmAdjustedNetProfitSchedule(profit, fltMotorExp, fltDonEnt, fltLightHeatPhone, intTradeNo);
+                if (BriteRel.Status == "Submitted" || BriteRel.Status == "Assessment Received" || (BriteRel.CheckOutStatus == "Yes"))
+                {
+                    frmlist.MakeReadOnly();
+                    frmlist.ShowDialog(this);
+                    frmlist.Close();
+                    frmlist.Dispose();
+                    BriteRel.Validate = false;
+                }
+                else
+                {
+                    if (frmlist.ShowDialog() == DialogResult.OK)
+                    {
+                        txt_motorexpenseless250_cy.EditValue = Math.Round(SetDoubleValue(frmlist.dblMotorExp));
+                        txt_donation_cy.EditValue = Math.Round(SetDoubleValue(frmlist.dblDonEnt));
+                        txt_lightheatphoneless250_cy.EditValue = Math.Round(SetDoubleValue(frmlist.dblLightHeatPhone));
+
+                        // Despite its name, dblAdjustedNetLoss is signed: a negative value is a
+                        // loss and a non-negative value is a profit. Both pairs of adjusted boxes
+                        // are set from it.
+                        if (SetDoubleValue(frmlist.dblAdjustedNetLoss) < 0)
+                        {
+                            txt_adjustednetloss_cy.EditValue = -1 * Math.Round(SetDoubleValue(frmlist.dblAdjustedNetLoss));
+                            txt_adjustednetprofit_cy.EditValue = 0;
+                            txt_amtadjustnetloss_cy.EditValue = -1 * Math.Round(SetDoubleValue(frmlist.dblAdjustedNetLoss));
+                            txt_amtadjustnetprofit_cy.EditValue = 0;
+                        }
+                        else
+                        {
+                            txt_adjustednetprofit_cy.EditValue = Math.Round(SetDoubleValue(frmlist.dblAdjustedNetLoss));
+                            txt_adjustednetloss_cy.EditValue = 0;
+                            txt_amtadjustnetprofit_cy.EditValue = Math.Round(SetDoubleValue(frmlist.dblAdjustedNetLoss));
+                            txt_amtadjustnetloss_cy.EditValue = 0;
+                        }
+
+                        // The form is saved before the charges and deductions are updated, so the
+                        // adjusted figures are stored first.
+                        boolChange = true;
+                        SaveData();
+
+                        // Charges and deductions are written only for a positive adjusted result.
+                        // They update an existing row for this client and year, or insert one when
+                        // none exists. The boolean passed is false when the income is for the
+                        // spouse and true otherwise.
+                        if (frmlist.dblAdjustedNetLoss > 0)
+                        {
+                            if (RelateFunctions.IsDataExist("PTaxChargesDeduction", BriteRel.ClientID, BriteRel.PTaxYearID) > 0)
+                            {
+                                if (chk_incomeforspouse.Checked)
+                                {
+                                    RelateFunctions.UpdateChargesandDeduction(frmlist.dblAdjustedNetLoss, false);
+                                }
+                                else
+                                {
+                                    RelateFunctions.UpdateChargesandDeduction(frmlist.dblAdjustedNetLoss, true);
+                                }
+                            }
+                            else
+                            {
+                                //create new here
+                                if (chk_incomeforspouse.Checked)
+                                {
+                                    RelateFunctions.InsertChargesandDeduction(frmlist.dblAdjustedNetLoss, false);
+                                }
+                                else
+                                {
+                                    RelateFunctions.InsertChargesandDeduction(frmlist.dblAdjustedNetLoss, true);
+                                }
+                            }
+                        }
+
+
+                    }
+                    frmlist.Dispose(); frmlist = null;
+                }
+            }
+        }
+
+        // from frmSelfEmployedIncome2020
+        private void popupClearSchedule_Click(object sender, EventArgs e)
+        {
+
         }
     }
 }

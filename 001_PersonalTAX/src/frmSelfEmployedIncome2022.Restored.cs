@@ -2099,84 +2099,6 @@ namespace Personal_TAX
             }
         }
 
-        // from frmSelfEmployedIncome2009
-        /// <summary>
-        /// Recolours this form's panels, and for some skins its heading labels, to go with the
-        /// chosen skin. Only twenty skin names have a branch here; a new skin name needs its own
-        /// case and ChangeTheme method, or the form stays as it was.
-        /// </summary>
-        private void CheckTheme()
-        {
-            // An exact, case-sensitive match on the stored skin name picks the recolouring method.
-            // A name not listed here, including null, matches no case, so nothing is recoloured
-            // and the panels and labels keep the colours they already had.
-            switch (BriteRel.ThemeSkinName)
-            {
-                case "The Asphalt World":
-                    this.ChangeThemeAsphaltWorld();
-                    break;
-                case "Black":
-                    this.ChangeThemeBlack();
-                    break;
-                case "Blue":
-                    this.ChangeThemeBlue();
-                    break;
-                case "Caramel":
-                    this.ChangeThemeCaramel();
-                    break;
-                case "Coffee":
-                    // The case label is the skin name as the user sees it, while the method keeps
-                    // its own spelling; renaming either one does not update the other.
-                    this.ChangeThemeCoffie();
-                    break;
-                case "Flat":
-                    this.ChangeThemeFlat();
-                    break;
-                case "Glass Oceans":
-                    this.ChangeThemeGlassOceans();
-                    break;
-                case "iMaginary":
-                    this.ChangeThemeiMaginary();
-                    break;
-                case "Lilian":
-                    this.ChangeThemeLilian();
-                    break;
-                case "Liquid Sky":
-                    this.ChangeThemeLiquidSky();
-                    break;
-                case "London Liquid Sky":
-                    this.ChangeThemeLondonLiquidSky();
-                    break;
-                case "Money Twins":
-                    this.ChangeThemeMoneyTwins();
-                    break;
-                case "Office2003":
-                    this.ChangeThemeOffice2003();
-                    break;
-                case "Office 2007 Black":
-                    this.ChangeThemeOffice2007Black();
-                    break;
-                case "Office 2007 Blue":
-                    this.ChangeThemeOffice2007Blue();
-                    break;
-                case "Office 2007 Silver":
-                    this.ChangeThemeOffice2007Silver();
-                    break;
-                case "Stardust":
-                    this.ChangeThemeStardust();
-                    break;
-                case "Xmas 2008 Blue":
-                    this.ChangeThemeXmas2008Blue();
-                    break;
-                case "Style3D":
-                    this.ChangeThemeStyle3D();
-                    break;
-                case "UltraFlat":
-                    this.ChangeThemeUltraFlat();
-                    break;
-            }
-        }
-
         // from frmSelfEmployedIncome2024
         /// <summary>
         /// Empties every current-year account box that the import can fill, plus the adjustment
@@ -4780,5 +4702,253 @@ namespace Personal_TAX
         {
             boolChange = true;
         }
+    
+        // from frmSelfEmployedIncome2024
+        /// <summary>
+        /// Saving first matters because the report is built from the trade number and reads stored
+        /// values, so unsaved edits on the screen would not appear in the preview.
+        /// </summary>
+        private void PrintSchedule_Click(object sender, EventArgs e)
+        {
+            boolChange = true;
+            SaveData();
+
+            ReportAdjustmentProfitSchedule objAdHoc = new ReportAdjustmentProfitSchedule("Adjusted Profit Schedule",intTradeNo);
+            frmReportPreview obj1 = new frmReportPreview(BriteRel.ThemeSkinName);
+            obj1.printControl1.PrintingSystem = objAdHoc.PrintingSystem;
+            objAdHoc.ShowPreviewMarginLines = false;
+            objAdHoc.CreateDocument();
+            obj1.printControl1.ShowPageMargins = false;
+            obj1.WindowState = FormWindowState.Maximized;
+            obj1.Refresh();
+            // ShowDialog blocks until the preview closes, so both objects are disposed only after
+            // the user has finished with the preview.
+            obj1.ShowDialog();
+            obj1.Dispose();
+            objAdHoc.Dispose();
+
+        }
+
+        // from frmSelfEmployedIncome2024
+        /// <summary>
+        /// Stacks the capital allowances, losses and unused losses panels with a 2 pixel gap
+        /// between them. The body is sized to fit them before the schedule dialog opens.
+        /// </summary>
+        private void btnCapitalAllowances_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel3.Tag);
+            pnl_TradeBrowse.Visible = false;
+            pnl_Link.Visible = false;
+            PanelVisibleFalse();
+            pnl_CapitalAllowances2007.Visible = true;
+            pnl_CapitalAllowances2007.Top = 18;
+            pnl_Losses.Visible = true;
+            pnl_Losses.Top = pnl_CapitalAllowances2007.Top + pnl_CapitalAllowances2007.Height + 2;
+            pnl_UnUsedLosses.Visible = true;
+            pnl_UnUsedLosses.Top = pnl_Losses.Top + pnl_Losses.Height + 2;
+            pnl_Body.Width = pnl_CapitalAllowances2007.Width + 4;
+            pnl_Body.Height = pnl_UnUsedLosses.Top + pnl_UnUsedLosses.Height + 2;
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+            // Only an OK result copies the three totals back. SaveData below still runs after
+            // Cancel.
+            frmPtaxCapitalAllowancesSchedule objCap = new frmPtaxCapitalAllowancesSchedule(intTradeNo);
+            if (objCap.ShowDialog() == DialogResult.OK)
+            {
+                // Negative totals from the schedule are clamped to 0, so these boxes never receive
+                // a negative allowance.
+                if (objCap.dblOtherTotal >= 0)
+                {
+                    txt_other_cy.EditValue = objCap.dblOtherTotal;
+                }
+                else
+                {
+                    txt_other_cy.EditValue = 0;
+                }
+                if (objCap.dblPlantTotal >= 0)
+                {
+                    txt_machinery_cy.EditValue = objCap.dblPlantTotal;
+                }
+                else
+                {
+                    txt_machinery_cy.EditValue = 0;
+                }
+                if (objCap.dblBuildingTotal >= 0)
+                {
+                    txt_industrial_cy.EditValue = objCap.dblBuildingTotal;
+                }
+                else
+                {
+                    txt_industrial_cy.EditValue = 0;
+                }
+            }
+            objCap.Dispose();
+            objCap = null;
+            SaveData();
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridControl1_Click(object sender, EventArgs e)
+        {
+            if(gridView1.RowCount == 0)
+                return;
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            if(intTradeNo > 8)
+            {
+                DisabledLastyearDetails();
+            }
+            else
+            {
+                EnabledLastyearDetails();
+            }
+            ChangeForTrade(intTradeNo);
+            GetData(intTradeNo);
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_DoubleClick(object sender, EventArgs e)
+        {
+            if(gridView1.RowCount == 0)
+                return;
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            // Last-year details are disabled above trade 8 and enabled for 1 to 8, before the
+            // layout switch and the data load.
+            if(intTradeNo > 8)
+            {
+                DisabledLastyearDetails();
+            }
+            else
+            {
+                EnabledLastyearDetails();
+            }
+            ChangeForTrade(intTradeNo);
+
+            GetData(intTradeNo);
+            // This call is the only difference between a double-click and a single click on the
+            // grid.
+            this.linkLabel1_Click(sender,e);
+        }
+
+        // from frmSelfEmployedIncome2012
+        private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+		    // While edits are pending (boolChange is true), moving the focused row does not
+		    // reload, so values typed into the panels are not overwritten by another trade's data.
+		    if(boolChange == true)
+			    return;
+
+            // An empty grid has no focused row to read.
+            if(gridView1.RowCount == 0)
+                return;
+            // Every grid row needs a non-null numeric tradeno, or this conversion throws.
+            intTradeNo = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle,"tradeno").ToString());
+            GetData(intTradeNo);
+            this.label3.Text = "        Trade " + intTradeNo.ToString();
+            ChangeForTrade(intTradeNo);
+            CheckStatusFalse();
+            CheckStatusAsTrade();
+        }
+
+        // from frmSelfEmployedIncome2024
+		private void lbl_DetailAdjProfitSchedule_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		{
+			double dblAdjustedNetProfit;
+			double dblNetProfit = SetDoubleValue(txt_profit_cy.EditValue);
+			double dblNetLoss = SetDoubleValue(txt_loss_cy.EditValue);
+			double dblMotorExp;
+			double dblDonEnt;
+			double dblLightHeatPhone;
+			dblAdjustedNetProfit = 0;
+			dblMotorExp = SetDoubleValue(txt_motorexpenseless250_cy.EditValue);
+			dblDonEnt = SetDoubleValue(txt_donation_cy.EditValue);
+			dblLightHeatPhone = SetDoubleValue(txt_lightheatphoneless250_cy.EditValue);
+			if (e.Button == MouseButtons.Left)
+			{
+				// The signed figure handed to the schedule follows the same rule as the extract:
+				// the profit box when it is positive, otherwise minus the loss.
+				if (dblNetProfit > 0)
+				{
+					dblAdjustedNetProfit = dblNetProfit;
+				}
+				else if (dblNetLoss != 0)
+				{
+					dblAdjustedNetProfit = dblNetLoss * -1;
+				}
+				else
+				{
+					dblAdjustedNetProfit = 0;
+				}
+				var frm = new frmAdjustedNetProfitSchedule(dblAdjustedNetProfit, dblMotorExp, dblDonEnt, dblLightHeatPhone, intTradeNo);
+				// This uses the same read-only rule as the capital allowances schedule.
+				if (BriteRel.Status == "Submitted" | BriteRel.Status == "Assessment Received" | BriteRel.CheckOutStatus == "Yes")
+				{
+					frm.MakeReadOnly();
+					frm.ShowDialog(this);
+					frm.Close();
+					frm.Dispose();
+					BriteRel.Validate = false;
+					return;
+				}
+				if (frm.ShowDialog() == DialogResult.OK)
+				{
+					txt_motorexpenseless250_cy.EditValue = Math.Round(SetDoubleValue(frm.dblMotorExp));
+					txt_donation_cy.EditValue = Math.Round(SetDoubleValue(frm.dblDonEnt));
+					txt_lightheatphoneless250_cy.EditValue = Math.Round(SetDoubleValue(frm.dblLightHeatPhone));
+					// Despite its name, dblAdjustedNetLoss is signed: a negative value is a loss
+					// and is shown positive, and anything else is a profit.
+					if (SetDoubleValue(frm.dblAdjustedNetLoss) < 0)
+					{
+						txt_adjustednetloss_cy.EditValue = -Math.Round(SetDoubleValue(frm.dblAdjustedNetLoss));
+						txt_adjustednetprofit_cy.EditValue = 0;
+						txt_amtadjustnetloss_cy.EditValue = -Math.Round(SetDoubleValue(frm.dblAdjustedNetLoss));
+						txt_amtadjustnetprofit_cy.EditValue = 0;
+					}
+					else
+					{
+						txt_adjustednetprofit_cy.EditValue = Math.Round(SetDoubleValue(frm.dblAdjustedNetLoss));
+						txt_adjustednetloss_cy.EditValue = 0;
+						txt_amtadjustnetprofit_cy.EditValue = Math.Round(SetDoubleValue(frm.dblAdjustedNetLoss));
+						txt_amtadjustnetloss_cy.EditValue = 0;
+					}
+					boolChange = true;
+					SaveData();
+					// Only a positive adjusted result is passed to charges and deductions. Its
+					// second argument is false when the income belongs to the spouse, and an
+					// existing row is updated rather than a new one inserted.
+					if (frm.dblAdjustedNetLoss > 0)
+					{
+						if (RelateFunctions.IsDataExist("PTaxChargesDeduction", BriteRel.ClientID, BriteRel.PTaxYearID) > 0)
+						{
+							if (chk_incomeforspouse.Checked)
+							{
+								RelateFunctions.UpdateChargesandDeduction(frm.dblAdjustedNetLoss, false);
+							}
+							else
+							{
+								RelateFunctions.UpdateChargesandDeduction(frm.dblAdjustedNetLoss, true);
+							}
+						}
+						else if (chk_incomeforspouse.Checked)
+						{
+							RelateFunctions.InsertChargesandDeduction(frm.dblAdjustedNetLoss, false);
+						}
+						else
+						{
+							RelateFunctions.InsertChargesandDeduction(frm.dblAdjustedNetLoss, true);
+						}
+					}
+				}
+				frm.Dispose();
+				frm = null;
+			}
+		}
+
+        // from frmSelfEmployedIncome2024
+		private void popupClearSchedule_Click(object sender, EventArgs e)
+		{
+
+		}
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using RelateSearchForms;
 using PT_BusinessLayer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
@@ -9,7 +8,7 @@ using System.Web;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2020 : PT_DataLayer.frm_Master
+    public partial class frmPersonalTaxCredits2020 : frm_Master
     {
         #region "user defined functions"
         /// <summary>

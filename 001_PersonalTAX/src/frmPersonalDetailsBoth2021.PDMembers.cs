@@ -1,4 +1,4 @@
-// Members of the frmPersonalDetailsBoth page that its pieces use but no surviving piece declared:
+// Members of the frmPersonalDetailsBoth2021 page that its pieces use but no surviving piece declared:
 // fields, helpers (copied from sibling pages where one has them), the page navigation (links,
 // Next/Back, status markers) and the designer's event handlers.
 using System;
@@ -13,7 +13,7 @@ using PT_WinDataLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalDetailsBoth : frm_Master
+    public partial class frmPersonalDetailsBoth2021 : frm_Master
     {
         private int AddressintCityID1;
         private int AddressintCountryID1;
@@ -51,24 +51,19 @@ namespace Personal_TAX
         private string NameMasterstrTitle = "";
         private bool boolChanged = false;
         public bool boolHome = true;
-        private bool boolNameChanged = false;
         private bool boolPersonalNameChanged = false;
         public int count = 0;
         private int intSelfSuffixID;
         private int intSelfTitleID;
         private int intSpouseSuffixID;
         private int intSpouseTitleID;
+        private int intassessment1 = 0;
         private frmPTaxDetails objPTaxDetails;
-        private clsPTaxPersonalInfo objPTaxPersonalInfo;
-        private string strNewFirstName = "";
-        private string strNewFormalSalutation = "";
-        private string strNewGender = "";
-        private string strNewInformalSalutation = "";
-        private string strNewLastName = "";
-        private string strNewMiddleName = "";
-        private string strNewSuffix = "";
-        private string strNewTitle = "";
-        private string strOLDName = "";
+        private string strEmail2 = "";
+        private string strMobile2 = "";
+        private string strOther1 = "";
+        private string strOther2 = "";
+        private string strPhone2 = "";
         private string strSelfFirstName = "";
         private string strSelfFormalSalutation = "";
         private string strSelfGender = "";
@@ -85,7 +80,54 @@ namespace Personal_TAX
         private string strSpouseMiddleName = "";
         private string strSpouseSuffix = "";
         private string strSpouseTitle = "";
-        private bool boolSpouseEnable = true;
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Empty or unparsable input returns 1 Jan 0001, the value the record uses for "no date".
+        /// </summary>
+        private static DateTime SetDateTimeValue(object Val)
+        {
+            DateTime Value = new DateTime(1, 1, 1);
+            try
+            {
+                Value = Convert.ToDateTime(Val);
+            }
+            catch
+            {
+            }
+            return Value;
+        }
+
+        /// <summary>
+        /// Amount of a text or cell; grouped text such as "1,250" reads as 1250 and anything
+        /// unreadable as 0 (as in the tax credit pages).
+        /// </summary>
+        private static double SetDoubleValue(object Val)
+        {
+            double Result = 0;
+            try
+            {
+                Result = Convert.ToDouble(Convert.ToString(Val).Replace(",", ""));
+            }
+            catch { }
+            return Result;
+        }
+
+        /// <summary>
+        /// Any conversion failure gives 0, so an empty grid cell reads as 0.
+        /// </summary>
+        private static int SetIntegerValue(object Val)
+        {
+            int result = 0;
+            try
+            {
+                result = Convert.ToInt32(Val);
+            }
+            catch
+            {
+            }
+            return result;
+        }
 
         /// <summary>
         /// Whole-number value of a cell or text; commas are stripped and anything unreadable reads
@@ -99,72 +141,318 @@ namespace Personal_TAX
             return intValue;
         }
 
-        // Same as in frmPersonalDetailsBoth2010.
-        private bool UpdateClientNameNew()
+        // Same as in frmPersonalDetailsBoth2013.
+        private bool AddressHasData()
         {
-            // Without a name record ID, the Client row is left unchanged and false is returned.
-            if (NameMasterintID <= 0)
+            // The wait cursor is reset on both return paths. A non-SQL exception skips the reset.
+            Cursor.Current = Cursors.WaitCursor;
+
+            bool Value = false;
+            SqlDataReader objReader = null;
+
+            SqlConnection objConn = new SqlConnection();
+            SqlCommand objCmd = null;
+
+            objConn = BriteRel.Conn;
+
+            try
+            {
+                if (objConn.State != ConnectionState.Closed)
+                { objConn.Close(); }
+
+                objCmd = new SqlCommand("SELECT COUNT(*) AS CNT FROM ADDRESS WHERE ID = @ID", objConn);
+                objCmd.Parameters.Add(new SqlParameter("@ID", SqlDbType.Int));
+                objCmd.Parameters["@ID"].Value = AddressintID;
+
+                objCmd.Connection.Open();
+                objReader = objCmd.ExecuteReader();
+
+                if (objReader != null)
+                {
+                    while (objReader.Read())
+                    {
+                        // COUNT(*) always returns exactly one row, so Value is true only if a row
+                        // with this ID exists.
+                        Value = int.Parse(objReader["CNT"].ToString()) > 0;
+                    }
+                    objReader.Close();
+                }
+
+                Cursor.Current = Cursors.Default;
+
+                objConn.Close();
+                objCmd.Dispose();
+
+                return Value;
+            }
+            catch (SqlException SQLexc)
+            {
+                Cursor.Current = Cursors.Default;
+                AddressstrErrMsg = SQLexc.Message;
+                objConn.Close();
+                objCmd.Dispose();
+
+                // On a SqlException this returns false, so a failed query looks the same as a
+                // missing row.
+                return Value;
+            }
+        }
+
+        // Same as in frmPersonalDetailsBoth2013.
+        private void ClientAddCharParameter(SqlCommand objCmd, string strParameterName, string strValue)
+        {
+            // Unlike AddressAddCharParameter there is no null branch here, so a null strValue
+            // throws NullReferenceException at this line.
+            strValue.Trim();
+            objCmd.Parameters.Add(new SqlParameter(strParameterName, SqlDbType.VarChar));
+            objCmd.Parameters[strParameterName].Value = strValue.Length > 0 ? (object)strValue : "";
+        }
+
+        // Same as in frmPersonalDetailsBoth2013.
+        private void ClientAddIntParameter(SqlCommand objCmd, string strParameterName, int iValue)
+        {
+            objCmd.Parameters.Add(new SqlParameter(strParameterName, SqlDbType.Int));
+            objCmd.Parameters[strParameterName].Value = iValue;
+        }
+
+        // Same as in frmPersonalDetailsBoth2013.
+        /// <summary>
+        /// Saves the client's contact fields. Only the non-sole-trader path also writes NameID.
+        /// </summary>
+        private bool ClientUpdateData(bool blsoletrader)
+        {
+            // The non-sole-trader path needs a positive NameMasterintID because it writes NameID.
+            // Sole traders skip this check and keep their NameID.
+            if ((!(blsoletrader)) && (NameMasterintID <= 0))
             {
                 return false;
             }
 
-            SqlConnection cnUpdate;
-            SqlCommand cmUpdate = null;
-            SqlTransaction trans = null;
-            cnUpdate = new SqlConnection();
-            // The new SqlConnection is replaced at once by the shared connection. That connection
-            // is closed if it is open and then reopened, so the transaction starts on a freshly
-            // opened connection.
-            cnUpdate = BriteRel.Conn;
+            SqlConnection tmpConn = new SqlConnection();
+            tmpConn = BriteRel.Conn;
+            SqlCommand objCmd = null;
+            SqlTransaction objTransaction = null;
+
             try
             {
-                if (cnUpdate.State == ConnectionState.Open)
+                if (tmpConn.State == ConnectionState.Open)
+                    tmpConn.Close();
+
+
+                tmpConn.Open();
+                objTransaction = tmpConn.BeginTransaction();
+
+                objCmd = new SqlCommand();
+
+                objCmd.Transaction = objTransaction;
+                objCmd.Connection = tmpConn;
+
+
+                if (!(blsoletrader))
                 {
-                    cnUpdate.Close();
+                    objCmd.CommandText = "UPDATE Client Set NameID = @NameID, ";
+                    objCmd.CommandText = objCmd.CommandText + "Phone1=@Phone1, Phone2=@Phone2, Mobile1=@Mobile1, Mobile2=@Mobile2, Fax=@Fax, Email1=@Email1, Email2=@Email2, Web=@Web, Other1=@Other1, Other2=@Other2 ";
+                    objCmd.CommandText = objCmd.CommandText + "Where ID = @ID";
+
+                    ClientAddIntParameter(objCmd, "@ID", BriteRel.ClientID);
+                    ClientAddIntParameter(objCmd, "@NameID", NameMasterintID);
+
+                    ClientAddCharParameter(objCmd, "@Phone1", objPTaxPersonalInfo.Phone1.Trim());
+                    ClientAddCharParameter(objCmd, "@Phone2", objPTaxPersonalInfo.Phone2.Trim());
+                    ClientAddCharParameter(objCmd, "@Mobile1", objPTaxPersonalInfo.Mobile1.Trim());
+                    ClientAddCharParameter(objCmd, "@Mobile2", objPTaxPersonalInfo.Mobile2.Trim());
+                    ClientAddCharParameter(objCmd, "@Fax", objPTaxPersonalInfo.Fax.Trim());
+                    ClientAddCharParameter(objCmd, "@Email1", objPTaxPersonalInfo.Email1.Trim());
+                    ClientAddCharParameter(objCmd, "@Email2", objPTaxPersonalInfo.Email2.Trim());
+                    ClientAddCharParameter(objCmd, "@Web", objPTaxPersonalInfo.Web.Trim());
+                    ClientAddCharParameter(objCmd, "@Other1", objPTaxPersonalInfo.Other1.Trim());
+                    ClientAddCharParameter(objCmd, "@Other2", objPTaxPersonalInfo.Other2.Trim());
                 }
-                cnUpdate.Open();
+                else
+                {
+                    // CommandText starts empty on a new SqlCommand, so += yields the same text as
+                    // plain assignment.
+                    objCmd.CommandText += "UPDATE Client Set Phone1=@Phone1, Phone2=@Phone2, Mobile1=@Mobile1, Mobile2=@Mobile2, Fax=@Fax, Email1=@Email1, Email2=@Email2, Web=@Web, Other1=@Other1, Other2=@Other2 ";
+                    objCmd.CommandText += "Where ID = @ID";
 
-                trans = cnUpdate.BeginTransaction();
-                cmUpdate = new SqlCommand();
-                cmUpdate.Transaction = trans;
-                cmUpdate.Connection = cnUpdate;
+                    ClientAddIntParameter(objCmd, "@ID", BriteRel.ClientID);
 
-                cmUpdate.CommandText = "UPDATE Client Set NameID = @NameID, ";
-                cmUpdate.CommandText += "Title=@Title, PersonalName=@PersonalName, FirstName=@FirstName, MiddleName=@MiddleName, LastName=@LastName, Suffix=@Suffix, FormalSalutation=@FormalSalutation, InformalSalutation=@InformalSalutation, Gender=@Gender  ";
-                cmUpdate.CommandText += "Where ID = @ID";
+                    ClientAddCharParameter(objCmd, "@Phone1", objPTaxPersonalInfo.Phone1.Trim());
+                    ClientAddCharParameter(objCmd, "@Phone2", objPTaxPersonalInfo.Phone2.Trim());
+                    ClientAddCharParameter(objCmd, "@Mobile1", objPTaxPersonalInfo.Mobile1.Trim());
+                    ClientAddCharParameter(objCmd, "@Mobile2", objPTaxPersonalInfo.Mobile2.Trim());
+                    ClientAddCharParameter(objCmd, "@Fax", objPTaxPersonalInfo.Fax.Trim());
+                    ClientAddCharParameter(objCmd, "@Email1", objPTaxPersonalInfo.Email1.Trim());
+                    ClientAddCharParameter(objCmd, "@Email2", objPTaxPersonalInfo.Email2.Trim());
+                    ClientAddCharParameter(objCmd, "@Web", objPTaxPersonalInfo.Web.Trim());
+                    ClientAddCharParameter(objCmd, "@Other1", objPTaxPersonalInfo.Other1.Trim());
+                    ClientAddCharParameter(objCmd, "@Other2", objPTaxPersonalInfo.Other2.Trim());
+                }
+                objCmd.ExecuteNonQuery();
+                // Parameters are cleared after execution, before commit.
+                objCmd.Parameters.Clear();
 
-                ClientAddIntParameter(cmUpdate, "@ID", BriteRel.ClientID);
-                ClientAddIntParameter(cmUpdate, "@NameID", NameMasterintID);
-                ClientAddCharParameter(cmUpdate, "@PersonalName", NameMasterstrName.Trim());
-                ClientAddCharParameter(cmUpdate, "@Title", strNewTitle.Trim());
-                ClientAddCharParameter(cmUpdate, "@FirstName", strNewFirstName.Trim());
-                ClientAddCharParameter(cmUpdate, "@MiddleName", strNewMiddleName.Trim());
-                ClientAddCharParameter(cmUpdate, "@LastName", strNewLastName.Trim());
-                ClientAddCharParameter(cmUpdate, "@Suffix", strNewSuffix.Trim());
-                ClientAddCharParameter(cmUpdate, "@FormalSalutation", strNewFormalSalutation.Trim());
-                ClientAddCharParameter(cmUpdate, "@InFormalSalutation", strNewInformalSalutation.Trim());
-                ClientAddCharParameter(cmUpdate, "@Gender", strNewGender.Trim());
-
-                cmUpdate.ExecuteNonQuery();
-                cmUpdate.Parameters.Clear();
-
-                // The single UPDATE runs in its own transaction, which is committed before the
-                // connection is closed.
-                trans.Commit();
-                cnUpdate.Close();
-                cmUpdate.Dispose();                                
-                
+                objTransaction.Commit();
+                tmpConn.Close();
+                objCmd.Dispose();
                 return true;
             }
             catch
             {
-                // On any failure the update is rolled back and false is returned. No message is
-                // shown here, and the shared connection is left closed.
-                trans.Rollback();
-                //Cleanup
-                cmUpdate.Dispose();
-                cnUpdate.Close();
+                objTransaction.Rollback();
+                objCmd.Dispose();
+                tmpConn.Close();
                 return false;
+            }
+        }
+
+        // Same as in frmPersonalDetailsBoth2024.
+        /// <summary>
+        /// Opens the name check dialog for the taxpayer when boolSelf is true, or for the spouse
+        /// otherwise, prefilled from the cached name parts, and stores the confirmed parts back.
+        /// </summary>
+        private void OpenCheckNameDialog(bool boolSelf)
+        {
+            string strNameToBeSplitted = "";
+
+            // The split is regenerated only on the first opening, or when the personal name text
+            // changed since the last split; otherwise the cached parts from the previous dialog
+            // are shown again, so earlier edits to title, gender or salutations are kept.
+            if (!boolNameChanged || (boolNameChanged && boolPersonalNameChanged))
+            {
+                GenerateNameSplit(boolSelf);
+                // Marks that a split now exists, so later openings reuse the cached parts unless
+                // the personal name changes again.
+                boolNameChanged = true;
+                boolPersonalNameChanged = false;
+            }
+
+            if (boolSelf)
+                strNameToBeSplitted = txt_Name.Text.Trim();
+            else
+                strNameToBeSplitted = txt_surnamespouse.Text.Trim();
+            frmCheckNameDlg frmCheckName = new frmCheckNameDlg(strNameToBeSplitted);
+
+            if (boolSelf)
+            {
+                frmCheckName.cmb_Title.Text = strSelfTitle;
+                frmCheckName.txtFirst.Text = strSelfFirstName;
+                frmCheckName.txtMiddle.Text = strSelfMiddleName;
+                frmCheckName.txtLast.Text = strSelfLastName;
+                // The gender is filled from the cache only when the dialog has left it empty, so a
+                // gender the dialog already set from the name is not overwritten.
+                if (frmCheckName.cmb_Gender.Text.Trim() == "")
+                {
+                    frmCheckName.cmb_Gender.Text = strSelfGender;
+                }
+                frmCheckName.cmb_Suffix.Text = strSelfSuffix;
+                frmCheckName.txtFormal.Text = strSelfFormalSalutation;
+                frmCheckName.txtInformal.Text = strSelfInformalSalutation;
+            }
+            else
+            {
+                frmCheckName.cmb_Title.Text = strSpouseTitle;
+                frmCheckName.txtFirst.Text = strSpouseFirstName;
+                frmCheckName.txtMiddle.Text = strSpouseMiddleName;
+                frmCheckName.txtLast.Text = strSpouseLastName;
+                if (frmCheckName.cmb_Gender.Text.Trim() == "")
+                {
+                    frmCheckName.cmb_Gender.Text = strSpouseGender;
+                }
+                frmCheckName.cmb_Suffix.Text = strSpouseSuffix;
+                frmCheckName.txtFormal.Text = strSpouseFormalSalutation;
+                frmCheckName.txtInformal.Text = strSpouseInformalSalutation;
+            }
+
+            frmCheckName.ShowDialog();
+
+            // The dialog's DialogResult is read after ShowDialog returns, so only an OK close
+            // copies the edited parts back; a cancel leaves every cached name field and the text
+            // box as they were.
+            if (frmCheckName.DialogResult == DialogResult.OK)
+            {
+                if (boolSelf)
+                {
+                    // The combined name is capped at 100 characters; for example a 120-character
+                    // result keeps characters 0 to 99 only.
+                    if (frmCheckName.GetName().Length <= 100)
+                        txt_Name.Text = frmCheckName.GetName();
+                    else
+                        txt_Name.Text = frmCheckName.GetName().Substring(0, 100);
+
+                    strSelfTitle = frmCheckName.cmb_Title.Text.Trim();
+                    strSelfFirstName = frmCheckName.txtFirst.Text.Trim();
+                    strSelfMiddleName = frmCheckName.txtMiddle.Text.Trim();
+                    strSelfLastName = frmCheckName.txtLast.Text.Trim();
+                    strSelfGender = frmCheckName.cmb_Gender.Text.Trim();
+                    strSelfSuffix = frmCheckName.cmb_Suffix.Text.Trim();
+                    strSelfFormalSalutation = frmCheckName.txtFormal.Text.Trim();
+                    strSelfInformalSalutation = frmCheckName.txtInformal.Text.Trim();
+
+                    intSelfTitleID = RelateFunctions.GetID("NameTitle", "Description", strSelfTitle.Trim());
+                    intSelfSuffixID = RelateFunctions.GetID("NameSuffix", "Description", strSelfSuffix.Trim());
+                }
+                else
+                {
+                    if (frmCheckName.GetName().Length <= 100)
+                        txt_surnamespouse.Text = frmCheckName.GetName();
+                    else
+                        txt_surnamespouse.Text = frmCheckName.GetName().Substring(0, 100);
+
+                    strSpouseTitle = frmCheckName.cmb_Title.Text.Trim();
+                    strSpouseFirstName = frmCheckName.txtFirst.Text.Trim();
+                    strSpouseMiddleName = frmCheckName.txtMiddle.Text.Trim();
+                    strSpouseLastName = frmCheckName.txtLast.Text.Trim();
+                    strSpouseGender = frmCheckName.cmb_Gender.Text.Trim();
+                    strSpouseSuffix = frmCheckName.cmb_Suffix.Text.Trim();
+                    strSpouseFormalSalutation = frmCheckName.txtFormal.Text.Trim();
+                    strSpouseInformalSalutation = frmCheckName.txtInformal.Text.Trim();
+
+                    intSpouseTitleID = RelateFunctions.GetID("NameTitle", "Description", strSpouseTitle.Trim());
+                    intSpouseSuffixID = RelateFunctions.GetID("NameSuffix", "Description", strSpouseSuffix.Trim());
+                }
+
+                // Only the taxpayer's own name is pushed to the Name and Client tables here; a
+                // spouse edit updates the cached fields and the text box only.
+                if (boolSelf)
+                {
+                    strNewTitle = frmCheckName.cmb_Title.Text.Trim();
+                    strNewFirstName = frmCheckName.txtFirst.Text.Trim();
+                    strNewMiddleName = frmCheckName.txtMiddle.Text.Trim();
+                    strNewLastName = frmCheckName.txtLast.Text.Trim();
+                    strNewGender = frmCheckName.cmb_Gender.Text.Trim();
+                    strNewSuffix = frmCheckName.cmb_Suffix.Text.Trim();
+                    strNewFormalSalutation = frmCheckName.txtFormal.Text.Trim();
+                    strNewInformalSalutation = frmCheckName.txtInformal.Text.Trim();
+
+                    // The Name record is written before the Client row, because
+                    // UpdateClientNameNew reads NameMasterintID and NameMasterstrName, which the
+                    // insert or fetch inside this call sets.
+                    UpdateBusinessNameNew(true);
+                    UpdateClientNameNew();
+                }
+
+                // Cleared after a successful dialog so the next opening reuses the just-confirmed
+                // parts instead of re-splitting.
+                boolPersonalNameChanged = false;
+            }
+            frmCheckName.Dispose();
+            objPTaxDetails.boolInternal = false;
+        }
+
+        // Same as in frmPersonalDetailsBoth2013.
+        /// <summary>
+        /// A null input throws inside Trim and is turned into an empty string by the catch.
+        /// </summary>
+        private string StripSpaces(string strValue)
+        {
+            try
+            {
+                return strValue.Trim();
+            }
+            catch
+            {
+                return "";
             }
         }
 
@@ -284,6 +572,13 @@ namespace Personal_TAX
         }
 
         // Same as in frmPersonalDetailsBoth2024.
+        private void txt_Name_TextChanged(object sender, System.EventArgs e)
+        {
+            // Any change to the name marks the form dirty so SaveData does its work.
+            boolChanged = true;
+        }
+
+        // Same as in frmPersonalDetailsBoth2024.
         private void txt_Phone1_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only digits, backspace (8), enter (13) and the plus sign reach the phone box; any
@@ -298,7 +593,7 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Opens page 1 of the personal details (pnl_PersonalDetailsSelf) from the link list: the link's
+        /// Opens page 1 of the personal details (pnl_PersonalDetailsSelf, pnl_ChargeablePerson) from the link list: the link's
         /// page number is kept in count for Next and Back, and the panels are stacked from the top.
         /// </summary>
         private void linkLabel1_Click(object sender, EventArgs e)
@@ -310,6 +605,9 @@ namespace Personal_TAX
             pnl_PersonalDetailsSelf.Visible = true;
             pnl_PersonalDetailsSelf.Top = intTop;
             intTop = pnl_PersonalDetailsSelf.Top + pnl_PersonalDetailsSelf.Height + 2;
+            pnl_ChargeablePerson.Visible = true;
+            pnl_ChargeablePerson.Top = intTop;
+            intTop = pnl_ChargeablePerson.Top + pnl_ChargeablePerson.Height + 2;
             pnl_Body.Width = pnl_PersonalDetailsSelf.Width + pnl_PersonalDetailsSelf.Left + 2;
             pnl_Body.Height = intTop + 5;
             boolHome = false;
@@ -317,7 +615,7 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Opens page 2 of the personal details (pnl_ChangeContactSelf) from the link list: the link's
+        /// Opens page 2 of the personal details (pnl_ChangeContactSelf, pnlNewContacDetails) from the link list: the link's
         /// page number is kept in count for Next and Back, and the panels are stacked from the top.
         /// </summary>
         private void linkLabel2_Click(object sender, EventArgs e)
@@ -329,6 +627,9 @@ namespace Personal_TAX
             pnl_ChangeContactSelf.Visible = true;
             pnl_ChangeContactSelf.Top = intTop;
             intTop = pnl_ChangeContactSelf.Top + pnl_ChangeContactSelf.Height + 2;
+            pnlNewContacDetails.Visible = true;
+            pnlNewContacDetails.Top = intTop;
+            intTop = pnlNewContacDetails.Top + pnlNewContacDetails.Height + 2;
             pnl_Body.Width = pnl_ChangeContactSelf.Width + pnl_ChangeContactSelf.Left + 2;
             pnl_Body.Height = intTop + 5;
             boolHome = false;
@@ -399,7 +700,7 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Opens page 5 of the personal details (pnl_AdditionalNoteSpouse, pnl_ExpressionOfDoubtSpouse) from the link list: the link's
+        /// Opens page 5 of the personal details (pnl_AdditionalNoteSpouse, pnl_ExpressionOfDoubtSpouse, pnl_MandatoryDisclosure) from the link list: the link's
         /// page number is kept in count for Next and Back, and the panels are stacked from the top.
         /// </summary>
         private void linkLabel9_Click(object sender, EventArgs e)
@@ -418,6 +719,9 @@ namespace Personal_TAX
             pnl_ExpressionOfDoubtSpouse.Visible = true;
             pnl_ExpressionOfDoubtSpouse.Top = intTop;
             intTop = pnl_ExpressionOfDoubtSpouse.Top + pnl_ExpressionOfDoubtSpouse.Height + 2;
+            pnl_MandatoryDisclosure.Visible = true;
+            pnl_MandatoryDisclosure.Top = intTop;
+            intTop = pnl_MandatoryDisclosure.Top + pnl_MandatoryDisclosure.Height + 2;
             pnl_Body.Width = pnl_AdditionalNoteSpouse.Width + pnl_AdditionalNoteSpouse.Left + 2;
             pnl_Body.Height = intTop + 5;
             boolHome = false;
@@ -429,6 +733,9 @@ namespace Personal_TAX
         /// </summary>
         public void PanelVisibleFalse()
         {
+            pnl_ChargeablePerson.Visible = false;
+            pnlNewContacDetails.Visible = false;
+            pnl_MandatoryDisclosure.Visible = false;
             pnl_ChangePersonalCircumstances.Visible = false;
             pnl_ExpressionOfDoubtSpouse.Visible = false;
             pnl_AdditionalNoteSpouse.Visible = false;
@@ -517,11 +824,11 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Shows the marker next to the link of pnl_ChangeContactSelf when it holds any entry.
+        /// Shows the marker next to the link of pnl_ChangeContactSelf, pnlNewContacDetails when it holds any entry.
         /// </summary>
         private void CheckStatus2()
         {
-            pic2.Visible = PanelHasData(pnl_ChangeContactSelf);
+            pic2.Visible = PanelHasData(pnl_ChangeContactSelf) || PanelHasData(pnlNewContacDetails);
         }
 
         /// <summary>
@@ -581,6 +888,14 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// Shows the marker next to the link of pnl_MandatoryDisclosure when it holds any entry.
+        /// </summary>
+        private void CheckStatus11()
+        {
+            pic11.Visible = PanelHasData(pnl_MandatoryDisclosure);
+        }
+
+        /// <summary>
         /// Shows the marker next to the link of pnl_NonResidentSpouse when it holds any entry.
         /// </summary>
         private void CheckStatus77()
@@ -630,6 +945,7 @@ namespace Personal_TAX
             CheckStatus77();
             CheckStatus9();
             CheckStatus10();
+            CheckStatus11();
             pnl_Link.Top = 18;
             pnl_Body.Width = pnl_Link.Width + pnl_Link.Left + 2;
             pnl_Body.Height = pnl_Link.Top + pnl_Link.Height + 5;
@@ -658,6 +974,18 @@ namespace Personal_TAX
                 txt_Name.Focus();
                 return;
             }
+            if (!ValidateRequiredInput())
+            {
+                BriteRel.Validate = true;
+                boolHome = false;
+                return;
+            }
+            if (!validateChargeablePerson())
+            {
+                BriteRel.Validate = true;
+                boolHome = false;
+                return;
+            }
         }
 
         /// <summary>
@@ -669,18 +997,30 @@ namespace Personal_TAX
             chk_aremaintspouse.Enabled = true;
             chk_citizenspouse.Enabled = true;
             chk_dirspouse.Enabled = true;
+            chk_domiciledspouse.Enabled = true;
             chk_domicilespouse.Enabled = true;
             chk_eucitizenspouse.Enabled = true;
-            chk_exempthealthcontrspouse.Enabled = true;
             chk_farmerspouse.Enabled = true;
+            chk_forcemajeureconcessionspouse.Enabled = true;
             chk_medcardspouse.Enabled = true;
+            chk_nondomiciledspouse.Enabled = true;
+            chk_nonordinaryresidentspouse.Enabled = true;
             chk_nonresidentspouse.Enabled = true;
+            chk_ordinaryresidentspouse.Enabled = true;
+            chk_ordinaryresspouse.Enabled = true;
             chk_permincapspouse.Enabled = true;
             chk_prsispouse.Enabled = true;
+            chk_residentspouse.Enabled = true;
             chk_wereassessspouse.Enabled = true;
+            cmb_CountrySpouse.Enabled = true;
+            cmb_nonrescountryspouse.Enabled = true;
+            cmb_spousegender.Enabled = true;
             dt_dobspouse.Enabled = true;
-            medit_healthexemptreasonspouse.Enabled = true;
+            dt_fmcdatefromspouse.Enabled = true;
+            dt_fmcdatetospouse.Enabled = true;
+            medit_nonresidentaddrspouse_cy.Enabled = true;
             medit_prsiexemptreasonspouse.Enabled = true;
+            txt_nonrestaxregspouse_cy.Enabled = true;
             txt_ppsnspouse.Enabled = true;
             txt_surnamespouse.Enabled = true;
             lbl_SpouseName.Enabled = true;
@@ -695,18 +1035,30 @@ namespace Personal_TAX
             chk_aremaintspouse.Enabled = false;
             chk_citizenspouse.Enabled = false;
             chk_dirspouse.Enabled = false;
+            chk_domiciledspouse.Enabled = false;
             chk_domicilespouse.Enabled = false;
             chk_eucitizenspouse.Enabled = false;
-            chk_exempthealthcontrspouse.Enabled = false;
             chk_farmerspouse.Enabled = false;
+            chk_forcemajeureconcessionspouse.Enabled = false;
             chk_medcardspouse.Enabled = false;
+            chk_nondomiciledspouse.Enabled = false;
+            chk_nonordinaryresidentspouse.Enabled = false;
             chk_nonresidentspouse.Enabled = false;
+            chk_ordinaryresidentspouse.Enabled = false;
+            chk_ordinaryresspouse.Enabled = false;
             chk_permincapspouse.Enabled = false;
             chk_prsispouse.Enabled = false;
+            chk_residentspouse.Enabled = false;
             chk_wereassessspouse.Enabled = false;
+            cmb_CountrySpouse.Enabled = false;
+            cmb_nonrescountryspouse.Enabled = false;
+            cmb_spousegender.Enabled = false;
             dt_dobspouse.Enabled = false;
-            medit_healthexemptreasonspouse.Enabled = false;
+            dt_fmcdatefromspouse.Enabled = false;
+            dt_fmcdatetospouse.Enabled = false;
+            medit_nonresidentaddrspouse_cy.Enabled = false;
             medit_prsiexemptreasonspouse.Enabled = false;
+            txt_nonrestaxregspouse_cy.Enabled = false;
             txt_ppsnspouse.Enabled = false;
             txt_surnamespouse.Enabled = false;
             lbl_SpouseName.Enabled = false;
@@ -722,21 +1074,219 @@ namespace Personal_TAX
             chk_aremaintspouse.Enabled = false;
             chk_citizenspouse.Enabled = false;
             chk_dirspouse.Enabled = false;
+            chk_domiciledspouse.Enabled = false;
             chk_domicilespouse.Enabled = false;
             chk_eucitizenspouse.Enabled = false;
-            chk_exempthealthcontrspouse.Enabled = false;
             chk_farmerspouse.Enabled = false;
+            chk_forcemajeureconcessionspouse.Enabled = false;
             chk_medcardspouse.Enabled = false;
+            chk_nondomiciledspouse.Enabled = false;
+            chk_nonordinaryresidentspouse.Enabled = false;
             chk_nonresidentspouse.Enabled = false;
+            chk_ordinaryresidentspouse.Enabled = false;
+            chk_ordinaryresspouse.Enabled = false;
             chk_permincapspouse.Enabled = false;
             chk_prsispouse.Enabled = false;
+            chk_residentspouse.Enabled = false;
             chk_wereassessspouse.Enabled = false;
+            cmb_CountrySpouse.Enabled = false;
+            cmb_nonrescountryspouse.Enabled = false;
+            cmb_spousegender.Enabled = true;
             dt_dobspouse.Enabled = true;
-            medit_healthexemptreasonspouse.Enabled = false;
+            dt_fmcdatefromspouse.Enabled = false;
+            dt_fmcdatetospouse.Enabled = false;
+            medit_nonresidentaddrspouse_cy.Enabled = false;
             medit_prsiexemptreasonspouse.Enabled = false;
+            txt_nonrestaxregspouse_cy.Enabled = false;
             txt_ppsnspouse.Enabled = true;
             txt_surnamespouse.Enabled = true;
             lbl_SpouseName.Enabled = true;
+        }
+
+        /// <summary>
+        /// Shows the previous year's figures (read only) beside this year's.
+        /// </summary>
+        private void EnabledLastYearDetails()
+        {
+            txt_incomeworld_ly.Visible = true;
+            txt_incomeworld_ly.Properties.ReadOnly = true;
+            txt_incomeireland_ly.Visible = true;
+            txt_incomeireland_ly.Properties.ReadOnly = true;
+        }
+
+        /// <summary>
+        /// Hides the previous year's figures when last-year details are switched off.
+        /// </summary>
+        private void DisabledLastYearDetails()
+        {
+            txt_incomeworld_ly.Visible = false;
+            txt_incomeireland_ly.Visible = false;
+        }
+
+        /// <summary>
+        /// A submitted, assessed or checked-out return is shown read only: every entry and button
+        /// of the pages is disabled, the link list stays usable.
+        /// </summary>
+        private void DisabledCurrentYearDetails()
+        {
+            foreach (Control c in pnl_Body.Controls)
+            {
+                if (c != pnl_Link)
+                {
+                    DisableEntries(c);
+                }
+            }
+        }
+
+        private static void DisableEntries(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is BaseEdit || c is SimpleButton)
+                {
+                    c.Enabled = false;
+                }
+                else if (c.HasChildren)
+                {
+                    DisableEntries(c);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fills the town, county and country lists of both addresses from the lookup tables.
+        /// </summary>
+        private void SetLookupCombos()
+        {
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessTown, "City", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessCounty, "County", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessCountry, "Country", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResTown, "City", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResCounty, "County", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResCountry, "Country", "Description");
+        }
+
+        /// <summary>
+        /// From 2018 the number of children is kept with one decimal place (Nochildren1), so the box
+        /// takes and shows a decimal such as 1.5.
+        /// </summary>
+        private void SetControlProperty()
+        {
+            txt_nochildren.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            txt_nochildren.Properties.Mask.EditMask = "0.0";
+            txt_nochildren.Properties.DisplayFormat.FormatString = "0.0";
+            txt_nochildren.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+        }
+
+        /// <summary>
+        /// Loads the countries of nationality into the grid. The table keeps list positions, so
+        /// the names shown are taken from the country lists of the two combos.
+        /// </summary>
+        private void FillResedentCountry()
+        {
+            PTaxResedentCountryDBL objDBL = new PTaxResedentCountryDBL();
+            DataTable dtCountry = objDBL.FetchPTaxResedentCountry(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
+            foreach (DataRow row in dtCountry.Rows)
+            {
+                int intSelf = SetIntegerValue(row["countrynationalself"]);
+                int intSpouse = SetIntegerValue(row["countrynationalspouse"]);
+                row["countrynameself"] = (intSelf > 0 && intSelf < cmb_CountrySelf.Properties.Items.Count) ? cmb_CountrySelf.Properties.Items[intSelf].ToString() : "";
+                row["countrynamespouse"] = (intSpouse > 0 && intSpouse < cmb_CountrySpouse.Properties.Items.Count) ? cmb_CountrySpouse.Properties.Items[intSpouse].ToString() : "";
+            }
+            dtCountry.AcceptChanges();
+            grd_Country.DataSource = dtCountry;
+            btn_CountryEdit.Enabled = dtCountry.Rows.Count > 0;
+            btn_CountryDelete.Enabled = dtCountry.Rows.Count > 0;
+        }
+
+        /// <summary>
+        /// Adds a nationality row from the two country lists (at least one must be chosen).
+        /// </summary>
+        private void btn_CountryAdd_Click(object sender, EventArgs e)
+        {
+            if (cmb_CountrySelf.SelectedIndex <= 0 && cmb_CountrySpouse.SelectedIndex <= 0)
+            {
+                RelateMessage.MsgInformation("Must have inputs on Country.");
+                BriteRel.Validate = true;
+                return;
+            }
+            PTaxResedentCountryDBL objDBL = new PTaxResedentCountryDBL();
+            clsPTaxResedentCountry objCountry = new clsPTaxResedentCountry();
+            objCountry.InitDatabaseField();
+            objCountry.ClientID = BriteRel.ClientID;
+            objCountry.PTaxYearID = BriteRel.PTaxYearID;
+            objCountry.countrynationalself = cmb_CountrySelf.SelectedIndex < 0 ? 0 : cmb_CountrySelf.SelectedIndex;
+            objCountry.countrynationalspouse = cmb_CountrySpouse.SelectedIndex < 0 ? 0 : cmb_CountrySpouse.SelectedIndex;
+            // The new row goes after the current highest order number.
+            objCountry.OrderNo = objDBL.GetMaxOrderNo(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear) + 1;
+            objDBL.SavePTaxResedentCountry(objCountry, BriteRel.ConnectionString, objCountry.OrderNo, BriteRel.TaxYear);
+            cmb_CountrySelf.SelectedIndex = -1;
+            cmb_CountrySpouse.SelectedIndex = -1;
+            FillResedentCountry();
+            BriteRel.Validate = false;
+        }
+
+        /// <summary>
+        /// "Edit" loads the focused row into the two lists, "Save" writes them back to that row.
+        /// </summary>
+        private void btn_CountryEdit_Click(object sender, EventArgs e)
+        {
+            PTaxResedentCountryDBL objDBL = new PTaxResedentCountryDBL();
+            if (btn_CountryEdit.Text == "Edit")
+            {
+                objPTaxResidentCountry = objDBL.FetchPTaxResedentCountry(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID,
+                    SetIntegerValue(gridCountrySelfSpouse.GetRowCellValue(gridCountrySelfSpouse.FocusedRowHandle, col_OrderNo)), BriteRel.TaxYear);
+                cmb_CountrySelf.SelectedIndex = objPTaxResidentCountry.countrynationalself;
+                cmb_CountrySpouse.SelectedIndex = objPTaxResidentCountry.countrynationalspouse;
+                btn_CountryEdit.Text = "Save";
+                btn_CountryAdd.Enabled = false;
+                btn_CountryDelete.Text = "Cancel";
+            }
+            else if (btn_CountryEdit.Text == "Save")
+            {
+                if (cmb_CountrySelf.SelectedIndex <= 0 && cmb_CountrySpouse.SelectedIndex <= 0)
+                {
+                    RelateMessage.MsgInformation("Must have inputs on Country.");
+                    BriteRel.Validate = true;
+                    return;
+                }
+                objPTaxResidentCountry.countrynationalself = cmb_CountrySelf.SelectedIndex < 0 ? 0 : cmb_CountrySelf.SelectedIndex;
+                objPTaxResidentCountry.countrynationalspouse = cmb_CountrySpouse.SelectedIndex < 0 ? 0 : cmb_CountrySpouse.SelectedIndex;
+                objDBL.SavePTaxResedentCountry(objPTaxResidentCountry, BriteRel.ConnectionString, objPTaxResidentCountry.OrderNo, BriteRel.TaxYear);
+                BriteRel.Validate = false;
+                cmb_CountrySelf.SelectedIndex = -1;
+                cmb_CountrySpouse.SelectedIndex = -1;
+                btn_CountryEdit.Text = "Edit";
+                btn_CountryDelete.Text = "Delete";
+                btn_CountryAdd.Enabled = true;
+                FillResedentCountry();
+            }
+        }
+
+        /// <summary>
+        /// "Delete" removes the focused row after confirmation; "Cancel" leaves edit mode.
+        /// </summary>
+        private void btn_CountryDelete_Click(object sender, EventArgs e)
+        {
+            if (btn_CountryDelete.Text == "Delete")
+            {
+                if (RelateMessage.MsgConfirmation("Are you sure to Delete this Record?") == DialogResult.Yes)
+                {
+                    PTaxResedentCountryDBL objDBL = new PTaxResedentCountryDBL();
+                    objDBL.DeletePTaxResedentCountry(BriteRel.ConnectionString,
+                        SetIntegerValue(gridCountrySelfSpouse.GetRowCellValue(gridCountrySelfSpouse.FocusedRowHandle, col_OrderNo)),
+                        BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
+                }
+            }
+            else if (btn_CountryDelete.Text == "Cancel")
+            {
+                btn_CountryEdit.Text = "Edit";
+                btn_CountryDelete.Text = "Delete";
+                btn_CountryAdd.Enabled = true;
+            }
+            cmb_CountrySelf.SelectedIndex = -1;
+            cmb_CountrySpouse.SelectedIndex = -1;
+            FillResedentCountry();
         }
 
         /// <summary>
@@ -758,9 +1308,41 @@ namespace Personal_TAX
         /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
+        private void chk_residentself_CheckedChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_CountrySelf_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_CountrySpouse_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
         private void cmb_Previousassessment_SelectedIndexChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_assessment_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
         }
 
         /// <summary>
@@ -786,6 +1368,46 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_nonrescountry_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void cmb_nonrescountry_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_nonrescountryspouse_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void cmb_nonrescountryspouse_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_prevstatus_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
         /// Marks the details changed.
         /// </summary>
         private void cmb_prevstatus_SelectedIndexChanged(object sender, EventArgs e)
@@ -799,6 +1421,22 @@ namespace Personal_TAX
         private void cmb_prevstatus_SelectedValueChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_spousegender_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_status_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
         }
 
         /// <summary>
@@ -826,6 +1464,14 @@ namespace Personal_TAX
         /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
+        private void dt_DateGrant_EditValueChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
         private void dt_dateofdeath1_EditValueChanged(object sender, EventArgs e)
         {
             boolChanged = true;
@@ -835,6 +1481,14 @@ namespace Personal_TAX
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
         private void dt_dateofdeath_EditValueChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void dt_dateofmarriage_EditValueChanged(object sender, EventArgs e)
         {
             boolChanged = true;
         }
@@ -864,11 +1518,32 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// Rejects a date that cannot be read.
+        /// </summary>
+        private void dt_newdate_Leave(object sender, EventArgs e)
+        {
+            if (dt_newdate.Text.Trim().Length > 0 && SetDateTimeValue(dt_newdate.Text.Trim()).Year == 1)
+            {
+                RelateMessage.MsgInformation("Date is not in correct format");
+                dt_newdate.Focus();
+            }
+        }
+
+        /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
         private void dt_newdate_TextChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// Load of the page window.
+        /// </summary>
+        private void frmPersonalDetailsBoth2021_Load(object sender, EventArgs e)
+        {
+            // Everything is loaded by the constructor; a shown page starts unchanged.
+            boolChanged = false;
         }
 
         /// <summary>
@@ -1026,11 +1701,11 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Further numbers are kept through the number dialog.
+        /// Shows or hides the further contact details.
         /// </summary>
         private void lbl_More_Click(object sender, EventArgs e)
         {
-            lbl_Phone1_Click(sender, e);
+            pnlNewContacDetails.Visible = !pnlNewContacDetails.Visible;
         }
 
         /// <summary>
@@ -1085,29 +1760,19 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// The caret goes to the end of the text instead of selecting it, so typing adds to a note.
+        /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
-        private void medit_healthexemptreasonself_Properties_Enter(object sender, EventArgs e)
+        private void medit_nonresidentaddr_cy_TextChanged(object sender, EventArgs e)
         {
-            TextEdit txt = sender as TextEdit;
-            if (txt != null)
-            {
-                txt.DeselectAll();
-                txt.SelectionStart = txt.Text.Length;
-            }
+            boolChanged = true;
         }
 
         /// <summary>
-        /// The caret goes to the end of the text instead of selecting it, so typing adds to a note.
+        /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
-        private void medit_healthexemptreasonspouse_Properties_Enter(object sender, EventArgs e)
+        private void medit_nonresidentaddrspouse_cy_TextChanged(object sender, EventArgs e)
         {
-            TextEdit txt = sender as TextEdit;
-            if (txt != null)
-            {
-                txt.DeselectAll();
-                txt.SelectionStart = txt.Text.Length;
-            }
+            boolChanged = true;
         }
 
         /// <summary>
@@ -1142,6 +1807,88 @@ namespace Personal_TAX
         private void opt_HighLowEarner_SelectedIndexChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// Section headers take the colours of the chosen skin when shown.
+        /// </summary>
+        private void panelControl10_VisibleChanged(object sender, EventArgs e)
+        {
+            CheckTheme((PanelControl)sender);
+        }
+
+        // Same as in frmCapitalGains2018.
+        /// <summary>
+        /// Applies the skin's panel styling by name. An unmatched name leaves the panel unchanged,
+        /// so a new skin needs its own case here.
+        /// </summary>
+        private void CheckTheme(PanelControl pnl)
+        {
+            switch (BriteRel.ThemeSkinName)
+            {
+                case "The Asphalt World":
+                    RelateFunctions.ChangeThemeAsphaltWorld(pnl);
+                    break;
+                case "Black":
+                    RelateFunctions.ChangeThemeBlack(pnl);
+                    break;
+                case "Blue":
+                    RelateFunctions.ChangeThemeBlue(pnl);
+                    break;
+                case "Caramel":
+                    RelateFunctions.ChangeThemeCaramel(pnl);
+                    break;
+                case "Coffee":
+                    RelateFunctions.ChangeThemeCoffie(pnl);
+                    break;
+                case "Flat":
+                    RelateFunctions.ChangeThemeFlat(pnl);
+                    break;
+                case "Glass Oceans":
+                    RelateFunctions.ChangeThemeGlassOceans(pnl);
+                    break;
+                case "iMaginary":
+                    RelateFunctions.ChangeThemeiMaginary(pnl);
+                    break;
+                case "Lilian":
+                    RelateFunctions.ChangeThemeLilian(pnl);
+                    break;
+                case "Liquid Sky":
+                    RelateFunctions.ChangeThemeLiquidSky(pnl);
+                    break;
+                case "London Liquid Sky":
+                    RelateFunctions.ChangeThemeLondonLiquidSky(pnl);
+                    break;
+                case "Money Twins":
+                    RelateFunctions.ChangeThemeMoneyTwins(pnl);
+                    break;
+                case "Office2003":
+                    RelateFunctions.ChangeThemeOffice2003(pnl);
+                    break;
+                case "Office 2007 Black":
+                    RelateFunctions.ChangeThemeOffice2007Black(pnl);
+                    break;
+                case "Office 2007 Blue":
+                    RelateFunctions.ChangeThemeOffice2007Blue(pnl);
+                    break;
+                case "Office 2007 Silver":
+                    RelateFunctions.ChangeThemeOffice2007Silver(pnl);
+                    break;
+                case "Stardust":
+                    RelateFunctions.ChangeThemeStardust(pnl);
+                    break;
+                case "Xmas 2008 Blue":
+                    RelateFunctions.ChangeThemeXmas2008Blue(pnl);
+                    break;
+                case "Style3D":
+                    RelateFunctions.ChangeThemeStyle3D(pnl);
+                    break;
+                case "UltraFlat":
+                    RelateFunctions.ChangeThemeUltraFlat(pnl);
+                    break;
+                default:
+                    break;
+            }
         }
 
         /// <summary>
@@ -1188,6 +1935,104 @@ namespace Personal_TAX
                 txt.DeselectAll();
                 txt.SelectionStart = txt.Text.Length;
             }
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_agenttain_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// The caret goes to the end of the text instead of selecting it, so typing adds to a note.
+        /// </summary>
+        private void txt_expressdoubtbasis_Enter(object sender, EventArgs e)
+        {
+            TextEdit txt = sender as TextEdit;
+            if (txt != null)
+            {
+                txt.DeselectAll();
+                txt.SelectionStart = txt.Text.Length;
+            }
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_expressdoubtbasis_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// The caret goes to the end of the text instead of selecting it, so typing adds to a note.
+        /// </summary>
+        private void txt_expressdoubtdocumentlist_Enter(object sender, EventArgs e)
+        {
+            TextEdit txt = sender as TextEdit;
+            if (txt != null)
+            {
+                txt.DeselectAll();
+                txt.SelectionStart = txt.Text.Length;
+            }
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_expressdoubtdocumentlist_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// The caret goes to the end of the text instead of selecting it, so typing adds to a note.
+        /// </summary>
+        private void txt_expressdoubtguidelines_Enter(object sender, EventArgs e)
+        {
+            TextEdit txt = sender as TextEdit;
+            if (txt != null)
+            {
+                txt.DeselectAll();
+                txt.SelectionStart = txt.Text.Length;
+            }
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_expressdoubtguidelines_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// A typed minus sign is discarded so a negative figure cannot be keyed in.
+        /// </summary>
+        private void txt_expressdoubttaxamount_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar.ToString() == "-")
+            {
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// The spin is marked handled so arrow keys and the mouse wheel cannot change the figure.
+        /// </summary>
+        private void txt_expressdoubttaxamount_Spin(object sender, SpinEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_expressdoubttaxamount_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
         }
 
         /// <summary>
@@ -1252,18 +2097,11 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Amount of a text or cell; grouped text such as "1,250" reads as 1250 and anything
-        /// unreadable as 0 (as in the tax credit pages).
+        /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
-        private static double SetDoubleValue(object Val)
+        private void txt_numberoftransactionsec817hb_TextChanged(object sender, EventArgs e)
         {
-            double Result = 0;
-            try
-            {
-                Result = Convert.ToDouble(Convert.ToString(Val).Replace(",", ""));
-            }
-            catch { }
-            return Result;
+            boolChanged = true;
         }
 
         /// <summary>

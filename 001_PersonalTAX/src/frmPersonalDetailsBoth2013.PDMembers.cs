@@ -1,4 +1,4 @@
-// Members of the frmPersonalDetailsBoth2010 page that its pieces use but no surviving piece declared:
+// Members of the frmPersonalDetailsBoth2013 page that its pieces use but no surviving piece declared:
 // fields, helpers (copied from sibling pages where one has them), the page navigation (links,
 // Next/Back, status markers) and the designer's event handlers.
 using System;
@@ -13,7 +13,7 @@ using PT_WinDataLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalDetailsBoth2010 : frm_Master
+    public partial class frmPersonalDetailsBoth2013 : frm_Master
     {
         private int AddressintCityID1;
         private int AddressintCountryID1;
@@ -58,8 +58,11 @@ namespace Personal_TAX
         private int intSelfTitleID;
         private int intSpouseSuffixID;
         private int intSpouseTitleID;
+        private int intassessment1 = 0;
+        private Address objAddress;
         private frmPTaxDetails objPTaxDetails;
         private clsPTaxPersonalInfo objPTaxPersonalInfo;
+        private clsPTaxResedentCountry objPTaxResidentCountry;
         private string strEmail2 = "";
         private string strMobile2 = "";
         private string strNewFirstName = "";
@@ -70,6 +73,16 @@ namespace Personal_TAX
         private string strNewMiddleName = "";
         private string strNewSuffix = "";
         private string strNewTitle = "";
+        private string strOLDAddress1 = "";
+        private string strOLDAddress10 = "";
+        private string strOLDAddress2 = "";
+        private string strOLDAddress3 = "";
+        private string strOLDAddress4 = "";
+        private string strOLDAddress5 = "";
+        private string strOLDAddress6 = "";
+        private string strOLDAddress7 = "";
+        private string strOLDAddress8 = "";
+        private string strOLDAddress9 = "";
         private string strOLDName = "";
         private string strOther1 = "";
         private string strOther2 = "";
@@ -91,6 +104,22 @@ namespace Personal_TAX
         private string strSpouseSuffix = "";
         private string strSpouseTitle = "";
         private bool boolSpouseEnable = true;
+
+        /// <summary>
+        /// Empty or unparsable input returns 1 Jan 0001, the value the record uses for "no date".
+        /// </summary>
+        private static DateTime SetDateTimeValue(object Val)
+        {
+            DateTime Value = new DateTime(1, 1, 1);
+            try
+            {
+                Value = Convert.ToDateTime(Val);
+            }
+            catch
+            {
+            }
+            return Value;
+        }
 
         /// <summary>
         /// Amount of a text or cell; grouped text such as "1,250" reads as 1250 and anything
@@ -139,7 +168,7 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Opens page 2 of the personal details (pnl_ChangeContactSelf) from the link list: the link's
+        /// Opens page 2 of the personal details (pnl_ChangeContactSelf, pnlNewContacDetails) from the link list: the link's
         /// page number is kept in count for Next and Back, and the panels are stacked from the top.
         /// </summary>
         private void linkLabel2_Click(object sender, EventArgs e)
@@ -151,6 +180,9 @@ namespace Personal_TAX
             pnl_ChangeContactSelf.Visible = true;
             pnl_ChangeContactSelf.Top = intTop;
             intTop = pnl_ChangeContactSelf.Top + pnl_ChangeContactSelf.Height + 2;
+            pnlNewContacDetails.Visible = true;
+            pnlNewContacDetails.Top = intTop;
+            intTop = pnlNewContacDetails.Top + pnlNewContacDetails.Height + 2;
             pnl_Body.Width = pnl_ChangeContactSelf.Width + pnl_ChangeContactSelf.Left + 2;
             pnl_Body.Height = intTop + 5;
             boolHome = false;
@@ -221,7 +253,7 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Opens page 5 of the personal details (pnl_AdditionalNoteSpouse, pnl_ExpressionOfDoubtSpouse) from the link list: the link's
+        /// Opens page 5 of the personal details (pnl_AdditionalNoteSpouse, pnl_ExpressionOfDoubtSpouse, pnl_MandatoryDisclosure) from the link list: the link's
         /// page number is kept in count for Next and Back, and the panels are stacked from the top.
         /// </summary>
         private void linkLabel9_Click(object sender, EventArgs e)
@@ -240,6 +272,9 @@ namespace Personal_TAX
             pnl_ExpressionOfDoubtSpouse.Visible = true;
             pnl_ExpressionOfDoubtSpouse.Top = intTop;
             intTop = pnl_ExpressionOfDoubtSpouse.Top + pnl_ExpressionOfDoubtSpouse.Height + 2;
+            pnl_MandatoryDisclosure.Visible = true;
+            pnl_MandatoryDisclosure.Top = intTop;
+            intTop = pnl_MandatoryDisclosure.Top + pnl_MandatoryDisclosure.Height + 2;
             pnl_Body.Width = pnl_AdditionalNoteSpouse.Width + pnl_AdditionalNoteSpouse.Left + 2;
             pnl_Body.Height = intTop + 5;
             boolHome = false;
@@ -251,6 +286,8 @@ namespace Personal_TAX
         /// </summary>
         public void PanelVisibleFalse()
         {
+            pnlNewContacDetails.Visible = false;
+            pnl_MandatoryDisclosure.Visible = false;
             pnl_ChangePersonalCircumstances.Visible = false;
             pnl_ExpressionOfDoubtSpouse.Visible = false;
             pnl_AdditionalNoteSpouse.Visible = false;
@@ -339,11 +376,11 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Shows the marker next to the link of pnl_ChangeContactSelf when it holds any entry.
+        /// Shows the marker next to the link of pnl_ChangeContactSelf, pnlNewContacDetails when it holds any entry.
         /// </summary>
         private void CheckStatus2()
         {
-            pic2.Visible = PanelHasData(pnl_ChangeContactSelf);
+            pic2.Visible = PanelHasData(pnl_ChangeContactSelf) || PanelHasData(pnlNewContacDetails);
         }
 
         /// <summary>
@@ -492,6 +529,12 @@ namespace Personal_TAX
                 boolHome = false;
                 return;
             }
+            if (!validate4())
+            {
+                BriteRel.Validate = true;
+                boolHome = false;
+                return;
+            }
         }
 
         /// <summary>
@@ -509,12 +552,16 @@ namespace Personal_TAX
             chk_farmerspouse.Enabled = true;
             chk_medcardspouse.Enabled = true;
             chk_nonresidentspouse.Enabled = true;
+            chk_ordinaryresspouse.Enabled = true;
             chk_permincapspouse.Enabled = true;
             chk_prsispouse.Enabled = true;
             chk_wereassessspouse.Enabled = true;
+            cmb_nonrescountryspouse.Enabled = true;
             dt_dobspouse.Enabled = true;
             medit_healthexemptreasonspouse.Enabled = true;
+            medit_nonresidentaddrspouse_cy.Enabled = true;
             medit_prsiexemptreasonspouse.Enabled = true;
+            txt_nonrestaxregspouse_cy.Enabled = true;
             txt_ppsnspouse.Enabled = true;
             txt_surnamespouse.Enabled = true;
             lbl_SpouseName.Enabled = true;
@@ -535,12 +582,16 @@ namespace Personal_TAX
             chk_farmerspouse.Enabled = false;
             chk_medcardspouse.Enabled = false;
             chk_nonresidentspouse.Enabled = false;
+            chk_ordinaryresspouse.Enabled = false;
             chk_permincapspouse.Enabled = false;
             chk_prsispouse.Enabled = false;
             chk_wereassessspouse.Enabled = false;
+            cmb_nonrescountryspouse.Enabled = false;
             dt_dobspouse.Enabled = false;
             medit_healthexemptreasonspouse.Enabled = false;
+            medit_nonresidentaddrspouse_cy.Enabled = false;
             medit_prsiexemptreasonspouse.Enabled = false;
+            txt_nonrestaxregspouse_cy.Enabled = false;
             txt_ppsnspouse.Enabled = false;
             txt_surnamespouse.Enabled = false;
             lbl_SpouseName.Enabled = false;
@@ -562,15 +613,115 @@ namespace Personal_TAX
             chk_farmerspouse.Enabled = false;
             chk_medcardspouse.Enabled = false;
             chk_nonresidentspouse.Enabled = false;
+            chk_ordinaryresspouse.Enabled = false;
             chk_permincapspouse.Enabled = false;
             chk_prsispouse.Enabled = false;
             chk_wereassessspouse.Enabled = false;
+            cmb_nonrescountryspouse.Enabled = false;
             dt_dobspouse.Enabled = true;
             medit_healthexemptreasonspouse.Enabled = false;
+            medit_nonresidentaddrspouse_cy.Enabled = false;
             medit_prsiexemptreasonspouse.Enabled = false;
+            txt_nonrestaxregspouse_cy.Enabled = false;
             txt_ppsnspouse.Enabled = true;
             txt_surnamespouse.Enabled = true;
             lbl_SpouseName.Enabled = true;
+        }
+
+        /// <summary>
+        /// Shows the previous year's figures (read only) beside this year's.
+        /// </summary>
+        private void EnabledLastYearDetails()
+        {
+            txt_incomeworld_ly.Visible = true;
+            txt_incomeworld_ly.Properties.ReadOnly = true;
+            txt_incomeireland_ly.Visible = true;
+            txt_incomeireland_ly.Properties.ReadOnly = true;
+        }
+
+        /// <summary>
+        /// Hides the previous year's figures when last-year details are switched off.
+        /// </summary>
+        private void DisabledLastYearDetails()
+        {
+            txt_incomeworld_ly.Visible = false;
+            txt_incomeireland_ly.Visible = false;
+        }
+
+        /// <summary>
+        /// A submitted, assessed or checked-out return is shown read only: every entry and button
+        /// of the pages is disabled, the link list stays usable.
+        /// </summary>
+        private void DisabledCurrentYearDetails()
+        {
+            foreach (Control c in pnl_Body.Controls)
+            {
+                if (c != pnl_Link)
+                {
+                    DisableEntries(c);
+                }
+            }
+        }
+
+        private static void DisableEntries(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is BaseEdit || c is SimpleButton)
+                {
+                    c.Enabled = false;
+                }
+                else if (c.HasChildren)
+                {
+                    DisableEntries(c);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fills the town, county and country lists of both addresses from the lookup tables.
+        /// </summary>
+        private void SetLookupCombos()
+        {
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessTown, "City", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessCounty, "County", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessCountry, "Country", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResTown, "City", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResCounty, "County", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResCountry, "Country", "Description");
+        }
+
+        /// <summary>
+        /// From 2018 the number of children is kept with one decimal place (Nochildren1), so the box
+        /// takes and shows a decimal such as 1.5.
+        /// </summary>
+        private void SetControlProperty()
+        {
+            txt_nochildren.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            txt_nochildren.Properties.Mask.EditMask = "0.0";
+            txt_nochildren.Properties.DisplayFormat.FormatString = "0.0";
+            txt_nochildren.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+        }
+
+        /// <summary>
+        /// Loads the countries of nationality into the grid. The table keeps list positions, so
+        /// the names shown are taken from the country lists of the two combos.
+        /// </summary>
+        private void FillResedentCountry()
+        {
+            PTaxResedentCountryDBL objDBL = new PTaxResedentCountryDBL();
+            DataTable dtCountry = objDBL.FetchPTaxResedentCountry(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
+            foreach (DataRow row in dtCountry.Rows)
+            {
+                int intSelf = SetIntegerValue(row["countrynationalself"]);
+                int intSpouse = SetIntegerValue(row["countrynationalspouse"]);
+                row["countrynameself"] = (intSelf > 0 && intSelf < cmb_CountrySelf.Properties.Items.Count) ? cmb_CountrySelf.Properties.Items[intSelf].ToString() : "";
+                row["countrynamespouse"] = (intSpouse > 0 && intSpouse < cmb_CountrySpouse.Properties.Items.Count) ? cmb_CountrySpouse.Properties.Items[intSpouse].ToString() : "";
+            }
+            dtCountry.AcceptChanges();
+            grd_Country.DataSource = dtCountry;
+            btn_CountryEdit.Enabled = dtCountry.Rows.Count > 0;
+            btn_CountryDelete.Enabled = dtCountry.Rows.Count > 0;
         }
 
         /// <summary>
@@ -592,9 +743,41 @@ namespace Personal_TAX
         /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
+        private void chk_nonresident_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_CountrySelf_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_CountrySpouse_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
         private void cmb_Previousassessment_SelectedIndexChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_assessment_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
         }
 
         /// <summary>
@@ -620,6 +803,46 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_nonrescountry_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void cmb_nonrescountry_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_nonrescountryspouse_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void cmb_nonrescountryspouse_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_prevstatus_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
         /// Marks the details changed.
         /// </summary>
         private void cmb_prevstatus_SelectedIndexChanged(object sender, EventArgs e)
@@ -633,6 +856,22 @@ namespace Personal_TAX
         private void cmb_prevstatus_SelectedValueChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_spousegender_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_status_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
         }
 
         /// <summary>
@@ -655,6 +894,14 @@ namespace Personal_TAX
             {
                 SpouseEnabled();
             }
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void dt_DateGrant_EditValueChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
         }
 
         /// <summary>
@@ -698,11 +945,32 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// Rejects a date that cannot be read.
+        /// </summary>
+        private void dt_newdate_Leave(object sender, EventArgs e)
+        {
+            if (dt_newdate.Text.Trim().Length > 0 && SetDateTimeValue(dt_newdate.Text.Trim()).Year == 1)
+            {
+                RelateMessage.MsgInformation("Date is not in correct format");
+                dt_newdate.Focus();
+            }
+        }
+
+        /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
         private void dt_newdate_TextChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// Load of the page window.
+        /// </summary>
+        private void frmPersonalDetailsBoth2013_Load(object sender, EventArgs e)
+        {
+            // Everything is loaded by the constructor; a shown page starts unchanged.
+            boolChanged = false;
         }
 
         /// <summary>
@@ -860,11 +1128,11 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Further numbers are kept through the number dialog.
+        /// Shows or hides the further contact details.
         /// </summary>
         private void lbl_More_Click(object sender, EventArgs e)
         {
-            lbl_Phone1_Click(sender, e);
+            pnlNewContacDetails.Visible = !pnlNewContacDetails.Visible;
         }
 
         /// <summary>
@@ -945,6 +1213,22 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void medit_nonresidentaddr_cy_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void medit_nonresidentaddrspouse_cy_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
         /// The caret goes to the end of the text instead of selecting it, so typing adds to a note.
         /// </summary>
         private void medit_prsiexemptreasonself_Properties_Enter(object sender, EventArgs e)
@@ -976,6 +1260,88 @@ namespace Personal_TAX
         private void opt_HighLowEarner_SelectedIndexChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// Section headers take the colours of the chosen skin when shown.
+        /// </summary>
+        private void panelControl10_VisibleChanged(object sender, EventArgs e)
+        {
+            CheckTheme((PanelControl)sender);
+        }
+
+        // Same as in frmCapitalGains2018.
+        /// <summary>
+        /// Applies the skin's panel styling by name. An unmatched name leaves the panel unchanged,
+        /// so a new skin needs its own case here.
+        /// </summary>
+        private void CheckTheme(PanelControl pnl)
+        {
+            switch (BriteRel.ThemeSkinName)
+            {
+                case "The Asphalt World":
+                    RelateFunctions.ChangeThemeAsphaltWorld(pnl);
+                    break;
+                case "Black":
+                    RelateFunctions.ChangeThemeBlack(pnl);
+                    break;
+                case "Blue":
+                    RelateFunctions.ChangeThemeBlue(pnl);
+                    break;
+                case "Caramel":
+                    RelateFunctions.ChangeThemeCaramel(pnl);
+                    break;
+                case "Coffee":
+                    RelateFunctions.ChangeThemeCoffie(pnl);
+                    break;
+                case "Flat":
+                    RelateFunctions.ChangeThemeFlat(pnl);
+                    break;
+                case "Glass Oceans":
+                    RelateFunctions.ChangeThemeGlassOceans(pnl);
+                    break;
+                case "iMaginary":
+                    RelateFunctions.ChangeThemeiMaginary(pnl);
+                    break;
+                case "Lilian":
+                    RelateFunctions.ChangeThemeLilian(pnl);
+                    break;
+                case "Liquid Sky":
+                    RelateFunctions.ChangeThemeLiquidSky(pnl);
+                    break;
+                case "London Liquid Sky":
+                    RelateFunctions.ChangeThemeLondonLiquidSky(pnl);
+                    break;
+                case "Money Twins":
+                    RelateFunctions.ChangeThemeMoneyTwins(pnl);
+                    break;
+                case "Office2003":
+                    RelateFunctions.ChangeThemeOffice2003(pnl);
+                    break;
+                case "Office 2007 Black":
+                    RelateFunctions.ChangeThemeOffice2007Black(pnl);
+                    break;
+                case "Office 2007 Blue":
+                    RelateFunctions.ChangeThemeOffice2007Blue(pnl);
+                    break;
+                case "Office 2007 Silver":
+                    RelateFunctions.ChangeThemeOffice2007Silver(pnl);
+                    break;
+                case "Stardust":
+                    RelateFunctions.ChangeThemeStardust(pnl);
+                    break;
+                case "Xmas 2008 Blue":
+                    RelateFunctions.ChangeThemeXmas2008Blue(pnl);
+                    break;
+                case "Style3D":
+                    RelateFunctions.ChangeThemeStyle3D(pnl);
+                    break;
+                case "UltraFlat":
+                    RelateFunctions.ChangeThemeUltraFlat(pnl);
+                    break;
+                default:
+                    break;
+            }
         }
 
         /// <summary>
@@ -1022,6 +1388,96 @@ namespace Personal_TAX
                 txt.DeselectAll();
                 txt.SelectionStart = txt.Text.Length;
             }
+        }
+
+        /// <summary>
+        /// The caret goes to the end of the text instead of selecting it, so typing adds to a note.
+        /// </summary>
+        private void txt_expressdoubtbasis_Enter(object sender, EventArgs e)
+        {
+            TextEdit txt = sender as TextEdit;
+            if (txt != null)
+            {
+                txt.DeselectAll();
+                txt.SelectionStart = txt.Text.Length;
+            }
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_expressdoubtbasis_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// The caret goes to the end of the text instead of selecting it, so typing adds to a note.
+        /// </summary>
+        private void txt_expressdoubtdocumentlist_Enter(object sender, EventArgs e)
+        {
+            TextEdit txt = sender as TextEdit;
+            if (txt != null)
+            {
+                txt.DeselectAll();
+                txt.SelectionStart = txt.Text.Length;
+            }
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_expressdoubtdocumentlist_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// The caret goes to the end of the text instead of selecting it, so typing adds to a note.
+        /// </summary>
+        private void txt_expressdoubtguidelines_Enter(object sender, EventArgs e)
+        {
+            TextEdit txt = sender as TextEdit;
+            if (txt != null)
+            {
+                txt.DeselectAll();
+                txt.SelectionStart = txt.Text.Length;
+            }
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_expressdoubtguidelines_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// A typed minus sign is discarded so a negative figure cannot be keyed in.
+        /// </summary>
+        private void txt_expressdoubttaxamount_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar.ToString() == "-")
+            {
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// The spin is marked handled so arrow keys and the mouse wheel cannot change the figure.
+        /// </summary>
+        private void txt_expressdoubttaxamount_Spin(object sender, SpinEventArgs e)
+        {
+            e.Handled = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_expressdoubttaxamount_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
         }
 
         /// <summary>
@@ -1086,6 +1542,22 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_numberoftransactionsec817hb_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_personalrepresentative_TextChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
         /// PPS numbers end in capital letters, so the entry is trimmed and upper-cased.
         /// </summary>
         private void txt_ppsnself_Leave(object sender, EventArgs e)
@@ -1099,6 +1571,22 @@ namespace Personal_TAX
         private void txt_ppsnspouse_Leave(object sender, EventArgs e)
         {
             txt_ppsnspouse.Text = txt_ppsnspouse.Text.Trim().ToUpper();
+        }
+
+        /// <summary>
+        /// Any conversion failure gives 0, so an empty grid cell reads as 0.
+        /// </summary>
+        private static int SetIntegerValue(object Val)
+        {
+            int result = 0;
+            try
+            {
+                result = Convert.ToInt32(Val);
+            }
+            catch
+            {
+            }
+            return result;
         }
     }
 }

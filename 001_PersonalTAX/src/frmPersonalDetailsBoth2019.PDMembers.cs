@@ -1,4 +1,4 @@
-// Members of the frmPersonalDetailsBoth2013 page that its pieces use but no surviving piece declared:
+// Members of the frmPersonalDetailsBoth2019 page that its pieces use but no surviving piece declared:
 // fields, helpers (copied from sibling pages where one has them), the page navigation (links,
 // Next/Back, status markers) and the designer's event handlers.
 using System;
@@ -13,7 +13,7 @@ using PT_WinDataLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalDetailsBoth2013 : frm_Master
+    public partial class frmPersonalDetailsBoth2019 : frm_Master
     {
         private int AddressintCityID1;
         private int AddressintCountryID1;
@@ -51,26 +51,16 @@ namespace Personal_TAX
         private string NameMasterstrTitle = "";
         private bool boolChanged = false;
         public bool boolHome = true;
-        private bool boolNameChanged = false;
         private bool boolPersonalNameChanged = false;
         public int count = 0;
         private int intSelfSuffixID;
         private int intSelfTitleID;
         private int intSpouseSuffixID;
         private int intSpouseTitleID;
+        private int intassessment1 = 0;
         private frmPTaxDetails objPTaxDetails;
-        private clsPTaxPersonalInfo objPTaxPersonalInfo;
         private string strEmail2 = "";
         private string strMobile2 = "";
-        private string strNewFirstName = "";
-        private string strNewFormalSalutation = "";
-        private string strNewGender = "";
-        private string strNewInformalSalutation = "";
-        private string strNewLastName = "";
-        private string strNewMiddleName = "";
-        private string strNewSuffix = "";
-        private string strNewTitle = "";
-        private string strOLDName = "";
         private string strOther1 = "";
         private string strOther2 = "";
         private string strPhone2 = "";
@@ -90,7 +80,7 @@ namespace Personal_TAX
         private string strSpouseMiddleName = "";
         private string strSpouseSuffix = "";
         private string strSpouseTitle = "";
-        private bool boolSpouseEnable = true;
+        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Empty or unparsable input returns 1 Jan 0001, the value the record uses for "no date".
@@ -124,6 +114,22 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// Any conversion failure gives 0, so an empty grid cell reads as 0.
+        /// </summary>
+        private static int SetIntegerValue(object Val)
+        {
+            int result = 0;
+            try
+            {
+                result = Convert.ToInt32(Val);
+            }
+            catch
+            {
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Whole-number value of a cell or text; commas are stripped and anything unreadable reads
         /// as 0 (as in the capital gains pages).
         /// </summary>
@@ -133,6 +139,316 @@ namespace Personal_TAX
             try { intValue = Convert.ToInt32(Convert.ToString(Val).Replace(",", "")); }
             catch { }
             return intValue;
+        }
+
+        // Same as in frmPersonalDetailsBoth2013.
+        /// <summary>
+        /// Saves the client's contact fields. Only the non-sole-trader path also writes NameID.
+        /// </summary>
+        private bool ClientUpdateData(bool blsoletrader)
+        {
+            // The non-sole-trader path needs a positive NameMasterintID because it writes NameID.
+            // Sole traders skip this check and keep their NameID.
+            if ((!(blsoletrader)) && (NameMasterintID <= 0))
+            {
+                return false;
+            }
+
+            SqlConnection tmpConn = new SqlConnection();
+            tmpConn = BriteRel.Conn;
+            SqlCommand objCmd = null;
+            SqlTransaction objTransaction = null;
+
+            try
+            {
+                if (tmpConn.State == ConnectionState.Open)
+                    tmpConn.Close();
+
+
+                tmpConn.Open();
+                objTransaction = tmpConn.BeginTransaction();
+
+                objCmd = new SqlCommand();
+
+                objCmd.Transaction = objTransaction;
+                objCmd.Connection = tmpConn;
+
+
+                if (!(blsoletrader))
+                {
+                    objCmd.CommandText = "UPDATE Client Set NameID = @NameID, ";
+                    objCmd.CommandText = objCmd.CommandText + "Phone1=@Phone1, Phone2=@Phone2, Mobile1=@Mobile1, Mobile2=@Mobile2, Fax=@Fax, Email1=@Email1, Email2=@Email2, Web=@Web, Other1=@Other1, Other2=@Other2 ";
+                    objCmd.CommandText = objCmd.CommandText + "Where ID = @ID";
+
+                    ClientAddIntParameter(objCmd, "@ID", BriteRel.ClientID);
+                    ClientAddIntParameter(objCmd, "@NameID", NameMasterintID);
+
+                    ClientAddCharParameter(objCmd, "@Phone1", objPTaxPersonalInfo.Phone1.Trim());
+                    ClientAddCharParameter(objCmd, "@Phone2", objPTaxPersonalInfo.Phone2.Trim());
+                    ClientAddCharParameter(objCmd, "@Mobile1", objPTaxPersonalInfo.Mobile1.Trim());
+                    ClientAddCharParameter(objCmd, "@Mobile2", objPTaxPersonalInfo.Mobile2.Trim());
+                    ClientAddCharParameter(objCmd, "@Fax", objPTaxPersonalInfo.Fax.Trim());
+                    ClientAddCharParameter(objCmd, "@Email1", objPTaxPersonalInfo.Email1.Trim());
+                    ClientAddCharParameter(objCmd, "@Email2", objPTaxPersonalInfo.Email2.Trim());
+                    ClientAddCharParameter(objCmd, "@Web", objPTaxPersonalInfo.Web.Trim());
+                    ClientAddCharParameter(objCmd, "@Other1", objPTaxPersonalInfo.Other1.Trim());
+                    ClientAddCharParameter(objCmd, "@Other2", objPTaxPersonalInfo.Other2.Trim());
+                }
+                else
+                {
+                    // CommandText starts empty on a new SqlCommand, so += yields the same text as
+                    // plain assignment.
+                    objCmd.CommandText += "UPDATE Client Set Phone1=@Phone1, Phone2=@Phone2, Mobile1=@Mobile1, Mobile2=@Mobile2, Fax=@Fax, Email1=@Email1, Email2=@Email2, Web=@Web, Other1=@Other1, Other2=@Other2 ";
+                    objCmd.CommandText += "Where ID = @ID";
+
+                    ClientAddIntParameter(objCmd, "@ID", BriteRel.ClientID);
+
+                    ClientAddCharParameter(objCmd, "@Phone1", objPTaxPersonalInfo.Phone1.Trim());
+                    ClientAddCharParameter(objCmd, "@Phone2", objPTaxPersonalInfo.Phone2.Trim());
+                    ClientAddCharParameter(objCmd, "@Mobile1", objPTaxPersonalInfo.Mobile1.Trim());
+                    ClientAddCharParameter(objCmd, "@Mobile2", objPTaxPersonalInfo.Mobile2.Trim());
+                    ClientAddCharParameter(objCmd, "@Fax", objPTaxPersonalInfo.Fax.Trim());
+                    ClientAddCharParameter(objCmd, "@Email1", objPTaxPersonalInfo.Email1.Trim());
+                    ClientAddCharParameter(objCmd, "@Email2", objPTaxPersonalInfo.Email2.Trim());
+                    ClientAddCharParameter(objCmd, "@Web", objPTaxPersonalInfo.Web.Trim());
+                    ClientAddCharParameter(objCmd, "@Other1", objPTaxPersonalInfo.Other1.Trim());
+                    ClientAddCharParameter(objCmd, "@Other2", objPTaxPersonalInfo.Other2.Trim());
+                }
+                objCmd.ExecuteNonQuery();
+                // Parameters are cleared after execution, before commit.
+                objCmd.Parameters.Clear();
+
+                objTransaction.Commit();
+                tmpConn.Close();
+                objCmd.Dispose();
+                return true;
+            }
+            catch
+            {
+                objTransaction.Rollback();
+                objCmd.Dispose();
+                tmpConn.Close();
+                return false;
+            }
+        }
+
+        // Same as in frmPersonalDetailsBoth2024.
+        /// <summary>
+        /// Opens the name check dialog for the taxpayer when boolSelf is true, or for the spouse
+        /// otherwise, prefilled from the cached name parts, and stores the confirmed parts back.
+        /// </summary>
+        private void OpenCheckNameDialog(bool boolSelf)
+        {
+            string strNameToBeSplitted = "";
+
+            // The split is regenerated only on the first opening, or when the personal name text
+            // changed since the last split; otherwise the cached parts from the previous dialog
+            // are shown again, so earlier edits to title, gender or salutations are kept.
+            if (!boolNameChanged || (boolNameChanged && boolPersonalNameChanged))
+            {
+                GenerateNameSplit(boolSelf);
+                // Marks that a split now exists, so later openings reuse the cached parts unless
+                // the personal name changes again.
+                boolNameChanged = true;
+                boolPersonalNameChanged = false;
+            }
+
+            if (boolSelf)
+                strNameToBeSplitted = txt_Name.Text.Trim();
+            else
+                strNameToBeSplitted = txt_surnamespouse.Text.Trim();
+            frmCheckNameDlg frmCheckName = new frmCheckNameDlg(strNameToBeSplitted);
+
+            if (boolSelf)
+            {
+                frmCheckName.cmb_Title.Text = strSelfTitle;
+                frmCheckName.txtFirst.Text = strSelfFirstName;
+                frmCheckName.txtMiddle.Text = strSelfMiddleName;
+                frmCheckName.txtLast.Text = strSelfLastName;
+                // The gender is filled from the cache only when the dialog has left it empty, so a
+                // gender the dialog already set from the name is not overwritten.
+                if (frmCheckName.cmb_Gender.Text.Trim() == "")
+                {
+                    frmCheckName.cmb_Gender.Text = strSelfGender;
+                }
+                frmCheckName.cmb_Suffix.Text = strSelfSuffix;
+                frmCheckName.txtFormal.Text = strSelfFormalSalutation;
+                frmCheckName.txtInformal.Text = strSelfInformalSalutation;
+            }
+            else
+            {
+                frmCheckName.cmb_Title.Text = strSpouseTitle;
+                frmCheckName.txtFirst.Text = strSpouseFirstName;
+                frmCheckName.txtMiddle.Text = strSpouseMiddleName;
+                frmCheckName.txtLast.Text = strSpouseLastName;
+                if (frmCheckName.cmb_Gender.Text.Trim() == "")
+                {
+                    frmCheckName.cmb_Gender.Text = strSpouseGender;
+                }
+                frmCheckName.cmb_Suffix.Text = strSpouseSuffix;
+                frmCheckName.txtFormal.Text = strSpouseFormalSalutation;
+                frmCheckName.txtInformal.Text = strSpouseInformalSalutation;
+            }
+
+            frmCheckName.ShowDialog();
+
+            // The dialog's DialogResult is read after ShowDialog returns, so only an OK close
+            // copies the edited parts back; a cancel leaves every cached name field and the text
+            // box as they were.
+            if (frmCheckName.DialogResult == DialogResult.OK)
+            {
+                if (boolSelf)
+                {
+                    // The combined name is capped at 100 characters; for example a 120-character
+                    // result keeps characters 0 to 99 only.
+                    if (frmCheckName.GetName().Length <= 100)
+                        txt_Name.Text = frmCheckName.GetName();
+                    else
+                        txt_Name.Text = frmCheckName.GetName().Substring(0, 100);
+
+                    strSelfTitle = frmCheckName.cmb_Title.Text.Trim();
+                    strSelfFirstName = frmCheckName.txtFirst.Text.Trim();
+                    strSelfMiddleName = frmCheckName.txtMiddle.Text.Trim();
+                    strSelfLastName = frmCheckName.txtLast.Text.Trim();
+                    strSelfGender = frmCheckName.cmb_Gender.Text.Trim();
+                    strSelfSuffix = frmCheckName.cmb_Suffix.Text.Trim();
+                    strSelfFormalSalutation = frmCheckName.txtFormal.Text.Trim();
+                    strSelfInformalSalutation = frmCheckName.txtInformal.Text.Trim();
+
+                    intSelfTitleID = RelateFunctions.GetID("NameTitle", "Description", strSelfTitle.Trim());
+                    intSelfSuffixID = RelateFunctions.GetID("NameSuffix", "Description", strSelfSuffix.Trim());
+                }
+                else
+                {
+                    if (frmCheckName.GetName().Length <= 100)
+                        txt_surnamespouse.Text = frmCheckName.GetName();
+                    else
+                        txt_surnamespouse.Text = frmCheckName.GetName().Substring(0, 100);
+
+                    strSpouseTitle = frmCheckName.cmb_Title.Text.Trim();
+                    strSpouseFirstName = frmCheckName.txtFirst.Text.Trim();
+                    strSpouseMiddleName = frmCheckName.txtMiddle.Text.Trim();
+                    strSpouseLastName = frmCheckName.txtLast.Text.Trim();
+                    strSpouseGender = frmCheckName.cmb_Gender.Text.Trim();
+                    strSpouseSuffix = frmCheckName.cmb_Suffix.Text.Trim();
+                    strSpouseFormalSalutation = frmCheckName.txtFormal.Text.Trim();
+                    strSpouseInformalSalutation = frmCheckName.txtInformal.Text.Trim();
+
+                    intSpouseTitleID = RelateFunctions.GetID("NameTitle", "Description", strSpouseTitle.Trim());
+                    intSpouseSuffixID = RelateFunctions.GetID("NameSuffix", "Description", strSpouseSuffix.Trim());
+                }
+
+                // Only the taxpayer's own name is pushed to the Name and Client tables here; a
+                // spouse edit updates the cached fields and the text box only.
+                if (boolSelf)
+                {
+                    strNewTitle = frmCheckName.cmb_Title.Text.Trim();
+                    strNewFirstName = frmCheckName.txtFirst.Text.Trim();
+                    strNewMiddleName = frmCheckName.txtMiddle.Text.Trim();
+                    strNewLastName = frmCheckName.txtLast.Text.Trim();
+                    strNewGender = frmCheckName.cmb_Gender.Text.Trim();
+                    strNewSuffix = frmCheckName.cmb_Suffix.Text.Trim();
+                    strNewFormalSalutation = frmCheckName.txtFormal.Text.Trim();
+                    strNewInformalSalutation = frmCheckName.txtInformal.Text.Trim();
+
+                    // The Name record is written before the Client row, because
+                    // UpdateClientNameNew reads NameMasterintID and NameMasterstrName, which the
+                    // insert or fetch inside this call sets.
+                    UpdateBusinessNameNew(true);
+                    UpdateClientNameNew();
+                }
+
+                // Cleared after a successful dialog so the next opening reuses the just-confirmed
+                // parts instead of re-splitting.
+                boolPersonalNameChanged = false;
+            }
+            frmCheckName.Dispose();
+            objPTaxDetails.boolInternal = false;
+        }
+
+        // Same as in frmPersonalDetailsBoth2020.
+        private void dt_fmcdatefromself_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dt_fmcdatefromself.Text == "")
+                {
+                    dt_fmcdatefromself.EditValue = null;
+                }
+            }
+            catch (Exception Do)
+            { RelateMessage.MsgInformation(Do.ToString()); }
+
+            boolChanged = true;
+        }
+
+        // Same as in frmPersonalDetailsBoth2020.
+        private void dt_fmcdatefromspouse_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dt_fmcdatefromspouse.Text == "")
+                {
+                    dt_fmcdatefromspouse.EditValue = null;
+                }
+            }
+            catch (Exception Do)
+            { RelateMessage.MsgInformation(Do.ToString()); }
+
+            boolChanged = true;
+        }
+
+        // Same as in frmPersonalDetailsBoth2020.
+        private void dt_fmcdatetoself_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dt_fmcdatetoself.Text == "")
+                {
+                    dt_fmcdatetoself.EditValue = null;
+                }
+            }
+            catch (Exception Do)
+            { RelateMessage.MsgInformation(Do.ToString()); }
+
+            boolChanged = true;
+        }
+
+        // Same as in frmPersonalDetailsBoth2020.
+        private void dt_fmcdatetospouse_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (dt_fmcdatetospouse.Text == "")
+                {
+                    dt_fmcdatetospouse.EditValue = null;
+                }
+            }
+            catch (Exception Do)
+            { RelateMessage.MsgInformation(Do.ToString()); }
+
+            boolChanged = true;
+        }
+
+        // Same as in frmPersonalDetailsBoth2024.
+        /// <summary>
+        /// Sets boolInternal on objPTaxDetails before the dialog opens. The argument true selects
+        /// the taxpayer's name.
+        /// </summary>
+        void lbl_Name_Click(object sender, System.EventArgs e)
+        {
+            objPTaxDetails.boolInternal = true; 
+            OpenCheckNameDialog(true);
+        }
+
+        // Same as in frmPersonalDetailsBoth2024.
+        /// <summary>
+        /// Same flag as for the taxpayer, with false selecting the spouse's name.
+        /// </summary>
+        void lbl_SpouseName_Click(object sender, System.EventArgs e)
+        {
+            objPTaxDetails.boolInternal = true; 
+            OpenCheckNameDialog(false);
         }
 
         /// <summary>
@@ -427,6 +743,14 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// Shows the marker next to the link of pnl_MandatoryDisclosure when it holds any entry.
+        /// </summary>
+        private void CheckStatus11()
+        {
+            pic11.Visible = PanelHasData(pnl_MandatoryDisclosure);
+        }
+
+        /// <summary>
         /// Shows the marker next to the link of pnl_NonResidentSpouse when it holds any entry.
         /// </summary>
         private void CheckStatus77()
@@ -476,6 +800,7 @@ namespace Personal_TAX
             CheckStatus77();
             CheckStatus9();
             CheckStatus10();
+            CheckStatus11();
             pnl_Link.Top = 18;
             pnl_Body.Width = pnl_Link.Width + pnl_Link.Left + 2;
             pnl_Body.Height = pnl_Link.Top + pnl_Link.Height + 5;
@@ -504,19 +829,7 @@ namespace Personal_TAX
                 txt_Name.Focus();
                 return;
             }
-            if (!validate1())
-            {
-                BriteRel.Validate = true;
-                boolHome = false;
-                return;
-            }
-            if (!validate3())
-            {
-                BriteRel.Validate = true;
-                boolHome = false;
-                return;
-            }
-            if (!validate4())
+            if (!ValidateRequiredInput())
             {
                 BriteRel.Validate = true;
                 boolHome = false;
@@ -533,19 +846,27 @@ namespace Personal_TAX
             chk_aremaintspouse.Enabled = true;
             chk_citizenspouse.Enabled = true;
             chk_dirspouse.Enabled = true;
+            chk_domiciledspouse.Enabled = true;
             chk_domicilespouse.Enabled = true;
             chk_eucitizenspouse.Enabled = true;
-            chk_exempthealthcontrspouse.Enabled = true;
             chk_farmerspouse.Enabled = true;
+            chk_forcemajeureconcessionspouse.Enabled = true;
             chk_medcardspouse.Enabled = true;
+            chk_nondomiciledspouse.Enabled = true;
+            chk_nonordinaryresidentspouse.Enabled = true;
             chk_nonresidentspouse.Enabled = true;
+            chk_ordinaryresidentspouse.Enabled = true;
             chk_ordinaryresspouse.Enabled = true;
             chk_permincapspouse.Enabled = true;
             chk_prsispouse.Enabled = true;
+            chk_residentspouse.Enabled = true;
             chk_wereassessspouse.Enabled = true;
+            cmb_CountrySpouse.Enabled = true;
             cmb_nonrescountryspouse.Enabled = true;
+            cmb_spousegender.Enabled = true;
             dt_dobspouse.Enabled = true;
-            medit_healthexemptreasonspouse.Enabled = true;
+            dt_fmcdatefromspouse.Enabled = true;
+            dt_fmcdatetospouse.Enabled = true;
             medit_nonresidentaddrspouse_cy.Enabled = true;
             medit_prsiexemptreasonspouse.Enabled = true;
             txt_nonrestaxregspouse_cy.Enabled = true;
@@ -563,19 +884,27 @@ namespace Personal_TAX
             chk_aremaintspouse.Enabled = false;
             chk_citizenspouse.Enabled = false;
             chk_dirspouse.Enabled = false;
+            chk_domiciledspouse.Enabled = false;
             chk_domicilespouse.Enabled = false;
             chk_eucitizenspouse.Enabled = false;
-            chk_exempthealthcontrspouse.Enabled = false;
             chk_farmerspouse.Enabled = false;
+            chk_forcemajeureconcessionspouse.Enabled = false;
             chk_medcardspouse.Enabled = false;
+            chk_nondomiciledspouse.Enabled = false;
+            chk_nonordinaryresidentspouse.Enabled = false;
             chk_nonresidentspouse.Enabled = false;
+            chk_ordinaryresidentspouse.Enabled = false;
             chk_ordinaryresspouse.Enabled = false;
             chk_permincapspouse.Enabled = false;
             chk_prsispouse.Enabled = false;
+            chk_residentspouse.Enabled = false;
             chk_wereassessspouse.Enabled = false;
+            cmb_CountrySpouse.Enabled = false;
             cmb_nonrescountryspouse.Enabled = false;
+            cmb_spousegender.Enabled = false;
             dt_dobspouse.Enabled = false;
-            medit_healthexemptreasonspouse.Enabled = false;
+            dt_fmcdatefromspouse.Enabled = false;
+            dt_fmcdatetospouse.Enabled = false;
             medit_nonresidentaddrspouse_cy.Enabled = false;
             medit_prsiexemptreasonspouse.Enabled = false;
             txt_nonrestaxregspouse_cy.Enabled = false;
@@ -594,25 +923,219 @@ namespace Personal_TAX
             chk_aremaintspouse.Enabled = false;
             chk_citizenspouse.Enabled = false;
             chk_dirspouse.Enabled = false;
+            chk_domiciledspouse.Enabled = false;
             chk_domicilespouse.Enabled = false;
             chk_eucitizenspouse.Enabled = false;
-            chk_exempthealthcontrspouse.Enabled = false;
             chk_farmerspouse.Enabled = false;
+            chk_forcemajeureconcessionspouse.Enabled = false;
             chk_medcardspouse.Enabled = false;
+            chk_nondomiciledspouse.Enabled = false;
+            chk_nonordinaryresidentspouse.Enabled = false;
             chk_nonresidentspouse.Enabled = false;
+            chk_ordinaryresidentspouse.Enabled = false;
             chk_ordinaryresspouse.Enabled = false;
             chk_permincapspouse.Enabled = false;
             chk_prsispouse.Enabled = false;
+            chk_residentspouse.Enabled = false;
             chk_wereassessspouse.Enabled = false;
+            cmb_CountrySpouse.Enabled = false;
             cmb_nonrescountryspouse.Enabled = false;
+            cmb_spousegender.Enabled = true;
             dt_dobspouse.Enabled = true;
-            medit_healthexemptreasonspouse.Enabled = false;
+            dt_fmcdatefromspouse.Enabled = false;
+            dt_fmcdatetospouse.Enabled = false;
             medit_nonresidentaddrspouse_cy.Enabled = false;
             medit_prsiexemptreasonspouse.Enabled = false;
             txt_nonrestaxregspouse_cy.Enabled = false;
             txt_ppsnspouse.Enabled = true;
             txt_surnamespouse.Enabled = true;
             lbl_SpouseName.Enabled = true;
+        }
+
+        /// <summary>
+        /// Shows the previous year's figures (read only) beside this year's.
+        /// </summary>
+        private void EnabledLastYearDetails()
+        {
+            txt_incomeworld_ly.Visible = true;
+            txt_incomeworld_ly.Properties.ReadOnly = true;
+            txt_incomeireland_ly.Visible = true;
+            txt_incomeireland_ly.Properties.ReadOnly = true;
+        }
+
+        /// <summary>
+        /// Hides the previous year's figures when last-year details are switched off.
+        /// </summary>
+        private void DisabledLastYearDetails()
+        {
+            txt_incomeworld_ly.Visible = false;
+            txt_incomeireland_ly.Visible = false;
+        }
+
+        /// <summary>
+        /// A submitted, assessed or checked-out return is shown read only: every entry and button
+        /// of the pages is disabled, the link list stays usable.
+        /// </summary>
+        private void DisabledCurrentYearDetails()
+        {
+            foreach (Control c in pnl_Body.Controls)
+            {
+                if (c != pnl_Link)
+                {
+                    DisableEntries(c);
+                }
+            }
+        }
+
+        private static void DisableEntries(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is BaseEdit || c is SimpleButton)
+                {
+                    c.Enabled = false;
+                }
+                else if (c.HasChildren)
+                {
+                    DisableEntries(c);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fills the town, county and country lists of both addresses from the lookup tables.
+        /// </summary>
+        private void SetLookupCombos()
+        {
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessTown, "City", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessCounty, "County", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessCountry, "Country", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResTown, "City", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResCounty, "County", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResCountry, "Country", "Description");
+        }
+
+        /// <summary>
+        /// From 2018 the number of children is kept with one decimal place (Nochildren1), so the box
+        /// takes and shows a decimal such as 1.5.
+        /// </summary>
+        private void SetControlProperty()
+        {
+            txt_nochildren.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            txt_nochildren.Properties.Mask.EditMask = "0.0";
+            txt_nochildren.Properties.DisplayFormat.FormatString = "0.0";
+            txt_nochildren.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+        }
+
+        /// <summary>
+        /// Loads the countries of nationality into the grid. The table keeps list positions, so
+        /// the names shown are taken from the country lists of the two combos.
+        /// </summary>
+        private void FillResedentCountry()
+        {
+            PTaxResedentCountryDBL objDBL = new PTaxResedentCountryDBL();
+            DataTable dtCountry = objDBL.FetchPTaxResedentCountry(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
+            foreach (DataRow row in dtCountry.Rows)
+            {
+                int intSelf = SetIntegerValue(row["countrynationalself"]);
+                int intSpouse = SetIntegerValue(row["countrynationalspouse"]);
+                row["countrynameself"] = (intSelf > 0 && intSelf < cmb_CountrySelf.Properties.Items.Count) ? cmb_CountrySelf.Properties.Items[intSelf].ToString() : "";
+                row["countrynamespouse"] = (intSpouse > 0 && intSpouse < cmb_CountrySpouse.Properties.Items.Count) ? cmb_CountrySpouse.Properties.Items[intSpouse].ToString() : "";
+            }
+            dtCountry.AcceptChanges();
+            grd_Country.DataSource = dtCountry;
+            btn_CountryEdit.Enabled = dtCountry.Rows.Count > 0;
+            btn_CountryDelete.Enabled = dtCountry.Rows.Count > 0;
+        }
+
+        /// <summary>
+        /// Adds a nationality row from the two country lists (at least one must be chosen).
+        /// </summary>
+        private void btn_CountryAdd_Click(object sender, EventArgs e)
+        {
+            if (cmb_CountrySelf.SelectedIndex <= 0 && cmb_CountrySpouse.SelectedIndex <= 0)
+            {
+                RelateMessage.MsgInformation("Must have inputs on Country.");
+                BriteRel.Validate = true;
+                return;
+            }
+            PTaxResedentCountryDBL objDBL = new PTaxResedentCountryDBL();
+            clsPTaxResedentCountry objCountry = new clsPTaxResedentCountry();
+            objCountry.InitDatabaseField();
+            objCountry.ClientID = BriteRel.ClientID;
+            objCountry.PTaxYearID = BriteRel.PTaxYearID;
+            objCountry.countrynationalself = cmb_CountrySelf.SelectedIndex < 0 ? 0 : cmb_CountrySelf.SelectedIndex;
+            objCountry.countrynationalspouse = cmb_CountrySpouse.SelectedIndex < 0 ? 0 : cmb_CountrySpouse.SelectedIndex;
+            // The new row goes after the current highest order number.
+            objCountry.OrderNo = objDBL.GetMaxOrderNo(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear) + 1;
+            objDBL.SavePTaxResedentCountry(objCountry, BriteRel.ConnectionString, objCountry.OrderNo, BriteRel.TaxYear);
+            cmb_CountrySelf.SelectedIndex = -1;
+            cmb_CountrySpouse.SelectedIndex = -1;
+            FillResedentCountry();
+            BriteRel.Validate = false;
+        }
+
+        /// <summary>
+        /// "Edit" loads the focused row into the two lists, "Save" writes them back to that row.
+        /// </summary>
+        private void btn_CountryEdit_Click(object sender, EventArgs e)
+        {
+            PTaxResedentCountryDBL objDBL = new PTaxResedentCountryDBL();
+            if (btn_CountryEdit.Text == "Edit")
+            {
+                objPTaxResidentCountry = objDBL.FetchPTaxResedentCountry(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID,
+                    SetIntegerValue(gridCountrySelfSpouse.GetRowCellValue(gridCountrySelfSpouse.FocusedRowHandle, col_OrderNo)), BriteRel.TaxYear);
+                cmb_CountrySelf.SelectedIndex = objPTaxResidentCountry.countrynationalself;
+                cmb_CountrySpouse.SelectedIndex = objPTaxResidentCountry.countrynationalspouse;
+                btn_CountryEdit.Text = "Save";
+                btn_CountryAdd.Enabled = false;
+                btn_CountryDelete.Text = "Cancel";
+            }
+            else if (btn_CountryEdit.Text == "Save")
+            {
+                if (cmb_CountrySelf.SelectedIndex <= 0 && cmb_CountrySpouse.SelectedIndex <= 0)
+                {
+                    RelateMessage.MsgInformation("Must have inputs on Country.");
+                    BriteRel.Validate = true;
+                    return;
+                }
+                objPTaxResidentCountry.countrynationalself = cmb_CountrySelf.SelectedIndex < 0 ? 0 : cmb_CountrySelf.SelectedIndex;
+                objPTaxResidentCountry.countrynationalspouse = cmb_CountrySpouse.SelectedIndex < 0 ? 0 : cmb_CountrySpouse.SelectedIndex;
+                objDBL.SavePTaxResedentCountry(objPTaxResidentCountry, BriteRel.ConnectionString, objPTaxResidentCountry.OrderNo, BriteRel.TaxYear);
+                BriteRel.Validate = false;
+                cmb_CountrySelf.SelectedIndex = -1;
+                cmb_CountrySpouse.SelectedIndex = -1;
+                btn_CountryEdit.Text = "Edit";
+                btn_CountryDelete.Text = "Delete";
+                btn_CountryAdd.Enabled = true;
+                FillResedentCountry();
+            }
+        }
+
+        /// <summary>
+        /// "Delete" removes the focused row after confirmation; "Cancel" leaves edit mode.
+        /// </summary>
+        private void btn_CountryDelete_Click(object sender, EventArgs e)
+        {
+            if (btn_CountryDelete.Text == "Delete")
+            {
+                if (RelateMessage.MsgConfirmation("Are you sure to Delete this Record?") == DialogResult.Yes)
+                {
+                    PTaxResedentCountryDBL objDBL = new PTaxResedentCountryDBL();
+                    objDBL.DeletePTaxResedentCountry(BriteRel.ConnectionString,
+                        SetIntegerValue(gridCountrySelfSpouse.GetRowCellValue(gridCountrySelfSpouse.FocusedRowHandle, col_OrderNo)),
+                        BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
+                }
+            }
+            else if (btn_CountryDelete.Text == "Cancel")
+            {
+                btn_CountryEdit.Text = "Edit";
+                btn_CountryDelete.Text = "Delete";
+                btn_CountryAdd.Enabled = true;
+            }
+            cmb_CountrySelf.SelectedIndex = -1;
+            cmb_CountrySpouse.SelectedIndex = -1;
+            FillResedentCountry();
         }
 
         /// <summary>
@@ -634,9 +1157,25 @@ namespace Personal_TAX
         /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
-        private void chk_nonresident_TextChanged(object sender, EventArgs e)
+        private void chk_residentself_CheckedChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_CountrySelf_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_CountrySpouse_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
         }
 
         /// <summary>
@@ -645,6 +1184,14 @@ namespace Personal_TAX
         private void cmb_Previousassessment_SelectedIndexChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_assessment_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
         }
 
         /// <summary>
@@ -670,6 +1217,14 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_nonrescountry_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
         private void cmb_nonrescountry_SelectedIndexChanged(object sender, EventArgs e)
@@ -678,11 +1233,27 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_nonrescountryspouse_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
         private void cmb_nonrescountryspouse_SelectedIndexChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_prevstatus_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
         }
 
         /// <summary>
@@ -699,6 +1270,22 @@ namespace Personal_TAX
         private void cmb_prevstatus_SelectedValueChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_spousegender_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_status_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
         }
 
         /// <summary>
@@ -750,6 +1337,14 @@ namespace Personal_TAX
         /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
+        private void dt_dateofmarriage_EditValueChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
         private void dt_dobself_EditValueChanged(object sender, EventArgs e)
         {
             boolChanged = true;
@@ -794,7 +1389,7 @@ namespace Personal_TAX
         /// <summary>
         /// Load of the page window.
         /// </summary>
-        private void frmPersonalDetailsBoth2013_Load(object sender, EventArgs e)
+        private void frmPersonalDetailsBoth2019_Load(object sender, EventArgs e)
         {
             // Everything is loaded by the constructor; a shown page starts unchanged.
             boolChanged = false;
@@ -1014,32 +1609,6 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// The caret goes to the end of the text instead of selecting it, so typing adds to a note.
-        /// </summary>
-        private void medit_healthexemptreasonself_Properties_Enter(object sender, EventArgs e)
-        {
-            TextEdit txt = sender as TextEdit;
-            if (txt != null)
-            {
-                txt.DeselectAll();
-                txt.SelectionStart = txt.Text.Length;
-            }
-        }
-
-        /// <summary>
-        /// The caret goes to the end of the text instead of selecting it, so typing adds to a note.
-        /// </summary>
-        private void medit_healthexemptreasonspouse_Properties_Enter(object sender, EventArgs e)
-        {
-            TextEdit txt = sender as TextEdit;
-            if (txt != null)
-            {
-                txt.DeselectAll();
-                txt.SelectionStart = txt.Text.Length;
-            }
-        }
-
-        /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
         private void medit_nonresidentaddr_cy_TextChanged(object sender, EventArgs e)
@@ -1215,6 +1784,14 @@ namespace Personal_TAX
                 txt.DeselectAll();
                 txt.SelectionStart = txt.Text.Length;
             }
+        }
+
+        /// <summary>
+        /// Any edit marks the details changed, so SaveData writes them.
+        /// </summary>
+        private void txt_agenttain_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            boolChanged = true;
         }
 
         /// <summary>

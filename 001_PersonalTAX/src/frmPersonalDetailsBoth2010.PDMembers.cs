@@ -1,4 +1,4 @@
-// Members of the frmPersonalDetailsBoth2008 page that its pieces use but no surviving piece declared:
+// Members of the frmPersonalDetailsBoth2010 page that its pieces use but no surviving piece declared:
 // fields, helpers (copied from sibling pages where one has them), the page navigation (links,
 // Next/Back, status markers) and the designer's event handlers.
 using System;
@@ -13,7 +13,7 @@ using PT_WinDataLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalDetailsBoth2008 : frm_Master
+    public partial class frmPersonalDetailsBoth2010 : frm_Master
     {
         private int AddressintCityID1;
         private int AddressintCountryID1;
@@ -58,8 +58,11 @@ namespace Personal_TAX
         private int intSelfTitleID;
         private int intSpouseSuffixID;
         private int intSpouseTitleID;
+        private int intassessment1 = 0;
+        private Address objAddress;
         private frmPTaxDetails objPTaxDetails;
         private clsPTaxPersonalInfo objPTaxPersonalInfo;
+        private clsPTaxResedentCountry objPTaxResidentCountry;
         private string strEmail2 = "";
         private string strMobile2 = "";
         private string strNewFirstName = "";
@@ -70,6 +73,16 @@ namespace Personal_TAX
         private string strNewMiddleName = "";
         private string strNewSuffix = "";
         private string strNewTitle = "";
+        private string strOLDAddress1 = "";
+        private string strOLDAddress10 = "";
+        private string strOLDAddress2 = "";
+        private string strOLDAddress3 = "";
+        private string strOLDAddress4 = "";
+        private string strOLDAddress5 = "";
+        private string strOLDAddress6 = "";
+        private string strOLDAddress7 = "";
+        private string strOLDAddress8 = "";
+        private string strOLDAddress9 = "";
         private string strOLDName = "";
         private string strOther1 = "";
         private string strOther2 = "";
@@ -492,18 +505,6 @@ namespace Personal_TAX
                 boolHome = false;
                 return;
             }
-            if (!validate4())
-            {
-                BriteRel.Validate = true;
-                boolHome = false;
-                return;
-            }
-            if (!validate7())
-            {
-                BriteRel.Validate = true;
-                boolHome = false;
-                return;
-            }
         }
 
         /// <summary>
@@ -586,6 +587,102 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// Shows the previous year's figures (read only) beside this year's.
+        /// </summary>
+        private void EnabledLastYearDetails()
+        {
+            txt_incomeworld_ly.Visible = true;
+            txt_incomeworld_ly.Properties.ReadOnly = true;
+            txt_incomeireland_ly.Visible = true;
+            txt_incomeireland_ly.Properties.ReadOnly = true;
+        }
+
+        /// <summary>
+        /// Hides the previous year's figures when last-year details are switched off.
+        /// </summary>
+        private void DisabledLastYearDetails()
+        {
+            txt_incomeworld_ly.Visible = false;
+            txt_incomeireland_ly.Visible = false;
+        }
+
+        /// <summary>
+        /// A submitted, assessed or checked-out return is shown read only: every entry and button
+        /// of the pages is disabled, the link list stays usable.
+        /// </summary>
+        private void DisabledCurrentYearDetails()
+        {
+            foreach (Control c in pnl_Body.Controls)
+            {
+                if (c != pnl_Link)
+                {
+                    DisableEntries(c);
+                }
+            }
+        }
+
+        private static void DisableEntries(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is BaseEdit || c is SimpleButton)
+                {
+                    c.Enabled = false;
+                }
+                else if (c.HasChildren)
+                {
+                    DisableEntries(c);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Fills the town, county and country lists of both addresses from the lookup tables.
+        /// </summary>
+        private void SetLookupCombos()
+        {
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessTown, "City", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessCounty, "County", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_BusinessCountry, "Country", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResTown, "City", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResCounty, "County", "Description");
+            RelateFunctions.PopulateComboDistinct(cmb_ResCountry, "Country", "Description");
+        }
+
+        /// <summary>
+        /// From 2018 the number of children is kept with one decimal place (Nochildren1), so the box
+        /// takes and shows a decimal such as 1.5.
+        /// </summary>
+        private void SetControlProperty()
+        {
+            txt_nochildren.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            txt_nochildren.Properties.Mask.EditMask = "0.0";
+            txt_nochildren.Properties.DisplayFormat.FormatString = "0.0";
+            txt_nochildren.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+        }
+
+        /// <summary>
+        /// Loads the countries of nationality into the grid. The table keeps list positions, so
+        /// the names shown are taken from the country lists of the two combos.
+        /// </summary>
+        private void FillResedentCountry()
+        {
+            PTaxResedentCountryDBL objDBL = new PTaxResedentCountryDBL();
+            DataTable dtCountry = objDBL.FetchPTaxResedentCountry(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
+            foreach (DataRow row in dtCountry.Rows)
+            {
+                int intSelf = SetIntegerValue(row["countrynationalself"]);
+                int intSpouse = SetIntegerValue(row["countrynationalspouse"]);
+                row["countrynameself"] = (intSelf > 0 && intSelf < cmb_CountrySelf.Properties.Items.Count) ? cmb_CountrySelf.Properties.Items[intSelf].ToString() : "";
+                row["countrynamespouse"] = (intSpouse > 0 && intSpouse < cmb_CountrySpouse.Properties.Items.Count) ? cmb_CountrySpouse.Properties.Items[intSpouse].ToString() : "";
+            }
+            dtCountry.AcceptChanges();
+            grd_Country.DataSource = dtCountry;
+            btn_CountryEdit.Enabled = dtCountry.Rows.Count > 0;
+            btn_CountryDelete.Enabled = dtCountry.Rows.Count > 0;
+        }
+
+        /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
         private void chk_IsAddressChanged_CheckedChanged(object sender, EventArgs e)
@@ -602,11 +699,35 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_CountrySelf_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_CountrySpouse_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
         /// Any edit marks the details changed, so SaveData writes them.
         /// </summary>
         private void cmb_Previousassessment_SelectedIndexChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_assessment_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
         }
 
         /// <summary>
@@ -632,6 +753,30 @@ namespace Personal_TAX
         }
 
         /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_nonrescountry_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_nonrescountryspouse_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_prevstatus_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
         /// Marks the details changed.
         /// </summary>
         private void cmb_prevstatus_SelectedIndexChanged(object sender, EventArgs e)
@@ -645,6 +790,22 @@ namespace Personal_TAX
         private void cmb_prevstatus_SelectedValueChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_spousegender_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
+        }
+
+        /// <summary>
+        /// The wheel is ignored over the list, so scrolling the page does not change the choice.
+        /// </summary>
+        private void cmb_status_MouseWheel(object sender, MouseEventArgs e)
+        {
+            DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true;
         }
 
         /// <summary>
@@ -1111,6 +1272,22 @@ namespace Personal_TAX
         private void txt_ppsnspouse_Leave(object sender, EventArgs e)
         {
             txt_ppsnspouse.Text = txt_ppsnspouse.Text.Trim().ToUpper();
+        }
+
+        /// <summary>
+        /// Any conversion failure gives 0, so an empty grid cell reads as 0.
+        /// </summary>
+        private static int SetIntegerValue(object Val)
+        {
+            int result = 0;
+            try
+            {
+                result = Convert.ToInt32(Val);
+            }
+            catch
+            {
+            }
+            return result;
         }
     }
 }

@@ -1,0 +1,60 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
+
+namespace Personal_TAX
+{
+    // Members of the 2023 tax credits screen that its other pieces use but no piece declared;
+    // they are declared and written as the sibling years' screens have them.
+    public partial class frmPersonalTaxCredits2023 : frm_Master
+    {
+        public bool IsChildDataSaved;
+        public bool IsEditChildData;
+        public bool boolChildUnsaved;
+        public bool boolFromGetData;
+        public bool boolMorethan10;
+        public bool boolRentTaxCreditDetails;
+        public bool boolSCIinvestmentsChange;
+        public bool boolSharesIssuedAfterBudgetChange;
+        public bool boolSharesIssuedChange;
+        public bool boolSharesIssuedInCurrentYearSheldminsevenyearsChange;
+        public bool boolSinglePersonTaxCredit;
+        private int inEditChildRowNo;
+        public bool isEditRentTaxCreditDetails;
+        public bool isEditSCIData;
+        public bool isEditShareIssuedAfterBudgetData;
+        public bool isEditSharesIssuedInvestmentsShares;
+        public bool isEditSharesIssuedThreeMonthsBefore;
+        public bool isEditSharescurrentyearsheldminsevenyearData;
+        private PTaxCertsthreeyearsbeforeDBL objCertsthreeyearsbeforeDBL = new PTaxCertsthreeyearsbeforeDBL();
+        private PTaxFilmCertDBL objFilmCertDBL = new PTaxFilmCertDBL();
+        private PTaxMedicalInsuranceReliefDBL objMedicalInsuranceReliefDBL = new PTaxMedicalInsuranceReliefDBL();
+        private clsPTaxPersonalInfo objPInfo = new clsPTaxPersonalInfo();
+        private frmPTaxDetails objPTaxDetails;
+        private clsPTaxMedicalInsuranceRelief objPTaxMedicalInsuranceRelief = new clsPTaxMedicalInsuranceRelief();
+        private clsPTaxRenttaxAddrlist objPTaxRenttaxAddrlist = new clsPTaxRenttaxAddrlist();
+        private PTaxRenttaxAddrlistDBL objPTaxRenttaxAddrlistDBL = new PTaxRenttaxAddrlistDBL();
+        private clsPTaxSCIinvestmentssevenyears objPTaxSCIinvestmentssevenyears = new clsPTaxSCIinvestmentssevenyears();
+        private PTaxSCIinvestmentssevenyearsDBL objPTaxSCIinvestmentssevenyearsDBL = new PTaxSCIinvestmentssevenyearsDBL();
+        private PTaxSharesissuedthreemonthsbeforeDBL objPTaxSharesissuedthreemonthsbeforeDBL = new PTaxSharesissuedthreemonthsbeforeDBL();
+        private clsPTaxSinglePersonChildCredit objPTaxSinglePersonChildCredit = new clsPTaxSinglePersonChildCredit();
+        private clsPTAXStaySpends objPTaxStaySpend = new clsPTAXStaySpends();
+        private clsPTaxPersonalTaxCredits objPersonalTaxCredits = new clsPTaxPersonalTaxCredits();
+        private PTaxPersonalTaxCreditsChildDBL objPersonalTaxCreditsChildDBL = new PTaxPersonalTaxCreditsChildDBL();
+        private PTaxPersonalTaxCreditsDBL objPersonalTaxCreditsDBL = new PTaxPersonalTaxCreditsDBL();
+        private PTaxSCIinvestmentsDBL objSCIinvestmentsDBL = new PTaxSCIinvestmentsDBL();
+        private clsPTaxSharesissuedincurrentyearafterbudget objSharesissuedincurrentyearafterbudget = new clsPTaxSharesissuedincurrentyearafterbudget();
+        private PTaxSharesissuedincurrentyearafterbudgetDBL objSharesissuedincurrentyearafterbudgetDBL = new PTaxSharesissuedincurrentyearafterbudgetDBL();
+        private clsSharesissuedincurrentyearsheldminsevenyears objSharesissuedincurrentyearsheldminsevenyears = new clsSharesissuedincurrentyearsheldminsevenyears();
+        private PTaxSharesissuedincurrentyearsheldminsevenyearsDBL objSharesissuedincurrentyearsheldminsevenyearsDBL = new PTaxSharesissuedincurrentyearsheldminsevenyearsDBL();
+        private PTaxSinglePersonChildCreditDBL objSinglePersonChildCreditDBL = new PTaxSinglePersonChildCreditDBL();
+        private PTaxStaySpendsDBL objStaySpendDBL = new PTaxStaySpendsDBL();
+        private clsPTaxSharesissuedthreemonthsbefore objTaxSharesissuedthreemonthsbefore = new clsPTaxSharesissuedthreemonthsbefore();
+        private PTaxTutionFeesDBL objTutionFeesDBL = new PTaxTutionFeesDBL();
+        public string strIndicator;
+    }
+}

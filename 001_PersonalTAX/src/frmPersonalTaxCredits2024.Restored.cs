@@ -1,0 +1,53 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
+
+namespace Personal_TAX
+{
+    // Members of the 2024 tax credits screen that its other pieces use but no piece declared;
+    // they are declared and written as the sibling years' screens have them.
+    public partial class frmPersonalTaxCredits2024 : frm_Master
+    {
+        public bool IsChildDataSaved;
+        public bool IsEditChildData;
+        public bool boolFromGetData;
+        public bool boolMortgageInterestDetails;
+        public bool boolSharesIssuedAfterBudgetChange;
+        public bool boolSharesIssuedChange;
+        public bool boolSharesIssuedInvestmentsShares;
+        public int count;
+        private int inEditChildRowNo;
+        public bool isEditMortgageInterestDetails;
+        public bool isEditShareIssuedAfterBudgetData;
+        public bool isEditSharesIssuedInvestmentsShares;
+        public bool isEditSharesIssuedThreeMonthsBefore;
+        private PTaxCertsthreeyearsbeforeDBL objCertsthreeyearsbeforeDBL = new PTaxCertsthreeyearsbeforeDBL();
+        private PTaxFilmCertDBL objFilmCertDBL = new PTaxFilmCertDBL();
+        private PTaxMedicalInsuranceReliefDBL objMedicalInsuranceReliefDBL = new PTaxMedicalInsuranceReliefDBL();
+        private PTaxMortgageInterestDBL objMortgageInterestDBL = new PTaxMortgageInterestDBL();
+        private clsPTaxPersonalInfo objPInfo = new clsPTaxPersonalInfo();
+        private frmPTaxDetails objPTaxDetails;
+        private clsPTaxMedicalInsuranceRelief objPTaxMedicalInsuranceRelief = new clsPTaxMedicalInsuranceRelief();
+        private clsPTaxMortgageInterest objPTaxMortgageInterest = new clsPTaxMortgageInterest();
+        private clsPTaxSCIinvestmentssevenyears objPTaxSCIinvestmentssevenyears = new clsPTaxSCIinvestmentssevenyears();
+        private PTaxSCIinvestmentssevenyearsDBL objPTaxSCIinvestmentssevenyearsDBL = new PTaxSCIinvestmentssevenyearsDBL();
+        private PTaxSharesissuedthreemonthsbeforeDBL objPTaxSharesissuedthreemonthsbeforeDBL = new PTaxSharesissuedthreemonthsbeforeDBL();
+        private clsPTaxSinglePersonChildCredit objPTaxSinglePersonChildCredit = new clsPTaxSinglePersonChildCredit();
+        private clsPTAXStaySpends objPTaxStaySpend = new clsPTAXStaySpends();
+        private clsPTaxPersonalTaxCredits objPersonalTaxCredits = new clsPTaxPersonalTaxCredits();
+        private PTaxPersonalTaxCreditsChildDBL objPersonalTaxCreditsChildDBL = new PTaxPersonalTaxCreditsChildDBL();
+        private PTaxPersonalTaxCreditsDBL objPersonalTaxCreditsDBL = new PTaxPersonalTaxCreditsDBL();
+        private clsPTaxSharesissuedincurrentyearafterbudget objSharesissuedincurrentyearafterbudget = new clsPTaxSharesissuedincurrentyearafterbudget();
+        private PTaxSharesissuedincurrentyearafterbudgetDBL objSharesissuedincurrentyearafterbudgetDBL = new PTaxSharesissuedincurrentyearafterbudgetDBL();
+        private PTaxSinglePersonChildCreditDBL objSinglePersonChildCreditDBL = new PTaxSinglePersonChildCreditDBL();
+        private PTaxStaySpendsDBL objStaySpendDBL = new PTaxStaySpendsDBL();
+        private clsPTaxSharesissuedthreemonthsbefore objTaxSharesissuedthreemonthsbefore = new clsPTaxSharesissuedthreemonthsbefore();
+        private PTaxTutionFeesDBL objTutionFeesDBL = new PTaxTutionFeesDBL();
+        public string strIndicator;
+        private System.ComponentModel.IContainer components;
+    }
+}
