@@ -2,9 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
-using PT_BusinessLayer.Objects_Calc_Classes;
-using PT_BusinessLayer.Objects_Imp_Classes;
-using PT_WinDataLayer.Data_Access_Layer;
 namespace Personal_TAX
 {
 public partial class frmCapitalGains : frm_Master

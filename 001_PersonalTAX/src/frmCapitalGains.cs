@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using PT_BusinessLayer.PersonalIncomeTax_BL;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 

@@ -203,7 +203,7 @@ namespace Personal_TAX
         /// Parses after removing thousands separators, so "1,250.75" becomes 1250.75. Null, blank
         /// or unparseable text gives 0.0 instead of throwing.
         /// </summary>
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double num = 0.0;
             try
@@ -241,7 +241,7 @@ namespace Personal_TAX
         /// "12.5", blank text and values outside the int range fail to parse and give 0. A 0 result
         /// therefore cannot tell "empty" apart from "invalid".
         /// </summary>
-        private static int SetValue(object Val)
+        private int SetValue(object Val)
         {
             int num = 0;
             try

@@ -12,8 +12,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using RELATE;
-using PT_Admin;
 using DevExpress.XtraEditors.Mask;
 
 namespace Personal_TAX

@@ -2,14 +2,6 @@
 
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using PT_BusinessLayer.EnvisionSQLServer;
-using PT_BusinessLayer.EnvisionSQLServer.CandP;
-using PT_BusinessLayer.EnvisionSQLServer.CapitalGains;
-using PT_BusinessLayer.EnvisionSQLServer.TaxReturnPrep;
-using PT_WinDataLayer.Access2003;
-using PT_WinDataLayer.Access2003.CandP;
-using PT_WinDataLayer.Access2003.CapitalGains;
-using PT_WinDataLayer.Access2003.TaxReturnPrep;
 using System;
 using System.Windows.Forms;
 using System.Data.Odbc;
@@ -18,8 +10,6 @@ using DevExpress.XtraCharts;
 using Microsoft.Office.Interop.Word;
 using Excel = Microsoft.Office.Interop.Excel;
 using Application = System.Windows.Forms.Application;
-using PT_BusinessLayer.EnvisionSQLServer.People;
-using PT_WinDataLayer.Access2003.People;
 using System.Drawing;
 
 #endregion

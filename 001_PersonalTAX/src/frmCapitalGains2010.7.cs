@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PT_BusinessLayer;
-using PT_BusinessLayer.Transaction;
-using PT_BusinessLayer.EntityClass;
 
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;

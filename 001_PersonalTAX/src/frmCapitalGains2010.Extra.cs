@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.StyleFormatConditions;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 namespace Personal_TAX

@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using ICSharpCode.SharpZipLib.Zip;
 using Excel = Microsoft.Office.Interop.Excel;
 
-using DataAccessLayer;
-using DataAccessLayer.SetUP;
 
 
 using DevExpress.XtraEditors;
@@ -15,7 +13,6 @@ using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraTab;
 
 using System.Xml.Serialization;
-using sfBusinessObjects.BFF;
 using DevExpress.Skins;
 
 

@@ -10,9 +10,6 @@ using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraTab;
 using Newtonsoft.Json;
 using PT_BusinessLayer;
-using RelateService;
-using RelateService.Service.Analytics;
-using RelateService.Service.Crypto;
 using System.Collections.Specialized; //for string dictionary
 using System.Management;
 using System.Net.NetworkInformation;

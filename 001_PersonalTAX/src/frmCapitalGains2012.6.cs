@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Personal_TAX.UserClasses;
 
 namespace Personal_TAX
 {

@@ -1,8 +1,5 @@
 using System;
-using PTBusinessLayer;
 using System.Windows.Forms;
-using Personal_TAX.DataSource;
-using PT_DataLayer.Specialized.CRS;
 
 namespace Personal_TAX
 {

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
-using DevExpress.XtraGrid.Views.Layout;
 
 #endregion
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Personal_TAX.Code;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
@@ -14,7 +13,6 @@ using PT_WinDataLayer;
 using DevExpress.Data;
 using Microsoft.Identity.Client;
 using Microsoft.IdentityModel.Tokens;
-using PT_BusinessLayer.ReportDS;
 using System.Management;
 using System.Security.Cryptography;
 

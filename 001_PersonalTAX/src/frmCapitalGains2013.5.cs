@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
-using WinDataLayer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using PT_BusinessLayer.JavaReturnServiceBusinessLayer;
-using PT_BusinessLayer.JavaOSServiceBusinessLayer;
 
-using Relate.MSG;
-using WindowsApplication1.AppCode;
 
 namespace Personal_TAX
 {

@@ -9,11 +9,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Collections.Generic;
 using DevExpress.LookAndFeel;
-using Personal_TAX.Base_Classes;
 using DevExpress.XtraReports.UI;
 using Microsoft.Office.Interop.Word;
 using DevExpress.XtraEditors.Repository;
-using Personal_TAX.TaxTags;
 using Newtonsoft.Json;
 
 #endregion;

@@ -8,9 +8,6 @@ using PT_WinDataLayer;
 using System.Data.SqlClient;
 using Microsoft.Win32;
 using DevExpress.XtraReports.UI;
-using Personal_TAX.UTS;
-using Personal_TAX.BO;
-using Personal_TAX.CAL;
 
 namespace Personal_TAX
 {

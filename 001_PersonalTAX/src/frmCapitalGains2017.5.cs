@@ -104,8 +104,7 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.TextEdit txt_chargeadisposalbusinessassetself_cy;
         private DevExpress.XtraEditors.TextEdit txt_chargebdisposalbusinessassetspouse_cy;
         private DevExpress.XtraEditors.TextEdit txt_chargebdisposalbusinessassetself_cy;
-        PT_WinDataLayer.PTaxCapitalGainsDBL objCapitalGainsDBL = new PT_WinDataLayer.PTaxCapitalGainsDBL();
-        PT_WinDataLayer.PTaxCapitalGainsTaxationDBL objCapitalGainsTaxationDBL = new PT_WinDataLayer.PTaxCapitalGainsTaxationDBL();
+
         private DevExpress.XtraEditors.TextEdit txt_lossesinyearspouse_cy;
         private DevExpress.XtraEditors.TextEdit txt_chargeablegainsyearspouse_cy;
         private DevExpress.XtraEditors.TextEdit txt_lossesinyear_cy;

@@ -2,11 +2,6 @@ using System;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using PT_BusinessLayer;
-using PT_DatabaseLayer;
-using RelateBusinessLayer;
-using relateDBL;
-using RelateUtilities;
-using RelatePasswordUtitily;
 
 
 namespace Personal_TAX

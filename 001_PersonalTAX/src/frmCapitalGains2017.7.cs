@@ -3,15 +3,12 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using PersonalTAXBusinessLayer;
-using PersonalTAXDataLayer;
 
 using PersonalTAX;
 
 
 
 
-using DevExpress.XtraLayout;
 
 namespace Personal_TAX
 {

@@ -13,12 +13,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraNavBar;
 
-using PT_BusinessLayer.BusinessObjects;
-using PT_BusinessLayer.BusinessTasks;
-using PT_BusinessLayer.Common;
-using PT_BusinessLayer.IntegrationObjects.AISIntegration.Search;
 
-using PT_WinDataLayer.DataObjects;
 
 namespace Personal_TAX
 {

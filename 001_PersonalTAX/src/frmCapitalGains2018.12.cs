@@ -7,28 +7,18 @@ using PT_BusinessLayer;
 using System.Data.OleDb;
 using PT_WinDataLayer;
 using DevExpress.XtraEditors;
-using PT_WinDataLayer.Master_Files;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Columns.View;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Data;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.UI;
-using PT_WinDataLayer.Data;
-using PT_WinDataLayer.Transactions;
-using DevExpress.XtraGrid.Views.Printing;
-using DevExpress.Skins.Info;
-using PT_WinDataLayer.Utilities;
 
 namespace Personal_TAX
 {

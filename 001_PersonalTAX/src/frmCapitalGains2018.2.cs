@@ -1,4 +1,3 @@
-using BusinessLayer;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

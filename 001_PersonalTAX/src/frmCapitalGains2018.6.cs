@@ -2,7 +2,6 @@
 
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
-using PrisaLio;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PT_BusinessLayer;

@@ -12,19 +12,8 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 
 
-using PTLogFiles;
-using PTStringFunctions;
-using PTReportFunctions;
-using PTMessageBoxes;
-using PTImagesAndColour;
-using PTBusinessFunctions;
-using PTWorkingFolderPath;
 
 using PT_BusinessLayer;
-using PT_BusinessLayer.DeferralOfBPType;
-using PT_BusinessLayer.CapitalGainsType;
-using PT_BusinessLayer.ECommerceType;
-using PT_BusinessLayer.TaxCalc;
 
 using PT_WinDataLayer;
 using System.Runtime.InteropServices;

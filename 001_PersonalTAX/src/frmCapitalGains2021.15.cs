@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 
 using PT_WinDataLayer;
-using PT_WinDataLayer.BLL;
-using PT_WinDataLayer.Globals;
 
 namespace Personal_TAX
 {

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using PT_BusinessLayer;
-using PT_BusinessLayer.datasetTableAdapters;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting.Control;
-using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraEditors.Repository;
 
 

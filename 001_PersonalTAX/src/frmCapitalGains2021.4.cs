@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using PT_BusinessLayer;
-using RelateTaxationV4;
-using RelateUtility;
-using RelateWindows;
 namespace Personal_TAX
 {
   public partial class frmCapitalGains2021 : frm_Master

@@ -503,7 +503,7 @@ namespace Personal_TAX
         /// Any value that Convert.ToInt32 rejects gives 0 instead of an exception, DBNull and
         /// non-numeric text included.
         /// </summary>
-        private static int SetIntegerValue(object Val)
+        private int SetIntegerValue(object Val)
         {
             int Res = 0;
             try { Res = System.Convert.ToInt32(Val); }

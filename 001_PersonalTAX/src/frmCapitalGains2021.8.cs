@@ -8,13 +8,9 @@ using DevExpress.XtraEditors;
 using PT_WinDataLayer;
 using DevExpress.XtraGrid;
 using PT_BusinessLayer;
-using RelateUIClass;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
-using RelateOnlineRegistrationsV4;
 using Newtonsoft.Json;
-using RelateOnlineRegistrationV4.Model;
 using Timer = System.Windows.Forms.Timer;
 using DevExpress.XtraNavBar;
 
@@ -55,10 +51,7 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.TextEdit txt_connectedpersontaxreference_cy;
         private DevExpress.XtraEditors.TextEdit txt_connectedpersontaxreference_ly;
         private Panel pnl_ClaimRelfFarm;
-        public bool isValid;
 
-
-        private PTAXConnectedPersonDBL objConnectedPersonDBL = new PTAXConnectedPersonDBL();
 
         #region Decleration
         #region IsValidate()

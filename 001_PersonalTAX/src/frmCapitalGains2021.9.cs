@@ -1,7 +1,4 @@
 using DevExpress.XtraEditors;
-using Personal_TAX.Helper_Files;
-using PT_BusLogic;
-using PT_Common;
 using System.ComponentModel;
 using System.IO.Compression;
 using System.Security;
@@ -10,7 +7,6 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Windows;
-using Personal_TAX.Connected_Services.XmlData;
 using System.Linq.Expressions;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using Microsoft.Identity.Client;

@@ -42,14 +42,11 @@ namespace Personal_TAX
         private XtraEditors.TextEdit txt_chargegainalowrtspouse_ly;
         private Label label226;
         private Label label223;
+
         #endregion
 
-        private frmPTaxDetails objPTaxDetails;
-
         public PT_BusinessLayer.clsPTaxCapitalGains objCapitalGains;
-        public PT_BusinessLayer.clsPTAXConnectedPerson objConnectedPerson;
-        public PT_BusinessLayer.clsPTAXConnectedPerson objConnectedPersonPrv;
-        public bool boolChange;
+
         private Label label6;
         private Label label10;
         private Label label26;

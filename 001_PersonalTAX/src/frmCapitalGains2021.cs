@@ -8,14 +8,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 
 using PT_WinDataLayer;
-using PT_WinDataLayer.PersonalTAX10DataSetTableAdapters;
 
 using DevExpress.XtraReports.UI;
 
 using PT_BusinessLayer;
 using Microsoft.Win32;
 using System.Security;
-using Encryption;
 
 
 namespace Personal_TAX {

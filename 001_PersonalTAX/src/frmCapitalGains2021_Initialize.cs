@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid;
-using Bus_PersonalTAX;
 
 namespace Personal_TAX
 {

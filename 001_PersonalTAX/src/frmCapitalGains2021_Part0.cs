@@ -10,12 +10,7 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using ICSharpCode.SharpZipLib;
 using Newtonsoft.Json;
 using Personal_TAX;
-using Personal_TAX.Tax_calculations;
-using Personal_TAX.UtilityClasses;
-using OnlineFiling;
-using PT_AppBusinessLogic;
 using PT_WinDataLayer;
-using PersonalTAX_V2.PT_WinBusinessService;
 namespace Personal_TAX
 {
 	public partial class frmCapitalGains2021:frm_Master

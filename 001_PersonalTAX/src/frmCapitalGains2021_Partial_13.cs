@@ -13,12 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid;
 using PT_BusinessLayer;
-using PT_BusinessLayer.TaxYear2025;
-using PT_BusinessLayer.TaxYear2024;
-using PT_BusinessLayer.TaxYear2023;
-using PT_BusinessLayer.TaxYear2022;
-using PT_BusinessLayer.TaxYear2021;
-using PT_BusinessLayer.TaxYear2021.Partial7;
 
  
 namespace Personal_TAX

@@ -15,14 +15,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList;
-using PersonalTax;
-using PersonalTax.CTRL;
-using PersonalTax.Proc;
-using Personal_TAX.CTRL;
-using Personal_TAX.Form.Tools;
-using Personal_TAX.Managers;
-using Personal_Tax.Reports.Forms;
-using Personal_TAX.Proc;
 using GlobalVariables = Personal_TAX.Proc.GlobalVariables;
 
 namespace Personal_TAX

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using PT_BusinessLayer.SuperAnnuationBL;
 
 namespace Personal_TAX
 {

@@ -1,19 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using WinDataLayer.Personal_TAX.DataStructure_PersonTAX;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Model;
 
-using Relate_Version4;
 using Newtonsoft.Json.Linq;
-using Relate_Version4.Models;
-using Relate_Version4.WareHouse;
 using Microsoft.Identity.Client;
-using Relate_Version4.Validation;
-using Relate_Version4.DataExport;
-using DevExpress.XtraBars.Docking2010.BarCodeDesigner;
 using static DevExpress.XtraEditors.Mdi.MdiTabPage;
 
 namespace Personal_TAX

@@ -10,7 +10,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RelateOnlineRegistrationV4;
 using DevExpress.XtraGrid.Columns;
-using PT_BusinessLayer.Model;
 
 namespace Personal_TAX
 {

@@ -143,7 +143,7 @@ namespace Personal_TAX
         /// Null, empty or non-numeric text gives 0 instead of an exception, so a blank field counts
         /// as zero in every check below.
         /// </summary>
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double value = 0;
             // Convert.ToString of null gives an empty string, and converting that throws. The
@@ -169,7 +169,7 @@ namespace Personal_TAX
         /// Convert.ToInt32 on a string does not round: text with a decimal part such as "1.5" fails
         /// to parse and becomes 0. A value beyond the Int32 range also becomes 0.
         /// </summary>
-        private static int SetValue(object Val)
+        private int SetValue(object Val)
         {
             int value = 0;
             try { value = Convert.ToInt32(Convert.ToString(Val).Replace(",", "")); }

@@ -5,11 +5,8 @@ using System.Windows;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Calendar;
 using System.Xml.Linq;
-using DevExpress.XtraGrid.EditForm.Helpers.Layout;
 using PT_BusinessLayer;
-using PT_WindataLayer;
 
 namespace Personal_TAX
 {
@@ -610,7 +607,7 @@ namespace Personal_TAX
         /// Converts a database value to int. Any value that Convert.ToInt32 rejects, such as DBNull
         /// or non-numeric text, gives 0 instead of an exception.
         /// </summary>
-        private static int SetIntegerValue(object Val)
+        private int SetIntegerValue(object Val)
         {
             int SetDoubleValue = 0;
             try

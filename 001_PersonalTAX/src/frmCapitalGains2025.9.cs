@@ -48,8 +48,6 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.DateEdit dt_defcgdatespouse_cy;
         private DevExpress.XtraEditors.DateEdit dt_defcgdate_cy;
         private LinkLabel linkLabel7;
-        public bool isValid = false;
-        private PTAXConnectedPersonDBL objConnectedPersonDBL = new PTAXConnectedPersonDBL();
 
         private void FillConnectedPerson()
         {

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
-using PT_BusinessObjects;
 using PT_BusinessLayer;     
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;

@@ -85,13 +85,13 @@ namespace Personal_TAX
                     {
                         if (BriteRel.NetworkProtocol == "Named Pipes")
                         {
-                            // Net=dbnmpntw selects the Named Pipes library, and dbmssocn in the
-                            // else branch selects TCP/IP.
-                            strConn = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True; Net = dbnmpntw;";
+                            // The np: prefix selects Named Pipes, and tcp: in the else branch
+                            // selects TCP/IP.
+                            strConn = "Server = np:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True;";
                         }
                         else
                         {
-                            strConn = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True; Net = dbmssocn;";
+                            strConn = "Server = tcp:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True;";
                         }
                        
                     }
@@ -99,11 +99,11 @@ namespace Personal_TAX
                     {
                         if (BriteRel.NetworkProtocol == "Named Pipes")
                         {
-                            strConn = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbnmpntw;";
+                            strConn = "Server = np:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                         }
                         else
                         {
-                            strConn = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbmssocn;";
+                            strConn = "Server = tcp:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                         }
                        
                     }
@@ -176,22 +176,22 @@ namespace Personal_TAX
                 {
                     if (BriteRel.NetworkProtocol == "Named Pipes")
                     {
-                        strConn = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True; Net = dbnmpntw;";
+                        strConn = "Server = np:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True;";
                     }
                     else
                     {
-                        strConn = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True; Net = dbmssocn;";
+                        strConn = "Server = tcp:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True;";
                     }
                 }
                 else
                 {
                     if (BriteRel.NetworkProtocol == "Named Pipes")
                     {
-                        strConn = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbnmpntw;";
+                        strConn = "Server = np:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
                     else
                     {
-                        strConn = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbmssocn;";
+                        strConn = "Server = tcp:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
                 }
                 objConn.ConnectionString = strConn;

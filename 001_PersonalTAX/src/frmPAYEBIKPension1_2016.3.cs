@@ -9,20 +9,9 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Images;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraEditors.ButtonPanel;
-using DevExpress.XtraEditors.TextEditController;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Frames;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraEditors.Commands;
-using DevExpress.XtraEditors.Designer;
-using DevExpress.XtraEditors.ImageResizer;
-using DevExpress.XtraEditors.ButtonPanel.ViewInfo;
-using DevExpress.XtraEditors.Alerter;
 
 
 namespace Personal_TAX

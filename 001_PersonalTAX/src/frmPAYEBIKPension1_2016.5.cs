@@ -7,8 +7,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraPrinting.BarCode;
-using DevExpress.XtraPrinting.Native;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 

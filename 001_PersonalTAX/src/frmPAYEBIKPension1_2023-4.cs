@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
 using PT_BusinessLayer;
-using DevExpress.Data.Filtering;
 
 namespace Personal_TAX
 {

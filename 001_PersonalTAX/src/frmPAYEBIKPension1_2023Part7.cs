@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
-using DevExpress.XtraEditors.ViewInfo;
 namespace Personal_TAX
 {
     public partial class frmPAYEBIKPension1_2023

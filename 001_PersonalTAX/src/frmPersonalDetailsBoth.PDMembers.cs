@@ -5,6 +5,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -631,7 +632,7 @@ namespace Personal_TAX
             {
                 if (c is CheckEdit chk) { if (chk.Checked) return true; continue; }
                 if (c is ComboBoxEdit cmb) { if (cmb.SelectedIndex > 0) return true; continue; }
-                if (c is DateEdit dt) { if (dt.Text.Trim().Length > 0) return true; continue; }
+                if (c is DateEdit dte) { if (dte.Text.Trim().Length > 0) return true; continue; }
                 if (c is TextEdit txt)
                 {
                     string s = txt.Text.Trim();
@@ -640,7 +641,7 @@ namespace Personal_TAX
                 }
                 if (c is DevExpress.XtraGrid.GridControl grd)
                 {
-                    if (grd.DataSource is DataTable dt && dt.Rows.Count > 0) return true;
+                    if (grd.DataSource is DataTable tbl && tbl.Rows.Count > 0) return true;
                     continue;
                 }
                 if (c.HasChildren && PanelHasData(c)) return true;
@@ -845,27 +846,6 @@ namespace Personal_TAX
             txt_nochildren.Properties.Mask.EditMask = "0.0";
             txt_nochildren.Properties.DisplayFormat.FormatString = "0.0";
             txt_nochildren.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-        }
-
-        /// <summary>
-        /// Loads the countries of nationality into the grid. The table keeps list positions, so
-        /// the names shown are taken from the country lists of the two combos.
-        /// </summary>
-        private void FillResedentCountry()
-        {
-            PTaxResedentCountryDBL objDBL = new PTaxResedentCountryDBL();
-            DataTable dtCountry = objDBL.FetchPTaxResedentCountry(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
-            foreach (DataRow row in dtCountry.Rows)
-            {
-                int intSelf = SetIntegerValue(row["countrynationalself"]);
-                int intSpouse = SetIntegerValue(row["countrynationalspouse"]);
-                row["countrynameself"] = (intSelf > 0 && intSelf < cmb_CountrySelf.Properties.Items.Count) ? cmb_CountrySelf.Properties.Items[intSelf].ToString() : "";
-                row["countrynamespouse"] = (intSpouse > 0 && intSpouse < cmb_CountrySpouse.Properties.Items.Count) ? cmb_CountrySpouse.Properties.Items[intSpouse].ToString() : "";
-            }
-            dtCountry.AcceptChanges();
-            grd_Country.DataSource = dtCountry;
-            btn_CountryEdit.Enabled = dtCountry.Rows.Count > 0;
-            btn_CountryDelete.Enabled = dtCountry.Rows.Count > 0;
         }
 
         /// <summary>
@@ -1458,22 +1438,6 @@ namespace Personal_TAX
         private void txt_ppsnspouse_Leave(object sender, EventArgs e)
         {
             txt_ppsnspouse.Text = txt_ppsnspouse.Text.Trim().ToUpper();
-        }
-
-        /// <summary>
-        /// Any conversion failure gives 0, so an empty grid cell reads as 0.
-        /// </summary>
-        private static int SetIntegerValue(object Val)
-        {
-            int result = 0;
-            try
-            {
-                result = Convert.ToInt32(Val);
-            }
-            catch
-            {
-            }
-            return result;
         }
     }
 }

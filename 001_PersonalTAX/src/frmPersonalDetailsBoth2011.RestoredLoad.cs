@@ -320,10 +320,10 @@ namespace Personal_TAX
             {
                 chk_dirspouse.Checked = false;
             }
-            // Domicile (the older pair of checkboxes) is always shown unchecked here, regardless
-            // of the stored record. The year-specific domiciled flags are loaded further down.
-            chk_domicileself.Checked = false;
-            chk_domicilespouse.Checked = false;
+            // Pages up to 2016 keep domicile in this pair of boxes (SetData writes them), so the
+            // stored answers are shown.
+            chk_domicileself.Checked = objPTaxPersonalInfo.domicileself.ToUpper() == "YES";
+            chk_domicilespouse.Checked = objPTaxPersonalInfo.domicilespouse.ToUpper() == "YES";
             if (objPTaxPersonalInfo.citizenself.ToUpper() == "YES")
             {
                 chk_citizenself.Checked = true;
@@ -388,6 +388,11 @@ namespace Personal_TAX
 
             medit_prsiexemptreasonself.Text = objPTaxPersonalInfo.prsiexemptreasonself;
             medit_prsiexemptreasonspouse.Text = objPTaxPersonalInfo.prsiexemptreasonspouse;
+            // The health contribution exemption is kept on these years' pages.
+            chk_exempthealthcontrself.Checked = objPTaxPersonalInfo.exempthealthcontrself.ToUpper() == "YES";
+            chk_exempthealthcontrspouse.Checked = objPTaxPersonalInfo.exempthealthcontrspouse.ToUpper() == "YES";
+            medit_healthexemptreasonself.Text = objPTaxPersonalInfo.healthexemptreasonself;
+            medit_healthexemptreasonspouse.Text = objPTaxPersonalInfo.healthexemptreasonspouse;
             txt_natureoftrade.Text = objPTaxPersonalInfo.natureoftrade;
             if (objPTaxPersonalInfo.aremaintspouse.ToUpper() == "YES")
             {
@@ -516,133 +521,6 @@ namespace Personal_TAX
                 dt_newdate.Text = "";
             }
             cmb_assessment.SelectedIndex = objPTaxPersonalInfo.assessment;
-            // Both branches assign the same index. The stored country code is used directly as the
-            // combo position, and 0 selects the first entry.
-            if (objPTaxPersonalInfo.nonrescountry > 0)
-            {
-            }
-            else
-            {
-            }
-
-            if (objPTaxPersonalInfo.nonrescountryspouse > 0)
-            {
-            }
-            else
-            {
-            }
-
-            if (objPTaxPersonalInfo.dateofProbate != Convert.ToDateTime(null))
-            {
-            }
-            else
-            {
-            }
-
-
-            //T162304
-            if (BriteRel.TaxYear > 2013)
-            {
-            }
-
-            // From 2016 the ordinary-residence checkboxes are visible but always start unchecked.
-            // Before 2016 the checkboxes and their label are hidden.
-            if (BriteRel.TaxYear >= 2016)
-            {
-            }
-            else
-            {
-            }
-
-            //T162304 For 2017 In the spouse's details section, an additional field has been included and is named 'Sex' (Select from drop-down list).
-            if (BriteRel.TaxYear >= 2017)
-            {
-                // An empty spouse gender is assigned as an empty SelectedItem. What the combo then
-                // shows depends on whether "" is one of its items.
-                if (objPTaxPersonalInfo.spousegender != "")
-                {
-                }
-                else
-                {
-                }
-
-                if (objPTaxPersonalInfo.dateofmarriage != Convert.ToDateTime(null))
-                {
-                }
-                else
-                {
-                }
-
-                if (objPTaxPersonalInfo.residentself.ToUpper() == "YES")
-                {
-                }
-                else
-                {
-                }
-
-                if (objPTaxPersonalInfo.residentspouse.ToUpper() == "YES")
-                {
-                }
-                else
-                {
-                }
-
-                if (objPTaxPersonalInfo.ordinaryresidentself.ToUpper() == "YES")
-                {
-                }
-                else
-                {
-                }
-
-                if (objPTaxPersonalInfo.ordinaryresidentspouse.ToUpper() == "YES")
-                {
-                }
-                else
-                {
-                }
-
-                if (objPTaxPersonalInfo.nonordinaryresidentself.ToUpper() == "YES")
-                {
-                }
-                else
-                {
-                }
-
-                if (objPTaxPersonalInfo.nonordinaryresidentspouse.ToUpper() == "YES")
-                {
-                }
-                else
-                {
-                }
-
-                if (objPTaxPersonalInfo.domiciledself.ToUpper() == "YES")
-                {
-                }
-                else
-                {
-                }
-
-                if (objPTaxPersonalInfo.domiciledspouse.ToUpper() == "YES")
-                {
-                }
-                else
-                {
-                }
-
-                if (objPTaxPersonalInfo.nondomiciledself.ToUpper() == "YES")
-                {
-                }
-                else
-                {
-                }
-
-                if (objPTaxPersonalInfo.nondomiciledspouse.ToUpper() == "YES")
-                {
-                }
-                else
-                {
-                }
-            }
 
             // The four stored address lines are gathered into this array, and blank lines are then
             // dropped. The box therefore shows only the lines that are filled in, in their

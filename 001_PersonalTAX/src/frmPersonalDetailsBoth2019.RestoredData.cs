@@ -97,6 +97,17 @@ namespace Personal_TAX
             }
 
             objPTaxPersonalInfo.ppsnspouse = txt_ppsnspouse.Text;
+
+            // The personal representative and the second date of death are on this page too.
+            objPTaxPersonalInfo.personalrepresentative = txt_personalrepresentative.Text.Trim();
+            if (dt_dateofdeath1.Text.Trim().Length > 0)
+            {
+                objPTaxPersonalInfo.dateofdeath1 = Convert.ToDateTime(dt_dateofdeath1.Text.Trim());
+            }
+            else
+            {
+                objPTaxPersonalInfo.dateofdeath1 = Convert.ToDateTime(null);
+            }
             if (dt_dobspouse.Text.Trim().Length > 0)
             {
                 objPTaxPersonalInfo.dobspouse = Convert.ToDateTime(dt_dobspouse.Text.Trim());
@@ -568,68 +579,6 @@ namespace Personal_TAX
                 else
                 {
                     objPTaxPersonalInfo.nondomiciledspouse = "No";
-                }
-            }
-
-            // The force majeure concession dates and the reasons for filing are read only from
-            // 2020.
-            if (BriteRel.TaxYear >= 2020)
-            {
-                if (chk_forcemajeureconcessionself.Checked)
-                {
-                    objPTaxPersonalInfo.forcemajeureconcessionself = "Yes";
-                }
-                else
-                {
-                    objPTaxPersonalInfo.forcemajeureconcessionself = "No";
-                }
-                if (chk_forcemajeureconcessionspouse.Checked)
-                {
-                    objPTaxPersonalInfo.forcemajeureconcessionspouse = "Yes";
-                }
-                else
-                {
-                    objPTaxPersonalInfo.forcemajeureconcessionspouse = "No";
-                }
-
-                if (dt_fmcdatefromself.Text != "")
-                {
-                    objPTaxPersonalInfo.fmcdatefromself = Convert.ToDateTime(dt_fmcdatefromself.Text);
-                }
-                else
-                {
-                    objPTaxPersonalInfo.fmcdatefromself = Convert.ToDateTime(null);
-                }
-                if (dt_fmcdatefromspouse.Text != "")
-                {
-                    objPTaxPersonalInfo.fmcdatefromspouse = Convert.ToDateTime(dt_fmcdatefromspouse.Text);
-                }
-                else
-                {
-                    objPTaxPersonalInfo.fmcdatefromspouse = Convert.ToDateTime(null);
-                }
-
-                if (dt_fmcdatetoself.Text != "")
-                {
-                    objPTaxPersonalInfo.fmcdatetoself = Convert.ToDateTime(dt_fmcdatetoself.Text);
-                }
-                else
-                {
-                    objPTaxPersonalInfo.fmcdatetoself = Convert.ToDateTime(null);
-                }
-                if (dt_fmcdatetospouse.Text != "")
-                {
-                    objPTaxPersonalInfo.fmcdatetospouse = Convert.ToDateTime(dt_fmcdatetospouse.Text);
-                }
-                else
-                {
-                    objPTaxPersonalInfo.fmcdatetospouse = Convert.ToDateTime(null);
-                }
-
-                // "None of the above" and the free-text other reason are read only from 2022. This
-                // is nested inside the 2020 gate, so both conditions hold.
-                if(BriteRel.TaxYear >= 2022)
-                {
                 }
             }
         }

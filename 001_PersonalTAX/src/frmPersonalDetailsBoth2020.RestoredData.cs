@@ -97,6 +97,17 @@ namespace Personal_TAX
             }
 
             objPTaxPersonalInfo.ppsnspouse = txt_ppsnspouse.Text;
+
+            // The personal representative and the second date of death are on this page too.
+            objPTaxPersonalInfo.personalrepresentative = txt_personalrepresentative.Text.Trim();
+            if (dt_dateofdeath1.Text.Trim().Length > 0)
+            {
+                objPTaxPersonalInfo.dateofdeath1 = Convert.ToDateTime(dt_dateofdeath1.Text.Trim());
+            }
+            else
+            {
+                objPTaxPersonalInfo.dateofdeath1 = Convert.ToDateTime(null);
+            }
             if (dt_dobspouse.Text.Trim().Length > 0)
             {
                 objPTaxPersonalInfo.dobspouse = Convert.ToDateTime(dt_dobspouse.Text.Trim());

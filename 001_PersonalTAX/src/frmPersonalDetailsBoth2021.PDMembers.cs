@@ -5,6 +5,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -58,6 +59,8 @@ namespace Personal_TAX
         private int intSpouseSuffixID;
         private int intSpouseTitleID;
         private int intassessment1 = 0;
+        private SqlCommand objCommand;
+        private SqlConnection objConnection;
         private frmPTaxDetails objPTaxDetails;
         private string strEmail2 = "";
         private string strMobile2 = "";
@@ -80,6 +83,7 @@ namespace Personal_TAX
         private string strSpouseMiddleName = "";
         private string strSpouseSuffix = "";
         private string strSpouseTitle = "";
+        private bool boolNameChanged = false;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
@@ -913,7 +917,7 @@ namespace Personal_TAX
             {
                 if (c is CheckEdit chk) { if (chk.Checked) return true; continue; }
                 if (c is ComboBoxEdit cmb) { if (cmb.SelectedIndex > 0) return true; continue; }
-                if (c is DateEdit dt) { if (dt.Text.Trim().Length > 0) return true; continue; }
+                if (c is DateEdit dte) { if (dte.Text.Trim().Length > 0) return true; continue; }
                 if (c is TextEdit txt)
                 {
                     string s = txt.Text.Trim();
@@ -922,7 +926,7 @@ namespace Personal_TAX
                 }
                 if (c is DevExpress.XtraGrid.GridControl grd)
                 {
-                    if (grd.DataSource is DataTable dt && dt.Rows.Count > 0) return true;
+                    if (grd.DataSource is DataTable tbl && tbl.Rows.Count > 0) return true;
                     continue;
                 }
                 if (c.HasChildren && PanelHasData(c)) return true;

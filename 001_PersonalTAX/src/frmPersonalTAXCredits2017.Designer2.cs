@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraTab;
 
 using Newtonsoft.Json;
-using DevExpress.XtraEditors.ButtonPanel;
 
 using PT_WinDataLayer;
 using PT_BusinessLayer;

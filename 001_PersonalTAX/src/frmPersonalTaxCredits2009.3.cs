@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 
 using PT_WinDataLayer;
 

@@ -2,16 +2,14 @@ namespace Personal_TAX
 {
     #region Using Directives
 
-    using BL;
     using System;
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
-    using PT_Lib;
 
     #endregion Using Directives
 
-    public partial class frmPersonalTaxCredits2009 : PT_App.frm_Master
+    public partial class frmPersonalTaxCredits2009 : frm_Master
     {
         #region Special Functions
 
@@ -346,6 +344,8 @@ namespace Personal_TAX
         #endregion Special Function
 
         #region Base Override
+
+        private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {

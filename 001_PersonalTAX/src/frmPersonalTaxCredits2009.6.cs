@@ -12,7 +12,7 @@ using PT_BusinessLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2009 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2009 : frm_Master
     {
         /// <summary>
         /// Last-year boxes are read-only and skipped by Tab; current-year boxes share the same

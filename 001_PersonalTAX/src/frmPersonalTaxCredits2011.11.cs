@@ -2,10 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.ViewInfo;
 namespace Personal_TAX
 {
-	public partial class frmPersonalTaxCredits2011 : Personal_TAX.frm_Master
+	public partial class frmPersonalTaxCredits2011 : frm_Master
 	{
         /// <summary>
         /// Every tick box and amount box here shares one change handler.

@@ -1,10 +1,9 @@
 using System;
 using System.Windows.Forms;
 using PT_WinDataLayer;
-using Personal_TAX.Common;
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2011 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2011 : frm_Master
     {
         /// <summary>
         /// Copies every credit and relief field on this form into objPersonalTaxCredits, then

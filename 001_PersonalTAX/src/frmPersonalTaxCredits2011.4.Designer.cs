@@ -11,7 +11,7 @@ namespace Personal_TAX
     using System.Drawing;
     using System.Windows.Forms;
 
-    public partial class frmPersonalTaxCredits2011 : global::Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2011 : frm_Master
     {
 
         private void InitializeComponentPart5()

@@ -10,11 +10,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using PT_BusinessLayer;
-using PT_BusinessLayer.TaxYear2011;
-using PT_BusinessLayer.TaxYear2012;
 using PT_WinDataLayer;
-using PT_WinDataLayer.TaxYear2011;
-using PT_WinDataLayer.TaxYear2012;
 
 namespace Personal_TAX
 {

@@ -12,7 +12,6 @@ namespace Personal_TAX
     using System.Windows.Forms;
     using System.Windows.Forms.Design.Behavior;
     using System.ComponentModel;
-    using PT_DataLayer;
     using PT_BusinessLayer;
     using System.Security.AccessControl;
     using System.Security.Principal;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using RelateNetDesktop;
 using DevExpress.XtraEditors;
 using PT_BusinessLayer;
 using RelateOnlineRegistrationV4;

@@ -5,7 +5,7 @@ using Microsoft.Win32;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2012 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2012 : frm_Master
     {
         #region ================= USERDEFINED ProceduresFunctions ==========================
 

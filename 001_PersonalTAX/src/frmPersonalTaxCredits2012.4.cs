@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using BusinessLayer;
-using BusinessLayer.CommonFunctions;
 namespace Personal_TAX
 {
 	public partial class frmPersonalTaxCredits2012 : frm_Master

@@ -53,6 +53,8 @@ namespace Personal_TAX
             SumOtherHealthExpense();
         }
 
+        private System.ComponentModel.IContainer components = null;
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)

@@ -11,7 +11,6 @@ using DevExpress.XtraTreeList.Columns;
 
 
 
-using PT_Live;
 
 
 namespace Personal_TAX

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using PT_BusinessLayer.BLL;
 
 namespace Personal_TAX
 {

@@ -11,13 +11,11 @@ using Personal_TAX;
 using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraSplashScreen;
-using PT_App;
 
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2012 : PT_App.frm_Master
+    public partial class frmPersonalTaxCredits2012 : frm_Master
     {
 
            #region [15  Controls]

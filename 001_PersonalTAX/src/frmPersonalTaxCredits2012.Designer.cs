@@ -1,6 +1,6 @@
 namespace Personal_TAX
 {
-    partial class frmPersonalTaxCredits2012 : PT_FormMaster.frm_Master
+    partial class frmPersonalTaxCredits2012 : frm_Master
     {
         public void SetData()
         {
@@ -150,63 +150,63 @@ namespace Personal_TAX
         {
             PT_BusinessLayer.clsPTaxBESCert bescert;
             bescert = new PT_BusinessLayer.clsPTaxBESCert();
-            bescert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            bescert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
+            bescert.ClientID = BriteRel.ClientID;
+            bescert.PTaxYearID = BriteRel.PTaxYearID;
 
             bescert.InitDatabaseField();
             bescert.amount = txt_ServiceCertamountSelf1.Text.Trim();
             bescert.spouse = txt_ServiceCertamountSpouse1.Text.Trim();
-            objBESCertDBL.SaveBESCert2008Records(1, bescert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            objBESCertDBL.SaveBESCert2008Records(1, bescert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             bescert.InitDatabaseField();
             bescert.amount = txt_ServiceCertamountSelf2.Text.Trim();
             bescert.spouse = txt_ServiceCertamountSpouse2.Text.Trim();
-            objBESCertDBL.SaveBESCert2008Records(2, bescert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            objBESCertDBL.SaveBESCert2008Records(2, bescert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             bescert.InitDatabaseField();
             bescert.amount = txt_ServiceCertamountSelf2.Text.Trim();
             bescert.spouse = txt_ServiceCertamountSpouse2.Text.Trim();
-            objBESCertDBL.SaveBESCert2008Records(2, bescert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            objBESCertDBL.SaveBESCert2008Records(2, bescert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             bescert.InitDatabaseField();
             bescert.amount = txt_ServiceCertamountSelf3.Text.Trim();
             bescert.spouse = txt_ServiceCertamountSpouse3.Text.Trim();
-            objBESCertDBL.SaveBESCert2008Records(3, bescert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            objBESCertDBL.SaveBESCert2008Records(3, bescert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             bescert.InitDatabaseField();
             bescert.amount = txt_ServiceCertamountSelf4.Text.Trim();
             bescert.spouse = txt_ServiceCertamountSpouse4.Text.Trim();
-            objBESCertDBL.SaveBESCert2008Records(4, bescert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            objBESCertDBL.SaveBESCert2008Records(4, bescert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             bescert.InitDatabaseField();
             bescert.amount = txt_ServiceCertamountSelf5.Text.Trim();
             bescert.spouse = txt_ServiceCertamountSpouse5.Text.Trim();
-            objBESCertDBL.SaveBESCert2008Records(5, bescert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            objBESCertDBL.SaveBESCert2008Records(5, bescert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             bescert.InitDatabaseField();
             bescert.amount = txt_ServiceCertamountSelf6.Text.Trim();
             bescert.spouse = txt_ServiceCertamountSpouse6.Text.Trim();
-            objBESCertDBL.SaveBESCert2008Records(6, bescert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            objBESCertDBL.SaveBESCert2008Records(6, bescert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             bescert.InitDatabaseField();
             bescert.amount = txt_ServiceCertamountSelf7.Text.Trim();
             bescert.spouse = txt_ServiceCertamountSpouse7.Text.Trim();
-            objBESCertDBL.SaveBESCert2008Records(7, bescert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            objBESCertDBL.SaveBESCert2008Records(7, bescert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             bescert.InitDatabaseField();
             bescert.amount = txt_ServiceCertamountSelf8.Text.Trim();
             bescert.spouse = txt_ServiceCertamountSpouse8.Text.Trim();
-            objBESCertDBL.SaveBESCert2008Records(8, bescert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            objBESCertDBL.SaveBESCert2008Records(8, bescert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             bescert.InitDatabaseField();
             bescert.amount = txt_ServiceCertamountSelf9.Text.Trim();
             bescert.spouse = txt_ServiceCertamountSpouse9.Text.Trim();
-            objBESCertDBL.SaveBESCert2008Records(9, bescert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            objBESCertDBL.SaveBESCert2008Records(9, bescert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             bescert.InitDatabaseField();
             bescert.amount = txt_ServiceCertamountSelf10.Text.Trim();
             bescert.spouse = txt_ServiceCertamountSpouse10.Text.Trim();
-            objBESCertDBL.SaveBESCert2008Records(10, bescert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            objBESCertDBL.SaveBESCert2008Records(10, bescert, BriteRel.ConnectionString, BriteRel.TaxYear);
         }
 
         public void SaveFilmcertamount()
@@ -217,72 +217,72 @@ namespace Personal_TAX
             filmcert.InitDatabaseField();
             filmcert.amount = SetDoubleValue(txt_FilmCertamountself1.Text.Trim());
             filmcert.spouse = SetDoubleValue(txt_FilmCertamountspouse1.Text.Trim());
-            filmcert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            filmcert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objFilmCertDBL.SaveFilmCert2008Records(1, filmcert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            filmcert.ClientID = BriteRel.ClientID;
+            filmcert.PTaxYearID = BriteRel.PTaxYearID;
+            objFilmCertDBL.SaveFilmCert2008Records(1, filmcert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             filmcert.InitDatabaseField();
             filmcert.amount = SetDoubleValue(txt_FilmCertamountself2.Text.Trim());
             filmcert.spouse = SetDoubleValue(txt_FilmCertamountspouse2.Text.Trim());
-            filmcert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            filmcert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objFilmCertDBL.SaveFilmCert2008Records(2, filmcert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            filmcert.ClientID = BriteRel.ClientID;
+            filmcert.PTaxYearID = BriteRel.PTaxYearID;
+            objFilmCertDBL.SaveFilmCert2008Records(2, filmcert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             filmcert.InitDatabaseField();
             filmcert.amount = SetDoubleValue(txt_FilmCertamountself3.Text.Trim());
             filmcert.spouse = SetDoubleValue(txt_FilmCertamountspouse3.Text.Trim());
-            filmcert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            filmcert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objFilmCertDBL.SaveFilmCert2008Records(3, filmcert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            filmcert.ClientID = BriteRel.ClientID;
+            filmcert.PTaxYearID = BriteRel.PTaxYearID;
+            objFilmCertDBL.SaveFilmCert2008Records(3, filmcert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             filmcert.InitDatabaseField();
             filmcert.amount = SetDoubleValue(txt_FilmCertamountself4.Text.Trim());
             filmcert.spouse = SetDoubleValue(txt_FilmCertamountspouse4.Text.Trim());
-            filmcert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            filmcert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objFilmCertDBL.SaveFilmCert2008Records(4, filmcert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            filmcert.ClientID = BriteRel.ClientID;
+            filmcert.PTaxYearID = BriteRel.PTaxYearID;
+            objFilmCertDBL.SaveFilmCert2008Records(4, filmcert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             filmcert.InitDatabaseField();
             filmcert.amount = SetDoubleValue(txt_FilmCertamountself5.Text.Trim());
             filmcert.spouse = SetDoubleValue(txt_FilmCertamountspouse5.Text.Trim());
-            filmcert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            filmcert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objFilmCertDBL.SaveFilmCert2008Records(5, filmcert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            filmcert.ClientID = BriteRel.ClientID;
+            filmcert.PTaxYearID = BriteRel.PTaxYearID;
+            objFilmCertDBL.SaveFilmCert2008Records(5, filmcert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             filmcert.InitDatabaseField();
             filmcert.amount = SetDoubleValue(txt_FilmCertamountself6.Text.Trim());
             filmcert.spouse = SetDoubleValue(txt_FilmCertamountspouse6.Text.Trim());
-            filmcert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            filmcert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objFilmCertDBL.SaveFilmCert2008Records(6, filmcert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            filmcert.ClientID = BriteRel.ClientID;
+            filmcert.PTaxYearID = BriteRel.PTaxYearID;
+            objFilmCertDBL.SaveFilmCert2008Records(6, filmcert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             filmcert.InitDatabaseField();
             filmcert.amount = SetDoubleValue(txt_FilmCertamountself7.Text.Trim());
             filmcert.spouse = SetDoubleValue(txt_FilmCertamountspouse7.Text.Trim());
-            filmcert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            filmcert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objFilmCertDBL.SaveFilmCert2008Records(7, filmcert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            filmcert.ClientID = BriteRel.ClientID;
+            filmcert.PTaxYearID = BriteRel.PTaxYearID;
+            objFilmCertDBL.SaveFilmCert2008Records(7, filmcert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             filmcert.InitDatabaseField();
             filmcert.amount = SetDoubleValue(txt_FilmCertamountself8.Text.Trim());
             filmcert.spouse = SetDoubleValue(txt_FilmCertamountspouse8.Text.Trim());
-            filmcert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            filmcert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objFilmCertDBL.SaveFilmCert2008Records(8, filmcert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            filmcert.ClientID = BriteRel.ClientID;
+            filmcert.PTaxYearID = BriteRel.PTaxYearID;
+            objFilmCertDBL.SaveFilmCert2008Records(8, filmcert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             filmcert.InitDatabaseField();
             filmcert.amount = SetDoubleValue(txt_FilmCertamountself9.Text.Trim());
             filmcert.spouse = SetDoubleValue(txt_FilmCertamountspouse9.Text.Trim());
-            filmcert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            filmcert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objFilmCertDBL.SaveFilmCert2008Records(9, filmcert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            filmcert.ClientID = BriteRel.ClientID;
+            filmcert.PTaxYearID = BriteRel.PTaxYearID;
+            objFilmCertDBL.SaveFilmCert2008Records(9, filmcert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             filmcert.InitDatabaseField();
             filmcert.amount = SetDoubleValue(txt_FilmCertamountself10.Text.Trim());
             filmcert.spouse = SetDoubleValue(txt_FilmCertamountspouse10.Text.Trim());
-            filmcert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            filmcert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objFilmCertDBL.SaveFilmCert2008Records(10, filmcert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            filmcert.ClientID = BriteRel.ClientID;
+            filmcert.PTaxYearID = BriteRel.PTaxYearID;
+            objFilmCertDBL.SaveFilmCert2008Records(10, filmcert, BriteRel.ConnectionString, BriteRel.TaxYear);
         }
 
         public void SaveEiicertamount()
@@ -293,72 +293,72 @@ namespace Personal_TAX
             eiicert.InitDatabaseField();
             eiicert.eiicertamtself = txt_EiiCertamountself1.Text.Trim();
             eiicert.eiicertamtspouse = txt_EiiCertamountspouse1.Text.Trim();
-            eiicert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            eiicert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objEiiCertDBL.SaveEiiCert2011Records(1, eiicert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            eiicert.ClientID = BriteRel.ClientID;
+            eiicert.PTaxYearID = BriteRel.PTaxYearID;
+            objEiiCertDBL.SaveEiiCert2011Records(1, eiicert, BriteRel.ConnectionString, BriteRel.TaxYear);
             
             eiicert.InitDatabaseField();
             eiicert.eiicertamtself = txt_EiiCertamountself2.Text.Trim();
             eiicert.eiicertamtspouse = txt_EiiCertamountspouse2.Text.Trim();
-            eiicert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            eiicert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objEiiCertDBL.SaveEiiCert2011Records(2, eiicert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            eiicert.ClientID = BriteRel.ClientID;
+            eiicert.PTaxYearID = BriteRel.PTaxYearID;
+            objEiiCertDBL.SaveEiiCert2011Records(2, eiicert, BriteRel.ConnectionString, BriteRel.TaxYear);
             
             eiicert.InitDatabaseField();
             eiicert.eiicertamtself = txt_EiiCertamountself3.Text.Trim();
             eiicert.eiicertamtspouse = txt_EiiCertamountspouse3.Text.Trim();
-            eiicert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            eiicert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objEiiCertDBL.SaveEiiCert2011Records(3, eiicert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            eiicert.ClientID = BriteRel.ClientID;
+            eiicert.PTaxYearID = BriteRel.PTaxYearID;
+            objEiiCertDBL.SaveEiiCert2011Records(3, eiicert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             eiicert.InitDatabaseField();
             eiicert.eiicertamtself = txt_EiiCertamountself4.Text.Trim();
             eiicert.eiicertamtspouse = txt_EiiCertamountspouse4.Text.Trim();
-            eiicert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            eiicert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objEiiCertDBL.SaveEiiCert2011Records(4, eiicert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            eiicert.ClientID = BriteRel.ClientID;
+            eiicert.PTaxYearID = BriteRel.PTaxYearID;
+            objEiiCertDBL.SaveEiiCert2011Records(4, eiicert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             eiicert.InitDatabaseField();
             eiicert.eiicertamtself = txt_EiiCertamountself5.Text.Trim();
             eiicert.eiicertamtspouse = txt_EiiCertamountspouse5.Text.Trim();
-            eiicert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            eiicert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objEiiCertDBL.SaveEiiCert2011Records(5, eiicert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            eiicert.ClientID = BriteRel.ClientID;
+            eiicert.PTaxYearID = BriteRel.PTaxYearID;
+            objEiiCertDBL.SaveEiiCert2011Records(5, eiicert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             eiicert.InitDatabaseField();
             eiicert.eiicertamtself = txt_EiiCertamountself6.Text.Trim();
             eiicert.eiicertamtspouse = txt_EiiCertamountspouse6.Text.Trim();
-            eiicert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            eiicert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objEiiCertDBL.SaveEiiCert2011Records(6, eiicert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            eiicert.ClientID = BriteRel.ClientID;
+            eiicert.PTaxYearID = BriteRel.PTaxYearID;
+            objEiiCertDBL.SaveEiiCert2011Records(6, eiicert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             eiicert.InitDatabaseField();
             eiicert.eiicertamtself = txt_EiiCertamountself7.Text.Trim();
             eiicert.eiicertamtspouse = txt_EiiCertamountspouse7.Text.Trim();
-            eiicert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            eiicert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objEiiCertDBL.SaveEiiCert2011Records(7, eiicert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            eiicert.ClientID = BriteRel.ClientID;
+            eiicert.PTaxYearID = BriteRel.PTaxYearID;
+            objEiiCertDBL.SaveEiiCert2011Records(7, eiicert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             eiicert.InitDatabaseField();
             eiicert.eiicertamtself = txt_EiiCertamountself8.Text.Trim();
             eiicert.eiicertamtspouse = txt_EiiCertamountspouse8.Text.Trim();
-            eiicert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            eiicert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objEiiCertDBL.SaveEiiCert2011Records(8, eiicert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            eiicert.ClientID = BriteRel.ClientID;
+            eiicert.PTaxYearID = BriteRel.PTaxYearID;
+            objEiiCertDBL.SaveEiiCert2011Records(8, eiicert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             eiicert.InitDatabaseField();
             eiicert.eiicertamtself = txt_EiiCertamountself9.Text.Trim();
             eiicert.eiicertamtspouse = txt_EiiCertamountspouse9.Text.Trim();
-            eiicert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            eiicert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objEiiCertDBL.SaveEiiCert2011Records(9, eiicert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            eiicert.ClientID = BriteRel.ClientID;
+            eiicert.PTaxYearID = BriteRel.PTaxYearID;
+            objEiiCertDBL.SaveEiiCert2011Records(9, eiicert, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             eiicert.InitDatabaseField();
             eiicert.eiicertamtself = txt_EiiCertamountself10.Text.Trim();
             eiicert.eiicertamtspouse = txt_EiiCertamountspouse10.Text.Trim();
-            eiicert.ClientID = PT_WinDataLayer.modBriteRel.BriteRel.ClientID;
-            eiicert.PTaxYearID = PT_WinDataLayer.modBriteRel.BriteRel.PTaxYearID;
-            objEiiCertDBL.SaveEiiCert2011Records(10, eiicert, PT_WinDataLayer.modBriteRel.BriteRel.ConnectionString, PT_WinDataLayer.modBriteRel.BriteRel.TaxYear);
+            eiicert.ClientID = BriteRel.ClientID;
+            eiicert.PTaxYearID = BriteRel.PTaxYearID;
+            objEiiCertDBL.SaveEiiCert2011Records(10, eiicert, BriteRel.ConnectionString, BriteRel.TaxYear);
         }
     }
 }

@@ -1,12 +1,9 @@
 using System;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraExport;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 using PT_BusinessLayer;
-using RelateLicense;
-using Personal_TAX_Features;
 
 namespace Personal_TAX
 {

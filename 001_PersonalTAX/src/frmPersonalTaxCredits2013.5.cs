@@ -1,14 +1,13 @@
 using System;
 using System.Windows.Forms;
 using Personal_TAX;
-using RelateDbLib;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
 
 namespace Personal_TAX
 {
-	public partial class frmPersonalTaxCredits2013 : Personal_TAX.frm_Master
+	public partial class frmPersonalTaxCredits2013 : frm_Master
 	{
 		/// <summary>
 		/// Copies every form field into objPersonalTaxCredits, overwriting whatever the object

@@ -1,6 +1,6 @@
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2013 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2013 : frm_Master
     {
         private void InitializeComponentPart11()
         {

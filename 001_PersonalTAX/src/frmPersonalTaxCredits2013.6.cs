@@ -2,18 +2,8 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraPrinting;
-using DevExpress.Printing;
-using DevExpress.XtraExport.Xls;
-using DevExpress.XtraExport;
-using DevExpress.XtraPrintingLinks;
-using PT_WinDataLayer.Common;
 using DevExpress.XtraReports.UI;
-using PT_DataLayer;
-using PT_BusinessLayer.Common;
 using DevExpress.XtraBars;
-using PT_BusinessLayer.Entities;
-using PT_BusinessLayer.EntBuilders;
-using PT_DataLayer.EntDAL;
 
 namespace Personal_TAX
 {

@@ -471,6 +471,8 @@ namespace Personal_TAX
         }
 
 		#region " Dispose "  
+			private System.ComponentModel.IContainer components = null;
+
 			/// <summary>
 			/// Disposes the designer's components container only on an explicit dispose, not from
 			/// the finaliser.

@@ -2,9 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraCharts;
-using BusinessLayer;
-using PT_Business_Entities;
-using PT_App_Utilities;
 
 using PT_WinDataLayer;
 using Excel = Microsoft.Office.Interop.Excel;

@@ -1,8 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
 using DevExpress;
-using BusinessFacade;
-using PT_DataLayer;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 

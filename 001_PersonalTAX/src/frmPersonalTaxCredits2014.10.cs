@@ -7,7 +7,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using PT_WinDataLayer;
-using Personal_TAX.PersonalTAXService;
 using Word = Microsoft.Office.Interop.Word;
 using System.Linq.Expressions;
 using JW = Newtonsoft.Json;
@@ -133,6 +132,8 @@ namespace Personal_TAX
 
             }
         }
+
+        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// Releases the designer components only on an explicit dispose, not during finalization.

@@ -8,14 +8,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 using Personal_TAX;
 using PT_BusinessLayer;
-using PT_Controls;
-using PT_Enums;
 using PT_WinDataLayer;
 using DevExpress.XtraEditors.Repository;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2014 : PT_Controls.frm_Master
+    public partial class frmPersonalTaxCredits2014 : frm_Master
     {
 
         /// <summary>

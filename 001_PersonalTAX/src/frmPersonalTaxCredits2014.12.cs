@@ -8,7 +8,6 @@ using PT_BusinessLayer;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
-using PT_WinDataLayer.DataBaseDataSetTableAdapters;
 
 namespace Personal_TAX
 {

@@ -1,6 +1,6 @@
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2014 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2014 : frm_Master
     {
         /// <summary>
         /// Both claim panels start hidden, and every tuition input shares one change handler.

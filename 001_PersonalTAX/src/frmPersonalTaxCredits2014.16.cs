@@ -1,11 +1,9 @@
 #region Directives
-using PersonalTax;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using de = DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.Repository;
 #endregion Directives
 

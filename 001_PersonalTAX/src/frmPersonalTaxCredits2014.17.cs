@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2014 : PT_BusinessLayer.frm_Master
+    public partial class frmPersonalTaxCredits2014 : frm_Master
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ using System.Data.SqlClient;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2014 : PT_BusinessLayer.frm_Master
+    public partial class frmPersonalTaxCredits2014 : frm_Master
     {
         #region Private Methods
         #region Initialisation

@@ -11,7 +11,6 @@ using DevExpress.XtraPrinting;
 using PT_WinDataLayer;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraBars;
-using Personal_TAX.Reports;
 
 namespace Personal_TAX
 {

@@ -1,7 +1,7 @@
 using System;
 
 namespace Personal_TAX {
-public partial class frmPersonalTaxCredits2014 : Personal_TAX.frm_Master {
+public partial class frmPersonalTaxCredits2014 : frm_Master {
     /// <summary>
     /// Last-year boxes are read-only and skipped by Tab; health and carer panels start hidden.
     /// </summary>

@@ -9,7 +9,7 @@ using System.Data.SqlClient;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2014 : PT_WinDataLayer.frm_Master
+    public partial class frmPersonalTaxCredits2014 : frm_Master
     {
         private DevExpress.XtraEditors.TextEdit txt_totaldeductionsO_ly;
         private DevExpress.XtraEditors.TextEdit txt_compensationO_ly;

@@ -4,7 +4,7 @@ using PT_BusinessLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2014 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2014 : frm_Master
     {
         #region Save Private Methods
         

@@ -1,21 +1,16 @@
 using System;
-using Secure_Login;
 using System.Windows.Forms;
-using DevExpress.Export;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Export.Pdf;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraSplashScreen;
 using PT_BusinessLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2014 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2014 : frm_Master
     {
         /// <summary>
         /// Gives every listed panel the same light blue vertical gradient. UseBackColor must be

@@ -10,34 +10,9 @@ using System.Runtime.Remoting.Channels;
 using Microsoft.IdentityModel.Tokens;
 using Microsoft.Identity.Client;
 using System.IdentityModel.Tokens.Jwt;
-using ExchangeIntegration;
-using Relate;
-using ATC_FFT;
-using ATC_OCT;
-using ATC_PPT;
-using ATC_RCT;
-using ATC_RMT;
-using ATC_SDT;
-using ATC_SOT;
-using ATC_SRT;
-using ATC_TBT;
-using ATC_TCT;
-using ATC_TDT;
-using ATCO;
-using ATCO_ISCCP;
-using ATCO_SCCP;
-using AuditFileWin;
-using CRO;
-using CROP;
-using IWBP;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Services_DTO;
-using Services_DTO.Authorisation;
-using Services_DTO.Helpers;
-using Services_DTO.Services;
 using RelateOnlineRegistrationV4;
-using Form_Rapid;
 
 
 namespace Personal_TAX

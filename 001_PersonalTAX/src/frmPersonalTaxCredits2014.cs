@@ -2,8 +2,6 @@ using DevExpress.XtraReports.UI;
 using Newtonsoft.Json.Linq;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using RelateOnlineRegistrationV4.AppData;
-using RelateOnlineRegistrationV4.AppStart;
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;

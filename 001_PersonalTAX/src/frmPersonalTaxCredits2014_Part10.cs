@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2014 : PT_BusinessLayer.frm_Master
+    public partial class frmPersonalTaxCredits2014 : frm_Master
     {
         /// <summary>
         /// Every months field, self or spouse, shares the same event handlers.

@@ -2,9 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using PT_WinDataLayer;
-using RelateInfo;
 using PT_BusinessLayer;
-using PT_BusinessLayer.Interface;
 using DevExpress.XtraEditors;
 
 

@@ -9,6 +9,8 @@ using Newtonsoft.Json;
 namespace Personal_TAX {
     public partial class frmPersonalTaxCredits2015 : frm_Master {
 
+        private System.ComponentModel.IContainer components = null;
+
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>

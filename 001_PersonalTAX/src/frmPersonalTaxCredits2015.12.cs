@@ -1,15 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
-using PT_BusinessLayer.BLYearEndClaim;
-using PT_BusinessLayer.PTAnnualTaxComputation;
-using PT_WinDataLayer.PTCredits;
-using PT_WinDataLayer.PTIncome;
-using PT_WinDataLayer.PTMarried;
-using RelatefrmWindow;
-using RelateOnline.Model;
-using TAX_Trace_BusinessLayer.Properties;
-using ValidationManagementV2.Common;
 
 namespace Personal_TAX
 {

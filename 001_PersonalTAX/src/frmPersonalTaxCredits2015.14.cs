@@ -1,4 +1,3 @@
-using DevExpress.Data.Filtering;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

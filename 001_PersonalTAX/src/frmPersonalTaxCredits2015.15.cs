@@ -20,7 +20,7 @@ using DevExpress.XtraEditors.Repository;
 using System.Security;
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2015 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2015 : frm_Master
     {
 
         /// <summary>

@@ -6,20 +6,10 @@ using DevExpress.XtraEditors;
 using PT_WinDataLayer;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using PT_Business;
-using PT_Classes;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.Utils;
 using PT_BusinessLayer;
-using PT_Classes.Authenticator;
-using PT_Classes.Services;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
-using DevExpress.XtraBars.Docking2010.Views;
-using PT_Classes.Constants;
-using PT_Classes.PT_Log;
 
 namespace Personal_TAX
 {

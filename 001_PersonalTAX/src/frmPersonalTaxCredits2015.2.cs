@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Personal_TAX.App_Classes;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 using DevExpress.Data;

@@ -6,16 +6,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils;
-using PT_App;
-using PT_App.BLL;
-using PT_App.DAL;
-using PT_App.DTL;
 using DevExpress.XtraReports.UI;
-using PT_App.Common;
-using PT_App.BLL.PrintInterface;
 using Excel = Microsoft.Office.Interop.Excel;
 
 

@@ -11,7 +11,7 @@ namespace Personal_TAX
 {
 #pragma warning disable 612
 
-    public partial class frmPersonalTaxCredits2015 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2015 : frm_Master
     {
         /// <summary>
         /// Children resume before their parent panels, and the form resumes last.

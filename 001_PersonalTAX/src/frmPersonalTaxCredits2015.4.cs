@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using PT_BusinessLayer;
 using Excel = Microsoft.Office.Interop.Excel;
-using RelateOnlineV4;
 
 namespace Personal_TAX
 {

@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using PT_BusinessLayer.SP;
-using PT_BusinessLayer.Tables;
 using PT_WinDataLayer;
-using Relate_CommonClasses.Functions;
-using Relate_CommonClasses.Messages;
 
 namespace Personal_TAX
 {

@@ -6,10 +6,9 @@ namespace Personal_TAX
     using System.Windows.Forms;
     using PT_BusinessLayer;
     using PT_WinDataLayer;
-    using RelateErrorLog;
     using DevExpress.XtraEditors;
     #endregion
-    public partial class frmPersonalTaxCredits2015 : RELATE_DAL.frm_Master
+    public partial class frmPersonalTaxCredits2015 : frm_Master
     {
         #region Validations
 

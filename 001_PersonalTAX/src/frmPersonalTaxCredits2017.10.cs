@@ -1,16 +1,13 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using Personal_TAX.TransactionPS2017;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
-using Personal_TAX.TransactionPS2018;
 using DevExpress.XtraEditors;
 using PT_BusinessLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2017 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2017 : frm_Master
     {
         /// <summary>
         /// Creates the controls, then suspends layout and begins init so later property settings

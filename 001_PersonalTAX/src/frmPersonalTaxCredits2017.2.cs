@@ -4,9 +4,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout.Helpers;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraTreeList.Nodes;
@@ -15,7 +12,7 @@ using PT_BusinessLayer; using PT_WinDataLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2017 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2017 : frm_Master
     {
         #region CheckStatus
         /// <summary>

@@ -2,11 +2,7 @@
 
 using DevExpress.XtraEditors;
 using PT_BusinessLayer;
-using PT_BusinessLayer.EFiling.Pension;
 using System;
-using PT_BusinessLayer.EFiling;
-using PTAXLibrary;
-using WinDataLayer;
 
 namespace Personal_TAX
 {

@@ -11,7 +11,7 @@ using PT_BusinessLayer;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2017 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2017 : frm_Master
     {
         #region SelfAndSpouse
 

@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2017 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2017 : frm_Master
     {
         // Set SinglePerson Child tax Credit to Object
         private void SetSinglePersonChildTaxCredit()

@@ -6,7 +6,6 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports;
 using PT_BusinessLayer;
-using Relate_Win_Forms;
 
 namespace Personal_TAX
 {
@@ -645,6 +644,8 @@ namespace Personal_TAX
         {
             ((DevExpress.Utils.DXMouseEventArgs)e).Handled = true;
         }
+
+        private System.ComponentModel.IContainer components = null;
 
         /// <summary>
         /// components is null when the designer created no components, hence the check before

@@ -3,11 +3,9 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
 
-using Relate.Client.DBLayer;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
 using Personal_TAX;
-using RelateLicensing;
 
 namespace Personal_TAX
 {

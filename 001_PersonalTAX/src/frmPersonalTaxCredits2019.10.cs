@@ -1,4 +1,3 @@
-using RelateAuthenticationV4;
 using PT_BusinessLayer;
 using DevExpress.XtraEditors;
 using System;
@@ -6,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 
 namespace Personal_TAX {
-	public partial class frmPersonalTaxCredits2019 : Personal_TAX.frm_Master {
+	public partial class frmPersonalTaxCredits2019 : frm_Master {
         #region "Validation"
         #region "Event"
         void dt_childdate1_Leave(object sender, EventArgs e)

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
 using RelateOnlineRegistrationV4;
-using DevExpress.XtraSplashScreen;
 using System.Data.SqlClient;
 
 namespace Personal_TAX

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using RelateProvider;
 
 namespace Personal_TAX
 {

@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2019 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2019 : frm_Master
     {
         private void txt_amttobecarriedfwdself_TextChanged(object sender, EventArgs e)
         {

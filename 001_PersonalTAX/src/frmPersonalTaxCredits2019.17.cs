@@ -7,8 +7,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using Microsoft.Office.Interop.Word;
-using PTXBusinessLayer;
-using WComboWrap;
 using ADOdb = System.Data.SqlClient;
 
 namespace Personal_TAX

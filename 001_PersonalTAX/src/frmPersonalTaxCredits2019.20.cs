@@ -5,7 +5,6 @@ using DevExpress.Utils;
 using System.Windows.Forms;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
-using Personal_TAX.Classes;
 
 namespace Personal_TAX
 {

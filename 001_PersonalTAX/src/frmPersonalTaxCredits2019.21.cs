@@ -423,6 +423,8 @@ namespace Personal_TAX
             }
         }
 
+        private System.ComponentModel.IContainer components = null;
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))

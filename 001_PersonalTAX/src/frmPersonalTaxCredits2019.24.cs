@@ -10,7 +10,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Utility;
 
 namespace Personal_TAX
 {

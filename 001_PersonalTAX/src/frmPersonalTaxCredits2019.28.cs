@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using PT_BusinessLayer;
-using PT_BusinessLayer.PR_Master;
 using PT_WinDataLayer;
 
 namespace Personal_TAX

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using PT_BusinessLayer.ClsTaxFiles;
 using PT_WinDataLayer;
 
 namespace Personal_TAX

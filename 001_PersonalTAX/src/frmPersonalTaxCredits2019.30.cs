@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using PT_WinDataLayer.DataSetTableAdapters;
 using Personal_TAX;
 
 namespace Personal_TAX {

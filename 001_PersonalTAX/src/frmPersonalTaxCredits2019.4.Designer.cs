@@ -7,18 +7,13 @@ using System.Linq;
 using System.Media;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.Pdf;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using Word = Microsoft.Office.Interop.Word;
 using Microsoft.Office.Interop;
 using Excel = Microsoft.Office.Interop.Excel;
-using PersonalTax.BusinessLayer;
-using PersonalTax.DataLayer;
-using Personal_Tax;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using PT_BusinessLayer;
-using DevExpress.XtraCharts.Native;
 
 namespace Personal_TAX
 {

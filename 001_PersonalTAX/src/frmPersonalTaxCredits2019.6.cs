@@ -3,7 +3,7 @@ using System;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalTaxCredits2019 : Personal_TAX.frm_Master
+    public partial class frmPersonalTaxCredits2019 : frm_Master
     {
         /// <summary>
         /// Copies every value on the screen into objPersonalTaxCredits and

@@ -5,13 +5,11 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
-using RelateUtility;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraSplashScreen;
 
 namespace Personal_TAX
 {

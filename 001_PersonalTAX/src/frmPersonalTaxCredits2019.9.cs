@@ -14,7 +14,6 @@ using System.Runtime.ConstrainedExecution;
 
 using PT_BusinessLayer;
 
-using DevExpress.Utils.Drawing;
 using Microsoft.Identity.Client;
 
 using System.Runtime.InteropServices.ComTypes;

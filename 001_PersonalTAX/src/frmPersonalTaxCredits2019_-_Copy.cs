@@ -7,7 +7,6 @@ using PT_BusinessLayer;
 using PT_WinDataLayer;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using Personal_TAX.Authentication;
 
 namespace Personal_TAX
 {

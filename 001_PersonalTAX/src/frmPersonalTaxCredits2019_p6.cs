@@ -1,12 +1,6 @@
 using DevExpress.XtraEditors;
 using Microsoft.IdentityModel.Tokens;
 using Newtonsoft.Json.Linq;
-using Personal_TAX.CommonClasses;
-using Personal_TAX.XMLClass;
-using PT_BusinessLayer.CommonBLClasses;
-using PT_BusinessLayer.TheFactory;
-using PT_WinDataLayer.CommonDBClasses;
-using PT_WinDataLayer.TheFactory;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -49,5 +49,40 @@ namespace Personal_TAX
         private PTaxTutionFeesDBL objTutionFeesDBL = new PTaxTutionFeesDBL();
         public string strIndicator;
         private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// Empties the rent tax credit entry (the fields an Edit fills): amounts to "0", text and
+        /// dates to "", the non-resident boxes unticked; the entry then counts as unchanged.
+        /// </summary>
+        private void clearRentTaxCreditDetails()
+        {
+            txt_rtbRegistrationNumSelf.Text = "";
+            txt_rtbRegistrationNumSpouse.Text = "";
+            mem_rentedPropertyAddressSelf.Text = "";
+            mem_rentedPropertyAddressSpouse.Text = "";
+            txt_rentedPropertyEircodeSelf.Text = "";
+            txt_rentedPropertyEircodeSpouse.Text = "";
+            txt_nameOfTenantSelf.Text = "";
+            txt_nameOfTenantSpouse.Text = "";
+            txt_ppsNumOfTenantSelf.Text = "";
+            txt_ppsNumOfTenantSpouse.Text = "";
+            dt_tenancyStartDateSelf.Text = "";
+            dt_tenancyStartDateSpouse.Text = "";
+            dt_tenancyEndDate2022Self.Text = "";
+            dt_tenancyEndDate2022Spouse.Text = "";
+            txt_grossRentPaidSelf.Text = "0";
+            txt_grossRentPaidSpouse.Text = "0";
+            mem_rentedPropertyLLAddressSelf.Text = "";
+            mem_rentedPropertyLLAddressSpouse.Text = "";
+            txt_landlordEircodeSelf.Text = "";
+            txt_landlordEircodeSpouse.Text = "";
+            chk_landlordNonResidientSelf.Checked = false;
+            chk_landlordNonResidientSpouse.Checked = false;
+            mem_agentNameAddressOfLandlordSelf.Text = "";
+            mem_agentNameAddressOfLandlordSpouse.Text = "";
+            txt_landlordPPSSelf.Text = "";
+            txt_landlordPPSSpouse.Text = "";
+            boolRentTaxCreditDetails = false;
+        }
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
 using System.Data.SqlClient;
 namespace Personal_TAX

@@ -10,15 +10,9 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using DevExpress.XtraEditors.Repository;
-using PT.DataLayer;
-using DevExpress.XtraExport;
-using DevExpress.Export;
-using PT.UILayer;
-using DevExpress.XtraExport.Xls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid;
-using DevExpress.DocumentView;
 
 
 
@@ -26,12 +20,9 @@ using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Utils;
-using DevExpress.Data.PivotGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
 
-using DevExpress.XtraReports.Serialization;
-using DevExpress.XtraReports.Design.Commands;
 using System.Windows;
 
 namespace Personal_TAX

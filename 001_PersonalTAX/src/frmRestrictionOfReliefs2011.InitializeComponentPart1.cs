@@ -40,6 +40,13 @@ namespace Personal_TAX
         /// </summary>
         private void InitializeComponentPart1()
         {
+            this.panelControl5 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl6 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl7 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl8 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl9 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl10 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl11 = new DevExpress.XtraEditors.PanelControl();
             this.pic1 = new DevExpress.XtraEditors.PictureEdit();
             this.pic2 = new DevExpress.XtraEditors.PictureEdit();
             this.pic3 = new DevExpress.XtraEditors.PictureEdit();

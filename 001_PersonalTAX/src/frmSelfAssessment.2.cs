@@ -15,10 +15,7 @@ using Word = Microsoft.Office.Interop.Word;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 
-using Personal_TAX.Forms.OverPaymentRelief;
-using Personal_TAX.Forms.Common;
 using DevExpress.XtraEditors.Controls;
-using Personal_TAX.Forms.SelfAssesment;
 
 
 namespace Personal_TAX

@@ -7,12 +7,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.Repository;
 using System.Data;
-using FiscalData;
 using PT_WinDataLayer;
 using System.Data.Common;
-using PT_BusinessLayer.PT_Diagnostic;
 using DevExpress.XtraEditors;
-using PT_BusinessLayer.ProductModules;
 using System.Linq;
 
 namespace Personal_TAX

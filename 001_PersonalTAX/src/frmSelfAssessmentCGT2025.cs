@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using DevExpress.XtraEditors;
-using RelateData;
-using RelateFunction;
 using System.Windows.Forms;
 
 namespace Personal_TAX

@@ -4,7 +4,7 @@ namespace Personal_TAX
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.BandedGrid;
 
-    public partial class frmSelfEmployedIncome : PersonalTAX.frm_Master
+    public partial class frmSelfEmployedIncome : frm_Master
     {
     }
 }

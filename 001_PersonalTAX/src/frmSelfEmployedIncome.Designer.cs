@@ -4,7 +4,7 @@ namespace Personal_TAX
     using System.Drawing;
     using System.Windows.Forms;
 
-    public partial class frmSelfEmployedIncome : PersonalTAX.frm_Master
+    public partial class frmSelfEmployedIncome : frm_Master
     {
         private Label label58;
         private Label label24;

@@ -9,7 +9,6 @@ using PT_WinDataLayer;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.Controls;
 
 namespace Personal_TAX

@@ -6,7 +6,6 @@ namespace Personal_TAX {
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Repository;
 	using PT_BusinessLayer;
-	using SortOrder = PT_BusinessLayer.Classes.TaxFramework_2011.SortOrder;
 
 	public partial class frmSelfEmployedIncome2010 : frm_Master
 	{

@@ -6,9 +6,7 @@ using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using PT_BusinessLayer;
-using Interops = PT_BusinessLayer.Interops;
 using PT_WinDataLayer;
 
 namespace Personal_TAX

@@ -10,7 +10,6 @@ using System.Net.Mail;
 using Personal_TAX;
 using System.Resources;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraCharts.Native;
 
 namespace Personal_TAX {
     public partial class frmSelfEmployedIncome2010 : frm_Master

@@ -5,7 +5,6 @@ namespace Personal_TAX
     using System.Resources;
     using DevExpress.XtraEditors;
     using DevExpress.XtraPrinting;
-    using DevExpress.XtraBars.Docking;
     using DevExpress.XtraBars;
     using DevExpress.Skins;
     using PT_WinDataLayer;

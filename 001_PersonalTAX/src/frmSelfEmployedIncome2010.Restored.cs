@@ -1,16 +1,12 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
-using DevExpress.BonusSkins;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.Utils;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.TextEditController;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -1635,5 +1631,30 @@ namespace Personal_TAX
             CheckStatusFalse();
             CheckStatusAsTrade();
         }
+    
+        // from frmSelfEmployedIncome2009
+		private void ChangeForTrade(int intTradeNo)
+		{
+			// Trades above 6 record a count of trades instead of ticks for whose income it is, and
+			// the count boxes take the first tab stops.
+			if (intTradeNo > 6) {
+				label5.Text = "Enter the number of trades for which information is being included, if applicable.";
+				moretradnoself.Visible = true;
+				moretradnospouse.Visible = true;
+				chk_incomeforself.Visible = false;
+				chk_incomeforspouse.Visible = false;
+				label153.Visible = false;
+				moretradnoself.TabIndex = 1;
+				moretradnospouse.TabIndex = 2;
+				return;
+			} else {
+				label5.Text = "Tick box to indicate to whom the income in each column refers. In Trades 7 and 8 enter the number of trades for which information is being included, if applicable";
+				moretradnoself.Visible = false;
+				moretradnospouse.Visible = false;
+				chk_incomeforself.Visible = true;
+				chk_incomeforspouse.Visible = true;
+				label153.Visible = true;
+			}
+		}
     }
 }

@@ -177,7 +177,7 @@ namespace Personal_TAX
             {
                 EnabledLastyearDetails();
             }
-            
+            ChangeForTrade(intTradeNo);
             GetData(intTradeNo);
             this.linkLabel1_Click(sender, e);
         }

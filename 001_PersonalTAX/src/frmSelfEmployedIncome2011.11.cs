@@ -9,7 +9,6 @@ using System.Reflection.Emit;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Mask;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using PT_BusinessLayer;
-using DevExpress.Data.Helpers;
 using PT_WinDataLayer;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

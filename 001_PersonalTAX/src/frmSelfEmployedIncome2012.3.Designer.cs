@@ -1311,7 +1311,7 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.PictureEdit pic99;
         private System.Windows.Forms.Panel pnl_AdditionalNotes;
         private System.Windows.Forms.Panel pnl_Adjustments;
-        private System.Windows.Forms.Panel pnl_Body;
+        public System.Windows.Forms.Panel pnl_Body;
         private DevExpress.XtraEditors.PanelControl pnl_Buttons;
         private System.Windows.Forms.Panel pnl_CapitalAccountBalanceSheet;
         private System.Windows.Forms.Panel pnl_CapitalAllowances2007;
@@ -1319,14 +1319,14 @@ namespace Personal_TAX
         private System.Windows.Forms.Panel pnl_ExtractsAdjustedProfitComputation;
         private System.Windows.Forms.Panel pnl_ExtractsFromAccounts;
         private System.Windows.Forms.Panel pnl_Income;
-        private System.Windows.Forms.Panel pnl_Link;
+        public System.Windows.Forms.Panel pnl_Link;
         private System.Windows.Forms.Panel pnl_Losses;
         private System.Windows.Forms.Panel pnl_PrimaryTradeDetails;
         private System.Windows.Forms.Panel pnl_ProfitAssessable2007;
         private System.Windows.Forms.Panel pnl_ProfitGains;
         private System.Windows.Forms.Panel pnl_PSWT;
         private System.Windows.Forms.Panel pnl_ReviewIncomeTax2006;
-        private DevExpress.XtraEditors.PanelControl pnl_TradeBrowse;
+        public DevExpress.XtraEditors.PanelControl pnl_TradeBrowse;
         private System.Windows.Forms.Panel pnl_TradingAccountItems;
         private System.Windows.Forms.Panel pnl_UnUsedLosses;
         private System.Windows.Forms.ContextMenuStrip popupClearSchedule;

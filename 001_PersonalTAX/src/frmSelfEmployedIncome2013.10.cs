@@ -17,11 +17,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 
 
 // Print Preview
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting.Control;
 
 using PT_WinDataLayer;

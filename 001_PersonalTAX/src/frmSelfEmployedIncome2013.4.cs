@@ -6,16 +6,13 @@ namespace Personal_TAX
     using System.Data.SqlClient;
     using System.Drawing.Printing;
     using System.Windows.Forms;
-    using DevExpress.BonusSkins;
     using DevExpress.LookAndFeel;
     using DevExpress.Skins;
     using DevExpress.UserSkins;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;
-    using DevExpress.XtraGrid.Localization;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.Utils.Win;
     using PT_WinDataLayer;
 
     #endregion

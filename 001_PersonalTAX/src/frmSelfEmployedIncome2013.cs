@@ -8,7 +8,6 @@ namespace Personal_TAX
     using DevExpress.Utils;
 
     using DevExpress.XtraCharts;
-    using DevExpress.XtraCharts.Designer;
     using PT_BusinessLayer;
 
     public partial class frmSelfEmployedIncome2013 : frm_Master

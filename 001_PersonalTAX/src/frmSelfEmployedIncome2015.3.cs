@@ -4,9 +4,7 @@ using PT_BusinessLayer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraNavBar;
-using DevExpress.XtraEditors.TextEditController;
 using DevExpress.XtraEditors.Mask;
 
 namespace Personal_TAX

@@ -4,9 +4,7 @@ using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Drawing;
 using Excel = Microsoft.Office.Interop.Excel;
 
 using PT_BusinessLayer;

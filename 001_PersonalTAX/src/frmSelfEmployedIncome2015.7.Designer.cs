@@ -1,16 +1,10 @@
 namespace Personal_TAX
 {
     using DevExpress.Utils;
-    using DevExpress.Utils.Drawing;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.ButtonPanel;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.Drawing;
-    using DevExpress.XtraEditors.Filtering;
     using DevExpress.XtraEditors.Mask;
-    using DevExpress.XtraEditors.Methods;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraTab;
     using PT_BusinessLayer;
     using System;

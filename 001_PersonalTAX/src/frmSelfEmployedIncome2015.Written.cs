@@ -20,6 +20,39 @@ namespace Personal_TAX
             }
         }
 
+// @CheckTheme(PanelControl)
+        /// <summary>
+        /// Gives one panel the colours of the current skin. The skin name must match one of these
+        /// strings exactly; any other name leaves the panel unchanged.
+        /// </summary>
+        private void CheckTheme(DevExpress.XtraEditors.PanelControl pnl)
+        {
+            switch (BriteRel.ThemeSkinName)
+            {
+                case "The Asphalt World": RelateFunctions.ChangeThemeAsphaltWorld(pnl); break;
+                case "Black": RelateFunctions.ChangeThemeBlack(pnl); break;
+                case "Blue": RelateFunctions.ChangeThemeBlue(pnl); break;
+                case "Caramel": RelateFunctions.ChangeThemeCaramel(pnl); break;
+                case "Coffee": RelateFunctions.ChangeThemeCoffie(pnl); break;
+                case "Flat": RelateFunctions.ChangeThemeFlat(pnl); break;
+                case "Glass Oceans": RelateFunctions.ChangeThemeGlassOceans(pnl); break;
+                case "iMaginary": RelateFunctions.ChangeThemeiMaginary(pnl); break;
+                case "Lilian": RelateFunctions.ChangeThemeLilian(pnl); break;
+                case "Liquid Sky": RelateFunctions.ChangeThemeLiquidSky(pnl); break;
+                case "London Liquid Sky": RelateFunctions.ChangeThemeLondonLiquidSky(pnl); break;
+                case "Money Twins": RelateFunctions.ChangeThemeMoneyTwins(pnl); break;
+                case "Office2003": RelateFunctions.ChangeThemeOffice2003(pnl); break;
+                case "Office 2007 Black": RelateFunctions.ChangeThemeOffice2007Black(pnl); break;
+                case "Office 2007 Blue": RelateFunctions.ChangeThemeOffice2007Blue(pnl); break;
+                case "Office 2007 Silver": RelateFunctions.ChangeThemeOffice2007Silver(pnl); break;
+                case "Stardust": RelateFunctions.ChangeThemeStardust(pnl); break;
+                case "Xmas 2008 Blue": RelateFunctions.ChangeThemeXmas2008Blue(pnl); break;
+                case "Style3D": RelateFunctions.ChangeThemeStyle3D(pnl); break;
+                case "UltraFlat": RelateFunctions.ChangeThemeUltraFlat(pnl); break;
+                default: break;
+            }
+        }
+
 // @LoadTradeDetails
         /// <summary>
         /// Fills the trade browse grid with the trades of BriteRel's client and year (by trade
@@ -196,7 +229,7 @@ namespace Personal_TAX
             {
                 EnabledLastyearDetails();
             }
-            
+            ChangeForTrade(intTradeNo);
             GetData(intTradeNo);
             this.linkLabel1_Click(sender, e);
         }

@@ -4,12 +4,10 @@ namespace Personal_TAX
     using System.Data;
     using System.IO;
     using System.Windows.Forms;
-    using DevExpress.BonusSkins;
     using DevExpress.LookAndFeel;
     using DevExpress.Skins;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;

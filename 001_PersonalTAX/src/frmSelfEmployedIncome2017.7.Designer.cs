@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraEditors.NavigatorButtons;
 using System;
 using System.ComponentModel;
 using System.Drawing;

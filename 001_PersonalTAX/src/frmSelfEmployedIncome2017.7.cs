@@ -1469,7 +1469,7 @@ namespace Personal_TAX
         private System.Windows.Forms.Panel pnl_AdditionalNotes;
         private System.Windows.Forms.Panel pnl_Adjustments;
         private System.Windows.Forms.Panel pnl_amountofprsipaid;
-        private System.Windows.Forms.Panel pnl_Body;
+        public System.Windows.Forms.Panel pnl_Body;
         private DevExpress.XtraEditors.PanelControl pnl_Buttons;
         private System.Windows.Forms.Panel pnl_CapitalAccountBalanceSheet;
         private System.Windows.Forms.Panel pnl_CapitalAllowances2007;
@@ -1479,7 +1479,7 @@ namespace Personal_TAX
         private System.Windows.Forms.Panel pnl_Farmer;
         private System.Windows.Forms.Panel pnl_FarmPartnership;
         private System.Windows.Forms.Panel pnl_Income;
-        private System.Windows.Forms.Panel pnl_Link;
+        public System.Windows.Forms.Panel pnl_Link;
         private System.Windows.Forms.Panel pnl_Losses;
         private System.Windows.Forms.Panel pnl_PrimaryTradeDetails;
         private System.Windows.Forms.Panel pnl_ProfitAssessable2007;
@@ -1489,7 +1489,7 @@ namespace Personal_TAX
         private System.Windows.Forms.Panel pnl_SpecReliefCap;
         private System.Windows.Forms.Panel pnl_SuccessionFarm;
         private System.Windows.Forms.Panel pnl_TerminalLossRelief;
-        private DevExpress.XtraEditors.PanelControl pnl_TradeBrowse;
+        public DevExpress.XtraEditors.PanelControl pnl_TradeBrowse;
         private System.Windows.Forms.Panel pnl_TradingAccountItems;
         private System.Windows.Forms.Panel pnl_UnUsedLosses;
         private System.Windows.Forms.ContextMenuStrip popupClearSchedule;

@@ -1,22 +1,15 @@
-using DevExpress.BonusSkins;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraCharts.Wizard;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout.Events;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
@@ -4822,6 +4815,39 @@ namespace Personal_TAX
             ChangeForTrade(intTradeNo);
             CheckStatusFalse();
             CheckStatusAsTrade();
+        }
+    
+        // from frmSelfEmployedIncome2012
+        private void ChangeForTrade(int intTradeNo)
+        {
+            // Trades above 6 replace the self and spouse tick boxes with trade-count fields; per
+            // the label, these are trades 7 and 8. The return skips the reset below.
+            if (intTradeNo > 6)
+            {
+                label5.Text = "Enter the number of trades for which information is being included, if applicable.";
+                moretradnoself.Visible = true;
+                moretradnospouse.Visible = true;
+                chk_incomeforself.Visible = false;
+                chk_incomeforspouse.Visible = false;
+                label153.Visible = false;
+                // Gives the two count fields the first tab stops while they are shown.
+                moretradnoself.TabIndex = 1;
+                moretradnospouse.TabIndex = 2;
+                return;
+            }
+
+            this.label5.Text = "Tick box to indicate to whom the income in each column refers. In Trades 7 and 8 enter the number of trades for which information is being included, if applicable";
+            moretradnoself.Visible = false;
+            moretradnospouse.Visible = false;
+            this.chk_incomeforself.Visible = true;
+            this.chk_incomeforspouse.Visible = true;
+
+            // Enabled is set as well as Visible, so any trade up to 6 always leaves both tick
+            // boxes usable, whatever a previous trade left behind.
+            chk_incomeforself.Enabled = true;
+            chk_incomeforspouse.Enabled = true;
+            label153.Visible = true;
+
         }
     }
 }

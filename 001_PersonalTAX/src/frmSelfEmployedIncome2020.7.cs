@@ -8,7 +8,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraGrid;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Xml.Serialization;
-using DevExpress.Accessibility;
 
 namespace Personal_TAX
 {

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors.Drawing;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

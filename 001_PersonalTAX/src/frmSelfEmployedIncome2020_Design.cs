@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Drawing;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.Utils.Drawing;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraEditors.Mask;
 

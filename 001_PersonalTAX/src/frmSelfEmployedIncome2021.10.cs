@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 using DevExpress.XtraPrinting;
 using iTextSharp.text.pdf;
-using iTextSharp.text.pdf.parser;
 using DevExpress.XtraEditors.Controls;
 using Newtonsoft.Json;
 

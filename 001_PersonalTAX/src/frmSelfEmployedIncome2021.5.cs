@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using PT_WinDataLayer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraSplashScreen;
 using DevExpress.Utils;
 using System.IO.Compression;
 using ICSharpCode.SharpZipLib.GZip;

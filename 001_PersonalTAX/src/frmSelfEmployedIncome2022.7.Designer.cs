@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;

@@ -502,12 +502,12 @@ namespace Personal_TAX
                     {
                         // Connects to master, not the chosen database, because the database list
                         // is read from there; the named database may not exist yet or may be
-                        // mistyped. dbnmpntw selects Named Pipes, dbmssocn selects TCP/IP.
-                        strConnection = "Server = " + QuoteConnectionValue(strServer) + "; Database = master; Trusted_Connection = True; Net = dbnmpntw;";
+                        // mistyped. np: selects Named Pipes, tcp: selects TCP/IP.
+                        strConnection = "Server = " + QuoteConnectionValue("np:" + strServer) + "; Database = master; Trusted_Connection = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + QuoteConnectionValue(strServer) + "; Database = master; Trusted_Connection = True; Net = dbmssocn;";
+                        strConnection = "Server = " + QuoteConnectionValue("tcp:" + strServer) + "; Database = master; Trusted_Connection = True;";
                     }
                     myConnection.ConnectionString = strConnection;
                     myConnection.Open();
@@ -525,11 +525,11 @@ namespace Personal_TAX
                 {
                     if (cmb_Protocol.Text == "Named Pipes")
                     {
-                        strConnection = "Server = " + QuoteConnectionValue(strServer) + "; Database = master; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbnmpntw;";
+                        strConnection = "Server = " + QuoteConnectionValue("np:" + strServer) + "; Database = master; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + QuoteConnectionValue(strServer) + "; Database = master; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbmssocn;";
+                        strConnection = "Server = " + QuoteConnectionValue("tcp:" + strServer) + "; Database = master; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
                                         
                     myConnection.ConnectionString = strConnection;
@@ -644,11 +644,11 @@ namespace Personal_TAX
                 {
                     if (cmb_Protocol.Text == "Named Pipes")
                     {
-                        strConnection = "Server = " + QuoteConnectionValue(txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; Trusted_Connection = True; Net = dbnmpntw;";
+                        strConnection = "Server = " + QuoteConnectionValue("np:" + txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; Trusted_Connection = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + QuoteConnectionValue(txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; Trusted_Connection = True; Net = dbmssocn;";
+                        strConnection = "Server = " + QuoteConnectionValue("tcp:" + txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; Trusted_Connection = True;";
                     }
                     myConnection.ConnectionString = strConnection;
                     myConnection.Open();
@@ -666,11 +666,11 @@ namespace Personal_TAX
                 {
                     if (cmb_Protocol.Text == "Named Pipes")
                     {
-                        strConnection = "Server = " + QuoteConnectionValue(txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbnmpntw;";
+                        strConnection = "Server = " + QuoteConnectionValue("np:" + txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + QuoteConnectionValue(txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbmssocn;";
+                        strConnection = "Server = " + QuoteConnectionValue("tcp:" + txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
 
                     myConnection.ConnectionString = strConnection;
@@ -714,11 +714,11 @@ namespace Personal_TAX
                 {
                     if (cmb_Protocol.Text == "Named Pipes")
                     {
-                        strConnection = "Server = " + QuoteConnectionValue(txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; Trusted_Connection = True; Net = dbnmpntw;";
+                        strConnection = "Server = " + QuoteConnectionValue("np:" + txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; Trusted_Connection = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + QuoteConnectionValue(txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; Trusted_Connection = True; Net = dbmssocn;";
+                        strConnection = "Server = " + QuoteConnectionValue("tcp:" + txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; Trusted_Connection = True;";
                     }
                     myConnection.ConnectionString = strConnection;
                     myConnection.Open();
@@ -736,11 +736,11 @@ namespace Personal_TAX
                 {
                     if (cmb_Protocol.Text == "Named Pipes")
                     {
-                        strConnection = "Server = " + QuoteConnectionValue(txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbnmpntw;";
+                        strConnection = "Server = " + QuoteConnectionValue("np:" + txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + QuoteConnectionValue(txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbmssocn;";
+                        strConnection = "Server = " + QuoteConnectionValue("tcp:" + txt_Server.Text.Trim()) + "; Database = " + QuoteConnectionValue(cmb_Database.Text.Trim()) + "; User ID = " + QuoteConnectionValue(txt_Username.Text.Trim()) + "; Password = " + QuoteConnectionValue(txt_Password.Text.Trim()) + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
 
                     myConnection.ConnectionString = strConnection;

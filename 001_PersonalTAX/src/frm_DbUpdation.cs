@@ -120,7 +120,7 @@ namespace Personal_TAX
 				// The missing-table case is detected by matching the exact SQL Server message
 				// text; a server that reports this error in another language or wording will not
 				// create the table here.
-				if (myException.Message == "Invalid object name 'PTAXDbVersion'.")
+				if (myException.Errors[0].Message == "Invalid object name 'PTAXDbVersion'.")
 				{
 					strDbVersionResult="OLD";
 					// The new table has only a Version column; UIVersion and ReportVersion are

@@ -4,7 +4,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Personal_TAX_BusinessLayer;
 using System.Linq;
 using DesktopLicensing;
 using Microsoft.Identity.Client;

@@ -532,14 +532,14 @@ namespace PTAXAdministrationTool
                 {
                     if (cmb_Protocol.Text == "Named Pipes")
                     {
-                        // Net = dbnmpntw picks Named Pipes and dbmssocn picks TCP/IP; every
+                        // The np: prefix picks Named Pipes and tcp: picks TCP/IP; every
                         // connection string in this form follows the same mapping from the
                         // protocol combo box text.
-                        strConnection = "Server = " + strServer + "; Database = master; Trusted_Connection = True; Net = dbnmpntw;";
+                        strConnection = "Server = np:" + strServer + "; Database = master; Trusted_Connection = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + strServer + "; Database = master; Trusted_Connection = True; Net = dbmssocn;";
+                        strConnection = "Server = tcp:" + strServer + "; Database = master; Trusted_Connection = True;";
                     }
 
                     objConn.ConnectionString = strConnection;
@@ -561,11 +561,11 @@ namespace PTAXAdministrationTool
                         // Values are joined into the string as they stand, so a semicolon or
                         // equals sign in the server, user name or password changes how the
                         // connection string is parsed.
-                        strConnection = "Server = " + strServer + "; Database = master; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbnmpntw;";
+                        strConnection = "Server = np:" + strServer + "; Database = master; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + strServer + "; Database = master; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbmssocn;";
+                        strConnection = "Server = tcp:" + strServer + "; Database = master; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
 
                     objConn.ConnectionString = strConnection;
@@ -684,11 +684,11 @@ namespace PTAXAdministrationTool
                 {
                     if (cmb_Protocol.Text == "Named Pipes")
                     {
-                        strConnection = "Server = " + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; Trusted_Connection = True; Net = dbnmpntw;";
+                        strConnection = "Server = np:" + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; Trusted_Connection = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; Trusted_Connection = True; Net = dbmssocn;";
+                        strConnection = "Server = tcp:" + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; Trusted_Connection = True;";
                     }
 
                     objConn.ConnectionString = strConnection;
@@ -707,11 +707,11 @@ namespace PTAXAdministrationTool
                 {
                     if (cmb_Protocol.Text == "Named Pipes")
                     {
-                        strConnection = "Server = " + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbnmpntw;";
+                        strConnection = "Server = np:" + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbmssocn;";
+                        strConnection = "Server = tcp:" + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
                     objConn.ConnectionString = strConnection;
                     objConn.Open();
@@ -753,11 +753,11 @@ namespace PTAXAdministrationTool
                 {
                     if (cmb_Protocol.Text == "Named Pipes")
                     {
-                        strConnection = "Server = " + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; Trusted_Connection = True; Net = dbnmpntw;";
+                        strConnection = "Server = np:" + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; Trusted_Connection = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; Trusted_Connection = True; Net = dbmssocn;";
+                        strConnection = "Server = tcp:" + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; Trusted_Connection = True;";
                     }
 
                     objConn.ConnectionString = strConnection;
@@ -776,11 +776,11 @@ namespace PTAXAdministrationTool
                 {
                     if (cmb_Protocol.Text == "Named Pipes")
                     {
-                        strConnection = "Server = " + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbnmpntw;";
+                        strConnection = "Server = np:" + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
                     else
                     {
-                        strConnection = "Server = " + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbmssocn;";
+                        strConnection = "Server = tcp:" + txt_Server.Text.Trim() + "; Database = " + cmb_Database.Text.Trim() + "; User ID = " + txt_Username.Text.Trim() + "; Password = " + txt_Password.Text.Trim() + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                     }
                     objConn.ConnectionString = strConnection;
                     objConn.Open();

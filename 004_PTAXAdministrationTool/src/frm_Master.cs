@@ -321,22 +321,22 @@ namespace PTAXAdministrationTool
                     }
                     catch
                     {
-                        // Last attempt uses the stored authentication type and protocol. dbnmpntw
-                        // selects Named Pipes and dbmssocn selects TCP/IP. If this open also
+                        // Last attempt uses the stored authentication type and protocol. np:
+                        // selects Named Pipes and tcp: selects TCP/IP. If this open also
                         // throws, the outer catch shows the message and returns false.
                         if (BriteRel.AuthenticationType == "Windows Authentication")
                         {
                             if (BriteRel.NetworkProtocol == "Named Pipes")
-                                strConnectiontring = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True; Net = dbnmpntw;";
+                                strConnectiontring = "Server = np:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True;";
                             else
-                                strConnectiontring = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True; Net = dbmssocn;";
+                                strConnectiontring = "Server = tcp:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; Trusted_Connection = True;";
                         }
                         else
                         {
                             if (BriteRel.NetworkProtocol == "Named Pipes")
-                                strConnectiontring = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbnmpntw;";
+                                strConnectiontring = "Server = np:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                             else
-                                strConnectiontring = "Server = " + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True; Net = dbmssocn;";
+                                strConnectiontring = "Server = tcp:" + BriteRel.DatabaseServerName + "; Database = " + BriteRel.DatabaseName + "; User ID = " + BriteRel.DatabaseUserName + "; Password = " + BriteRel.DatabasePassword + "; Trusted_Connection = False; PersistSecurityInfo = True;";
                         }
                         BriteRel.Conn = new System.Data.SqlClient.SqlConnection(strConnectiontring);
                         BriteRel.Conn.Open();
