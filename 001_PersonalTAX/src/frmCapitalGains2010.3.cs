@@ -464,7 +464,7 @@ namespace Personal_TAX
         /// Same parsing as SetValue but to double, so "1,250.75" reads as 1250.75. Any failure
         /// still gives 0.
         /// </summary>
-        static double SetDoubleValue(Object Val)
+        double SetDoubleValue(Object Val)
         {
             double intJ = 0;
             try
@@ -499,7 +499,7 @@ namespace Personal_TAX
         /// value outside the int range. Every check on this screen therefore treats such entries
         /// the same as a blank field.
         /// </summary>
-        static int SetValue(Object Val)
+        int SetValue(Object Val)
         {
             int intJ = 0;
             try

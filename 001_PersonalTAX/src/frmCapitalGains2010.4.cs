@@ -7,7 +7,7 @@ using DevExpress.XtraEditors;
 
 namespace Personal_TAX
 {
-    public partial class frmCapitalGains2010 : PersonalTax.frm_Master
+    public partial class frmCapitalGains2010 : frm_Master
     {
         #region Txt Box Leave
         private void txt_lossspouse_cy_Leave(object sender, EventArgs e)

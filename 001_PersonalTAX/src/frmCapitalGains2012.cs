@@ -151,26 +151,26 @@ namespace Personal_TAX
         /// </summary>
         public void SetData()
         {
-            objCapitalGains.agriaggconsid = base.SetDoubleValue(txt_agriaggconsid_cy.Text.Trim());
-            objCapitalGains.agricultural = base.SetDoubleValue(txt_agricultural_cy.Text.Trim());
-            objCapitalGains.agriculturalacreage = base.SetDoubleValue(txt_agriculturalacreage_cy.Text.Trim());
-            objCapitalGains.amountconsiderationself = base.SetDoubleValue(txt_amountconsiderationself_cy.Text.Trim());
-            objCapitalGains.amountconsiderationspouse = base.SetDoubleValue(txt_amountconsiderationspouse_cy.Text.Trim());
-            objCapitalGains.chargeablegainself = base.SetDoubleValue(txt_chargeablegainself_cy.Text.Trim());
-            objCapitalGains.chargeablegainspouse = base.SetDoubleValue(txt_chargeablegainspouse_cy.Text.Trim());
-            objCapitalGains.chargegainahighrtself = base.SetDoubleValue(txt_chargegainahighrtself_cy.Text.Trim());
-            objCapitalGains.chargegainahighrtspouse = base.SetDoubleValue(txt_chargegainahighrtspouse_cy.Text.Trim());
-            objCapitalGains.chargegainalowrtself = base.SetDoubleValue(txt_chargegainalowrtself_cy.Text.Trim());
-            objCapitalGains.chargegainalowrtspouse = base.SetDoubleValue(txt_chargegainalowrtspouse_cy.Text.Trim());
-            objCapitalGains.chargegainbhighrtself = base.SetDoubleValue(txt_chargegainbhighrtself_cy.Text.Trim());
-            objCapitalGains.chargegainbhighrtspouse = base.SetDoubleValue(txt_chargegainbhighrtspouse_cy.Text.Trim());
-            objCapitalGains.chargegainblowrtself = base.SetDoubleValue(txt_chargegainblowrtself_cy.Text.Trim());
-            objCapitalGains.chargegainblowrtspouse = base.SetDoubleValue(txt_chargegainblowrtspouse_cy.Text.Trim());
-            objCapitalGains.commercial = base.SetDoubleValue(txt_commercial_cy.Text.Trim());
-            objCapitalGains.commercialaggconsid = base.SetDoubleValue(txt_commercialaggconsid_cy.Text.Trim());
-            objCapitalGains.devaggconsid = base.SetDoubleValue(txt_devaggconsid_cy.Text.Trim());
-            objCapitalGains.developmentland = base.SetDoubleValue(txt_developmentland_cy.Text.Trim());
-            objCapitalGains.developmentlandacreage = base.SetDoubleValue(txt_developmentlandacreage_cy.Text.Trim());
+            objCapitalGains.agriaggconsid = SetDoubleValue(txt_agriaggconsid_cy.Text.Trim());
+            objCapitalGains.agricultural = SetDoubleValue(txt_agricultural_cy.Text.Trim());
+            objCapitalGains.agriculturalacreage = SetDoubleValue(txt_agriculturalacreage_cy.Text.Trim());
+            objCapitalGains.amountconsiderationself = SetDoubleValue(txt_amountconsiderationself_cy.Text.Trim());
+            objCapitalGains.amountconsiderationspouse = SetDoubleValue(txt_amountconsiderationspouse_cy.Text.Trim());
+            objCapitalGains.chargeablegainself = SetDoubleValue(txt_chargeablegainself_cy.Text.Trim());
+            objCapitalGains.chargeablegainspouse = SetDoubleValue(txt_chargeablegainspouse_cy.Text.Trim());
+            objCapitalGains.chargegainahighrtself = SetDoubleValue(txt_chargegainahighrtself_cy.Text.Trim());
+            objCapitalGains.chargegainahighrtspouse = SetDoubleValue(txt_chargegainahighrtspouse_cy.Text.Trim());
+            objCapitalGains.chargegainalowrtself = SetDoubleValue(txt_chargegainalowrtself_cy.Text.Trim());
+            objCapitalGains.chargegainalowrtspouse = SetDoubleValue(txt_chargegainalowrtspouse_cy.Text.Trim());
+            objCapitalGains.chargegainbhighrtself = SetDoubleValue(txt_chargegainbhighrtself_cy.Text.Trim());
+            objCapitalGains.chargegainbhighrtspouse = SetDoubleValue(txt_chargegainbhighrtspouse_cy.Text.Trim());
+            objCapitalGains.chargegainblowrtself = SetDoubleValue(txt_chargegainblowrtself_cy.Text.Trim());
+            objCapitalGains.chargegainblowrtspouse = SetDoubleValue(txt_chargegainblowrtspouse_cy.Text.Trim());
+            objCapitalGains.commercial = SetDoubleValue(txt_commercial_cy.Text.Trim());
+            objCapitalGains.commercialaggconsid = SetDoubleValue(txt_commercialaggconsid_cy.Text.Trim());
+            objCapitalGains.devaggconsid = SetDoubleValue(txt_devaggconsid_cy.Text.Trim());
+            objCapitalGains.developmentland = SetDoubleValue(txt_developmentland_cy.Text.Trim());
+            objCapitalGains.developmentlandacreage = SetDoubleValue(txt_developmentlandacreage_cy.Text.Trim());
 
             // The record keeps check boxes as the words "Yes" and "No", not as booleans. An
             // unchecked box always gives "No", never an empty value, so code reading the record
@@ -193,30 +193,30 @@ namespace Personal_TAX
                 objCapitalGains.disposalconnectpartiesspouse = "No";
             }
 
-            objCapitalGains.disposalsitechildself = base.SetDoubleValue(txt_disposalsitechildself_cy.Text.Trim());
-            objCapitalGains.disposalsitechildspouse = base.SetDoubleValue(txt_disposalsitechildspouse_cy.Text.Trim());
-            objCapitalGains.exemptionself = base.SetDoubleValue(txt_exemptionself_cy.Text.Trim());
-            objCapitalGains.exemptionspouse = base.SetDoubleValue(txt_exemptionspouse_cy.Text.Trim());
-            objCapitalGains.foreignlife = base.SetDoubleValue(txt_foreignlife_cy.Text.Trim());
-            objCapitalGains.foreignlifeaggconsid = base.SetDoubleValue(txt_foreignlifeaggconsid_cy.Text.Trim());
+            objCapitalGains.disposalsitechildself = SetDoubleValue(txt_disposalsitechildself_cy.Text.Trim());
+            objCapitalGains.disposalsitechildspouse = SetDoubleValue(txt_disposalsitechildspouse_cy.Text.Trim());
+            objCapitalGains.exemptionself = SetDoubleValue(txt_exemptionself_cy.Text.Trim());
+            objCapitalGains.exemptionspouse = SetDoubleValue(txt_exemptionspouse_cy.Text.Trim());
+            objCapitalGains.foreignlife = SetDoubleValue(txt_foreignlife_cy.Text.Trim());
+            objCapitalGains.foreignlifeaggconsid = SetDoubleValue(txt_foreignlifeaggconsid_cy.Text.Trim());
 
-            objCapitalGains.foreignlifeaself = base.SetDoubleValue(txt_foreignlifeaself_cy.Text.Trim());
-            objCapitalGains.foreignlifeaspouse = base.SetDoubleValue(txt_foreignlifeaspouse_cy.Text.Trim());
+            objCapitalGains.foreignlifeaself = SetDoubleValue(txt_foreignlifeaself_cy.Text.Trim());
+            objCapitalGains.foreignlifeaspouse = SetDoubleValue(txt_foreignlifeaspouse_cy.Text.Trim());
 
-            objCapitalGains.foreignlifebself = base.SetDoubleValue(txt_foreignlifebself_cy.Text.Trim());
-            objCapitalGains.foreignlifebspouse = base.SetDoubleValue(txt_foreignlifebspouse_cy.Text.Trim());
-            objCapitalGains.foreignlifehighrt = base.SetDoubleValue(txt_foreignlifehighrt_cy.Text.Trim());
-            objCapitalGains.foreignlifehighrtspouse = base.SetDoubleValue(txt_foreignlifehighrtspouse_cy.Text.Trim());
-            objCapitalGains.gainself = base.SetDoubleValue(txt_gainself_cy.Text.Trim());
-            objCapitalGains.gainspouse = base.SetDoubleValue(txt_gainspouse_cy.Text.Trim());
+            objCapitalGains.foreignlifebself = SetDoubleValue(txt_foreignlifebself_cy.Text.Trim());
+            objCapitalGains.foreignlifebspouse = SetDoubleValue(txt_foreignlifebspouse_cy.Text.Trim());
+            objCapitalGains.foreignlifehighrt = SetDoubleValue(txt_foreignlifehighrt_cy.Text.Trim());
+            objCapitalGains.foreignlifehighrtspouse = SetDoubleValue(txt_foreignlifehighrtspouse_cy.Text.Trim());
+            objCapitalGains.gainself = SetDoubleValue(txt_gainself_cy.Text.Trim());
+            objCapitalGains.gainspouse = SetDoubleValue(txt_gainspouse_cy.Text.Trim());
             // losscarriedforward and lossforward are separate fields, each filled from its own
             // box. Neither one is worked out from the other here.
-            objCapitalGains.losscarriedforwardself = base.SetDoubleValue(txt_losscarriedforwardself_cy.Text.Trim());
-            objCapitalGains.losscarriedforwardspouse = base.SetDoubleValue(txt_losscarriedforwardspouse_cy.Text.Trim());
-            objCapitalGains.lossforwardself = base.SetDoubleValue(txt_lossforwardself_cy.Text.Trim());
-            objCapitalGains.lossforwardspouse = base.SetDoubleValue(txt_lossforwardspouse_cy.Text.Trim());
-            objCapitalGains.lossself = base.SetDoubleValue(txt_lossself_cy.Text.Trim());
-            objCapitalGains.lossspouse = base.SetDoubleValue(txt_lossspouse_cy.Text.Trim());
+            objCapitalGains.losscarriedforwardself = SetDoubleValue(txt_losscarriedforwardself_cy.Text.Trim());
+            objCapitalGains.losscarriedforwardspouse = SetDoubleValue(txt_losscarriedforwardspouse_cy.Text.Trim());
+            objCapitalGains.lossforwardself = SetDoubleValue(txt_lossforwardself_cy.Text.Trim());
+            objCapitalGains.lossforwardspouse = SetDoubleValue(txt_lossforwardspouse_cy.Text.Trim());
+            objCapitalGains.lossself = SetDoubleValue(txt_lossself_cy.Text.Trim());
+            objCapitalGains.lossspouse = SetDoubleValue(txt_lossspouse_cy.Text.Trim());
 
             if (chk_mktacqself.Checked == true)
             {
@@ -236,8 +236,8 @@ namespace Personal_TAX
                 objCapitalGains.mktacqspouse = "No";
             }
 
-            objCapitalGains.offshorefundshighrt = base.SetDoubleValue(txt_offshorefundshighrt_cy.Text.Trim());
-            objCapitalGains.offshorefundshighrtaggconsid = base.SetDoubleValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim());
+            objCapitalGains.offshorefundshighrt = SetDoubleValue(txt_offshorefundshighrt_cy.Text.Trim());
+            objCapitalGains.offshorefundshighrtaggconsid = SetDoubleValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim());
 
             if (chk_orgacqself.Checked == true)
             {
@@ -257,49 +257,49 @@ namespace Personal_TAX
                 objCapitalGains.orgacqspouse = "No";
             }
 
-            objCapitalGains.otherassets = base.SetDoubleValue(txt_otherassets_cy.Text.Trim());
-            objCapitalGains.otherassetsaggconsid = base.SetDoubleValue(txt_otherassetsaggconsid_cy.Text.Trim());
+            objCapitalGains.otherassets = SetDoubleValue(txt_otherassets_cy.Text.Trim());
+            objCapitalGains.otherassetsaggconsid = SetDoubleValue(txt_otherassetsaggconsid_cy.Text.Trim());
             // Free text is copied as typed apart from trimming, which also removes leading and
             // trailing line breaks. An empty memo gives an empty string.
             objCapitalGains.otherspecify = medit_otherspecify_cy.Text.Trim();
             objCapitalGains.otherspecifyspouse = medit_otherspecifyspouse_cy.Text.Trim();
-            objCapitalGains.previousgainsrolledoverself = base.SetDoubleValue(txt_previousgainsrolledoverself_cy.Text.Trim());
-            objCapitalGains.previousgainsrolledoverspouse = base.SetDoubleValue(txt_previousgainsrolledoverspouse_cy.Text.Trim());
-            objCapitalGains.residential = base.SetDoubleValue(txt_residential_cy.Text.Trim());
-            objCapitalGains.residentialaggconsid = base.SetDoubleValue(txt_residentialaggconsid_cy.Text.Trim());
-            objCapitalGains.residentreliefamount = base.SetDoubleValue(txt_residentreliefamount_cy.Text.Trim());
+            objCapitalGains.previousgainsrolledoverself = SetDoubleValue(txt_previousgainsrolledoverself_cy.Text.Trim());
+            objCapitalGains.previousgainsrolledoverspouse = SetDoubleValue(txt_previousgainsrolledoverspouse_cy.Text.Trim());
+            objCapitalGains.residential = SetDoubleValue(txt_residential_cy.Text.Trim());
+            objCapitalGains.residentialaggconsid = SetDoubleValue(txt_residentialaggconsid_cy.Text.Trim());
+            objCapitalGains.residentreliefamount = SetDoubleValue(txt_residentreliefamount_cy.Text.Trim());
             // The property is residentreliefspouse, while the box is
             // txt_residentreliefamountspouse_cy. The names differ, but these two belong together.
-            objCapitalGains.residentreliefspouse = base.SetDoubleValue(txt_residentreliefamountspouse_cy.Text.Trim());
-            objCapitalGains.retirementrelieffamilyamount = base.SetDoubleValue(txt_retirementrelieffamilyamount_cy.Text.Trim());
-            objCapitalGains.retirementrelieffamilyamountspouse = base.SetDoubleValue(txt_retirementrelieffamilyamountspouse_cy.Text.Trim());
-            objCapitalGains.retirementreliefotheramount = base.SetDoubleValue(txt_retirementreliefotheramount_cy.Text.Trim());
-            objCapitalGains.retirementreliefotheramountspouse = base.SetDoubleValue(txt_retirementreliefotheramountspouse_cy.Text.Trim());
-            objCapitalGains.sharesexchanged = base.SetDoubleValue(txt_sharesexchanged_cy.Text.Trim());
-            objCapitalGains.sharesexchangedaggconsid = base.SetDoubleValue(txt_sharesexchangedaggconsid_cy.Text.Trim());
-            objCapitalGains.sharesquotedaggconsid = base.SetDoubleValue(txt_sharesquotedaggconsid_cy.Text.Trim());
-            objCapitalGains.sharesunquotedaggconsid = base.SetDoubleValue(txt_sharesunquotedaggconsid_cy.Text.Trim());
+            objCapitalGains.residentreliefspouse = SetDoubleValue(txt_residentreliefamountspouse_cy.Text.Trim());
+            objCapitalGains.retirementrelieffamilyamount = SetDoubleValue(txt_retirementrelieffamilyamount_cy.Text.Trim());
+            objCapitalGains.retirementrelieffamilyamountspouse = SetDoubleValue(txt_retirementrelieffamilyamountspouse_cy.Text.Trim());
+            objCapitalGains.retirementreliefotheramount = SetDoubleValue(txt_retirementreliefotheramount_cy.Text.Trim());
+            objCapitalGains.retirementreliefotheramountspouse = SetDoubleValue(txt_retirementreliefotheramountspouse_cy.Text.Trim());
+            objCapitalGains.sharesexchanged = SetDoubleValue(txt_sharesexchanged_cy.Text.Trim());
+            objCapitalGains.sharesexchangedaggconsid = SetDoubleValue(txt_sharesexchangedaggconsid_cy.Text.Trim());
+            objCapitalGains.sharesquotedaggconsid = SetDoubleValue(txt_sharesquotedaggconsid_cy.Text.Trim());
+            objCapitalGains.sharesunquotedaggconsid = SetDoubleValue(txt_sharesunquotedaggconsid_cy.Text.Trim());
             // totalconsid is taken from its own box, not added up from the aggregate consideration
             // fields above. Changing one of those amounts does not change the total stored here.
-            objCapitalGains.totalconsid = base.SetDoubleValue(txt_totalconsid_cy.Text.Trim());
-            objCapitalGains.venturefuncapaggconsid = base.SetDoubleValue(txt_venturefuncapaggconsid_cy.Text.Trim());
+            objCapitalGains.totalconsid = SetDoubleValue(txt_totalconsid_cy.Text.Trim());
+            objCapitalGains.venturefuncapaggconsid = SetDoubleValue(txt_venturefuncapaggconsid_cy.Text.Trim());
 
             // The B band has both a midrt field and a mediumrt field. Each comes from its own box
             // and they are not merged.
-            objCapitalGains.chargegainamidrtself = base.SetDoubleValue(txt_chargegainamidrtself_cy.Text.Trim());
-            objCapitalGains.chargegainamidrtspouse = base.SetDoubleValue(txt_chargegainamidrtspouse_cy.Text.Trim());
-            objCapitalGains.chargegainbmidrtself = base.SetDoubleValue(txt_chargegainbmidrtself_cy.Text.Trim());
-            objCapitalGains.chargegainbmidrtspouse = base.SetDoubleValue(txt_chargegainbmidrtspouse_cy.Text.Trim());
-            objCapitalGains.chargegainbmediumrtself = base.SetDoubleValue(txt_chargegainbmediumrtself_cy.Text.Trim());
-            objCapitalGains.chargegainbmediumrtspouse = base.SetDoubleValue(txt_chargegainbmediumrtspouse_cy.Text.Trim());
-            objCapitalGains.chargeacpoself = base.SetDoubleValue(txt_chargeacpoself_cy.Text.Trim());
-            objCapitalGains.chargeacpospouse = base.SetDoubleValue(txt_chargeacpospouse_cy.Text.Trim());
-            objCapitalGains.chargearezoneself = base.SetDoubleValue(txt_chargearezoneself_cy.Text.Trim());
-            objCapitalGains.chargearezonespouse = base.SetDoubleValue(txt_chargearezonespouse_cy.Text.Trim());
-            objCapitalGains.chargebcpoself = base.SetDoubleValue(txt_chargebcpoself_cy.Text.Trim());
-            objCapitalGains.chargebcpospouse = base.SetDoubleValue(txt_chargebcpospouse_cy.Text.Trim());
-            objCapitalGains.chargebrezoneself = base.SetDoubleValue(txt_chargebrezoneself_cy.Text.Trim());
-            objCapitalGains.chargebrezonespouse = base.SetDoubleValue(txt_chargebrezonespouse_cy.Text.Trim());
+            objCapitalGains.chargegainamidrtself = SetDoubleValue(txt_chargegainamidrtself_cy.Text.Trim());
+            objCapitalGains.chargegainamidrtspouse = SetDoubleValue(txt_chargegainamidrtspouse_cy.Text.Trim());
+            objCapitalGains.chargegainbmidrtself = SetDoubleValue(txt_chargegainbmidrtself_cy.Text.Trim());
+            objCapitalGains.chargegainbmidrtspouse = SetDoubleValue(txt_chargegainbmidrtspouse_cy.Text.Trim());
+            objCapitalGains.chargegainbmediumrtself = SetDoubleValue(txt_chargegainbmediumrtself_cy.Text.Trim());
+            objCapitalGains.chargegainbmediumrtspouse = SetDoubleValue(txt_chargegainbmediumrtspouse_cy.Text.Trim());
+            objCapitalGains.chargeacpoself = SetDoubleValue(txt_chargeacpoself_cy.Text.Trim());
+            objCapitalGains.chargeacpospouse = SetDoubleValue(txt_chargeacpospouse_cy.Text.Trim());
+            objCapitalGains.chargearezoneself = SetDoubleValue(txt_chargearezoneself_cy.Text.Trim());
+            objCapitalGains.chargearezonespouse = SetDoubleValue(txt_chargearezonespouse_cy.Text.Trim());
+            objCapitalGains.chargebcpoself = SetDoubleValue(txt_chargebcpoself_cy.Text.Trim());
+            objCapitalGains.chargebcpospouse = SetDoubleValue(txt_chargebcpospouse_cy.Text.Trim());
+            objCapitalGains.chargebrezoneself = SetDoubleValue(txt_chargebrezoneself_cy.Text.Trim());
+            objCapitalGains.chargebrezonespouse = SetDoubleValue(txt_chargebrezonespouse_cy.Text.Trim());
 
             // A date counts as entered only when the editor's text is not blank. When it is
             // entered, .Date drops the time of day, so a value carrying 14:30 is stored as 00:00
@@ -351,28 +351,28 @@ namespace Personal_TAX
         /// </summary>
         public void SetDataSelf()
         {
-            objCapitalGains.agriaggconsid = base.SetDoubleValue(txt_agriaggconsid_cy.Text.Trim());
-            objCapitalGains.agricultural = base.SetDoubleValue(txt_agricultural_cy.Text.Trim());
-            objCapitalGains.agriculturalacreage = base.SetDoubleValue(txt_agriculturalacreage_cy.Text.Trim());
-            objCapitalGains.amountconsiderationself = base.SetDoubleValue(txt_amountconsiderationself_cy.Text.Trim());
+            objCapitalGains.agriaggconsid = SetDoubleValue(txt_agriaggconsid_cy.Text.Trim());
+            objCapitalGains.agricultural = SetDoubleValue(txt_agricultural_cy.Text.Trim());
+            objCapitalGains.agriculturalacreage = SetDoubleValue(txt_agriculturalacreage_cy.Text.Trim());
+            objCapitalGains.amountconsiderationself = SetDoubleValue(txt_amountconsiderationself_cy.Text.Trim());
             // Spouse amounts are zeroed rather than left alone, so a spouse figure loaded into the
             // record earlier cannot be saved along with the taxpayer's figures.
             objCapitalGains.amountconsiderationspouse = 0;
-            objCapitalGains.chargeablegainself = base.SetDoubleValue(txt_chargeablegainself_cy.Text.Trim());
+            objCapitalGains.chargeablegainself = SetDoubleValue(txt_chargeablegainself_cy.Text.Trim());
             objCapitalGains.chargeablegainspouse = 0;
-            objCapitalGains.chargegainahighrtself = base.SetDoubleValue(txt_chargegainahighrtself_cy.Text.Trim());
+            objCapitalGains.chargegainahighrtself = SetDoubleValue(txt_chargegainahighrtself_cy.Text.Trim());
             objCapitalGains.chargegainahighrtspouse = 0;
-            objCapitalGains.chargegainalowrtself = base.SetDoubleValue(txt_chargegainalowrtself_cy.Text.Trim());
+            objCapitalGains.chargegainalowrtself = SetDoubleValue(txt_chargegainalowrtself_cy.Text.Trim());
             objCapitalGains.chargegainalowrtspouse = 0;
-            objCapitalGains.chargegainbhighrtself = base.SetDoubleValue(txt_chargegainbhighrtself_cy.Text.Trim());
+            objCapitalGains.chargegainbhighrtself = SetDoubleValue(txt_chargegainbhighrtself_cy.Text.Trim());
             objCapitalGains.chargegainbhighrtspouse = 0;
-            objCapitalGains.chargegainblowrtself = base.SetDoubleValue(txt_chargegainblowrtself_cy.Text.Trim());
+            objCapitalGains.chargegainblowrtself = SetDoubleValue(txt_chargegainblowrtself_cy.Text.Trim());
             objCapitalGains.chargegainblowrtspouse = 0;
-            objCapitalGains.commercial = base.SetDoubleValue(txt_commercial_cy.Text.Trim());
-            objCapitalGains.commercialaggconsid = base.SetDoubleValue(txt_commercialaggconsid_cy.Text.Trim());
-            objCapitalGains.devaggconsid = base.SetDoubleValue(txt_devaggconsid_cy.Text.Trim());
-            objCapitalGains.developmentland = base.SetDoubleValue(txt_developmentland_cy.Text.Trim());
-            objCapitalGains.developmentlandacreage = base.SetDoubleValue(txt_developmentlandacreage_cy.Text.Trim());
+            objCapitalGains.commercial = SetDoubleValue(txt_commercial_cy.Text.Trim());
+            objCapitalGains.commercialaggconsid = SetDoubleValue(txt_commercialaggconsid_cy.Text.Trim());
+            objCapitalGains.devaggconsid = SetDoubleValue(txt_devaggconsid_cy.Text.Trim());
+            objCapitalGains.developmentland = SetDoubleValue(txt_developmentland_cy.Text.Trim());
+            objCapitalGains.developmentlandacreage = SetDoubleValue(txt_developmentlandacreage_cy.Text.Trim());
 
             if (chk_disposalconnectpartiesself.Checked == true)
             {
@@ -386,27 +386,27 @@ namespace Personal_TAX
             // Spouse flags are always "No" here, whatever the spouse check boxes show.
             objCapitalGains.disposalconnectpartiesspouse = "No";
 
-            objCapitalGains.disposalsitechildself = base.SetDoubleValue(txt_disposalsitechildself_cy.Text.Trim());
+            objCapitalGains.disposalsitechildself = SetDoubleValue(txt_disposalsitechildself_cy.Text.Trim());
             objCapitalGains.disposalsitechildspouse = 0;
-            objCapitalGains.exemptionself = base.SetDoubleValue(txt_exemptionself_cy.Text.Trim());
+            objCapitalGains.exemptionself = SetDoubleValue(txt_exemptionself_cy.Text.Trim());
             objCapitalGains.exemptionspouse = 0;
-            objCapitalGains.foreignlife = base.SetDoubleValue(txt_foreignlife_cy.Text.Trim());
-            objCapitalGains.foreignlifeaggconsid = base.SetDoubleValue(txt_foreignlifeaggconsid_cy.Text.Trim());
+            objCapitalGains.foreignlife = SetDoubleValue(txt_foreignlife_cy.Text.Trim());
+            objCapitalGains.foreignlifeaggconsid = SetDoubleValue(txt_foreignlifeaggconsid_cy.Text.Trim());
 
-            objCapitalGains.foreignlifeaself = base.SetDoubleValue(txt_foreignlifeaself_cy.Text.Trim());
+            objCapitalGains.foreignlifeaself = SetDoubleValue(txt_foreignlifeaself_cy.Text.Trim());
             objCapitalGains.foreignlifeaspouse = 0;
 
-            objCapitalGains.foreignlifebself = base.SetDoubleValue(txt_foreignlifebself_cy.Text.Trim());
+            objCapitalGains.foreignlifebself = SetDoubleValue(txt_foreignlifebself_cy.Text.Trim());
             objCapitalGains.foreignlifebspouse = 0;
-            objCapitalGains.foreignlifehighrt = base.SetDoubleValue(txt_foreignlifehighrt_cy.Text.Trim());
+            objCapitalGains.foreignlifehighrt = SetDoubleValue(txt_foreignlifehighrt_cy.Text.Trim());
             objCapitalGains.foreignlifehighrtspouse = 0;
-            objCapitalGains.gainself = base.SetDoubleValue(txt_gainself_cy.Text.Trim());
+            objCapitalGains.gainself = SetDoubleValue(txt_gainself_cy.Text.Trim());
             objCapitalGains.gainspouse = 0;
-            objCapitalGains.losscarriedforwardself = base.SetDoubleValue(txt_losscarriedforwardself_cy.Text.Trim());
+            objCapitalGains.losscarriedforwardself = SetDoubleValue(txt_losscarriedforwardself_cy.Text.Trim());
             objCapitalGains.losscarriedforwardspouse = 0;
-            objCapitalGains.lossforwardself = base.SetDoubleValue(txt_lossforwardself_cy.Text.Trim());
+            objCapitalGains.lossforwardself = SetDoubleValue(txt_lossforwardself_cy.Text.Trim());
             objCapitalGains.lossforwardspouse = 0;
-            objCapitalGains.lossself = base.SetDoubleValue(txt_lossself_cy.Text.Trim());
+            objCapitalGains.lossself = SetDoubleValue(txt_lossself_cy.Text.Trim());
             objCapitalGains.lossspouse = 0;
 
             if (chk_mktacqself.Checked == true)
@@ -421,8 +421,8 @@ namespace Personal_TAX
             // As with the other spouse flags, the box is ignored and "No" is stored.
             objCapitalGains.mktacqspouse = "No";
 
-            objCapitalGains.offshorefundshighrt = base.SetDoubleValue(txt_offshorefundshighrt_cy.Text.Trim());
-            objCapitalGains.offshorefundshighrtaggconsid = base.SetDoubleValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim());
+            objCapitalGains.offshorefundshighrt = SetDoubleValue(txt_offshorefundshighrt_cy.Text.Trim());
+            objCapitalGains.offshorefundshighrtaggconsid = SetDoubleValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim());
 
             if (chk_orgacqself.Checked == true)
             {
@@ -435,43 +435,43 @@ namespace Personal_TAX
 
             objCapitalGains.orgacqspouse = "No";
 
-            objCapitalGains.otherassets = base.SetDoubleValue(txt_otherassets_cy.Text.Trim());
-            objCapitalGains.otherassetsaggconsid = base.SetDoubleValue(txt_otherassetsaggconsid_cy.Text.Trim());
+            objCapitalGains.otherassets = SetDoubleValue(txt_otherassets_cy.Text.Trim());
+            objCapitalGains.otherassetsaggconsid = SetDoubleValue(txt_otherassetsaggconsid_cy.Text.Trim());
             objCapitalGains.otherspecify = medit_otherspecify_cy.Text.Trim();
             // The spouse memo is set to an empty string, not null, which matches what a blank memo
             // gives in SetData.
             objCapitalGains.otherspecifyspouse = "";
-            objCapitalGains.previousgainsrolledoverself = base.SetDoubleValue(txt_previousgainsrolledoverself_cy.Text.Trim());
+            objCapitalGains.previousgainsrolledoverself = SetDoubleValue(txt_previousgainsrolledoverself_cy.Text.Trim());
             objCapitalGains.previousgainsrolledoverspouse = 0;
-            objCapitalGains.residential = base.SetDoubleValue(txt_residential_cy.Text.Trim());
-            objCapitalGains.residentialaggconsid = base.SetDoubleValue(txt_residentialaggconsid_cy.Text.Trim());
-            objCapitalGains.residentreliefamount = base.SetDoubleValue(txt_residentreliefamount_cy.Text.Trim());
+            objCapitalGains.residential = SetDoubleValue(txt_residential_cy.Text.Trim());
+            objCapitalGains.residentialaggconsid = SetDoubleValue(txt_residentialaggconsid_cy.Text.Trim());
+            objCapitalGains.residentreliefamount = SetDoubleValue(txt_residentreliefamount_cy.Text.Trim());
             objCapitalGains.residentreliefspouse = 0;
-            objCapitalGains.retirementrelieffamilyamount = base.SetDoubleValue(txt_retirementrelieffamilyamount_cy.Text.Trim());
+            objCapitalGains.retirementrelieffamilyamount = SetDoubleValue(txt_retirementrelieffamilyamount_cy.Text.Trim());
             objCapitalGains.retirementrelieffamilyamountspouse = 0;
-            objCapitalGains.retirementreliefotheramount = base.SetDoubleValue(txt_retirementreliefotheramount_cy.Text.Trim());
+            objCapitalGains.retirementreliefotheramount = SetDoubleValue(txt_retirementreliefotheramount_cy.Text.Trim());
             objCapitalGains.retirementreliefotheramountspouse = 0;
-            objCapitalGains.sharesexchanged = base.SetDoubleValue(txt_sharesexchanged_cy.Text.Trim());
-            objCapitalGains.sharesexchangedaggconsid = base.SetDoubleValue(txt_sharesexchangedaggconsid_cy.Text.Trim());
-            objCapitalGains.sharesquotedaggconsid = base.SetDoubleValue(txt_sharesquotedaggconsid_cy.Text.Trim());
-            objCapitalGains.sharesunquotedaggconsid = base.SetDoubleValue(txt_sharesunquotedaggconsid_cy.Text.Trim());
-            objCapitalGains.totalconsid = base.SetDoubleValue(txt_totalconsid_cy.Text.Trim());
-            objCapitalGains.venturefuncapaggconsid = base.SetDoubleValue(txt_venturefuncapaggconsid_cy.Text.Trim());
+            objCapitalGains.sharesexchanged = SetDoubleValue(txt_sharesexchanged_cy.Text.Trim());
+            objCapitalGains.sharesexchangedaggconsid = SetDoubleValue(txt_sharesexchangedaggconsid_cy.Text.Trim());
+            objCapitalGains.sharesquotedaggconsid = SetDoubleValue(txt_sharesquotedaggconsid_cy.Text.Trim());
+            objCapitalGains.sharesunquotedaggconsid = SetDoubleValue(txt_sharesunquotedaggconsid_cy.Text.Trim());
+            objCapitalGains.totalconsid = SetDoubleValue(txt_totalconsid_cy.Text.Trim());
+            objCapitalGains.venturefuncapaggconsid = SetDoubleValue(txt_venturefuncapaggconsid_cy.Text.Trim());
 
-            objCapitalGains.chargegainamidrtself = base.SetDoubleValue(txt_chargegainamidrtself_cy.Text.Trim());
+            objCapitalGains.chargegainamidrtself = SetDoubleValue(txt_chargegainamidrtself_cy.Text.Trim());
             objCapitalGains.chargegainamidrtspouse = 0;
-            objCapitalGains.chargegainbmidrtself = base.SetDoubleValue(txt_chargegainbmidrtself_cy.Text.Trim());
+            objCapitalGains.chargegainbmidrtself = SetDoubleValue(txt_chargegainbmidrtself_cy.Text.Trim());
             objCapitalGains.chargegainbmidrtspouse = 0;
-            objCapitalGains.chargegainbmediumrtself = base.SetDoubleValue(txt_chargegainbmediumrtself_cy.Text.Trim());
+            objCapitalGains.chargegainbmediumrtself = SetDoubleValue(txt_chargegainbmediumrtself_cy.Text.Trim());
             objCapitalGains.chargegainbmediumrtspouse = 0;
-            objCapitalGains.chargeacpoself = base.SetDoubleValue(txt_chargeacpoself_cy.Text.Trim());
+            objCapitalGains.chargeacpoself = SetDoubleValue(txt_chargeacpoself_cy.Text.Trim());
             objCapitalGains.chargeacpospouse = 0;
            
-            objCapitalGains.chargearezoneself = base.SetDoubleValue(txt_chargearezoneself_cy.Text.Trim());
+            objCapitalGains.chargearezoneself = SetDoubleValue(txt_chargearezoneself_cy.Text.Trim());
             objCapitalGains.chargearezonespouse = 0;
-            objCapitalGains.chargebcpoself = base.SetDoubleValue(txt_chargebcpoself_cy.Text.Trim());
+            objCapitalGains.chargebcpoself = SetDoubleValue(txt_chargebcpoself_cy.Text.Trim());
             objCapitalGains.chargebcpospouse = 0;
-            objCapitalGains.chargebrezoneself = base.SetDoubleValue(txt_chargebrezoneself_cy.Text.Trim());
+            objCapitalGains.chargebrezoneself = SetDoubleValue(txt_chargebrezoneself_cy.Text.Trim());
             objCapitalGains.chargebrezonespouse = 0;
 
             // Only the taxpayer's two disposal dates are set in this method. The spouse dates

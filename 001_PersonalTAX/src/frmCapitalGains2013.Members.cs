@@ -7,6 +7,7 @@ namespace Personal_TAX
     // panel, so the panel links are those of frmCapitalGains2012 and CheckStatus22 is its empty one).
     public partial class frmCapitalGains2013
     {
+        private System.ComponentModel.IContainer components = null;
         public int count;
         public bool boolHome;
         public bool ValidateAll;

@@ -1,5 +1,8 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 
 namespace Personal_TAX
 {

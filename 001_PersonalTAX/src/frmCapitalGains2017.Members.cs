@@ -3,6 +3,7 @@ namespace Personal_TAX
     // Members the 2017 pieces use and none declares, as frmCapitalGains2025 declares them.
     public partial class frmCapitalGains2017
     {
+        private System.ComponentModel.IContainer components = null;
         public int count;
         public bool boolHome;
         public bool ValidateAll;

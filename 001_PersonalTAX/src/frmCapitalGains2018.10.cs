@@ -17,15 +17,15 @@ namespace Personal_TAX
 		public bool IsValidate()
 		{
 			isValid = true;
-			base.BriteRel.Validate = false;
+			BriteRel.Validate = false;
 			ValidateAll = false;
 			// Only in Save mode, an entry with all six fields empty or zero is rejected. In Add
 			// mode such an entry passes and the later checks are skipped.
 			if (btn_EditConnectedPerson.Text == "Save" && txt_connectedpersonname_cy.Text.Trim() == "" && txt_connectedpersontaxreference_cy.Text.Trim() == "" && SetDoubleValue(txt_connectedpersonloss_cy.Text) == 0.0 && txt_connectedpersonnamespouse_cy.Text.Trim() == "" && txt_connectedpersontaxreferencespouse_cy.Text.Trim() == "" && SetDoubleValue(txt_connectedpersonlossspouse_cy.Text) == 0.0)
 			{
 				ValidateAll = true;
-				base.BriteRel.Validate = true;
-				base.RelateMessage.MsgInformation("Please enter connected person name or Tax reference!");
+				BriteRel.Validate = true;
+				RelateMessage.MsgInformation("Please enter connected person name or Tax reference!");
 				txt_connectedpersonname_cy.Focus();
 				isValid = false;
 				return isValid;
@@ -37,8 +37,8 @@ namespace Personal_TAX
 				if (txt_connectedpersonname_cy.Text.Trim() != "" && txt_connectedpersontaxreference_cy.Text.Trim() == "")
 				{
 					ValidateAll = true;
-					base.BriteRel.Validate = true;
-					base.RelateMessage.MsgInformation("Tax reference is required field!");
+					BriteRel.Validate = true;
+					RelateMessage.MsgInformation("Tax reference is required field!");
 					txt_connectedpersontaxreference_cy.Focus();
 					isValid = false;
 					return isValid;
@@ -49,8 +49,8 @@ namespace Personal_TAX
 				if (txt_connectedpersonname_cy.Text.Trim() == "" && txt_connectedpersontaxreference_cy.Text.Trim() == "" && SetDoubleValue(txt_connectedpersonloss_cy.Text) > 0.0)
 				{
 					ValidateAll = true;
-					base.BriteRel.Validate = true;
-					base.RelateMessage.MsgInformation("Please enter connected person name or Tax reference!");
+					BriteRel.Validate = true;
+					RelateMessage.MsgInformation("Please enter connected person name or Tax reference!");
 					txt_connectedpersonloss_cy.Focus();
 					isValid = false;
 					return isValid;
@@ -58,8 +58,8 @@ namespace Personal_TAX
 				if (txt_connectedpersonname_cy.Text.Trim() != "" && txt_connectedpersontaxreference_cy.Text.Trim() != "" && SetDoubleValue(txt_connectedpersonloss_cy.Text) == 0.0)
 				{
 					ValidateAll = true;
-					base.BriteRel.Validate = true;
-					base.RelateMessage.MsgInformation("Amount of loss is required field!");
+					BriteRel.Validate = true;
+					RelateMessage.MsgInformation("Amount of loss is required field!");
 					txt_connectedpersonloss_cy.Focus();
 					isValid = false;
 					return isValid;
@@ -67,8 +67,8 @@ namespace Personal_TAX
 				if (txt_connectedpersonname_cy.Text.Trim() == "" && txt_connectedpersontaxreference_cy.Text.Trim() != "")
 				{
 					ValidateAll = true;
-					base.BriteRel.Validate = true;
-					base.RelateMessage.MsgInformation("Connected person name is required field!");
+					BriteRel.Validate = true;
+					RelateMessage.MsgInformation("Connected person name is required field!");
 					txt_connectedpersonname_cy.Focus();
 					isValid = false;
 					return isValid;
@@ -76,8 +76,8 @@ namespace Personal_TAX
 				if (txt_connectedpersonname_cy.Text.Trim() == "" && SetDoubleValue(txt_connectedpersonloss_cy.Text) > 0.0)
 				{
 					ValidateAll = true;
-					base.BriteRel.Validate = true;
-					base.RelateMessage.MsgInformation("Connected person name is required field!");
+					BriteRel.Validate = true;
+					RelateMessage.MsgInformation("Connected person name is required field!");
 					txt_connectedpersonname_cy.Focus();
 					isValid = false;
 					return isValid;
@@ -90,8 +90,8 @@ namespace Personal_TAX
 				if (txt_connectedpersonnamespouse_cy.Text.Trim() != "" && txt_connectedpersontaxreferencespouse_cy.Text.Trim() == "")
 				{
 					ValidateAll = true;
-					base.BriteRel.Validate = true;
-					base.RelateMessage.MsgInformation("Spouse Tax reference is required field!");
+					BriteRel.Validate = true;
+					RelateMessage.MsgInformation("Spouse Tax reference is required field!");
 					txt_connectedpersontaxreferencespouse_cy.Focus();
 					isValid = false;
 					return isValid;
@@ -99,8 +99,8 @@ namespace Personal_TAX
 				if (txt_connectedpersonnamespouse_cy.Text.Trim() == "" && txt_connectedpersontaxreferencespouse_cy.Text.Trim() == "" && SetDoubleValue(txt_connectedpersonlossspouse_cy.Text) > 0.0)
 				{
 					ValidateAll = true;
-					base.BriteRel.Validate = true;
-					base.RelateMessage.MsgInformation("Please enter connected person spouse name or Tax reference!");
+					BriteRel.Validate = true;
+					RelateMessage.MsgInformation("Please enter connected person spouse name or Tax reference!");
 					txt_connectedpersonlossspouse_cy.Focus();
 					isValid = false;
 					return isValid;
@@ -108,8 +108,8 @@ namespace Personal_TAX
 				if (txt_connectedpersonnamespouse_cy.Text.Trim() != "" && txt_connectedpersontaxreferencespouse_cy.Text.Trim() != "" && SetDoubleValue(txt_connectedpersonlossspouse_cy.Text) == 0.0)
 				{
 					ValidateAll = true;
-					base.BriteRel.Validate = true;
-					base.RelateMessage.MsgInformation("Spouse amount of loss is required field!");
+					BriteRel.Validate = true;
+					RelateMessage.MsgInformation("Spouse amount of loss is required field!");
 					txt_connectedpersonlossspouse_cy.Focus();
 					isValid = false;
 					return isValid;
@@ -117,8 +117,8 @@ namespace Personal_TAX
 				if (txt_connectedpersonnamespouse_cy.Text.Trim() == "" && txt_connectedpersontaxreferencespouse_cy.Text.Trim() != "")
 				{
 					ValidateAll = true;
-					base.BriteRel.Validate = true;
-					base.RelateMessage.MsgInformation("Connected person spouse name is required field!");
+					BriteRel.Validate = true;
+					RelateMessage.MsgInformation("Connected person spouse name is required field!");
 					txt_connectedpersonnamespouse_cy.Focus();
 					isValid = false;
 					return isValid;
@@ -126,8 +126,8 @@ namespace Personal_TAX
 				if (txt_connectedpersonnamespouse_cy.Text.Trim() == "" && SetDoubleValue(txt_connectedpersonlossspouse_cy.Text) > 0.0)
 				{
 					ValidateAll = true;
-					base.BriteRel.Validate = true;
-					base.RelateMessage.MsgInformation("Connected person spouse name is required field!");
+					BriteRel.Validate = true;
+					RelateMessage.MsgInformation("Connected person spouse name is required field!");
 					txt_connectedpersonnamespouse_cy.Focus();
 					isValid = false;
 					return isValid;
@@ -154,11 +154,11 @@ namespace Personal_TAX
 					{
 						// A new record is numbered one past the highest order number stored for
 						// this client and tax year.
-						objConnectedPerson.OrderNo = objConnectedPersonDBL.FetchConnectedPersonMaxOrdernNO(base.BriteRel.ClientID, base.BriteRel.PTaxYearID, base.BriteRel.ConnectionString, base.BriteRel.TaxYear) + 1;
+						objConnectedPerson.OrderNo = objConnectedPersonDBL.FetchConnectedPersonMaxOrdernNO(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear) + 1;
 					}
-					objConnectedPerson.ClientID = base.BriteRel.ClientID;
-					objConnectedPerson.PTaxYearID = base.BriteRel.PTaxYearID;
-					objConnectedPersonDBL.SaveConnectedPersonRecords(objConnectedPerson, objConnectedPerson.OrderNo, base.BriteRel.ConnectionString, base.BriteRel.TaxYear);
+					objConnectedPerson.ClientID = BriteRel.ClientID;
+					objConnectedPerson.PTaxYearID = BriteRel.PTaxYearID;
+					objConnectedPersonDBL.SaveConnectedPersonRecords(objConnectedPerson, objConnectedPerson.OrderNo, BriteRel.ConnectionString, BriteRel.TaxYear);
 					// The form is cleared and the object reset before the grid is refilled, so the
 					// next Add starts empty.
 					clearConnectedPersonData();
@@ -203,7 +203,7 @@ namespace Personal_TAX
 			{
 				objConnectedPerson.initialValue();
 				// The record is loaded by the order number of the focused grid row.
-				objConnectedPerson = objConnectedPersonDBL.FetchConnectedPerson(SetIntegerValue(grd_ConnectedPerson.GetRowCellValue(grd_ConnectedPerson.FocusedRowHandle, col_OrderNO)), base.BriteRel.ClientID, base.BriteRel.PTaxYearID, base.BriteRel.ConnectionString, base.BriteRel.TaxYear);
+				objConnectedPerson = objConnectedPersonDBL.FetchConnectedPerson(SetIntegerValue(grd_ConnectedPerson.GetRowCellValue(grd_ConnectedPerson.FocusedRowHandle, col_OrderNO)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 				txt_connectedpersonname_cy.Text = objConnectedPerson.connectedpersonname.ToString();
 				txt_connectedpersonnamespouse_cy.Text = objConnectedPerson.connectedpersonnamespouse.ToString();
 				txt_connectedpersontaxreference_cy.Text = objConnectedPerson.connectedpersontaxreference.ToString();
@@ -250,7 +250,7 @@ namespace Personal_TAX
 		private void GetConnectedPersonPreviousYearData(int orderNo)
 		{
 			objConnectedPersonPrv.initialValue();
-			objConnectedPersonPrv = objConnectedPersonDBL.FetchConnectedPersonPrvYear(SetIntegerValue(grd_ConnectedPerson.GetRowCellValue(grd_ConnectedPerson.FocusedRowHandle, col_OrderNO)), base.BriteRel.ClientID, base.BriteRel.LastYrPTaxYearID, base.BriteRel.ConnectionString, base.BriteRel.TaxYear);
+			objConnectedPersonPrv = objConnectedPersonDBL.FetchConnectedPersonPrvYear(SetIntegerValue(grd_ConnectedPerson.GetRowCellValue(grd_ConnectedPerson.FocusedRowHandle, col_OrderNO)), BriteRel.ClientID, BriteRel.LastYrPTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 			txt_connectedpersonname_ly.Text = objConnectedPersonPrv.connectedpersonname.ToString();
 			txt_connectedpersonnamespouse_ly.Text = objConnectedPersonPrv.connectedpersonnamespouse.ToString();
 			txt_connectedpersontaxreference_ly.Text = objConnectedPersonPrv.connectedpersontaxreference.ToString();
@@ -295,9 +295,9 @@ namespace Personal_TAX
 		{
 			objConnectedPerson.initialValue();
 			// Clicking No leaves both the store and the grid as they were.
-			if (base.RelateMessage.MsgConfirmation("Are you sure to Delete this Record?") == DialogResult.Yes)
+			if (RelateMessage.MsgConfirmation("Are you sure to Delete this Record?") == DialogResult.Yes)
 			{
-				objConnectedPersonDBL.DeleteConnectedPersonRecords(SetIntegerValue(grd_ConnectedPerson.GetRowCellValue(grd_ConnectedPerson.FocusedRowHandle, col_OrderNO)), base.BriteRel.ClientID, base.BriteRel.PTaxYearID, base.BriteRel.ConnectionString, base.BriteRel.TaxYear);
+				objConnectedPersonDBL.DeleteConnectedPersonRecords(SetIntegerValue(grd_ConnectedPerson.GetRowCellValue(grd_ConnectedPerson.FocusedRowHandle, col_OrderNO)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 				FillConnectedPerson();
 			}
 		}
@@ -308,10 +308,10 @@ namespace Personal_TAX
 		/// </summary>
 		private void grdView_ConnectedPerson_DoubleClick(object sender, EventArgs e)
 		{
-			if (base.BriteRel.Status == "Submitted" || base.BriteRel.Status == "Assessment Received" || base.BriteRel.CheckOutStatus == "Yes")
+			if (BriteRel.Status == "Submitted" || BriteRel.Status == "Assessment Received" || BriteRel.CheckOutStatus == "Yes")
 			{
 				objConnectedPerson.initialValue();
-				objConnectedPerson = objConnectedPersonDBL.FetchConnectedPerson(SetIntegerValue(grd_ConnectedPerson.GetRowCellValue(grd_ConnectedPerson.FocusedRowHandle, col_OrderNO)), base.BriteRel.ClientID, base.BriteRel.PTaxYearID, base.BriteRel.ConnectionString, base.BriteRel.TaxYear);
+				objConnectedPerson = objConnectedPersonDBL.FetchConnectedPerson(SetIntegerValue(grd_ConnectedPerson.GetRowCellValue(grd_ConnectedPerson.FocusedRowHandle, col_OrderNO)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 				txt_connectedpersonname_cy.Text = objConnectedPerson.connectedpersonname.ToString();
 				txt_connectedpersonnamespouse_cy.Text = objConnectedPerson.connectedpersonnamespouse.ToString();
 				txt_connectedpersontaxreference_cy.Text = objConnectedPerson.connectedpersontaxreference.ToString();
@@ -326,7 +326,7 @@ namespace Personal_TAX
 				panel44.Enabled = true;
 				panel42.Enabled = true;
 				GetConnectedPersonPreviousYearData(SetIntegerValue(grd_ConnectedPerson.GetRowCellValue(grd_ConnectedPerson.FocusedRowHandle, col_OrderNO)));
-				if (base.BriteRel.Status == "Submitted" || base.BriteRel.Status == "Assessment Received" || base.BriteRel.CheckOutStatus == "Yes")
+				if (BriteRel.Status == "Submitted" || BriteRel.Status == "Assessment Received" || BriteRel.CheckOutStatus == "Yes")
 				{
 					// Fields are locked after loading, and the change flag is reset because
 					// filling the fields raised TextChanged.

@@ -136,7 +136,7 @@ namespace Personal_TAX
         /// blank, non-numeric or out-of-range text instead of throwing, so callers cannot tell 0
         /// from bad input. For example, "1,250.50" gives 1250.5.
         /// </summary>
-        private static double SetDoubleValue(object Val)
+        private double SetDoubleValue(object Val)
         {
             double Retval = 0;
             try
@@ -167,7 +167,7 @@ namespace Personal_TAX
         /// part, so "1,250.50" gives 0 and "1,250" gives 1250. Values beyond the Int32 range also
         /// give 0.
         /// </summary>
-        private static int SetValue(object Val)
+        private int SetValue(object Val)
         {
             int Retval = 0;
             try

@@ -15,7 +15,6 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraTreeList;
-using GlobalVariables = Personal_TAX.Proc.GlobalVariables;
 
 namespace Personal_TAX
 {

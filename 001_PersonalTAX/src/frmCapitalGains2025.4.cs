@@ -6,7 +6,6 @@ using PT_WinDataLayer;
 
 using Newtonsoft.Json.Linq;
 using Microsoft.Identity.Client;
-using static DevExpress.XtraEditors.Mdi.MdiTabPage;
 
 namespace Personal_TAX
 {

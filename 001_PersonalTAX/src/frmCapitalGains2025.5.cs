@@ -13,7 +13,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace Personal_TAX
 {
-	public partial class frmCapitalGains2025 : PT_WinDataLayer.frm_Master
+	public partial class frmCapitalGains2025 : frm_Master
 	{
 		/// <summary>
 		/// Fills the read-only "_ly" comparison controls from the client's prior-year capital gains

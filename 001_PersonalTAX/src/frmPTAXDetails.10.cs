@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraReports.UI;
 using Microsoft.Identity.Client;
 using Newtonsoft.Json;

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using PT_BusinessLayer;
 using DevExpress.Data;
-using DevExpress.XtraGrid.Blending;
 
 namespace Personal_TAX
 {

@@ -8,7 +8,6 @@ using DevExpress.XtraTreeList;
 using System.Data;
 using System.Net;
 using Newtonsoft.Json.Linq;
-using Personal_TAX.UI;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 

@@ -9,20 +9,17 @@ using System.Data.SqlClient;
 using PT_BusinessLayer;
 using System.Diagnostics;
 using System.IO;
-using DevExpress.DocumentView.Controls;
-using DevExpress.XtraPrinting.Preview;
 using System.Management;
 using System.Net;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using System.Security.Cryptography.X509Certificates;
-using DevExpress.XtraBars.Helpers;
 using System.Linq.Expressions;
 using System.Xml.Linq;
 
 namespace Personal_TAX
 {
-    public partial class frmPTaxDetails : RelateMaster.frm_Master
+    public partial class frmPTaxDetails : frm_Master
     {
         /// <summary>
         /// Builds the Form 11 return as one XML string from every stored section for the current

@@ -13,8 +13,6 @@ using System.Diagnostics;
 using PT_WinDataLayer;
 using System.Linq;
 using System.Collections.Generic;
-using RelateOnlineRegistration;
-using RelateOnlineRegistration.Services;
 
 
 namespace Personal_TAX

@@ -8,14 +8,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Printing;
 
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 
@@ -32,7 +27,6 @@ using DevExpress.XtraReports;
 using System.Net;
 using DevExpress.XtraCharts;
 using System.Security.Cryptography;
-using DevExpress.Data.Filtering;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PT_BusinessLayer;

@@ -1,12 +1,9 @@
-using BusinessLogicLayer;
-using DataLayer;
+using PT_WinDataLayer;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList.Nodes;
-using Interop.Word;
 using Microsoft.Identity.Client;
 using Newtonsoft.Json;
 using System;

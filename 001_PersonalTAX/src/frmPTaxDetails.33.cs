@@ -9,7 +9,6 @@ using DevExpress.LookAndFeel;
 using System.Resources;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors;
-using DevExpress.XtraVerticalGrid;
 using System.Linq;
 
 namespace Personal_TAX

@@ -13,7 +13,6 @@ using DevExpress.XtraReports.UI;
 using System.IO;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Security.Cryptography;
-using DevExpress.XtraPrintingLinks;
 
 using iTextSharp.text;
 using iTextSharp.text.pdf;

@@ -1,6 +1,4 @@
 using DevExpress.XtraReports.UI;
-using DevExpress.DocumentView.Controls;
-using DevExpress.DocumentView;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 using System;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using Authorisation;
 using System.Security;
 using System.Security.Cryptography;
 

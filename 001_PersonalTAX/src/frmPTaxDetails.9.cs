@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Designer;
 using DevExpress.Utils;
 using Microsoft.Win32;
 using DevExpress.XtraGrid.Columns;

@@ -7,7 +7,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
-using frm12 = Personal_TAX.frmPTaxReturn;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 

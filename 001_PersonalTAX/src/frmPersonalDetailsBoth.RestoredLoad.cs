@@ -716,9 +716,6 @@ namespace Personal_TAX
         this.label17.Visible = false;
             this.chk_manintervention.Visible = false;
 
-            // The resident-country list is filled last, after the locks have been applied.
-            FillResedentCountry();
-
         }
     }
 }

@@ -12,7 +12,7 @@ using System.Data.SqlClient;
 
 namespace Personal_TAX
 {
-    public partial class frmPersonalDetailsBoth2010 : RelateMasterForm.frm_Master
+    public partial class frmPersonalDetailsBoth2010 : frm_Master
     {
         #region "NameMasterInsertData"
 

@@ -13,17 +13,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using Personal_TAX;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EsigningAPI;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Mask;
-using DevExpress.Utils.Controls;
 using System.Security.Cryptography;
 
 namespace Personal_TAX

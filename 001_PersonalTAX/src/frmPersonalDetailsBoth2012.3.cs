@@ -10,7 +10,7 @@ namespace Personal_TAX
 	/// <summary>
 	/// Summary description for frmPersonalDetails_Both.
     /// </summary>
-    public partial class frmPersonalDetailsBoth2012 : RelateCRM.User_Controls.frm_Master
+    public partial class frmPersonalDetailsBoth2012 : frm_Master
     {
         #region Address
         #region UDF

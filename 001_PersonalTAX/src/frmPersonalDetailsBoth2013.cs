@@ -7,8 +7,6 @@ using PT_WinDataLayer;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Personal_TAX.Reports;
-using RelateUserManagement;
 
 namespace Personal_TAX
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using RelateSecurity;
 
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;

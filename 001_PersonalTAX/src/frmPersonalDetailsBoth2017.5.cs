@@ -8,17 +8,12 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraEditors;
-using PT_BusinessLayer.ENTITY;
 using DevExpress.XtraCharts;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.ValidateDate;
 using DevExpress.XtraPrinting;
-using PT_BusinessLayer.BusinessLogic;
-using Personal_TAX.gRPC;
 using PT_WinDataLayer;
 using System.Linq.Expressions;
-using Personal_TAX.GuidDevProServices;
 
 
 namespace Personal_TAX

@@ -10,13 +10,10 @@ using PT_WinDataLayer;
 using System.Data.SqlClient;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors.Controls;
-using Personal_TAX.Projects._2107.helper_classes;
 namespace Personal_TAX
 {
     public partial class frmPersonalDetailsBoth2017 : frm_Master

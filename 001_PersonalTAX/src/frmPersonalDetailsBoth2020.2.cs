@@ -52,13 +52,13 @@ namespace Personal_TAX
                 objCommand.CommandText = "Update Client set SpouseName = @SpouseName Where ID=@ID ";
                 // The parameters are added to the objCommand field that was just created, so that
                 // field must be assigned before either helper is called.
-                AddIntParameter("@ID", Personal_TAX.BriteRel.ClientID);
+                AddIntParameter("@ID", BriteRel.ClientID);
                 AddCharParameter("@SpouseName", txt_surnamespouse.Text.Trim());
                 objCommand.ExecuteNonQuery();
             }
             catch (Exception Ex)
             {
-                Personal_TAX.RelateMessage.MsgError(Ex.ToString());
+                RelateMessage.MsgError(Ex.ToString());
             }
             // These calls run after the try/catch, so the connection is closed whether or not the
             // update threw.
@@ -121,7 +121,7 @@ namespace Personal_TAX
             // shown only when the lookup set an error.
             if (intDuplRef <= 0 && AddressstrErrMsg.ToString().Trim() != "")
             {
-                Personal_TAX.RelateMessage.ShowException("Read Address", AddressstrErrMsg);
+                RelateMessage.ShowException("Read Address", AddressstrErrMsg);
             }
             return intDuplRef;
         }
@@ -732,7 +732,7 @@ namespace Personal_TAX
                         }
                         else
                         {
-                            Personal_TAX.RelateMessage.ShowException("Add Client Business Address", AddressstrErrMsg);
+                            RelateMessage.ShowException("Add Client Business Address", AddressstrErrMsg);
                         }
 
                     }
@@ -761,7 +761,7 @@ namespace Personal_TAX
                                 }
                                 else
                                 {
-                                    Personal_TAX.RelateMessage.ShowException("Add Client Business Address", AddressstrErrMsg);
+                                    RelateMessage.ShowException("Add Client Business Address", AddressstrErrMsg);
                                 }
                             }
                         }
@@ -797,7 +797,7 @@ namespace Personal_TAX
                         }
                         else
                         {
-                            Personal_TAX.RelateMessage.ShowException("Add Client Other Address", AddressstrErrMsg);
+                            RelateMessage.ShowException("Add Client Other Address", AddressstrErrMsg);
                         }
                     }
                     if (objPTaxPersonalInfo.ClientintAddrID3 != intOAddID)
@@ -820,7 +820,7 @@ namespace Personal_TAX
                                 }
                                 else
                                 {
-                                    Personal_TAX.RelateMessage.ShowException("Add Client Other Address", AddressstrErrMsg);
+                                    RelateMessage.ShowException("Add Client Other Address", AddressstrErrMsg);
                                 }
                             }
                         }
@@ -867,7 +867,7 @@ namespace Personal_TAX
                 }
                 objCommand.CommandText += " Where ID = @ID";
 
-                ClientAddIntParameter(objCommand, "@ID", Personal_TAX.BriteRel.ClientID);
+                ClientAddIntParameter(objCommand, "@ID", BriteRel.ClientID);
                 if (strAddType == "Business")
                 {
                     ClientAddIntParameter(objCommand, "@AddrID1", intNewID);

@@ -12,7 +12,6 @@ namespace Personal_TAX
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
-    using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraGrid.Views.Grid;
 
     public partial class frmPersonalDetailsBoth2020 : frm_Master

@@ -8,7 +8,6 @@ using System.Xml.XPath;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Repository;
 using PT_WinDataLayer;
-using Personal_TAX.EndOfYear.UI;
 
 namespace Personal_TAX
 {

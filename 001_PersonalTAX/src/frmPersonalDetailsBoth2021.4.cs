@@ -1,7 +1,6 @@
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using PT_BusinessLayer.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -11,7 +10,6 @@ using System.Net.Mail;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
-using Messages;
 
 
 namespace Personal_TAX

@@ -5,8 +5,6 @@ using System.Net.NetworkInformation;
 using System.Drawing;
 using System.Text;
 using DevExpress.XtraGrid.Columns;
-using RelateOnlineRegistrationV4.OnlineManager;
-using RelateOnlineRegistrationV4.Online;
 
 namespace Personal_TAX
 {

@@ -1,4 +1,3 @@
-using Personal_TAX.Classes;
 
 namespace Personal_TAX
 {

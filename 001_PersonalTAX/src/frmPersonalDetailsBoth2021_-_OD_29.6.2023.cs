@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using PT_BusinessLayer;
 using PT_WinDataLayer;
-using DevExpress.XtraSplashScreen;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 
 namespace Personal_TAX

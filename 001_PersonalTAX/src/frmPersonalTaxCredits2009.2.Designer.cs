@@ -1267,14 +1267,14 @@ namespace Personal_TAX
         private System.Windows.Forms.Panel pnl_AgeTaxCredit;
         private System.Windows.Forms.Panel pnl_ApprovedBodies;
         private System.Windows.Forms.Panel pnl_BlindGuideDogTaxCredit;
-        private System.Windows.Forms.Panel pnl_Body;
+        public System.Windows.Forms.Panel pnl_Body;
         private System.Windows.Forms.Panel pnl_DependentRelativeTaxCredit;
         private System.Windows.Forms.Panel pnl_EmployingCarer;
         private System.Windows.Forms.Panel pnl_FilmRelief;
         private System.Windows.Forms.Panel pnl_HomeCarers;
         private System.Windows.Forms.Panel pnl_IncapacitatedChildTaxCredit;
         private System.Windows.Forms.Panel pnl_JobAssistAllowance;
-        private System.Windows.Forms.Panel pnl_Link;
+        public System.Windows.Forms.Panel pnl_Link;
         private System.Windows.Forms.Panel pnl_MedicalInsurance;
         private System.Windows.Forms.Panel pnl_NursingHomeExpenses;
         private System.Windows.Forms.Panel pnl_OtherHealthExpenses;

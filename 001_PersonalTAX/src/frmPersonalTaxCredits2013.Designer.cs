@@ -1384,7 +1384,7 @@ namespace Personal_TAX
         private System.Windows.Forms.Panel pnl_AgeTaxCredit;
         private System.Windows.Forms.Panel pnl_ApprovedBodies;
         private System.Windows.Forms.Panel pnl_BlindGuideDogTaxCredit;
-        private System.Windows.Forms.Panel pnl_Body;
+        public System.Windows.Forms.Panel pnl_Body;
         private System.Windows.Forms.Panel pnl_DependentRelativeTaxCredit;
         private System.Windows.Forms.Panel pnl_dob;
         private System.Windows.Forms.Panel pnl_EmployingCarer;
@@ -1392,7 +1392,7 @@ namespace Personal_TAX
         private System.Windows.Forms.Panel pnl_HomeCarers;
         private System.Windows.Forms.Panel pnl_IncapacitatedChildTaxCredit;
         private System.Windows.Forms.Panel pnl_JobAssistAllowance;
-        private System.Windows.Forms.Panel pnl_Link;
+        public System.Windows.Forms.Panel pnl_Link;
         private System.Windows.Forms.Panel pnl_MedicalInsurance;
         private System.Windows.Forms.Panel pnl_NursingHomeExpenses;
         private System.Windows.Forms.Panel pnl_OneParenFamilyTaxCredit;

@@ -1486,14 +1486,14 @@ namespace Personal_TAX {
         private DevExpress.XtraEditors.PictureEdit pic9;
         private DevExpress.XtraEditors.PictureEdit picSingle;
         private System.Windows.Forms.Panel pnl_ApprovedBodies;
-        private System.Windows.Forms.Panel pnl_Body;
+        public System.Windows.Forms.Panel pnl_Body;
         private System.Windows.Forms.Panel pnl_ClaimSinglePerson;
         private System.Windows.Forms.Panel pnl_dob;
         private System.Windows.Forms.Panel pnl_EmployingCarer;
         private System.Windows.Forms.Panel pnl_FilmRelief;
         private System.Windows.Forms.Panel pnl_IncapacitatedChildTaxCredit;
         private System.Windows.Forms.Panel pnl_JobAssistAllowance;
-        private System.Windows.Forms.Panel pnl_Link;
+        public System.Windows.Forms.Panel pnl_Link;
         private System.Windows.Forms.Panel pnl_MedicalInsurance;
         private System.Windows.Forms.Panel pnl_NursingHomeExpenses;
         private System.Windows.Forms.Panel pnl_OneParenFamilyTaxCredit;

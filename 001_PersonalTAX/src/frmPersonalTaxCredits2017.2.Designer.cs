@@ -1520,7 +1520,7 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.PictureEdit pic990;
         private DevExpress.XtraEditors.PictureEdit picSingle;
         private System.Windows.Forms.Panel pnl_ApprovedBodies;
-        private System.Windows.Forms.Panel pnl_Body;
+        public System.Windows.Forms.Panel pnl_Body;
         private System.Windows.Forms.Panel pnl_ClaimSinglePerson;
         private System.Windows.Forms.Panel pnl_dob;
         private System.Windows.Forms.Panel pnl_EarnedIncomeCredit;
@@ -1529,7 +1529,7 @@ namespace Personal_TAX
         private System.Windows.Forms.Panel pnl_HomeIncentive;
         private System.Windows.Forms.Panel pnl_IncapacitatedChildTaxCredit;
         private System.Windows.Forms.Panel pnl_JobAssistAllowance;
-        private System.Windows.Forms.Panel pnl_Link;
+        public System.Windows.Forms.Panel pnl_Link;
         private System.Windows.Forms.Panel pnl_MedicalInsurance;
         private System.Windows.Forms.Panel pnl_NursingHomeExpenses;
         private System.Windows.Forms.Panel pnl_OneParenFamilyTaxCredit;

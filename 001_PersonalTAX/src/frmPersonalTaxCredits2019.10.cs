@@ -85,7 +85,7 @@ namespace Personal_TAX {
         /// Returns 0 whenever conversion fails, so blank text, a decimal such as "150.50" and
         /// values beyond the int range all read as 0. A null argument also gives 0.
         /// </summary>
-        static int SetIntegerValue(object Val)
+        int SetIntegerValue(object Val)
         {
             int inVal = 0;
             try { inVal = Convert.ToInt32(Val); }

@@ -199,7 +199,7 @@ namespace Personal_TAX
             // The spouse certificate is required only when the marital status is not Con_Single
             // and a spouse amount greater than zero is entered. The marital status lookup runs
             // first on every call that reaches this line.
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != MaritalStatus.Con_Single && this.SetDoubleValue(this.txt_amtsharesyearbeforespouse.Text) > 0.0 && spouseCertLength <= 0)
+            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0 && this.SetDoubleValue(this.txt_amtsharesyearbeforespouse.Text) > 0.0 && spouseCertLength <= 0)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation("EII 3 certificate number is required.");
@@ -264,7 +264,7 @@ namespace Personal_TAX
                 return;
             }
             // The spouse side is skipped for a Con_Single client, whatever amount is entered.
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != MaritalStatus.Con_Single && this.SetDoubleValue(this.txt_amtsharesthreeyearsbeforespouse.Text) > 0.0 && spouseCertLength <= 0)
+            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0 && this.SetDoubleValue(this.txt_amtsharesthreeyearsbeforespouse.Text) > 0.0 && spouseCertLength <= 0)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation("EII 3 certificate number is required.");

@@ -33,7 +33,7 @@ namespace Personal_TAX
                 // The record is identified by the OrderNo in the focused grid row together with
                 // client and tax year. The grid is reloaded afterwards so the buttons reflect the
                 // new row count.
-                this.objSharesissuedincurrentyearafterbudgetDBL.DeletePTaxSharesissuedincurrentyearafterbudget(base.SetIntegerValue(this.grdView_Sharesissueafterbudget.GetRowCellValue(this.grdView_Sharesissueafterbudget.FocusedRowHandle, this.col_OrderNo)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
+                this.objSharesissuedincurrentyearafterbudgetDBL.DeletePTaxSharesissuedincurrentyearafterbudget(SetIntegerValue(this.grdView_Sharesissueafterbudget.GetRowCellValue(this.grdView_Sharesissueafterbudget.FocusedRowHandle, this.col_OrderNo)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                 this.GetSharesIssuedInCurrentAfterBudgetYear();
             }
         }
@@ -45,7 +45,7 @@ namespace Personal_TAX
             this.objSharesissuedincurrentyearafterbudget.initialValue();
             this.boolChange = false;
             this.isEditShareIssuedAfterBudgetData = true;
-            this.objSharesissuedincurrentyearafterbudget = this.objSharesissuedincurrentyearafterbudgetDBL.FetchPTaxSharesissuedincurrentyearafterbudget(base.SetIntegerValue(this.grdView_Sharesissueafterbudget.GetRowCellValue(this.grdView_Sharesissueafterbudget.FocusedRowHandle, this.col_OrderNo)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
+            this.objSharesissuedincurrentyearafterbudget = this.objSharesissuedincurrentyearafterbudgetDBL.FetchPTaxSharesissuedincurrentyearafterbudget(SetIntegerValue(this.grdView_Sharesissueafterbudget.GetRowCellValue(this.grdView_Sharesissueafterbudget.FocusedRowHandle, this.col_OrderNo)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
             this.txt_amteligiblesharesself2.Text = this.objSharesissuedincurrentyearafterbudget.amteligiblesharesself.ToString("#,###,###,##0");
             this.txt_amteligiblesharesspouse2.Text = this.objSharesissuedincurrentyearafterbudget.amteligiblesharesspouse.ToString("#,###,###,##0");
             this.txt_companynameself2.Text = this.objSharesissuedincurrentyearafterbudget.companynameself;
@@ -191,22 +191,22 @@ namespace Personal_TAX
             }
             this.objSharesissuedincurrentyearafterbudget.PTaxYearID = BriteRel.PTaxYearID;
             this.objSharesissuedincurrentyearafterbudget.ClientID = BriteRel.ClientID;
-            this.objSharesissuedincurrentyearafterbudget.amteligiblesharesself = base.SetDoubleValue(this.txt_amteligiblesharesself2.Text.Trim());
-            this.objSharesissuedincurrentyearafterbudget.amteligiblesharesspouse = base.SetDoubleValue(this.txt_amteligiblesharesspouse2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.amteligiblesharesself = SetDoubleValue(this.txt_amteligiblesharesself2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.amteligiblesharesspouse = SetDoubleValue(this.txt_amteligiblesharesspouse2.Text.Trim());
             this.objSharesissuedincurrentyearafterbudget.companynameself = this.txt_companynameself2.Text.Trim();
             this.objSharesissuedincurrentyearafterbudget.companynamespouse = this.txt_companynamespouse2.Text.Trim();
             this.objSharesissuedincurrentyearafterbudget.taxreferenceself = this.txt_taxreferenceself2.Text.Trim();
             this.objSharesissuedincurrentyearafterbudget.taxreferencespouse = this.txt_taxreferencespouse2.Text.Trim();
-            this.objSharesissuedincurrentyearafterbudget.statequalydateself = base.SetDateTimeValue(this.dt_statequalydateself2.Text.Trim());
-            this.objSharesissuedincurrentyearafterbudget.statequalydatespouse = base.SetDateTimeValue(this.dt_statequalydatespouse2.Text.Trim());
-            this.objSharesissuedincurrentyearafterbudget.eii5dateself = base.SetDateTimeValue(this.dt_eii5dateself2.Text.Trim());
-            this.objSharesissuedincurrentyearafterbudget.eii5datespouse = base.SetDateTimeValue(this.dt_eii5datespouse2.Text.Trim());
-            this.objSharesissuedincurrentyearafterbudget.amtinvestunder502aself = base.SetDoubleValue(this.txt_amtinvestunder502aself2.Text.Trim());
-            this.objSharesissuedincurrentyearafterbudget.amtinvestunder502aspouse = base.SetDoubleValue(this.txt_amtinvestunder502aspouse2.Text.Trim());
-            this.objSharesissuedincurrentyearafterbudget.amtdeductionunder502aself = base.SetDoubleValue(this.txt_amtdeductionunder502aself2.Text.Trim());
-            this.objSharesissuedincurrentyearafterbudget.amtdeductionunder502aspouse = base.SetDoubleValue(this.txt_amtdeductionunder502aspouse2.Text.Trim());
-            this.objSharesissuedincurrentyearafterbudget.amttobecarriedfwdself = base.SetDoubleValue(this.txt_amttobecarriedfwdself2.Text.Trim());
-            this.objSharesissuedincurrentyearafterbudget.amttobecarriedfwdspouse = base.SetDoubleValue(this.txt_amttobecarriedfwdspouse2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.statequalydateself = SetDateTimeValue(this.dt_statequalydateself2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.statequalydatespouse = SetDateTimeValue(this.dt_statequalydatespouse2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.eii5dateself = SetDateTimeValue(this.dt_eii5dateself2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.eii5datespouse = SetDateTimeValue(this.dt_eii5datespouse2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.amtinvestunder502aself = SetDoubleValue(this.txt_amtinvestunder502aself2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.amtinvestunder502aspouse = SetDoubleValue(this.txt_amtinvestunder502aspouse2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.amtdeductionunder502aself = SetDoubleValue(this.txt_amtdeductionunder502aself2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.amtdeductionunder502aspouse = SetDoubleValue(this.txt_amtdeductionunder502aspouse2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.amttobecarriedfwdself = SetDoubleValue(this.txt_amttobecarriedfwdself2.Text.Trim());
+            this.objSharesissuedincurrentyearafterbudget.amttobecarriedfwdspouse = SetDoubleValue(this.txt_amttobecarriedfwdspouse2.Text.Trim());
         }
 
         private void txt_amteligiblesharesself2_KeyPress(object sender, KeyPressEventArgs e)
@@ -235,7 +235,7 @@ namespace Personal_TAX
         {
             this.boolChange = true;
             this.boolSharesIssuedAfterBudgetChange = true;
-            if (base.SetDoubleValue(this.txt_amtinvestunder502aself2.Text.Trim()) > 0.0)
+            if (SetDoubleValue(this.txt_amtinvestunder502aself2.Text.Trim()) > 0.0)
             {
                 double num = 0.0;
                 // Both amounts are floored before subtracting, so pence never reach the
@@ -258,7 +258,7 @@ namespace Personal_TAX
         {
             this.boolChange = true;
             this.boolSharesIssuedAfterBudgetChange = true;
-            if (base.SetDoubleValue(this.txt_amtinvestunder502aspouse2.Text.Trim()) > 0.0)
+            if (SetDoubleValue(this.txt_amtinvestunder502aspouse2.Text.Trim()) > 0.0)
             {
                 // Copying the investment into the deduction fires the deduction handler, so
                 // carried forward is recomputed from the pair and is 0 while both match.
@@ -277,7 +277,7 @@ namespace Personal_TAX
         {
             this.boolChange = true;
             this.boolSharesIssuedAfterBudgetChange = true;
-            if (base.SetDoubleValue(this.txt_amtinvestunder502aspouse2.Text.Trim()) > 0.0)
+            if (SetDoubleValue(this.txt_amtinvestunder502aspouse2.Text.Trim()) > 0.0)
             {
                 double num = 0.0;
                 // Same rule as the self side: 8,000.90 invested with 5,000 deducted carries 3,000
@@ -406,7 +406,7 @@ namespace Personal_TAX
         {
             this.boolChange = true;
             this.boolSharesIssuedAfterBudgetChange = true;
-            if (base.SetDoubleValue(this.txt_amtinvestunder502aself2.Text.Trim()) > 0.0)
+            if (SetDoubleValue(this.txt_amtinvestunder502aself2.Text.Trim()) > 0.0)
             {
                 // Setting the deduction text raises its TextChanged handler, which recomputes the
                 // carried-forward figure. With the deduction equal to the investment that figure

@@ -23,8 +23,8 @@ namespace Personal_TAX
             // Both records are fetched with the same client, tax year ID, connection string and
             // tax year from BriteRel, so those must be set before the form loads. Neither
             // result is checked for null before its members are read below.
-            objPersonalTaxCredits = objPersonalTaxCreditsDBL.FetchPersonalTaxCreditsRecord(Personal_TAX.Generic.BriteRel.ClientID, Personal_TAX.Generic.BriteRel.PTaxYearID, Personal_TAX.Generic.BriteRel.ConnectionString, Personal_TAX.Generic.BriteRel.TaxYear);
-            this.objPTaxMedicalInsuranceRelief = this.objMedicalInsuranceReliefDBL.FetchPTaxMedicalInsuranceRelief(Personal_TAX.Generic.BriteRel.ClientID, Personal_TAX.Generic.BriteRel.PTaxYearID, Personal_TAX.Generic.BriteRel.ConnectionString, Personal_TAX.Generic.BriteRel.TaxYear);
+            objPersonalTaxCredits = objPersonalTaxCreditsDBL.FetchPersonalTaxCreditsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
+            this.objPTaxMedicalInsuranceRelief = this.objMedicalInsuranceReliefDBL.FetchPTaxMedicalInsuranceRelief(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 
             // The personal credit rules below run only for tax year 2011 onward. For an earlier
             // year txt_amount is not set here and keeps whatever value it already held. The blocks
@@ -33,7 +33,7 @@ namespace Personal_TAX
             // status 2, assessment 1 and prevstatus 5, the first status 2 block sets 3300 and the
             // next one lowers it to 1650. A status that no block handles, such as 6, leaves
             // txt_amount untouched.
-            if (Personal_TAX.Generic.BriteRel.TaxYear >= 2011)
+            if (BriteRel.TaxYear >= 2011)
             {
                 if (objPInfo.status == 1)
                 {
@@ -293,7 +293,7 @@ namespace Personal_TAX
             // unset date never counts. Age is the tax year minus the birth year only, so a person
             // born on the last day of 1955 counts as 65 for all of 2020. When neither person
             // qualifies, txt_amtagetaxcredit is left as it was.
-            if (objPInfo.dobself.Year > 1 && (Personal_TAX.Generic.BriteRel.TaxYear - objPInfo.dobself.Year) >= 65 || objPInfo.dobspouse.Year > 1 && (Personal_TAX.Generic.BriteRel.TaxYear - objPInfo.dobspouse.Year) >= 65)
+            if (objPInfo.dobself.Year > 1 && (BriteRel.TaxYear - objPInfo.dobself.Year) >= 65 || objPInfo.dobspouse.Year > 1 && (BriteRel.TaxYear - objPInfo.dobspouse.Year) >= 65)
             {
                 // This is an else-if chain, so unlike the personal credit rules the first match
                 // wins and later branches never see a case an earlier one took. Status 2,
@@ -331,7 +331,7 @@ namespace Personal_TAX
                 }
                 else if ((objPInfo.status == 7 || objPInfo.status == 2) && objPInfo.assessment == 2 && objPInfo.prevstatus == 0 && objPInfo.wereassessspouse.Trim().ToUpper() == "NO" && (objPInfo.previousassessment == 0 || objPInfo.previousassessment == 1))
                 {
-                    if (objPInfo.dobself.Year > 1 && (Personal_TAX.Generic.BriteRel.TaxYear - objPInfo.dobself.Year) >= 65)
+                    if (objPInfo.dobself.Year > 1 && (BriteRel.TaxYear - objPInfo.dobself.Year) >= 65)
                     {
                         txt_amtagetaxcredit.EditValue = 245;
                     }
@@ -342,7 +342,7 @@ namespace Personal_TAX
                 }
                 else if ((objPInfo.status == 7 || objPInfo.status == 2) && objPInfo.assessment == 3 && objPInfo.prevstatus == 0 && objPInfo.wereassessspouse.Trim().ToUpper() == "NO" && (objPInfo.previousassessment == 0 || objPInfo.previousassessment == 1))
                 {
-                    if (objPInfo.dobself.Year > 1 && (Personal_TAX.Generic.BriteRel.TaxYear - objPInfo.dobself.Year) >= 65)
+                    if (objPInfo.dobself.Year > 1 && (BriteRel.TaxYear - objPInfo.dobself.Year) >= 65)
                     {
                         txt_amtagetaxcredit.EditValue = 245;
                     }
@@ -947,7 +947,7 @@ namespace Personal_TAX
             // The earned income credit flags, hriCarriedForwardSelf and hriOnlineClaimSpouse are
             // loaded only from 2016. For an earlier year those controls are not written and keep
             // their previous contents. hriOnlineClaimSelf above is loaded for every year.
-            if (Personal_TAX.Generic.BriteRel.TaxYear >= 2016)
+            if (BriteRel.TaxYear >= 2016)
             {
                 if (objPersonalTaxCredits.earnedincomecreditself.ToUpper() == "YES")
                 {

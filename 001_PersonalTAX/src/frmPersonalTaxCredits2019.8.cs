@@ -561,7 +561,7 @@ namespace Personal_TAX
 		/// Parsing uses the current culture. Null, empty or unparsable input yields 0 instead of
 		/// throwing, so a bad entry is saved as zero.
 		/// </summary>
-		private static double SetDoubleValue(Object Val)
+		private double SetDoubleValue(Object Val)
 		{
 			double val = 0;
 			try
@@ -573,7 +573,7 @@ namespace Personal_TAX
 			}
 			return val;
 		}
-		private static DateTime SetDateTimeValue(Object Val)
+		private DateTime SetDateTimeValue(Object Val)
 		{
 			// Equal to DateTime.MinValue, which is returned for empty or unparsable input.
 			DateTime val = new DateTime(0001, 1, 1);
@@ -586,7 +586,7 @@ namespace Personal_TAX
 			}
 			return val;
 		}
-		private static int SetValue(Object Val)
+		private int SetValue(Object Val)
 		{
 			int val = 0;
 			try

@@ -55,8 +55,7 @@ namespace Personal_TAX
             objSharesissuedincurrentyearsheldminsevenyears.amtinvestunder502aspouse = SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim());
             objSharesissuedincurrentyearsheldminsevenyears.amtdeductionunder502aself = SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim());
             objSharesissuedincurrentyearsheldminsevenyears.amtdeductionunder502aspouse = SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aspouse.Text.Trim());
-            objSharesissuedincurrentyearsheldminsevenyears.amtinvestedprevself = SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestedprevself.Text.Trim());
-            objSharesissuedincurrentyearsheldminsevenyears.amtinvestedprevspouse = SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestedprevspouse.Text.Trim());
+            // This year's screen has no boxes for the amounts invested previously.
             objSharesissuedincurrentyearsheldminsevenyears.amttobecarriedfwdself = SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdself.Text.Trim());
             objSharesissuedincurrentyearsheldminsevenyears.amttobecarriedfwdspouse = SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdspouse.Text.Trim());
         }

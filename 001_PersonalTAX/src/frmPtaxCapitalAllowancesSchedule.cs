@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using DataAccessLayer;
-using BusinessLayer;
+using PT_WinDataLayer;
+using PT_BusinessLayer;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -14,7 +14,7 @@ using DevExpress.XtraCharts;
 
 namespace Personal_TAX
 {
-    public class frmPtaxIrishDividends : PT_BusinessLayer.frm_Master
+    public class frmPtaxIrishDividends : frm_Master
     {
         ReportFunctions RptFunc;
         public string strPerentReport;

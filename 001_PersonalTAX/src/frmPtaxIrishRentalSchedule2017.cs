@@ -27,7 +27,7 @@ using System.Windows;
 
 namespace Personal_TAX
 {
-    public class frmPtaxIrishRentalSchedule2017 : PT.UILayer.frm_Master
+    public class frmPtaxIrishRentalSchedule2017 : frm_Master
     {
 
         #region "---=== Form Global Variables ===---"

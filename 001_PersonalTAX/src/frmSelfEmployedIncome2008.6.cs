@@ -1,7 +1,6 @@
 namespace Personal_TAX
 {
     using DevExpress.LookAndFeel;
-    using DevExpress.Skins;
     using DevExpress.Utils;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;

@@ -390,6 +390,15 @@ namespace Personal_TAX
             this.linkLabel10.Text = "Capital Account and Balance Sheet Items ";
             this.linkLabel10.Click += new System.EventHandler(this.linkLabel5_Click);
             pnl_Link.Controls.Add(linkLabel10);
+        }
+
+        /// <summary>
+        /// Layout of controls that this form creates but whose designer code was lost: for each,
+        /// the statements of the nearest sibling year form that has a control of the same name
+        /// and type.
+        /// </summary>
+        private void InitializeComponentPart3()
+        {
             // linkLabel16 (as in frmSelfEmployedIncome2010)
             this.linkLabel16.AutoSize = true;
             this.linkLabel16.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -402,15 +411,6 @@ namespace Personal_TAX
             this.linkLabel16.Tag = "3";
             this.linkLabel16.Text = "Election under Section 657B TCA 1997";
             this.linkLabel16.Click += new System.EventHandler(this.linkLabel3_Click);
-        }
-
-        /// <summary>
-        /// Layout of controls that this form creates but whose designer code was lost: for each,
-        /// the statements of the nearest sibling year form that has a control of the same name
-        /// and type.
-        /// </summary>
-        private void InitializeComponentPart3()
-        {
             // linkLabel15 (as in frmSelfEmployedIncome2010)
             this.linkLabel15.AutoSize = true;
             this.linkLabel15.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -950,10 +950,6 @@ namespace Personal_TAX
             this.pnl_ExtractsAdjustedProfitComputation.Controls.Add(this.label138);
             // label129 (as in frmSelfEmployedIncome2009)
             this.pnl_ExtractsAdjustedProfitComputation.Controls.Add(this.label129);
-            // label86 (as in frmSelfEmployedIncome2009)
-            this.panelControl8.Controls.Add(this.label86);
-            // label81 (as in frmSelfEmployedIncome2009)
-            this.panelControl7.Controls.Add(this.label81);
         }
     }
 }

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
 using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;

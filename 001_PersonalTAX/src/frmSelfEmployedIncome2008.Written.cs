@@ -10,7 +10,6 @@ namespace Personal_TAX
     // holds, written from their callers and from the sibling handlers of the same kind.
     public partial class frmSelfEmployedIncome2008
     {
-// @ChangeThemeXmas2008Blue
         /// <summary>The Xmas 2008 Blue theme, applied to each of the form's panels.</summary>
         public void ChangeThemeXmas2008Blue()
         {
@@ -20,7 +19,6 @@ namespace Personal_TAX
             }
         }
 
-// @LoadTradeDetails
         /// <summary>
         /// Fills the trade browse grid with the trades of BriteRel's client and year (by trade
         /// number); Edit and Delete are usable only when a trade exists.
@@ -33,7 +31,6 @@ namespace Personal_TAX
             btnDelete.Enabled = dtTrades.Rows.Count > 0;
         }
 
-// @SetDoubleValue
         /// <summary>Any value that does not convert (DBNull, empty or non-numeric text) gives 0.</summary>
         private double SetDoubleValue(object Val)
         {
@@ -48,7 +45,6 @@ namespace Personal_TAX
             return x;
         }
 
-// @SetValue
         /// <summary>Whole number of a value (thousands separators ignored); 0 when it does not convert.</summary>
         private int SetValue(object Val)
         {
@@ -63,7 +59,6 @@ namespace Personal_TAX
             return IntValue;
         }
 
-// @SpouseDisabled
         /// <summary>A client with marital status 0 has no spouse: the spouse inputs are locked.</summary>
         void SpouseDisabled()
         {
@@ -71,7 +66,6 @@ namespace Personal_TAX
             moretradnospouse.Enabled = false;
         }
 
-// @SpouseEnabled
         /// <summary>Unlocks the spouse inputs (the counterpart of SpouseDisabled).</summary>
         void SpouseEnabled()
         {
@@ -79,7 +73,6 @@ namespace Personal_TAX
             moretradnospouse.Enabled = true;
         }
 
-// @ValidateAccountsFromAccountsTo
         /// <summary>The accounts period must not end before it starts.</summary>
         public void ValidateAccountsFromAccountsTo()
         {
@@ -92,7 +85,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateMoretradno
         /// <summary>Where the trade counts are asked for (trades above 6), they must be whole numbers, not negative.</summary>
         public void ValidateMoretradno()
         {
@@ -110,7 +102,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateNetProfitLoss
         /// <summary>Net profit and net loss cannot both be entered for a trade.</summary>
         public void ValidateNetProfitLoss()
         {
@@ -129,7 +120,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateProfitYear
         /// <summary>The profit assessable for the year and a loss for the year cannot both be entered.</summary>
         public void ValidateProfitYear()
         {
@@ -142,7 +132,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateTradeOwner
         /// <summary>A trade shown with the self/spouse boxes must belong to the client or the spouse.</summary>
         public void ValidateTradeOwner()
         {
@@ -155,10 +144,8 @@ namespace Personal_TAX
             }
         }
 
-// @boolExtractAccountsChange
         bool boolExtractAccountsChange;
 
-// @btnAdd_Click
         /// <summary>Opens an empty trade, numbered after the last trade in the browse grid.</summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
@@ -182,7 +169,6 @@ namespace Personal_TAX
             this.linkLabel1_Click(sender, e);
         }
 
-// @btnDelete_Click
         /// <summary>
         /// Deletes the trade focused in the browse grid after confirmation; the trades after it
         /// move down one number.
@@ -204,17 +190,14 @@ namespace Personal_TAX
             }
         }
 
-// @btnEdit_Click
         /// <summary>Opens the trade focused in the browse grid, as a double-click does.</summary>
         private void btnEdit_Click(object sender, EventArgs e)
         {
             gridView1_DoubleClick(sender, e);
         }
 
-// @components
         private System.ComponentModel.IContainer components = null;
 
-// @dt_accountsfrom_EditValueChanged
         private void dt_accountsfrom_EditValueChanged(object sender, EventArgs e)
         {
             // Changing a date clears the shared validation flag; a cleared box holds no date.
@@ -226,7 +209,6 @@ namespace Personal_TAX
             }
         }
 
-// @dt_accountsto_EditValueChanged
         private void dt_accountsto_EditValueChanged(object sender, EventArgs e)
         {
             // Changing a date clears the shared validation flag; a cleared box holds no date.
@@ -238,7 +220,6 @@ namespace Personal_TAX
             }
         }
 
-// @dt_cease_EditValueChanged
         private void dt_cease_EditValueChanged(object sender, EventArgs e)
         {
             // Changing a date clears the shared validation flag; a cleared box holds no date.
@@ -250,27 +231,22 @@ namespace Personal_TAX
             }
         }
 
-// @intNoofRAPAccounts
         int intNoofRAPAccounts;
 
-// @intOldTradeno
         int intOldTradeno;
 
-// @txt_adjustednetprofit_cy_Enter
         /// <summary>The whole amount is selected on entry, so typing replaces it.</summary>
         private void txt_adjustednetprofit_cy_Enter(object sender, EventArgs e)
         {
             ((DevExpress.XtraEditors.TextEdit)sender).SelectAll();
         }
 
-// @txt_adjustednetprofit_cy_Spin
         /// <summary>Cancelling the spin stops the arrow keys and the mouse wheel from nudging the amount.</summary>
         private void txt_adjustednetprofit_cy_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e)
         {
             e.Handled = true;
         }
 
-// @txt_profityear_cy_Leave
         /// <summary>The amount is written back in its display format and selected.</summary>
         private void txt_profityear_cy_Leave(object sender, EventArgs e)
         {

@@ -1,6 +1,5 @@
 using System.Drawing;
 using DevExpress.LookAndFeel;
-using DevExpress.Skins;
 using DevExpress.UserSkins;
 namespace Personal_TAX
 {

@@ -6,7 +6,6 @@ namespace Personal_TAX
     using DevExpress.XtraEditors;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraBars;
-    using DevExpress.Skins;
     using PT_WinDataLayer;
 
     public partial class frmSelfEmployedIncome2010 : frm_Master

@@ -531,8 +531,6 @@ namespace Personal_TAX
             pnl_Link.Controls.Add(linkLabel2);
             // linkLabel1 (as in frmSelfEmployedIncome)
             pnl_Link.Controls.Add(linkLabel1);
-            // label105 (as in frmSelfEmployedIncome2011)
-            panelControl9.Controls.Add(label105);
         }
     }
 }

@@ -355,10 +355,6 @@ namespace Personal_TAX
             this.pnl_Adjustments.Controls.Add(this.label142);
             // label141 (as in frmSelfEmployedIncome2010)
             this.pnl_Adjustments.Controls.Add(this.label141);
-            // label86 (as in frmSelfEmployedIncome2011)
-            this.panelControl8.Controls.Add(this.label86);
-            // label81 (as in frmSelfEmployedIncome2011)
-            this.panelControl7.Controls.Add(this.label81);
         }
     }
 }

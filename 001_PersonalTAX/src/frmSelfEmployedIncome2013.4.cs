@@ -7,7 +7,6 @@ namespace Personal_TAX
     using System.Drawing.Printing;
     using System.Windows.Forms;
     using DevExpress.LookAndFeel;
-    using DevExpress.Skins;
     using DevExpress.UserSkins;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;

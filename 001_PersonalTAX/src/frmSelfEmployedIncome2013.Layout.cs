@@ -220,50 +220,6 @@ namespace Personal_TAX
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
             // panelControl12 (as in frmSelfEmployedIncome2016)
             this.pnl_AdditionalNotes.Controls.Add(this.panelControl12);
-            // txt_otherincome_ly (as in frmSelfEmployedIncome2014)
-            this.panel6.Controls.Add(this.txt_otherincome_ly);
-            // txt_govnreceipts_ly (as in frmSelfEmployedIncome2014)
-            this.panel6.Controls.Add(this.txt_govnreceipts_ly);
-            // txt_sales_ly (as in frmSelfEmployedIncome2014)
-            this.panel6.Controls.Add(this.txt_sales_ly);
-            // chk_submitixblviaros (as in frmSelfEmployedIncome2014)
-            this.pnl_ExtractsFromAccounts.Controls.Add(this.chk_submitixblviaros);
-            // chk_wholeorpartsharefarm (as in frmSelfEmployedIncome2014)
-            this.pnl_ExtractsFromAccounts.Controls.Add(this.chk_wholeorpartsharefarm);
-            // chk_regfarmpartner (as in frmSelfEmployedIncome2014)
-            this.pnl_ExtractsFromAccounts.Controls.Add(this.chk_regfarmpartner);
-            // chk_nonactivepartner (as in frmSelfEmployedIncome2014)
-            this.pnl_ExtractsFromAccounts.Controls.Add(this.chk_nonactivepartner);
-            // cmb_accountsyear (as in frmSelfEmployedIncome2014)
-            this.pnl_ExtractsFromAccounts.Controls.Add(this.cmb_accountsyear);
-            // panelControl5 (as in frmSelfEmployedIncome2014)
-            this.pnl_ExtractsFromAccounts.Controls.Add(this.panelControl5);
-            // dt_accountsto (as in frmSelfEmployedIncome2014)
-            this.pnl_ExtractsFromAccounts.Controls.Add(this.dt_accountsto);
-            // dt_accountsfrom (as in frmSelfEmployedIncome2014)
-            this.pnl_ExtractsFromAccounts.Controls.Add(this.dt_accountsfrom);
-            // txt_partnershipppsn (as in frmSelfEmployedIncome2014)
-            this.pnl_ExtractsFromAccounts.Controls.Add(this.txt_partnershipppsn);
-            // txt_pswt_cy (as in frmSelfEmployedIncome2014)
-            this.panel15.Controls.Add(this.txt_pswt_cy);
-            // txt_pswt_ly (as in frmSelfEmployedIncome2014)
-            this.panel14.Controls.Add(this.txt_pswt_ly);
-            // panelControl4 (as in frmSelfEmployedIncome2014)
-            this.pnl_PSWT.Controls.Add(this.panelControl4);
-            // txt_adjustedprofits (as in frmSelfEmployedIncome2014)
-            this.pnl_ReviewIncomeTax2006.Controls.Add(this.txt_adjustedprofits);
-            // txt_profitsassessed (as in frmSelfEmployedIncome2014)
-            this.pnl_ReviewIncomeTax2006.Controls.Add(this.txt_profitsassessed);
-            // chk_cessationoftrade (as in frmSelfEmployedIncome2014)
-            this.pnl_ReviewIncomeTax2006.Controls.Add(this.chk_cessationoftrade);
-            // chk_havechangedperiod (as in frmSelfEmployedIncome2014)
-            this.pnl_ReviewIncomeTax2006.Controls.Add(this.chk_havechangedperiod);
-            // panelControl3 (as in frmSelfEmployedIncome2014)
-            this.pnl_ReviewIncomeTax2006.Controls.Add(this.panelControl3);
-            // panelControl2 (as in frmSelfEmployedIncome2014)
-            this.pnl_CapitalAllowances2007.Controls.Add(this.panelControl2);
-            // chk_propertyincentive (as in frmSelfEmployedIncome2014)
-            this.pnl_CapitalAllowances2007.Controls.Add(this.chk_propertyincentive);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using PT_WinDataLayer;
 using PT_BusinessLayer;
 using DevExpress.XtraEditors;
-using DevExpress.Skins;
 
 namespace Personal_TAX
 {

@@ -5,7 +5,6 @@ namespace Personal_TAX
     using System.IO;
     using System.Windows.Forms;
     using DevExpress.LookAndFeel;
-    using DevExpress.Skins;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid;

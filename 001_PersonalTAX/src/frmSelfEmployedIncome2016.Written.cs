@@ -10,7 +10,6 @@ namespace Personal_TAX
     // holds, written from their callers and from the sibling handlers of the same kind.
     public partial class frmSelfEmployedIncome2016
     {
-// @ChangeThemeXmas2008Blue
         /// <summary>The Xmas 2008 Blue theme, applied to each of the form's panels.</summary>
         public void ChangeThemeXmas2008Blue()
         {
@@ -20,7 +19,6 @@ namespace Personal_TAX
             }
         }
 
-// @CheckTheme(PanelControl)
         /// <summary>
         /// Gives one panel the colours of the current skin. The skin name must match one of these
         /// strings exactly; any other name leaves the panel unchanged.
@@ -53,7 +51,6 @@ namespace Personal_TAX
             }
         }
 
-// @LoadTradeDetails
         /// <summary>
         /// Fills the trade browse grid with the trades of BriteRel's client and year (by trade
         /// number); Edit and Delete are usable only when a trade exists.
@@ -66,7 +63,6 @@ namespace Personal_TAX
             btnDelete.Enabled = dtTrades.Rows.Count > 0;
         }
 
-// @SetDoubleValue
         /// <summary>Any value that does not convert (DBNull, empty or non-numeric text) gives 0.</summary>
         private double SetDoubleValue(object Val)
         {
@@ -81,7 +77,6 @@ namespace Personal_TAX
             return x;
         }
 
-// @SetValue
         /// <summary>Whole number of a value (thousands separators ignored); 0 when it does not convert.</summary>
         private int SetValue(object Val)
         {
@@ -96,7 +91,6 @@ namespace Personal_TAX
             return IntValue;
         }
 
-// @SpouseDisabled
         /// <summary>A client with marital status 0 has no spouse: the spouse inputs are locked.</summary>
         void SpouseDisabled()
         {
@@ -104,7 +98,6 @@ namespace Personal_TAX
             moretradnospouse.Enabled = false;
         }
 
-// @SpouseEnabled
         /// <summary>Unlocks the spouse inputs (the counterpart of SpouseDisabled).</summary>
         void SpouseEnabled()
         {
@@ -112,7 +105,6 @@ namespace Personal_TAX
             moretradnospouse.Enabled = true;
         }
 
-// @ValidateAccountsFromAccountsTo
         /// <summary>The accounts period must not end before it starts.</summary>
         public void ValidateAccountsFromAccountsTo()
         {
@@ -125,7 +117,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateMoretradno
         /// <summary>Where the trade counts are asked for (trades above 6), they must be whole numbers, not negative.</summary>
         public void ValidateMoretradno()
         {
@@ -143,7 +134,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateNetProfitLoss
         /// <summary>Net profit and net loss cannot both be entered for a trade.</summary>
         public void ValidateNetProfitLoss()
         {
@@ -162,7 +152,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidatePRSIPaid
         /// <summary>PRSI paid direct to An Post / the Department is entered only for such an employee.</summary>
         public void ValidatePRSIPaid()
         {
@@ -175,7 +164,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateProfitYear
         /// <summary>The profit assessable for the year and a loss for the year cannot both be entered.</summary>
         public void ValidateProfitYear()
         {
@@ -188,7 +176,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateTradeOwner
         /// <summary>A trade shown with the self/spouse boxes must belong to the client or the spouse.</summary>
         public void ValidateTradeOwner()
         {
@@ -201,16 +188,12 @@ namespace Personal_TAX
             }
         }
 
-// @boolExtractAccountsChange
         bool boolExtractAccountsChange;
 
-// @boolMELRILIXAccountsProduction
         bool boolMELRILIXAccountsProduction;
 
-// @boolViztopia
         bool boolViztopia;
 
-// @btnAdd_Click
         /// <summary>Opens an empty trade, numbered after the last trade in the browse grid.</summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
@@ -234,7 +217,6 @@ namespace Personal_TAX
             this.linkLabel1_Click(sender, e);
         }
 
-// @btnDelete_Click
         /// <summary>
         /// Deletes the trade focused in the browse grid after confirmation; the trades after it
         /// move down one number.
@@ -256,14 +238,12 @@ namespace Personal_TAX
             }
         }
 
-// @btnEdit_Click
         /// <summary>Opens the trade focused in the browse grid, as a double-click does.</summary>
         private void btnEdit_Click(object sender, EventArgs e)
         {
             gridView1_DoubleClick(sender, e);
         }
 
-// @dt_accountsfrom_EditValueChanged
         private void dt_accountsfrom_EditValueChanged(object sender, EventArgs e)
         {
             // Changing a date clears the shared validation flag; a cleared box holds no date.
@@ -275,7 +255,6 @@ namespace Personal_TAX
             }
         }
 
-// @dt_accountsto_EditValueChanged
         private void dt_accountsto_EditValueChanged(object sender, EventArgs e)
         {
             // Changing a date clears the shared validation flag; a cleared box holds no date.
@@ -287,7 +266,6 @@ namespace Personal_TAX
             }
         }
 
-// @dt_cease_EditValueChanged
         private void dt_cease_EditValueChanged(object sender, EventArgs e)
         {
             // Changing a date clears the shared validation flag; a cleared box holds no date.
@@ -299,27 +277,22 @@ namespace Personal_TAX
             }
         }
 
-// @intNoofRAPAccounts
         int intNoofRAPAccounts;
 
-// @intOldTradeno
         int intOldTradeno;
 
-// @txt_adjustednetprofit_cy_Enter
         /// <summary>The whole amount is selected on entry, so typing replaces it.</summary>
         private void txt_adjustednetprofit_cy_Enter(object sender, EventArgs e)
         {
             ((DevExpress.XtraEditors.TextEdit)sender).SelectAll();
         }
 
-// @txt_adjustednetprofit_cy_Spin
         /// <summary>Cancelling the spin stops the arrow keys and the mouse wheel from nudging the amount.</summary>
         private void txt_adjustednetprofit_cy_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e)
         {
             e.Handled = true;
         }
 
-// @txt_gainssaleassets_cy_Leave
         /// <summary>
         /// Gains on Sale of Assets and Loss on Sale of Assets cannot both be above zero: the field just left is reset to "0".
         /// </summary>
@@ -338,7 +311,6 @@ namespace Personal_TAX
             }
         }
 
-// @txt_loss_cy_Leave
         /// <summary>
         /// Net Loss and Net Profit cannot both be above zero: the field just left is reset to "0".
         /// </summary>
@@ -357,7 +329,6 @@ namespace Personal_TAX
             }
         }
 
-// @txt_losssaleassets_cy_Leave
         /// <summary>
         /// Loss on Sale of Assets and Gains on Sale of Assets cannot both be above zero: the field just left is reset to "0".
         /// </summary>
@@ -376,7 +347,6 @@ namespace Personal_TAX
             }
         }
 
-// @txt_profit_cy_Leave
         /// <summary>
         /// Net Profit and Net Loss cannot both be above zero: the field just left is reset to "0".
         /// </summary>
@@ -395,7 +365,6 @@ namespace Personal_TAX
             }
         }
 
-// @txt_profityear_cy_Leave
         /// <summary>The amount is written back in its display format and selected.</summary>
         private void txt_profityear_cy_Leave(object sender, EventArgs e)
         {

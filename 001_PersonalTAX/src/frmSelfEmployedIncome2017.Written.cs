@@ -10,7 +10,6 @@ namespace Personal_TAX
     // holds, written from their callers and from the sibling handlers of the same kind.
     public partial class frmSelfEmployedIncome2017
     {
-// @ChangeThemeXmas2008Blue
         /// <summary>The Xmas 2008 Blue theme, applied to each of the form's panels.</summary>
         public void ChangeThemeXmas2008Blue()
         {
@@ -20,7 +19,6 @@ namespace Personal_TAX
             }
         }
 
-// @CheckTheme(PanelControl)
         /// <summary>
         /// Gives one panel the colours of the current skin. The skin name must match one of these
         /// strings exactly; any other name leaves the panel unchanged.
@@ -53,14 +51,12 @@ namespace Personal_TAX
             }
         }
 
-// @LabelTheme
         /// <summary>Background of the section heading labels: the colour of the button panel in the current theme.</summary>
         private System.Drawing.Color LabelTheme()
         {
             return pnl_Buttons.Appearance.BackColor.IsEmpty ? System.Drawing.Color.SteelBlue : pnl_Buttons.Appearance.BackColor;
         }
 
-// @LoadTradeDetails
         /// <summary>
         /// Fills the trade browse grid with the trades of BriteRel's client and year (by trade
         /// number); Edit and Delete are usable only when a trade exists.
@@ -73,7 +69,6 @@ namespace Personal_TAX
             btnDelete.Enabled = dtTrades.Rows.Count > 0;
         }
 
-// @SetDoubleValue
         /// <summary>Any value that does not convert (DBNull, empty or non-numeric text) gives 0.</summary>
         private double SetDoubleValue(object Val)
         {
@@ -88,7 +83,6 @@ namespace Personal_TAX
             return x;
         }
 
-// @SetValue
         /// <summary>Whole number of a value (thousands separators ignored); 0 when it does not convert.</summary>
         private int SetValue(object Val)
         {
@@ -103,7 +97,6 @@ namespace Personal_TAX
             return IntValue;
         }
 
-// @SpouseDisabled
         /// <summary>A client with marital status 0 has no spouse: the spouse inputs are locked.</summary>
         void SpouseDisabled()
         {
@@ -112,7 +105,6 @@ namespace Personal_TAX
             cmb_spousepartnertradenum.Enabled = false;
         }
 
-// @SpouseEnabled
         /// <summary>Unlocks the spouse inputs (the counterpart of SpouseDisabled).</summary>
         void SpouseEnabled()
         {
@@ -121,7 +113,6 @@ namespace Personal_TAX
             cmb_spousepartnertradenum.Enabled = true;
         }
 
-// @ValidateAccountsFromAccountsTo
         /// <summary>The accounts period must not end before it starts.</summary>
         public void ValidateAccountsFromAccountsTo()
         {
@@ -134,10 +125,8 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateAll
         public bool ValidateAll;
 
-// @ValidateMoretradno
         /// <summary>Where the trade counts are asked for (trades above 6), they must be whole numbers, not negative.</summary>
         public void ValidateMoretradno()
         {
@@ -155,7 +144,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateNetProfitLoss
         /// <summary>Net profit and net loss cannot both be entered for a trade.</summary>
         public void ValidateNetProfitLoss()
         {
@@ -174,7 +162,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidatePRSIPaid
         /// <summary>PRSI paid direct to An Post / the Department is entered only for such an employee.</summary>
         public void ValidatePRSIPaid()
         {
@@ -187,7 +174,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateProfitYear
         /// <summary>The profit assessable for the year and a loss for the year cannot both be entered.</summary>
         public void ValidateProfitYear()
         {
@@ -200,7 +186,6 @@ namespace Personal_TAX
             }
         }
 
-// @ValidateTradeOwner
         /// <summary>A trade shown with the self/spouse boxes must belong to the client or the spouse.</summary>
         public void ValidateTradeOwner()
         {
@@ -213,19 +198,14 @@ namespace Personal_TAX
             }
         }
 
-// @boolBrightAccountsProduction
         bool boolBrightAccountsProduction;
 
-// @boolExtractAccountsChange
         bool boolExtractAccountsChange;
 
-// @boolMELRILIXAccountsProduction
         bool boolMELRILIXAccountsProduction;
 
-// @boolViztopia
         bool boolViztopia;
 
-// @btnAdd_Click
         /// <summary>Opens an empty trade, numbered after the last trade in the browse grid.</summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
@@ -249,7 +229,6 @@ namespace Personal_TAX
             this.linkLabel1_Click(sender, e);
         }
 
-// @btnDelete_Click
         /// <summary>
         /// Deletes the trade focused in the browse grid after confirmation; the trades after it
         /// move down one number.
@@ -271,17 +250,14 @@ namespace Personal_TAX
             }
         }
 
-// @btnEdit_Click
         /// <summary>Opens the trade focused in the browse grid, as a double-click does.</summary>
         private void btnEdit_Click(object sender, EventArgs e)
         {
             gridView1_DoubleClick(sender, e);
         }
 
-// @components
         private System.ComponentModel.IContainer components = null;
 
-// @dt_accountsfrom_EditValueChanged
         private void dt_accountsfrom_EditValueChanged(object sender, EventArgs e)
         {
             // Changing a date clears the shared validation flag; a cleared box holds no date.
@@ -293,7 +269,6 @@ namespace Personal_TAX
             }
         }
 
-// @dt_accountsto_EditValueChanged
         private void dt_accountsto_EditValueChanged(object sender, EventArgs e)
         {
             // Changing a date clears the shared validation flag; a cleared box holds no date.
@@ -305,7 +280,6 @@ namespace Personal_TAX
             }
         }
 
-// @dt_cease_EditValueChanged
         private void dt_cease_EditValueChanged(object sender, EventArgs e)
         {
             // Changing a date clears the shared validation flag; a cleared box holds no date.
@@ -317,27 +291,22 @@ namespace Personal_TAX
             }
         }
 
-// @intNoofRAPAccounts
         int intNoofRAPAccounts;
 
-// @intOldTradeno
         int intOldTradeno;
 
-// @txt_adjustednetprofit_cy_Enter
         /// <summary>The whole amount is selected on entry, so typing replaces it.</summary>
         private void txt_adjustednetprofit_cy_Enter(object sender, EventArgs e)
         {
             ((DevExpress.XtraEditors.TextEdit)sender).SelectAll();
         }
 
-// @txt_adjustednetprofit_cy_Spin
         /// <summary>Cancelling the spin stops the arrow keys and the mouse wheel from nudging the amount.</summary>
         private void txt_adjustednetprofit_cy_Spin(object sender, DevExpress.XtraEditors.Controls.SpinEventArgs e)
         {
             e.Handled = true;
         }
 
-// @txt_gainssaleassets_cy_Leave
         /// <summary>
         /// Gains on Sale of Assets and Loss on Sale of Assets cannot both be above zero: the field just left is reset to "0".
         /// </summary>
@@ -356,7 +325,6 @@ namespace Personal_TAX
             }
         }
 
-// @txt_loss_cy_Leave
         /// <summary>
         /// Net Loss and Net Profit cannot both be above zero: the field just left is reset to "0".
         /// </summary>
@@ -375,7 +343,6 @@ namespace Personal_TAX
             }
         }
 
-// @txt_losssaleassets_cy_Leave
         /// <summary>
         /// Loss on Sale of Assets and Gains on Sale of Assets cannot both be above zero: the field just left is reset to "0".
         /// </summary>
@@ -394,7 +361,6 @@ namespace Personal_TAX
             }
         }
 
-// @txt_profit_cy_Leave
         /// <summary>
         /// Net Profit and Net Loss cannot both be above zero: the field just left is reset to "0".
         /// </summary>
@@ -413,7 +379,6 @@ namespace Personal_TAX
             }
         }
 
-// @txt_profityear_cy_Leave
         /// <summary>The amount is written back in its display format and selected.</summary>
         private void txt_profityear_cy_Leave(object sender, EventArgs e)
         {

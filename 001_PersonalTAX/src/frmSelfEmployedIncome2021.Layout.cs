@@ -14,108 +14,6 @@ namespace Personal_TAX
         /// </summary>
         private void InitializeComponentPart9()
         {
-            // label381 (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.label381);
-            // txt_SpecReliefCap_childCareOrFitnessBuildCap_ly (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.txt_SpecReliefCap_childCareOrFitnessBuildCap_ly);
-            // mem_addressbuildingstruc_ly (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.mem_addressbuildingstruc_ly);
-            // label344 (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.label344);
-            // txt_aggamountspeccapital_ly (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.txt_aggamountspeccapital_ly);
-            // label340 (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.label340);
-            // txt_aviationservicefacilitiescapallow_ly (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.txt_aviationservicefacilitiescapallow_ly);
-            // label319 (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.label319);
-            // txt_otherSpecReliefCap_Spec_ly (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.txt_otherSpecReliefCap_Spec_ly);
-            // cmb_serviceDescription_ly (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.cmb_serviceDescription_ly);
-            // mem_aggQualExpendDetail_ly (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.mem_aggQualExpendDetail_ly);
-            // mem_qualPremisesAddress_ly (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.mem_qualPremisesAddress_ly);
-            // label321 (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.label321);
-            // label327 (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.label327);
-            // label329 (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.label329);
-            // txt_livingCitySpecReliefCap_ly (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.txt_livingCitySpecReliefCap_ly);
-            // txt_amountSpecReliefCap_ly (as in frmSelfEmployedIncome2022)
-            this.panel31.Controls.Add(this.txt_amountSpecReliefCap_ly);
-            // label336 (as in frmSelfEmployedIncome2022)
-            this.panelControl19.Controls.Add(this.label336);
-            // panel26 (as in frmSelfEmployedIncome2022)
-            this.pnl_amountofprsipaid.Controls.Add(this.panel26);
-            // txt_amountofprsipaid_cy (as in frmSelfEmployedIncome2022)
-            this.panel26.Controls.Add(this.txt_amountofprsipaid_cy);
-            // label287 (as in frmSelfEmployedIncome2022)
-            this.panel26.Controls.Add(this.label287);
-            // label288 (as in frmSelfEmployedIncome2022)
-            this.panel26.Controls.Add(this.label288);
-            // panel27 (as in frmSelfEmployedIncome2022)
-            this.pnl_amountofprsipaid.Controls.Add(this.panel27);
-            // label289 (as in frmSelfEmployedIncome2022)
-            this.panel27.Controls.Add(this.label289);
-            // label290 (as in frmSelfEmployedIncome2022)
-            this.panel27.Controls.Add(this.label290);
-            // txt_amountofprsipaid_ly (as in frmSelfEmployedIncome2022)
-            this.panel27.Controls.Add(this.txt_amountofprsipaid_ly);
-            // panelControl15 (as in frmSelfEmployedIncome2022)
-            this.pnl_amountofprsipaid.Controls.Add(this.panelControl15);
-            // panel29 (as in frmSelfEmployedIncome2022)
-            this.panelControl15.Controls.Add(this.panel29);
-            // label291 (as in frmSelfEmployedIncome2022)
-            this.panelControl15.Controls.Add(this.label291);
-            // label293 (as in frmSelfEmployedIncome2022)
-            this.pnl_amountofprsipaid.Controls.Add(this.label293);
-            // panel25 (as in frmSelfEmployedIncome2022)
-            this.pnl_UnUsedLosses.Controls.Add(this.panel25);
-            // label33 (as in frmSelfEmployedIncome2022)
-            this.panel25.Controls.Add(this.label33);
-            // label34 (as in frmSelfEmployedIncome2022)
-            this.panel25.Controls.Add(this.label34);
-            // label40 (as in frmSelfEmployedIncome2022)
-            this.panel25.Controls.Add(this.label40);
-            // txt_taxpayloss_cy (as in frmSelfEmployedIncome2022)
-            this.panel25.Controls.Add(this.txt_taxpayloss_cy);
-            // txt_priorloss_cy (as in frmSelfEmployedIncome2022)
-            this.panel25.Controls.Add(this.txt_priorloss_cy);
-            // txt_taxcredloss_cy (as in frmSelfEmployedIncome2022)
-            this.panel25.Controls.Add(this.txt_taxcredloss_cy);
-            // label41 (as in frmSelfEmployedIncome2022)
-            this.panel25.Controls.Add(this.label41);
-            // panel28 (as in frmSelfEmployedIncome2022)
-            this.pnl_UnUsedLosses.Controls.Add(this.panel28);
-            // label43 (as in frmSelfEmployedIncome2022)
-            this.panel28.Controls.Add(this.label43);
-            // label44 (as in frmSelfEmployedIncome2022)
-            this.panel28.Controls.Add(this.label44);
-            // label45 (as in frmSelfEmployedIncome2022)
-            this.panel28.Controls.Add(this.label45);
-            // txt_taxpayloss_ly (as in frmSelfEmployedIncome2022)
-            this.panel28.Controls.Add(this.txt_taxpayloss_ly);
-            // txt_priorloss_ly (as in frmSelfEmployedIncome2022)
-            this.panel28.Controls.Add(this.txt_priorloss_ly);
-            // txt_taxcredloss_ly (as in frmSelfEmployedIncome2022)
-            this.panel28.Controls.Add(this.txt_taxcredloss_ly);
-            // label46 (as in frmSelfEmployedIncome2022)
-            this.panel28.Controls.Add(this.label46);
-            // label47 (as in frmSelfEmployedIncome2022)
-            this.pnl_UnUsedLosses.Controls.Add(this.label47);
-            // label48 (as in frmSelfEmployedIncome2022)
-            this.pnl_UnUsedLosses.Controls.Add(this.label48);
-            // label51 (as in frmSelfEmployedIncome2022)
-            this.pnl_UnUsedLosses.Controls.Add(this.label51);
-            // label49 (as in frmSelfEmployedIncome2022)
-            this.pnl_UnUsedLosses.Controls.Add(this.label49);
-            // panelControl16 (as in frmSelfEmployedIncome2022)
-            this.pnl_UnUsedLosses.Controls.Add(this.panelControl16);
             // label157 (as in frmSelfEmployedIncome2022)
             this.label157.AutoSize = true;
             this.label157.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -319,15 +217,6 @@ namespace Personal_TAX
             this.pnl_Link.Controls.Add(this.pic8);
             // pic77 (as in frmSelfEmployedIncome2022)
             this.pnl_Link.Controls.Add(this.pic77);
-        }
-
-        /// <summary>
-        /// Layout of controls that this form creates but whose designer code was lost: for each,
-        /// the statements of the nearest sibling year form that has a control of the same name
-        /// and type.
-        /// </summary>
-        private void InitializeComponentPart10()
-        {
             // pic7 (as in frmSelfEmployedIncome2022)
             this.pnl_Link.Controls.Add(this.pic7);
             // pic6 (as in frmSelfEmployedIncome2022)
@@ -378,6 +267,15 @@ namespace Personal_TAX
             this.pnl_Link.Controls.Add(this.linkLabel11);
             // linkLabel9 (as in frmSelfEmployedIncome2024)
             this.pnl_Link.Controls.Add(this.linkLabel9);
+        }
+
+        /// <summary>
+        /// Layout of controls that this form creates but whose designer code was lost: for each,
+        /// the statements of the nearest sibling year form that has a control of the same name
+        /// and type.
+        /// </summary>
+        private void InitializeComponentPart10()
+        {
             // linkLabel8 (as in frmSelfEmployedIncome2024)
             this.pnl_Link.Controls.Add(this.linkLabel8);
             // linkLabel5 (as in frmSelfEmployedIncome2024)

@@ -14,210 +14,6 @@ namespace Personal_TAX
         /// </summary>
         private void InitializeComponentPart6()
         {
-            // pnl_QualifyingCert (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_QualifyingCert);
-            // btnBackFromQualifyingCert (as in frmSelfEmployedIncome2021)
-            this.pnl_QualifyingCert.Controls.Add(btnBackFromQualifyingCert);
-            // label444 (as in frmSelfEmployedIncome2021)
-            this.pnl_QualifyingCert.Controls.Add(this.label444);
-            // label445 (as in frmSelfEmployedIncome2021)
-            this.pnl_QualifyingCert.Controls.Add(this.label445);
-            // panelControl24 (as in frmSelfEmployedIncome2021)
-            this.pnl_QualifyingCert.Controls.Add(this.panelControl24);
-            // label443 (as in frmSelfEmployedIncome2021)
-            this.panelControl24.Controls.Add(this.label443);
-            // btnDelQualifyingCert (as in frmSelfEmployedIncome2021)
-            this.pnl_QualifyingCert.Controls.Add(this.btnDelQualifyingCert);
-            // btnEditQualifyingCert (as in frmSelfEmployedIncome2021)
-            this.pnl_QualifyingCert.Controls.Add(this.btnEditQualifyingCert);
-            // btnAddQualifyingCert (as in frmSelfEmployedIncome2021)
-            this.pnl_QualifyingCert.Controls.Add(this.btnAddQualifyingCert);
-            // label442 (as in frmSelfEmployedIncome2021)
-            this.pnl_QualifyingCert.Controls.Add(this.label442);
-            // txt_amountclaimed (as in frmSelfEmployedIncome2021)
-            this.pnl_QualifyingCert.Controls.Add(this.txt_amountclaimed);
-            // txt_certnumber (as in frmSelfEmployedIncome2021)
-            this.pnl_QualifyingCert.Controls.Add(this.txt_certnumber);
-            // grd_PTaxqualifyingCert (as in frmSelfEmployedIncome2021)
-            this.pnl_QualifyingCert.Controls.Add(this.grd_PTaxqualifyingCert);
-            // pnl_Profitassessable (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_Profitassessable);
-            // panel32 (as in frmSelfEmployedIncome2021)
-            this.pnl_Profitassessable.Controls.Add(this.panel32);
-            // label412 (as in frmSelfEmployedIncome2021)
-            this.panel32.Controls.Add(this.label412);
-            // label413 (as in frmSelfEmployedIncome2021)
-            this.panel32.Controls.Add(this.label413);
-            // label414 (as in frmSelfEmployedIncome2021)
-            this.panel32.Controls.Add(this.label414);
-            // txt_amtadjustnetloss_cy (as in frmSelfEmployedIncome2021)
-            this.panel32.Controls.Add(this.txt_amtadjustnetloss_cy);
-            // txt_amtadjustnetprofit_cy (as in frmSelfEmployedIncome2021)
-            this.panel32.Controls.Add(this.txt_amtadjustnetprofit_cy);
-            // panel33 (as in frmSelfEmployedIncome2021)
-            this.pnl_Profitassessable.Controls.Add(this.panel33);
-            // label415 (as in frmSelfEmployedIncome2021)
-            this.panel33.Controls.Add(this.label415);
-            // label416 (as in frmSelfEmployedIncome2021)
-            this.panel33.Controls.Add(this.label416);
-            // label417 (as in frmSelfEmployedIncome2021)
-            this.panel33.Controls.Add(this.label417);
-            // txt_amtadjustnetloss_ly (as in frmSelfEmployedIncome2021)
-            this.panel33.Controls.Add(this.txt_amtadjustnetloss_ly);
-            // txt_amtadjustnetprofit_ly (as in frmSelfEmployedIncome2021)
-            this.panel33.Controls.Add(this.txt_amtadjustnetprofit_ly);
-            // panelControl23 (as in frmSelfEmployedIncome2021)
-            this.pnl_Profitassessable.Controls.Add(this.panelControl23);
-            // label418 (as in frmSelfEmployedIncome2021)
-            this.panelControl23.Controls.Add(this.label418);
-            // label419 (as in frmSelfEmployedIncome2021)
-            this.pnl_Profitassessable.Controls.Add(this.label419);
-            // label421 (as in frmSelfEmployedIncome2021)
-            this.pnl_Profitassessable.Controls.Add(this.label421);
-            // pnl_Farmer (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_Farmer);
-            // label435 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.label435);
-            // panel35 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.panel35);
-            // label434 (as in frmSelfEmployedIncome2021)
-            this.panel35.Controls.Add(this.label434);
-            // label433 (as in frmSelfEmployedIncome2021)
-            this.panel35.Controls.Add(this.label433);
-            // txt_registeredFarmPartnerReliefPriorTwoYears (as in frmSelfEmployedIncome2021)
-            this.panel35.Controls.Add(this.txt_registeredFarmPartnerReliefPriorTwoYears);
-            // txt_registeredFarmPartnerReliefPriorOneYear (as in frmSelfEmployedIncome2021)
-            this.panel35.Controls.Add(this.txt_registeredFarmPartnerReliefPriorOneYear);
-            // label226 (as in frmSelfEmployedIncome2021)
-            this.panel35.Controls.Add(this.label226);
-            // label227 (as in frmSelfEmployedIncome2021)
-            this.panel35.Controls.Add(this.label227);
-            // panel22 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.panel22);
-            // label306 (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.label306);
-            // chk_wholeorpartsharefarm (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.chk_wholeorpartsharefarm);
-            // label309 (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.label309);
-            // chk_electToIncomeAvg (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.chk_electToIncomeAvg);
-            // label343 (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.label343);
-            // label310 (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.label310);
-            // chk_incomeAvgS657 (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.chk_incomeAvgS657);
-            // chk_assessableProfitForYear (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.chk_assessableProfitForYear);
-            // label220 (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.label220);
-            // chk_withdrawFromIncomeAvg (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.chk_withdrawFromIncomeAvg);
-            // label345 (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.label345);
-            // label348 (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.label348);
-            // label311 (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.label311);
-            // txt_netProfitAssessable (as in frmSelfEmployedIncome2021)
-            this.panel22.Controls.Add(this.txt_netProfitAssessable);
-            // txt_registeredFarmPartnerReliefPriorYears (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.txt_registeredFarmPartnerReliefPriorYears);
-            // label369 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.label369);
-            // label370 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.label370);
-            // label368 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.label368);
-            // txt_qualifyFarmerReliefPriorYears (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.txt_qualifyFarmerReliefPriorYears);
-            // label315 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.label315);
-            // label316 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.label316);
-            // panelControl20 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.panelControl20);
-            // label357 (as in frmSelfEmployedIncome2021)
-            this.panelControl20.Controls.Add(this.label357);
-            // label307 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.label307);
-            // txt_shareofstockrelief667B (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.txt_shareofstockrelief667B);
-            // label6 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.label6);
-            // chk_regfarmpartner (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.chk_regfarmpartner);
-            // txt_shareofstockrelief667C (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.txt_shareofstockrelief667C);
-            // label234 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.label234);
-            // label11 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.label11);
-            // label19 (as in frmSelfEmployedIncome2021)
-            this.pnl_Farmer.Controls.Add(this.label19);
-            // pnl_SuccessionFarm (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_SuccessionFarm);
-            // label446 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label446);
-            // txt_shareofsuccessiontax667DpriorYears (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.txt_shareofsuccessiontax667DpriorYears);
-            // label447 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label447);
-            // label437 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label437);
-            // txt_successiontaxcreditprioryears (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.txt_successiontaxcreditprioryears);
-            // label438 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label438);
-            // label436 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label436);
-            // txt_profitsharepercentage (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.txt_profitsharepercentage);
-            // simpleButton1 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.simpleButton1);
-            // label361 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label361);
-            // dt_datepartnershipentered (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.dt_datepartnershipentered);
-            // txt_successortaxreference (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.txt_successortaxreference);
-            // label362 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label362);
-            // label308 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label308);
-            // panelControl22 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.panelControl22);
-            // txt_successiontaxcredit (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.txt_successiontaxcredit);
-            // label356 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label356);
-            // label358 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label358);
-            // chk_confirmsuccessorage (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.chk_confirmsuccessorage);
-            // chk_successorbox (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.chk_successorbox);
-            // label359 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label359);
-            // label360 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label360);
-            // label363 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label363);
-            // chc_farmerbox (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.chc_farmerbox);
-            // label365 (as in frmSelfEmployedIncome2021)
-            this.pnl_SuccessionFarm.Controls.Add(this.label365);
-            // pnl_FarmPartnership (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_FarmPartnership);
-            // pnl_SpecReliefCap (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_SpecReliefCap);
-            // pnl_amountofprsipaid (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_amountofprsipaid);
-            // pnl_UnUsedLosses (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_UnUsedLosses);
-            // pnl_Losses (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_Losses);
             // label272 (as in frmSelfEmployedIncome2021)
             this.label272.AutoSize = true;
             this.label272.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -531,8 +327,6 @@ namespace Personal_TAX
             this.label238.TabIndex = 93;
             this.label238.Text = "Losses";
             this.panelControl14.Controls.Add(this.label238);
-            // pnl_TradeBrowse (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_TradeBrowse);
             // gridControl1 (as in frmSelfEmployedIncome2021)
             this.gridControl1.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(4);
             this.gridControl1.Location = new System.Drawing.Point(0, 34);
@@ -652,8 +446,6 @@ namespace Personal_TAX
             this.btnAdd.Text = "Add Trade";
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             this.pnl_Buttons.Controls.Add(this.btnAdd);
-            // pnl_TerminalLossRelief (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_TerminalLossRelief);
             // label225 (as in frmSelfEmployedIncome2021)
             this.pnl_TerminalLossRelief.Controls.Add(this.label225);
             // label401 (as in frmSelfEmployedIncome2021)
@@ -667,15 +459,6 @@ namespace Personal_TAX
             this.label401.TabIndex = 227;
             this.label401.Text = "€";
             this.pnl_TerminalLossRelief.Controls.Add(this.label401);
-        }
-
-        /// <summary>
-        /// Layout of controls that this form creates but whose designer code was lost: for each,
-        /// the statements of the nearest sibling year form that has a control of the same name
-        /// and type.
-        /// </summary>
-        private void InitializeComponentPart9()
-        {
             // txt_amountofsubsequentlossrelief_cy (as in frmSelfEmployedIncome2021)
             this.txt_amountofsubsequentlossrelief_cy.Location = new System.Drawing.Point(864, 770);
             this.txt_amountofsubsequentlossrelief_cy.Margin = new System.Windows.Forms.Padding(4);
@@ -793,6 +576,15 @@ namespace Personal_TAX
             this.pnl_TerminalLossRelief.Controls.Add(this.txt_cacarriedbacksubsequentyrone_cy);
             // label386 (as in frmSelfEmployedIncome2021)
             this.pnl_TerminalLossRelief.Controls.Add(this.label386);
+        }
+
+        /// <summary>
+        /// Layout of controls that this form creates but whose designer code was lost: for each,
+        /// the statements of the nearest sibling year form that has a control of the same name
+        /// and type.
+        /// </summary>
+        private void InitializeComponentPart9()
+        {
             // label385 (as in frmSelfEmployedIncome2021)
             this.pnl_TerminalLossRelief.Controls.Add(this.label385);
             // txt_lossescarriedbacksubsequentyrone_cy (as in frmSelfEmployedIncome2021)
@@ -833,12 +625,6 @@ namespace Personal_TAX
             this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofunusedloss_cy);
             // panelControl18 (as in frmSelfEmployedIncome2021)
             this.pnl_TerminalLossRelief.Controls.Add(this.panelControl18);
-            // pnl_ProfitGains (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_ProfitGains);
-            // pnl_ProfitAssessable2007 (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_ProfitAssessable2007);
-            // pnl_Link (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_Link);
             // linkLabel20 (as in frmSelfEmployedIncome2024)
             this.linkLabel20.AutoSize = true;
             this.linkLabel20.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -952,8 +738,6 @@ namespace Personal_TAX
             this.pnl_Link.Controls.Add(this.linkLabel2);
             // linkLabel1 (as in frmSelfEmployedIncome2024)
             this.pnl_Link.Controls.Add(this.linkLabel1);
-            // pnl_AdditionalNotes (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_AdditionalNotes);
             // medit_additionalnotetext (as in frmSelfEmployedIncome2017)
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
             // label152 (as in frmSelfEmployedIncome2017)
@@ -990,8 +774,6 @@ namespace Personal_TAX
             this.label151.TabIndex = 93;
             this.label151.Text = "Additional Notes";
             this.panelControl12.Controls.Add(this.label151);
-            // pnl_Adjustments (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_Adjustments);
             // lbl_DetailAdjProfitSchedule (as in frmSelfEmployedIncome2017)
             this.lbl_DetailAdjProfitSchedule.AutoSize = true;
             this.lbl_DetailAdjProfitSchedule.ContextMenuStrip = this.popupClearSchedule;
@@ -1180,106 +962,6 @@ namespace Personal_TAX
             this.pnl_Adjustments.Controls.Add(this.label142);
             // label141 (as in frmSelfEmployedIncome2017)
             this.pnl_Adjustments.Controls.Add(this.label141);
-            // pnl_ExtractsAdjustedProfitComputation (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_ExtractsAdjustedProfitComputation);
-            // pnl_CapitalAccountBalanceSheet (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_CapitalAccountBalanceSheet);
-            // pnl_ExpensesDeductions (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_ExpensesDeductions);
-            // label430 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label430);
-            // txt_expensesothernegative_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_expensesothernegative_ly);
-            // label428 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label428);
-            // txt_rentpayable_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_rentpayable_ly);
-            // label425 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label425);
-            // txt_othersubcontractors_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_othersubcontractors_ly);
-            // label422 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label422);
-            // txt_additionalCosts_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_additionalCosts_ly);
-            // label191 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label191);
-            // label190 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label190);
-            // label189 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label189);
-            // label188 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label188);
-            // label187 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label187);
-            // label186 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label186);
-            // label185 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label185);
-            // label184 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label184);
-            // label183 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label183);
-            // label182 (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.label182);
-            // txt_expensesother_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_expensesother_ly);
-            // txt_depreciation_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_depreciation_ly);
-            // txt_consproffees_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_consproffees_ly);
-            // txt_provisionbaddebtsneg_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_provisionbaddebtsneg_ly);
-            // txt_repairsrenewals_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_repairsrenewals_ly);
-            // txt_subcontractors_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_subcontractors_ly);
-            // txt_provisionbaddebts_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_provisionbaddebts_ly);
-            // txt_motortravelsubsist_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_motortravelsubsist_ly);
-            // txt_staffcosts_ly (as in frmSelfEmployedIncome2021)
-            this.panel4.Controls.Add(this.txt_staffcosts_ly);
-            // label86 (as in frmSelfEmployedIncome2021)
-            this.panelControl8.Controls.Add(this.label86);
-            // pnl_TradingAccountItems (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_TradingAccountItems);
-            // panel17 (as in frmSelfEmployedIncome2021)
-            this.pnl_TradingAccountItems.Controls.Add(this.panel17);
-            // label181 (as in frmSelfEmployedIncome2021)
-            this.panel17.Controls.Add(this.label181);
-            // label85 (as in frmSelfEmployedIncome2021)
-            this.panel17.Controls.Add(this.label85);
-            // label84 (as in frmSelfEmployedIncome2021)
-            this.panel17.Controls.Add(this.label84);
-            // txt_tradeprofit_cy (as in frmSelfEmployedIncome2021)
-            this.panel17.Controls.Add(this.txt_tradeprofit_cy);
-            // txt_purchases_cy (as in frmSelfEmployedIncome2021)
-            this.panel17.Controls.Add(this.txt_purchases_cy);
-            // label224 (as in frmSelfEmployedIncome2021)
-            this.pnl_TradingAccountItems.Controls.Add(this.label224);
-            // panel5 (as in frmSelfEmployedIncome2021)
-            this.pnl_TradingAccountItems.Controls.Add(this.panel5);
-            // label83 (as in frmSelfEmployedIncome2021)
-            this.pnl_TradingAccountItems.Controls.Add(this.label83);
-            // label82 (as in frmSelfEmployedIncome2021)
-            this.pnl_TradingAccountItems.Controls.Add(this.label82);
-            // panelControl7 (as in frmSelfEmployedIncome2021)
-            this.pnl_TradingAccountItems.Controls.Add(this.panelControl7);
-            // pnl_Income (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_Income);
-            // pnl_ExtractsFromAccounts (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_ExtractsFromAccounts);
-            // pnl_PSWT (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_PSWT);
-            // pnl_ReviewIncomeTax2006 (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_ReviewIncomeTax2006);
-            // pnl_CapitalAllowances2007 (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_CapitalAllowances2007);
-            // pnl_PrimaryTradeDetails (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.pnl_PrimaryTradeDetails);
-            // linkLabel17 (as in frmSelfEmployedIncome2021)
-            this.pnl_Body.Controls.Add(this.linkLabel17);
         }
     }
 }

@@ -1,0 +1,995 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
+
+namespace Personal_TAX
+{
+    // Link list navigation and section markers, as the 2024 screen has them.
+    public partial class frmPersonalTaxCredits2022 : frm_Master
+    {
+
+        /// <summary>
+        /// Refreshes every section marker on the link list and then sizes the body panel to the
+        /// link panel.
+        /// </summary>
+        public void CallCheckStatus()
+        {
+            CheckStatus1();
+            CheckStatus2();
+            CheckStatus3();
+            CheckStatus4();
+            CheckStatus5();
+            CheckStatus6();
+            CheckStatus66();
+            CheckStatus7();
+            CheckStatus77();
+            CheckStatus8();
+            CheckStatus88();
+            CheckStatus10();
+            CheckStatus12();
+            CheckStatus122();
+            CheckStatus13();
+            CheckStatus133();
+            CheckStatus14();
+            CheckStatus144();
+            CheckStatus16();
+            CheckStatus166();
+            CheckStatus17();
+            CheckStatus177();
+            CheckStatus18();
+            CheckStatus19();
+            CheckStatus199();
+            CheckStatus20();
+            CheckStatus220();
+            CheckStatus21();
+            CheckStatus210();
+            CheckStatus23();
+            CheckStatus230();
+            CheckStatus24();
+            CheckStatus240();
+            CheckStatus25();
+            CheckStatus250();
+            CheckStatus26();
+            CheckStatus260();
+            CheckStatus27();
+            CheckStatus270();
+            CheckStatus28();
+            CheckStatus280();
+            CheckStatus29();
+            CheckStatus30();
+            CheckStatus301();
+            CheckStatus40();
+            CheckStatus404();
+            CheckStatus99();
+            CheckStatus31();
+            CheckStatus350();
+
+            CheckStatus55();
+
+            // CheckStatus37 must stay before CheckStatus370, which reads pic37.Visible.
+            CheckStatus36();
+            CheckStatus37();
+            CheckStatus370();
+
+            CheckStatus91();
+            CheckStatus92();
+
+            // The body panel is sized to the link panel's right edge, and its height adds 18, the
+            // Top at which pnl_Link is placed; a link panel 400 high gives a body 418 high.
+            pnl_Body.Width = pnl_Link.Width + pnl_Link.Left;
+            pnl_Body.Height = pnl_Link.Height + 18;
+        }
+
+
+
+        /// <summary>
+        /// Hides every section panel so a caller can show just its own group, then refreshes the
+        /// section markers. It always returns true, and it leaves pnl_Link's visibility to the
+        /// caller.
+        /// </summary>
+        public bool PanelVisibleFalse()
+        {
+            pnl_ApprovedBodies.Visible = false;
+            pnl_BlindGuideDogTaxCredit.Visible = false;
+            pnl_AssistanceDog.Visible = false;
+
+            pnl_DependentRelativeTaxCredit.Visible = false;
+            pnl_EmployingCarer.Visible = false;
+
+            pnl_FilmRelief.Visible = false;
+            pnl_OtherHealthExpenses.Visible = false;
+            pnl_HomeCarers.Visible = false;
+            pnl_IncapacitatedChildTaxCredit.Visible = false;
+            pnl_JobAssistAllowance.Visible = false;
+            pnl_MedicalInsurance.Visible = false;
+            pnl_OwnerOccupierRelief.Visible = false;
+            pnl_PAYETaxCredit.Visible = false;
+            pnl_PermanentHealthBenefit.Visible = false;
+            pnl_PersonalTaxCredit.Visible = false;
+            pnl_RentTaxCredit.Visible = false;
+            pnl_SeafarerAllowance.Visible = false;
+            pnl_SeedCapitalBusinessScheme.Visible = false;
+            pnl_SharesIssuedAfterBudget.Visible = false;
+
+            pnl_SharesITMB.Visible = false;
+            pnl_TutionFees.Visible = false;
+            pnl_YearOfMarriageCredit.Visible = false;
+            pnl_WidowedTaxCredit.Visible = false;
+            pnl_NursingHomeExpenses.Visible = false;
+            pnl_AgeTaxCredit.Visible = false;
+            pnl_OneParenFamilyTaxCredit.Visible = false;
+            pnl_SinglePersonGrid.Visible = false;
+            pnl_SinglePersonChildDetails.Visible = false;
+            pnl_PrimaryClaimant.Visible = false;
+            pnl_Relinquishing.Visible = false;
+            pnl_ClaimSinglePerson.Visible = false;
+            pnl_SpecReliefCap.Visible = false;
+
+            pnl_HomeIncentive.Visible = false;
+
+            pnl_EarnedIncomeCredit.Visible = false;
+            pnl_FisherTaxCredits.Visible = false;
+            pnl_SureAllowances.Visible = false;
+
+            pnl_SCIinvestmentsShares.Visible = false;
+            pnl_SCIinvestments.Visible = false;
+            pnl_StayAndSpend.Visible = false;
+            pnl_SeaNaval.Visible = false;
+            pnl_Sharesissuedincurrentyearsheldminsevenyears.Visible = false;
+            pnl_RentTaxCredit_New.Visible = false;
+            pnl_MortgageInterestTaxCredit.Visible = false;
+
+            // The markers are refreshed on every move between sections so that edits made in the
+            // section just left show on the link list.
+            CheckStatus1();
+            CheckStatus2();
+            CheckStatus3();
+            CheckStatus4();
+            CheckStatus5();
+            CheckStatus6();
+            CheckStatus7();
+            CheckStatus8();
+            CheckStatus10();
+            CheckStatus12();
+            CheckStatus13();
+            CheckStatus14();
+            CheckStatus16();
+            CheckStatus17();
+            CheckStatus177();
+            CheckStatus18();
+            CheckStatus19();
+            CheckStatus20();
+            CheckStatus21();
+            CheckStatus23();
+            CheckStatus24();
+            CheckStatus25();
+            CheckStatus26();
+            CheckStatus27();
+            CheckStatus28();
+            CheckStatus29();
+            CheckStatus30();
+            CheckStatus40();
+            CheckStatus55();
+            CheckStatus404();
+            CheckStatus99();
+            CheckStatus31();
+            CheckStatus350();
+            CheckStatus55();
+
+            CheckStatus91();
+            CheckStatus92();
+
+            return true;
+        }
+
+
+
+
+
+        /// <summary>
+        /// Opens the group that starts with Dependent Relative Tax Credit. count is taken from
+        /// linkLabel6's Tag, not from the clicked label.
+        /// </summary>
+        private void linkLabel5_Click(object sender, EventArgs e)
+        {
+            // From 2016 the group also holds the earned income credit, SharesITMB and seven-year
+            // shares panels; earlier years show five panels.
+            if (BriteRel.TaxYear >= 2016)
+            {
+                count = SetValue(linkLabel6.Tag);
+
+                PanelVisibleFalse();
+                pnl_Link.Visible = false;
+                pnl_DependentRelativeTaxCredit.Visible = true;
+                // The first panel sits at Top 18 and each following panel starts 2 pixels below
+                // the previous one; a 120-high panel at 18 puts the next at 140. The body height
+                // then ends at the last panel's bottom edge.
+                pnl_DependentRelativeTaxCredit.Top = 18;
+                pnl_EmployingCarer.Visible = true;
+                pnl_EmployingCarer.Top = pnl_DependentRelativeTaxCredit.Top + pnl_DependentRelativeTaxCredit.Height + 2;
+                pnl_EarnedIncomeCredit.Visible = true;
+                pnl_EarnedIncomeCredit.Top = pnl_EmployingCarer.Top + pnl_EmployingCarer.Height + 2;
+                pnl_PermanentHealthBenefit.Visible = true;
+                pnl_PermanentHealthBenefit.Top = pnl_EarnedIncomeCredit.Top + pnl_EarnedIncomeCredit.Height + 2;
+                pnl_SeedCapitalBusinessScheme.Visible = true;
+                pnl_SeedCapitalBusinessScheme.Top = pnl_PermanentHealthBenefit.Top + pnl_PermanentHealthBenefit.Height + 2;
+                pnl_SharesITMB.Visible = true;
+                pnl_SharesITMB.Top = pnl_SeedCapitalBusinessScheme.Top + pnl_SeedCapitalBusinessScheme.Height + 2;
+                pnl_SharesIssuedAfterBudget.Visible = true;
+                pnl_SharesIssuedAfterBudget.Top = pnl_SharesITMB.Top + pnl_SharesITMB.Height + 2;
+                pnl_Sharesissuedincurrentyearsheldminsevenyears.Visible = true;
+                pnl_Sharesissuedincurrentyearsheldminsevenyears.Top = pnl_SharesIssuedAfterBudget.Top + pnl_SharesIssuedAfterBudget.Height + 2;
+                pnl_Body.Width = pnl_Sharesissuedincurrentyearsheldminsevenyears.Width + pnl_Sharesissuedincurrentyearsheldminsevenyears.Left;
+                pnl_Body.Height = pnl_Sharesissuedincurrentyearsheldminsevenyears.Top + pnl_Sharesissuedincurrentyearsheldminsevenyears.Height;
+
+                // Control.ToString ends with the control's Text, so the match is on the caption of
+                // the sender. When the caption matches none of these endings, focus is not moved.
+                if (sender.ToString().EndsWith("Dependent Relative Tax Credit"))
+                    txt_norelative_cy.Focus();
+                else if (sender.ToString().EndsWith("Employing a Carer Credit"))
+                    txt_incappersonallow_cy.Focus();
+                else if (sender.ToString().EndsWith("Permanent Health Benefit"))
+                    txt_amthealthself_cy.Focus();
+                // Leaving the link list clears boolHome; NextInvoke and BackInvoke only act while
+                // boolHome is false.
+                boolHome = false;
+                objPTaxDetails.btnEnabledTrue();
+            }
+            else
+            {
+                count = SetValue(linkLabel6.Tag);
+
+                PanelVisibleFalse();
+                pnl_Link.Visible = false;
+                pnl_DependentRelativeTaxCredit.Visible = true;
+                pnl_DependentRelativeTaxCredit.Top = 18;
+                pnl_EmployingCarer.Visible = true;
+                pnl_EmployingCarer.Top = pnl_DependentRelativeTaxCredit.Top + pnl_DependentRelativeTaxCredit.Height + 2;
+                pnl_PermanentHealthBenefit.Visible = true;
+                pnl_PermanentHealthBenefit.Top = pnl_EmployingCarer.Top + pnl_EmployingCarer.Height + 2;
+                pnl_SeedCapitalBusinessScheme.Visible = true;
+                pnl_SeedCapitalBusinessScheme.Top = pnl_PermanentHealthBenefit.Top + pnl_PermanentHealthBenefit.Height + 2;
+                pnl_SharesIssuedAfterBudget.Visible = true;
+                pnl_SharesIssuedAfterBudget.Top = pnl_SeedCapitalBusinessScheme.Top + pnl_SeedCapitalBusinessScheme.Height + 2;
+                pnl_Body.Width = pnl_SharesIssuedAfterBudget.Width + pnl_SharesIssuedAfterBudget.Left;
+                pnl_Body.Height = pnl_SharesIssuedAfterBudget.Top + pnl_SharesIssuedAfterBudget.Height;
+
+                if (sender.ToString().EndsWith("Dependent Relative Tax Credit"))
+                    txt_norelative_cy.Focus();
+                else if (sender.ToString().EndsWith("Employing a Carer Credit"))
+                    txt_incappersonallow_cy.Focus();
+                else if (sender.ToString().EndsWith("Permanent Health Benefit"))
+                    txt_amthealthself_cy.Focus();
+                boolHome = false;
+                objPTaxDetails.btnEnabledTrue();
+            }
+        }
+
+
+        /// <summary>
+        /// Opens the Stay and Spend, tuition fees and incapacitated child group.
+        /// </summary>
+        private void linkLabel7_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel17.Tag);
+
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_StayAndSpend.Visible = true;
+            pnl_StayAndSpend.Top = 18;
+            pnl_TutionFees.Visible = true;
+            pnl_TutionFees.Top = pnl_StayAndSpend.Top + pnl_StayAndSpend.Height + 2;
+            pnl_IncapacitatedChildTaxCredit.Visible = true;
+            pnl_IncapacitatedChildTaxCredit.Top = pnl_TutionFees.Top + pnl_TutionFees.Height + 2;
+            pnl_Body.Width = pnl_IncapacitatedChildTaxCredit.Width + pnl_IncapacitatedChildTaxCredit.Left;
+            pnl_Body.Height = pnl_IncapacitatedChildTaxCredit.Top + pnl_IncapacitatedChildTaxCredit.Height;
+
+            if (sender.ToString().EndsWith("Film Relief"))
+                txt_amtfilmself_cy.Focus();
+            else if (sender.ToString().EndsWith("Incapacitated Child Tax Credit"))
+                txt_numincapchild_cy.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+
+        /// <summary>
+        /// Opens the nursing home and other health expenses group, always focusing the total
+        /// expenses field.
+        /// </summary>
+        private void linkLabel9_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel26.Tag);
+
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_NursingHomeExpenses.Visible = true;
+            pnl_NursingHomeExpenses.Top = 18;
+            pnl_OtherHealthExpenses.Visible = true;
+            pnl_OtherHealthExpenses.Top = pnl_NursingHomeExpenses.Top + pnl_NursingHomeExpenses.Height + 2;
+            pnl_Body.Width = pnl_OtherHealthExpenses.Width + pnl_OtherHealthExpenses.Left;
+            pnl_Body.Height = pnl_OtherHealthExpenses.Top + pnl_OtherHealthExpenses.Height;
+            txt_totalexpenses_cy.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+
+        /// <summary>
+        /// Opens the fisher, seafarer, sea-going naval and rent group. The Job Assist panel is kept
+        /// hidden.
+        /// </summary>
+        private void linkLabel12_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel20.Tag);
+
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_JobAssistAllowance.Visible = false;
+            pnl_FisherTaxCredits.Visible = true;
+            pnl_FisherTaxCredits.Top = 18;
+            pnl_SeafarerAllowance.Visible = true;
+            pnl_SeafarerAllowance.Top = pnl_FisherTaxCredits.Top + pnl_FisherTaxCredits.Height + 2;
+            pnl_SeaNaval.Visible = true;
+            pnl_SeaNaval.Top = pnl_SeafarerAllowance.Top + pnl_SeafarerAllowance.Height + 2;
+            pnl_RentTaxCredit.Visible = true;
+            pnl_RentTaxCredit.Top = pnl_SeaNaval.Top + pnl_SeaNaval.Height + 2;
+            pnl_Body.Width = pnl_RentTaxCredit.Width + pnl_RentTaxCredit.Left;
+            pnl_Body.Height = pnl_RentTaxCredit.Height + pnl_RentTaxCredit.Top;
+
+            if (sender.ToString().EndsWith("Job Assist Allowance"))
+                txt_amtjobclaimself_cy.Focus();
+            else if (sender.ToString().EndsWith("Seafarer's Allowance"))
+                txt_seanodaysself_cy.Focus();
+            else if (sender.ToString().EndsWith("Rent Tax Credit"))
+                txt_rentpaid_cy.Focus();
+            else if (sender.ToString().EndsWith("Fisher Tax Credit"))
+                txt_ftcdaysatseaself_cy.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+
+            // From 2018 the older rent panel is hidden. This happens after the layout, so the body
+            // height still includes that panel.
+            if (BriteRel.TaxYear >= 2018)
+            {
+                pnl_RentTaxCredit.Visible = false;
+            }
+        }
+
+
+        private void linkLabel13_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel15.Tag);
+
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_MedicalInsurance.Visible = true;
+            pnl_MedicalInsurance.Top = 18;
+            pnl_OwnerOccupierRelief.Visible = true;
+            pnl_OwnerOccupierRelief.Top = pnl_MedicalInsurance.Top + pnl_MedicalInsurance.Height + 2;
+            pnl_Body.Width = pnl_OwnerOccupierRelief.Width + pnl_OwnerOccupierRelief.Left;
+            pnl_Body.Height = pnl_OwnerOccupierRelief.Top + pnl_OwnerOccupierRelief.Height;
+
+            if (sender.ToString().EndsWith("Medical Insurance"))
+                txt_mednameself1_cy.Focus();
+            else if (sender.ToString().EndsWith("Owner Occupier Relief"))
+                txt_occupierreliefself_cy.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+
+        /// <summary>
+        /// Opens the personal credits group, from the personal credit down to the assistance dog
+        /// panel.
+        /// </summary>
+        private void linkLabel18_Click(object sender, EventArgs e)// Tax Credits
+        {
+            count = SetValue(linkLabel1.Tag);
+
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+
+            pnl_PersonalTaxCredit.Visible = true;
+            pnl_PersonalTaxCredit.Top = 18;
+
+            pnl_AgeTaxCredit.Visible = true;
+            pnl_AgeTaxCredit.Top = pnl_PersonalTaxCredit.Top + pnl_PersonalTaxCredit.Height + 2;
+
+            pnl_WidowedTaxCredit.Visible = true;
+            pnl_WidowedTaxCredit.Top = pnl_AgeTaxCredit.Top + pnl_AgeTaxCredit.Height + 2;
+
+            pnl_HomeCarers.Visible = true;
+            pnl_HomeCarers.Top = pnl_WidowedTaxCredit.Top + pnl_WidowedTaxCredit.Height + 2; ;
+
+            pnl_PAYETaxCredit.Visible = true;
+            pnl_PAYETaxCredit.Top = pnl_HomeCarers.Top + pnl_HomeCarers.Height + 2;
+
+            pnl_BlindGuideDogTaxCredit.Visible = true;
+            pnl_BlindGuideDogTaxCredit.Top = pnl_PAYETaxCredit.Top + pnl_PAYETaxCredit.Height + 2;
+
+            pnl_AssistanceDog.Visible = true;
+            pnl_AssistanceDog.Top = pnl_BlindGuideDogTaxCredit.Top + pnl_BlindGuideDogTaxCredit.Height + 2;
+
+            pnl_Body.Width = pnl_AssistanceDog.Width + pnl_AssistanceDog.Left;
+            pnl_Body.Height = pnl_AssistanceDog.Top + pnl_AssistanceDog.Height;
+            if (sender.ToString().EndsWith("Personal Tax Credit"))
+                txt_amount.Focus();
+            else if (sender.ToString().EndsWith("Home Carers"))
+                txt_claim.Focus();
+            else if (sender.ToString().EndsWith("PAYE Tax Credits"))
+                chk_payeself.Focus();
+            else if (sender.ToString().EndsWith("Blind Persons Tax Credit"))
+                chk_blindallowself.Focus();
+            else if (sender.ToString().EndsWith("Claim for Guide Dog"))
+                txt_dogcreditself.Focus();
+            else if (sender.ToString().EndsWith("Assistance Dog"))
+                txt_assistdogself.Focus();
+            else if (sender.ToString().EndsWith("Age Tax Credit"))
+                txt_amtagetaxcredit.Focus();
+
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+
+        /// <summary>
+        /// Opens the year of marriage and approved sports bodies group.
+        /// </summary>
+        private void linkLabel26_Click(object sender, EventArgs e)// Year of Marriage Credit
+        {
+            count = SetValue(linkLabel22.Tag);
+
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_YearOfMarriageCredit.Visible = true;
+            pnl_YearOfMarriageCredit.Top = 18;
+            pnl_ApprovedBodies.Visible = true;
+            pnl_ApprovedBodies.Top = pnl_YearOfMarriageCredit.Top + pnl_YearOfMarriageCredit.Height + 2;
+            pnl_Body.Width = pnl_ApprovedBodies.Width + pnl_ApprovedBodies.Left;
+            pnl_Body.Height = pnl_ApprovedBodies.Top + pnl_ApprovedBodies.Height;
+
+            if (sender.ToString().EndsWith("Year of Marriage Credit"))
+                chk_yomrelief_cy.Focus();
+            else if (sender.ToString().EndsWith("One Parent Family Credit"))
+                txt_numincapchild_cy.Focus();
+            else if (sender.ToString().EndsWith("Approved Sports Bodies"))
+                txt_approvedsportbodies_cy.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+
+
+        /// <summary>
+        /// intUtag is the number of the section being left, and each case opens the group that
+        /// follows it. Any other number saves the data and returns to the link list.
+        /// </summary>
+        public void NextInvoke(int intUtag, object sender, EventArgs e)
+        {
+            if (!boolHome)
+            {
+                switch (intUtag)
+                {
+                    case 1:
+                        {
+                            linkLabel5_Click(sender, e);
+                            break;
+                        }
+                    case 2:
+                        {
+                            linkLabel7_Click(sender, e);
+                            break;
+                        }
+                    case 3:
+                        {
+                            linkLabel14_Click(sender, e);
+                            break;
+                        }
+                    case 4:
+                        {
+                            linkLabel12_Click(sender, e);
+                            break;
+                        }
+                    case 5:
+                        {
+                            linkLabel26_Click(sender, e);
+                            break;
+                        }
+                    case 6:
+                        {
+                            linkLabel9_Click(sender, e);
+                            break;
+                        }
+                    case 7:
+                        {
+                            linkLabelSureAllow_Click(sender, e);
+                            break;
+                        }
+                    case 8:
+                        {
+                            // An unsaved single-person child entry is stored and reloaded before
+                            // leaving, and the child buttons are put back to their Add and Edit
+                            // state so the grid does not stay in edit mode.
+                            if (boolChildUnsaved)
+                            {
+                                SetSinglePersonChildTaxCredit();
+                                SaveSinglePersonChild();
+                                boolChildUnsaved = false;
+                                LoadSinglePersonChildTaxCredit();
+                                btn_ChildAdd.Enabled = true;
+                                btn_ChildEdit.Text = "Edit";
+                                btn_ChildAdd.Text = "Add";
+                                btn_ChildEdit.Enabled = true;
+                                btn_ChildDelete.Enabled = true;
+                                IsEditChildData = false;
+                                boolChildUnsaved = false;
+                                PanelVisibleFalse();
+                                pnl_SinglePersonGrid.Visible = true;
+                            }
+                            linkLabel13_Click(sender, e);
+                            break;
+                        }
+                    case 9:
+                        {
+                            lbl_RentTaxCreditDetails_Click(sender, e);
+                            break;
+                        }
+                    case 10:
+                        {
+                            lbl_MortgageInterestTaxCredit_Click(sender, e);
+                            break;
+                        }
+                    default:
+                        {
+                            // ValidateAll is read after SaveData. The validation methods below set
+                            // it to true once they have moved to the failing panel, and in that
+                            // case the link list stays hidden.
+                            SaveData();
+                            if (ValidateAll == false)
+                            {
+                                PanelVisibleFalse();
+                                pnl_Link.Visible = true;
+                                // CallCheckStatus below sets both body dimensions again from
+                                // pnl_Link, so its values are the ones that remain.
+                                pnl_Body.Width = pnl_Link.Width + 2;
+                                pnl_Link.Top = 18;
+                                pnl_Body.Height = pnl_Link.Height + 18;
+                                boolHome = true;
+                                objPTaxDetails.btnEnabledFalse();
+                                CallCheckStatus();
+                            }
+                            break;
+                        }
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// intUtag is the number of the section being left, and each case opens the group before
+        /// it. Tag 1 has no case, so going back from the first group saves the data and returns to
+        /// the link list, like any other unmatched number.
+        /// </summary>
+        public void BackInvoke(int intUtag, object sender, EventArgs e)
+        {
+            if (!boolHome)
+            {
+                switch (intUtag)
+                {
+                    case 2:
+                        {
+                            linkLabel18_Click(sender, e);
+                            break;
+                        }
+                    case 3:
+                        {
+                            linkLabel5_Click(sender, e);
+                            break;
+                        }
+                    case 4:
+                        {
+                            linkLabel14_Click(sender, e);
+                            break;
+                        }
+                    case 5:
+                        {
+                            linkLabel13_Click(sender, e);
+                            break;
+                        }
+                    case 6:
+                        {
+                            linkLabel12_Click(sender, e);
+                            break;
+                        }
+                    case 7:
+                        {
+                            linkLabel26_Click(sender, e);
+                            break;
+                        }
+                    // Same child save as in NextInvoke, so an unsaved child entry is stored before
+                    // moving back.
+                    case 8:
+                        {
+                            if (boolChildUnsaved)
+                            {
+                                SetSinglePersonChildTaxCredit();
+                                SaveSinglePersonChild();
+                                boolChildUnsaved = false;
+                                LoadSinglePersonChildTaxCredit();
+                                btn_ChildAdd.Enabled = true;
+                                btn_ChildEdit.Text = "Edit";
+                                btn_ChildAdd.Text = "Add";
+                                btn_ChildEdit.Enabled = true;
+                                btn_ChildDelete.Enabled = true;
+                                IsEditChildData = false;
+                                boolChildUnsaved = false;
+                                PanelVisibleFalse();
+                                pnl_SinglePersonGrid.Visible = true;
+                            }
+                            linkLabel7_Click(sender, e);
+                            break;
+                        }
+                    case 9:
+                        {
+                            linkLabel9_Click(sender, e);
+                            break;
+                        }
+                    case 10:
+                        {
+                            linkLabelSureAllow_Click(sender, e);
+                            break;
+                        }
+                    case 11:
+                        {
+                            lbl_RentTaxCreditDetails_Click(sender, e);
+                            break;
+                        }
+                    default:
+                        {
+                            SaveData();
+                            if (ValidateAll == false)
+                            {
+                                PanelVisibleFalse();
+                                pnl_Link.Visible = true;
+                                pnl_Body.Width = pnl_Link.Width + 2;
+                                pnl_Link.Top = 18;
+                                pnl_Body.Height = pnl_Link.Height + 10;
+                                boolHome = true;
+                                objPTaxDetails.btnEnabledFalse();
+                                CallCheckStatus();
+                            }
+                            break;
+                        }
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// When Look Back Year is ticked, the home carer claim must be above zero. On failure this
+        /// sets ValidateAll so NextInvoke and BackInvoke stay off the link list, shows the Home
+        /// Carers panel alone and focuses the claim. Otherwise both flags are cleared.
+        /// </summary>
+        public void ValidateLookBack()
+        {
+            BriteRel.Validate = false;
+            if (chk_lookback.Checked == true)
+            {
+                if (SetValue(txt_claim.Text.ToString()) <= 0)
+                {
+                    BriteRel.Validate = true;
+                    RelateMessage.MsgInformation("You must fill up ‘Home Carer Tax Credit’ if ‘Look Back Year’ is ticked");
+                    ValidateAll = true;
+
+                    PanelVisibleFalse();
+                    pnl_Link.Visible = false;
+                    pnl_HomeCarers.Visible = true;
+                    pnl_HomeCarers.Top = 18;
+                    pnl_Body.Height = pnl_HomeCarers.Top + pnl_HomeCarers.Height + 2;
+                    pnl_Body.Width = pnl_HomeCarers.Left + pnl_HomeCarers.Width + 2;
+                    txt_claim.Focus();
+                    return;
+
+                }
+                else
+                {
+                    BriteRel.Validate = false;
+                    ValidateAll = false;
+                }
+            }
+            else
+            {
+                BriteRel.Validate = false;
+                ValidateAll = false;
+            }
+        }
+
+
+        /// <summary>
+        /// The number of incapacitated children may not exceed the child count stored for this
+        /// client and tax year. The value is read as a double, so a fractional entry is compared as
+        /// entered.
+        /// </summary>
+        public void ValidateNumInCapChild()
+        {
+            BriteRel.Validate = false;
+            double intNumInCapChild = 0;
+            intNumInCapChild = SetDoubleValue(txt_numincapchild_cy.Text.ToString());
+            if (intNumInCapChild > RelateFunctions.ChildrenCount(BriteRel.ClientID, BriteRel.PTaxYearID))
+            {
+                BriteRel.Validate = true;
+                RelateMessage.MsgInformation("‘Number of incapacited children’ cannot exceed ‘Number of children’");
+                ValidateAll = true;
+                // On failure only the incapacitated child panel is shown, at the same Top 18 used
+                // by the section groups.
+                PanelVisibleFalse();
+                pnl_Link.Visible = false;
+                pnl_IncapacitatedChildTaxCredit.Visible = true;
+                pnl_IncapacitatedChildTaxCredit.Top = 18;
+                pnl_Body.Height = pnl_IncapacitatedChildTaxCredit.Top + pnl_IncapacitatedChildTaxCredit.Height;
+                pnl_Body.Width = pnl_IncapacitatedChildTaxCredit.Left + pnl_IncapacitatedChildTaxCredit.Width + 2;
+                txt_numincapchild_cy.Focus();
+                return;
+            }
+            else
+            {
+                // The default allowance is filled only when there are children, the incapacitated
+                // count is above zero, and the amount field is zero or less. An amount the user
+                // has already entered is never overwritten.
+                if (objPInfo.Nochildren > 0 && intNumInCapChild > 0)
+                {
+                    if (SetDoubleValue(txt_incapchildallowamt_cy.EditValue) <= 0)
+                    {
+                        // The default is a fixed amount per incapacitated child: 3800 from 2025
+                        // and 3500 before. Two children in 2024 give 7000, and in 2025 give 7600.
+                        if (BriteRel.TaxYear >= 2025)
+                        {
+
+                            txt_incapchildallowamt_cy.EditValue = (intNumInCapChild * 3800);
+                        }
+                        else
+                        {
+                            txt_incapchildallowamt_cy.EditValue = (intNumInCapChild * 3500);
+                        }
+                    }
+                }
+
+                BriteRel.Validate = false;
+                ValidateAll = false;
+            }
+        }
+
+
+        /// <summary>Validates the incapacitated child tax credit entries</summary>
+        /// <remarks>
+        ///	Requires the number of incapacitated children when an allowance amount is entered,
+        ///	then checks the dates of birth against that number.
+        /// </remarks>
+        /// <seealso cref="ValidateChild"/>
+        public void ValidateIncapChildAmount() {
+            BriteRel.Validate = false;
+            double nummonth = 0;
+            try {
+                nummonth = SetDoubleValue(txt_numincapchild_cy.Text.ToString());
+                // The number is required only when the allowance is above zero.
+                if (SetDoubleValue(txt_incapchildallowamt_cy.Text.ToString()) > 0 && nummonth <= 0) {
+                    BriteRel.Validate = true;
+                    RelateMessage.MsgInformation("You must fill up 'Number of Incapacited Child Tax Credit' If 'Incapacited Child Allow Amount' is filled");
+                    ValidateAll = true;
+                    PanelVisibleFalse();
+                    pnl_Link.Visible = false;
+                    pnl_IncapacitatedChildTaxCredit.Visible = true;
+                    pnl_IncapacitatedChildTaxCredit.Top = 18;
+                    // Resizes the body to fit the single visible panel.
+                    pnl_Body.Height = pnl_IncapacitatedChildTaxCredit.Top + pnl_IncapacitatedChildTaxCredit.Height;
+                    pnl_Body.Width = pnl_IncapacitatedChildTaxCredit.Left + pnl_IncapacitatedChildTaxCredit.Width + 2;
+                    txt_numincapchild_cy.Focus();
+                } else {
+                    BriteRel.Validate = false;
+                    ValidateAll = false;
+                }
+            } catch (Exception) {
+                
+            } finally {
+                // ValidateChild runs even after a failed check or an exception, and the flags it
+                // sets are the ones left in place.
+                ValidateChild();
+            }
+        }
+
+        // The section markers on the link list, as the earlier years' screens set them.
+
+        
+        private void CheckStatus1()
+        {
+            // Each CheckStatus method shows its section's marker when the section holds data. A
+            // figure counts only when it converts to a value above zero, so zero or negative
+            // amounts leave the marker hidden.
+            if (this.SetDoubleValue(this.txt_amount.Text.Trim()) > 0.0)
+            {
+                pic1.Visible = true;
+            }
+            else
+            {
+                pic1.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus2()
+        {
+            // The marker also shows with no amount when chk_lookback is ticked.
+            if (this.SetDoubleValue(this.txt_claim.Text.Trim()) > 0.0)
+            {
+                pic2.Visible = true;
+            }
+            else if (this.chk_lookback.Checked)
+            {
+                pic2.Visible = true;
+            }
+            else
+            {
+                pic2.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus3()
+        {
+            if (this.chk_payeself.Checked || this.chk_payespouse.Checked)
+            {
+                pic3.Visible = true;
+            }
+            else
+            {
+                pic3.Visible = false;
+            }
+        }
+
+
+        private void CheckStatus4()
+        {
+            if (this.chk_blindallowself.Checked || this.chk_blindallowspouse.Checked)
+            {
+                pic4.Visible = true;
+            }
+            else
+            {
+                pic4.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus5()
+        {
+            // Counts are read as integers; the marker shows if either the self or the spouse count
+            // is above zero.
+            if (this.SetIntegerValue(this.txt_dogcreditself.Text) > 0 || this.SetIntegerValue(this.txt_dogcreditspouse.Text) > 0)
+            {
+                pic5.Visible = true;
+            }
+            else
+            {
+                pic5.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus6()
+        {
+            // Any current-year figure for self or spouse shows pic6 and hides the previous-year
+            // marker pic66, so this method never leaves both shown.
+            if (this.SetDoubleValue(this.txt_norelative_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_relativeallow_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_norelativespouse_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_relativeallowspouse_cy.Text.Trim()) > 0.0)
+            {
+                pic6.Visible = true;
+                pic66.Visible = false;
+            }
+            else
+            {
+                pic6.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus66()
+        {
+            // Must run after CheckStatus6, because it reads pic6.Visible. The previous-year marker
+            // pic66 is shown only while no current-year figure is present. It is placed on pic6's
+            // spot so the two markers share one position. This method never hides pic66;
+            // CheckStatus6 hides it when current-year figures appear. Control.Visible also reads
+            // false while any parent is not shown, so this test passes before the form is
+            // displayed.
+            if (!pic6.Visible)
+            {
+                if (this.SetDoubleValue(this.txt_norelative_ly.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_relativeallow_ly.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_norelativespouse_ly.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_relativeallowspouse_ly.Text.Trim()) > 0.0)
+                {
+                    pic66.Visible = true;
+                    pic66.Top = pic6.Top;
+                    pic66.Left = pic6.Left;
+                }
+            }
+        }
+
+
+
+        private void CheckStatus7()
+        {
+            if (this.SetDoubleValue(this.txt_incappersonallow_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_incappersonallowspouse_cy.Text.Trim()) > 0.0)
+            {
+                pic7.Visible = true;
+                pic77.Visible = false;
+            }
+            else
+            {
+                pic7.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus77()
+        {
+            // Same pairing as CheckStatus66: call after CheckStatus7. pic77 appears on pic7's spot
+            // only while pic7 is hidden, and is never hidden here.
+            if (!pic7.Visible)
+            {
+                if (this.SetDoubleValue(this.txt_incappersonallow_ly.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_incappersonallowspouse_ly.Text.Trim()) > 0.0)
+                {
+                    pic77.Visible = true;
+                    pic77.Top = pic7.Top;
+                    pic77.Left = pic7.Left;
+                }
+            }
+        }
+
+
+
+        private void CheckStatus8()
+        {
+            if (this.SetDoubleValue(this.txt_amthealthself_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amthealthspouse_cy.Text.Trim()) > 0.0)
+            {
+                pic8.Visible = true;
+                pic88.Visible = false;
+            }
+            else
+            {
+                pic8.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus88()
+        {
+            // Same pairing as CheckStatus66: call after CheckStatus8, and pic88 takes pic8's
+            // position.
+            if (!pic8.Visible)
+            {
+                if (this.SetDoubleValue(this.txt_amthealthself_ly.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amthealthspouse_ly.Text.Trim()) > 0.0)
+                {
+                    pic88.Visible = true;
+                    pic88.Top = pic8.Top;
+                    pic88.Left = pic8.Left;
+                }
+            }
+        }
+
+
+
+        private void CheckStatus10()
+        {
+            // Amounts for self or spouse each count, and so does any row in the share grids (in 2024
+            // the shares-issued grid is the one for shares issued three months before).
+            // The marker hides only when all amounts are zero and every grid is empty.
+            if (this.SetDoubleValue(
