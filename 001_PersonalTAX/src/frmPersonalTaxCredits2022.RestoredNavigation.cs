@@ -992,4 +992,167 @@ namespace Personal_TAX
             // Amounts for self or spouse each count, and so does any row in the share grids (in 2024
             // the shares-issued grid is the one for shares issued three months before).
             // The marker hides only when all amounts are zero and every grid is empty.
-            if (this.SetDoubleValue(
+            if (this.SetDoubleValue(this.txt_amtsharesthreeyearsbeforeself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtsharesthreeyearsbeforespouse.Text.Trim()) > 0.0 || SetDoubleValue(this.txt_amtclaimedcarryfwdself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtclaimedcarryfwdspouse.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtclaimedcarryfwdnotusedself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtclaimedcarryfwdnotusedspouse.Text.Trim()) > 0.0 || this.gridView_SharesITMB.RowCount > 0 || this.grdView_Sharesissueafterbudget.RowCount > 0 || this.grdView_Sharescurrentyearsheldminsevenyear.RowCount > 0)
+            {
+                pic10.Visible = true;
+            }
+            else
+            {
+                pic10.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus12()
+        {
+            if (this.SetDoubleValue(this.txt_amtfilmself_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtfilmspouse_cy.Text.Trim()) > 0.0)
+            {
+                pic12.Visible = true;
+                pic122.Visible = false;
+            }
+            else
+            {
+                pic12.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus122()
+        {
+            // Same pairing as CheckStatus66: call after CheckStatus12, and pic122 takes pic12's
+            // position.
+            if (!pic12.Visible)
+            {
+                if (this.SetDoubleValue(this.txt_amtfilmself_ly.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtfilmspouse_ly.Text.Trim()) > 0.0)
+                {
+                    pic122.Visible = true;
+                    pic122.Top = pic12.Top;
+                    pic122.Left = pic12.Left;
+                }
+            }
+        }
+
+
+
+        private void CheckStatus13()
+        {
+            // A student name counts once it has any non-blank character, and the part-time box
+            // counts on its own.
+            if (this.txt_nameofstudent1.Text.Trim().Length > 0 || this.SetDoubleValue(this.txt_amountpercourse1.Text.Trim()) > 0.0 || this.chk_parttimecourse1.Checked)
+            {
+                pic13.Visible = true;
+                pic133.Visible = false;
+            }
+            else
+            {
+                pic13.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus133()
+        {
+        }
+
+
+
+        private void CheckStatus14()
+        {
+            // The number of children is read as a double, so any count above zero shows the
+            // marker.
+            if (this.SetDoubleValue(this.txt_numincapchild_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_incapchildallowamt_cy.Text.Trim()) > 0.0)
+            {
+                pic14.Visible = true;
+                pic144.Visible = false;
+            }
+            else
+            {
+                pic14.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus144()
+        {
+            // Same pairing as CheckStatus66: call after CheckStatus14, and pic144 takes pic14's
+            // position.
+            if (!pic14.Visible)
+            {
+                if (this.SetDoubleValue(this.txt_numincapchild_ly.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_incapchildallowamt_ly.Text.Trim()) > 0.0)
+                {
+                    pic144.Visible = true;
+                    pic144.Top = pic14.Top;
+                    pic144.Left = pic14.Left;
+                }
+            }
+        }
+
+
+        private void CheckStatus16()
+        {
+            if (this.txt_mednameself1_cy.Text.Trim().Length > 0 || this.SetDoubleValue(this.txt_medamtgrosspremiumself1_cy.Text.Trim()) > 0.0 || this.chk_medischildself1_cy.Checked || this.SetDoubleValue(this.txt_medamtpaidself1_cy.Text.Trim()) > 0.0 || this.SetIntegerValue(this.txt_medmonthsself1_cy.Text.Trim()) > 0 || this.txt_mednamespouse1_cy.Text.Trim().Length > 0 || this.SetDoubleValue(this.txt_medamtgrosspremiumspouse1_cy.Text.Trim()) > 0.0 || this.chk_medischildspouse1_cy.Checked || this.SetDoubleValue(this.txt_medamtpaidspouse1_cy.Text.Trim()) > 0.0 || this.SetIntegerValue(this.txt_medmonthsspouse1_cy.Text.Trim()) > 0)
+            {
+                pic16.Visible = true;
+                pic166.Visible = false;
+            }
+            else
+            {
+                pic16.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus166()
+        {
+            // Acts only while pic16 is hidden, so call after CheckStatus16. pic166 is placed on
+            // pic16's spot.
+            if (!pic16.Visible)
+            {
+                if (this.txt_mednameself1_cy.Text.Trim().Length > 0 || this.SetDoubleValue(this.txt_medamtgrosspremiumself1_cy.Text.Trim()) > 0.0 || this.chk_medischildself1_cy.Checked || this.SetDoubleValue(this.txt_medamtpaidself1_cy.Text.Trim()) > 0.0 || this.SetIntegerValue(this.txt_medmonthsself1_cy.Text.Trim()) > 0 || this.txt_mednamespouse1_cy.Text.Trim().Length > 0 || this.SetDoubleValue(this.txt_medamtgrosspremiumspouse1_cy.Text.Trim()) > 0.0 || this.chk_medischildspouse1_cy.Checked || this.SetDoubleValue(this.txt_medamtpaidspouse1_cy.Text.Trim()) > 0.0 || this.SetIntegerValue(this.txt_medmonthsspouse1_cy.Text.Trim()) > 0)
+                {
+                    pic166.Visible = true;
+                    pic166.Top = pic16.Top;
+                    pic166.Left = pic16.Left;
+                }
+            }
+        }
+
+
+
+        private void CheckStatus17()
+        {
+        }
+
+
+        private void CheckStatus177()
+        {
+            // Drives pic17 and hides pic177. Amounts count when above zero. The company, tax
+            // number and date fields count only when their trimmed text is longer than one
+            // character, so a single character leaves the marker off.
+            if (this.SetDoubleValue(this.txt_SureAllowance_amteliself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amtelispouse.Text.Trim()) > 0.0 || this.txt_SureAllowance_companyself.Text.Trim().Length > 1 || this.txt_SureAllowance_companyspouse.Text.Trim().Length > 1 || this.txt_SureAllowance_taxnumberself.Text.Trim().Length > 1 || this.txt_SureAllowance_taxnumberspouse.Text.Trim().Length > 1 || this.dt_SureAllowance_suredateself.Text.Trim().Length > 1 || this.dt_SureAllowance_suredatespouse.Text.Trim().Length > 1 || this.SetDoubleValue(this.txt_SureAllowance_amttotaldeductself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amttotaldeductspouse.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amtoneyearbeforeself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amtoneyearbeforespouse.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amttwoyearsbeforeself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amttwoyearsbeforespouse.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amtthreeyearsbeforeself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amtthreeyearsbeforespouse.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amtfouryearsbeforeself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amtfouryearsbeforespouse.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amtfiveyearsbeforeself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amtfiveyearsbeforespouse.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amtsixyearsbeforeself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amtsixyearsbeforespouse.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amttobecarriedfwself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_SureAllowance_amttobecarriedfwspouse.Text.Trim()) > 0.0)
+            {
+                this.pic17.Visible = true;
+                this.pic177.Visible = false;
+            }
+            else
+            {
+                this.pic17.Visible = false;
+            }
+        }
+
+
+        private void CheckStatus18()
+        {
+            // Shown whenever the investments grid has at least one row.
+            if (this.grdView_SCIinvestments.RowCount > 0)
+            {
+                this.pic18.Visible = true;
+            }
+            else
+            {
+      

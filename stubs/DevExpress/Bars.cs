@@ -29,12 +29,6 @@ namespace DevExpress.XtraBars
     }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-    public class BarShortcut
-    {
-        public BarShortcut(Keys key) { Key = key; }
-        public Keys Key { get; private set; }
-    }
-
     /// <summary>A command of a menu or toolbar.</summary>
     public class BarItem : Component
     {
@@ -51,21 +45,18 @@ namespace DevExpress.XtraBars
         public int ImageIndex { get; set; } = -1;
         public int ImageIndexDisabled { get; set; } = -1;
         public Image Glyph { get; set; }
-        public Image LargeGlyph { get; set; }
         public string Hint { get; set; }
         public string Description { get; set; }
         public BarItemPaintStyle PaintStyle { get; set; }
-        public BarShortcut ItemShortcut { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public object Tag { get; set; }
         public BarManager Manager { get; set; }
         public BarAppearance ItemAppearance { get; } = new BarAppearance();
-        public BarItemLinkCollection Links { get; } = new BarItemLinkCollection();
 
         public event ItemClickEventHandler ItemClick;
 
         /// <summary>What a click does: ItemClick on the item, then on its manager.</summary>
-        public virtual void PerformClick() { OnClick(Links.Count > 0 ? Links[0] : new BarItemLink(this)); }
+        public virtual void PerformClick() { OnClick(new BarItemLink(this)); }
         internal virtual void OnClick(BarItemLink link)
         {
             if (!enabled) return;
@@ -118,10 +109,7 @@ namespace DevExpress.XtraBars
     {
         public BarButtonItem() { }
         public BarButtonItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
-        public BarButtonStyle ButtonStyle { get; set; }
-        public bool Down { get; set; }
     }
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
 
     /// <summary>A checkable item: a click toggles Checked and raises CheckedChanged and ItemClick.</summary>
     public class BarCheckItem : BarItem
@@ -154,7 +142,6 @@ namespace DevExpress.XtraBars
     public class BarStaticItem : BarItem
     {
         public StringAlignment TextAlignment { get; set; } = StringAlignment.Near;
-        public BarStaticItemSize AutoSize { get; set; }
         public int Width { get; set; }
         internal override ToolStripItem CreateStripItem(BarItemLink link, bool inMenu)
         {
@@ -163,7 +150,6 @@ namespace DevExpress.XtraBars
             return l;
         }
     }
-    public enum BarStaticItemSize { None, Content, Spring }
 
     /// <summary>A menu item with sub items (its links).</summary>
     public class BarSubItem : BarItem
@@ -171,9 +157,6 @@ namespace DevExpress.XtraBars
         public BarSubItem() { LinksPersistInfo = new LinksInfo(this); }
         public BarSubItem(BarManager manager, string caption) : this() { Manager = manager; Caption = caption; }
         public LinksInfo LinksPersistInfo { get; private set; }
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-        public BarItemLink AddItem(BarItem item) { var l = new BarItemLink(item); ItemLinks.Add(l); return l; }
-        public void AddItems(BarItem[] items) { foreach (var i in items) AddItem(i); }
         public event EventHandler Popup;
         internal override ToolStripItem CreateStripItem(BarItemLink link, bool inMenu)
         {
@@ -185,17 +168,15 @@ namespace DevExpress.XtraBars
         void BuildDropDown(ToolStripDropDownItem m)
         {
             m.DropDownItems.Clear();
-            BarManager.AddLinks(m.DropDownItems, ItemLinks.Count > 0 ? ItemLinks.ToList() : LinksPersistInfo.ToLinks(), true);
+            BarManager.AddLinks(m.DropDownItems, LinksPersistInfo.ToLinks(), true);
         }
     }
 
-    /// <summary>A list of strings shown as items; a click selects ItemIndex and raises ListItemClick.</summary>
+    /// <summary>A list of strings shown as items; a click selects ItemIndex and raises ItemClick.</summary>
     public class BarListItem : BarSubItem
     {
         public System.Collections.Specialized.StringCollection Strings { get; } = new System.Collections.Specialized.StringCollection();
         public int ItemIndex { get; set; } = -1;
-        public bool ShowChecks { get; set; }
-        public event ListItemClickEventHandler ListItemClick;
         internal override ToolStripItem CreateStripItem(BarItemLink link, bool inMenu)
         {
             var m = new ToolStripMenuItem();
@@ -205,8 +186,8 @@ namespace DevExpress.XtraBars
                 for (int i = 0; i < Strings.Count; i++)
                 {
                     int index = i;
-                    var t = new ToolStripMenuItem(Strings[i]) { Checked = ShowChecks && i == ItemIndex };
-                    t.Click += (s2, e2) => { ItemIndex = index; ListItemClick?.Invoke(this, new ListItemClickEventArgs(index)); OnClick(link); };
+                    var t = new ToolStripMenuItem(Strings[i]) { Checked = i == ItemIndex };
+                    t.Click += (s2, e2) => { ItemIndex = index; OnClick(link); };
                     m.DropDownItems.Add(t);
                 }
             };
@@ -214,17 +195,10 @@ namespace DevExpress.XtraBars
             return m;
         }
     }
-    public class ListItemClickEventArgs : EventArgs
-    {
-        public ListItemClickEventArgs(int index) { Index = index; }
-        public int Index { get; private set; }
-    }
-    public delegate void ListItemClickEventHandler(object sender, ListItemClickEventArgs e);
 
     /// <summary>Lists the MDI child forms of the manager's form; a click activates one.</summary>
     public class BarMdiChildrenListItem : BarItem
     {
-        public bool ShowNumbers { get; set; } = true;
         internal override ToolStripItem CreateStripItem(BarItemLink link, bool inMenu)
         {
             var m = new ToolStripMenuItem();
@@ -237,7 +211,7 @@ namespace DevExpress.XtraBars
                 foreach (var child in form.MdiChildren)
                 {
                     var c = child;
-                    var t = new ToolStripMenuItem((ShowNumbers ? (n++) + " " : "") + c.Text) { Checked = form.ActiveMdiChild == c };
+                    var t = new ToolStripMenuItem((n++) + " " + c.Text) { Checked = form.ActiveMdiChild == c };
                     t.Click += (s2, e2) => c.Activate();
                     m.DropDownItems.Add(t);
                 }
@@ -282,24 +256,16 @@ namespace DevExpress.XtraBars
         public bool Visible { get; set; } = true;
     }
 
-    public class BarItemLinkCollection : List<BarItemLink>
-    {
-        public BarItemLink Add(BarItem item) { var l = new BarItemLink(item); Add(l); return l; }
-        public BarItemLink Add(BarItem item, bool beginGroup) { var l = Add(item); l.BeginGroup = beginGroup; return l; }
-    }
-
     /// <summary>A link as the designer writes it: the item, whether a separator goes before it, and user settings.</summary>
     public class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item) { Item = item; }
         public LinkPersistInfo(BarItem item, bool beginGroup) : this(item) { BeginGroup = beginGroup; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup) : this(item, beginGroup) { UserDefine = userDefine; UserCaption = caption; }
-        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup, BarItemPaintStyle paintStyle) : this(item, beginGroup) { UserDefine = userDefine; UserPaintStyle = paintStyle; }
         public BarItem Item { get; set; }
         public bool BeginGroup { get; set; }
         public BarLinkUserDefines UserDefine { get; set; }
         public string UserCaption { get; set; }
-        public BarItemPaintStyle UserPaintStyle { get; set; }
         internal BarItemLink ToLink() { return new BarItemLink(Item) { BeginGroup = BeginGroup, UserCaption = (UserDefine & BarLinkUserDefines.Caption) != 0 ? UserCaption : null, UserDefine = UserDefine }; }
     }
 
@@ -317,19 +283,14 @@ namespace DevExpress.XtraBars
         public bool DrawDragBorder { get; set; } = true;
         public bool UseWholeRow { get; set; }
         public bool MultiLine { get; set; }
-        public bool DrawSizeGrip { get; set; }
         public bool AllowRename { get; set; }
         public bool DisableClose { get; set; }
         public bool DisableCustomization { get; set; }
-        public bool RotateWhenVertical { get; set; } = true;
     }
 
     public class BarAppearance
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
-        public AppearanceObject Disabled { get; } = new AppearanceObject();
         public Font Font { get { return Normal.Font; } set { Normal.Font = value; } }
         public Color BackColor { get { return Normal.BackColor; } set { Normal.BackColor = value; } }
         public Color BackColor2 { get { return Normal.BackColor2; } set { Normal.BackColor2 = value; } }
@@ -354,17 +315,12 @@ namespace DevExpress.XtraBars
         public int DockRow { get; set; }
         public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
         public BarCanDockStyle CanDockStyle { get; set; } = BarCanDockStyle.All;
-        public Point FloatLocation { get; set; }
-        public int Offset { get; set; }
         public BarOptions OptionsBar { get; } = new BarOptions();
         public BarAppearance Appearance { get; } = new BarAppearance();
         public LinksInfo LinksPersistInfo { get; private set; }
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool Visible { get { return visible; } set { visible = value; if (strip != null) { strip.Visible = value; (strip.Parent as BarDockControl)?.Arrange(); } } }
-        public BarItemLink AddItem(BarItem item) { var l = new BarItemLink(item); ItemLinks.Add(l); Changed(); return l; }
-        public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(new BarItemLink(i)); Changed(); }
         internal void Changed() { Manager?.Build(); }
-        internal List<BarItemLink> Links { get { return ItemLinks.Count > 0 ? ItemLinks.ToList() : LinksPersistInfo.ToLinks(); } }
+        internal List<BarItemLink> Links { get { return LinksPersistInfo.ToLinks(); } }
     }
 
     public class Bars : CollectionBase
@@ -388,7 +344,6 @@ namespace DevExpress.XtraBars
         public int Add(BarItem item) { return List.Add(item); }
         public void AddRange(BarItem[] items) { foreach (var i in items) List.Add(i); }
         public void Remove(BarItem item) { List.Remove(item); }
-        public BarItem FindById(int id) { foreach (BarItem b in List) if (b.Id == id) return b; return null; }
         protected override void OnInsertComplete(int index, object value) { var i = (BarItem)value; if (i.Manager == null) i.Manager = manager; }
     }
 
@@ -428,7 +383,6 @@ namespace DevExpress.XtraBars
     {
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
-        public BarAppearance AppearancesBar { get; } = new BarAppearance();
         public BarManagerProperties PropertiesBar { get; } = new BarManagerProperties();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public object PaintStyleName { get; set; }
@@ -460,7 +414,6 @@ namespace DevExpress.XtraBars
         public Bar MainMenu { get; set; }
         public Bar StatusBar { get; set; }
         public object Images { get; set; }
-        public object LargeImages { get; set; }
         public int MaxItemId { get; set; }
         public BarAndDockingController Controller { get; set; }
         public bool AllowCustomization { get; set; } = true;
@@ -476,7 +429,6 @@ namespace DevExpress.XtraBars
         public void EndInit() { if (initCount > 0 && --initCount == 0) Build(); }
         public void BeginUpdate() { initCount++; }
         public void EndUpdate() { EndInit(); }
-        public void ForceInitialize() { Build(); }
 
         /// <summary>Gives a control a context menu built from a popup menu's links.</summary>
         public void SetPopupContextMenu(Control control, PopupMenu menu)
@@ -485,11 +437,10 @@ namespace DevExpress.XtraBars
             if (menu == null) { control.ContextMenuStrip = null; return; }
             menu.Manager = menu.Manager ?? this;
             var cms = new ContextMenuStrip();
-            cms.Opening += (s, e) => { cms.Items.Clear(); AddLinks(cms.Items, menu.Links, true); e.Cancel = cms.Items.Count == 0; };
+            cms.Opening += (s, e) => { menu.RaisePopup(); cms.Items.Clear(); AddLinks(cms.Items, menu.Links, true); e.Cancel = cms.Items.Count == 0; };
             cms.Items.Add(new ToolStripMenuItem());
             control.ContextMenuStrip = cms;
         }
-        public PopupMenu GetPopupContextMenu(Control control) { return null; }
 
         internal static void AddLinks(ToolStripItemCollection target, List<BarItemLink> links, bool inMenu)
         {
@@ -542,28 +493,9 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
         public string Name { get; set; }
         public LinksInfo LinksPersistInfo { get; private set; }
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
-        internal List<BarItemLink> Links { get { return ItemLinks.Count > 0 ? ItemLinks.ToList() : LinksPersistInfo.ToLinks(); } }
-        public BarItemLink AddItem(BarItem item) { var l = new BarItemLink(item); ItemLinks.Add(l); return l; }
-        public void AddItems(BarItem[] items) { foreach (var i in items) AddItem(i); }
-        public void ClearLinks() { ItemLinks.Clear(); LinksPersistInfo.Clear(); }
-        public event CancelEventHandler BeforePopup;
+        internal List<BarItemLink> Links { get { return LinksPersistInfo.ToLinks(); } }
         public event EventHandler Popup;
-        public event EventHandler CloseUp;
-        /// <summary>Shows the menu at a screen point.</summary>
-        public void ShowPopup(Point screenPoint)
-        {
-            var ce = new CancelEventArgs();
-            BeforePopup?.Invoke(this, ce);
-            if (ce.Cancel) return;
-            var cms = new ContextMenuStrip();
-            BarManager.AddLinks(cms.Items, Links, true);
-            cms.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
-            Popup?.Invoke(this, EventArgs.Empty);
-            cms.Show(screenPoint);
-        }
-        public void ShowPopup(BarManager manager, Point screenPoint) { Manager = manager; ShowPopup(screenPoint); }
-        public void HidePopup() { }
+        internal void RaisePopup() { Popup?.Invoke(this, EventArgs.Empty); }
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -28,7 +28,6 @@ namespace DevExpress.XtraCharts
     {
         public PointView PointView { get; set; }
         public NumericOptions ValueNumericOptions { get; } = new NumericOptions();
-        public NumericOptions ArgumentNumericOptions { get; } = new NumericOptions();
         public string Pattern { get; set; }
     }
     public class PiePointOptions : PointOptions { public string HiddenSerializableString { get; set; } }

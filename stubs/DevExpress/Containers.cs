@@ -72,8 +72,6 @@ namespace DevExpress.XtraEditors
                     : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle;
             }
         }
-        public Image ContentImage { get; set; }
-        public ContentAlignment ContentImageAlignment { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -91,7 +89,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceCaption { get; private set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool ShowCaption { get; set; } = true;
-        public Locations CaptionLocation { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
@@ -111,7 +108,6 @@ namespace DevExpress.XtraEditors
         }
         public AppearanceObject Appearance { get; private set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public bool LineVisible { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public LabelAutoSizeMode AutoSizeMode
         {
@@ -231,19 +227,11 @@ namespace DevExpress.XtraEditors
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool AllowFormSkin { get; set; } = true;
-    }
-
-    public class XtraUserControl : UserControl
-    {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     /// <summary>The message box (shown with System.Windows.Forms.MessageBox).</summary>
     public static class XtraMessageBox
     {
-        public static bool AllowCustomLookAndFeel { get; set; }
         public static DialogResult Show(string text) { return MessageBox.Show(text); }
         public static DialogResult Show(string text, string caption) { return MessageBox.Show(text, caption); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return MessageBox.Show(text, caption, buttons); }
@@ -275,7 +263,5 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             if (string.IsNullOrEmpty(text)) withErrors.Remove(control); else withErrors.Add(control);
         }
         public new void SetError(Control control, string text) { SetError(control, text, ErrorType.Default); }
-        public bool HasErrors { get { return withErrors.Count > 0; } }
-        public void ClearErrors() { foreach (var c in new System.Collections.Generic.List<Control>(withErrors)) base.SetError(c, ""); withErrors.Clear(); }
     }
 }

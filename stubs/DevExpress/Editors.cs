@@ -1,4 +1,4 @@
-// Stand-in for DevExpress (namespace DevExpress.XtraEditors): the data editors. Each is a Control that
+// Stand-in for DevExpress (namespaces DevExpress.XtraEditors, DevExpress.XtraEditors.Mask): the data editors. Each is a Control that
 // hosts the nearest WinForms control (TextBox, CheckBox, RadioButtons, PictureBox, ProgressBar) and
 // keeps its value in EditValue; EditValueChanged, Spin, ButtonClick and the other events are raised
 // when the value or the control changes. Display text follows Properties.DisplayFormat; numeric masks
@@ -29,7 +29,7 @@ namespace DevExpress.XtraEditors
     public class BaseEdit : Control, ISupportInitialize
     {
         RepositoryItem properties;
-        object editValue, oldEditValue;
+        object editValue;
         protected Control innerControl;
         protected int updatingInner;
         bool hasFocus;
@@ -67,7 +67,6 @@ namespace DevExpress.XtraEditors
         internal void SetValueSilent(object value)
         {
             editValue = NormalizeValue(value);
-            oldEditValue = editValue;
             UpdateDisplayText();
         }
 
@@ -88,7 +87,14 @@ namespace DevExpress.XtraEditors
             c.MouseMove += (s, e) => OnMouseMove(e);
             c.MouseEnter += (s, e) => OnMouseEnter(e);
             c.MouseLeave += (s, e) => OnMouseLeave(e);
-            c.MouseWheel += (s, e) => { OnMouseWheel(e); InnerMouseWheel(e); };
+            c.MouseWheel += (s, e) =>
+            {
+                // Handlers mark DXMouseEventArgs.Handled to stop the editor's own wheel action.
+                var de = new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
+                OnMouseWheel(de);
+                if (de.Handled && e is HandledMouseEventArgs he) he.Handled = true;
+                if (!de.Handled) InnerMouseWheel(de);
+            };
             c.GotFocus += (s, e) => { if (!hasFocus) { hasFocus = true; OnEditorEnter(); } };
             c.LostFocus += (s, e) => { if (hasFocus && !ContainsFocus) { hasFocus = false; OnEditorLeave(); } };
         }
@@ -105,7 +111,7 @@ namespace DevExpress.XtraEditors
         protected virtual void InnerMouseWheel(MouseEventArgs e) { }
 
         /// <summary>Focus came into the editor: focused appearance on.</summary>
-        protected virtual void OnEditorEnter() { oldEditValue = editValue; ApplyAppearance(); }
+        protected virtual void OnEditorEnter() { ApplyAppearance(); }
         /// <summary>Focus left the editor: the display text is shown again.</summary>
         protected virtual void OnEditorLeave() { ApplyAppearance(); UpdateDisplayText(); }
 
@@ -125,7 +131,6 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
-        public event InvalidValueExceptionEventHandler InvalidValue;
 
         /// <summary>The editor's value; setting it refreshes the display and raises EditValueChanged.</summary>
         [Bindable(true)]
@@ -134,7 +139,6 @@ namespace DevExpress.XtraEditors
             get { return editValue; }
             set { SetEditValue(value, true); }
         }
-        public object OldEditValue { get { return oldEditValue; } }
         public bool IsModified { get; set; }
 
         protected bool SetEditValue(object value, bool updateDisplay)
@@ -172,8 +176,7 @@ namespace DevExpress.XtraEditors
         /// <summary>The text shown for the current value.</summary>
         public virtual string GetDisplayText(object value)
         {
-            var t = properties.GetDisplayText(properties.RaiseFormatEditValue(this, value));
-            return properties.RaiseCustomDisplayText(this, value, t);
+            return properties.GetDisplayText(value);
         }
 
         public override string Text
@@ -202,8 +205,7 @@ namespace DevExpress.XtraEditors
             if (properties.ReadOnly && properties.AppearanceReadOnly.Options.UseForeColor) fore = properties.AppearanceReadOnly.ForeColor;
             if (hasFocus && properties.AppearanceFocused.Options.UseBackColor) back = properties.AppearanceFocused.BackColor;
             if (hasFocus && properties.AppearanceFocused.Options.UseForeColor) fore = properties.AppearanceFocused.ForeColor;
-            if (!Enabled && properties.AppearanceDisabled.Options.UseBackColor) back = properties.AppearanceDisabled.BackColor;
-            if (!Enabled && properties.AppearanceDisabled.Options.UseForeColor) fore = properties.AppearanceDisabled.ForeColor;
+            if (back.IsEmpty && innerControl is TextBoxBase tb && tb.ReadOnly && !properties.ReadOnly) back = SystemColors.Window;
             innerControl.BackColor = back;
             innerControl.ForeColor = fore;
             if (a.Options.UseFont && a.Font != null && !Equals(Font, a.Font)) Font = a.Font;
@@ -228,12 +230,7 @@ namespace DevExpress.XtraEditors
         public void EndInit() { properties.EndInit(); }
         public bool EnterMoveNextControl { get; set; }
         public UserLookAndFeel LookAndFeel { get { return properties.LookAndFeel; } }
-        public object StyleController { get; set; }
-        public object MenuManager { get; set; }
         public string ToolTip { get; set; }
-        public object SuperTip { get; set; }
-        public bool IsEditorActive { get { return hasFocus; } }
-        public bool EditorContainsFocus { get { return ContainsFocus; } }
         public override bool Focused { get { return innerControl != null ? innerControl.Focused : base.Focused; } }
         public Control MaskBox { get { return innerControl; } }
 
@@ -249,7 +246,6 @@ namespace DevExpress.XtraEditors
                 errorProvider.SetError(this, errorText);
             }
         }
-        public Image ErrorIcon { get; set; }
 
         public new bool Focus() { return innerControl != null && innerControl.CanFocus ? innerControl.Focus() : base.Focus(); }
         public new void Select() { if (innerControl != null) innerControl.Select(); else base.Select(); }
@@ -261,9 +257,7 @@ namespace DevExpress.XtraEditors
             return !e.Cancel;
         }
         public virtual void Reset() { EditValue = null; }
-        public virtual void SendKey(object message, KeyPressEventArgs e) { OnKeyPress(e); }
 
-        protected void RaiseInvalidValue(InvalidValueExceptionEventArgs e) { InvalidValue?.Invoke(this, e); }
 
         /// <summary>Sets the hosted control's text without treating it as typing.</summary>
         protected void SetInnerText(string text)
@@ -316,7 +310,7 @@ namespace DevExpress.XtraEditors
                 else if (decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) v = d;
                 else v = EditValue;
             }
-            return Properties.RaiseParseEditValue(this, v);
+            return v;
         }
 
         protected override void UpdateDisplayText() { SetInnerText(GetDisplayText(EditValue)); }
@@ -417,11 +411,7 @@ namespace DevExpress.XtraEditors
         public int SelectionLength { get { return Box?.SelectionLength ?? 0; } set { if (Box != null) Box.SelectionLength = value; } }
         public string SelectedText { get { return Box?.SelectedText ?? ""; } set { if (Box != null) Box.SelectedText = value; } }
         public void Select(int start, int length) { Box?.Select(start, length); }
-        public void ScrollToCaret() { Box?.ScrollToCaret(); }
         public void Copy() { Box?.Copy(); }
-        public void Paste() { Box?.Paste(); }
-        public void Cut() { Box?.Cut(); }
-        public void Undo() { Box?.Undo(); }
         public int MaxLength { get { return Properties.MaxLength; } set { Properties.MaxLength = value; } }
     }
 
@@ -563,7 +553,6 @@ namespace DevExpress.XtraEditors
             Focus();
         }
         public void ClosePopup() { ClosePopup(null, false); }
-        public void CancelPopup() { ClosePopup(null, false); }
 
         protected override void InnerKeyDown(KeyEventArgs e)
         {
@@ -670,7 +659,7 @@ namespace DevExpress.XtraEditors
         }
         public override string GetDisplayText(object value)
         {
-            return Properties.RaiseCustomDisplayText(this, value, Properties.GetDisplayText(value));
+            return Properties.GetDisplayText(value);
         }
 
         protected override Control CreatePopupControl()
@@ -788,21 +777,6 @@ namespace DevExpress.XtraEditors
         {
             var picked = ((MonthCalendar)popup).SelectionStart.Date;
             return EditValue is DateTime d ? picked + d.TimeOfDay : picked;
-        }
-    }
-
-    /// <summary>A time editor: EditValue is a DateTime whose time part is edited.</summary>
-    public class TimeEdit : ButtonEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeEdit(); }
-        public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
-        public DateTime Time { get { return EditValue is DateTime d ? d : DateTime.MinValue; } set { EditValue = value; } }
-        protected override void OnUserTextChanged() { OnTextChanged(EventArgs.Empty); }
-        protected override void OnEditorLeave()
-        {
-            DateTime d;
-            if (DateTime.TryParse(innerControl.Text, out d)) SetEditValue(d, true);
-            base.OnEditorLeave();
         }
     }
 
@@ -950,7 +924,7 @@ namespace DevExpress.XtraEditors
         object ValueFromState(CheckState s)
         {
             var p = Properties;
-            return s == CheckState.Checked ? p.ValueChecked : s == CheckState.Unchecked ? p.ValueUnchecked : p.ValueGrayed;
+            return s == CheckState.Checked ? p.ValueChecked : s == CheckState.Unchecked ? p.ValueUnchecked : null;
         }
         CheckState StateFromValue(object v)
         {
@@ -1032,6 +1006,12 @@ namespace DevExpress.XtraEditors
 
         protected override void OnPropertiesChanged() { BuildButtons(); base.OnPropertiesChanged(); }
         protected override void OnResize(EventArgs e) { base.OnResize(e); LayoutButtons(); }
+        /// <summary>The wheel steps the selection of a focused group.</summary>
+        protected override void InnerMouseWheel(MouseEventArgs e)
+        {
+            if (!ContainsFocus || Properties.ReadOnly || !Properties.AllowMouseWheel || Properties.Items.Count == 0) return;
+            SelectedIndex = e.Delta < 0 ? Math.Min(SelectedIndex + 1, Properties.Items.Count - 1) : Math.Max(SelectedIndex - 1, 0);
+        }
 
         void BuildButtons()
         {
@@ -1141,7 +1121,6 @@ namespace DevExpress.XtraEditors
             get { return Convert.ToInt32(EditValue ?? 0); }
             set { EditValue = Math.Max(Properties.Minimum, Math.Min(Properties.Maximum, value)); }
         }
-        public void PerformStep() { Position += Properties.Step; }
         public void Increment(int value) { Position += value; }
         protected override void UpdateDisplayText()
         {

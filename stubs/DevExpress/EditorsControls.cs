@@ -16,8 +16,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
     public enum ProgressViewStyle { Broken, Solid }
     public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
-    public enum CheckStyles { Standard, Radio, UserDefined }
-    public enum EditValueChangedFiringMode { Default, Buffered }
 
     /// <summary>A button shown at the side of a ButtonEdit (ButtonClick reports which one).</summary>
     public class EditorButton
@@ -259,14 +257,9 @@ namespace DevExpress.XtraEditors.Mask
         public bool ShowPlaceHolders { get; set; } = true;
         public char PlaceHolder { get; set; } = '_';
         public bool SaveLiteral { get; set; } = true;
-        public bool UseMaskAsDisplayFormat { get; set; }
-        public bool BeepOnError { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public AutoCompleteType AutoComplete { get; set; }
         public System.Globalization.CultureInfo Culture { get; set; }
     }
 
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
 
     /// <summary>Older form of the mask settings (EditMask, Blank, SaveLiteral).</summary>
     public class MaskData
@@ -274,7 +267,5 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; } = "";
         public string Blank { get; set; } = " ";
         public bool SaveLiteral { get; set; } = true;
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool BeepOnError { get; set; }
     }
 }

@@ -26,7 +26,6 @@ namespace DevExpress.XtraGrid
     {
         public const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         object dataSource;
         string dataMember = "";
@@ -38,6 +37,14 @@ namespace DevExpress.XtraGrid
         {
             Grid = new GridDataGridView(this) { Dock = DockStyle.Fill };
             Controls.Add(Grid);
+            // The grid's own events (Click, DoubleClick, keys, mouse) follow what happens in its cells.
+            Grid.Click += (s, e) => OnClick(e);
+            Grid.DoubleClick += (s, e) => OnDoubleClick(e);
+            Grid.KeyDown += (s, e) => OnKeyDown(e);
+            Grid.KeyUp += (s, e) => OnKeyUp(e);
+            Grid.KeyPress += (s, e) => OnKeyPress(e);
+            Grid.MouseDown += (s, e) => OnMouseDown(e);
+            Grid.MouseUp += (s, e) => OnMouseUp(e);
             ViewCollection = new ViewRepositoryCollection(this);
             Size = new Size(400, 200);
         }
@@ -92,26 +99,17 @@ namespace DevExpress.XtraGrid
             }
         }
         public BaseView DefaultView { get { return mainView; } }
-        public BaseView FocusedView { get { return mainView; } set { } }
         public BaseView KeyboardFocusView { get { return mainView; } set { } }
         public ViewRepositoryCollection ViewCollection { get; private set; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public PersistentRepository ExternalRepository { get; set; }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public GridLevelTree LevelTree { get; } = new GridLevelTree();
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public object MenuManager { get; set; }
-        public object ToolTipController { get; set; }
         public bool IsFocused { get { return ContainsFocus; } }
-        public bool IsPrintingAvailable { get { return true; } }
 
         /// <summary>Raised for each key pressed in the grid before the grid handles it.</summary>
         public event KeyEventHandler ProcessGridKey;
         internal void RaiseProcessGridKey(KeyEventArgs e) { ProcessGridKey?.Invoke(this, e); }
-        public event EventHandler EditorKeyDown;
-        internal void RaiseEditorKeyDown(KeyEventArgs e) { EditorKeyDown?.Invoke(this, e); }
 
         public void BeginInit() { initCount++; }
         public void EndInit()
@@ -120,21 +118,14 @@ namespace DevExpress.XtraGrid
         }
         public void BeginUpdate() { initCount++; }
         public void EndUpdate() { EndInit(); }
-        public void ForceInitialize() { OnDataSourceChanged(); }
         public void RefreshDataSource() { (mainView as ColumnView)?.OnDataChanged(false); }
 
         public void ShowPrintPreview() { (mainView as ColumnView)?.ShowPrintPreview(); }
-        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
         public void Print() { ShowPrintPreview(); }
         public void ExportToXls(string filePath) { (mainView as ColumnView)?.ExportToText(filePath); }
         public void ExportToXls(string filePath, object options) { ExportToXls(filePath); }
-        public void ExportToXlsx(string filePath) { ExportToXls(filePath); }
-        public void ExportToXlsx(string filePath, object options) { ExportToXls(filePath); }
         public void ExportToPdf(string filePath) { ExportToXls(filePath); }
-        public void ExportToHtml(string filePath) { ExportToXls(filePath); }
         public void ExportToText(string filePath) { ExportToXls(filePath); }
-        public void ExportToCsv(string filePath) { ExportToXls(filePath); }
-        public void ExportToRtf(string filePath) { ExportToXls(filePath); }
     }
 
     /// <summary>The DataGridView inside a GridControl; it passes what happens to the current view.</summary>
@@ -192,7 +183,6 @@ namespace DevExpress.XtraGrid
     {
         public ControlNavigator() { Visible = false; }
         public NavigatorButtons Buttons { get; } = new NavigatorButtons();
-        public string TextStringFormat { get; set; }
     }
     public class NavigatorButtons
     {
@@ -200,36 +190,16 @@ namespace DevExpress.XtraGrid
         public NavigatorButton Remove { get; } = new NavigatorButton();
         public NavigatorButton Edit { get; } = new NavigatorButton();
         public NavigatorButton EndEdit { get; } = new NavigatorButton();
-        public NavigatorButton CancelEdit { get; } = new NavigatorButton();
         public NavigatorButton First { get; } = new NavigatorButton();
         public NavigatorButton Last { get; } = new NavigatorButton();
         public NavigatorButton Next { get; } = new NavigatorButton();
         public NavigatorButton Prev { get; } = new NavigatorButton();
-        public NavigatorButton NextPage { get; } = new NavigatorButton();
-        public NavigatorButton PrevPage { get; } = new NavigatorButton();
     }
     public class NavigatorButton
     {
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
         public string Hint { get; set; }
-    }
-
-    public class GridLevelTree
-    {
-        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
-    }
-    public class GridLevelNode
-    {
-        public string RelationName { get; set; }
-        public BaseView LevelTemplate { get; set; }
-        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
-    }
-    public class GridLevelNodeCollection : List<GridLevelNode>
-    {
-        public new GridLevelNode Add(GridLevelNode node) { base.Add(node); return node; }
-        public GridLevelNode Add(string relationName, BaseView template) { return Add(new GridLevelNode { RelationName = relationName, LevelTemplate = template }); }
-        public new void AddRange(IEnumerable<GridLevelNode> nodes) { base.AddRange(nodes); }
     }
 
     /// <summary>A summary (sum, count, min, max, average) over a column's values in the view.</summary>
@@ -283,7 +253,6 @@ namespace DevExpress.XtraGrid
             if (!useDisplayFormat || string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value);
             try { return string.Format(DisplayFormat, value); } catch (FormatException) { return Convert.ToString(value); }
         }
-        public string SummaryText { get { return GetDisplayText(SummaryValue, true); } }
     }
 
     public class GridColumnSummaryItem : GridSummaryItem
@@ -292,14 +261,6 @@ namespace DevExpress.XtraGrid
         public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
     }
-    public class GridGroupSummaryItem : GridSummaryItem
-    {
-        public GridGroupSummaryItem() { }
-        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
-            : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
-    }
-
     public class GridSummaryItemCollection<T> : CollectionBase where T : GridSummaryItem
     {
         internal ColumnView View;
@@ -317,14 +278,6 @@ namespace DevExpress.XtraGrid
             var i = new GridColumnSummaryItem(type, fieldName, displayFormat); Add(i); return i;
         }
     }
-    public class GridGroupSummaryItemCollection : GridSummaryItemCollection<GridGroupSummaryItem>
-    {
-        public GridGroupSummaryItem Add(SummaryItemType type, string fieldName, GridColumn column, string displayFormat)
-        {
-            var i = new GridGroupSummaryItem(type, fieldName, column, displayFormat); Add(i); return i;
-        }
-    }
-
     public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
 
     /// <summary>Colours rows or cells whose value meets the condition.</summary>
@@ -391,20 +344,13 @@ namespace DevExpress.XtraGrid.Columns
         public bool ShowCaption { get; set; } = true;
         public DefaultBoolean AllowMerge { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;
-        public bool ShowInExpressionEditor { get; set; } = true;
         public bool TabStop { get; set; } = true;
-        public bool AllowShowHide { get; set; } = true;
-        public bool Printable { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
     }
 
     public class OptionsColumnFilter
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowAutoFilter { get; set; } = true;
-        public bool ImmediateUpdateAutoFilter { get; set; } = true;
-        public DefaultBoolean AllowFilterModeChanging { get; set; }
-        public object FilterPopupMode { get; set; }
     }
 
     /// <summary>A grid column: the field it shows, caption, position, width, format and cell editor.</summary>
@@ -428,7 +374,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public string Name { get; set; }
         public string Caption { get { return caption ?? fieldName; } set { caption = value; Changed(); } }
-        public string CustomizationCaption { get; set; }
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(); } }
         public bool Visible
         {
@@ -449,11 +394,8 @@ namespace DevExpress.XtraGrid.Columns
         }
         public int Width { get { return width; } set { width = value; Changed(); } }
         public int MinWidth { get; set; } = 20;
-        public int MaxWidth { get; set; }
-        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
         public FormatInfo DisplayFormat { get; private set; }
         public RepositoryItem ColumnEdit { get; set; }
-        public RepositoryItem RealColumnEdit { get { return ColumnEdit; } }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public AppearanceObject AppearanceCell { get; private set; }
@@ -474,14 +416,10 @@ namespace DevExpress.XtraGrid.Columns
             get { return sortIndex; }
             set { sortIndex = value; if (value < 0) sortOrder = ColumnSortOrder.None; else if (sortOrder == ColumnSortOrder.None) sortOrder = ColumnSortOrder.Ascending; View?.OnSortChanged(); }
         }
-        public ColumnSortMode SortMode { get; set; }
         public int GroupIndex { get { return groupIndex; } set { groupIndex = value; View?.OnSortChanged(); } }
-        public ColumnGroupInterval GroupInterval { get; set; }
         public FixedStyle Fixed { get; set; }
         public string ToolTip { get; set; }
         public object Tag { get; set; }
-        public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public bool ReadOnly { get { return OptionsColumn.ReadOnly; } }
         public GridColumnSummaryItemCollection Summary { get; private set; }
         public GridColumnSummaryItem SummaryItem
@@ -489,14 +427,11 @@ namespace DevExpress.XtraGrid.Columns
             get { if (Summary.Count == 0) Summary.Add(new GridColumnSummaryItem()); return Summary[0]; }
         }
         public Type ColumnType { get { return View?.GetColumnType(this) ?? typeof(object); } }
-        public ColumnView ViewBase { get { return View; } }
         public Views.Base.BaseView BaseView { get { return View; } }
         public void BestFit() { View?.BestFitColumn(this); }
-        public string GetTextCaption() { return Caption; }
         public override string ToString() { return Caption; }
     }
 
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
 
     public class GridColumnCollection : CollectionBase, IEnumerable<GridColumn>
     {
@@ -516,8 +451,6 @@ namespace DevExpress.XtraGrid.Columns
         }
         public int Add(GridColumn column) { return List.Add(column); }
         public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
-        public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) List.Add(c); }
         public void Insert(int index, GridColumn column) { List.Insert(index, column); }
         public void Remove(GridColumn column) { List.Remove(column); }

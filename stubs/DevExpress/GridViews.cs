@@ -92,7 +92,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowIncrementalSearch { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
         public bool AutoUpdateTotalSummary { get; set; } = true;
@@ -103,15 +102,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool CloseEditorOnLostFocus { get; set; } = true;
         public bool AutoChangeParent { get; set; } = true;
         public DefaultBoolean AllowAddRows { get; set; }
-        public DefaultBoolean AllowDeleteRows { get; set; }
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
-        public bool CacheValuesOnRowUpdating { get; set; }
     }
 
     public class ColumnViewOptionsView
     {
-        public bool ShowViewCaption { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public bool ShowFilterPanel { get { return ShowFilterPanelMode == ShowFilterPanelMode.ShowAlways; } set { ShowFilterPanelMode = value ? ShowFilterPanelMode.ShowAlways : ShowFilterPanelMode.Never; } }
@@ -124,13 +118,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool UseIndicatorForSelection { get; set; } = true;
-        public bool InvertSelection { get; set; }
     }
 
     public class ColumnViewOptionsFilter
     {
-        public bool AllowFilterEditor { get; set; } = true;
-        public bool AllowMRUFilterList { get; set; } = true;
     }
 
     /// <summary>Base of the grid's views: owner grid, init/update, layout save/restore, printing and export.</summary>
@@ -144,19 +135,14 @@ namespace DevExpress.XtraGrid.Views.Base
             set { grid = value; if (value != null && value.MainView == null) value.MainView = this; }
         }
         public string Name { get; set; }
-        public string ViewCaption { get; set; }
         public string PaintStyleName { get; set; }
         public object Tag { get; set; }
-        public bool IsLoading { get { return initCount > 0; } }
         public object DataSource { get { return grid?.DataSource; } }
-        public bool IsFocusedView { get { return grid != null && grid.MainView == this && grid.ContainsFocus; } }
 
         public virtual void BeginInit() { initCount++; }
         public virtual void EndInit() { if (initCount > 0 && --initCount == 0) OnLoaded(); }
         public virtual void BeginUpdate() { initCount++; }
         public virtual void EndUpdate() { EndInit(); }
-        public void BeginDataUpdate() { BeginUpdate(); }
-        public void EndDataUpdate() { EndUpdate(); }
         protected virtual void OnLoaded() { }
         public virtual void RefreshData() { }
         public virtual void LayoutChanged() { }
@@ -169,8 +155,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event KeyPressEventHandler KeyPress;
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
-        public event EventHandler GotFocus;
-        public event EventHandler LostFocus;
         protected internal void RaiseClick(EventArgs e) { Click?.Invoke(this, e); }
         protected internal void RaiseDoubleClick(EventArgs e) { DoubleClick?.Invoke(this, e); }
         protected internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
@@ -178,8 +162,6 @@ namespace DevExpress.XtraGrid.Views.Base
         protected internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
         protected internal void RaiseMouseDown(MouseEventArgs e) { MouseDown?.Invoke(this, e); }
         protected internal void RaiseMouseUp(MouseEventArgs e) { MouseUp?.Invoke(this, e); }
-        protected internal void RaiseGotFocus() { GotFocus?.Invoke(this, EventArgs.Empty); }
-        protected internal void RaiseLostFocus() { LostFocus?.Invoke(this, EventArgs.Empty); }
 
         /// <summary>Writes the view's layout (column order, visibility, width, sorting) as XML.</summary>
         public virtual void SaveLayoutToXml(string xmlFile) { using (var s = File.Create(xmlFile)) SaveLayoutToStream(s); }
@@ -192,16 +174,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void ShowPrintPreview() { }
         public virtual void ShowEditor() { }
         public void Print() { ShowPrintPreview(); }
-        public void ShowRibbonPrintPreview() { ShowPrintPreview(); }
         public virtual void ExportToText(string filePath) { }
         public void ExportToXls(string filePath) { ExportToText(filePath); }
         public void ExportToXls(string filePath, object options) { ExportToText(filePath); }
-        public void ExportToXlsx(string filePath) { ExportToText(filePath); }
-        public void ExportToXlsx(string filePath, object options) { ExportToText(filePath); }
         public void ExportToPdf(string filePath) { ExportToText(filePath); }
-        public void ExportToHtml(string filePath) { ExportToText(filePath); }
-        public void ExportToCsv(string filePath) { ExportToText(filePath); }
-        public void ExportToRtf(string filePath) { ExportToText(filePath); }
     }
 
     /// <summary>A view with columns over the rows of the grid's data source.</summary>
@@ -228,7 +204,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public ColumnViewOptionsBehavior OptionsBehavior { get { return optionsBehavior ?? (optionsBehavior = CreateOptionsBehavior()); } }
         protected virtual ColumnViewOptionsBehavior CreateOptionsBehavior() { return new ColumnViewOptionsBehavior(); }
         public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
-        public string ActiveFilterString { get; set; } = "";
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
@@ -237,8 +212,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event InvalidValueExceptionEventHandler InvalidValueException;
         public event CancelEventHandler ShowingEditor;
-        public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
 
         /// <summary>Called by the grid when it is bound to this view (or when the view is set up).</summary>
         internal virtual void Attach() { OnDataChanged(true); }
@@ -321,20 +294,13 @@ namespace DevExpress.XtraGrid.Views.Base
         static bool IsNumber(object o) { return o is int || o is long || o is short || o is decimal || o is double || o is float || o is byte; }
 
         public int RowCount { get { return order.Length; } }
-        public int DataRowCount { get { return order.Length; } }
         public bool IsEmpty { get { return order.Length == 0; } }
-        public bool IsValidRowHandle(int rowHandle) { return (rowHandle >= 0 && rowHandle < order.Length) || (rowHandle == GridControl.NewItemRowHandle && pendingNewRow != null); }
         public bool IsDataRow(int rowHandle) { return rowHandle >= 0 && rowHandle < order.Length; }
-        public bool IsGroupRow(int rowHandle) { return false; }
         public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
         public bool IsLastRow { get { return focusedRowHandle == RowCount - 1; } }
-        public bool IsFirstRow { get { return focusedRowHandle == 0; } }
 
         /// <summary>The index in the data source list of the row with this handle (-1 when none).</summary>
         public int GetDataSourceRowIndex(int rowHandle) { return IsDataRow(rowHandle) ? order[rowHandle] : -1; }
-        public int GetRowHandle(int dataSourceIndex) { int h = Array.IndexOf(order, dataSourceIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
-        public int GetVisibleIndex(int rowHandle) { return IsDataRow(rowHandle) ? rowHandle : -1; }
-        public int GetVisibleRowHandle(int rowVisibleIndex) { return IsDataRow(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle; }
 
         /// <summary>The row object (a DataRowView for tables) with this handle.</summary>
         public object GetRow(int rowHandle)
@@ -347,8 +313,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var r = GetRow(rowHandle);
             return r is DataRowView drv ? drv.Row : r as DataRow;
         }
-        public object GetFocusedRow() { return GetRow(focusedRowHandle); }
-        public DataRow GetFocusedDataRow() { return GetDataRow(focusedRowHandle); }
         int GetRowHandleOfRow(object row)
         {
             if (row == null) return GridControl.InvalidRowHandle;
@@ -377,7 +341,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return sel ?? (focusedRowHandle >= 0 ? new[] { focusedRowHandle } : new int[0]);
         }
         protected virtual int[] GetSelectedHandles() { return null; }
-        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
 
         internal static object GetListValue(object row, GridColumn column) { return GetListValue(row, column.FieldName); }
         internal static object GetListValue(object row, string field)
@@ -398,10 +361,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
         public string GetRowCellDisplayText(int rowHandle, GridColumn column) { return column == null ? "" : GetDisplayText(rowHandle, column, GetRowCellValue(rowHandle, column)); }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName)); }
-        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(focusedRowHandle, column); }
-        public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(focusedRowHandle, fieldName); }
-        public string GetFocusedDisplayText() { return GetRowCellDisplayText(focusedRowHandle, focusedColumn); }
-        public object GetFocusedValue() { return GetRowCellValue(focusedRowHandle, focusedColumn); }
 
         /// <summary>The text shown in a cell: the column's editor or DisplayFormat applied to the value.</summary>
         internal string GetDisplayText(int rowHandle, GridColumn column, object value)
@@ -450,9 +409,6 @@ namespace DevExpress.XtraGrid.Views.Base
             Invalidate();
         }
         public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns.ColumnByFieldName(fieldName) ?? new GridColumn { FieldName = fieldName }, value); }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(focusedRowHandle, column, value); }
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(focusedRowHandle, fieldName, value); }
-        public void SetFocusedValue(object value) { SetRowCellValue(focusedRowHandle, focusedColumn, value); }
 
         object ConvertForColumn(GridColumn column, object value)
         {
@@ -513,18 +469,15 @@ namespace DevExpress.XtraGrid.Views.Base
             if (h != GridControl.InvalidRowHandle) FocusedRowHandle = h;
             return true;
         }
-        public void CancelUpdateCurrentRow() { pendingNewRow = null; OnDataChanged(false); }
-        public void AddNewRow() { CreateNewRow(); FocusedRowHandle = GridControl.NewItemRowHandle; }
 
         public void DeleteRow(int rowHandle)
         {
-            if (rowHandle == GridControl.NewItemRowHandle) { CancelUpdateCurrentRow(); return; }
+            if (rowHandle == GridControl.NewItemRowHandle) { pendingNewRow = null; OnDataChanged(false); return; }
             var row = GetRow(rowHandle);
             if (row is DataRowView drv) drv.Row.Delete();
             else if (row != null && list != null && !list.IsReadOnly && !list.IsFixedSize) list.Remove(row);
             OnDataChanged(false);
         }
-        public void DeleteSelectedRows() { foreach (var h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h); }
 
         public void PopulateColumns()
         {
@@ -547,8 +500,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         internal int NextVisibleIndex() { return Columns.Cast<GridColumn>().Count(c => c.Visible && c.VisibleIndex >= 0); }
         public void ClearSorting() { SortInfo.Clear(); }
-        public void ClearGrouping() { BeginSort(); foreach (GridColumn c in Columns) c.GroupIndex = -1; EndSort(); }
-        public void ClearColumnsFilter() { ActiveFilterString = ""; }
 
         // ---- focus ----
 
@@ -595,11 +546,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = RowCount - 1; }
         public void MoveNext() { FocusedRowHandle = focusedRowHandle + 1; }
-        public void MovePrev() { FocusedRowHandle = focusedRowHandle - 1; }
-        public void MoveBy(int delta) { FocusedRowHandle = focusedRowHandle + delta; }
-        public void MoveTo(int rowHandle) { FocusedRowHandle = rowHandle; }
 
         // ---- editing ----
 
@@ -613,8 +560,6 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return activeEditor?.EditValue; }
             set { if (activeEditor != null) activeEditor.EditValue = value; }
         }
-        public bool IsEditing { get { return activeEditor != null; } }
-        public bool EditingValueModified { get { return activeEditor != null && activeEditor.IsModified; } }
 
         internal bool CanEditCell(int rowHandle, GridColumn column)
         {
@@ -642,18 +587,22 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!PlaceEditor(ed)) { activeEditor = null; ed.Dispose(); return; }
             ed.Focus();
             if (OptionsBehavior.AutoSelectAllInEditor) (ed as TextEdit)?.SelectAll();
-            ShownEditor?.Invoke(this, EventArgs.Empty);
         }
 
-        readonly Dictionary<GridColumn, RepositoryItemTextEdit> defaultItems = new Dictionary<GridColumn, RepositoryItemTextEdit>();
+        readonly Dictionary<GridColumn, RepositoryItem> defaultItems = new Dictionary<GridColumn, RepositoryItem>();
+        /// <summary>The editor settings of a column without ColumnEdit: a check box for bool fields, else a text box.</summary>
         RepositoryItem DefaultItem(GridColumn column)
         {
-            RepositoryItemTextEdit r;
+            RepositoryItem r;
             if (!defaultItems.TryGetValue(column, out r))
             {
-                r = new RepositoryItemTextEdit();
-                r.DisplayFormat.FormatType = column.DisplayFormat.FormatType;
-                r.DisplayFormat.FormatString = column.DisplayFormat.FormatString;
+                if (GetColumnType(column) == typeof(bool)) r = new RepositoryItemCheckEdit();
+                else
+                {
+                    r = new RepositoryItemTextEdit();
+                    r.DisplayFormat.FormatType = column.DisplayFormat.FormatType;
+                    r.DisplayFormat.FormatString = column.DisplayFormat.FormatString;
+                }
                 defaultItems[column] = r;
             }
             return r;
@@ -664,8 +613,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
-            GridControl?.RaiseEditorKeyDown(e);
-            if (e.Handled) return;
             if (e.KeyCode == Keys.Escape) { HideEditor(); GridControl?.Grid.Focus(); e.Handled = true; }
             else if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
             {
@@ -730,7 +677,6 @@ namespace DevExpress.XtraGrid.Views.Base
             ed.Parent?.Controls.Remove(ed);
             ed.Dispose();
             if (refocus) GridControl?.Grid.Focus();
-            HiddenEditor?.Invoke(this, EventArgs.Empty);
         }
         /// <summary>Posts the editor's value and closes it.</summary>
         public bool CloseEditor()
@@ -750,8 +696,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void BestFitColumn(GridColumn column) { }
         public virtual void BestFitColumns() { foreach (GridColumn c in Columns) BestFitColumn(c); }
         public override void RefreshData() { OnDataChanged(false); }
-        public void RefreshRow(int rowHandle) { Invalidate(); }
-        public void InvalidateRow(int rowHandle) { Invalidate(); }
         public void UpdateTotalSummary() { Invalidate(); }
         internal virtual bool HandleGridKey(Keys keyData) { return false; }
 
@@ -764,7 +708,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return lines;
         }
         public override void ExportToText(string filePath) { File.WriteAllLines(filePath, GetTextLines()); }
-        public override void ShowPrintPreview() { XtraPrinting.PreviewForm.ShowText(ViewCaption ?? Name ?? "Grid", GetTextLines(), null); }
+        public override void ShowPrintPreview() { XtraPrinting.PreviewForm.ShowText(Name ?? "Grid", GetTextLines(), null); }
 
         public override void SaveLayoutToStream(Stream stream)
         {
@@ -827,7 +771,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRowCell { get { return HitTest == GridHitTest.RowCell; } }
         public bool InColumn { get { return HitTest == GridHitTest.Column; } }
         public bool InColumnPanel { get { return HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel; } }
-        public bool InDataRow { get { return InRow && RowHandle >= 0; } }
         public bool InGroupRow { get { return false; } }
         public bool InGroupPanel { get { return HitTest == GridHitTest.GroupPanel; } }
         public bool InGroupColumn { get { return false; } }
@@ -863,9 +806,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowDetailButtons { get; set; } = true;
         public bool ShowFocusedFrame { get; set; }
         public bool RowAutoHeight { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool ShowGroupedColumns { get; set; }
-        public bool AllowCellMerge { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
     }
 
@@ -879,8 +819,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowGroup { get; set; } = true;
         public bool AllowColumnMoving { get; set; } = true;
         public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowRowSizing { get; set; }
     }
 
     public class GridOptionsMenu
@@ -895,7 +833,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AutoMoveRowFocus { get; set; } = true;
         public bool EnterMoveNextColumn { get; set; }
         public bool UseTabKey { get; set; } = true;
-        public bool AutoFocusNewRow { get; set; }
     }
 
     public class GridOptionsDetail
@@ -915,7 +852,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             Row = New(); EvenRow = New(); OddRow = New(); HeaderPanel = New(); FocusedRow = New(); FocusedCell = New(); SelectedRow = New();
             HideSelectionRow = New(); Empty = New(); GroupButton = New(); VertLine = New(); HorzLine = New(); GroupRow = New(); GroupPanel = New();
-            Preview = New(); GroupFooter = New(); FooterPanel = New(); FixedLine = New(); DetailTip = New(); FilterPanel = New(); TopNewRow = New(); ViewCaption = New();
+            Preview = New(); GroupFooter = New(); FooterPanel = New(); FixedLine = New(); DetailTip = New(); FilterPanel = New();
         }
         public AppearanceObject Row { get; private set; }
         public AppearanceObject EvenRow { get; private set; }
@@ -937,8 +874,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject FixedLine { get; private set; }
         public AppearanceObject DetailTip { get; private set; }
         public AppearanceObject FilterPanel { get; private set; }
-        public AppearanceObject TopNewRow { get; private set; }
-        public AppearanceObject ViewCaption { get; private set; }
     }
 
     public class CustomRowCellEditEventArgs : EventArgs
@@ -981,13 +916,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
-        public GridGroupSummaryItemCollection GroupSummary { get; } = new GridGroupSummaryItemCollection();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int FixedLineWidth { get; set; } = 2;
         public int ColumnPanelRowHeight { get; set; } = -1;
-        public int RowHeight { get; set; } = -1;
-        public int IndicatorWidth { get; set; } = -1;
-        public string GroupFormat { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public int TopRowIndex
         {
@@ -1046,8 +977,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.KeyPress += (s, e) => { if (g.Tag == this) { RaiseKeyPress(e); if (!e.Handled) TypeIntoCell(e); } };
                 g.MouseDown += (s, e) => { if (g.Tag == this) { RaiseMouseDown(e); if (e.Button == MouseButtons.Right) ShowMenu(e.Location); } };
                 g.MouseUp += (s, e) => { if (g.Tag == this) RaiseMouseUp(e); };
-                g.GotFocus += (s, e) => { if (g.Tag == this) RaiseGotFocus(); };
-                g.LostFocus += (s, e) => { if (g.Tag == this) RaiseLostFocus(); };
             }
             base.Attach();
         }
@@ -1177,17 +1106,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             return g.SelectedRows.Cast<DataGridViewRow>().Select(r => HandleFromIndex(r.Index)).Where(IsDataRow).OrderBy(h => h).ToArray();
         }
         public void SelectRow(int rowHandle) { var g = Grid; int i = IndexFromHandle(rowHandle); if (g != null && i >= 0 && i < g.RowCount) g.Rows[i].Selected = true; }
-        public void UnselectRow(int rowHandle) { var g = Grid; int i = IndexFromHandle(rowHandle); if (g != null && i >= 0 && i < g.RowCount) g.Rows[i].Selected = false; }
         public void ClearSelection() { Grid?.ClearSelection(); }
         public void SelectAll() { Grid?.SelectAll(); }
-        public bool IsRowSelected(int rowHandle) { return GetSelectedRows().Contains(rowHandle); }
         public void SelectCell(int rowHandle, GridColumn column) { FocusedRowHandle = rowHandle; FocusedColumn = column; }
-        public void MakeRowVisible(int rowHandle) { var g = Grid; int i = IndexFromHandle(rowHandle); if (g != null && i >= 0 && i < g.RowCount && !g.Rows[i].Displayed) g.FirstDisplayedScrollingRowIndex = i; }
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ShowCustomization() { }
         public void DestroyCustomization() { }
-        public void ShowFilterEditor(GridColumn column) { }
 
         object CellValue(int rowIndex, int colIndex)
         {
@@ -1311,8 +1233,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ShowEditor();
                 return ActiveEditor != null;
             }
-            if (keyData == Keys.Tab && OptionsNavigation.UseTabKey) { MoveFocusedColumn(1); return true; }
-            if (keyData == (Keys.Tab | Keys.Shift) && OptionsNavigation.UseTabKey) { MoveFocusedColumn(-1); return true; }
+            bool tabInGrid = OptionsNavigation.UseTabKey && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
+            if (keyData == Keys.Tab && tabInGrid) { MoveFocusedColumn(1); return true; }
+            if (keyData == (Keys.Tab | Keys.Shift) && tabInGrid) { MoveFocusedColumn(-1); return true; }
             if (keyData == Keys.Down && FocusedRowHandle == RowCount - 1 && NewRowShown && OptionsView.NewItemRowPosition == NewItemRowPosition.Bottom)
             {
                 FocusedRowHandle = GridControl.NewItemRowHandle; return true;
@@ -1424,9 +1347,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     }
     public class BandedGridColumn : GridColumn
     {
-        public GridBand OwnerBand { get; set; }
         public int RowIndex { get; set; }
-        public int ColVIndex { get; set; }
     }
 
     /// <summary>A grid view whose columns are grouped under bands (shown as plain columns).</summary>

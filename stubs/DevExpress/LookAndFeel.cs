@@ -15,16 +15,13 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; } = "DevExpress Style";
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
-        public event EventHandler StyleChanged;
         public void SetSkinStyle(string skinName)
         {
             SkinName = skinName; Style = LookAndFeelStyle.Skin; UseDefaultLookAndFeel = false;
-            StyleChanged?.Invoke(this, EventArgs.Empty);
         }
         public void SetStyle(LookAndFeelStyle style, bool useWindowsXPTheme, bool useDefault)
         {
             Style = style; UseWindowsXPTheme = useWindowsXPTheme; UseDefaultLookAndFeel = useDefault;
-            StyleChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 
@@ -37,19 +34,19 @@ namespace DevExpress.LookAndFeel
     }
 }
 
+namespace DevExpress.UserSkins
+{
+    public static class BonusSkins { public static void Register() { } }
+    public static class OfficeSkins { public static void Register() { } }
+}
+
 namespace DevExpress.Skins
 {
-    /// <summary>Skin registry: keeps the names of registered skin assemblies.</summary>
+    /// <summary>The skin registry: a setting only (form skins on or off).</summary>
     public class SkinManager
     {
         public static SkinManager Default { get; } = new SkinManager();
         public static void EnableFormSkins() { FormSkinsEnabled = true; }
         public static bool FormSkinsEnabled { get; private set; }
     }
-}
-
-namespace DevExpress.UserSkins
-{
-    public static class BonusSkins { public static void Register() { } }
-    public static class OfficeSkins { public static void Register() { } }
 }

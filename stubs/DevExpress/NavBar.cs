@@ -34,9 +34,7 @@ namespace DevExpress.XtraNavBar
         public string Hint { get; set; }
         public object Tag { get; set; }
         public int SmallImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
         public Image SmallImage { get; set; }
-        public Image LargeImage { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -88,10 +86,7 @@ namespace DevExpress.XtraNavBar
         public NavBarGroup(string caption) : this() { Caption = caption; }
         public NavLinkCollection ItemLinks { get; private set; }
         public bool Expanded { get { return expanded; } set { expanded = value; navBar?.Rebuild(); } }
-        public NavBarGroupStyle GroupStyle { get; set; }
-        public NavBarItemLink AddItem() { var i = new NavBarItem(); return ItemLinks.Add(i); }
     }
-    public enum NavBarGroupStyle { Default, LargeIconsText, SmallIconsText, LargeIconsList, SmallIconsList, ControlContainer }
 
     public class NavGroupCollection : CollectionBase
     {
@@ -131,8 +126,6 @@ namespace DevExpress.XtraNavBar
     {
         public bool ShowExpandButton { get; set; } = true;
         public int ExpandedWidth { get; set; }
-        public bool ShowOverflowPanel { get; set; } = true;
-        public bool ShowSplitter { get; set; } = true;
     }
 
     /// <summary>The navigation bar: group headers with their links below.</summary>
@@ -156,7 +149,6 @@ namespace DevExpress.XtraNavBar
             set { activeGroup = value; if (value != null && PaintStyleKind == NavBarViewKind.NavigationPane) foreach (NavBarGroup g in Groups) g.Expanded = g == value; Rebuild(); ActiveGroupChanged?.Invoke(this, EventArgs.Empty); }
         }
         public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
         public object View { get; set; }
         public string PaintStyleName { get; set; }
         public NavBarViewKind PaintStyleKind { get; set; }
@@ -164,8 +156,6 @@ namespace DevExpress.XtraNavBar
         public NavBarAppearances Appearance { get; } = new NavBarAppearances();
         public OptionsNavPane OptionsNavPane { get; } = new OptionsNavPane();
         public string ContentButtonHint { get; set; }
-        public string StoreDefaultPaintStyleName { get; set; }
-        public int NavigationPaneGroupClientHeight { get; set; }
 
         public event NavBarLinkEventHandler LinkClicked;
         public event NavBarLinkEventHandler LinkPressed;
@@ -211,6 +201,7 @@ namespace DevExpress.XtraNavBar
                     if (PaintStyleKind == NavBarViewKind.NavigationPane) ActiveGroup = group;
                     else { group.Expanded = !group.Expanded; if (group.Expanded) activeGroup = group; }
                 };
+                header.Click += (s, e) => OnClick(e);
                 Controls.Add(header);
                 y += 25;
                 if (!g.Expanded && !(PaintStyleKind == NavBarViewKind.NavigationPane && g == activeGroup)) continue;
@@ -220,7 +211,7 @@ namespace DevExpress.XtraNavBar
                     var link = l;
                     var img = l.Item.SmallImage ?? ImageAt(l.Item.SmallImageIndex);
                     var ll = new LinkLabel { Text = l.Caption, Bounds = new Rectangle(8, y, w - 10, 20), Enabled = l.Item.Enabled, Image = img, ImageAlign = ContentAlignment.MiddleLeft, TextAlign = ContentAlignment.MiddleLeft, Padding = new Padding(img != null ? img.Width + 2 : 0, 0, 0, 0), Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top, AutoEllipsis = true };
-                    ll.LinkClicked += (s, e) => PerformLinkClick(link);
+                    ll.LinkClicked += (s, e) => { OnClick(EventArgs.Empty); PerformLinkClick(link); };
                     Controls.Add(ll);
                     y += 21;
                 }
@@ -236,8 +227,6 @@ namespace DevExpress.XtraNavBar
         public AppearanceObject Background { get; } = new AppearanceObject();
         public AppearanceObject GroupHeader { get; } = new AppearanceObject();
         public AppearanceObject Item { get; } = new AppearanceObject();
-        public AppearanceObject ItemHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject ItemPressed { get; } = new AppearanceObject();
         public AppearanceObject NavigationPaneHeader { get; } = new AppearanceObject();
     }
 }

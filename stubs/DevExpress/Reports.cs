@@ -25,7 +25,6 @@ namespace DevExpress.XtraReports.UI
     public enum XRColumnSortOrder { None, Ascending, Descending }
     public enum SummaryRunning { None, Group, Report, Page }
     public enum SummaryFunc { Sum, Avg, Count, Min, Max, RunningSum, Percentage, Median, Var, Varp, StdDev, StdDevp, DCount, DSum, DAvg, DVar, DVarp, DStdDev, DStdDevp, RecordNumber, Custom }
-    public enum GroupUnion { None, WholePage, WithFirstDetail }
 
     /// <summary>Which properties a control takes from its parent's style (kept only).</summary>
     public class StyleUsing
@@ -37,7 +36,6 @@ namespace DevExpress.XtraReports.UI
         public bool UseBorderColor { get; set; } = true;
         public bool UseBorderWidth { get; set; } = true;
         public bool UseTextAlignment { get; set; } = true;
-        public bool UsePadding { get; set; } = true;
     }
 
     /// <summary>A data binding of a control property (Text) to a field, with an optional format.</summary>
@@ -117,7 +115,6 @@ namespace DevExpress.XtraReports.UI
         public XRControlCollection Controls { get; private set; }
         public XRControl Parent { get; internal set; }
         public Band Band { get { XRControl c = this; while (c != null && !(c is Band)) c = c.Parent; return (Band)c; } }
-        public XtraReport RootReport { get { XRControl c = this; while (c != null && !(c is XtraReport)) c = c.Parent; return (XtraReport)c; } }
         public string Name { get; set; }
         public virtual string Text { get; set; } = "";
         public Font Font { get; set; }
@@ -135,13 +132,11 @@ namespace DevExpress.XtraReports.UI
         public bool WordWrap { get; set; } = true;
         public bool Multiline { get; set; }
         public string StyleName { get; set; }
-        public string NavigateUrl { get; set; }
         public object Tag { get; set; }
         public StyleUsing ParentStyleUsing { get; } = new StyleUsing();
         public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
 
         public Point Location { get { return new Point(Left, Top); } set { Left = value.X; Top = value.Y; } }
-        public PointF LocationF { get { return new PointF(Left, Top); } set { Left = (int)value.X; Top = (int)value.Y; } }
         public Size Size { get { return new Size(Width, Height); } set { Width = value.Width; Height = value.Height; } }
         public SizeF SizeF { get { return new SizeF(Width, Height); } set { Width = (int)value.Width; Height = (int)value.Height; } }
         public int Left { get; set; }
@@ -149,12 +144,8 @@ namespace DevExpress.XtraReports.UI
         public int Width { get; set; } = 100;
         public int Height { get; set; } = 25;
         public float HeightF { get { return Height; } set { Height = (int)Math.Round(value); } }
-        public float WidthF { get { return Width; } set { Width = (int)Math.Round(value); } }
-        public float LeftF { get { return Left; } set { Left = (int)Math.Round(value); } }
-        public float TopF { get { return Top; } set { Top = (int)Math.Round(value); } }
         public int Right { get { return Left + Width; } }
         public int Bottom { get { return Top + Height; } }
-        public RectangleF BoundsF { get { return new RectangleF(Left, Top, Width, Height); } }
 
         public event PrintEventHandler BeforePrint;
         public event EventHandler AfterPrint;
@@ -190,7 +181,6 @@ namespace DevExpress.XtraReports.UI
     public class XRLabel : XRControl
     {
         public XRSummary Summary { get; set; } = new XRSummary();
-        public bool AutoWidth { get; set; }
         public string FormatString { get; set; }
         internal override string RenderText(ReportRenderer r)
         {
@@ -211,8 +201,6 @@ namespace DevExpress.XtraReports.UI
     public class XRLine : XRControl
     {
         public LineDirection LineDirection { get; set; }
-        public int LineWidth { get; set; } = 1;
-        public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; }
         internal override string RenderText(ReportRenderer r)
         {
             if (LineDirection == LineDirection.Horizontal && Width > Height) return new string('-', Math.Max(1, Width / ReportRenderer.UnitsPerChar));
@@ -276,33 +264,21 @@ namespace DevExpress.XtraReports.UI
     {
         public Band() { Height = 100; }
         public PageBreak PageBreak { get; set; }
-        public bool KeepTogetherWithDetailReports { get; set; }
-        public XRControlStyles Styles { get; } = new XRControlStyles();
-    }
-    public class XRControlStyles
-    {
-        public XRControlStyle Style { get; set; }
-        public XRControlStyle OddStyle { get; set; }
-        public XRControlStyle EvenStyle { get; set; }
     }
     public class DetailBand : Band { }
     public class GroupBand : Band
     {
         public int Level { get; set; }
-        public bool RepeatEveryPage { get; set; }
     }
     public class GroupHeaderBand : GroupBand
     {
         public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
-        public GroupUnion GroupUnion { get; set; }
     }
     public class GroupFooterBand : GroupBand { }
     public class ReportHeaderBand : Band { }
     public class ReportFooterBand : Band { }
     public class PageHeaderBand : Band { }
     public class PageFooterBand : Band { }
-    public class TopMarginBand : Band { }
-    public class BottomMarginBand : Band { }
 
     public class BandCollection : CollectionBase
     {
@@ -326,8 +302,6 @@ namespace DevExpress.XtraReports.UI
         public BandCollection Bands { get; private set; }
         public object DataSource { get; set; }
         public string DataMember { get; set; } = "";
-        public string FilterString { get; set; }
-        public object DataAdapter { get; set; }
         public object GetCurrentRow() { return currentRow; }
         public object GetCurrentColumnValue(string columnName) { return ReportRenderer.Field(currentRow, columnName); }
         public T GetCurrentColumnValue<T>(string columnName) { var v = GetCurrentColumnValue(columnName); return v == null || v is DBNull ? default(T) : (T)Convert.ChangeType(v, typeof(T)); }
@@ -348,12 +322,9 @@ namespace DevExpress.XtraReports.UI
         public bool ShowPreviewMarginLines { get; set; } = true;
         public XRWatermark Watermark { get; } = new XRWatermark();
         public Parameters.ParameterCollection Parameters { get; } = new Parameters.ParameterCollection();
-        public bool RequestParameters { get; set; } = true;
         public XRControlStyleSheet StyleSheet { get; } = new XRControlStyleSheet();
         public string Version { get; set; }
         public string DisplayName { get; set; }
-        public ReportUnit ReportUnit { get; set; }
-        public float Dpi { get; set; } = 100f;
 
         /// <summary>Renders the bands into the document's text lines.</summary>
         public void CreateDocument() { PrintingSystem.SetLines(new ReportRenderer(this).Render()); }
@@ -361,21 +332,12 @@ namespace DevExpress.XtraReports.UI
         void EnsureDocument() { if (PrintingSystem.Lines.Count == 0) CreateDocument(); }
         public void ShowPreview() { EnsureDocument(); PrintingSystem.Title = DisplayName ?? Name ?? GetType().Name; PrintingSystem.ShowPreview(); }
         public void ShowPreviewDialog() { EnsureDocument(); PrintingSystem.Title = DisplayName ?? Name ?? GetType().Name; PrintingSystem.ShowPreviewDialog(); }
-        public void ShowRibbonPreview() { ShowPreview(); }
-        public void ShowRibbonPreviewDialog() { ShowPreviewDialog(); }
         public void Print() { EnsureDocument(); PrintingSystem.Print(); }
         public void Print(string printerName) { EnsureDocument(); PrintingSystem.Print(printerName); }
         public DialogResult PrintDialog() { EnsureDocument(); PrintingSystem.PrintDlg(); return DialogResult.OK; }
         public void ExportToPdf(string path) { EnsureDocument(); PrintingSystem.ExportToPdf(path); }
         public void ExportToPdf(Stream stream) { EnsureDocument(); PrintingSystem.ExportToPdf(stream); }
         public void ExportToXls(string path) { EnsureDocument(); PrintingSystem.ExportToXls(path); }
-        public void ExportToXlsx(string path) { EnsureDocument(); PrintingSystem.ExportToXlsx(path); }
-        public void ExportToRtf(string path) { EnsureDocument(); PrintingSystem.ExportToRtf(path); }
-        public void ExportToHtml(string path) { EnsureDocument(); PrintingSystem.ExportToHtml(path); }
-        public void ExportToText(string path) { EnsureDocument(); PrintingSystem.ExportToText(path); }
-        public void ExportToCsv(string path) { EnsureDocument(); PrintingSystem.ExportToCsv(path); }
-        public void ExportToImage(string path) { EnsureDocument(); PrintingSystem.ExportToImage(path); }
-        public void ExportToDocx(string path) { EnsureDocument(); PrintingSystem.ExportToDocx(path); }
 
         /// <summary>Saves the report's controls (band, name, position, text) as a text layout file.</summary>
         public void SaveLayout(string fileName)
@@ -398,7 +360,6 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
-    public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter, Pixels }
 
     public class XRWatermark : Watermark { }
 
@@ -410,8 +371,6 @@ namespace DevExpress.XtraReports.UI
         public PrintingSystem PrintingSystem { get { return Report.PrintingSystem; } }
         public void ShowPreview() { Report.ShowPreview(); }
         public void ShowPreviewDialog() { Report.ShowPreviewDialog(); }
-        public void ShowRibbonPreview() { Report.ShowPreview(); }
-        public void ShowRibbonPreviewDialog() { Report.ShowPreviewDialog(); }
         public void Print() { Report.Print(); }
         public void Print(string printerName) { Report.Print(printerName); }
         public DialogResult PrintDialog() { return Report.PrintDialog(); }

@@ -24,7 +24,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public RepositoryItem()
         {
-            Appearance = NewAppearance(); AppearanceReadOnly = NewAppearance(); AppearanceFocused = NewAppearance(); AppearanceDisabled = NewAppearance();
+            Appearance = NewAppearance(); AppearanceReadOnly = NewAppearance(); AppearanceFocused = NewAppearance();
             DisplayFormat = new FormatInfo(); DisplayFormat.Changed += (s, e) => OnPropertiesChanged();
             EditFormat = new FormatInfo();
         }
@@ -39,11 +39,9 @@ namespace DevExpress.XtraEditors.Repository
         TextEditStyles textEditStyle;
         public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
         public string Name { get; set; }
-        public string EditorTypeName { get { return GetType().Name.Replace("RepositoryItem", ""); } }
         public AppearanceObject Appearance { get; private set; }
         public AppearanceObject AppearanceReadOnly { get; private set; }
         public AppearanceObject AppearanceFocused { get; private set; }
-        public AppearanceObject AppearanceDisabled { get; private set; }
         public FormatInfo DisplayFormat { get; private set; }
         public FormatInfo EditFormat { get; private set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
@@ -53,10 +51,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool AllowFocused { get; set; } = true;
         public bool AllowMouseWheel { get; set; } = true;
         public string NullText { get; set; } = "";
-        public string AccessibleName { get; set; }
-        public string AccessibleDescription { get; set; }
         public object Tag { get; set; }
-        public bool IsLoading { get { return initCount > 0; } }
 
         public virtual void BeginInit() { initCount++; }
         public virtual void EndInit() { if (initCount > 0 && --initCount == 0) changed?.Invoke(); }
@@ -83,9 +78,6 @@ namespace DevExpress.XtraEditors.Repository
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;
         public event CancelEventHandler Validating;
-        public event ConvertEditValueEventHandler FormatEditValue;
-        public event ConvertEditValueEventHandler ParseEditValue;
-        public event CustomDisplayTextEventHandler CustomDisplayText;
 
         internal void RaiseEditValueChanged(object sender, EventArgs e) { EditValueChanged?.Invoke(sender, e); }
         internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) { EditValueChanging?.Invoke(sender, e); }
@@ -100,38 +92,7 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseMouseUp(object sender, MouseEventArgs e) { MouseUp?.Invoke(sender, e); }
         internal void RaiseMouseWheel(object sender, MouseEventArgs e) { MouseWheel?.Invoke(sender, e); }
         internal void RaiseValidating(object sender, CancelEventArgs e) { Validating?.Invoke(sender, e); }
-        internal object RaiseFormatEditValue(object sender, object value)
-        {
-            if (FormatEditValue == null) return value;
-            var e = new ConvertEditValueEventArgs(value); FormatEditValue(sender, e); return e.Value;
-        }
-        internal object RaiseParseEditValue(object sender, object value)
-        {
-            if (ParseEditValue == null) return value;
-            var e = new ConvertEditValueEventArgs(value); ParseEditValue(sender, e); return e.Value;
-        }
-        internal string RaiseCustomDisplayText(object sender, object value, string text)
-        {
-            if (CustomDisplayText == null) return text;
-            var e = new CustomDisplayTextEventArgs(value, text); CustomDisplayText(sender, e); return e.DisplayText;
-        }
     }
-
-    public class ConvertEditValueEventArgs : EventArgs
-    {
-        public ConvertEditValueEventArgs(object value) { Value = value; }
-        public object Value { get; set; }
-        public bool Handled { get; set; }
-    }
-    public delegate void ConvertEditValueEventHandler(object sender, ConvertEditValueEventArgs e);
-
-    public class CustomDisplayTextEventArgs : EventArgs
-    {
-        public CustomDisplayTextEventArgs(object value, string displayText) { Value = value; DisplayText = displayText; }
-        public object Value { get; private set; }
-        public string DisplayText { get; set; }
-    }
-    public delegate void CustomDisplayTextEventHandler(object sender, CustomDisplayTextEventArgs e);
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
@@ -149,11 +110,7 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnPropertiesChanged(); } }
         public bool UseSystemPasswordChar { get; set; }
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
-        public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
-        public bool ValidateOnEnterKey { get; set; }
         public bool HideSelection { get; set; } = true;
-        public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public override BaseEdit CreateEditor() { var e = new TextEdit(); e.UseRepositoryItem(this); return e; }
     }
 
@@ -175,12 +132,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public bool PopupSizeable { get; set; } = true;
-        public bool ShowPopupCloseButton { get; set; } = true;
         public KeyShortcut CloseUpKey { get; set; } = KeyShortcut.Empty;
         public Size PopupFormMinSize { get; set; }
-        public Size PopupFormSize { get; set; }
-        public bool ShowDropDown { get; set; } = true;
         public event CancelEventHandler QueryPopUp;
         public event EventHandler Popup;
         public event CloseUpEventHandler CloseUp;
@@ -201,9 +154,6 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
         public bool Sorted { get; set; }
         public bool AutoComplete { get; set; } = true;
-        public bool CycleOnDblClick { get; set; } = true;
-        public bool ImmediatePopup { get; set; }
-        public bool UseCtrlScroll { get; set; }
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
         public event ProcessNewValueEventHandler ProcessNewValue;
@@ -211,8 +161,6 @@ namespace DevExpress.XtraEditors.Repository
         internal bool RaiseProcessNewValue(object sender, ProcessNewValueEventArgs e) { ProcessNewValue?.Invoke(sender, e); return e.Handled; }
         public override BaseEdit CreateEditor() { var e = new ComboBoxEdit(); e.UseRepositoryItem(this); return e; }
     }
-
-    public class RepositoryItemImageComboBox : RepositoryItemComboBox { }
 
     /// <summary>Settings of a look-up editor: its list (DataSource), the shown and the kept field.</summary>
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
@@ -291,8 +239,6 @@ namespace DevExpress.XtraEditors.Repository
         public new RepositoryItemLookUpEdit Properties { get { return this; } }
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
-        public bool ShowLines { get; set; } = true;
-        public int AutoSearchColumnIndex { get; set; }
         public void ForceInitialize() { OnPropertiesChanged(); }
         public void PopulateColumns()
         {
@@ -314,10 +260,6 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MinValue;
         public DateTime NullDate { get; set; } = DateTime.MinValue;
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
-        public DefaultBoolean ShowToday { get; set; }
-        public bool ShowClear { get; set; } = true;
         public override BaseEdit CreateEditor() { var e = new DateEdit(); e.UseRepositoryItem(this); return e; }
     }
 
@@ -327,7 +269,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             DisplayFormat.FormatType = FormatType.DateTime; DisplayFormat.FormatString = "T";
         }
-        public override BaseEdit CreateEditor() { var e = new TimeEdit(); e.UseRepositoryItem(this); return e; }
     }
 
     public class RepositoryItemBaseSpinEdit : RepositoryItemButtonEdit
@@ -359,7 +300,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool WordWrap { get { return wordWrap; } set { wordWrap = value; OnPropertiesChanged(); } }
         public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
-        public int LinesCount { get; set; }
         public override BaseEdit CreateEditor() { var e = new MemoEdit(); e.UseRepositoryItem(this); return e; }
     }
 
@@ -377,9 +317,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
         public bool AllowGrayed { get; set; }
-        public CheckStyles CheckStyle { get; set; }
         public int RadioGroupIndex { get; set; } = -1;
         public override BaseEdit CreateEditor() { var e = new CheckEdit(); e.UseRepositoryItem(this); return e; }
     }
@@ -392,7 +330,6 @@ namespace DevExpress.XtraEditors.Repository
         }
         public RadioGroupItemCollection Items { get; private set; }
         public int Columns { get; set; }
-        public bool EnableFocusRect { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object sender, EventArgs e) { SelectedIndexChanged?.Invoke(sender, e); }
         public override string GetDisplayText(object editValue)
@@ -408,8 +345,6 @@ namespace DevExpress.XtraEditors.Repository
         PictureSizeMode sizeMode;
         public PictureSizeMode SizeMode { get { return sizeMode; } set { sizeMode = value; OnPropertiesChanged(); } }
         public bool ShowMenu { get; set; } = true;
-        public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
-        public bool ShowZoomSubMenu { get; set; }
         public override BaseEdit CreateEditor() { var e = new PictureEdit(); e.UseRepositoryItem(this); return e; }
     }
 
@@ -421,32 +356,12 @@ namespace DevExpress.XtraEditors.Repository
         public int Step { get { return step; } set { step = value; OnPropertiesChanged(); } }
         public ProgressViewStyle ProgressViewStyle { get; set; }
         public bool PercentView { get; set; } = true;
-        public bool ShowTitle { get; set; }
-        public Color StartColor { get; set; }
-        public Color EndColor { get; set; }
     }
 
     public class RepositoryItemMarqueeProgressBar : RepositoryItem
     {
-        public int MarqueeAnimationSpeed { get; set; } = 100;
-        public bool ShowTitle { get; set; }
         public ProgressViewStyle ProgressViewStyle { get; set; }
     }
-
-    public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
-    {
-        public string Caption { get; set; }
-        public event OpenLinkEventHandler OpenLink;
-        internal void RaiseOpenLink(object sender, OpenLinkEventArgs e) { OpenLink?.Invoke(sender, e); }
-    }
-
-    public class OpenLinkEventArgs : EventArgs
-    {
-        public OpenLinkEventArgs(object editValue) { EditValue = editValue; }
-        public object EditValue { get; set; }
-        public bool Handled { get; set; }
-    }
-    public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 
     public class RepositoryItemCollection : CollectionBase
     {

@@ -20,21 +20,12 @@ namespace DevExpress.XtraTab
     }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
-    public class TabPageChangingEventArgs : TabPageChangedEventArgs
-    {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { }
-        public bool Cancel { get; set; }
-    }
-    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
-
     public class XtraTabPage : TabPage
     {
         bool pageVisible = true;
         internal XtraTabControl owner;
         public XtraTabPage() { UseVisualStyleBackColor = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
-        public string Tooltip { get; set; }
         public bool PageVisible
         {
             get { return pageVisible; }
@@ -70,16 +61,15 @@ namespace DevExpress.XtraTab
             if (shown.Contains(page)) return;
             int at = pages.Take(pages.IndexOf(page)).Count(p => shown.Contains(p));
             shown.Insert(at, page);
+            if (owner.lastPage == null) owner.lastPage = owner.SelectedTabPage;
         }
         public IEnumerator<XtraTabPage> GetEnumerator() { return pages.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return pages.GetEnumerator(); }
     }
 
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
-
     public class XtraTabControl : TabControl, ISupportInitialize
     {
-        XtraTabPage lastPage;
+        internal XtraTabPage lastPage;
         public XtraTabControl() { TabPages = new XtraTabPageCollection(this); }
         public new XtraTabPageCollection TabPages { get; private set; }
         public XtraTabPage SelectedTabPage
@@ -94,19 +84,8 @@ namespace DevExpress.XtraTab
         }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DefaultBoolean ShowTabHeader { get; set; }
-        public TabHeaderLocation HeaderLocation { get; set; }
         public event TabPageChangedEventHandler SelectedPageChanged;
-        public event TabPageChangingEventHandler SelectedPageChanging;
 
-        protected override void OnSelecting(TabControlCancelEventArgs e)
-        {
-            base.OnSelecting(e);
-            if (e.Cancel || SelectedPageChanging == null) return;
-            var ce = new TabPageChangingEventArgs(lastPage, e.TabPage as XtraTabPage);
-            SelectedPageChanging(this, ce);
-            e.Cancel = ce.Cancel;
-        }
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
@@ -118,3 +97,4 @@ namespace DevExpress.XtraTab
         public void EndInit() { lastPage = SelectedTabPage; }
     }
 }
+

@@ -36,17 +36,11 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeList TreeList { get { return Owner.TreeList; } }
         public TreeListNodes Nodes { get; private set; }
         public TreeListNode ParentNode { get { return Owner.ParentNode; } }
-        public TreeListNode RootNode { get { var n = this; while (n.ParentNode != null) n = n.ParentNode; return n; } }
         public int Level { get { int l = 0; for (var p = ParentNode; p != null; p = p.ParentNode) l++; return l; } }
         public bool HasChildren { get { return Nodes.Count > 0; } }
         public TreeListNode FirstNode { get { return Nodes.Count > 0 ? Nodes[0] : null; } }
-        public TreeListNode LastNode { get { return Nodes.Count > 0 ? Nodes[Nodes.Count - 1] : null; } }
-        public TreeListNode NextNode { get { int i = Owner.IndexOf(this); return i + 1 < Owner.Count ? Owner[i + 1] : null; } }
-        public TreeListNode PrevNode { get { int i = Owner.IndexOf(this); return i > 0 ? Owner[i - 1] : null; } }
         public object Tag { get; set; }
         public int ImageIndex { get; set; } = -1;
-        public int SelectImageIndex { get; set; } = -1;
-        public int StateImageIndex { get; set; } = -1;
         public bool Selected { get { return TreeList.FocusedNode == this; } set { if (value) TreeList.FocusedNode = this; } }
         public bool Focused { get { return TreeList.FocusedNode == this; } }
         public bool Visible { get; set; } = true;
@@ -63,9 +57,10 @@ namespace DevExpress.XtraTreeList.Nodes
         public object GetValue(object column)
         {
             var c = Col(column);
-            if (c == null) return column is int i && rawData != null && i >= 0 && i < rawData.Length ? rawData[i] : null;
+            int i = c == null ? (column is int n ? n : -1) : TreeList.Columns.IndexOf(c);
             object v;
-            return values.TryGetValue(c, out v) ? v : null;
+            if (c != null && values.TryGetValue(c, out v)) return v;
+            return rawData != null && i >= 0 && i < rawData.Length ? rawData[i] : null;
         }
         public void SetValue(object column, object value)
         {
@@ -85,7 +80,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public void ExpandAll() { Expanded = true; foreach (TreeListNode n in Nodes) n.ExpandAll(); }
         public void Collapse() { Expanded = false; }
         public void Expand() { Expanded = true; }
-        public bool HasAsParent(TreeListNode node) { for (var p = ParentNode; p != null; p = p.ParentNode) if (p == node) return true; return false; }
     }
 
     public class TreeListNodes : IEnumerable
@@ -98,7 +92,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public int Count { get { return list.Count; } }
         public TreeListNode this[int index] { get { return list[index]; } }
         public TreeListNode FirstNode { get { return list.Count > 0 ? list[0] : null; } }
-        public TreeListNode LastNode { get { return list.Count > 0 ? list[list.Count - 1] : null; } }
         public int IndexOf(TreeListNode node) { return list.IndexOf(node); }
         internal TreeListNode AddNew()
         {
@@ -111,13 +104,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
     }
 
-    /// <summary>An operation applied to each node by NodesIterator.</summary>
-    public abstract class TreeListOperation
-    {
-        public abstract void Execute(TreeListNode node);
-        public virtual bool NeedsVisitChildren(TreeListNode node) { return true; }
-        public virtual bool CanContinueIteration(TreeListNode node) { return true; }
-    }
 }
 
 namespace DevExpress.XtraTreeList.Columns
@@ -147,7 +133,6 @@ namespace DevExpress.XtraTreeList.Columns
         public int MinWidth { get; set; } = 20;
         public bool Visible { get { return visible; } set { visible = value; if (value && visibleIndex < 0) visibleIndex = treeList == null ? 0 : treeList.Columns.Cast<TreeListColumn>().Count(c => c.visible && c != this); if (!value) visibleIndex = -1; treeList?.Changed(); } }
         public int VisibleIndex { get { return visibleIndex; } set { visibleIndex = value; visible = value >= 0; treeList?.Changed(); } }
-        public int AbsoluteIndex { get { return treeList == null ? -1 : treeList.Columns.IndexOf(this); } }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo Format { get { return DisplayFormat; } }
         public RepositoryItem ColumnEdit { get; set; }
@@ -158,10 +143,8 @@ namespace DevExpress.XtraTreeList.Columns
         public XtraGrid.Columns.FixedStyle Fixed { get; set; }
         public StringAlignment ImageAlignment { get; set; }
         public Data.ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
         public object Tag { get; set; }
         public string GetCaption() { return Caption ?? FieldName; }
-        public void BestFit() { }
         public override string ToString() { return GetCaption(); }
     }
 
@@ -263,7 +246,7 @@ namespace DevExpress.XtraTreeList
 
     public class GetSelectImageEventArgs : NodeEventArgs
     {
-        public GetSelectImageEventArgs(TreeListNode node, bool focused) : base(node) { FocusedNode = focused; NodeImageIndex = focused ? node.SelectImageIndex : node.ImageIndex; }
+        public GetSelectImageEventArgs(TreeListNode node, bool focused) : base(node) { FocusedNode = focused; NodeImageIndex = node.ImageIndex; }
         public int NodeImageIndex { get; set; }
         public bool FocusedNode { get; private set; }
     }
@@ -303,7 +286,6 @@ namespace DevExpress.XtraTreeList
         public bool ShowCheckBoxes { get; set; }
         public bool ShowFocusedFrame { get; set; } = true;
         public bool ShowPreview { get; set; }
-        public bool ShowSummaryFooter { get; set; }
         public bool AutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
@@ -315,18 +297,12 @@ namespace DevExpress.XtraTreeList
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowExpandOnDblClick { get; set; } = true;
         public bool AutoChangeParent { get; set; } = true;
-        public bool DragNodes { get; set; }
-        public bool ImmediateEditor { get; set; } = true;
-        public bool EnableFiltering { get; set; }
         public bool KeepSelectedOnClick { get; set; } = true;
         public bool SmartMouseHover { get; set; } = true;
         public bool ShowToolTips { get; set; } = true;
         public bool CloseEditorOnLostFocus { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool AllowIncrementalSearch { get; set; }
-        public bool PopulateServiceColumns { get; set; }
     }
     public class TreeListOptionsMenu
     {
@@ -338,7 +314,6 @@ namespace DevExpress.XtraTreeList
         public bool MultiSelect { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool InvertSelection { get; set; }
     }
     public class TreeListAppearanceCollection
     {
@@ -361,24 +336,6 @@ namespace DevExpress.XtraTreeList
         public AppearanceObject VertLine { get; } = new AppearanceObject();
     }
 
-    /// <summary>Visits every node (NodesIterator.DoOperation).</summary>
-    public class TreeListNodesIterator
-    {
-        readonly TreeList treeList;
-        internal TreeListNodesIterator(TreeList treeList) { this.treeList = treeList; }
-        public void DoOperation(TreeListOperation operation) { DoOperation(treeList.Nodes, operation); }
-        public void DoOperation(TreeListNodes nodes, TreeListOperation operation)
-        {
-            foreach (TreeListNode n in nodes.Cast<TreeListNode>().ToList())
-            {
-                if (!operation.CanContinueIteration(n)) return;
-                operation.Execute(n);
-                if (operation.NeedsVisitChildren(n)) DoOperation(n.Nodes, operation);
-            }
-        }
-        public void DoLocalOperation(TreeListOperation operation, TreeListNodes nodes) { foreach (TreeListNode n in nodes.Cast<TreeListNode>().ToList()) operation.Execute(n); }
-    }
-
     /// <summary>The tree list control: a column header over a TreeView of the nodes.</summary>
     public class TreeList : Control, ISupportInitialize
     {
@@ -392,7 +349,6 @@ namespace DevExpress.XtraTreeList
         {
             Columns = new TreeListColumnCollection(this);
             Nodes = new TreeListNodes(this);
-            NodesIterator = new TreeListNodesIterator(this);
             Controls.Add(tree);
             Controls.Add(header);
             Size = new Size(200, 200);
@@ -414,7 +370,6 @@ namespace DevExpress.XtraTreeList
 
         public TreeListColumnCollection Columns { get; private set; }
         public TreeListNodes Nodes { get; private set; }
-        public TreeListNodesIterator NodesIterator { get; private set; }
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
@@ -430,8 +385,6 @@ namespace DevExpress.XtraTreeList
         public string ParentFieldName { get; set; } = "ParentID";
         public string PreviewFieldName { get; set; }
         public object SelectImageList { get; set; }
-        public object StateImageList { get; set; }
-        public object ColumnsImageList { get; set; }
         public BaseEdit ActiveEditor { get { return null; } }
         public object DataSource { get { return dataSource; } set { dataSource = value; LoadFromDataSource(); } }
         public string DataMember { get; set; }
@@ -482,7 +435,6 @@ namespace DevExpress.XtraTreeList
         public void ClearNodes() { Nodes.Clear(); lastId = -1; }
         public TreeListNode FindNodeByID(int id) { return AllNodes(Nodes).FirstOrDefault(n => n.Id == id); }
         public TreeListNode FindNodeByFieldValue(string fieldName, object value) { return AllNodes(Nodes).FirstOrDefault(n => Equals(Convert.ToString(n.GetValue(fieldName)), Convert.ToString(value))); }
-        public TreeListNode FindNodeByKeyID(object keyID) { return FindNodeByFieldValue(KeyFieldName, keyID); }
         static IEnumerable<TreeListNode> AllNodes(TreeListNodes nodes)
         {
             foreach (TreeListNode n in nodes) { yield return n; foreach (var c in AllNodes(n.Nodes)) yield return c; }
@@ -494,8 +446,6 @@ namespace DevExpress.XtraTreeList
         public int VisibleNodesCount { get { return VisibleNodes(Nodes).Count(); } }
         public TreeListNode GetNodeByVisibleIndex(int index) { return index < 0 ? null : VisibleNodes(Nodes).Skip(index).FirstOrDefault(); }
         public int GetVisibleIndexByNode(TreeListNode node) { int i = 0; foreach (var n in VisibleNodes(Nodes)) { if (n == node) return i; i++; } return -1; }
-        public int AllNodesCount { get { return AllNodes(Nodes).Count(); } }
-        public object GetDataRecordByNode(TreeListNode node) { return node?.Tag; }
 
         public void ExpandAll() { foreach (var n in AllNodes(Nodes)) n.ExpandedState = true; if (updateCount == 0) tree.ExpandAll(); }
         public void CollapseAll() { foreach (var n in AllNodes(Nodes)) n.ExpandedState = false; if (updateCount == 0) tree.CollapseAll(); }
@@ -530,7 +480,6 @@ namespace DevExpress.XtraTreeList
             return null;
         }
         List<TreeListColumn> VisibleColumns { get { return Columns.Cast<TreeListColumn>().Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList(); } }
-        public TreeListColumn GetColumnByVisibleIndex(int index) { var v = VisibleColumns; return index >= 0 && index < v.Count ? v[index] : null; }
 
         void ShowMenu(Point pt)
         {
@@ -636,6 +585,7 @@ namespace DevExpress.XtraTreeList
                 if (focused?.view != null) tree.SelectedNode = focused.view;
             }
             finally { building = false; }
+            if (tree.SelectedNode == null && tree.Nodes.Count > 0) tree.SelectedNode = tree.Nodes[0];
         }
 
         void Fill(TreeNodeCollection target, TreeListNodes nodes)

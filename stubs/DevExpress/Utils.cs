@@ -16,7 +16,6 @@ namespace DevExpress.Utils
     public enum DefaultBoolean { True, False, Default }
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-    public enum HKeyPrefix { Default, None, Show, Hide }
 
     /// <summary>How a value is turned into display text (FormatType + FormatString).</summary>
     public class FormatInfo
@@ -78,7 +77,6 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get { return v; } set { v = value; changed?.Invoke(); } }
         public WordWrap WordWrap { get { return w; } set { w = value; changed?.Invoke(); } }
         public Trimming Trimming { get { return t; } set { t = value; changed?.Invoke(); } }
-        public HKeyPrefix HotkeyPrefix { get; set; }
 
         /// <summary>The ContentAlignment matching these options (Near/Default → left, middle row unless set).</summary>
         public ContentAlignment ToContentAlignment()
@@ -140,16 +138,6 @@ namespace DevExpress.Utils
         }
     }
 
-    public class AppearanceObjectEx : AppearanceObject { }
-    public class AppearanceDefault
-    {
-        public AppearanceDefault() { }
-        public AppearanceDefault(Color foreColor, Color backColor) { ForeColor = foreColor; BackColor = backColor; }
-        public Color ForeColor { get; set; }
-        public Color BackColor { get; set; }
-        public Font Font { get; set; }
-    }
-
     /// <summary>The images of an ImageCollection as the designer stores them.</summary>
     public class ImageCollectionStreamer
     {
@@ -169,8 +157,6 @@ namespace DevExpress.Utils
         public Color TransparentColor { get { return list.TransparentColor; } set { list.TransparentColor = value; } }
         public int Count { get { return list.Images.Count; } }
         public Image this[int index] { get { return list.Images[index]; } }
-        public void AddImage(Image image) { list.Images.Add(image); }
-        public void AddImage(Image image, string name) { list.Images.Add(name, image); }
         public void Clear() { list.Images.Clear(); }
         /// <summary>The WinForms ImageList holding the same images (for controls that take one).</summary>
         public ImageList ImageList { get { return list; } }
@@ -183,7 +169,6 @@ namespace DevExpress.Utils
     {
         public DXMouseEventArgs(MouseButtons buttons, int clicks, int x, int y, int delta) : base(buttons, clicks, x, y, delta) { }
         public bool Handled { get; set; }
-        public bool IsHMouseWheel { get { return false; } }
         public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e)
         {
             return e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
@@ -195,24 +180,7 @@ namespace DevExpress.Utils
         public static readonly KeyShortcut Empty = new KeyShortcut(Keys.None);
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; private set; }
-        public bool IsExist { get { return Key != Keys.None; } }
         public override string ToString() { return Key == Keys.None ? "" : new KeysConverter().ConvertToString(Key); }
-    }
-
-    public class ToolTipController : Component
-    {
-        public ToolTipController() { }
-        public ToolTipController(IContainer container) { container?.Add(this); }
-        public int InitialDelay { get; set; }
-        public int AutoPopDelay { get; set; }
-        public bool Rounded { get; set; }
-        public bool ShowBeak { get; set; }
-        public static ToolTipController DefaultController { get; } = new ToolTipController();
-    }
-
-    public class SuperToolTip
-    {
-        public List<object> Items { get; } = new List<object>();
     }
 
 }
@@ -252,21 +220,6 @@ namespace DevExpress.Utils.Menu
         }
     }
 
-    public class DXMenuCheckItem : DXMenuItem
-    {
-        public DXMenuCheckItem() { }
-        public DXMenuCheckItem(string caption, bool check) : base(caption) { Checked = check; }
-        public bool Checked { get; set; }
-        public event EventHandler CheckedChanged;
-        internal override ToolStripItem ToToolStripItem()
-        {
-            var t = (ToolStripMenuItem)base.ToToolStripItem();
-            t.Checked = Checked;
-            t.Click += (s, e) => { Checked = !Checked; CheckedChanged?.Invoke(this, EventArgs.Empty); };
-            return t;
-        }
-    }
-
     public class DXMenuItemCollection : List<DXMenuItem>
     {
         public new DXMenuItem Add(DXMenuItem item) { base.Add(item); return item; }
@@ -302,6 +255,4 @@ namespace DevExpress.Data
 {
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
     public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
-    public enum ColumnGroupInterval { Default, Value, Date, DateMonth, DateYear, DateRange, Alphabetical, DisplayText }
 }
