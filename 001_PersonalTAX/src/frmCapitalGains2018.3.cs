@@ -167,7 +167,7 @@ namespace Personal_TAX
             // The election answers are written only for tax years after 2014. For 2014 or earlier
             // both fields keep whatever value the record already had, and they are not reset to
             // "No".
-            if (this.BriteRel.TaxYear > 2014)
+            if (BriteRel.TaxYear > 2014)
             {
                 if (this.chk_eleccgtself.Checked)
                     objCapitalGains.eleccgtself = "Yes";

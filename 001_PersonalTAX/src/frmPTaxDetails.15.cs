@@ -956,11 +956,11 @@ namespace Personal_TAX
                 if ((BriteRel.ClientAssessment == 1 && BriteRel.Clientstatus == 2 && BriteRel.ClientPrevStatus == 0) ||
                 (objPInfo.prevstatus == 2 && objPInfo.previousassessment == 1 && objPInfo.wereassessspouse.Trim().ToUpper() == "YES"))
                 {
-                    strCapitalGains = objCapitalGains.CapitalGainsReturn1_2009(BriteRel.TaxYear);
+                    strCapitalGains = objCapitalGains.CapitalGainsReturn1_2007(BriteRel.TaxYear);
                 }
                 else
                 {
-                    strCapitalGains = objCapitalGains.CapitalGainsReturn_2009(BriteRel.TaxYear);
+                    strCapitalGains = objCapitalGains.CapitalGainsReturn_2007(BriteRel.TaxYear);
                 }
 
                 strCapitalGains = strCapitalGains.Replace("&", "&amp;");

@@ -286,7 +286,7 @@ namespace Personal_TAX
             }
             else if (intTaxYear == 2019)
             {
-                frmSEI2019 = new frmSelfEmployedIncome2019(this);
+                frmSEI2019 = new frmSelfEmployedIncome2020(this);
                 frmSEI2019.pnl_Body.BackColor = Color.Transparent;
                 pnl_Body.BackColor = Color.White;
                 frmSEI2019.pnl_Body.Parent = pnl_Body;

@@ -349,7 +349,7 @@ namespace Personal_TAX
         frmChargesandDeductions2017 frmCD2017;
         frmCapitalGains2018 frmCG2018;
         frmPersonalTaxCredits2019 frmPTC2019;
-        frmSelfEmployedIncome2019 frmSEI2019;
+        frmSelfEmployedIncome2020 frmSEI2019;
         frmChargesandDeductions2019 frmCD2019;
         frmForeignIncome2019 frmFI2019;
         frmIrishRentalIncome2019 frmIRI2019;

@@ -63,8 +63,6 @@ namespace Personal_TAX
                 this.label101.Text = "If your personal circumstances have changed in 2015 please indicate:";
                 this.label96.Text = "Tick the relevant box to indicate for 2015 if you and/or your spouse/civil partner are/is subject to the Limitation on the use of Relief by High Income Individuals (i.e. under Chapter 2A of Part 15). If either you or your spouse/civil partner is so subject, Form RR1 2015 should be completed - see RR1 panel";
                 this.label24.Text = "You have indicated that you were previously married in 2015";
-                this.label17.Visible = false;
-                this.chk_manintervention.Visible = false;
                 this.label34.Text = "Tick box(es) to indicate for 2015 if you and/or your spouse or civil partner were:";
             }
             else if (BriteRel.TaxYear == 2016)
@@ -73,8 +71,6 @@ namespace Personal_TAX
                 this.label101.Text = "If your personal circumstances have changed in 2016 please indicate:";
                 this.label96.Text = "Tick the relevant box to indicate for 2016 if you and/or your spouse/civil partner are/is subject to the Limitation on the use of Relief by High Income Individuals (i.e. under Chapter 2A of Part 15). If either you or your spouse/civil partner is so subject, Form RR1 2016 should be completed - see RR1 panel";
                 this.label24.Text = "You have indicated that you were previously married in 2016";
-                this.label17.Visible = false;
-                this.chk_manintervention.Visible = false;
                 this.label34.Text = "Tick box(es) to indicate for 2016 if you and/or your spouse or civil partner were:";
             }
 
@@ -86,8 +82,6 @@ namespace Personal_TAX
                 this.label101.Text = "If your personal circumstances have changed in 2018 please indicate:";
                 this.label96.Text = "Tick the relevant box to indicate for 2018 if you and/or your spouse/civil partner are/is subject to the Limitation on the use of Relief by High Income Individuals (i.e. under Chapter 2A of Part 15). If either you or your spouse/civil partner is so subject, Form RR1 2018 should be completed - see RR1 panel";
                 this.label24.Text = "You have indicated that you were previously married in 2018";
-                this.label17.Visible = false;
-                this.chk_manintervention.Visible = false;
                 this.label34.Text = "Tick box(es) to indicate for 2018 if you and/or your spouse or civil partner were:";
                 this.pnl_AdditionalNoteSpouse.Visible = false;
                 this.linkLabel9.Visible = false;
@@ -102,8 +96,6 @@ namespace Personal_TAX
             // These two controls are hidden here for every year, which makes the hiding inside
             // each year branch redundant. The same pair is hidden again after the submission lock
             // and at the end of the constructor.
-            this.label17.Visible = false;
-            this.chk_manintervention.Visible = false;
             //Address attibutes
             cmb_BusinessTown.Text = objPTaxPersonalInfo.City1;
             // The strOLD fields keep the address exactly as it was loaded. Their numbering follows
@@ -722,12 +714,6 @@ namespace Personal_TAX
                 DisabledCurrentYearDetails();
             }
 
-            if (BriteRel.TaxYear == 2014)
-            {
-                this.chk_manintervention.Visible = false;
-                this.label17.Visible = false;
-            }
-
             //Ticket #201809
             try
             {
@@ -739,8 +725,6 @@ namespace Personal_TAX
             }
             catch { }
 
-        this.label17.Visible = false;
-            this.chk_manintervention.Visible = false;
 
         }
     }

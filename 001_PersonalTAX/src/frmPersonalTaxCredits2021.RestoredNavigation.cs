@@ -76,8 +76,6 @@ namespace Personal_TAX
             CheckStatus37();
             CheckStatus370();
 
-            CheckStatus91();
-            CheckStatus92();
 
             // The body panel is sized to the link panel's right edge, and its height adds 18, the
             // Top at which pnl_Link is placed; a link panel 400 high gives a body 418 high.
@@ -116,7 +114,6 @@ namespace Personal_TAX
             pnl_SeedCapitalBusinessScheme.Visible = false;
             pnl_SharesIssuedAfterBudget.Visible = false;
 
-            pnl_SharesITMB.Visible = false;
             pnl_TutionFees.Visible = false;
             pnl_YearOfMarriageCredit.Visible = false;
             pnl_WidowedTaxCredit.Visible = false;
@@ -136,13 +133,10 @@ namespace Personal_TAX
             pnl_FisherTaxCredits.Visible = false;
             pnl_SureAllowances.Visible = false;
 
-            pnl_SCIinvestmentsShares.Visible = false;
             pnl_SCIinvestments.Visible = false;
             pnl_StayAndSpend.Visible = false;
             pnl_SeaNaval.Visible = false;
             pnl_Sharesissuedincurrentyearsheldminsevenyears.Visible = false;
-            pnl_RentTaxCredit_New.Visible = false;
-            pnl_MortgageInterestTaxCredit.Visible = false;
 
             // The markers are refreshed on every move between sections so that edits made in the
             // section just left show on the link list.
@@ -181,8 +175,6 @@ namespace Personal_TAX
             CheckStatus350();
             CheckStatus55();
 
-            CheckStatus91();
-            CheckStatus92();
 
             return true;
         }
@@ -218,10 +210,8 @@ namespace Personal_TAX
                 pnl_PermanentHealthBenefit.Top = pnl_EarnedIncomeCredit.Top + pnl_EarnedIncomeCredit.Height + 2;
                 pnl_SeedCapitalBusinessScheme.Visible = true;
                 pnl_SeedCapitalBusinessScheme.Top = pnl_PermanentHealthBenefit.Top + pnl_PermanentHealthBenefit.Height + 2;
-                pnl_SharesITMB.Visible = true;
-                pnl_SharesITMB.Top = pnl_SeedCapitalBusinessScheme.Top + pnl_SeedCapitalBusinessScheme.Height + 2;
                 pnl_SharesIssuedAfterBudget.Visible = true;
-                pnl_SharesIssuedAfterBudget.Top = pnl_SharesITMB.Top + pnl_SharesITMB.Height + 2;
+                pnl_SharesIssuedAfterBudget.Top = pnl_SeedCapitalBusinessScheme.Top + pnl_SeedCapitalBusinessScheme.Height + 2;
                 pnl_Sharesissuedincurrentyearsheldminsevenyears.Visible = true;
                 pnl_Sharesissuedincurrentyearsheldminsevenyears.Top = pnl_SharesIssuedAfterBudget.Top + pnl_SharesIssuedAfterBudget.Height + 2;
                 pnl_Body.Width = pnl_Sharesissuedincurrentyearsheldminsevenyears.Width + pnl_Sharesissuedincurrentyearsheldminsevenyears.Left;
@@ -535,16 +525,6 @@ namespace Personal_TAX
                             linkLabel13_Click(sender, e);
                             break;
                         }
-                    case 9:
-                        {
-                            lbl_RentTaxCreditDetails_Click(sender, e);
-                            break;
-                        }
-                    case 10:
-                        {
-                            lbl_MortgageInterestTaxCredit_Click(sender, e);
-                            break;
-                        }
                     default:
                         {
                             // ValidateAll is read after SaveData. The validation methods below set
@@ -643,11 +623,6 @@ namespace Personal_TAX
                     case 10:
                         {
                             linkLabelSureAllow_Click(sender, e);
-                            break;
-                        }
-                    case 11:
-                        {
-                            lbl_RentTaxCreditDetails_Click(sender, e);
                             break;
                         }
                     default:
@@ -1215,51 +1190,8 @@ namespace Personal_TAX
         }
 
 
-        /// <summary>
-        /// The rent section counts as filled when any rent or property confirmation box is ticked
-        /// or the rent grid holds at least one row.
-        /// </summary>
-        private void CheckStatus91()
-        {
-            if (chk_rentConfirmationSelf1.Checked ||
-                chk_rentConfirmationSelf2.Checked ||
-                chk_rentConfirmationSelf3.Checked ||
-                chk_rentConfirmationSpouse1.Checked ||
-                chk_rentConfirmationSpouse2.Checked ||
-                chk_rentConfirmationSpouse3.Checked ||
-                chk_propertyConfirmationSelf1.Checked ||
-                chk_propertyConfirmationSelf2.Checked ||
-                chk_propertyConfirmationSpouse1.Checked ||
-                chk_propertyConfirmationSpouse2.Checked ||
-                 gridView_RentTaxCredit.RowCount > 0
-                 )
-            {
-                pic91.Visible = true;
-            }
-            else
-            {
-                pic91.Visible = false;
-            }
-        }
 
 
-        private void CheckStatus92()
-        {
-            // The LPT id must have at least two characters after trimming; a single character does
-            // not mark the mortgage interest section as filled.
-            if (txt_lptid.Text.Trim().Length > 1 ||
-                SetIntegerValue(txt_loanvalueprevyearself.Text) > 0 ||
-                SetIntegerValue(txt_interestpaidcurrentyearself.Text) > 0 ||
-                SetIntegerValue(txt_interestpaidprevyearself.Text) > 0 ||
-                gvw_MortgageInterestTaxCredit.RowCount > 0)
-            {
-                pic92.Visible = true;
-            }
-            else
-            {
-                pic92.Visible = false;
-            }
-        }
 
 
         
@@ -1686,5 +1618,31 @@ namespace Personal_TAX
             }
         }
 
+        public void ValidateChild() {
+
+            int count = 0;
+            for (int i = 0; i < pnl_dob.Controls.Count; i++) {
+                try {
+                    // Convert.ToDateTime(null) gives DateTime.MinValue, so only editors whose date
+                    // differs from it are counted. A control that is not a DateEdit fails the cast
+                    // and is skipped.
+                    if (System.Convert.ToDateTime(((DevExpress.XtraEditors.DateEdit)pnl_dob.Controls[i]).DateTime) !=  System.Convert.ToDateTime(null)) {
+                        count++;
+                    }
+                } catch { }
+            }
+
+            // Example: with 2 children and 2 dates it passes, but with 2 children and 1 date it
+            // shows the message.
+            if (SetIntegerValue(txt_numincapchild_cy.Text) != count) {
+                BriteRel.Validate = true;
+                ValidateAll = true;
+                RelateMessage.MsgInformation("Number of dates of birth of incapacitated children cannot differ from number of incapacitated children");
+                txt_numincapchild_cy.Focus();
+            } else {
+                BriteRel.Validate = false;
+                ValidateAll = false;
+            }
+        }
     }
 }

@@ -77,7 +77,6 @@ namespace Personal_TAX
             CheckStatus370();
 
             CheckStatus91();
-            CheckStatus92();
 
             // The body panel is sized to the link panel's right edge, and its height adds 18, the
             // Top at which pnl_Link is placed; a link panel 400 high gives a body 418 high.
@@ -142,7 +141,6 @@ namespace Personal_TAX
             pnl_SeaNaval.Visible = false;
             pnl_Sharesissuedincurrentyearsheldminsevenyears.Visible = false;
             pnl_RentTaxCredit_New.Visible = false;
-            pnl_MortgageInterestTaxCredit.Visible = false;
 
             // The markers are refreshed on every move between sections so that edits made in the
             // section just left show on the link list.
@@ -182,7 +180,6 @@ namespace Personal_TAX
             CheckStatus55();
 
             CheckStatus91();
-            CheckStatus92();
 
             return true;
         }
@@ -538,11 +535,6 @@ namespace Personal_TAX
                     case 9:
                         {
                             lbl_RentTaxCreditDetails_Click(sender, e);
-                            break;
-                        }
-                    case 10:
-                        {
-                            lbl_MortgageInterestTaxCredit_Click(sender, e);
                             break;
                         }
                     default:
@@ -1155,4 +1147,575 @@ namespace Personal_TAX
             }
             else
             {
-      
+                this.pic18.Visible = false;
+            }
+        }
+
+
+        private void CheckStatus19()
+        {
+            // Either an occupier relief amount or a ticked property incentive box shows pic19 and
+            // hides pic199.
+            if (this.SetDoubleValue(this.txt_occupierreliefself_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_occupierreliefspouse_cy.Text.Trim()) > 0.0)
+            {
+                this.pic19.Visible = true;
+                this.pic199.Visible = false;
+            }
+            else if (this.chk_indicatepropincentiveself.Checked || this.chk_indicatepropincentivespouse.Checked)
+            {
+                this.pic19.Visible = true;
+                this.pic199.Visible = false;
+            }
+            else
+            {
+                this.pic19.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus199()
+        {
+            // Same pairing as CheckStatus66: call after CheckStatus19, and pic199 takes pic19's
+            // position.
+            if (!this.pic19.Visible)
+            {
+                if (this.SetDoubleValue(this.txt_occupierreliefself_ly.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_occupierreliefspouse_ly.Text.Trim()) > 0.0)
+                {
+                    this.pic199.Visible = true;
+                    this.pic199.Top = pic19.Top;
+                    this.pic199.Left = pic19.Left;
+                }
+            }
+        }
+
+
+
+        private void CheckStatus20()
+        {
+            if (this.SetDoubleValue(this.txt_amtjobclaimself_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtjobclaimspouse_cy.Text.Trim()) > 0.0)
+            {
+                this.pic20.Visible = true;
+                this.pic220.Visible = false;
+            }
+            else
+            {
+                this.pic20.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus220()
+        {
+            // Same pairing as CheckStatus66: call after CheckStatus20, and pic220 takes pic20's
+            // position.
+            if (!this.pic20.Visible)
+            {
+                if (this.SetDoubleValue(this.txt_amtjobclaimself_ly.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtjobclaimspouse_ly.Text.Trim()) > 0.0)
+                {
+                    this.pic220.Visible = true;
+                    this.pic220.Top = pic20.Top;
+                    this.pic220.Left = pic20.Left;
+                }
+            }
+        }
+
+
+
+        private void CheckStatus21()
+        {
+            // Any of days, salary or claim for self or spouse shows pic21 and hides pic210.
+            if (this.SetDoubleValue(this.txt_seanodaysself_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_seasalaryself_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_seaclaimself_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_seanodaysspouse_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_seasalaryspouse_cy.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_seaclaimspouse_cy.Text.Trim()) > 0.0)
+            {
+                this.pic21.Visible = true;
+                this.pic210.Visible = false;
+            }
+            else
+            {
+                this.pic21.Visible = false;
+            }
+        }
+
+
+        private void CheckStatus55()
+        {
+            if (this.SetIntegerValue(this.txt_assistdogself.Text) > 0 || this.SetIntegerValue(this.txt_assistdogspouse.Text) > 0)
+            {
+                pic55.Visible = true;
+            }
+            else
+            {
+                pic55.Visible = false;
+            }
+        }
+
+
+
+        // File 210 page 9 File
+        private void CheckStatus210()
+        {
+            // Depends on CheckStatus21 having run first, since it tests pic21.Visible.
+            if (pic21.Visible == false)
+            {
+                if (SetDoubleValue(txt_seanodaysself_ly.Text.Trim()) > 0 ||
+                    SetDoubleValue(txt_seasalaryself_ly.Text.Trim()) > 0 ||
+                    SetDoubleValue(txt_seaclaimself_ly.Text.Trim()) > 0 ||
+                    SetDoubleValue(txt_seanodaysspouse_ly.Text.Trim()) > 0 ||
+                    SetDoubleValue(txt_seasalaryspouse_ly.Text.Trim()) > 0 ||
+                    SetDoubleValue(txt_seaclaimspouse_ly.Text.Trim()) > 0)
+                {
+                    pic210.Visible = true;
+                    pic210.Top = pic21.Top;
+                    pic210.Left = pic21.Left;
+                }
+            }
+        }
+
+
+        private void CheckStatus23()
+        {
+            if (SetDoubleValue(txt_rentpaid_cy.Text.Trim()) > 0 || SetDoubleValue(txt_rentpaids55_cy.Text.Trim()) > 0 || SetDoubleValue(txt_rentpaidspouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_rentpaids55spouse_cy.Text.Trim()) > 0)
+            {
+                pic23.Visible = true;
+                pic230.Visible = false;
+            }
+            else if (txt_rentaddress1.Text.Trim().Length > 1 || txt_landlord.Text.Trim().Length > 1 || txt_landlordppsn.Text.Trim().Length > 1)
+            {
+                pic23.Visible = true;
+                pic230.Visible = false;
+            }
+            else
+            {
+                pic23.Visible = false;
+            }
+        }
+
+
+        /// <summary>
+        /// Prior-year rent marker. It is only considered when no current-year rent data made pic23
+        /// visible.
+        /// </summary>
+        private void CheckStatus230()
+        {
+            if (pic23.Visible == false)
+            {
+                if (SetDoubleValue(txt_rentpaid_ly.Text.Trim()) > 0 || SetDoubleValue(txt_rentpaids55_ly.Text.Trim()) > 0 || SetDoubleValue(txt_rentpaidspouse_ly.Text.Trim()) > 0 || SetDoubleValue(txt_rentpaids55spouse_ly.Text.Trim()) > 0)
+                {
+                    // From tax year 2018 the prior-year rent marker stays hidden even when last
+                    // year's rent data exists; the marker is still moved into place below.
+                    if (BriteRel.TaxYear >= 2018)
+                    {
+                        pic230.Visible = false;
+                    }
+                    else
+                    {
+                        pic230.Visible = true;
+                    }
+                    pic230.Top = pic23.Top;
+                    pic230.Left = pic23.Left;
+                }
+                else if (textEdit30.Text.Trim().Length > 1 || textEdit31.Text.Trim().Length > 1 || textEdit32.Text.Trim().Length > 1)
+                {
+                    if (BriteRel.TaxYear >= 2018)
+                    {
+                        pic230.Visible = false;
+                    }
+                    else
+                    {
+                        pic230.Visible = true;
+                    }
+                    pic230.Top = pic23.Top;
+                    pic230.Left = pic23.Left;
+                }
+            }
+        }
+
+
+        private void CheckStatus24()
+        {
+            // Current-year data here is an amount or, failing that, the year-of-marriage tick box
+            // alone.
+            if (SetDoubleValue(txt_amtspouseincome_cy.Text.Trim()) > 0 || SetDoubleValue(txt_amtrepaymentclaimedself_cy.Text.Trim()) > 0 ||
+                SetDoubleValue(txt_amtrepaymentclaimedspouse_cy.Text.Trim()) > 0)
+            {
+                pic24.Visible = true;
+                pic240.Visible = false;
+            }
+            else
+            {
+                if (chk_yomrelief_cy.Checked == true)
+                {
+                    pic24.Visible = true;
+                    pic240.Visible = false;
+                }
+                else
+                {
+                    pic24.Visible = false;
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Unlike most prior-year markers, pic240 is not moved onto pic24, so it keeps the position
+        /// set in the designer.
+        /// </summary>
+        private void CheckStatus240()
+        {
+            if (pic24.Visible == false)
+            {
+                if (SetDoubleValue(txt_amtspouseincome_ly.Text.Trim()) > 0 || SetDoubleValue(txt_amtrepaymentclaimedself_ly.Text.Trim()) > 0 || SetDoubleValue(txt_amtrepaymentclaimedspouse_ly.Text.Trim()) > 0)
+                {
+                    pic240.Visible = true;
+                }
+                else if (chk_yomrelief_ly.Checked == true)
+                {
+                    pic240.Visible = true;
+                }
+            }
+        }
+
+
+        private void CheckStatus25()
+        {
+            if (chk_claimfamilytaxcredit_cy.Checked == true)
+            {
+                pic25.Visible = true;
+                pic250.Visible = false;
+            }
+            else
+            {
+                pic25.Visible = false;
+            }
+        }
+
+
+        /// <summary>
+        /// The family credit marker is driven only by the tick box, and it also keeps its designer
+        /// position.
+        /// </summary>
+        private void CheckStatus250()
+        {
+            if (pic25.Visible == false)
+            {
+                if (chk_claimfamilytaxcredit_ly.Checked == true)
+                {
+                    pic250.Visible = true;
+                }
+            }
+        }
+
+
+        private void CheckStatus26()
+        {
+        }
+
+
+        private void CheckStatus260()
+        {
+        }
+
+
+        private void CheckStatus27()
+        {
+            if (SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 || SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0)
+            {
+                pic27.Visible = true;
+                pic270.Visible = false;
+            }
+            else
+            {
+                pic27.Visible = false;
+            }
+        }
+
+
+        private void CheckStatus270()
+        {
+            if (pic27.Visible == false)
+            {
+                if (SetDoubleValue(txt_approvedsportbodies_ly.Text.Trim()) > 0 || SetDoubleValue(txt_approvedsportbodiesspouse_ly.Text.Trim()) > 0)
+                {
+                    pic270.Visible = true;
+                    pic270.Top = pic27.Top;
+                    pic270.Left = pic27.Left;
+                }
+            }
+        }
+
+
+        private void CheckStatus28()
+        {
+            // Any non-blank nursing home name counts, even with no amounts; one character is
+            // enough here, unlike the rent fields.
+            if (SetDoubleValue(txt_amtnursingexpenses_cy.Text.Trim()) > 0  || SetDoubleValue(txt_totaldeductions_cy.Text.Trim()) > 0 || medit_nursinghome1_cy.Text.Trim().Length > 0)
+            {
+                pic28.Visible = true;
+                pic280.Visible = false;
+            }
+            else
+            {
+                pic28.Visible = false;
+            }
+        }
+
+
+        private void CheckStatus280()
+        {
+            if (pic28.Visible == false)
+            {
+                if (SetDoubleValue(txt_amtnursingexpenses_ly.Text.Trim()) > 0 || SetDoubleValue(txt_totaldeductions_ly.Text.Trim()) > 0 || medit_nursinghome1_ly.Text.Trim().Length > 0)
+                {
+                    pic280.Visible = true;
+                    pic280.Top = pic28.Top;
+                    pic280.Left = pic28.Left;
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// The widowed credit has a current-year marker only; there is no prior-year counterpart.
+        /// </summary>
+        private void CheckStatus29()
+        {
+            if (SetDoubleValue(txt_Widowedamount.Text.Trim()) > 0)
+            {
+                pic29.Visible = true;
+            }
+            else
+            {
+                pic29.Visible = false;
+            }
+        }
+
+
+        private void CheckStatus30()
+        {
+            if (SetDoubleValue(txt_amtmedexpenses_cy.Text.Trim()) > 0 || SetDoubleValue(txt_totaldeductionsO_cy.Text.Trim()) > 0 || SetDoubleValue(txt_totalexpenses_cy.Text.Trim()) > 0)
+            {
+                pic30.Visible = true;
+            }
+            else
+            {
+                pic30.Visible = false;
+            }
+        }
+
+
+        private void CheckStatus301()
+        {
+            if (pic30.Visible == false)
+            {
+                if (SetDoubleValue(txt_amtmedexpenses_ly.Text.Trim()) > 0 || SetDoubleValue(txt_totaldeductionsO_ly.Text.Trim()) > 0 || SetDoubleValue(txt_totalexpenses_ly.Text.Trim()) > 0)
+                {
+                    pic301.Visible = true;
+                    pic301.Top = pic30.Top;
+                    pic301.Left = pic30.Left;
+                }
+            }
+        }
+
+
+
+        private void CheckStatus40()
+        {
+            if (SetDoubleValue(txt_amtagetaxcredit.Text.Trim()) > 0)
+            {
+                pic40.Visible = true;
+            }
+            else
+            {
+                pic40.Visible = false;
+            }
+        }
+
+
+
+
+
+        /// <summary>
+        /// The single person marker follows the grid: one or more rows shows it, and an empty grid
+        /// hides it.
+        /// </summary>
+        private void CheckStatus404()
+        {
+            if (gridViewSinglePerson.RowCount > 0)
+            {
+                picSingle.Visible = true;
+            }
+            else
+            {
+                picSingle.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus99()
+        {
+            if (SetDoubleValue(txt_hriOnlineClaimSelf.Text.Trim()) > 0)
+            {
+                pic99.Visible = true;
+            }
+            else
+            {
+                pic99.Visible = false;
+            }
+        }
+
+
+
+        private void CheckStatus31()
+        {
+            if (chk_earnedincomecreditself.Checked || chk_earnedincomecreditspouse.Checked)
+            {
+                pic31.Visible = true;
+            }
+            else
+            {
+                pic31.Visible = false;
+            }
+        }
+
+
+
+        /// <summary>
+        /// The fisher credit marker reads day counts from the untrimmed text.
+        /// </summary>
+        private void CheckStatus350()
+        {
+            if (SetIntegerValue(txt_ftcdaysatseaself_cy.Text) > 0 || SetIntegerValue(txt_ftcdaysatseaspouse_cy.Text) > 0)
+            {
+                pic35.Visible = true;
+            }
+            else
+            {
+                pic35.Visible = false;
+            }
+        }
+
+
+        /// <summary>
+        /// The Stay and Spend marker shows when a claim total is above zero or the receipts grid
+        /// holds a row.
+        /// </summary>
+        private void CheckStatus36()
+        {
+            if (SetDoubleValue(txt_ssTotalClaimSelf.Text.Trim()) > 0 || SetDoubleValue(txt_ssTotalClaimSpouse.Text.Trim()) > 0 || grdViewStaySpendTax.RowCount > 0)
+            {
+                pic36.Visible = true;
+            }
+            else
+            {
+                pic36.Visible = false;
+            }
+        }
+
+
+        /// <summary>
+        /// The current-year sea-going naval marker shows when the self or spouse figure is above
+        /// zero; any value that SetIntegerValue turns into zero or less leaves it hidden.
+        /// </summary>
+        private void CheckStatus37()
+        {
+            if (SetIntegerValue(txt_seaGoingNavalSelf_cy.Text) > 0 ||
+                SetIntegerValue(txt_seaGoingNavalSpouse_cy.Text) > 0)
+            {
+                pic37.Visible = true;
+            }
+            else
+            {
+                pic37.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// The last-year marker is only shown while the current-year marker is hidden, so at most
+        /// one of pic37 and pic370 is visible at a time.
+        /// </summary>
+        private void CheckStatus370()
+        {
+            // This reads the visibility that CheckStatus37 sets, so CheckStatus37 has to run first
+            // or this decision uses the previous state.
+            if (!pic37.Visible)
+            {
+                if (SetIntegerValue(txt_seaGoingNavalSelf_ly.Text) > 0 ||
+                    SetIntegerValue(txt_seaGoingNavalSpouse_ly.Text) > 0)
+                {
+                    pic370.Visible = true;
+                    // The last-year marker is moved onto the current-year marker's position so
+                    // either one appears in the same spot on the link list.
+                    pic370.Top = pic37.Top;
+                    pic370.Left = pic37.Left;
+                }
+                else
+                {
+                    pic370.Visible = false;
+                }
+            }
+            else
+            {
+                pic370.Visible = false;
+            }
+        }
+
+
+        /// <summary>
+        /// The rent section counts as filled when any rent or property confirmation box is ticked
+        /// or the rent grid holds at least one row.
+        /// </summary>
+        private void CheckStatus91()
+        {
+            if (chk_rentConfirmationSelf1.Checked ||
+                chk_rentConfirmationSelf2.Checked ||
+                chk_rentConfirmationSelf3.Checked ||
+                chk_rentConfirmationSpouse1.Checked ||
+                chk_rentConfirmationSpouse2.Checked ||
+                chk_rentConfirmationSpouse3.Checked ||
+                chk_propertyConfirmationSelf1.Checked ||
+                chk_propertyConfirmationSelf2.Checked ||
+                chk_propertyConfirmationSpouse1.Checked ||
+                chk_propertyConfirmationSpouse2.Checked ||
+                 gridView_RentTaxCredit.RowCount > 0
+                 )
+            {
+                pic91.Visible = true;
+            }
+            else
+            {
+                pic91.Visible = false;
+            }
+        }
+
+
+
+        public void ValidateChild() {
+
+            int count = 0;
+            for (int i = 0; i < pnl_dob.Controls.Count; i++) {
+                try {
+                    // Convert.ToDateTime(null) gives DateTime.MinValue, so only editors whose date
+                    // differs from it are counted. A control that is not a DateEdit fails the cast
+                    // and is skipped.
+                    if (System.Convert.ToDateTime(((DevExpress.XtraEditors.DateEdit)pnl_dob.Controls[i]).DateTime) !=  System.Convert.ToDateTime(null)) {
+                        count++;
+                    }
+                } catch { }
+            }
+
+            // Example: with 2 children and 2 dates it passes, but with 2 children and 1 date it
+            // shows the message.
+            if (SetIntegerValue(txt_numincapchild_cy.Text) != count) {
+                BriteRel.Validate = true;
+                ValidateAll = true;
+                RelateMessage.MsgInformation("Number of dates of birth of incapacitated children cannot differ from number of incapacitated children");
+                txt_numincapchild_cy.Focus();
+            } else {
+                BriteRel.Validate = false;
+                ValidateAll = false;
+            }
+        }
+    }
+}

@@ -66,7 +66,7 @@ namespace Personal_TAX
         private double dblBalChgAllowPlant;
         private double dblBalChgAllowBuilding;
         private double dblBalChgAllowOther;
-        private double dblBalChgAllowTotal;
+        public double dblBalChgAllowTotal;
 
         // Read by the self-employed page after OK: the allowances to carry into the trade, by type.
         public double dblOtherTotal;

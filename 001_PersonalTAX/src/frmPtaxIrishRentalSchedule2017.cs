@@ -1638,7 +1638,7 @@ namespace Personal_TAX
             // The table is disposed only once the close is final, because every path that cancels
             // the close returns before this point.
             dtblNomLedger.Dispose();
-            LocateForms.SaveFrmDimensions Save = new LocateForms.SaveFrmDimensions();
+            SaveFrmDimensions Save = new SaveFrmDimensions();
             Save.SaveParameters(this);
         }
         #endregion "---=== Event: frmPtaxIrishRentalSchedule2017_FormClosing ===---"

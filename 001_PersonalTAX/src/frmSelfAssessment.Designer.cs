@@ -2208,7 +2208,7 @@ namespace Personal_TAX
         private System.Windows.Forms.Panel panel9;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraEditors.PanelControl panelControl13;
-        private System.Windows.Forms.Panel pnl_Body;
+        public System.Windows.Forms.Panel pnl_Body;
         private System.Windows.Forms.Panel pnl_ProfitAssessable2007;
         private DevExpress.XtraEditors.TextEdit txt_cceamtincomeorprofit_R;
         private DevExpress.XtraEditors.TextEdit txt_Cceamtlptsurchargedue_R;
