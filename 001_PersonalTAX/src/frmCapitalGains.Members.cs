@@ -7,7 +7,7 @@ using DevExpress.XtraEditors.Controls;
 namespace Personal_TAX
 {
     // Members the pieces of the base-year form (2007, 2008) call and none holds: fields as the later
-    // years declare them, constructors in the manner of frmCapitalGains2013, and the first three section
+    // years declare them, constructors in the manner of frmCapitalGains2013, and the first two section
     // checks as 2013 has them.
     public partial class frmCapitalGains
     {

@@ -984,8 +984,8 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.PictureEdit pic44;
         private DevExpress.XtraEditors.PictureEdit pic5;
         private DevExpress.XtraEditors.PictureEdit pic55;
-        private System.Windows.Forms.Panel pnl_Body;
-        private System.Windows.Forms.Panel pnl_Link;
+        public System.Windows.Forms.Panel pnl_Body;
+        public System.Windows.Forms.Panel pnl_Link;
         private DevExpress.XtraEditors.TextEdit txt_agriaggconsid_cy;
         private DevExpress.XtraEditors.TextEdit txt_agriaggconsid_ly;
         private DevExpress.XtraEditors.TextEdit txt_agricultural_cy;

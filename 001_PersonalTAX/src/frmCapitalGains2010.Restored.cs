@@ -212,10 +212,10 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.PictureEdit pic44;
         private DevExpress.XtraEditors.PictureEdit pic5;
         private DevExpress.XtraEditors.PictureEdit pic55;
-        private System.Windows.Forms.Panel pnl_Body;
+        public System.Windows.Forms.Panel pnl_Body;
         private System.Windows.Forms.Panel pnl_ClaimReliefSpouse;
         private System.Windows.Forms.Panel pnl_DetailsofAssets;
-        private System.Windows.Forms.Panel pnl_Link;
+        public System.Windows.Forms.Panel pnl_Link;
         private System.Windows.Forms.Panel pnl_NetChargeableGain1stJan;
         private System.Windows.Forms.Panel pnl_NetChargeableGain1stOct;
         private DevExpress.XtraEditors.TextEdit txt_agriaggconsid_cy;

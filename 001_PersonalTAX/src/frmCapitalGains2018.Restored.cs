@@ -395,7 +395,7 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.PictureEdit pic55;
         private DevExpress.XtraEditors.PictureEdit pic6;
         private DevExpress.XtraEditors.PictureEdit pic66;
-        private System.Windows.Forms.Panel pnl_Body;
+        public System.Windows.Forms.Panel pnl_Body;
         private DevExpress.XtraEditors.PanelControl pnl_Buttons;
         private System.Windows.Forms.Panel pnl_ClaimRelfFarm;
         private System.Windows.Forms.Panel pnl_ClaimReliefSpouse;
@@ -403,7 +403,7 @@ namespace Personal_TAX
         private System.Windows.Forms.Panel pnl_DetailsofAssets;
         private System.Windows.Forms.Panel pnl_DoubleTaxation;
         private DevExpress.XtraEditors.PanelControl pnl_DoubleTaxationBrw;
-        private System.Windows.Forms.Panel pnl_Link;
+        public System.Windows.Forms.Panel pnl_Link;
         private System.Windows.Forms.Panel pnl_NetChargeableGain1stJan;
         private System.Windows.Forms.Panel pnl_NetChargeableGain1stOct;
         private DevExpress.XtraEditors.RadioGroup rdgrp_farmRestructuringCertificateIssuedSelf_cy;

@@ -16,11 +16,17 @@ namespace Personal_TAX
         private System.Windows.Forms.Label lbl_TradeUnionClaim = new System.Windows.Forms.Label();
         private System.Windows.Forms.Label lbl_TradeUnionSelf = new System.Windows.Forms.Label();
         private System.Windows.Forms.Label lbl_TradeUnionSpouse = new System.Windows.Forms.Label();
+        private clsPTaxPersonalTaxCredits objPersonalTaxCredits = new clsPTaxPersonalTaxCredits();
+        private clsPTaxPersonalInfo objPInfo = new clsPTaxPersonalInfo();
+        private PTaxPersonalTaxCreditsDBL objPersonalTaxCreditsDBL = new PTaxPersonalTaxCreditsDBL();
+        private PTaxBESCertDBL objBESCertDBL = new PTaxBESCertDBL();
+        private PTaxFilmCertDBL objFilmCertDBL = new PTaxFilmCertDBL();
         public int count;
+        public bool boolChange;
+        public bool ValidateAll;
+        public bool boolFromGetData;
         public bool boolHome;
         private frmPTaxDetails objPTaxDetails;
-        public bool ValidateAll;
-        public bool boolChange;
 
         /// <summary>
         /// Sets up the form for the current client and tax year from BriteRel: personal details,
@@ -1267,6 +1273,54 @@ namespace Personal_TAX
             {
             }
         }
+
+        /// <summary>
+        /// Theme of the section headers: every header panel of the page takes the skin's colours
+        /// (RelateFunctions holds the colours of each skin).
+        /// </summary>
+        private void ApplyTheme(Action<PanelControl> theme)
+        {
+            foreach (PanelControl pnl in HeaderPanels(pnl_Body))
+            {
+                theme(pnl);
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<PanelControl> HeaderPanels(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is PanelControl)
+                {
+                    yield return (PanelControl)c;
+                }
+                foreach (PanelControl p in HeaderPanels(c))
+                {
+                    yield return p;
+                }
+            }
+        }
+
+        private void ChangeThemeAsphaltWorld() { ApplyTheme(RelateFunctions.ChangeThemeAsphaltWorld); }
+        private void ChangeThemeBlack() { ApplyTheme(RelateFunctions.ChangeThemeBlack); }
+        private void ChangeThemeBlue() { ApplyTheme(RelateFunctions.ChangeThemeBlue); }
+        private void ChangeThemeCaramel() { ApplyTheme(RelateFunctions.ChangeThemeCaramel); }
+        private void ChangeThemeCoffie() { ApplyTheme(RelateFunctions.ChangeThemeCoffie); }
+        private void ChangeThemeFlat() { ApplyTheme(RelateFunctions.ChangeThemeFlat); }
+        private void ChangeThemeGlassOceans() { ApplyTheme(RelateFunctions.ChangeThemeGlassOceans); }
+        private void ChangeThemeiMaginary() { ApplyTheme(RelateFunctions.ChangeThemeiMaginary); }
+        private void ChangeThemeLilian() { ApplyTheme(RelateFunctions.ChangeThemeLilian); }
+        private void ChangeThemeLiquidSky() { ApplyTheme(RelateFunctions.ChangeThemeLiquidSky); }
+        private void ChangeThemeLondonLiquidSky() { ApplyTheme(RelateFunctions.ChangeThemeLondonLiquidSky); }
+        private void ChangeThemeMoneyTwins() { ApplyTheme(RelateFunctions.ChangeThemeMoneyTwins); }
+        private void ChangeThemeOffice2003() { ApplyTheme(RelateFunctions.ChangeThemeOffice2003); }
+        private void ChangeThemeOffice2007Black() { ApplyTheme(RelateFunctions.ChangeThemeOffice2007Black); }
+        private void ChangeThemeOffice2007Blue() { ApplyTheme(RelateFunctions.ChangeThemeOffice2007Blue); }
+        private void ChangeThemeOffice2007Silver() { ApplyTheme(RelateFunctions.ChangeThemeOffice2007Silver); }
+        private void ChangeThemeStardust() { ApplyTheme(RelateFunctions.ChangeThemeStardust); }
+        private void ChangeThemeStyle3D() { ApplyTheme(RelateFunctions.ChangeThemeStyle3D); }
+        private void ChangeThemeUltraFlat() { ApplyTheme(RelateFunctions.ChangeThemeUltraFlat); }
+
 
     }
 }

@@ -384,7 +384,7 @@ namespace Personal_TAX
             sharesAfterBudget.initialValue();
             // The spouse fields are set in both branches because the enabled state from the
             // previous client or entry carries over otherwise.
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == MaritalStatus.Con_Single)
+            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == 0)
             {
                 this.txt_amteligiblesharesspouse2.Enabled = false;
                 this.txt_companynamespouse2.Enabled = false;

@@ -1655,13 +1655,13 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.PictureEdit picSingle;
         private System.Windows.Forms.Panel pnl_ApprovedBodies;
         private System.Windows.Forms.Panel pnl_AssistanceDog;
-        private Panel pnl_Body;
+        public Panel pnl_Body;
         private System.Windows.Forms.Panel pnl_ClaimSinglePerson;
         private System.Windows.Forms.Panel pnl_EarnedIncomeCredit;
         private System.Windows.Forms.Panel pnl_FisherTaxCredits;
         private System.Windows.Forms.Panel pnl_HomeIncentive;
         private System.Windows.Forms.Panel pnl_JobAssistAllowance;
-        private System.Windows.Forms.Panel pnl_Link;
+        public System.Windows.Forms.Panel pnl_Link;
         private System.Windows.Forms.Panel pnl_MedicalInsurance;
         private System.Windows.Forms.Panel pnl_NursingHomeExpenses;
         private System.Windows.Forms.Panel pnl_OneParenFamilyTaxCredit;

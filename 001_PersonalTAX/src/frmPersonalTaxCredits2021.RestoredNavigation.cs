@@ -1367,9 +1367,10 @@ namespace Personal_TAX
 
         private void CheckStatus10()
         {
-            // Amounts for self or spouse each count, and so does any row in the three share grids.
+            // Amounts for self or spouse each count, and so does any row in the share grids (this
+            // year's screen has no shares-issued grid).
             // The marker hides only when all amounts are zero and every grid is empty.
-            if (this.SetDoubleValue(this.txt_amtsharesyearbeforeself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtsharesyearbeforespouse.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtsharesthreeyearsbeforeself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtsharesthreeyearsbeforespouse.Text.Trim()) > 0.0 || SetDoubleValue(this.txt_amtclaimedcarryfwdself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtclaimedcarryfwdspouse.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtclaimedcarryfwdnotusedself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtclaimedcarryfwdnotusedspouse.Text.Trim()) > 0.0 || this.grdView_SharesIssued.RowCount > 0 || this.grdView_Sharesissueafterbudget.RowCount > 0 || this.grdView_Sharescurrentyearsheldminsevenyear.RowCount > 0)
+            if (this.SetDoubleValue(this.txt_amtsharesthreeyearsbeforeself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtsharesthreeyearsbeforespouse.Text.Trim()) > 0.0 || SetDoubleValue(this.txt_amtclaimedcarryfwdself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtclaimedcarryfwdspouse.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtclaimedcarryfwdnotusedself.Text.Trim()) > 0.0 || this.SetDoubleValue(this.txt_amtclaimedcarryfwdnotusedspouse.Text.Trim()) > 0.0 || this.grdView_Sharesissueafterbudget.RowCount > 0 || this.grdView_Sharescurrentyearsheldminsevenyear.RowCount > 0)
             {
                 pic10.Visible = true;
             }

@@ -38,7 +38,7 @@ namespace Personal_TAX
         private SimpleButton btn_SCIinvestments_Add;
         private TextEdit txt_SCI_amtinvestedprevspouse;
         private TextEdit txt_SCI_amtinvestedprevself;
-        private PTaxSCIinvestmentsDBL objSCIinvestmentsDBL;
+        private PTaxSCIinvestmentsDBL objSCIinvestmentsDBL = new PTaxSCIinvestmentsDBL();
 
         public void GetSCIinvestments()
         {

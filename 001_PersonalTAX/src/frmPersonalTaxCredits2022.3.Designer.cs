@@ -56,7 +56,7 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.MemoEdit mem_rentedPropertyAddressSelf;
         private DevExpress.XtraEditors.CheckEdit chk_rentConfirmationSelf1;
         private clsPTaxRenttaxAddrlist objPTaxRenttaxAddrlist;
-        private PTaxRenttaxAddrlistDBL objPTaxRenttaxAddrlistDBL;
+        private PTaxRenttaxAddrlistDBL objPTaxRenttaxAddrlistDBL = new PTaxRenttaxAddrlistDBL();
 
         #region "Tax Credits 2022 - Rent Tax Credit ----------------------------------------"
 

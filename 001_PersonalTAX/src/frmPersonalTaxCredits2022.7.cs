@@ -77,7 +77,7 @@ namespace Personal_TAX
         /// Must be assigned before GetCertsthreeyearsbefore runs; each of the ten fetches
         /// dereferences it, so a null here throws on the first fetch.
         /// </summary>
-        private PT_WinDataLayer.PTaxCertsthreeyearsbeforeDBL objCertsthreeyearsbeforeDBL;
+        private PT_WinDataLayer.PTaxCertsthreeyearsbeforeDBL objCertsthreeyearsbeforeDBL = new PTaxCertsthreeyearsbeforeDBL();
         /// <summary>
         /// Runs the single person child carer checks in a fixed order and stops at the first
         /// failure. A failure shows one message, sets both failure flags, lays out the single

@@ -104,7 +104,7 @@ namespace Personal_TAX
         /// are filled by copying values out of it.
         /// </summary>
         private clsPTaxMortgageInterest objPTaxMortgageInterest;
-        private PTaxMortgageInterestDBL objMortgageInterestDBL;
+        private PTaxMortgageInterestDBL objMortgageInterestDBL = new PTaxMortgageInterestDBL();
         /// <summary>
         /// This is the dirty flag for the entry panel. Opening a record clears it, and any date
         /// edit sets it.

@@ -209,6 +209,6 @@ namespace Personal_TAX
 
 		private TextEdit txt_Sharescurrentyearsheldminsevenyearamtinvestedprevself;
 
-		private PT_WinDataLayer.PTaxSharesissuedincurrentyearsheldminsevenyearsDBL objSharesissuedincurrentyearsheldminsevenyearsDBL;
+		private PT_WinDataLayer.PTaxSharesissuedincurrentyearsheldminsevenyearsDBL objSharesissuedincurrentyearsheldminsevenyearsDBL = new PT_WinDataLayer.PTaxSharesissuedincurrentyearsheldminsevenyearsDBL();
 	}
 }

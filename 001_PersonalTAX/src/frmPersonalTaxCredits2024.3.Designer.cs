@@ -16,7 +16,7 @@ namespace Personal_TAX
         public bool boolRentTaxCreditDetails;
 
         private clsPTaxRenttaxAddrlist objPTaxRenttaxAddrlist;
-        private PTaxRenttaxAddrlistDBL objPTaxRenttaxAddrlistDBL;
+        private PTaxRenttaxAddrlistDBL objPTaxRenttaxAddrlistDBL = new PTaxRenttaxAddrlistDBL();
         private Panel pnl_RentTaxCredit_New;
 
         private Panel pnl_RentTaxCredit_Entry_New;

@@ -35,7 +35,7 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.SimpleButton btn_SCIinvestments_Delete;
         private DevExpress.XtraEditors.SimpleButton btn_SCIinvestments_Edit;
         private DevExpress.XtraEditors.SimpleButton btn_SCIinvestments_Add;
-        private PT_WinDataLayer.PTaxSCIinvestmentsDBL objSCIinvestmentsDBL;
+        private PT_WinDataLayer.PTaxSCIinvestmentsDBL objSCIinvestmentsDBL = new PT_WinDataLayer.PTaxSCIinvestmentsDBL();
 
         private DevExpress.XtraEditors.TextEdit txt_SCI_amtinvestedprevself;
 

@@ -1,0 +1,978 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
+
+namespace Personal_TAX
+{
+    // Members of the 2019 tax credits screen that its other pieces use but no piece declared: the
+    // form's state, its constructor, the section markers and the link list's navigation, written
+    // as the sibling years' screens (2015, 2017, 2024) have them, for this year's sections.
+    public partial class frmPersonalTaxCredits2019 : frm_Master
+    {
+        private frmPTaxDetails objPTaxDetails;
+        public int count;
+        private int inEditChildRowNo;
+        public bool boolChange;
+        public bool boolHome;
+        public bool ValidateAll;
+        public bool boolFromGetData;
+        public bool boolChildUnsaved;
+        public bool boolSinglePersonTaxCredit;
+        public bool IsEditChildData;
+        public bool IsChildDataSaved;
+        public bool boolSharesIssuedChange;
+        public bool boolSCIinvestmentsChange;
+        public bool boolSharesIssuedAfterBudgetChange;
+        public bool boolMorethan10;
+        public bool isEditSCIData;
+        public bool isEditShareIssuedData;
+        public bool isEditShareIssuedAfterBudgetData;
+
+        private void CheckStatus40()
+        {
+            if (SetDoubleValue(txt_amtagetaxcredit.Text.Trim()) > 0)
+            {
+                pic40.Visible = true;
+            }
+            else
+            {
+                pic40.Visible = false;
+            }
+        }
+
+        private void CheckStatus29()
+        {
+            if (SetDoubleValue(txt_Widowedamount.Text.Trim()) > 0)
+            {
+                pic29.Visible = true;
+            }
+            else
+            {
+                pic29.Visible = false;
+            }
+        }
+
+        private void CheckStatus35()
+        {
+            if (SetDoubleValue(txt_ftcdaysatseaspouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_ftcdaysatseaself_cy.Text.Trim()) > 0)
+            {
+                pic35.Visible = true;
+            }
+            else
+            {
+                pic35.Visible = false;
+            }
+        }
+
+        private void CheckStatus23()
+        {
+            if (SetDoubleValue(txt_rentpaids55spouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_rentpaidspouse_cy.Text.Trim()) > 0 || txt_landlord.Text.Trim().Length > 0 || txt_rentaddress1.Text.Trim().Length > 0 || SetDoubleValue(txt_rentpaids55_cy.Text.Trim()) > 0 || SetDoubleValue(txt_rentpaid_cy.Text.Trim()) > 0)
+            {
+                pic23.Visible = true;
+                pic230.Visible = false;
+            }
+            else
+            {
+                pic23.Visible = false;
+            }
+        }
+
+        private void CheckStatus230()
+        {
+            // The last-year marker shows only while the current-year one is hidden, in its place.
+            if (!pic23.Visible && (SetDoubleValue(txt_rentpaids55spouse_ly.Text.Trim()) > 0 || SetDoubleValue(txt_rentpaidspouse_ly.Text.Trim()) > 0 || SetDoubleValue(txt_rentpaids55_ly.Text.Trim()) > 0 || SetDoubleValue(txt_rentpaid_ly.Text.Trim()) > 0))
+            {
+                pic230.Visible = true;
+                pic230.Top = pic23.Top;
+                pic230.Left = pic23.Left;
+            }
+            else
+            {
+                pic230.Visible = false;
+            }
+        }
+
+        private void CheckStatus24()
+        {
+            if (chk_yomrelief_cy.Checked || SetDoubleValue(txt_amtrepaymentclaimedspouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_amtrepaymentclaimedself_cy.Text.Trim()) > 0 || SetDoubleValue(txt_amtspouseincome_cy.Text.Trim()) > 0)
+            {
+                pic24.Visible = true;
+                pic240.Visible = false;
+            }
+            else
+            {
+                pic24.Visible = false;
+            }
+        }
+
+        private void CheckStatus240()
+        {
+            // The last-year marker shows only while the current-year one is hidden, in its place.
+            if (!pic24.Visible && (chk_yomrelief_ly.Checked || SetDoubleValue(txt_amtrepaymentclaimedspouse_ly.Text.Trim()) > 0 || SetDoubleValue(txt_amtrepaymentclaimedself_ly.Text.Trim()) > 0 || SetDoubleValue(txt_amtspouseincome_ly.Text.Trim()) > 0))
+            {
+                pic240.Visible = true;
+                pic240.Top = pic24.Top;
+                pic240.Left = pic24.Left;
+            }
+            else
+            {
+                pic240.Visible = false;
+            }
+        }
+
+        private void CheckStatus27()
+        {
+            if (SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0)
+            {
+                pic27.Visible = true;
+                pic270.Visible = false;
+            }
+            else
+            {
+                pic27.Visible = false;
+            }
+        }
+
+        private void CheckStatus270()
+        {
+            // The last-year marker shows only while the current-year one is hidden, in its place.
+            if (!pic27.Visible && (SetDoubleValue(txt_approvedsportbodiesspouse_ly.Text.Trim()) > 0))
+            {
+                pic270.Visible = true;
+                pic270.Top = pic27.Top;
+                pic270.Left = pic27.Left;
+            }
+            else
+            {
+                pic270.Visible = false;
+            }
+        }
+
+        private void CheckStatus28()
+        {
+            if (SetDoubleValue(txt_amtnursingexpenses_cy.Text.Trim()) > 0 || SetDoubleValue(txt_totaldeductions_cy.Text.Trim()) > 0 || medit_nursinghome1_cy.Text.Trim().Length > 0)
+            {
+                pic28.Visible = true;
+                pic280.Visible = false;
+            }
+            else
+            {
+                pic28.Visible = false;
+            }
+        }
+
+        private void CheckStatus280()
+        {
+            // The last-year marker shows only while the current-year one is hidden, in its place.
+            if (!pic28.Visible && (SetDoubleValue(txt_amtnursingexpenses_ly.Text.Trim()) > 0 || SetDoubleValue(txt_totaldeductions_ly.Text.Trim()) > 0 || medit_nursinghome1_ly.Text.Trim().Length > 0))
+            {
+                pic280.Visible = true;
+                pic280.Top = pic28.Top;
+                pic280.Left = pic28.Left;
+            }
+            else
+            {
+                pic280.Visible = false;
+            }
+        }
+
+        private void CheckStatus30()
+        {
+            if (SetDoubleValue(txt_amtmedexpenses_cy.Text.Trim()) > 0 || SetDoubleValue(txt_totaldeductionsO_cy.Text.Trim()) > 0 || SetDoubleValue(txt_totalexpenses_cy.Text.Trim()) > 0)
+            {
+                pic30.Visible = true;
+                pic301.Visible = false;
+            }
+            else
+            {
+                pic30.Visible = false;
+            }
+        }
+
+        private void CheckStatus301()
+        {
+            // The last-year marker shows only while the current-year one is hidden, in its place.
+            if (!pic30.Visible && (SetDoubleValue(txt_amtmedexpenses_ly.Text.Trim()) > 0 || SetDoubleValue(txt_totaldeductionsO_ly.Text.Trim()) > 0 || SetDoubleValue(txt_totalexpenses_ly.Text.Trim()) > 0))
+            {
+                pic301.Visible = true;
+                pic301.Top = pic30.Top;
+                pic301.Left = pic30.Left;
+            }
+            else
+            {
+                pic301.Visible = false;
+            }
+        }
+
+        private void CheckStatus99()
+        {
+            if (SetDoubleValue(txt_hriCarriedForwardSelf.Text.Trim()) > 0 || SetDoubleValue(txt_hriOnlineClaimSpouse.Text.Trim()) > 0 || SetDoubleValue(txt_hriOnlineClaimSelf.Text.Trim()) > 0)
+            {
+                pic99.Visible = true;
+                pic990.Visible = false;
+            }
+            else
+            {
+                pic99.Visible = false;
+            }
+        }
+
+        private void CheckStatus990()
+        {
+            // The last-year marker shows only while the current-year one is hidden, in its place.
+            if (!pic99.Visible && (false))
+            {
+                pic990.Visible = true;
+                pic990.Top = pic99.Top;
+                pic990.Left = pic99.Left;
+            }
+            else
+            {
+                pic990.Visible = false;
+            }
+        }
+
+        private void CheckStatus31()
+        {
+            if (chk_earnedincomecreditspouse.Checked || chk_earnedincomecreditself.Checked)
+            {
+                pic31.Visible = true;
+            }
+            else
+            {
+                pic31.Visible = false;
+            }
+        }
+
+        private void CheckStatus26()
+        {
+            if (false)
+            {
+                pic26.Visible = true;
+                pic260.Visible = false;
+            }
+            else
+            {
+                pic26.Visible = false;
+            }
+        }
+
+        private void CheckStatus260()
+        {
+            // The last-year marker shows only while the current-year one is hidden, in its place.
+            if (!pic26.Visible && (false))
+            {
+                pic260.Visible = true;
+                pic260.Top = pic26.Top;
+                pic260.Left = pic26.Left;
+            }
+            else
+            {
+                pic260.Visible = false;
+            }
+        }
+
+        private void CheckStatus25()
+        {
+            if (chk_claimfamilytaxcredit_cy.Checked)
+            {
+                pic25.Visible = true;
+                pic250.Visible = false;
+            }
+            else
+            {
+                pic25.Visible = false;
+            }
+        }
+
+        private void CheckStatus250()
+        {
+            // The last-year marker shows only while the current-year one is hidden, in its place.
+            if (!pic25.Visible && (chk_claimfamilytaxcredit_ly.Checked))
+            {
+                pic250.Visible = true;
+                pic250.Top = pic25.Top;
+                pic250.Left = pic25.Left;
+            }
+            else
+            {
+                pic250.Visible = false;
+            }
+        }
+
+        private void CheckStatus9()
+        {
+            if (SetDoubleValue(txt_seedcapitalspouse.Text.Trim()) > 0 || SetDoubleValue(txt_seedcapitalself.Text.Trim()) > 0)
+            {
+                pic9.Visible = true;
+            }
+            else
+            {
+                pic9.Visible = false;
+            }
+        }
+
+        private void CheckStatus404()
+        {
+            if (gridViewSinglePerson.RowCount > 0)
+            {
+                picSingle.Visible = true;
+            }
+            else
+            {
+                picSingle.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Refreshes every section marker on the link list (each current-year check before its
+        /// last-year partner, which reads the current marker) and sizes the body to the link list.
+        /// </summary>
+        public void CallCheckStatus()
+        {
+            CheckStatus1();
+            CheckStatus2();
+            CheckStatus3();
+            CheckStatus4();
+            CheckStatus5();
+            CheckStatus6();
+            CheckStatus66();
+            CheckStatus7();
+            CheckStatus77();
+            CheckStatus8();
+            CheckStatus88();
+            CheckStatus9();
+            CheckStatus10();
+            CheckStatus12();
+            CheckStatus122();
+            CheckStatus13();
+            CheckStatus133();
+            CheckStatus14();
+            CheckStatus144();
+            CheckStatus16();
+            CheckStatus166();
+            CheckStatus17();
+            CheckStatus177();
+            CheckStatus18();
+            CheckStatus19();
+            CheckStatus199();
+            CheckStatus20();
+            CheckStatus220();
+            CheckStatus21();
+            CheckStatus210();
+            CheckStatus23();
+            CheckStatus230();
+            CheckStatus24();
+            CheckStatus240();
+            CheckStatus25();
+            CheckStatus250();
+            CheckStatus26();
+            CheckStatus260();
+            CheckStatus27();
+            CheckStatus270();
+            CheckStatus28();
+            CheckStatus280();
+            CheckStatus29();
+            CheckStatus30();
+            CheckStatus301();
+            CheckStatus31();
+            CheckStatus35();
+            CheckStatus40();
+            CheckStatus55();
+            CheckStatus99();
+            CheckStatus990();
+            CheckStatus404();
+            pnl_Body.Width = pnl_Link.Width + pnl_Link.Left;
+            pnl_Body.Height = pnl_Link.Height + 18;
+        }
+
+        /// <summary>
+        /// Hides every section panel so a caller can show just its own group, then refreshes the
+        /// current-year markers. Always returns true; pnl_Link's visibility is left to the caller.
+        /// </summary>
+        public bool PanelVisibleFalse()
+        {
+            pnl_SharesIssuedAfterBudget.Visible = false;
+            pnl_SCIinvestments.Visible = false;
+            pnl_SharesIssued.Visible = false;
+            pnl_SureAllowances.Visible = false;
+            pnl_AssistanceDog.Visible = false;
+            pnl_FisherTaxCredits.Visible = false;
+            pnl_EarnedIncomeCredit.Visible = false;
+            pnl_HomeIncentive.Visible = false;
+            pnl_SpecReliefCap.Visible = false;
+            pnl_SinglePersonGrid.Visible = false;
+            pnl_ClaimSinglePerson.Visible = false;
+            pnl_Relinquishing.Visible = false;
+            pnl_PrimaryClaimant.Visible = false;
+            pnl_SinglePersonChildDetails.Visible = false;
+            pnl_OneParenFamilyTaxCredit.Visible = false;
+            pnl_OwnerOccupierRelief.Visible = false;
+            pnl_YearOfMarriageCredit.Visible = false;
+            pnl_RentTaxCredit.Visible = false;
+            pnl_SeafarerAllowance.Visible = false;
+            pnl_TutionFees.Visible = false;
+            pnl_NursingHomeExpenses.Visible = false;
+            pnl_OtherHealthExpenses.Visible = false;
+            pnl_ApprovedBodies.Visible = false;
+            pnl_JobAssistAllowance.Visible = false;
+            pnl_MedicalInsurance.Visible = false;
+            pnl_IncapacitatedChildTaxCredit.Visible = false;
+            pnl_FilmRelief.Visible = false;
+            pnl_PermanentHealthBenefit.Visible = false;
+            pnl_EmployingCarer.Visible = false;
+            pnl_DependentRelativeTaxCredit.Visible = false;
+            pnl_BlindGuideDogTaxCredit.Visible = false;
+            pnl_PAYETaxCredit.Visible = false;
+            pnl_HomeCarers.Visible = false;
+            pnl_AgeTaxCredit.Visible = false;
+            pnl_WidowedTaxCredit.Visible = false;
+            pnl_PersonalTaxCredit.Visible = false;
+            pnl_SeedCapitalBusinessScheme.Visible = false;
+            CheckStatus1();
+            CheckStatus2();
+            CheckStatus3();
+            CheckStatus4();
+            CheckStatus5();
+            CheckStatus6();
+            CheckStatus7();
+            CheckStatus8();
+            CheckStatus9();
+            CheckStatus10();
+            CheckStatus12();
+            CheckStatus13();
+            CheckStatus14();
+            CheckStatus16();
+            CheckStatus17();
+            CheckStatus18();
+            CheckStatus19();
+            CheckStatus20();
+            CheckStatus21();
+            CheckStatus23();
+            CheckStatus24();
+            CheckStatus25();
+            CheckStatus26();
+            CheckStatus27();
+            CheckStatus28();
+            CheckStatus29();
+            CheckStatus30();
+            CheckStatus31();
+            CheckStatus35();
+            CheckStatus40();
+            CheckStatus55();
+            CheckStatus99();
+            CheckStatus404();
+            return true;
+        }
+
+        /// <summary>
+        /// Opens the group of sections of this link on its own, stacked from the top with a 2 pixel
+        /// gap, and sizes the body to the group; count becomes the group's number (Tag).
+        /// </summary>
+        private void linkLabel18_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel1.Tag);
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_PersonalTaxCredit.Visible = true;
+            pnl_PersonalTaxCredit.Top = 18;
+            pnl_AgeTaxCredit.Visible = true;
+            pnl_AgeTaxCredit.Top = pnl_PersonalTaxCredit.Top + pnl_PersonalTaxCredit.Height + 2;
+            pnl_WidowedTaxCredit.Visible = true;
+            pnl_WidowedTaxCredit.Top = pnl_AgeTaxCredit.Top + pnl_AgeTaxCredit.Height + 2;
+            pnl_HomeCarers.Visible = true;
+            pnl_HomeCarers.Top = pnl_WidowedTaxCredit.Top + pnl_WidowedTaxCredit.Height + 2;
+            pnl_PAYETaxCredit.Visible = true;
+            pnl_PAYETaxCredit.Top = pnl_HomeCarers.Top + pnl_HomeCarers.Height + 2;
+            pnl_BlindGuideDogTaxCredit.Visible = true;
+            pnl_BlindGuideDogTaxCredit.Top = pnl_PAYETaxCredit.Top + pnl_PAYETaxCredit.Height + 2;
+            pnl_AssistanceDog.Visible = true;
+            pnl_AssistanceDog.Top = pnl_BlindGuideDogTaxCredit.Top + pnl_BlindGuideDogTaxCredit.Height + 2;
+            pnl_Body.Width = pnl_AssistanceDog.Width + pnl_AssistanceDog.Left;
+            pnl_Body.Height = pnl_AssistanceDog.Top + pnl_AssistanceDog.Height;
+            if (sender.ToString().EndsWith("Personal Tax Credit"))
+                txt_amount.Focus();
+            else if (sender.ToString().EndsWith("Home Carers"))
+                txt_claim.Focus();
+            else if (sender.ToString().EndsWith("PAYE Tax Credits"))
+                chk_payeself.Focus();
+            else if (sender.ToString().EndsWith("Blind Persons Tax Credit"))
+                chk_blindallowself.Focus();
+            else if (sender.ToString().EndsWith("Guide Dog Tax Credit"))
+                chk_dogallowself.Focus();
+            else if (sender.ToString().EndsWith("Age Tax Credit"))
+                txt_amtagetaxcredit.Focus();
+            else if (sender.ToString().EndsWith("Widowed Tax Credit"))
+                txt_Widowedamount.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+        /// <summary>
+        /// Opens the group of sections of this link on its own, stacked from the top with a 2 pixel
+        /// gap, and sizes the body to the group; count becomes the group's number (Tag).
+        /// </summary>
+        private void linkLabel5_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel6.Tag);
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_DependentRelativeTaxCredit.Visible = true;
+            pnl_DependentRelativeTaxCredit.Top = 18;
+            pnl_EmployingCarer.Visible = true;
+            pnl_EmployingCarer.Top = pnl_DependentRelativeTaxCredit.Top + pnl_DependentRelativeTaxCredit.Height + 2;
+            if (BriteRel.TaxYear >= 2016)
+            {
+                pnl_EarnedIncomeCredit.Visible = true;
+                pnl_EarnedIncomeCredit.Top = pnl_EmployingCarer.Top + pnl_EmployingCarer.Height + 2;
+            }
+            pnl_PermanentHealthBenefit.Visible = true;
+            pnl_PermanentHealthBenefit.Top = (pnl_EarnedIncomeCredit.Visible ? pnl_EarnedIncomeCredit.Top + pnl_EarnedIncomeCredit.Height : pnl_EmployingCarer.Top + pnl_EmployingCarer.Height) + 2;
+            pnl_SeedCapitalBusinessScheme.Visible = true;
+            pnl_SeedCapitalBusinessScheme.Top = pnl_PermanentHealthBenefit.Top + pnl_PermanentHealthBenefit.Height + 2;
+            pnl_SharesIssued.Visible = true;
+            pnl_SharesIssued.Top = pnl_SeedCapitalBusinessScheme.Top + pnl_SeedCapitalBusinessScheme.Height + 2;
+            pnl_SharesIssuedAfterBudget.Visible = true;
+            pnl_SharesIssuedAfterBudget.Top = pnl_SharesIssued.Top + pnl_SharesIssued.Height + 2;
+            pnl_Body.Width = pnl_SharesIssuedAfterBudget.Width + pnl_SharesIssuedAfterBudget.Left;
+            pnl_Body.Height = pnl_SharesIssuedAfterBudget.Top + pnl_SharesIssuedAfterBudget.Height;
+            if (sender.ToString().EndsWith("Dependent Relative Tax Credit"))
+                txt_norelative_cy.Focus();
+            else if (sender.ToString().EndsWith("Employing a Carer Credit"))
+                txt_incappersonallow_cy.Focus();
+            else if (sender.ToString().EndsWith("Permanent Health Benefit"))
+                txt_amthealthself_cy.Focus();
+            else if (sender.ToString().EndsWith("Seed Capital Scheme"))
+                txt_seedcapitalself.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+        /// <summary>
+        /// Opens the group of sections of this link on its own, stacked from the top with a 2 pixel
+        /// gap, and sizes the body to the group; count becomes the group's number (Tag).
+        /// </summary>
+        private void linkLabel7_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel11.Tag);
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_FilmRelief.Visible = true;
+            pnl_FilmRelief.Top = 18;
+            pnl_TutionFees.Visible = true;
+            pnl_TutionFees.Top = pnl_FilmRelief.Top + pnl_FilmRelief.Height + 2;
+            pnl_IncapacitatedChildTaxCredit.Visible = true;
+            pnl_IncapacitatedChildTaxCredit.Top = pnl_TutionFees.Top + pnl_TutionFees.Height + 2;
+            pnl_Body.Width = pnl_IncapacitatedChildTaxCredit.Width + pnl_IncapacitatedChildTaxCredit.Left;
+            pnl_Body.Height = pnl_IncapacitatedChildTaxCredit.Top + pnl_IncapacitatedChildTaxCredit.Height;
+            if (sender.ToString().EndsWith("Film Relief"))
+                txt_amtfilmself_cy.Focus();
+            else if (sender.ToString().EndsWith("Tuition Fees"))
+                txt_nameofstudent1.Focus();
+            else if (sender.ToString().EndsWith("Incapacitated Child Tax Credit"))
+                txt_numincapchild_cy.Focus();
+            else if (sender.ToString().EndsWith("One Parent Family Credit"))
+                chk_claimfamilytaxcredit_cy.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+        /// <summary>
+        /// Opens the group of sections of this link on its own, stacked from the top with a 2 pixel
+        /// gap, and sizes the body to the group; count becomes the group's number (Tag).
+        /// </summary>
+        private void linkLabel13_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel15.Tag);
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_MedicalInsurance.Visible = true;
+            pnl_MedicalInsurance.Top = 18;
+            pnl_OwnerOccupierRelief.Visible = true;
+            pnl_OwnerOccupierRelief.Top = pnl_MedicalInsurance.Top + pnl_MedicalInsurance.Height + 2;
+            pnl_Body.Width = pnl_OwnerOccupierRelief.Width + pnl_OwnerOccupierRelief.Left;
+            pnl_Body.Height = pnl_OwnerOccupierRelief.Top + pnl_OwnerOccupierRelief.Height;
+            if (sender.ToString().EndsWith("Owner Occupier Relief"))
+                txt_occupierreliefself_cy.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+        /// <summary>
+        /// Opens the group of sections of this link on its own, stacked from the top with a 2 pixel
+        /// gap, and sizes the body to the group; count becomes the group's number (Tag).
+        /// </summary>
+        private void linkLabel12_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel20.Tag);
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_FisherTaxCredits.Visible = true;
+            pnl_FisherTaxCredits.Top = 18;
+            pnl_JobAssistAllowance.Visible = true;
+            pnl_JobAssistAllowance.Top = pnl_FisherTaxCredits.Top + pnl_FisherTaxCredits.Height + 2;
+            pnl_SeafarerAllowance.Visible = true;
+            pnl_SeafarerAllowance.Top = pnl_JobAssistAllowance.Top + pnl_JobAssistAllowance.Height + 2;
+            pnl_RentTaxCredit.Visible = true;
+            pnl_RentTaxCredit.Top = pnl_SeafarerAllowance.Top + pnl_SeafarerAllowance.Height + 2;
+            pnl_Body.Width = pnl_RentTaxCredit.Width + pnl_RentTaxCredit.Left;
+            pnl_Body.Height = pnl_RentTaxCredit.Top + pnl_RentTaxCredit.Height;
+            if (sender.ToString().EndsWith("Job Assist Allowance"))
+                txt_amtjobclaimself_cy.Focus();
+            else if (sender.ToString().EndsWith("Seafarer's Allowance"))
+                txt_seanodaysself_cy.Focus();
+            else if (sender.ToString().EndsWith("Rent Tax Credit"))
+                txt_rentpaid_cy.Focus();
+            else if (sender.ToString().EndsWith("Fisher Tax Credit"))
+                txt_ftcdaysatseaself_cy.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+        /// <summary>
+        /// Opens the group of sections of this link on its own, stacked from the top with a 2 pixel
+        /// gap, and sizes the body to the group; count becomes the group's number (Tag).
+        /// </summary>
+        private void linkLabel26_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel22.Tag);
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_YearOfMarriageCredit.Visible = true;
+            pnl_YearOfMarriageCredit.Top = 18;
+            pnl_ApprovedBodies.Visible = true;
+            pnl_ApprovedBodies.Top = pnl_YearOfMarriageCredit.Top + pnl_YearOfMarriageCredit.Height + 2;
+            pnl_Body.Width = pnl_ApprovedBodies.Width + pnl_ApprovedBodies.Left;
+            pnl_Body.Height = pnl_ApprovedBodies.Top + pnl_ApprovedBodies.Height;
+            if (sender.ToString().EndsWith("Year of Marriage/Registration of a Civil Partnership"))
+                chk_yomrelief_cy.Focus();
+            else if (sender.ToString().EndsWith("Approved Sports Bodies"))
+                txt_approvedsportbodies_cy.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+        /// <summary>
+        /// Opens the group of sections of this link on its own, stacked from the top with a 2 pixel
+        /// gap, and sizes the body to the group; count becomes the group's number (Tag).
+        /// </summary>
+        private void linkLabel9_Click(object sender, EventArgs e)
+        {
+            count = SetValue(linkLabel26.Tag);
+            PanelVisibleFalse();
+            pnl_Link.Visible = false;
+            pnl_NursingHomeExpenses.Visible = true;
+            pnl_NursingHomeExpenses.Top = 18;
+            pnl_OtherHealthExpenses.Visible = true;
+            pnl_OtherHealthExpenses.Top = pnl_NursingHomeExpenses.Top + pnl_NursingHomeExpenses.Height + 2;
+            pnl_Body.Width = pnl_OtherHealthExpenses.Width + pnl_OtherHealthExpenses.Left;
+            pnl_Body.Height = pnl_OtherHealthExpenses.Top + pnl_OtherHealthExpenses.Height;
+            txt_totalexpenses_cy.Focus();
+            boolHome = false;
+            objPTaxDetails.btnEnabledTrue();
+        }
+
+        /// <summary>
+        /// intUtag is the number of the group being left; each case opens the group that follows
+        /// it. Any other number (the last group) saves the data and returns to the link list.
+        /// </summary>
+        public void NextInvoke(int intUtag, object sender, EventArgs e)
+        {
+            if (!boolHome)
+            {
+                switch (intUtag)
+                {
+                    case 1:
+                        {
+                            linkLabel5_Click(sender, e);
+                            break;
+                        }
+                    case 2:
+                        {
+                            linkLabel7_Click(sender, e);
+                            break;
+                        }
+                    case 3:
+                        {
+                            linkLabel14_Click(sender, e);
+                            break;
+                        }
+                    case 8:
+                        {
+                            linkLabel13_Click(sender, e);
+                            break;
+                        }
+                    case 4:
+                        {
+                            linkLabel12_Click(sender, e);
+                            break;
+                        }
+                    case 5:
+                        {
+                            linkLabel26_Click(sender, e);
+                            break;
+                        }
+                    case 6:
+                        {
+                            linkLabel9_Click(sender, e);
+                            break;
+                        }
+                    case 7:
+                        {
+                            linkLabelSureAllow_Click(sender, e);
+                            break;
+                        }
+                default:
+                    {
+                        SaveData();
+                        if (ValidateAll == false)
+                        {
+                            PanelVisibleFalse();
+                            pnl_Link.Visible = true;
+                            pnl_Body.Width = pnl_Link.Width + 2;
+                            pnl_Link.Top = 18;
+                            pnl_Body.Height = pnl_Link.Height + 18;
+                            boolHome = true;
+                            objPTaxDetails.btnEnabledFalse();
+                            CallCheckStatus();
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// intUtag is the number of the group being left; each case opens the group before it.
+        /// Going back from the first group saves the data and returns to the link list.
+        /// </summary>
+        public void BackInvoke(int intUtag, object sender, EventArgs e)
+        {
+            if (!boolHome)
+            {
+                switch (intUtag)
+                {
+                    case 2:
+                        {
+                            linkLabel18_Click(sender, e);
+                            break;
+                        }
+                    case 3:
+                        {
+                            linkLabel5_Click(sender, e);
+                            break;
+                        }
+                    case 8:
+                        {
+                            linkLabel7_Click(sender, e);
+                            break;
+                        }
+                    case 4:
+                        {
+                            linkLabel14_Click(sender, e);
+                            break;
+                        }
+                    case 5:
+                        {
+                            linkLabel13_Click(sender, e);
+                            break;
+                        }
+                    case 6:
+                        {
+                            linkLabel12_Click(sender, e);
+                            break;
+                        }
+                    case 7:
+                        {
+                            linkLabel26_Click(sender, e);
+                            break;
+                        }
+                    case 9:
+                        {
+                            linkLabel9_Click(sender, e);
+                            break;
+                        }
+                default:
+                    {
+                        SaveData();
+                        if (ValidateAll == false)
+                        {
+                            PanelVisibleFalse();
+                            pnl_Link.Visible = true;
+                            pnl_Body.Width = pnl_Link.Width + 2;
+                            pnl_Link.Top = 18;
+                            pnl_Body.Height = pnl_Link.Height + 10;
+                            boolHome = true;
+                            objPTaxDetails.btnEnabledFalse();
+                            CallCheckStatus();
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// When Look Back Year is ticked, the home carer claim must be above zero. On failure this
+        /// sets ValidateAll so NextInvoke and BackInvoke stay off the link list, shows the Home
+        /// Carers panel alone and focuses the claim. Otherwise both flags are cleared.
+        /// </summary>
+        public void ValidateLookBack()
+        {
+            BriteRel.Validate = false;
+            if (chk_lookback.Checked == true)
+            {
+                if (SetValue(txt_claim.Text.ToString()) <= 0)
+                {
+                    BriteRel.Validate = true;
+                    RelateMessage.MsgInformation("You must fill up ‘Home Carer Tax Credit’ if ‘Look Back Year’ is ticked");
+                    ValidateAll = true;
+
+                    PanelVisibleFalse();
+                    pnl_Link.Visible = false;
+                    pnl_HomeCarers.Visible = true;
+                    pnl_HomeCarers.Top = 18;
+                    pnl_Body.Height = pnl_HomeCarers.Top + pnl_HomeCarers.Height + 2;
+                    pnl_Body.Width = pnl_HomeCarers.Left + pnl_HomeCarers.Width + 2;
+                    txt_claim.Focus();
+                    return;
+                }
+                else
+                {
+                    BriteRel.Validate = false;
+                    ValidateAll = false;
+                }
+            }
+            else
+            {
+                BriteRel.Validate = false;
+                ValidateAll = false;
+            }
+        }
+
+        /// <summary>
+        /// The number of incapacitated children may not exceed the child count stored for this
+        /// client and tax year. When it passes and no amount is entered yet, the amount is filled
+        /// with 3300 per incapacitated child.
+        /// </summary>
+        public void ValidateNumInCapChild()
+        {
+            BriteRel.Validate = false;
+            double intNumInCapChild = 0;
+            intNumInCapChild = SetDoubleValue(txt_numincapchild_cy.Text.ToString());
+            if (intNumInCapChild > RelateFunctions.ChildrenCount(BriteRel.ClientID, BriteRel.PTaxYearID))
+            {
+                BriteRel.Validate = true;
+                RelateMessage.MsgInformation("‘Number of incapacited children’ cannot exceed ‘Number of children’");
+                ValidateAll = true;
+                PanelVisibleFalse();
+                pnl_Link.Visible = false;
+                pnl_IncapacitatedChildTaxCredit.Visible = true;
+                pnl_IncapacitatedChildTaxCredit.Top = 18;
+                pnl_Body.Height = pnl_IncapacitatedChildTaxCredit.Top + pnl_IncapacitatedChildTaxCredit.Height;
+                pnl_Body.Width = pnl_IncapacitatedChildTaxCredit.Left + pnl_IncapacitatedChildTaxCredit.Width + 2;
+                txt_numincapchild_cy.Focus();
+                return;
+            }
+            else
+            {
+                if (objPInfo.Nochildren > 0 && intNumInCapChild > 0)
+                {
+                    if (SetDoubleValue(txt_incapchildallowamt_cy.EditValue) <= 0)
+                    {
+                        txt_incapchildallowamt_cy.EditValue = (intNumInCapChild * 3300);
+                    }
+                }
+                BriteRel.Validate = false;
+                ValidateAll = false;
+            }
+        }
+
+        /// <summary>
+        /// Requires the number of incapacitated children when an allowance amount is entered.
+        /// </summary>
+        public void ValidateIncapChildAmount()
+        {
+            BriteRel.Validate = false;
+            double nummonth = 0;
+            try
+            {
+                nummonth = SetDoubleValue(txt_numincapchild_cy.Text.ToString());
+                if (SetDoubleValue(txt_incapchildallowamt_cy.Text.ToString()) > 0 && nummonth <= 0)
+                {
+                    BriteRel.Validate = true;
+                    RelateMessage.MsgInformation("You must fill up 'Number of Incapacited Child Tax Credit' If 'Incapacited Child Allow Amount' is filled");
+                    ValidateAll = true;
+                    PanelVisibleFalse();
+                    pnl_Link.Visible = false;
+                    pnl_IncapacitatedChildTaxCredit.Visible = true;
+                    pnl_IncapacitatedChildTaxCredit.Top = 18;
+                    pnl_Body.Height = pnl_IncapacitatedChildTaxCredit.Top + pnl_IncapacitatedChildTaxCredit.Height;
+                    pnl_Body.Width = pnl_IncapacitatedChildTaxCredit.Left + pnl_IncapacitatedChildTaxCredit.Width + 2;
+                    txt_numincapchild_cy.Focus();
+                }
+                else
+                {
+                    BriteRel.Validate = false;
+                    ValidateAll = false;
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Theme of the section headers: every header panel of the page takes the skin's colours
+        /// (RelateFunctions holds the colours of each skin).
+        /// </summary>
+        private void ApplyTheme(Action<PanelControl> theme)
+        {
+            foreach (PanelControl pnl in HeaderPanels(pnl_Body))
+            {
+                theme(pnl);
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<PanelControl> HeaderPanels(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is PanelControl)
+                {
+                    yield return (PanelControl)c;
+                }
+                foreach (PanelControl p in HeaderPanels(c))
+                {
+                    yield return p;
+                }
+            }
+        }
+
+        private void ChangeThemeAsphaltWorld() { ApplyTheme(RelateFunctions.ChangeThemeAsphaltWorld); }
+        private void ChangeThemeBlack() { ApplyTheme(RelateFunctions.ChangeThemeBlack); }
+        private void ChangeThemeBlue() { ApplyTheme(RelateFunctions.ChangeThemeBlue); }
+        private void ChangeThemeCaramel() { ApplyTheme(RelateFunctions.ChangeThemeCaramel); }
+        private void ChangeThemeCoffie() { ApplyTheme(RelateFunctions.ChangeThemeCoffie); }
+        private void ChangeThemeFlat() { ApplyTheme(RelateFunctions.ChangeThemeFlat); }
+        private void ChangeThemeGlassOceans() { ApplyTheme(RelateFunctions.ChangeThemeGlassOceans); }
+        private void ChangeThemeiMaginary() { ApplyTheme(RelateFunctions.ChangeThemeiMaginary); }
+        private void ChangeThemeLilian() { ApplyTheme(RelateFunctions.ChangeThemeLilian); }
+        private void ChangeThemeLiquidSky() { ApplyTheme(RelateFunctions.ChangeThemeLiquidSky); }
+        private void ChangeThemeLondonLiquidSky() { ApplyTheme(RelateFunctions.ChangeThemeLondonLiquidSky); }
+        private void ChangeThemeMoneyTwins() { ApplyTheme(RelateFunctions.ChangeThemeMoneyTwins); }
+        private void ChangeThemeOffice2003() { ApplyTheme(RelateFunctions.ChangeThemeOffice2003); }
+        private void ChangeThemeOffice2007Black() { ApplyTheme(RelateFunctions.ChangeThemeOffice2007Black); }
+        private void ChangeThemeOffice2007Blue() { ApplyTheme(RelateFunctions.ChangeThemeOffice2007Blue); }
+        private void ChangeThemeOffice2007Silver() { ApplyTheme(RelateFunctions.ChangeThemeOffice2007Silver); }
+        private void ChangeThemeStardust() { ApplyTheme(RelateFunctions.ChangeThemeStardust); }
+        private void ChangeThemeXmas2008Blue() { ApplyTheme(RelateFunctions.ChangeThemeXmas2008Blue); }
+        private void ChangeThemeStyle3D() { ApplyTheme(RelateFunctions.ChangeThemeStyle3D); }
+        private void ChangeThemeUltraFlat() { ApplyTheme(RelateFunctions.ChangeThemeUltraFlat); }
+
+
+    }
+}
