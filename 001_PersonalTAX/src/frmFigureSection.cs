@@ -225,12 +225,13 @@ namespace Personal_TAX
         }
 
         /// <summary>Hides the figures page and shows the link page.</summary>
-        public void PanelVisibleFalse()
+        public bool PanelVisibleFalse()
         {
             pnl_Figures.Visible = false;
             pnl_Link.Visible = true;
             pnl_Body.Height = pnl_Link.Top + pnl_Link.Height + 15;
             count = 0;
+            return true;
         }
 
         void ShowFigures()

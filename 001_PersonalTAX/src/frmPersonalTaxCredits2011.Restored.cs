@@ -460,7 +460,7 @@ namespace Personal_TAX
 
         private void CheckStatus20()
         {
-            if (SetDoubleValue(txt_amtjobclaimself_cy.Text.Trim()) > 0 || SetDoubleValue(txt_amtjobclaimspouse_cy.Text.Trim()) > 0)
+            if (SetDoubleValue(txt_amtjobclaimspouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_amtjobclaimself_cy.Text.Trim()) > 0)
             {
                 pic20.Visible = true;
                 pic220.Visible = false;
@@ -474,7 +474,7 @@ namespace Personal_TAX
         private void CheckStatus220()
         {
             // The last-year marker shows only while the current-year one is hidden, in its place.
-            if (!pic20.Visible && (SetDoubleValue(txt_amtjobclaimself_ly.Text.Trim()) > 0 || SetDoubleValue(txt_amtjobclaimspouse_ly.Text.Trim()) > 0))
+            if (!pic20.Visible && (SetDoubleValue(txt_amtjobclaimspouse_ly.Text.Trim()) > 0 || SetDoubleValue(txt_amtjobclaimself_ly.Text.Trim()) > 0))
             {
                 pic220.Visible = true;
                 pic220.Top = pic20.Top;
@@ -600,7 +600,7 @@ namespace Personal_TAX
 
         private void CheckStatus26()
         {
-            if (SetDoubleValue(txt_approvedbodies_cy.Text.Trim()) > 0 || SetDoubleValue(txt_approvedbodiesspouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_approvedcharities_cy.Text.Trim()) > 0 || SetDoubleValue(txt_approvedcharitiesspouse_cy.Text.Trim()) > 0)
+            if (SetDoubleValue(txt_approvedcharitiesspouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_approvedbodiesspouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_approvedcharities_cy.Text.Trim()) > 0 || SetDoubleValue(txt_approvedbodies_cy.Text.Trim()) > 0)
             {
                 pic26.Visible = true;
                 pic260.Visible = false;
@@ -614,7 +614,7 @@ namespace Personal_TAX
         private void CheckStatus260()
         {
             // The last-year marker shows only while the current-year one is hidden, in its place.
-            if (!pic26.Visible && (SetDoubleValue(txt_approvedbodies_ly.Text.Trim()) > 0 || SetDoubleValue(txt_approvedbodiesspouse_ly.Text.Trim()) > 0 || SetDoubleValue(txt_approvedcharities_ly.Text.Trim()) > 0 || SetDoubleValue(txt_approvedcharitiesspouse_ly.Text.Trim()) > 0))
+            if (!pic26.Visible && (SetDoubleValue(txt_approvedcharitiesspouse_ly.Text.Trim()) > 0 || SetDoubleValue(txt_approvedbodiesspouse_ly.Text.Trim()) > 0 || SetDoubleValue(txt_approvedcharities_ly.Text.Trim()) > 0 || SetDoubleValue(txt_approvedbodies_ly.Text.Trim()) > 0))
             {
                 pic260.Visible = true;
                 pic260.Top = pic26.Top;
@@ -628,7 +628,7 @@ namespace Personal_TAX
 
         private void CheckStatus27()
         {
-            if (SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 || SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0)
+            if (SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) > 0)
             {
                 pic27.Visible = true;
                 pic270.Visible = false;
@@ -642,7 +642,7 @@ namespace Personal_TAX
         private void CheckStatus270()
         {
             // The last-year marker shows only while the current-year one is hidden, in its place.
-            if (!pic27.Visible && (SetDoubleValue(txt_approvedsportbodies_ly.Text.Trim()) > 0 || SetDoubleValue(txt_approvedsportbodiesspouse_ly.Text.Trim()) > 0))
+            if (!pic27.Visible && (SetDoubleValue(txt_approvedsportbodiesspouse_ly.Text.Trim()) > 0 || SetDoubleValue(txt_approvedsportbodies_ly.Text.Trim()) > 0))
             {
                 pic270.Visible = true;
                 pic270.Top = pic27.Top;

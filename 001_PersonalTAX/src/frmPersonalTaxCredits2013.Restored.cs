@@ -129,7 +129,7 @@ namespace Personal_TAX
 
         private void CheckStatus3()
         {
-            if (chk_payeself.Checked || chk_payespouse.Checked)
+            if (chk_payespouse.Checked || chk_payeself.Checked)
             {
                 pic3.Visible = true;
             }
@@ -141,7 +141,7 @@ namespace Personal_TAX
 
         private void CheckStatus4()
         {
-            if (chk_blindallowself.Checked || chk_blindallowspouse.Checked)
+            if (chk_blindallowspouse.Checked || chk_blindallowself.Checked)
             {
                 pic4.Visible = true;
             }
@@ -153,7 +153,7 @@ namespace Personal_TAX
 
         private void CheckStatus5()
         {
-            if (chk_dogallowself.Checked || chk_dogallowspouse.Checked)
+            if (chk_dogallowspouse.Checked || chk_dogallowself.Checked)
             {
                 pic5.Visible = true;
             }
@@ -165,7 +165,7 @@ namespace Personal_TAX
 
         private void CheckStatus6()
         {
-            if (SetDoubleValue(txt_norelativespouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_relativeallowspouse_cy.Text.Trim()) > 0)
+            if (SetDoubleValue(txt_norelativespouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_relativeallowspouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_norelative_cy.Text.Trim()) > 0 || SetDoubleValue(txt_relativeallow_cy.Text.Trim()) > 0)
             {
                 pic6.Visible = true;
                 pic66.Visible = false;
@@ -179,7 +179,7 @@ namespace Personal_TAX
         private void CheckStatus66()
         {
             // The last-year marker shows only while the current-year one is hidden, in its place.
-            if (!pic6.Visible && (false))
+            if (!pic6.Visible && (SetDoubleValue(txt_norelativespouse_ly.Text.Trim()) > 0 || SetDoubleValue(txt_relativeallowspouse_ly.Text.Trim()) > 0 || SetDoubleValue(txt_norelative_ly.Text.Trim()) > 0 || SetDoubleValue(txt_relativeallow_ly.Text.Trim()) > 0))
             {
                 pic66.Visible = true;
                 pic66.Top = pic6.Top;

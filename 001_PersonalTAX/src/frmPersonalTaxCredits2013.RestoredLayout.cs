@@ -18,38 +18,6 @@ namespace Personal_TAX
     {
         private void InitializeComponentPart3()
         {
-            // chk_blindallowself (as in 2014)
-            this.chk_blindallowself.Location = new System.Drawing.Point(550, 55);
-            this.chk_blindallowself.Name = "chk_blindallowself";
-            this.chk_blindallowself.Properties.Caption = "";
-            this.chk_blindallowself.Size = new System.Drawing.Size(20, 19);
-            this.chk_blindallowself.TabIndex = 6;
-            this.chk_blindallowself.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            chk_blindallowself.Properties.EndInit();
-            // chk_blindallowspouse (as in 2014)
-            this.chk_blindallowspouse.Location = new System.Drawing.Point(710, 55);
-            this.chk_blindallowspouse.Name = "chk_blindallowspouse";
-            this.chk_blindallowspouse.Properties.Caption = "";
-            this.chk_blindallowspouse.Size = new System.Drawing.Size(20, 19);
-            this.chk_blindallowspouse.TabIndex = 8;
-            this.chk_blindallowspouse.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            chk_blindallowspouse.Properties.EndInit();
-            // chk_dogallowself (as in 2014)
-            this.chk_dogallowself.Location = new System.Drawing.Point(550, 80);
-            this.chk_dogallowself.Name = "chk_dogallowself";
-            this.chk_dogallowself.Properties.Caption = "";
-            this.chk_dogallowself.Size = new System.Drawing.Size(20, 19);
-            this.chk_dogallowself.TabIndex = 7;
-            this.chk_dogallowself.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            chk_dogallowself.Properties.EndInit();
-            // chk_dogallowspouse (as in 2014)
-            this.chk_dogallowspouse.Location = new System.Drawing.Point(710, 80);
-            this.chk_dogallowspouse.Name = "chk_dogallowspouse";
-            this.chk_dogallowspouse.Properties.Caption = "";
-            this.chk_dogallowspouse.Size = new System.Drawing.Size(20, 19);
-            this.chk_dogallowspouse.TabIndex = 9;
-            this.chk_dogallowspouse.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            chk_dogallowspouse.Properties.EndInit();
             // chk_indicatepropincentiveself (as in 2014)
             this.chk_indicatepropincentiveself.Location = new System.Drawing.Point(3, 83);
             this.chk_indicatepropincentiveself.Name = "chk_indicatepropincentiveself";
@@ -66,30 +34,6 @@ namespace Personal_TAX
             this.chk_indicatepropincentivespouse.TabIndex = 14;
             this.chk_indicatepropincentivespouse.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
             this.chk_indicatepropincentivespouse.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // chk_lookback (as in 2014)
-            this.chk_lookback.Location = new System.Drawing.Point(550, 110);
-            this.chk_lookback.Name = "chk_lookback";
-            this.chk_lookback.Properties.Caption = "";
-            this.chk_lookback.Size = new System.Drawing.Size(20, 19);
-            this.chk_lookback.TabIndex = 3;
-            this.chk_lookback.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            chk_lookback.Properties.EndInit();
-            // chk_payeself (as in 2014)
-            this.chk_payeself.Location = new System.Drawing.Point(550, 55);
-            this.chk_payeself.Name = "chk_payeself";
-            this.chk_payeself.Properties.Caption = "";
-            this.chk_payeself.Size = new System.Drawing.Size(20, 19);
-            this.chk_payeself.TabIndex = 4;
-            this.chk_payeself.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            chk_payeself.Properties.EndInit();
-            // chk_payespouse (as in 2014)
-            this.chk_payespouse.Location = new System.Drawing.Point(710, 55);
-            this.chk_payespouse.Name = "chk_payespouse";
-            this.chk_payespouse.Properties.Caption = "";
-            this.chk_payespouse.Size = new System.Drawing.Size(20, 19);
-            this.chk_payespouse.TabIndex = 5;
-            this.chk_payespouse.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            chk_payespouse.Properties.EndInit();
             // chk_yomrelief_cy (as in 2014)
             this.chk_yomrelief_cy.Location = new System.Drawing.Point(0, 25);
             this.chk_yomrelief_cy.Name = "chk_yomrelief_cy";
@@ -299,19 +243,6 @@ namespace Personal_TAX
             this.panel94.Name = "panel94";
             this.panel94.Size = new System.Drawing.Size(16, 20);
             this.panel94.TabIndex = 209;
-            // panelControl1 (as in 2014)
-            this.panelControl1.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl1.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl1.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl1.Appearance.Options.UseBackColor = true;
-            this.panelControl1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl1.Controls.Add(this.label27);
-            this.panelControl1.Location = new System.Drawing.Point(3, 2);
-            this.panelControl1.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl1.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(768, 24);
-            this.panelControl1.TabIndex = 199;
             // panelControl17 (as in 2014)
             this.panelControl17.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
             this.panelControl17.Appearance.BackColor2 = System.Drawing.Color.Navy;
@@ -325,84 +256,6 @@ namespace Personal_TAX
             this.panelControl17.Name = "panelControl17";
             this.panelControl17.Size = new System.Drawing.Size(791, 24);
             this.panelControl17.TabIndex = 199;
-            // panelControl2 (as in 2014)
-            this.panelControl2.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl2.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl2.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl2.Appearance.Options.UseBackColor = true;
-            this.panelControl2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl2.Controls.Add(this.label1);
-            this.panelControl2.Location = new System.Drawing.Point(3, 2);
-            this.panelControl2.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl2.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl2.Name = "panelControl2";
-            this.panelControl2.Size = new System.Drawing.Size(768, 24);
-            this.panelControl2.TabIndex = 199;
-            // panelControl25 (as in 2014)
-            this.panelControl25.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl25.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl25.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl25.Appearance.Options.UseBackColor = true;
-            this.panelControl25.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl25.Controls.Add(this.label83);
-            this.panelControl25.Location = new System.Drawing.Point(3, 2);
-            this.panelControl25.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl25.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl25.Name = "panelControl25";
-            this.panelControl25.Size = new System.Drawing.Size(768, 24);
-            this.panelControl25.TabIndex = 199;
-            // panelControl3 (as in 2014)
-            this.panelControl3.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl3.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl3.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl3.Appearance.Options.UseBackColor = true;
-            this.panelControl3.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl3.Controls.Add(this.label6);
-            this.panelControl3.Location = new System.Drawing.Point(3, 3);
-            this.panelControl3.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl3.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl3.Name = "panelControl3";
-            this.panelControl3.Size = new System.Drawing.Size(768, 24);
-            this.panelControl3.TabIndex = 199;
-            // panelControl4 (as in 2014)
-            this.panelControl4.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl4.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl4.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl4.Appearance.Options.UseBackColor = true;
-            this.panelControl4.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl4.Controls.Add(this.label17);
-            this.panelControl4.Location = new System.Drawing.Point(3, 3);
-            this.panelControl4.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl4.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl4.Name = "panelControl4";
-            this.panelControl4.Size = new System.Drawing.Size(768, 24);
-            this.panelControl4.TabIndex = 199;
-            // panelControl5 (as in 2014)
-            this.panelControl5.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl5.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl5.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl5.Appearance.Options.UseBackColor = true;
-            this.panelControl5.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl5.Controls.Add(this.label18);
-            this.panelControl5.Location = new System.Drawing.Point(3, 2);
-            this.panelControl5.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl5.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl5.Name = "panelControl5";
-            this.panelControl5.Size = new System.Drawing.Size(768, 24);
-            this.panelControl5.TabIndex = 199;
-            // panelControl6 (as in 2014)
-            this.panelControl6.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl6.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl6.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl6.Appearance.Options.UseBackColor = true;
-            this.panelControl6.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl6.Controls.Add(this.label30);
-            this.panelControl6.Location = new System.Drawing.Point(3, 1);
-            this.panelControl6.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl6.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl6.Name = "panelControl6";
-            this.panelControl6.Size = new System.Drawing.Size(792, 24);
-            this.panelControl6.TabIndex = 199;
             // pic1 (as in 2012)
             this.pic1.Location = new System.Drawing.Point(229, 4);
             this.pic1.Name = "pic1";
@@ -521,64 +374,6 @@ namespace Personal_TAX
             this.pnl_YearOfMarriageCredit.Size = new System.Drawing.Size(760, 203);
             this.pnl_YearOfMarriageCredit.TabIndex = 200;
             this.pnl_YearOfMarriageCredit.Visible = false;
-            // simpleButton1 (as in 2014)
-            this.simpleButton1.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.simpleButton1.Location = new System.Drawing.Point(441, 45);
-            this.simpleButton1.Name = "simpleButton1";
-            this.simpleButton1.Size = new System.Drawing.Size(78, 22);
-            this.simpleButton1.TabIndex = 201;
-            this.simpleButton1.Text = "Calculate";
-            this.simpleButton1.Visible = false;
-            // simpleButton2 (as in 2014)
-            this.simpleButton2.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.simpleButton2.Location = new System.Drawing.Point(441, 45);
-            this.simpleButton2.Name = "simpleButton2";
-            this.simpleButton2.Size = new System.Drawing.Size(78, 22);
-            this.simpleButton2.TabIndex = 201;
-            this.simpleButton2.Text = "Calculate";
-            this.simpleButton2.Visible = false;
-            // txt_amount (as in 2014)
-            txt_amount.Properties.EndInit();
-            this.txt_amount.Location = new System.Drawing.Point(552, 47);
-            this.txt_amount.Name = "txt_amount";
-            this.txt_amount.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_amount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_amount.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_amount.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_amount.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_amount.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_amount.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_amount.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_amount.Properties.Mask.PlaceHolder = ' ';
-            this.txt_amount.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_amount.Properties.ReadOnly = true;
-            this.txt_amount.Size = new System.Drawing.Size(129, 20);
-            this.txt_amount.TabIndex = 1;
-            this.txt_amount.Leave += new System.EventHandler(this.txt_amount_Leave);
-            this.txt_amount.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_amount.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_amount.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_amtagetaxcredit (as in 2014)
-            this.txt_amtagetaxcredit.Location = new System.Drawing.Point(552, 47);
-            this.txt_amtagetaxcredit.Name = "txt_amtagetaxcredit";
-            this.txt_amtagetaxcredit.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_amtagetaxcredit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_amtagetaxcredit.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_amtagetaxcredit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_amtagetaxcredit.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_amtagetaxcredit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_amtagetaxcredit.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_amtagetaxcredit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_amtagetaxcredit.Properties.Mask.PlaceHolder = ' ';
-            this.txt_amtagetaxcredit.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_amtagetaxcredit.Properties.ReadOnly = true;
-            this.txt_amtagetaxcredit.Size = new System.Drawing.Size(129, 20);
-            this.txt_amtagetaxcredit.TabIndex = 1;
-            this.txt_amtagetaxcredit.Leave += new System.EventHandler(this.txt_amount_Leave);
-            this.txt_amtagetaxcredit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_amtagetaxcredit.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_amtagetaxcredit.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            txt_amtagetaxcredit.Properties.EndInit();
             // txt_amtrepaymentclaimedself_cy (as in 2014)
             this.txt_amtrepaymentclaimedself_cy.Location = new System.Drawing.Point(2, 87);
             this.txt_amtrepaymentclaimedself_cy.Name = "txt_amtrepaymentclaimedself_cy";
@@ -672,70 +467,6 @@ namespace Personal_TAX
             this.txt_amtspouseincome_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
             this.txt_amtspouseincome_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
             this.txt_amtspouseincome_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_claim (as in 2014)
-            this.txt_claim.Location = new System.Drawing.Point(552, 81);
-            this.txt_claim.Name = "txt_claim";
-            this.txt_claim.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_claim.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_claim.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_claim.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_claim.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_claim.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_claim.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_claim.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_claim.Properties.Mask.PlaceHolder = ' ';
-            this.txt_claim.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_claim.Size = new System.Drawing.Size(129, 20);
-            this.txt_claim.TabIndex = 2;
-            this.txt_claim.Leave += new System.EventHandler(this.txt_amount_Leave);
-            this.txt_claim.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_claim.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
-            this.txt_claim.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            txt_claim.Properties.EndInit();
-            // txt_norelative_cy (as in 2014)
-            this.txt_norelative_cy.Location = new System.Drawing.Point(2, 19);
-            this.txt_norelative_cy.Name = "txt_norelative_cy";
-            this.txt_norelative_cy.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_norelative_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_norelative_cy.Properties.DisplayFormat.FormatString = "#0";
-            this.txt_norelative_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_norelative_cy.Properties.EditFormat.FormatString = "#0";
-            this.txt_norelative_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_norelative_cy.Properties.Mask.EditMask = "#0";
-            this.txt_norelative_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_norelative_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_norelative_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_norelative_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_norelative_cy.TabIndex = 1;
-            this.txt_norelative_cy.Leave += new System.EventHandler(this.txt_norelative_cy_Leave);
-            this.txt_norelative_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_norelative_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_norelative_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            txt_norelative_cy.Properties.EndInit();
-            // txt_norelative_ly (as in 2014)
-            this.txt_norelative_ly.Location = new System.Drawing.Point(2, 19);
-            this.txt_norelative_ly.Name = "txt_norelative_ly";
-            this.txt_norelative_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_norelative_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_norelative_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_norelative_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_norelative_ly.Properties.ReadOnly = true;
-            this.txt_norelative_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_norelative_ly.TabIndex = 202;
-            this.txt_norelative_ly.TabStop = false;
-            txt_norelative_ly.Properties.EndInit();
-            // txt_norelativespouse_ly (as in 2014)
-            this.txt_norelativespouse_ly.Location = new System.Drawing.Point(3, 19);
-            this.txt_norelativespouse_ly.Name = "txt_norelativespouse_ly";
-            this.txt_norelativespouse_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_norelativespouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_norelativespouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_norelativespouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_norelativespouse_ly.Properties.ReadOnly = true;
-            this.txt_norelativespouse_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_norelativespouse_ly.TabIndex = 202;
-            this.txt_norelativespouse_ly.TabStop = false;
-            txt_norelativespouse_ly.Properties.EndInit();
             // txt_occupierreliefself_cy (as in 2014)
             this.txt_occupierreliefself_cy.Location = new System.Drawing.Point(5, 19);
             this.txt_occupierreliefself_cy.Name = "txt_occupierreliefself_cy";
@@ -810,107 +541,6 @@ namespace Personal_TAX
             this.txt_occupierreliefspouse_ly.Size = new System.Drawing.Size(112, 20);
             this.txt_occupierreliefspouse_ly.TabIndex = 202;
             this.txt_occupierreliefspouse_ly.TabStop = false;
-            // txt_relativeallow_cy (as in 2014)
-            this.txt_relativeallow_cy.Location = new System.Drawing.Point(2, 40);
-            this.txt_relativeallow_cy.Name = "txt_relativeallow_cy";
-            this.txt_relativeallow_cy.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_relativeallow_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_relativeallow_cy.Properties.DisplayFormat.FormatString = "{0:#,##0}";
-            this.txt_relativeallow_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_relativeallow_cy.Properties.EditFormat.FormatString = "{0:#,##0}";
-            this.txt_relativeallow_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_relativeallow_cy.Properties.Mask.EditMask = "#,##0";
-            this.txt_relativeallow_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_relativeallow_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_relativeallow_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_relativeallow_cy.Properties.ReadOnly = true;
-            this.txt_relativeallow_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_relativeallow_cy.TabIndex = 2;
-            this.txt_relativeallow_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
-            this.txt_relativeallow_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_relativeallow_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_relativeallow_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            txt_relativeallow_cy.Properties.EndInit();
-            // txt_relativeallow_ly (as in 2014)
-            this.txt_relativeallow_ly.Location = new System.Drawing.Point(2, 40);
-            this.txt_relativeallow_ly.Name = "txt_relativeallow_ly";
-            this.txt_relativeallow_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_relativeallow_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_relativeallow_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_relativeallow_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_relativeallow_ly.Properties.DisplayFormat.FormatString = "{0:#,##0}";
-            this.txt_relativeallow_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_relativeallow_ly.Properties.EditFormat.FormatString = "{0:#,##0}";
-            this.txt_relativeallow_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_relativeallow_ly.Properties.Mask.EditMask = "#,##0";
-            this.txt_relativeallow_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_relativeallow_ly.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_relativeallow_ly.Properties.ReadOnly = true;
-            this.txt_relativeallow_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_relativeallow_ly.TabIndex = 202;
-            this.txt_relativeallow_ly.TabStop = false;
-            txt_relativeallow_ly.Properties.EndInit();
-            // txt_relativeallowspouse_cy (as in 2014)
-            this.txt_relativeallowspouse_cy.Location = new System.Drawing.Point(3, 40);
-            this.txt_relativeallowspouse_cy.Name = "txt_relativeallowspouse_cy";
-            this.txt_relativeallowspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_relativeallowspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_relativeallowspouse_cy.Properties.DisplayFormat.FormatString = "{0:#,##0}";
-            this.txt_relativeallowspouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_relativeallowspouse_cy.Properties.EditFormat.FormatString = "{0:#,##0}";
-            this.txt_relativeallowspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_relativeallowspouse_cy.Properties.Mask.EditMask = "#,##0";
-            this.txt_relativeallowspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_relativeallowspouse_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_relativeallowspouse_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_relativeallowspouse_cy.Properties.ReadOnly = true;
-            this.txt_relativeallowspouse_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_relativeallowspouse_cy.TabIndex = 18;
-            this.txt_relativeallowspouse_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
-            this.txt_relativeallowspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_relativeallowspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_relativeallowspouse_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            txt_relativeallowspouse_cy.Properties.EndInit();
-            // txt_relativeallowspouse_ly (as in 2014)
-            this.txt_relativeallowspouse_ly.Location = new System.Drawing.Point(3, 40);
-            this.txt_relativeallowspouse_ly.Name = "txt_relativeallowspouse_ly";
-            this.txt_relativeallowspouse_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_relativeallowspouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_relativeallowspouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_relativeallowspouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_relativeallowspouse_ly.Properties.DisplayFormat.FormatString = "{0:#,##0}";
-            this.txt_relativeallowspouse_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_relativeallowspouse_ly.Properties.EditFormat.FormatString = "{0:#,##0}";
-            this.txt_relativeallowspouse_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_relativeallowspouse_ly.Properties.Mask.EditMask = "#,##0";
-            this.txt_relativeallowspouse_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_relativeallowspouse_ly.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_relativeallowspouse_ly.Properties.ReadOnly = true;
-            this.txt_relativeallowspouse_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_relativeallowspouse_ly.TabIndex = 202;
-            this.txt_relativeallowspouse_ly.TabStop = false;
-            txt_relativeallowspouse_ly.Properties.EndInit();
-            // txt_Widowedamount (as in 2014)
-            this.txt_Widowedamount.Location = new System.Drawing.Point(552, 46);
-            this.txt_Widowedamount.Name = "txt_Widowedamount";
-            this.txt_Widowedamount.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_Widowedamount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_Widowedamount.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_Widowedamount.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_Widowedamount.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_Widowedamount.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_Widowedamount.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_Widowedamount.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_Widowedamount.Properties.Mask.PlaceHolder = ' ';
-            this.txt_Widowedamount.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_Widowedamount.Properties.ReadOnly = true;
-            this.txt_Widowedamount.Size = new System.Drawing.Size(129, 20);
-            this.txt_Widowedamount.TabIndex = 1;
-            this.txt_Widowedamount.Leave += new System.EventHandler(this.txt_amount_Leave);
-            this.txt_Widowedamount.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_Widowedamount.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_Widowedamount.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            txt_Widowedamount.Properties.EndInit();
             // linkLabel1
             this.linkLabel1.AutoSize = true;
             this.linkLabel1.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1234,54 +864,8 @@ namespace Personal_TAX
             this.linkLabel24.Tag = "6";
             this.linkLabel24.Text = "Approved Bodies";
             this.linkLabel24.Click += new System.EventHandler(this.linkLabel26_Click);
-            this.pnl_BlindGuideDogTaxCredit.Controls.Add(this.chk_blindallowself);
-            this.pnl_BlindGuideDogTaxCredit.Controls.Add(this.chk_blindallowspouse);
-            this.pnl_BlindGuideDogTaxCredit.Controls.Add(this.chk_dogallowself);
-            this.pnl_BlindGuideDogTaxCredit.Controls.Add(this.chk_dogallowspouse);
-            this.pnl_HomeCarers.Controls.Add(this.chk_lookback);
-            this.pnl_PAYETaxCredit.Controls.Add(this.chk_payeself);
-            this.pnl_PAYETaxCredit.Controls.Add(this.chk_payespouse);
-            this.pnl_HomeCarers.Controls.Add(this.label10);
-            this.pnl_PAYETaxCredit.Controls.Add(this.label11);
-            this.pnl_BlindGuideDogTaxCredit.Controls.Add(this.label12);
-            this.pnl_PAYETaxCredit.Controls.Add(this.label13);
-            this.pnl_BlindGuideDogTaxCredit.Controls.Add(this.label14);
-            this.pnl_BlindGuideDogTaxCredit.Controls.Add(this.label15);
-            this.pnl_PAYETaxCredit.Controls.Add(this.label16);
-            this.pnl_PersonalTaxCredit.Controls.Add(this.label2);
-            this.pnl_BlindGuideDogTaxCredit.Controls.Add(this.label20);
-            this.pnl_BlindGuideDogTaxCredit.Controls.Add(this.label21);
-            this.pnl_WidowedTaxCredit.Controls.Add(this.label22);
-            this.pnl_WidowedTaxCredit.Controls.Add(this.label24);
-            this.pnl_PersonalTaxCredit.Controls.Add(this.label3);
-            this.panel45.Controls.Add(this.label318);
-            this.panel46.Controls.Add(this.label319);
-            this.panel47.Controls.Add(this.label320);
-            this.pnl_HomeCarers.Controls.Add(this.label4);
-            this.pnl_HomeCarers.Controls.Add(this.label5);
-            this.pnl_HomeCarers.Controls.Add(this.label7);
-            this.pnl_AgeTaxCredit.Controls.Add(this.label81);
-            this.pnl_AgeTaxCredit.Controls.Add(this.label82);
             pnl_YearOfMarriageCredit.Controls.Add(panel15);
             pnl_OwnerOccupierRelief.Controls.Add(panel94);
-            this.pnl_WidowedTaxCredit.Controls.Add(this.panelControl1);
-            this.pnl_PersonalTaxCredit.Controls.Add(this.panelControl2);
-            this.pnl_AgeTaxCredit.Controls.Add(this.panelControl25);
-            this.pnl_HomeCarers.Controls.Add(this.panelControl3);
-            this.pnl_PAYETaxCredit.Controls.Add(this.panelControl4);
-            this.pnl_BlindGuideDogTaxCredit.Controls.Add(this.panelControl5);
-            this.pnl_PersonalTaxCredit.Controls.Add(this.simpleButton1);
-            this.pnl_WidowedTaxCredit.Controls.Add(this.simpleButton2);
-            this.pnl_PersonalTaxCredit.Controls.Add(this.txt_amount);
-            this.pnl_AgeTaxCredit.Controls.Add(this.txt_amtagetaxcredit);
-            this.pnl_HomeCarers.Controls.Add(this.txt_claim);
-            this.panel46.Controls.Add(this.txt_norelative_cy);
-            this.panel45.Controls.Add(this.txt_norelative_ly);
-            this.panel47.Controls.Add(this.txt_norelativespouse_ly);
-            this.panel46.Controls.Add(this.txt_relativeallow_cy);
-            this.panel45.Controls.Add(this.txt_relativeallow_ly);
-            this.panel47.Controls.Add(this.txt_relativeallowspouse_ly);
-            this.pnl_WidowedTaxCredit.Controls.Add(this.txt_Widowedamount);
             ((System.ComponentModel.ISupportInitialize)(this.chk_claimfamilytaxcredit_cy.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_claimfamilytaxcredit_ly.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_indicatepropincentiveself.Properties)).EndInit();
@@ -1441,7 +1025,6 @@ namespace Personal_TAX
             ((System.ComponentModel.ISupportInitialize)(this.txt_seasalaryself_ly.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_seasalaryspouse_cy.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_seasalaryspouse_ly.Properties)).EndInit();
-            this.panelControl13.ResumeLayout(false);
         }
     }
 }

@@ -56,7 +56,7 @@ namespace Personal_TAX
         private DevExpress.XtraEditors.TextEdit txt_insdeduction_ly;
         private DevExpress.XtraEditors.TextEdit txt_publicdeduction_ly;
         private DevExpress.XtraEditors.TextEdit txt_amtmedexpenses_ly;
-        PTaxPersonalTaxCreditsDBL objPersonalTaxCreditsDBL = null;
+        PTaxPersonalTaxCreditsDBL objPersonalTaxCreditsDBL = new PTaxPersonalTaxCreditsDBL();
         /// <summary>
         /// This Subroutine is to get the data of last year
         /// </summary>

@@ -18,136 +18,6 @@ namespace Personal_TAX
     {
         private void InitializeComponentPart4()
         {
-            // txt_rentpaids55_ly (as in 2013)
-            this.txt_rentpaids55_ly.Location = new System.Drawing.Point(3, 71);
-            this.txt_rentpaids55_ly.Name = "txt_rentpaids55_ly";
-            this.txt_rentpaids55_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_rentpaids55_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_rentpaids55_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_rentpaids55_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_rentpaids55_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_rentpaids55_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_rentpaids55_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_rentpaids55_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_rentpaids55_ly.Properties.Mask.EditMask = "#,###,##,#0";
-            this.txt_rentpaids55_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_rentpaids55_ly.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_rentpaids55_ly.Properties.ReadOnly = true;
-            this.txt_rentpaids55_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_rentpaids55_ly.TabIndex = 202;
-            this.txt_rentpaids55_ly.TabStop = false;
-            // txt_rentpaid_ly (as in 2013)
-            this.txt_rentpaid_ly.Location = new System.Drawing.Point(3, 45);
-            this.txt_rentpaid_ly.Name = "txt_rentpaid_ly";
-            this.txt_rentpaid_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_rentpaid_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_rentpaid_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_rentpaid_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_rentpaid_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_rentpaid_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_rentpaid_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_rentpaid_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_rentpaid_ly.Properties.Mask.EditMask = "#,###,##,#0";
-            this.txt_rentpaid_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_rentpaid_ly.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_rentpaid_ly.Properties.ReadOnly = true;
-            this.txt_rentpaid_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_rentpaid_ly.TabIndex = 202;
-            this.txt_rentpaid_ly.TabStop = false;
-            // txt_seaclaimself_ly (as in 2013)
-            this.txt_seaclaimself_ly.Location = new System.Drawing.Point(2, 74);
-            this.txt_seaclaimself_ly.Name = "txt_seaclaimself_ly";
-            this.txt_seaclaimself_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seaclaimself_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seaclaimself_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_seaclaimself_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_seaclaimself_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_seaclaimself_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seaclaimself_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_seaclaimself_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seaclaimself_ly.Properties.Mask.EditMask = "#,###,##,#0";
-            this.txt_seaclaimself_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_seaclaimself_ly.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_seaclaimself_ly.Properties.ReadOnly = true;
-            this.txt_seaclaimself_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_seaclaimself_ly.TabIndex = 202;
-            this.txt_seaclaimself_ly.TabStop = false;
-            // txt_seasalaryself_ly (as in 2013)
-            this.txt_seasalaryself_ly.Location = new System.Drawing.Point(2, 48);
-            this.txt_seasalaryself_ly.Name = "txt_seasalaryself_ly";
-            this.txt_seasalaryself_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seasalaryself_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seasalaryself_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_seasalaryself_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_seasalaryself_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_seasalaryself_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seasalaryself_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_seasalaryself_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seasalaryself_ly.Properties.Mask.EditMask = "#,###,##,#0";
-            this.txt_seasalaryself_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_seasalaryself_ly.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_seasalaryself_ly.Properties.ReadOnly = true;
-            this.txt_seasalaryself_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_seasalaryself_ly.TabIndex = 202;
-            this.txt_seasalaryself_ly.TabStop = false;
-            // txt_seaclaimspouse_ly (as in 2013)
-            this.txt_seaclaimspouse_ly.Location = new System.Drawing.Point(2, 74);
-            this.txt_seaclaimspouse_ly.Name = "txt_seaclaimspouse_ly";
-            this.txt_seaclaimspouse_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seaclaimspouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seaclaimspouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_seaclaimspouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_seaclaimspouse_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_seaclaimspouse_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seaclaimspouse_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_seaclaimspouse_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seaclaimspouse_ly.Properties.Mask.EditMask = "#,###,##,#0";
-            this.txt_seaclaimspouse_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_seaclaimspouse_ly.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_seaclaimspouse_ly.Properties.ReadOnly = true;
-            this.txt_seaclaimspouse_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_seaclaimspouse_ly.TabIndex = 202;
-            this.txt_seaclaimspouse_ly.TabStop = false;
-            // txt_seanodaysself_ly (as in 2013)
-            this.txt_seanodaysself_ly.Location = new System.Drawing.Point(2, 22);
-            this.txt_seanodaysself_ly.Name = "txt_seanodaysself_ly";
-            this.txt_seanodaysself_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seanodaysself_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seanodaysself_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_seanodaysself_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_seanodaysself_ly.Properties.ReadOnly = true;
-            this.txt_seanodaysself_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_seanodaysself_ly.TabIndex = 202;
-            this.txt_seanodaysself_ly.TabStop = false;
-            // txt_seasalaryspouse_ly (as in 2013)
-            this.txt_seasalaryspouse_ly.Location = new System.Drawing.Point(2, 48);
-            this.txt_seasalaryspouse_ly.Name = "txt_seasalaryspouse_ly";
-            this.txt_seasalaryspouse_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seasalaryspouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seasalaryspouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_seasalaryspouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_seasalaryspouse_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_seasalaryspouse_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seasalaryspouse_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
-            this.txt_seasalaryspouse_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seasalaryspouse_ly.Properties.Mask.EditMask = "#,###,##,#0";
-            this.txt_seasalaryspouse_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_seasalaryspouse_ly.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_seasalaryspouse_ly.Properties.ReadOnly = true;
-            this.txt_seasalaryspouse_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_seasalaryspouse_ly.TabIndex = 202;
-            this.txt_seasalaryspouse_ly.TabStop = false;
-            // txt_seanodaysspouse_ly (as in 2013)
-            this.txt_seanodaysspouse_ly.Location = new System.Drawing.Point(2, 22);
-            this.txt_seanodaysspouse_ly.Name = "txt_seanodaysspouse_ly";
-            this.txt_seanodaysspouse_ly.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seanodaysspouse_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seanodaysspouse_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.txt_seanodaysspouse_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_seanodaysspouse_ly.Properties.ReadOnly = true;
-            this.txt_seanodaysspouse_ly.Size = new System.Drawing.Size(112, 20);
-            this.txt_seanodaysspouse_ly.TabIndex = 202;
-            this.txt_seanodaysspouse_ly.TabStop = false;
             // chk_claimfamilytaxcredit_cy (as in 2013)
             this.chk_claimfamilytaxcredit_cy.Location = new System.Drawing.Point(16, 17);
             this.chk_claimfamilytaxcredit_cy.Name = "chk_claimfamilytaxcredit_cy";
@@ -158,6 +28,7 @@ namespace Personal_TAX
             this.chk_claimfamilytaxcredit_cy.TabIndex = 208;
             this.chk_claimfamilytaxcredit_cy.TabStop = false;
             this.chk_claimfamilytaxcredit_cy.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
+            this.chk_claimfamilytaxcredit_cy.Properties.EndInit();
             // chk_claimfamilytaxcredit_ly (as in 2013)
             this.chk_claimfamilytaxcredit_ly.Location = new System.Drawing.Point(12, 17);
             this.chk_claimfamilytaxcredit_ly.Name = "chk_claimfamilytaxcredit_ly";
@@ -168,12 +39,7 @@ namespace Personal_TAX
             this.chk_claimfamilytaxcredit_ly.Size = new System.Drawing.Size(18, 19);
             this.chk_claimfamilytaxcredit_ly.TabIndex = 208;
             this.chk_claimfamilytaxcredit_ly.TabStop = false;
-            // chk_rentconfirmationself_cy (as in 2013)
-            this.chk_rentconfirmationself_cy.Location = new System.Drawing.Point(1, 20);
-            this.chk_rentconfirmationself_cy.Name = "chk_rentconfirmationself_cy";
-            this.chk_rentconfirmationself_cy.Properties.Caption = "";
-            this.chk_rentconfirmationself_cy.Size = new System.Drawing.Size(18, 19);
-            this.chk_rentconfirmationself_cy.TabIndex = 201;
+            this.chk_claimfamilytaxcredit_ly.Properties.EndInit();
             // label109 (as in 2013)
             this.label109.BackColor = System.Drawing.Color.Transparent;
             this.label109.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -242,19 +108,7 @@ namespace Personal_TAX
             this.panelControl13.Name = "panelControl13";
             this.panelControl13.Size = new System.Drawing.Size(790, 24);
             this.panelControl13.TabIndex = 199;
-            // panelControl20 (as in 2013)
-            this.panelControl20.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl20.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl20.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl20.Appearance.Options.UseBackColor = true;
-            this.panelControl20.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl20.Controls.Add(this.label147);
-            this.panelControl20.Location = new System.Drawing.Point(3, 2);
-            this.panelControl20.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl20.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl20.Name = "panelControl20";
-            this.panelControl20.Size = new System.Drawing.Size(821, 24);
-            this.panelControl20.TabIndex = 199;
+            this.panelControl13.EndInit();
             // pic1 (as in 2012)
             this.pic1.Location = new System.Drawing.Point(229, 4);
             this.pic1.Name = "pic1";
@@ -271,6 +125,7 @@ namespace Personal_TAX
             this.pic10.Size = new System.Drawing.Size(16, 16);
             this.pic10.TabIndex = 201;
             this.pic10.Visible = false;
+            this.pic10.Properties.EndInit();
             // pic12 (as in 2013)
             this.pic12.Location = new System.Drawing.Point(229, 261);
             this.pic12.Name = "pic12";
@@ -279,6 +134,7 @@ namespace Personal_TAX
             this.pic12.Size = new System.Drawing.Size(16, 16);
             this.pic12.TabIndex = 201;
             this.pic12.Visible = false;
+            this.pic12.Properties.EndInit();
             // pic122 (as in 2013)
             this.pic122.Location = new System.Drawing.Point(251, 261);
             this.pic122.Name = "pic122";
@@ -287,6 +143,7 @@ namespace Personal_TAX
             this.pic122.Size = new System.Drawing.Size(16, 16);
             this.pic122.TabIndex = 201;
             this.pic122.Visible = false;
+            this.pic122.Properties.EndInit();
             // pic13 (as in 2013)
             this.pic13.Location = new System.Drawing.Point(229, 282);
             this.pic13.Name = "pic13";
@@ -295,6 +152,7 @@ namespace Personal_TAX
             this.pic13.Size = new System.Drawing.Size(16, 16);
             this.pic13.TabIndex = 201;
             this.pic13.Visible = false;
+            this.pic13.Properties.EndInit();
             // pic133 (as in 2013)
             this.pic133.Location = new System.Drawing.Point(251, 282);
             this.pic133.Name = "pic133";
@@ -303,6 +161,7 @@ namespace Personal_TAX
             this.pic133.Size = new System.Drawing.Size(16, 16);
             this.pic133.TabIndex = 201;
             this.pic133.Visible = false;
+            this.pic133.Properties.EndInit();
             // pic14 (as in 2013)
             this.pic14.Location = new System.Drawing.Point(611, 4);
             this.pic14.Name = "pic14";
@@ -311,6 +170,7 @@ namespace Personal_TAX
             this.pic14.Size = new System.Drawing.Size(16, 16);
             this.pic14.TabIndex = 201;
             this.pic14.Visible = false;
+            this.pic14.Properties.EndInit();
             // pic144 (as in 2013)
             this.pic144.Location = new System.Drawing.Point(633, 4);
             this.pic144.Name = "pic144";
@@ -319,6 +179,7 @@ namespace Personal_TAX
             this.pic144.Size = new System.Drawing.Size(16, 16);
             this.pic144.TabIndex = 201;
             this.pic144.Visible = false;
+            this.pic144.Properties.EndInit();
             // pic16 (as in 2013)
             this.pic16.Location = new System.Drawing.Point(611, 25);
             this.pic16.Name = "pic16";
@@ -327,6 +188,7 @@ namespace Personal_TAX
             this.pic16.Size = new System.Drawing.Size(16, 16);
             this.pic16.TabIndex = 201;
             this.pic16.Visible = false;
+            this.pic16.Properties.EndInit();
             // pic166 (as in 2013)
             this.pic166.Location = new System.Drawing.Point(633, 25);
             this.pic166.Name = "pic166";
@@ -335,6 +197,7 @@ namespace Personal_TAX
             this.pic166.Size = new System.Drawing.Size(16, 16);
             this.pic166.TabIndex = 201;
             this.pic166.Visible = false;
+            this.pic166.Properties.EndInit();
             // pic19 (as in 2013)
             this.pic19.Location = new System.Drawing.Point(611, 47);
             this.pic19.Name = "pic19";
@@ -343,6 +206,7 @@ namespace Personal_TAX
             this.pic19.Size = new System.Drawing.Size(16, 16);
             this.pic19.TabIndex = 201;
             this.pic19.Visible = false;
+            this.pic19.Properties.EndInit();
             // pic199 (as in 2013)
             this.pic199.Location = new System.Drawing.Point(633, 47);
             this.pic199.Name = "pic199";
@@ -351,6 +215,7 @@ namespace Personal_TAX
             this.pic199.Size = new System.Drawing.Size(16, 16);
             this.pic199.TabIndex = 201;
             this.pic199.Visible = false;
+            this.pic199.Properties.EndInit();
             // pic2 (as in 2012)
             this.pic2.Location = new System.Drawing.Point(229, 68);
             this.pic2.Name = "pic2";
@@ -367,6 +232,7 @@ namespace Personal_TAX
             this.pic20.Size = new System.Drawing.Size(16, 16);
             this.pic20.TabIndex = 201;
             this.pic20.Visible = false;
+            this.pic20.Properties.EndInit();
             // pic21 (as in 2013)
             this.pic21.Location = new System.Drawing.Point(611, 90);
             this.pic21.Name = "pic21";
@@ -375,6 +241,7 @@ namespace Personal_TAX
             this.pic21.Size = new System.Drawing.Size(16, 16);
             this.pic21.TabIndex = 201;
             this.pic21.Visible = false;
+            this.pic21.Properties.EndInit();
             // pic210 (as in 2013)
             this.pic210.Location = new System.Drawing.Point(633, 90);
             this.pic210.Name = "pic210";
@@ -383,6 +250,7 @@ namespace Personal_TAX
             this.pic210.Size = new System.Drawing.Size(16, 16);
             this.pic210.TabIndex = 201;
             this.pic210.Visible = false;
+            this.pic210.Properties.EndInit();
             // pic220 (as in 2013)
             this.pic220.Location = new System.Drawing.Point(633, 69);
             this.pic220.Name = "pic220";
@@ -391,6 +259,7 @@ namespace Personal_TAX
             this.pic220.Size = new System.Drawing.Size(16, 16);
             this.pic220.TabIndex = 201;
             this.pic220.Visible = false;
+            this.pic220.Properties.EndInit();
             // pic23 (as in 2013)
             this.pic23.Location = new System.Drawing.Point(611, 111);
             this.pic23.Name = "pic23";
@@ -399,6 +268,7 @@ namespace Personal_TAX
             this.pic23.Size = new System.Drawing.Size(16, 16);
             this.pic23.TabIndex = 201;
             this.pic23.Visible = false;
+            this.pic23.Properties.EndInit();
             // pic230 (as in 2013)
             this.pic230.Location = new System.Drawing.Point(633, 111);
             this.pic230.Name = "pic230";
@@ -407,6 +277,7 @@ namespace Personal_TAX
             this.pic230.Size = new System.Drawing.Size(16, 16);
             this.pic230.TabIndex = 201;
             this.pic230.Visible = false;
+            this.pic230.Properties.EndInit();
             // pic24 (as in 2013)
             this.pic24.Location = new System.Drawing.Point(611, 134);
             this.pic24.Name = "pic24";
@@ -415,6 +286,7 @@ namespace Personal_TAX
             this.pic24.Size = new System.Drawing.Size(16, 16);
             this.pic24.TabIndex = 201;
             this.pic24.Visible = false;
+            this.pic24.Properties.EndInit();
             // pic240 (as in 2013)
             this.pic240.Location = new System.Drawing.Point(633, 134);
             this.pic240.Name = "pic240";
@@ -423,6 +295,7 @@ namespace Personal_TAX
             this.pic240.Size = new System.Drawing.Size(16, 16);
             this.pic240.TabIndex = 201;
             this.pic240.Visible = false;
+            this.pic240.Properties.EndInit();
             // pic25 (as in 2013)
             this.pic25.Location = new System.Drawing.Point(611, 155);
             this.pic25.Name = "pic25";
@@ -431,6 +304,7 @@ namespace Personal_TAX
             this.pic25.Size = new System.Drawing.Size(16, 16);
             this.pic25.TabIndex = 201;
             this.pic25.Visible = false;
+            this.pic25.Properties.EndInit();
             // pic250 (as in 2013)
             this.pic250.Location = new System.Drawing.Point(633, 155);
             this.pic250.Name = "pic250";
@@ -439,6 +313,7 @@ namespace Personal_TAX
             this.pic250.Size = new System.Drawing.Size(16, 16);
             this.pic250.TabIndex = 201;
             this.pic250.Visible = false;
+            this.pic250.Properties.EndInit();
             // pic26 (as in 2013)
             this.pic26.Location = new System.Drawing.Point(611, 272);
             this.pic26.Name = "pic26";
@@ -447,6 +322,7 @@ namespace Personal_TAX
             this.pic26.Size = new System.Drawing.Size(16, 16);
             this.pic26.TabIndex = 201;
             this.pic26.Visible = false;
+            this.pic26.Properties.EndInit();
             // pic260 (as in 2013)
             this.pic260.Location = new System.Drawing.Point(633, 272);
             this.pic260.Name = "pic260";
@@ -455,6 +331,7 @@ namespace Personal_TAX
             this.pic260.Size = new System.Drawing.Size(16, 16);
             this.pic260.TabIndex = 201;
             this.pic260.Visible = false;
+            this.pic260.Properties.EndInit();
             // pic27 (as in 2013)
             this.pic27.Location = new System.Drawing.Point(611, 174);
             this.pic27.Name = "pic27";
@@ -463,6 +340,7 @@ namespace Personal_TAX
             this.pic27.Size = new System.Drawing.Size(16, 16);
             this.pic27.TabIndex = 201;
             this.pic27.Visible = false;
+            this.pic27.Properties.EndInit();
             // pic270 (as in 2013)
             this.pic270.Location = new System.Drawing.Point(633, 174);
             this.pic270.Name = "pic270";
@@ -471,6 +349,7 @@ namespace Personal_TAX
             this.pic270.Size = new System.Drawing.Size(16, 16);
             this.pic270.TabIndex = 201;
             this.pic270.Visible = false;
+            this.pic270.Properties.EndInit();
             // pic28 (as in 2013)
             this.pic28.Location = new System.Drawing.Point(611, 195);
             this.pic28.Name = "pic28";
@@ -479,6 +358,7 @@ namespace Personal_TAX
             this.pic28.Size = new System.Drawing.Size(16, 16);
             this.pic28.TabIndex = 201;
             this.pic28.Visible = false;
+            this.pic28.Properties.EndInit();
             // pic280 (as in 2013)
             this.pic280.Location = new System.Drawing.Point(633, 195);
             this.pic280.Name = "pic280";
@@ -487,6 +367,7 @@ namespace Personal_TAX
             this.pic280.Size = new System.Drawing.Size(16, 16);
             this.pic280.TabIndex = 201;
             this.pic280.Visible = false;
+            this.pic280.Properties.EndInit();
             // pic29 (as in 2013)
             this.pic29.Location = new System.Drawing.Point(229, 46);
             this.pic29.Name = "pic29";
@@ -495,6 +376,7 @@ namespace Personal_TAX
             this.pic29.Size = new System.Drawing.Size(16, 16);
             this.pic29.TabIndex = 201;
             this.pic29.Visible = false;
+            this.pic29.Properties.EndInit();
             // pic3 (as in 2012)
             this.pic3.Location = new System.Drawing.Point(229, 90);
             this.pic3.Name = "pic3";
@@ -511,6 +393,7 @@ namespace Personal_TAX
             this.pic30.Size = new System.Drawing.Size(16, 16);
             this.pic30.TabIndex = 201;
             this.pic30.Visible = false;
+            this.pic30.Properties.EndInit();
             // pic301 (as in 2013)
             this.pic301.Location = new System.Drawing.Point(633, 217);
             this.pic301.Name = "pic301";
@@ -519,6 +402,7 @@ namespace Personal_TAX
             this.pic301.Size = new System.Drawing.Size(16, 16);
             this.pic301.TabIndex = 201;
             this.pic301.Visible = false;
+            this.pic301.Properties.EndInit();
             // pic4 (as in 2012)
             this.pic4.Location = new System.Drawing.Point(229, 111);
             this.pic4.Name = "pic4";
@@ -589,6 +473,7 @@ namespace Personal_TAX
             this.pic88.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic88.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
             this.pic88.Size = new System.Drawing.Size(16, 16);
+            this.pic88.Properties.EndInit();
             // pic9 (as in 2013)
             this.pic9.Location = new System.Drawing.Point(229, 218);
             this.pic9.Name = "pic9";
@@ -597,7 +482,9 @@ namespace Personal_TAX
             this.pic9.Size = new System.Drawing.Size(16, 16);
             this.pic9.TabIndex = 201;
             this.pic9.Visible = false;
+            this.pic9.Properties.EndInit();
             // picSingle (as in 2017)
+            picSingle.Properties.BeginInit();
             picSingle.Location = new System.Drawing.Point(611, 4);
             picSingle.Name = "picSingle";
             picSingle.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
@@ -689,270 +576,6 @@ namespace Personal_TAX
             this.pnl_OneParenFamilyTaxCredit.Size = new System.Drawing.Size(760, 81);
             this.pnl_OneParenFamilyTaxCredit.TabIndex = 203;
             this.pnl_OneParenFamilyTaxCredit.Visible = false;
-            // textEdit30 (as in 2013)
-            this.textEdit30.Location = new System.Drawing.Point(3, 95);
-            this.textEdit30.Name = "textEdit30";
-            this.textEdit30.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.textEdit30.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit30.Properties.ReadOnly = true;
-            this.textEdit30.Size = new System.Drawing.Size(112, 20);
-            this.textEdit30.TabIndex = 202;
-            this.textEdit30.TabStop = false;
-            // textEdit31 (as in 2013)
-            this.textEdit31.Location = new System.Drawing.Point(3, 170);
-            this.textEdit31.Name = "textEdit31";
-            this.textEdit31.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.textEdit31.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit31.Properties.ReadOnly = true;
-            this.textEdit31.Size = new System.Drawing.Size(112, 20);
-            this.textEdit31.TabIndex = 202;
-            this.textEdit31.TabStop = false;
-            // textEdit32 (as in 2013)
-            this.textEdit32.Location = new System.Drawing.Point(3, 242);
-            this.textEdit32.Name = "textEdit32";
-            this.textEdit32.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.textEdit32.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit32.Properties.ReadOnly = true;
-            this.textEdit32.Size = new System.Drawing.Size(112, 20);
-            this.textEdit32.TabIndex = 202;
-            this.textEdit32.TabStop = false;
-            // textEdit33 (as in 2013)
-            this.textEdit33.Location = new System.Drawing.Point(3, 194);
-            this.textEdit33.Name = "textEdit33";
-            this.textEdit33.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.textEdit33.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit33.Properties.ReadOnly = true;
-            this.textEdit33.Size = new System.Drawing.Size(112, 20);
-            this.textEdit33.TabIndex = 202;
-            this.textEdit33.TabStop = false;
-            // textEdit34 (as in 2013)
-            this.textEdit34.Location = new System.Drawing.Point(3, 218);
-            this.textEdit34.Name = "textEdit34";
-            this.textEdit34.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.textEdit34.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit34.Properties.ReadOnly = true;
-            this.textEdit34.Size = new System.Drawing.Size(112, 20);
-            this.textEdit34.TabIndex = 202;
-            this.textEdit34.TabStop = false;
-            // textEdit35 (as in 2013)
-            this.textEdit35.Location = new System.Drawing.Point(3, 120);
-            this.textEdit35.Name = "textEdit35";
-            this.textEdit35.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.textEdit35.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit35.Properties.ReadOnly = true;
-            this.textEdit35.Size = new System.Drawing.Size(112, 20);
-            this.textEdit35.TabIndex = 202;
-            this.textEdit35.TabStop = false;
-            // textEdit36 (as in 2013)
-            this.textEdit36.Location = new System.Drawing.Point(3, 145);
-            this.textEdit36.Name = "textEdit36";
-            this.textEdit36.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
-            this.textEdit36.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.textEdit36.Properties.ReadOnly = true;
-            this.textEdit36.Size = new System.Drawing.Size(112, 20);
-            this.textEdit36.TabIndex = 202;
-            this.textEdit36.TabStop = false;
-            // txt_landlord (as in 2013)
-            this.txt_landlord.Location = new System.Drawing.Point(3, 170);
-            this.txt_landlord.Name = "txt_landlord";
-            this.txt_landlord.Properties.MaxLength = 25;
-            this.txt_landlord.Size = new System.Drawing.Size(112, 20);
-            this.txt_landlord.TabIndex = 10;
-            this.txt_landlord.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_landlordppsn (as in 2013)
-            this.txt_landlordppsn.Location = new System.Drawing.Point(3, 242);
-            this.txt_landlordppsn.Name = "txt_landlordppsn";
-            this.txt_landlordppsn.Properties.MaxLength = 9;
-            this.txt_landlordppsn.Size = new System.Drawing.Size(112, 20);
-            this.txt_landlordppsn.TabIndex = 13;
-            this.txt_landlordppsn.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_landlordppsn.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_lordaddress1 (as in 2013)
-            this.txt_lordaddress1.Location = new System.Drawing.Point(3, 194);
-            this.txt_lordaddress1.Name = "txt_lordaddress1";
-            this.txt_lordaddress1.Properties.MaxLength = 25;
-            this.txt_lordaddress1.Size = new System.Drawing.Size(112, 20);
-            this.txt_lordaddress1.TabIndex = 11;
-            this.txt_lordaddress1.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_lordaddress2 (as in 2013)
-            this.txt_lordaddress2.Location = new System.Drawing.Point(3, 218);
-            this.txt_lordaddress2.Name = "txt_lordaddress2";
-            this.txt_lordaddress2.Properties.MaxLength = 25;
-            this.txt_lordaddress2.Size = new System.Drawing.Size(112, 20);
-            this.txt_lordaddress2.TabIndex = 12;
-            this.txt_lordaddress2.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_rentaddress1 (as in 2013)
-            this.txt_rentaddress1.Location = new System.Drawing.Point(3, 95);
-            this.txt_rentaddress1.Name = "txt_rentaddress1";
-            this.txt_rentaddress1.Properties.MaxLength = 25;
-            this.txt_rentaddress1.Size = new System.Drawing.Size(112, 20);
-            this.txt_rentaddress1.TabIndex = 7;
-            this.txt_rentaddress1.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_rentaddress2 (as in 2013)
-            this.txt_rentaddress2.Location = new System.Drawing.Point(3, 120);
-            this.txt_rentaddress2.Name = "txt_rentaddress2";
-            this.txt_rentaddress2.Properties.MaxLength = 25;
-            this.txt_rentaddress2.Size = new System.Drawing.Size(112, 20);
-            this.txt_rentaddress2.TabIndex = 8;
-            this.txt_rentaddress2.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_rentaddress3 (as in 2013)
-            this.txt_rentaddress3.Location = new System.Drawing.Point(3, 145);
-            this.txt_rentaddress3.Name = "txt_rentaddress3";
-            this.txt_rentaddress3.Properties.MaxLength = 25;
-            this.txt_rentaddress3.Size = new System.Drawing.Size(112, 20);
-            this.txt_rentaddress3.TabIndex = 9;
-            this.txt_rentaddress3.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_rentpaid_cy (as in 2013)
-            this.txt_rentpaid_cy.Location = new System.Drawing.Point(3, 45);
-            this.txt_rentpaid_cy.Name = "txt_rentpaid_cy";
-            this.txt_rentpaid_cy.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_rentpaid_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_rentpaid_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_rentpaid_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_rentpaid_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_rentpaid_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_rentpaid_cy.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_rentpaid_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_rentpaid_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_rentpaid_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_rentpaid_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_rentpaid_cy.TabIndex = 5;
-            this.txt_rentpaid_cy.Leave += new System.EventHandler(this.txt_rentpaid_cy_Leave);
-            this.txt_rentpaid_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_rentpaid_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_rentpaid_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_rentpaids55_cy (as in 2013)
-            this.txt_rentpaids55_cy.Location = new System.Drawing.Point(3, 71);
-            this.txt_rentpaids55_cy.Name = "txt_rentpaids55_cy";
-            this.txt_rentpaids55_cy.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_rentpaids55_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_rentpaids55_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_rentpaids55_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_rentpaids55_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_rentpaids55_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_rentpaids55_cy.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_rentpaids55_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_rentpaids55_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_rentpaids55_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_rentpaids55_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_rentpaids55_cy.TabIndex = 6;
-            this.txt_rentpaids55_cy.Leave += new System.EventHandler(this.txt_rentpaids55_cy_Leave);
-            this.txt_rentpaids55_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_rentpaids55_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_rentpaids55_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_seaclaimself_cy (as in 2013)
-            this.txt_seaclaimself_cy.Location = new System.Drawing.Point(3, 74);
-            this.txt_seaclaimself_cy.Name = "txt_seaclaimself_cy";
-            this.txt_seaclaimself_cy.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seaclaimself_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seaclaimself_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_seaclaimself_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seaclaimself_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_seaclaimself_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seaclaimself_cy.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_seaclaimself_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_seaclaimself_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_seaclaimself_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_seaclaimself_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_seaclaimself_cy.TabIndex = 4;
-            this.txt_seaclaimself_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
-            this.txt_seaclaimself_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_seaclaimself_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_seaclaimself_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_seaclaimspouse_cy (as in 2013)
-            this.txt_seaclaimspouse_cy.Location = new System.Drawing.Point(3, 74);
-            this.txt_seaclaimspouse_cy.Name = "txt_seaclaimspouse_cy";
-            this.txt_seaclaimspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seaclaimspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seaclaimspouse_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_seaclaimspouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seaclaimspouse_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_seaclaimspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seaclaimspouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_seaclaimspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_seaclaimspouse_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_seaclaimspouse_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_seaclaimspouse_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_seaclaimspouse_cy.TabIndex = 17;
-            this.txt_seaclaimspouse_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
-            this.txt_seaclaimspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_seaclaimspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_seaclaimspouse_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_seanodaysself_cy (as in 2013)
-            this.txt_seanodaysself_cy.Location = new System.Drawing.Point(3, 22);
-            this.txt_seanodaysself_cy.Name = "txt_seanodaysself_cy";
-            this.txt_seanodaysself_cy.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seanodaysself_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seanodaysself_cy.Properties.DisplayFormat.FormatString = "{0:##0}";
-            this.txt_seanodaysself_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seanodaysself_cy.Properties.EditFormat.FormatString = "{0:##0}";
-            this.txt_seanodaysself_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seanodaysself_cy.Properties.Mask.EditMask = "##0";
-            this.txt_seanodaysself_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_seanodaysself_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_seanodaysself_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_seanodaysself_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_seanodaysself_cy.TabIndex = 2;
-            this.txt_seanodaysself_cy.Leave += new System.EventHandler(this.txt_seanodaysself_cy_Leave);
-            this.txt_seanodaysself_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_seanodaysself_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_seanodaysself_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_seanodaysspouse_cy (as in 2013)
-            this.txt_seanodaysspouse_cy.Location = new System.Drawing.Point(3, 22);
-            this.txt_seanodaysspouse_cy.Name = "txt_seanodaysspouse_cy";
-            this.txt_seanodaysspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seanodaysspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seanodaysspouse_cy.Properties.DisplayFormat.FormatString = "{0:##0}";
-            this.txt_seanodaysspouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seanodaysspouse_cy.Properties.EditFormat.FormatString = "{0:##0}";
-            this.txt_seanodaysspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seanodaysspouse_cy.Properties.Mask.EditMask = "##0";
-            this.txt_seanodaysspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_seanodaysspouse_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_seanodaysspouse_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_seanodaysspouse_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_seanodaysspouse_cy.TabIndex = 15;
-            this.txt_seanodaysspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_seanodaysspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_seanodaysspouse_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_seasalaryself_cy (as in 2013)
-            this.txt_seasalaryself_cy.Location = new System.Drawing.Point(3, 48);
-            this.txt_seasalaryself_cy.Name = "txt_seasalaryself_cy";
-            this.txt_seasalaryself_cy.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seasalaryself_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seasalaryself_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_seasalaryself_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seasalaryself_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_seasalaryself_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seasalaryself_cy.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_seasalaryself_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_seasalaryself_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_seasalaryself_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_seasalaryself_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_seasalaryself_cy.TabIndex = 3;
-            this.txt_seasalaryself_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
-            this.txt_seasalaryself_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_seasalaryself_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_seasalaryself_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // txt_seasalaryspouse_cy (as in 2013)
-            this.txt_seasalaryspouse_cy.Location = new System.Drawing.Point(3, 48);
-            this.txt_seasalaryspouse_cy.Name = "txt_seasalaryspouse_cy";
-            this.txt_seasalaryspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_seasalaryspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_seasalaryspouse_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_seasalaryspouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seasalaryspouse_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_seasalaryspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_seasalaryspouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_seasalaryspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_seasalaryspouse_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_seasalaryspouse_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_seasalaryspouse_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_seasalaryspouse_cy.TabIndex = 16;
-            this.txt_seasalaryspouse_cy.Leave += new System.EventHandler(this.txt_amount_Leave);
-            this.txt_seasalaryspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_seasalaryspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_seasalaryspouse_cy.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
             // linkLabel1
             this.linkLabel1.AutoSize = true;
             this.linkLabel1.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1279,62 +902,8 @@ namespace Personal_TAX
             this.linkLabel24.Click += new System.EventHandler(this.linkLabel26_Click);
             this.pic26.Location = new System.Drawing.Point(611, 261);
             this.pic260.Location = new System.Drawing.Point(633, 261);
-            panel19.Controls.Add(txt_rentpaids55_ly);
-            panel19.Controls.Add(txt_rentpaid_ly);
-            panel23.Controls.Add(txt_seaclaimself_ly);
-            panel23.Controls.Add(txt_seasalaryself_ly);
-            panel25.Controls.Add(txt_seaclaimspouse_ly);
-            panel23.Controls.Add(txt_seanodaysself_ly);
-            panel25.Controls.Add(txt_seasalaryspouse_ly);
-            panel25.Controls.Add(txt_seanodaysspouse_ly);
-            panel20.Controls.Add(chk_rentconfirmationself_cy);
-            pnl_SeafarerAllowance.Controls.Add(label127);
-            pnl_SeafarerAllowance.Controls.Add(label132);
-            pnl_SeafarerAllowance.Controls.Add(label133);
-            panelControl19.Controls.Add(label135);
-            pnl_SeafarerAllowance.Controls.Add(label136);
-            pnl_SeafarerAllowance.Controls.Add(label140);
-            panel19.Controls.Add(label253);
-            panel20.Controls.Add(label254);
-            panel79.Controls.Add(label257);
-            panel79.Controls.Add(label258);
-            panel78.Controls.Add(label259);
-            panel78.Controls.Add(label260);
-            panel23.Controls.Add(label261);
-            panel24.Controls.Add(label262);
-            panel25.Controls.Add(label263);
-            panel26.Controls.Add(label264);
             pnl_Link.Controls.Add(linkLabel14);
-            pnl_SeafarerAllowance.Controls.Add(panel23);
-            pnl_SeafarerAllowance.Controls.Add(panel24);
-            pnl_SeafarerAllowance.Controls.Add(panel25);
-            pnl_SeafarerAllowance.Controls.Add(panel26);
-            pnl_SeafarerAllowance.Controls.Add(panel78);
-            pnl_SeafarerAllowance.Controls.Add(panel79);
-            pnl_SeafarerAllowance.Controls.Add(panelControl19);
             pnl_Link.Controls.Add(picSingle);
-            panel19.Controls.Add(textEdit30);
-            panel19.Controls.Add(textEdit31);
-            panel19.Controls.Add(textEdit32);
-            panel19.Controls.Add(textEdit33);
-            panel19.Controls.Add(textEdit34);
-            panel19.Controls.Add(textEdit35);
-            panel19.Controls.Add(textEdit36);
-            panel20.Controls.Add(txt_landlord);
-            panel20.Controls.Add(txt_landlordppsn);
-            panel20.Controls.Add(txt_lordaddress1);
-            panel20.Controls.Add(txt_lordaddress2);
-            panel20.Controls.Add(txt_rentaddress1);
-            panel20.Controls.Add(txt_rentaddress2);
-            panel20.Controls.Add(txt_rentaddress3);
-            panel20.Controls.Add(txt_rentpaid_cy);
-            panel20.Controls.Add(txt_rentpaids55_cy);
-            panel24.Controls.Add(txt_seaclaimself_cy);
-            panel26.Controls.Add(txt_seaclaimspouse_cy);
-            panel24.Controls.Add(txt_seanodaysself_cy);
-            panel26.Controls.Add(txt_seanodaysspouse_cy);
-            panel24.Controls.Add(txt_seasalaryself_cy);
-            panel26.Controls.Add(txt_seasalaryspouse_cy);
             ((System.ComponentModel.ISupportInitialize)(this.chk_blindallowself.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_blindallowspouse.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_dogallowself.Properties)).EndInit();

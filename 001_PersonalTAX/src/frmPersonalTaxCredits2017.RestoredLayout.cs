@@ -4,7 +4,13 @@
 // is laid out as the sibling years' link lists are. Resource look-ups are left out.
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
 
 namespace Personal_TAX
 {
@@ -12,246 +18,6 @@ namespace Personal_TAX
     {
         private void InitializeComponentPart6()
         {
-            // chk_blindallowself (as in 2019)
-            this.chk_blindallowself.Location = new System.Drawing.Point(733, 72);
-            this.chk_blindallowself.Margin = new System.Windows.Forms.Padding(4);
-            this.chk_blindallowself.Name = "chk_blindallowself";
-            this.chk_blindallowself.Properties.Caption = "";
-            this.chk_blindallowself.Size = new System.Drawing.Size(27, 19);
-            this.chk_blindallowself.TabIndex = 6;
-            this.chk_blindallowself.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // chk_blindallowspouse (as in 2019)
-            this.chk_blindallowspouse.Location = new System.Drawing.Point(947, 72);
-            this.chk_blindallowspouse.Margin = new System.Windows.Forms.Padding(4);
-            this.chk_blindallowspouse.Name = "chk_blindallowspouse";
-            this.chk_blindallowspouse.Properties.Caption = "";
-            this.chk_blindallowspouse.Size = new System.Drawing.Size(27, 19);
-            this.chk_blindallowspouse.TabIndex = 8;
-            this.chk_blindallowspouse.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // chk_dogallowself (as in 2019)
-            this.chk_dogallowself.Location = new System.Drawing.Point(733, 205);
-            this.chk_dogallowself.Margin = new System.Windows.Forms.Padding(4);
-            this.chk_dogallowself.Name = "chk_dogallowself";
-            this.chk_dogallowself.Properties.Caption = "";
-            this.chk_dogallowself.Size = new System.Drawing.Size(27, 19);
-            this.chk_dogallowself.TabIndex = 7;
-            this.chk_dogallowself.Visible = false;
-            this.chk_dogallowself.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // chk_lookback (as in 2019)
-            this.chk_lookback.Location = new System.Drawing.Point(733, 144);
-            this.chk_lookback.Margin = new System.Windows.Forms.Padding(4);
-            this.chk_lookback.Name = "chk_lookback";
-            this.chk_lookback.Properties.Caption = "";
-            this.chk_lookback.Size = new System.Drawing.Size(27, 19);
-            this.chk_lookback.TabIndex = 3;
-            this.chk_lookback.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // chk_payeself (as in 2019)
-            this.chk_payeself.Location = new System.Drawing.Point(733, 72);
-            this.chk_payeself.Margin = new System.Windows.Forms.Padding(4);
-            this.chk_payeself.Name = "chk_payeself";
-            this.chk_payeself.Properties.Caption = "";
-            this.chk_payeself.Size = new System.Drawing.Size(27, 19);
-            this.chk_payeself.TabIndex = 4;
-            this.chk_payeself.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // chk_payespouse (as in 2019)
-            this.chk_payespouse.Location = new System.Drawing.Point(947, 72);
-            this.chk_payespouse.Margin = new System.Windows.Forms.Padding(4);
-            this.chk_payespouse.Name = "chk_payespouse";
-            this.chk_payespouse.Properties.Caption = "";
-            this.chk_payespouse.Size = new System.Drawing.Size(27, 19);
-            this.chk_payespouse.TabIndex = 5;
-            this.chk_payespouse.CheckedChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            // panelControl1 (as in 2019)
-            this.panelControl1.Appearance.BackColor = global::System.Drawing.Color.LightSkyBlue;
-            this.panelControl1.Appearance.BackColor2 = global::System.Drawing.Color.Navy;
-            this.panelControl1.Appearance.GradientMode = global::System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl1.Appearance.Options.UseBackColor = true;
-            this.panelControl1.BorderStyle = global::DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl1.Controls.Add(this.label27);
-            this.panelControl1.Location = new global::System.Drawing.Point(4, 3);
-            this.panelControl1.LookAndFeel.Style = global::DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl1.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl1.Margin = new global::System.Windows.Forms.Padding(4);
-            this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new global::System.Drawing.Size(1024, 31);
-            this.panelControl1.TabIndex = 199;
-            this.panelControl1.VisibleChanged += new global::System.EventHandler(panelControl2_VisibleChanged);
-            // panelControl2 (as in 2019)
-            this.panelControl2.Appearance.BackColor = global::System.Drawing.Color.LightSkyBlue;
-            this.panelControl2.Appearance.BackColor2 = global::System.Drawing.Color.Navy;
-            this.panelControl2.Appearance.GradientMode = global::System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl2.Appearance.Options.UseBackColor = true;
-            this.panelControl2.BorderStyle = global::DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl2.Controls.Add(this.label1);
-            this.panelControl2.Location = new global::System.Drawing.Point(4, 3);
-            this.panelControl2.LookAndFeel.Style = global::DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl2.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl2.Margin = new global::System.Windows.Forms.Padding(4);
-            this.panelControl2.Name = "panelControl2";
-            this.panelControl2.Size = new global::System.Drawing.Size(1024, 31);
-            this.panelControl2.TabIndex = 199;
-            this.panelControl2.VisibleChanged += new global::System.EventHandler(panelControl2_VisibleChanged);
-            // panelControl25 (as in 2019)
-            this.panelControl25.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl25.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl25.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl25.Appearance.Options.UseBackColor = true;
-            this.panelControl25.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl25.Controls.Add(this.label83);
-            this.panelControl25.Location = new System.Drawing.Point(4, 3);
-            this.panelControl25.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl25.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl25.Margin = new System.Windows.Forms.Padding(4);
-            this.panelControl25.Name = "panelControl25";
-            this.panelControl25.Size = new System.Drawing.Size(1024, 31);
-            this.panelControl25.TabIndex = 199;
-            this.panelControl25.VisibleChanged += new System.EventHandler(this.panelControl2_VisibleChanged);
-            // panelControl3 (as in 2019)
-            this.panelControl3.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl3.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl3.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl3.Appearance.Options.UseBackColor = true;
-            this.panelControl3.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl3.Controls.Add(this.label6);
-            this.panelControl3.Location = new System.Drawing.Point(4, 4);
-            this.panelControl3.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl3.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl3.Margin = new System.Windows.Forms.Padding(4);
-            this.panelControl3.Name = "panelControl3";
-            this.panelControl3.Size = new System.Drawing.Size(1024, 31);
-            this.panelControl3.TabIndex = 199;
-            this.panelControl3.VisibleChanged += new System.EventHandler(this.panelControl2_VisibleChanged);
-            // panelControl4 (as in 2019)
-            this.panelControl4.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl4.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl4.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl4.Appearance.Options.UseBackColor = true;
-            this.panelControl4.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl4.Controls.Add(this.label17);
-            this.panelControl4.Location = new System.Drawing.Point(4, 4);
-            this.panelControl4.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl4.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl4.Margin = new System.Windows.Forms.Padding(4);
-            this.panelControl4.Name = "panelControl4";
-            this.panelControl4.Size = new System.Drawing.Size(1024, 31);
-            this.panelControl4.TabIndex = 199;
-            this.panelControl4.VisibleChanged += new System.EventHandler(this.panelControl2_VisibleChanged);
-            // panelControl5 (as in 2019)
-            this.panelControl5.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
-            this.panelControl5.Appearance.BackColor2 = System.Drawing.Color.Navy;
-            this.panelControl5.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.panelControl5.Appearance.Options.UseBackColor = true;
-            this.panelControl5.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl5.Controls.Add(this.label18);
-            this.panelControl5.Location = new System.Drawing.Point(4, 3);
-            this.panelControl5.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
-            this.panelControl5.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl5.Margin = new System.Windows.Forms.Padding(4);
-            this.panelControl5.Name = "panelControl5";
-            this.panelControl5.Size = new System.Drawing.Size(1024, 31);
-            this.panelControl5.TabIndex = 199;
-            this.panelControl5.VisibleChanged += new System.EventHandler(this.panelControl2_VisibleChanged);
-            // simpleButton1 (as in 2019)
-            this.simpleButton1.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.simpleButton1.Location = new System.Drawing.Point(588, 59);
-            this.simpleButton1.Margin = new Padding(4);
-            this.simpleButton1.Name = "simpleButton1";
-            this.simpleButton1.Size = new System.Drawing.Size(104, 29);
-            this.simpleButton1.TabIndex = 201;
-            this.simpleButton1.Text = "Calculate";
-            this.simpleButton1.Visible = false;
-            // simpleButton2 (as in 2019)
-            this.simpleButton2.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.simpleButton2.Location = new System.Drawing.Point(588, 59);
-            this.simpleButton2.Margin = new System.Windows.Forms.Padding(4);
-            this.simpleButton2.Name = "simpleButton2";
-            this.simpleButton2.Size = new System.Drawing.Size(104, 29);
-            this.simpleButton2.TabIndex = 201;
-            this.simpleButton2.Text = "Calculate";
-            this.simpleButton2.Visible = false;
-            // txt_amount (as in 2019)
-            this.txt_amount.Location = new System.Drawing.Point(736, 61);
-            this.txt_amount.Margin = new Padding(4);
-            this.txt_amount.Name = "txt_amount";
-            this.txt_amount.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_amount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_amount.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_amount.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_amount.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_amount.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_amount.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_amount.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_amount.Properties.Mask.PlaceHolder = ' ';
-            this.txt_amount.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_amount.Properties.ReadOnly = true;
-            this.txt_amount.Size = new System.Drawing.Size(172, 22);
-            this.txt_amount.TabIndex = 1;
-            this.txt_amount.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_amount.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            this.txt_amount.KeyPress += new KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_amount.Leave += new System.EventHandler(this.txt_amount_Leave);
-            // txt_amtagetaxcredit (as in 2019)
-            this.txt_amtagetaxcredit.Location = new System.Drawing.Point(736, 61);
-            this.txt_amtagetaxcredit.Margin = new System.Windows.Forms.Padding(4);
-            this.txt_amtagetaxcredit.Name = "txt_amtagetaxcredit";
-            this.txt_amtagetaxcredit.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_amtagetaxcredit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_amtagetaxcredit.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_amtagetaxcredit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_amtagetaxcredit.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_amtagetaxcredit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_amtagetaxcredit.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_amtagetaxcredit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_amtagetaxcredit.Properties.Mask.PlaceHolder = ' ';
-            this.txt_amtagetaxcredit.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_amtagetaxcredit.Properties.ReadOnly = true;
-            this.txt_amtagetaxcredit.Size = new System.Drawing.Size(172, 22);
-            this.txt_amtagetaxcredit.TabIndex = 1;
-            this.txt_amtagetaxcredit.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_amtagetaxcredit.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            this.txt_amtagetaxcredit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_amtagetaxcredit.Leave += new System.EventHandler(this.txt_amount_Leave);
-            // txt_claim (as in 2019)
-            this.txt_claim.Location = new System.Drawing.Point(736, 106);
-            this.txt_claim.Margin = new System.Windows.Forms.Padding(4);
-            this.txt_claim.Name = "txt_claim";
-            this.txt_claim.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_claim.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_claim.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_claim.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_claim.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_claim.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_claim.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_claim.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_claim.Properties.Mask.PlaceHolder = ' ';
-            this.txt_claim.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_claim.Size = new System.Drawing.Size(172, 22);
-            this.txt_claim.TabIndex = 2;
-            this.txt_claim.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_claim_Spin);
-            this.txt_claim.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            this.txt_claim.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_claim.Leave += new System.EventHandler(this.txt_amount_Leave);
-            // txt_Widowedamount (as in 2019)
-            this.txt_Widowedamount.Location = new System.Drawing.Point(736, 60);
-            this.txt_Widowedamount.Margin = new System.Windows.Forms.Padding(4);
-            this.txt_Widowedamount.Name = "txt_Widowedamount";
-            this.txt_Widowedamount.Properties.Appearance.Options.UseTextOptions = true;
-            this.txt_Widowedamount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_Widowedamount.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_Widowedamount.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_Widowedamount.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
-            this.txt_Widowedamount.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_Widowedamount.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_Widowedamount.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_Widowedamount.Properties.Mask.PlaceHolder = ' ';
-            this.txt_Widowedamount.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_Widowedamount.Properties.ReadOnly = true;
-            this.txt_Widowedamount.Size = new System.Drawing.Size(172, 22);
-            this.txt_Widowedamount.TabIndex = 1;
-            this.txt_Widowedamount.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_relativeallow_cy_Spin);
-            this.txt_Widowedamount.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
-            this.txt_Widowedamount.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
-            this.txt_Widowedamount.Leave += new System.EventHandler(this.txt_amount_Leave);
             // chk_indicatepropincentiveself (as in 2019)
             this.chk_indicatepropincentiveself.Location = new System.Drawing.Point(4, 239);
             this.chk_indicatepropincentiveself.Margin = new System.Windows.Forms.Padding(4);
@@ -1417,33 +1183,6 @@ namespace Personal_TAX
             this.linkLabel19.Tag = "5";
             this.linkLabel19.Text = "Job Assist Allowance";
             this.linkLabel19.Click += new System.EventHandler(this.linkLabel12_Click);
-            this.pnl_HomeCarers.Controls.Add(this.chk_lookback);
-            this.pnl_PAYETaxCredit.Controls.Add(this.chk_payeself);
-            this.pnl_PAYETaxCredit.Controls.Add(this.chk_payespouse);
-            this.pnl_HomeCarers.Controls.Add(this.label10);
-            this.pnl_PAYETaxCredit.Controls.Add(this.label11);
-            this.pnl_PAYETaxCredit.Controls.Add(this.label13);
-            this.pnl_PAYETaxCredit.Controls.Add(this.label16);
-            pnl_PersonalTaxCredit.Controls.Add(this.label2);
-            this.pnl_WidowedTaxCredit.Controls.Add(this.label22);
-            this.pnl_WidowedTaxCredit.Controls.Add(this.label24);
-            pnl_PersonalTaxCredit.Controls.Add(label3);
-            this.pnl_HomeCarers.Controls.Add(this.label4);
-            this.pnl_HomeCarers.Controls.Add(this.label5);
-            this.pnl_HomeCarers.Controls.Add(this.label7);
-            this.pnl_AgeTaxCredit.Controls.Add(this.label81);
-            this.pnl_AgeTaxCredit.Controls.Add(this.label82);
-            this.pnl_WidowedTaxCredit.Controls.Add(this.panelControl1);
-            pnl_PersonalTaxCredit.Controls.Add(this.panelControl2);
-            this.pnl_AgeTaxCredit.Controls.Add(this.panelControl25);
-            this.pnl_HomeCarers.Controls.Add(this.panelControl3);
-            this.pnl_PAYETaxCredit.Controls.Add(this.panelControl4);
-            pnl_PersonalTaxCredit.Controls.Add(this.simpleButton1);
-            this.pnl_WidowedTaxCredit.Controls.Add(this.simpleButton2);
-            pnl_PersonalTaxCredit.Controls.Add(this.txt_amount);
-            this.pnl_AgeTaxCredit.Controls.Add(this.txt_amtagetaxcredit);
-            this.pnl_HomeCarers.Controls.Add(this.txt_claim);
-            this.pnl_WidowedTaxCredit.Controls.Add(this.txt_Widowedamount);
             ((System.ComponentModel.ISupportInitialize)(this.chk_blindallowself.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_blindallowspouse.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_dogallowself.Properties)).EndInit();
@@ -1537,21 +1276,6 @@ namespace Personal_TAX
             ((System.ComponentModel.ISupportInitialize)(this.txt_relativeallowspouse_ly.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_seedcapitalself.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_seedcapitalspouse.Properties)).EndInit();
-            this.panelControl11.ResumeLayout(false);
-            this.panelControl13.ResumeLayout(false);
-            this.panelControl15.ResumeLayout(false);
-            this.panelControl16.ResumeLayout(false);
-            this.panelControl17.ResumeLayout(false);
-            this.panelControl19.ResumeLayout(false);
-            this.panelControl20.ResumeLayout(false);
-            this.panelControl21.ResumeLayout(false);
-            this.panelControl26.ResumeLayout(false);
-            this.panelControl27.ResumeLayout(false);
-            this.panelControl28.ResumeLayout(false);
-            this.panelControl29.ResumeLayout(false);
-            this.panelControl30.ResumeLayout(false);
-            this.panelControl31.ResumeLayout(false);
-            this.panelControl32.ResumeLayout(false);
         }
     }
 }

@@ -95,6 +95,18 @@ namespace Personal_TAX
             }
         }
 
+        private void CheckStatus31()
+        {
+            if (chk_earnedincomecreditspouse.Checked || chk_earnedincomecreditself.Checked)
+            {
+                pic31.Visible = true;
+            }
+            else
+            {
+                pic31.Visible = false;
+            }
+        }
+
         private void CheckStatus24()
         {
             if (chk_yomrelief_cy.Checked || SetDoubleValue(txt_amtrepaymentclaimedspouse_cy.Text.Trim()) > 0 || SetDoubleValue(txt_amtrepaymentclaimedself_cy.Text.Trim()) > 0 || SetDoubleValue(txt_amtspouseincome_cy.Text.Trim()) > 0)
@@ -232,18 +244,6 @@ namespace Personal_TAX
             else
             {
                 pic990.Visible = false;
-            }
-        }
-
-        private void CheckStatus31()
-        {
-            if (chk_earnedincomecreditspouse.Checked || chk_earnedincomecreditself.Checked)
-            {
-                pic31.Visible = true;
-            }
-            else
-            {
-                pic31.Visible = false;
             }
         }
 

@@ -809,6 +809,10 @@ namespace Personal_TAX
             pnl_OwnerOccupierRelief.Size = new System.Drawing.Size(760, 286);
             pnl_OwnerOccupierRelief.TabIndex = 200;
             pnl_OwnerOccupierRelief.Visible = false;
+            // panel42 (as in 2023): the spouse column of the owner occupier relief
+            this.panel42.Controls.Add(this.txt_livingCitySpouse);
+            this.panel42.Controls.Add(this.chk_indicatepropincentivespouse);
+            this.panel42.Controls.Add(this.label276);
         }
     }
 }

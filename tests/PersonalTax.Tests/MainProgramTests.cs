@@ -1,0 +1,91 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Personal_TAX;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
+using PTAXAdministrationTool;
+using Xunit;
+
+namespace PersonalTax.Tests
+{
+    // The main program's jobs, through its own forms and layers against the SQL Server stand-in.
+    [Collection("Main program")]
+    public class MainProgramTests
+    {
+        static void Type(Form form, string field, string text)
+        {
+            ((Control)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = text;
+        }
+
+        [Fact]
+        public void ANewDatabaseIsUpgradedByTheProgramAndThenFoundCurrent()
+        {
+            string strConnection = TestDatabase.New();
+            TestDatabase.Use(strConnection);
+            using (var update = new frm_DbUpdation(""))
+            {
+                update.CheckDbVersions();
+                Assert.Equal("OLD", update.strDbVersionResult.ToUpper());
+                Dialogs.Click(update, "btn_Update");
+            }
+            using (var again = new frm_DbUpdation(""))
+            {
+                again.CheckDbVersions();
+                Assert.Equal("OK", again.strDbVersionResult.ToUpper());
+            }
+            Assert.Equal(0, Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT COUNT(*) FROM PTaxChargesDeduction")));
+        }
+
+        [Fact]
+        public void LogOnRefusesAWrongPasswordAndTheLicenceCheckStopsTheSeededLogin()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            Dialogs.OnOwnThread(() =>
+            {
+                using (var dialogs = new Dialogs("OK"))
+                using (var logOn = new frm_PasswordDlg(strConnection, ""))
+                {
+                    Type(logOn, "txt_StaffCode", "ADMIN");
+                    Type(logOn, "txt_Password", "wrong");
+                    Dialogs.Click(logOn, "btn_OK");
+                    Assert.Contains("Invalid Password", dialogs.Seen);
+                    Assert.NotEqual(DialogResult.OK, logOn.DialogResult);
+
+                    Type(logOn, "txt_Password", "admin");
+                    Dialogs.Click(logOn, "btn_OK");
+                    Assert.Equal("ADMIN", BriteRel.StaffCode);
+                    Assert.Equal(DialogResult.Cancel, logOn.DialogResult);
+                }
+            });
+        }
+
+        [Fact]
+        public void SectionFiguresSavedByTheirFormAreReadBackThroughTheDataLayer()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            BriteRel.ClientID = 7;
+            BriteRel.PTaxYearID = 3;
+            BriteRel.TaxYear = 2019;
+            using (var form = new frmChargesandDeductions2019())
+            {
+                var table = AllControls(form).OfType<TableLayoutPanel>().First();
+                var caption = table.Controls.OfType<Label>().First(l => l.Text == "Rent paid");
+                table.GetControlFromPosition(1, table.GetRow(caption)).Text = "1234.5";
+                form.SaveData();
+            }
+            clsPTaxChargesDeduction record = new PTaxChargesDeductionDBL().FetchChargesDeductionRecord(7, 3, strConnection, 2019);
+            Assert.Equal(1234.5, record.rentpayself);
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in AllControls(c)) yield return inner;
+            }
+        }
+    }
+}
