@@ -32,8 +32,10 @@ namespace DevExpress.XtraCharts
     }
     public class PiePointOptions : PointOptions { public string HiddenSerializableString { get; set; } }
 
-    public class SeriesLabelBase
+    public class SeriesLabelBase : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool Visible { get; set; } = true;
         public string TextPattern { get; set; }
     }
@@ -82,8 +84,10 @@ namespace DevExpress.XtraCharts
     }
 
     /// <summary>Settings shared by series and the series template.</summary>
-    public class SeriesBase
+    public class SeriesBase : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public SeriesViewBase View { get; set; }
         public SeriesLabelBase Label { get; set; } = new SeriesLabelBase();
         public PointOptions PointOptions { get; set; } = new PointOptions();

@@ -152,7 +152,7 @@ namespace DevExpress.Utils
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public Size ImageSize { get { return list.ImageSize; } set { list.ImageSize = value; } }
-        public ImageList.ImageCollection Images { get { return list.Images; } }
+        public ImageCollectionImages Images { get { return new ImageCollectionImages(list); } }
         public ImageCollectionStreamer ImageStream { get; set; }
         public Color TransparentColor { get { return list.TransparentColor; } set { list.TransparentColor = value; } }
         public int Count { get { return list.Images.Count; } }
@@ -163,6 +163,28 @@ namespace DevExpress.Utils
         public void BeginInit() { }
         public void EndInit() { }
         protected override void Dispose(bool disposing) { if (disposing) list.Dispose(); base.Dispose(disposing); }
+    }
+
+    /// <summary>
+    /// The images of an ImageCollection with their key names. The images come from the collection's
+    /// stream; a key named for a position the stream did not fill gets a blank image, so that the
+    /// position exists.
+    /// </summary>
+    public class ImageCollectionImages
+    {
+        readonly ImageList list;
+        public ImageCollectionImages(ImageList list) { this.list = list; }
+        public int Count { get { return list.Images.Count; } }
+        public Image this[int index] { get { return list.Images[index]; } }
+        public Image this[string key] { get { return list.Images[key]; } }
+        public void Add(Image image) { list.Images.Add(image); }
+        public void Add(Image image, string key) { list.Images.Add(key, image); }
+        public void Clear() { list.Images.Clear(); }
+        public void SetKeyName(int index, string name)
+        {
+            while (list.Images.Count <= index) list.Images.Add(new Bitmap(list.ImageSize.Width, list.ImageSize.Height));
+            list.Images.SetKeyName(index, name);
+        }
     }
 
     public class DXMouseEventArgs : MouseEventArgs
