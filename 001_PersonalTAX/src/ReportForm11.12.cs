@@ -1556,7 +1556,7 @@ namespace Personal_TAX
                 }
 
                 if (SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["amtracpaidcurrentyr"]) != 0 || SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["amtracpaidcurrentyrspouse"]) != 0 ||
-                    SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["amtracpaidnextyr"]) != 0 || SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["amtracpaidnextyrspouse"]) != 0 || SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["onceoffpayment"]) != 0 ||
+                    SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["amtracpaidnextyr"]) != 0 || SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["amtracpaidnextyrspouse"]) != 0 || SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["onceoffpaymentself"]) != 0 ||
                     SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["onceoffpaymentspouse"]) != 0 || SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["amtracpaidprior"]) != 0 || SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["amtracpaidpriorspouse"]) != 0 ||
                     SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["totalracclaimed"]) != 0 || SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["totalracclaimedspouse"]) != 0 || SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["grossemploymentincome"]) != 0 ||
                     SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["maxreliefdue"]) != 0 || SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["pensioncontributions"]) != 0 || SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["maxadditionalreliefdue"]) != 0 ||

@@ -31,6 +31,7 @@ namespace Personal_TAX
 		{
 			// Every accumulator is rebuilt and initialised here, so that nothing filled by an
 			// earlier import in this form carries into this return.
+			boolOverWrite = true;
 			objPINFO = new PT_BusinessLayer.clsPTaxPersonalInfo();
 			objPINFO.InitDatabaseField();
 			objSEMPI = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();

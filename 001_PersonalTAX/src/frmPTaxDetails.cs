@@ -15,79 +15,77 @@ namespace Personal_TAX
     public partial class frmPTaxDetails : frm_Master
     {
         /// <summary>
-        /// One data-layer object per part of the return. Each stays null until it is assigned, so
-        /// any code that uses one must run after it has been created for the current client and
-        /// year.
+        /// One data-layer object per part of the return.
         /// </summary>
-        PTaxSelfEmployedIncomeDBL objSelfEmployedIncomeDBL;
-        PTaxPayeBikPensionsDBL objPayeBikPensionsDBL;
-        PTaxEmploymentDBL objEmploymentDBL;
-        PTaxForeignEarningDeductionDBL objForeignEarningDeductionDBL;
-        PTaxDeferredPaymentDBL objDeferredPaymentDBL;
-        PTaxElectionSectionDBL objElectionSectionDBL;
-        PTaxWeek53EmploymentDBL objWeek53EmploymentDBL;
-        PTaxDirectorshipsDBL objDirectorShipsDBL;
-        PTaxForeignIncomeDBL objForeignIncomeDBL;
-        PTaxForeignAccountsDBL objForeignAccountsDBL;
-        PTaxPersonalInfoDBL objPINFODBL;
-        PTaxResedentCountryDBL objResedentCountryDBL;
-        PTaxIrishRentalIncomeDBL objIrishRentalIncomeDBL;
-        PTaxIrishOtherIncomeDBL objIrishOtherIncomeDBL;
-        PTAXRealEstateFundsDBL objRealEstateFundsDBL;
-        PTaxInvestmentUndertakingsDBL objInvestmentUndertakingDBL;
-        PTaxPersonalTaxCreditsDBL objPersonalTaxCreditsDBL;
-        PTaxPersonalTaxCreditsChildDBL objPersonalTaxCreditsChildDBL;
-        PTaxSinglePersonChildCreditDBL objSinglePersonChildCreditDBL;
-        PTaxEII3ACertDBL objEII3ACertDBL;
-        PTaxBESCertDBL objBESCertDBL;
-        PTaxFilmCertDBL objFilmCertDBL;
-        PTaxEiiCertDBL objEiiCertDBL;
-        PTaxTutionFeesDBL objTutionFeesDBL;
-        PTaxExemptIncomeDBL objExemptIncomeDBL;
-        PTaxChargesDeductionDBL objChargesDeductionDBL;
-        PTaxMedicalInsuranceReliefDBL objMedicalInsuranceReliefDBL;
-        PTaxRestrictionofReliefsDBL objRestrictionofReliefsDBL;
-        PTaxCapitalGainsDBL objCapitalGainsDBL;
-        PTAXConnectedPersonDBL objConnectedPersonDBL;
-        PTaxCapitalGainsTaxationDBL objCapitalGainsTaxationDBL;
-        PTaxCapitalAcquisitionsDBL objCapitalAcquisitionsDBL;
+        PTaxSelfEmployedIncomeDBL objSelfEmployedIncomeDBL = new PTaxSelfEmployedIncomeDBL();
+        PTaxPayeBikPensionsDBL objPayeBikPensionsDBL = new PTaxPayeBikPensionsDBL();
+        PTaxEmploymentDBL objEmploymentDBL = new PTaxEmploymentDBL();
+        PTaxForeignEarningDeductionDBL objForeignEarningDeductionDBL = new PTaxForeignEarningDeductionDBL();
+        PTaxDeferredPaymentDBL objDeferredPaymentDBL = new PTaxDeferredPaymentDBL();
+        PTaxElectionSectionDBL objElectionSectionDBL = new PTaxElectionSectionDBL();
+        PTaxWeek53EmploymentDBL objWeek53EmploymentDBL = new PTaxWeek53EmploymentDBL();
+        PTaxDirectorshipsDBL objDirectorShipsDBL = new PTaxDirectorshipsDBL();
+        PTaxForeignIncomeDBL objForeignIncomeDBL = new PTaxForeignIncomeDBL();
+        PTaxForeignAccountsDBL objForeignAccountsDBL = new PTaxForeignAccountsDBL();
+        PTaxPersonalInfoDBL objPINFODBL = new PTaxPersonalInfoDBL();
+        PTaxResedentCountryDBL objResedentCountryDBL = new PTaxResedentCountryDBL();
+        PTaxIrishRentalIncomeDBL objIrishRentalIncomeDBL = new PTaxIrishRentalIncomeDBL();
+        PTaxIrishOtherIncomeDBL objIrishOtherIncomeDBL = new PTaxIrishOtherIncomeDBL();
+        PTAXRealEstateFundsDBL objRealEstateFundsDBL = new PTAXRealEstateFundsDBL();
+        PTaxInvestmentUndertakingsDBL objInvestmentUndertakingDBL = new PTaxInvestmentUndertakingsDBL();
+        PTaxPersonalTaxCreditsDBL objPersonalTaxCreditsDBL = new PTaxPersonalTaxCreditsDBL();
+        PTaxPersonalTaxCreditsChildDBL objPersonalTaxCreditsChildDBL = new PTaxPersonalTaxCreditsChildDBL();
+        PTaxSinglePersonChildCreditDBL objSinglePersonChildCreditDBL = new PTaxSinglePersonChildCreditDBL();
+        PTaxEII3ACertDBL objEII3ACertDBL = new PTaxEII3ACertDBL();
+        PTaxBESCertDBL objBESCertDBL = new PTaxBESCertDBL();
+        PTaxFilmCertDBL objFilmCertDBL = new PTaxFilmCertDBL();
+        PTaxEiiCertDBL objEiiCertDBL = new PTaxEiiCertDBL();
+        PTaxTutionFeesDBL objTutionFeesDBL = new PTaxTutionFeesDBL();
+        PTaxExemptIncomeDBL objExemptIncomeDBL = new PTaxExemptIncomeDBL();
+        PTaxChargesDeductionDBL objChargesDeductionDBL = new PTaxChargesDeductionDBL();
+        PTaxMedicalInsuranceReliefDBL objMedicalInsuranceReliefDBL = new PTaxMedicalInsuranceReliefDBL();
+        PTaxRestrictionofReliefsDBL objRestrictionofReliefsDBL = new PTaxRestrictionofReliefsDBL();
+        PTaxCapitalGainsDBL objCapitalGainsDBL = new PTaxCapitalGainsDBL();
+        PTAXConnectedPersonDBL objConnectedPersonDBL = new PTAXConnectedPersonDBL();
+        PTaxCapitalGainsTaxationDBL objCapitalGainsTaxationDBL = new PTaxCapitalGainsTaxationDBL();
+        PTaxCapitalAcquisitionsDBL objCapitalAcquisitionsDBL = new PTaxCapitalAcquisitionsDBL();
         /// <summary>
         /// This field has the same type as objInvestmentUndertakingDBL but is a separate reference.
         /// Each has to be assigned on its own, and setting one leaves the other unchanged.
         /// </summary>
-        PTaxInvestmentUndertakingsDBL objInvestmentUndertakingsDBL;
-        PTaxChargeableAssetsDBL objChargeableAssetsDBL;
-        PTaxRequestForShortNoticeDBL objRequestForShortNoticeDBL;
-        PTaxSelfAssessmentDBL objSelfAssessmentDBL;
-        PTaxSelfAssessmentCGTDBL objSelfAssessmentCGTDBL;
-        PTaxOtherOffShoreFundsDBL objOtherOffShoreFundsDBL;
-        PTaxPropertyBasedIncentiveDBL objPropertyBasedIncentiveDBL;
-        PTaxOffShoreFundsDBL objOffShoreFundsDBL;
-        PTaxForeignLifePoliciesDBL objForeignLifePoliciesDBL;
-        PTaxSharesissuedincurrentyearDBL objSharesissuedincurrentyearDBL;
-        PTaxSCIinvestmentsDBL objSCIinvestmentsDBL;
-        PTaxCertsyearbeforeDBL objCertsyearbeforeDBL;
-        PTaxCertsthreeyearsbeforeDBL objCertsthreeyearsbeforeDBL;
-        PTaxForeignEmpTransBorderDBL objForeignEmpTransBorderDBL;
-        PTaxRentalReliefSectionS97DBL objRentalReliefSectionS97DBL;
-        PTaxMandatoryDisclosureDBL objMandatoryDisclosureDBL;
-        PTaxMandatoryDisclosure2DBL objMandatoryDisclosure2DBL;
-        PTaxSharesissuedincurrentyearafterbudgetDBL objSharesissuedincurrentyearafterbudgetDBL;
-        PTaxStaySpendsDBL objPTaxStaySpendsDBL;
-        PTaxSharesissuedincurrentyearsheldminsevenyearsDBL objSharesissuedincurrentyearsheldminsevenyearsDBL;
-        PTaxForeignAccountDetailsDBL objPTaxForeignAccountDetailsDBL;
-        PTaxqualifyingCertDBL objPTaxqualifyingCertDBL;
-        PTaxInterestPaidTaxDeductionDBL objPTaxInterestPaidTaxDeduction;
-        PTaxSharesissuedthreemonthsbeforeDBL objPTaxSharesissuedthreemonthsbefore;
-        PTaxSCIinvestmentssevenyearsDBL objPTaxSCIinvestmentssevenyears;
-        PTaxRenttaxAddrlistDBL objPTaxRenttaxAddrlist;
-        PTaxMortgageInterestDBL objMortgageTax;
+        PTaxInvestmentUndertakingsDBL objInvestmentUndertakingsDBL = new PTaxInvestmentUndertakingsDBL();
+        PTaxChargeableAssetsDBL objChargeableAssetsDBL = new PTaxChargeableAssetsDBL();
+        PTaxRequestForShortNoticeDBL objRequestForShortNoticeDBL = new PTaxRequestForShortNoticeDBL();
+        PTaxSelfAssessmentDBL objSelfAssessmentDBL = new PTaxSelfAssessmentDBL();
+        PTaxSelfAssessmentCGTDBL objSelfAssessmentCGTDBL = new PTaxSelfAssessmentCGTDBL();
+        PTaxOtherOffShoreFundsDBL objOtherOffShoreFundsDBL = new PTaxOtherOffShoreFundsDBL();
+        PTaxPropertyBasedIncentiveDBL objPropertyBasedIncentiveDBL = new PTaxPropertyBasedIncentiveDBL();
+        PTaxOffShoreFundsDBL objOffShoreFundsDBL = new PTaxOffShoreFundsDBL();
+        PTaxForeignLifePoliciesDBL objForeignLifePoliciesDBL = new PTaxForeignLifePoliciesDBL();
+        PTaxSharesissuedincurrentyearDBL objSharesissuedincurrentyearDBL = new PTaxSharesissuedincurrentyearDBL();
+        PTaxSCIinvestmentsDBL objSCIinvestmentsDBL = new PTaxSCIinvestmentsDBL();
+        PTaxCertsyearbeforeDBL objCertsyearbeforeDBL = new PTaxCertsyearbeforeDBL();
+        PTaxCertsthreeyearsbeforeDBL objCertsthreeyearsbeforeDBL = new PTaxCertsthreeyearsbeforeDBL();
+        PTaxForeignEmpTransBorderDBL objForeignEmpTransBorderDBL = new PTaxForeignEmpTransBorderDBL();
+        PTaxRentalReliefSectionS97DBL objRentalReliefSectionS97DBL = new PTaxRentalReliefSectionS97DBL();
+        PTaxMandatoryDisclosureDBL objMandatoryDisclosureDBL = new PTaxMandatoryDisclosureDBL();
+        PTaxMandatoryDisclosure2DBL objMandatoryDisclosure2DBL = new PTaxMandatoryDisclosure2DBL();
+        PTaxSharesissuedincurrentyearafterbudgetDBL objSharesissuedincurrentyearafterbudgetDBL = new PTaxSharesissuedincurrentyearafterbudgetDBL();
+        PTaxStaySpendsDBL objPTaxStaySpendsDBL = new PTaxStaySpendsDBL();
+        PTaxSharesissuedincurrentyearsheldminsevenyearsDBL objSharesissuedincurrentyearsheldminsevenyearsDBL = new PTaxSharesissuedincurrentyearsheldminsevenyearsDBL();
+        PTaxForeignAccountDetailsDBL objPTaxForeignAccountDetailsDBL = new PTaxForeignAccountDetailsDBL();
+        PTaxqualifyingCertDBL objPTaxqualifyingCertDBL = new PTaxqualifyingCertDBL();
+        PTaxInterestPaidTaxDeductionDBL objPTaxInterestPaidTaxDeduction = new PTaxInterestPaidTaxDeductionDBL();
+        PTaxSharesissuedthreemonthsbeforeDBL objPTaxSharesissuedthreemonthsbefore = new PTaxSharesissuedthreemonthsbeforeDBL();
+        PTaxSCIinvestmentssevenyearsDBL objPTaxSCIinvestmentssevenyears = new PTaxSCIinvestmentssevenyearsDBL();
+        PTaxRenttaxAddrlistDBL objPTaxRenttaxAddrlist = new PTaxRenttaxAddrlistDBL();
+        PTaxMortgageInterestDBL objMortgageTax = new PTaxMortgageInterestDBL();
         /// <summary>
         /// Unlike its neighbours, this type has no DBL suffix. It is kept with the data-layer
         /// fields but should not be assumed to share their members.
         /// </summary>
-        PTaxRRPRInfoList objPTaxRRPRInfoList;
-        PTaxFlatRateExpenseDBL objFlatRateExpenseDBL;
+        PTaxRRPRInfoList objPTaxRRPRInfoList = new PTaxRRPRInfoList();
+        PTaxFlatRateExpenseDBL objFlatRateExpenseDBL = new PTaxFlatRateExpenseDBL();
         /// <summary>
         /// Read during field initialisation, before the constructor body runs. If the config file
         /// has no "DBCON" connection string, the indexer returns null and reading ConnectionString

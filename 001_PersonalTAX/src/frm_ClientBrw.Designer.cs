@@ -749,6 +749,15 @@ namespace Personal_TAX
             // ils_Icons
             // 
             this.ils_Icons.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("ils_Icons.ImageStream")));
+            this.ils_Icons.Images.SetKeyName(0, "");
+            this.ils_Icons.Images.SetKeyName(1, "");
+            this.ils_Icons.Images.SetKeyName(2, "");
+            this.ils_Icons.Images.SetKeyName(3, "");
+            this.ils_Icons.Images.SetKeyName(4, "");
+            this.ils_Icons.Images.SetKeyName(5, "");
+            this.ils_Icons.Images.SetKeyName(6, "");
+            this.ils_Icons.Images.SetKeyName(7, "");
+            this.ils_Icons.Images.SetKeyName(8, "");
             // 
             // pnl_ClientStatus
             // 

@@ -346,6 +346,7 @@ namespace Personal_TAX
 
             if (strMode == "Add")
             {
+                intPTaxYearID = intOldPTaxYearID + 1;
                 RelateFunctions.IsBlankDate(dtStartDate);
                 int x = BriteRel.SchemaYear;
                 for (int i = 0; i < cmb_TaxYear.Properties.Items.Count; i++)

@@ -623,6 +623,7 @@ namespace Personal_TAX
             // 
             this.ils_Settings.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("ils_Settings.ImageStream")));
             this.ils_Settings.TransparentColor = System.Drawing.Color.Fuchsia;
+            this.ils_Settings.Images.AddStrip(new System.Drawing.Bitmap(48, 16)); // three blank images: the form's artwork is not part of this source
             this.ils_Settings.Images.SetKeyName(0, "");
             this.ils_Settings.Images.SetKeyName(1, "");
             this.ils_Settings.Images.SetKeyName(2, "");

@@ -88,7 +88,13 @@ namespace DevExpress.XtraCharts
     {
         public void BeginInit() { }
         public void EndInit() { }
-        public SeriesViewBase View { get; set; }
+        SeriesViewBase view;
+        /// <summary>The series' view; a pie view brings a pie label, as its label kind follows the view.</summary>
+        public SeriesViewBase View
+        {
+            get { return view; }
+            set { view = value; if (value is PieSeriesView && !(Label is PieSeriesLabel)) Label = new PieSeriesLabel(); }
+        }
         public SeriesLabelBase Label { get; set; } = new SeriesLabelBase();
         public PointOptions PointOptions { get; set; } = new PointOptions();
         public string PointOptionsTypeName { get; set; }

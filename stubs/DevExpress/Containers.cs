@@ -154,7 +154,7 @@ namespace DevExpress.XtraEditors
             get { return allowFocus; }
             set { allowFocus = value; SetStyle(ControlStyles.Selectable, value); TabStop = value; }
         }
-        public string ToolTip { get; set; }
+        public string ToolTip { get; set; } = "";
     }
 
     /// <summary>A push button.</summary>
@@ -203,16 +203,27 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    /// <summary>A list of check boxes; ItemCheck reports the item and its new state.</summary>
+    /// <summary>A list of check boxes; ItemCheck reports the item and its new state after the item has
+    /// changed (the WinForms event comes before the change), whether by mouse, space key or code.</summary>
     public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
+        int changedIndex = -1;
         public CheckedListBoxControl()
         {
             Appearance = new AppearanceObject();
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
             IntegralHeight = false;
-            base.ItemCheck += (s, e) => ItemCheck?.Invoke(this, new Controls.ItemCheckEventArgs(e.Index, e.NewValue));
+            base.ItemCheck += (s, e) => changedIndex = e.Index;
         }
+        void RaiseItemCheck()
+        {
+            int i = changedIndex; changedIndex = -1;
+            if (i >= 0 && i < Items.Count) ItemCheck?.Invoke(this, new Controls.ItemCheckEventArgs(i, GetItemCheckState(i)));
+        }
+        public new void SetItemChecked(int index, bool value) { SetItemCheckState(index, value ? CheckState.Checked : CheckState.Unchecked); }
+        public new void SetItemCheckState(int index, CheckState value) { base.SetItemCheckState(index, value); RaiseItemCheck(); }
+        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); RaiseItemCheck(); }
+        protected override void OnKeyPress(KeyPressEventArgs e) { base.OnKeyPress(e); RaiseItemCheck(); }
         public AppearanceObject Appearance { get; private set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public new event Controls.ItemCheckEventHandler ItemCheck;

@@ -230,7 +230,7 @@ namespace DevExpress.XtraEditors
         public void EndInit() { properties.EndInit(); }
         public bool EnterMoveNextControl { get; set; }
         public UserLookAndFeel LookAndFeel { get { return properties.LookAndFeel; } }
-        public string ToolTip { get; set; }
+        public string ToolTip { get; set; } = "";
         public override bool Focused { get { return innerControl != null ? innerControl.Focused : base.Focused; } }
         public Control MaskBox { get { return innerControl; } }
 

@@ -368,6 +368,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var item = GetRowCellRepositoryItem(rowHandle, column);
             if (item != null && !(item is RepositoryItemTextEdit && !(item is RepositoryItemLookUpEditBase) && item.DisplayFormat.IsEmpty && !column.DisplayFormat.IsEmpty))
                 return item.GetDisplayText(value);
+            // A date column without a format shows the short date, as its default date editor does.
+            if (value is DateTime && column.DisplayFormat.IsEmpty) return ((DateTime)value).ToString("d", CultureInfo.CurrentCulture);
             return column.DisplayFormat.GetDisplayText(value);
         }
         public virtual RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column) { return column?.ColumnEdit; }

@@ -309,9 +309,11 @@ namespace DevExpress.XtraReports.UI
     }
 
     /// <summary>A report: bands, page settings, watermark and its rendered document (PrintingSystem).</summary>
-    public class XtraReport : XtraReportBase
+    public class XtraReport : XtraReportBase, System.ComponentModel.ISupportInitialize
     {
         PrintingSystem printingSystem;
+        public void BeginInit() { }
+        public void EndInit() { }
         public XtraReport() { Width = 850; }
         public PrintingSystem PrintingSystem { get { return printingSystem ?? (printingSystem = new PrintingSystem()); } }
         public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);

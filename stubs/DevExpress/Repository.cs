@@ -346,6 +346,8 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get { return sizeMode; } set { sizeMode = value; OnPropertiesChanged(); } }
         public bool ShowMenu { get; set; } = true;
         public override BaseEdit CreateEditor() { var e = new PictureEdit(); e.UseRepositoryItem(this); return e; }
+        /// <summary>A picture shows no text.</summary>
+        public override string GetDisplayText(object editValue) { return editValue is Image ? "" : base.GetDisplayText(editValue); }
     }
 
     public class RepositoryItemProgressBar : RepositoryItem

@@ -79,6 +79,40 @@ namespace PersonalTax.Tests
             Assert.Equal(1234.5, record.rentpayself);
         }
 
+        [Fact]
+        public void CheckOutMarksTheReturnCheckedOutWithItsFigures()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            TestDatabase.Execute(strConnection, "INSERT INTO Client (Code, ClientType, PersonalName, FileAs, FirstName, LastName, PTAXClient) VALUES ('CO01', 'Client', 'Ann Byrne', 'Ann Byrne', 'Ann', 'Byrne', 'Yes')");
+            int intClientID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Client"));
+            TestDatabase.Execute(strConnection, "INSERT INTO PTAXAccountingYear (ClientID, PTaxYearID, PTAXDescription, PeriodFrom, PeriodTo, Status, Staff, StaffID, Password, CheckOut) VALUES ("
+                + intClientID + ", 1, 'Tax Year 2024', '2024-01-01', '2024-12-31', '', 'ADMIN', 1, '', 'No')");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxIrishRentalIncome (ClientID, PTaxYearID, properties, rentself, netrentself) VALUES (" + intClientID + ", 1, 1, 12000, 9000)");
+            BriteRel.ClientID = intClientID;
+            BriteRel.PTaxYearID = 1;
+            BriteRel.TaxYear = 2024;
+            BriteRel.ClientCode = "CO01";
+            BriteRel.ClientName = "Ann Byrne";
+
+            bool boolStatus = false;
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var checkOut = new frmCheckOutDlg(intClientID, 1, "CheckOut"))
+                {
+                    checkOut.Shown += (s, e) =>
+                    {
+                        checkOut.GetType().GetMethod("btn_Transfer_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(checkOut, new object[] { null, EventArgs.Empty });
+                        boolStatus = checkOut.boolStatus;
+                        if (!checkOut.IsDisposed) checkOut.Close();
+                    };
+                    checkOut.ShowDialog();
+                }
+            });
+            Assert.True(boolStatus);
+            Assert.Equal("Yes", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT CheckOut FROM PTAXAccountingYear WHERE ClientID = " + intClientID)).Trim());
+        }
+
         static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)
