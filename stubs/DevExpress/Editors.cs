@@ -561,7 +561,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A drop-down list editor: Properties.Items, SelectedIndex/SelectedItem, EditValue = item.</summary>
+    /// <summary>A drop-down list editor: Properties.Items, SelectedIndex/SelectedItem (the edit value when it is no item), EditValue = item.</summary>
     public class ComboBoxEdit : PopupBaseEdit
     {
         int lastIndex = -1;
@@ -578,7 +578,7 @@ namespace DevExpress.XtraEditors
         }
         public object SelectedItem
         {
-            get { int i = SelectedIndex; return i >= 0 ? Properties.Items[i] : null; }
+            get { int i = SelectedIndex; return i >= 0 ? Properties.Items[i] : EditValue; }
             set { EditValue = value; }
         }
 
