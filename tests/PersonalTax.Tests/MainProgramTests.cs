@@ -113,6 +113,38 @@ namespace PersonalTax.Tests
             Assert.Equal("Yes", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT CheckOut FROM PTAXAccountingYear WHERE ClientID = " + intClientID)).Trim());
         }
 
+        [Fact]
+        public void TheForm11ReportShowsTheReturnsFigures()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            TestDatabase.Execute(strConnection, "INSERT INTO Name (Name) VALUES ('Mary Murphy')");
+            TestDatabase.Execute(strConnection, "INSERT INTO Client (Code, ClientType, PersonalName, FileAs, FirstName, LastName, PTAXClient, NameID) VALUES ('RP01', 'Client', 'Mary Murphy', 'Mary Murphy', 'Mary', 'Murphy', 'Yes', (SELECT MAX(ID) FROM Name))");
+            int intClientID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Client"));
+            TestDatabase.Execute(strConnection, "INSERT INTO PTAXAccountingYear (ClientID, PTaxYearID, PTAXDescription, PeriodFrom, PeriodTo, Status, Staff, StaffID, Password, CheckOut) VALUES ("
+                + intClientID + ", 1, 'Tax Year 2024', '2024-01-01', '2024-12-31', '', 'ADMIN', 1, '', 'No')");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxPersonalInfo (ClientID, PTaxYearID, ppsnself, Status, assessment, prevstatus) VALUES (" + intClientID + ", 1, '1234567TA', 1, 0, 0)");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxIrishRentalIncome (ClientID, PTaxYearID, properties, rentself, netrentself, claimpropertyself) VALUES (" + intClientID + ", 1, 2, 12345, 9876, 'Yes')");
+            BriteRel.ClientID = intClientID;
+            BriteRel.PTaxYearID = 1;
+            BriteRel.TaxYear = 2024;
+            BriteRel.ClientName = "Mary Murphy";
+            BriteRel.ClientCode = "RP01";
+
+            string strText = "";
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var report = new ReportForm11(true))
+                {
+                    report.CreateDocument();
+                    strText = string.Join("\n", report.PrintingSystem.Lines);
+                }
+            });
+            Assert.Contains("Mary Murphy", strText);
+            Assert.Contains("1234567TA", strText);
+            Assert.Matches("12,?345", strText);
+        }
+
         static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)
