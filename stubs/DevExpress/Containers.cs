@@ -176,6 +176,24 @@ namespace DevExpress.XtraEditors
                 }
             }
         }
+
+        /// <summary>
+        /// As on Windows, the button's DialogResult is the form's before the Click handlers run and
+        /// a modal form closes only after them, so a handler's DialogResult = None keeps it open.
+        /// Mono's Form closes as soon as its DialogResult is set, so the value goes into its field.
+        /// </summary>
+        protected override void OnClick(EventArgs e)
+        {
+            Form form = FindForm();
+            var formResult = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            DialogResult result = DialogResult;
+            if (form == null || !form.Modal || result == DialogResult.None || formResult == null) { base.OnClick(e); return; }
+            formResult.SetValue(form, result);
+            DialogResult = DialogResult.None;
+            try { base.OnClick(e); }
+            finally { DialogResult = result; }
+            if (form.DialogResult != DialogResult.None) form.DialogResult = form.DialogResult;
+        }
     }
 
     /// <summary>A list box (items, selection, data binding as the WinForms ListBox).</summary>
