@@ -235,6 +235,10 @@ namespace Personal_TAX
             // The registry path must be set before anything below reads settings.
             strRegPath = BriteRel.REG_KEY;
 
+            // Grid layouts pass through files in the local application data folder, which every
+            // Windows profile has and a new home folder elsewhere may lack.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData));
+
             // Five slots track open client windows; "0" and a zero handle mark a slot as free.
             for (int i = 0; i < 5; i++)
             {
