@@ -313,6 +313,24 @@ namespace Personal_TAX {
 			return rowid;
 		}
 		/// <summary>
+		/// Frees the slot that AddToArrayForBold claimed for this client and tax year, when its
+		/// return window closes, so the year can be opened again and no longer shows in bold.
+		/// </summary>
+		public void RemoveFromArrayForBold(int intClientID, int intPTaxYearID)
+		{
+			for(int i=0;i<5; ++i)
+			{
+				if(clientopen[i,0] == intClientID.ToString() && clientopen[i,1] == intPTaxYearID.ToString())
+				{
+					clientopen[i,0]="0";
+					clientopen[i,1]="0";
+					ClientWnd[i]=(IntPtr)0;
+				}
+			}
+			if(objClientBrw != null)
+				objClientBrw.grd_Client.Refresh();
+		}
+		/// <summary>
 		/// Expects link text such as "ABC01 Smith - 2023". The client code is the first part up to
 		/// its first space ("ABC01") and the tax year is the second part (2023). Any parse or
 		/// lookup failure is swallowed, so BriteRel may be left partly updated.

@@ -14,6 +14,19 @@ namespace Personal_TAX
     public partial class frmPTaxDetails : Personal_TAX.frm_Master
     {
         /// <summary>
+        /// Saves and closes the open section, then frees this client and year's slot in the main
+        /// window, so the return can be opened again and the main window can exit.
+        /// </summary>
+        private void frmPTaxDetails_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (boolFormClosing)
+                return;
+            boolFormClosing = true;
+            DisposeForms();
+            FM.RemoveFromArrayForBold(intClientID, intPTaxYearID);
+        }
+
+        /// <summary>
         /// Closes at most one section form per call: the first non-null field in the order below is
         /// saved, has its panel moved back, is disposed, has its table checked, and is cleared. Any
         /// later non-null fields stay open until another call. If more than one field is set, its

@@ -328,6 +328,7 @@ namespace Personal_TAX
             this.Name = "frmPTaxDetails";
             this.Text = "Tax Return";
             this.Activated += new System.EventHandler(this.frmPTaxDetails_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPTaxDetails_FormClosing);
             this.SizeChanged += new System.EventHandler(this.frmPTaxDetails_SizeChanged);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.navBarControl1)).EndInit();
