@@ -1,0 +1,57 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList.Nodes;
+using Personal_TAX;
+using PTAXAdministrationTool;
+using Xunit;
+
+namespace PersonalTax.Tests
+{
+    // The tax return window as the main window opens it from the client list.
+    [Collection("Main program")]
+    public class ReturnWindowTests
+    {
+        static object Field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        [Fact]
+        public void AClosedReturnSavesItsOpenSectionAndOpensAgain()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            TestDatabase.Execute(strConnection, "INSERT INTO Name (Name) VALUES ('Ruth Walsh')");
+            TestDatabase.Execute(strConnection, "INSERT INTO Client (Code, ClientType, PersonalName, FileAs, FirstName, LastName, PTAXClient, NameID, EntityTypeID, StatusID) VALUES ('RW16', 'Client', 'Ruth Walsh', 'Ruth Walsh', 'Ruth', 'Walsh', 'Yes', (SELECT MAX(ID) FROM Name), 1, 1)");
+            int intClientID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Client"));
+            TestDatabase.Execute(strConnection, "INSERT INTO PTAXAccountingYear (ClientID, PTaxYearID, PTAXDescription, PeriodFrom, PeriodTo, Status, Staff, StaffID, Password, CheckOut) VALUES ("
+                + intClientID + ", 1, 'Tax Year 2024', '2024-01-01', '2024-12-31', '', 'ADMIN', 1, '', 'No')");
+            BriteRel.StaffID = 1;
+
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var main = new frmMain())
+                {
+                    main.InvokeClientBrowse();
+                    var clients = (frm_ClientBrw)Field(main, "objClientBrw");
+                    clients.grd_Client.FocusedNode = clients.grd_Client.Nodes.Cast<TreeListNode>().SelectMany(n => n.Nodes.Cast<TreeListNode>())
+                        .First(n => n.GetDisplayText(clients.col_ClientID) == intClientID.ToString());
+
+                    main.OpenPTaxDetails();
+                    var first = Application.OpenForms.OfType<frmPTaxDetails>().Single();
+                    ((CheckEdit)Field(Field(first, "frmPDB2024"), "chk_nonresident")).Checked = true;
+                    first.Close();
+
+                    main.OpenPTaxDetails();
+                    var again = Application.OpenForms.OfType<frmPTaxDetails>().Single();
+                    Assert.NotSame(first, again);
+                    again.Close();
+                }
+            });
+            Assert.Equal("Yes", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT nonresident FROM PTaxPersonalInfo WHERE ClientID = " + intClientID)).Trim());
+        }
+    }
+}
