@@ -129,7 +129,7 @@ sealed partial class Session : IDisposable
 
     public void Dispose()
     {
-        try { if (tranCount > 0) Exec("ROLLBACK"); } catch { }
+        try { if (tranCount > 0) EndTransaction(true); } catch { }
         conn.Dispose();
     }
 
@@ -145,7 +145,7 @@ sealed partial class Session : IDisposable
     public List<Output> Reset(bool keepTransaction)
     {
         var outs = new List<Output>();
-        if (!keepTransaction && tranCount > 0) { try { Exec("ROLLBACK"); } catch { } tranCount = 0; }
+        if (!keepTransaction && tranCount > 0) { try { EndTransaction(true); } catch { } }
         lastIdentity = null; lastRowCount = 0; noCount = false;
         if (!DatabaseName.Equals(loginDatabase, StringComparison.OrdinalIgnoreCase))
         {
@@ -158,7 +158,7 @@ sealed partial class Session : IDisposable
 
     public List<Output> BeginTransaction()
     {
-        if (tranCount == 0) { Exec("BEGIN IMMEDIATE"); tranDescriptor = nextDescriptor++; }
+        if (tranCount == 0) tranDescriptor = nextDescriptor++;
         tranCount++;
         return new List<Output> { new EnvTransaction(8, tranDescriptor) };
     }
@@ -168,17 +168,56 @@ sealed partial class Session : IDisposable
         if (tranCount == 0) return new List<Output> { new SqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.") };
         tranCount--;
         if (tranCount > 0) return new List<Output>();
-        Exec("COMMIT");
+        EndTransaction(false);
         return new List<Output> { new EnvTransaction(9, tranDescriptor) };
     }
 
     public List<Output> RollbackTransaction()
     {
         if (tranCount == 0) return new List<Output> { new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.") };
-        tranCount = 0;
-        Exec("ROLLBACK");
-        tableCache.Clear();
+        EndTransaction(true);
         return new List<Output> { new EnvTransaction(10, tranDescriptor) };
+    }
+
+    // A transaction holds SQLite's write lock only while one of its statements runs, so that other
+    // sessions read and write meanwhile, as SQL Server lets them: each statement commits at once,
+    // and temp triggers (this connection's own) keep each changed table's rows as they were before
+    // the session changed them, for ROLLBACK or the session's end to put back. DDL is not undone.
+    readonly Dictionary<string, string> undoCols = new(StringComparer.OrdinalIgnoreCase);
+
+    /// <summary>Starts keeping the rows of a table that the open transaction is about to change.</summary>
+    void KeepForUndo(string table)
+    {
+        if (tranCount == 0 || undoCols.ContainsKey(table) || TableCols(table) is not { } cols) return;
+        string t = table.Replace("]", "]]");
+        Exec($"CREATE TEMP TABLE [__undo_{t}] AS SELECT 'I' AS __op, rowid AS __rid, * FROM [{t}] WHERE 0;"
+            + $"CREATE TEMP TRIGGER [__undo_{t}_i] AFTER INSERT ON [{t}] BEGIN INSERT INTO [__undo_{t}] (__op, __rid) VALUES ('I', new.rowid); END;"
+            + $"CREATE TEMP TRIGGER [__undo_{t}_u] BEFORE UPDATE ON [{t}] BEGIN INSERT INTO [__undo_{t}] SELECT 'K', rowid, * FROM [{t}] WHERE rowid = old.rowid; END;"
+            + $"CREATE TEMP TRIGGER [__undo_{t}_d] BEFORE DELETE ON [{t}] BEGIN INSERT INTO [__undo_{t}] SELECT 'K', rowid, * FROM [{t}] WHERE rowid = old.rowid; END;");
+        undoCols[table] = string.Concat(cols.Where(c => !c.Identity).Select(c => ", [" + c.Name.Replace("]", "]]") + "]"));
+    }
+
+    /// <summary>Ends the transaction; on a rollback each kept table gets its first kept rows back.</summary>
+    void EndTransaction(bool rollBack)
+    {
+        tranCount = 0;
+        if (undoCols.Count == 0) return;
+        Exec("BEGIN IMMEDIATE");
+        foreach (var (table, cols) in undoCols)
+        {
+            string t = table.Replace("]", "]]"), keep = $"temp.[__undo_{t}]";
+            Exec($"DROP TRIGGER IF EXISTS [__undo_{t}_i]; DROP TRIGGER IF EXISTS [__undo_{t}_u]; DROP TRIGGER IF EXISTS [__undo_{t}_d]");
+            if (rollBack)
+                try
+                {
+                    Exec($"DELETE FROM [{t}] WHERE rowid IN (SELECT __rid FROM {keep});"
+                        + $"INSERT INTO [{t}] (rowid{cols}) SELECT __rid{cols} FROM {keep} k WHERE __op = 'K' AND k.rowid = (SELECT MIN(rowid) FROM {keep} WHERE __rid = k.__rid)");
+                }
+                catch (SqliteException) { }   // the table was dropped or rebuilt meanwhile
+            Exec($"DROP TABLE {keep}");
+        }
+        Exec("COMMIT");
+        undoCols.Clear();
     }
 
     // ---------------- batches ----------------
@@ -331,6 +370,7 @@ sealed partial class Session : IDisposable
             {
                 var (name, _) = Translator.ReadName(t, 2);
                 if (TableCols(name) == null) throw new TranslateException(4701, $"Cannot find the object \"{name}\" because it does not exist or you do not have permissions.");
+                KeepForUndo(name);
                 NonQuery($"DELETE FROM [{name}]", new Translator.Ctx(), run);
                 try { NonQuery($"DELETE FROM sqlite_sequence WHERE name = '{name.Replace("'", "''")}'", new Translator.Ctx(), run); } catch (SqliteException) { }
                 return;
@@ -396,7 +436,7 @@ sealed partial class Session : IDisposable
         if (DbFiles.Find(options, name) == null && !name.Equals(loginDatabase, StringComparison.OrdinalIgnoreCase))
             DbFiles.Ensure(options, name);
         string old = DatabaseName;
-        if (tranCount > 0) { Exec("ROLLBACK"); tranCount = 0; }
+        if (tranCount > 0) EndTransaction(true);
         Open(name, DbFiles.Ensure(options, name));
         run.Out.Add(new EnvDatabase(DatabaseName, old));
     }
@@ -578,6 +618,7 @@ sealed partial class Session : IDisposable
         if (!toks[1].Is("INTO")) toks.Insert(1, new Tok(K.Word, "INTO"));
         var (table, next) = Translator.ReadName(toks, 2);
         NormaliseDates(toks, table, next);
+        KeepForUndo(table);
         int n = NonQuery(Translator.Expr(toks, Ctx(out var ctx)), ctx, run);
         var cols = TableCols(table);
         if (n > 0 && cols != null && cols.Any(c => c.Identity)) lastIdentity = Scalar("SELECT last_insert_rowid()", new Translator.Ctx(), run);
@@ -634,6 +675,7 @@ sealed partial class Session : IDisposable
             toks = sb;
             setAt = toks.FindIndex(x => x.Is("SET"));
         }
+        KeepForUndo(targetTable);
         // SET @v = col = expr: rows are updated one at a time, carrying the variable along.
         if (setAt + 3 < toks.Count && toks[setAt + 1].Kind == K.Var && toks[setAt + 2].IsOp("="))
         {
@@ -740,6 +782,7 @@ sealed partial class Session : IDisposable
             toks = sel;
         }
         else if (!hasFrom) toks.Insert(1, new Tok(K.Word, "FROM"));
+        KeepForUndo(Translator.ReadName(toks, 2).name);
         NormaliseDates(toks);
         int n = NonQuery(Translator.Expr(toks, Ctx(out var ctx)), ctx, run);
         Count(run, n, 0xC4);
