@@ -471,8 +471,9 @@ static class Translator
                         }
                     }
                 }
-                // table hints: WITH (NOLOCK), (NOLOCK)
+                // table hints: WITH (NOLOCK), (NOLOCK); query hints: OPTION (ROBUST PLAN, ...)
                 if (w == "with" && call && At(2) != null && IsHint(At(2)!)) { i = MatchParen(t, i + 1); continue; }
+                if (w == "option" && call) { i = MatchParen(t, i + 1); continue; }
             }
             if (x.IsOp("(") && At(1) != null && IsHint(At(1)!) && At(2)?.IsOp(")") == true && o.Count > 0 && o[^1].IsName) { i += 2; continue; }
             if (x.Kind == K.Str && x.Unicode) { o.Add(new Tok(K.Str, x.Text)); continue; }
