@@ -195,6 +195,8 @@ namespace DevExpress.XtraEditors
             if (index < 0 || index >= Items.Count) return null;
             return FilterItemOnProperty(Items[index], ValueMember);
         }
+        /// <summary>The text shown for the item at an index; "" when there is none.</summary>
+        public string GetItemText(int index) => index >= 0 && index < Items.Count ? GetItemText(Items[index]) : "";
     }
 
     public class ListBoxControl : BaseListBoxControl, ISupportInitialize
