@@ -1288,7 +1288,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
 
-        /// <summary>Right click: ShowGridMenu with a column menu (sort/unsort) that handlers may change or cancel.</summary>
+        /// <summary>Right click: ShowGridMenu with a column menu (sort/unsort, the column chooser listing the
+        /// hidden columns to show again) that handlers may change or cancel.</summary>
         void ShowMenu(Point pt)
         {
             var hi = CalcHitInfo(pt);
@@ -1297,10 +1298,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (hi.InColumn && OptionsMenu.EnableColumnMenu && hi.Column != null)
             {
                 var col = hi.Column;
-                menu = new Menu.GridViewMenu(this);
+                menu = new Menu.GridViewColumnMenu(this) { Column = col };
                 menu.Items.Add(new Utils.Menu.DXMenuItem("Sort Ascending", (s, e) => { col.SortOrder = ColumnSortOrder.Ascending; LayoutChanged(); }));
                 menu.Items.Add(new Utils.Menu.DXMenuItem("Sort Descending", (s, e) => { col.SortOrder = ColumnSortOrder.Descending; LayoutChanged(); }));
                 menu.Items.Add(new Utils.Menu.DXMenuItem("Clear Sorting", (s, e) => { col.SortOrder = ColumnSortOrder.None; LayoutChanged(); }));
+                var chooser = new Utils.Menu.DXSubMenuItem("Column Chooser");
+                foreach (var c in Columns.Cast<GridColumn>().Where(c => !c.Visible && c.OptionsColumn.ShowInCustomizationForm))
+                    chooser.Items.Add(new Utils.Menu.DXMenuItem(c.Caption, (s, e) => c.Visible = true));
+                menu.Items.Add(chooser);
             }
             var args = new GridMenuEventArgs(type, menu, pt, menu != null, hi);
             ShowGridMenu?.Invoke(this, args);

@@ -360,7 +360,7 @@ namespace DevExpress.XtraTreeList
             tree.KeyDown += (s, e) => OnKeyDown(e);
             tree.KeyUp += (s, e) => OnKeyUp(e);
             tree.KeyPress += (s, e) => OnKeyPress(e);
-            tree.MouseDown += (s, e) => { OnMouseDown(e); if (e.Button == MouseButtons.Right) ShowMenu(e.Location); };
+            tree.MouseDown += (s, e) => { OnMouseDown(e); if (e.Button == MouseButtons.Right) ShowMenu(tree, e.Location); };
             tree.MouseUp += (s, e) => OnMouseUp(e);
             tree.MouseClick += (s, e) => OnMouseClick(e);
             tree.Click += (s, e) => OnClick(e);
@@ -481,13 +481,16 @@ namespace DevExpress.XtraTreeList
         }
         List<TreeListColumn> VisibleColumns { get { return Columns.Cast<TreeListColumn>().Where(c => c.Visible && c.VisibleIndex >= 0).OrderBy(c => c.VisibleIndex).ToList(); } }
 
-        void ShowMenu(Point pt)
+        /// <summary>Right click at a point of the tree or of a column header: ShowTreeListMenu with a menu
+        /// that the handlers fill; shown when the click was on a column header.</summary>
+        void ShowMenu(Control at, Point pt)
         {
-            var hi = CalcHitInfo(PointToClient(tree.PointToScreen(pt)));
+            pt = PointToClient(at.PointToScreen(pt));
+            var hi = CalcHitInfo(pt);
             var menu = new Menu.TreeListMenu(this);
             var e = new TreeListMenuEventArgs(menu, pt, hi.InColumn && OptionsMenu.EnableColumnMenu);
             ShowTreeListMenu?.Invoke(this, e);
-            if (e.Allow && e.Menu != null && e.Menu.Items.Count > 0) e.Menu.ShowPopup(tree, pt);
+            if (e.Allow && e.Menu != null && e.Menu.Items.Count > 0) e.Menu.ShowPopup(this, pt);
         }
 
         public void SaveLayoutToXml(string xmlFile)
@@ -570,7 +573,9 @@ namespace DevExpress.XtraTreeList
                 int left = 0;
                 foreach (var c in VisibleColumns)
                 {
-                    header.Controls.Add(new Label { Text = c.GetCaption(), Bounds = new Rectangle(left, 0, c.Width, header.Height), BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true });
+                    var label = new Label { Text = c.GetCaption(), Bounds = new Rectangle(left, 0, c.Width, header.Height), BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, TextAlign = ContentAlignment.MiddleLeft, AutoEllipsis = true };
+                    label.MouseDown += (s, e) => { if (e.Button == MouseButtons.Right) ShowMenu(label, e.Location); };
+                    header.Controls.Add(label);
                     left += c.Width;
                 }
                 tree.CheckBoxes = OptionsView.ShowCheckBoxes;
