@@ -4,9 +4,10 @@
 -- Seeded login for the log-on dialog (frm_PasswordDlg in both programs reads Staff by Code and
 -- compares the Password column as plain text):  staff code ADMIN, password admin.
 --
--- Not here: the PTax tables (PTAXDbVersion included). On its first start the main program finds
--- no PTAXDbVersion, so frm_DbUpdation creates them from DbDefination and stores the version; a
--- second start finds the database current. No licence or registration row is seeded:
+-- Not here: the PTax tables (PTAXDbVersion included), but for PTAXAccessRight, which holds the
+-- starting access group (below). On its first start the main program finds no PTAXDbVersion, so
+-- frm_DbUpdation creates them from DbDefination and stores the version; a second start finds the
+-- database current. No licence or registration row is seeded:
 -- ProductRegistration stays empty (PTAXRegistration is one of the PTax tables and stays empty too).
 -- Every table and column below is one that the code names; ID columns are identity keys.
 
@@ -78,6 +79,22 @@ CREATE TABLE [Banker] (
 );
 
 CREATE TABLE [BusinessType] (
+	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[Description] varchar(255) NULL,
+	[CreatedBy] int NULL,
+	[CreatedOn] datetime NULL,
+	[LastChangedBy] int NULL,
+	[LastChangedOn] datetime NULL
+);
+
+CREATE TABLE [Campaign] (
+	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[CampName] varchar(255) NULL,
+	[Description] varchar(255) NULL,
+	[CampTypeID] int NULL
+);
+
+CREATE TABLE [CampaignType] (
 	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[Description] varchar(255) NULL
 );
@@ -163,7 +180,30 @@ CREATE TABLE [Client] (
 	[Categories] varchar(255) NULL,
 	[CategoriesDesc] varchar(255) NULL,
 	[ServicesUsed] varchar(255) NULL,
-	[ServicesUsedDesc] varchar(255) NULL
+	[ServicesUsedDesc] varchar(255) NULL,
+	[OtherRef] varchar(255) NULL,
+	[Reason] varchar(255) NULL,
+	[DateofBirth] datetime NULL,
+	[TakeOnDate] datetime NULL,
+	[DateSet] datetime NULL,
+	[MaritalStatusID] int NULL,
+	[Contact1] varchar(255) NULL,
+	[Position1] varchar(255) NULL,
+	[Contact2] varchar(255) NULL,
+	[Position2] varchar(255) NULL,
+	[ArDateDDMM] varchar(255) NULL,
+	[YearEndDDMM] varchar(255) NULL,
+	[RegNo_NI_LLPRegNo_UTR] varchar(255) NULL,
+	[CTRef_UTR] varchar(255) NULL,
+	[VATNumber] varchar(255) NULL,
+	[PayeRef] varchar(255) NULL,
+	[SendMail] varchar(255) NULL,
+	[RefByID] int NULL,
+	[CampaignID] int NULL,
+	[ClientSourceID] int NULL,
+	[CreditTermsID] int NULL,
+	[WIPDiscID] int NULL,
+	[NominalID] int NULL
 );
 
 CREATE TABLE [ClientFundContact] (
@@ -173,11 +213,20 @@ CREATE TABLE [ClientFundContact] (
 	[AddrID3] int NULL
 );
 
+CREATE TABLE [ClientOtherInfo] (
+	[ClientID] int NULL
+);
+
 CREATE TABLE [ClientOtherInfoDef] (
 	[FieldName] varchar(255) NULL,
 	[FieldDesc] varchar(255) NULL,
 	[FieldType] varchar(255) NULL,
 	[SerialNo] varchar(255) NULL
+);
+
+CREATE TABLE [ClientSource] (
+	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+	[Description] varchar(255) NULL
 );
 
 CREATE TABLE [ClientStatus] (
@@ -214,7 +263,11 @@ CREATE TABLE [CostCentre] (
 
 CREATE TABLE [Country] (
 	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-	[Description] varchar(255) NULL
+	[Description] varchar(255) NULL,
+	[CreatedBy] int NULL,
+	[CreatedOn] datetime NULL,
+	[LastChangedBy] int NULL,
+	[LastChangedOn] datetime NULL
 );
 
 CREATE TABLE [County] (
@@ -227,6 +280,10 @@ CREATE TABLE [County] (
 	[LastChangedOn] datetime NULL
 );
 
+CREATE TABLE [CreditTerms] (
+	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+);
+
 CREATE TABLE [CTaxCompanyDetails] (
 	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[AddrID1] int NULL,
@@ -236,7 +293,8 @@ CREATE TABLE [CTaxCompanyDetails] (
 
 CREATE TABLE [Currency] (
 	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-	[CurrencySymbol] varchar(255) NULL
+	[CurrencySymbol] varchar(255) NULL,
+	[Description] varchar(255) NULL
 );
 
 CREATE TABLE [DbVersion] (
@@ -260,7 +318,11 @@ CREATE TABLE [DefaultMailSettings] (
 
 CREATE TABLE [Department] (
 	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-	[Description] varchar(255) NULL
+	[Description] varchar(255) NULL,
+	[CreatedBy] int NULL,
+	[CreatedOn] datetime NULL,
+	[LastChangedBy] int NULL,
+	[LastChangedOn] datetime NULL
 );
 
 CREATE TABLE [EMailGroup] (
@@ -342,12 +404,24 @@ CREATE TABLE [NameLink] (
 
 CREATE TABLE [NameSuffix] (
 	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-	[Description] varchar(255) NULL
+	[Description] varchar(255) NULL,
+	[CreatedBy] int NULL,
+	[CreatedOn] datetime NULL,
+	[LastChangedBy] int NULL,
+	[LastChangedOn] datetime NULL
 );
 
 CREATE TABLE [NameTitle] (
 	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
-	[Description] varchar(255) NULL
+	[Description] varchar(255) NULL,
+	[CreatedBy] int NULL,
+	[CreatedOn] datetime NULL,
+	[LastChangedBy] int NULL,
+	[LastChangedOn] datetime NULL
+);
+
+CREATE TABLE [NominalAnalysis] (
+	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
 );
 
 CREATE TABLE [Office] (
@@ -356,9 +430,14 @@ CREATE TABLE [Office] (
 	[Email1] varchar(255) NULL,
 	[Email2] varchar(255) NULL,
 	[Mobile2] varchar(255) NULL,
+	[AddrID] int NULL,
 	[AddrID1] int NULL,
 	[AddrID2] int NULL,
-	[AddrID3] int NULL
+	[AddrID3] int NULL,
+	[CreatedBy] int NULL,
+	[CreatedOn] datetime NULL,
+	[LastChangedBy] int NULL,
+	[LastChangedOn] datetime NULL
 );
 
 CREATE TABLE [PeriodsDate] (
@@ -603,7 +682,10 @@ CREATE TABLE [Staff] (
 	[QualificationDesc] varchar(8000) NULL,
 	[Qualification] varchar(255) NULL,
 	[Categories] varchar(255) NULL,
-	[CategoriesDesc] varchar(255) NULL
+	[CategoriesDesc] varchar(255) NULL,
+	[AccUnits] float NULL,
+	[BudgetCh] float NULL,
+	[BudgetNonCh] float NULL
 );
 
 CREATE TABLE [StaffDoc] (
@@ -841,6 +923,10 @@ CREATE TABLE [WIPAnalysis] (
 	[Code] varchar(255) NULL
 );
 
+CREATE TABLE [WIPDiscount] (
+	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY
+);
+
 CREATE TABLE [WorkSchedule] (
 	[ID] int IDENTITY(1,1) NOT NULL PRIMARY KEY,
 	[PartnerID] int NULL,
@@ -866,3 +952,44 @@ INSERT INTO [ClientStatus] ([Description]) VALUES ('Closed');
 
 -- The one practice settings row (Settings holds one row for the practice).
 INSERT INTO [Settings] ([PracticeCode], [PracticeName], [CAutoCodeGen]) VALUES ('PRACTICE', 'Practice', 'No');
+
+-- The starting access group: one row for each right the code checks (GetAccessRight, IsStaffEdit),
+-- all ticked. The access group dialog offers these function names to every new group. The table is
+-- the one DbDefination describes; the program's upgrade finds it in place, as in an older database.
+CREATE TABLE [PTAXAccessRight] (
+	[GroupName] varchar(255) NULL,
+	[FunctionName] varchar(255) NULL,
+	[Ticked] varchar(255) NULL
+);
+INSERT INTO [PTAXAccessRight] ([GroupName], [FunctionName], [Ticked]) VALUES
+	('Administrator', 'Access Data Mining', 'Yes'),
+	('Administrator', 'ChangeDatabase', 'Yes'),
+	('Administrator', 'Client Status Report', 'Yes'),
+	('Administrator', 'Copy Data Mining', 'Yes'),
+	('Administrator', 'Create F11', 'Yes'),
+	('Administrator', 'Database Setup', 'Yes'),
+	('Administrator', 'Delete Data Mining', 'Yes'),
+	('Administrator', 'Delete Tax Return', 'Yes'),
+	('Administrator', 'Edit Client', 'Yes'),
+	('Administrator', 'Edit Data Mining', 'Yes'),
+	('Administrator', 'Edit Tax Return', 'Yes'),
+	('Administrator', 'Exception Report', 'Yes'),
+	('Administrator', 'Mail Merge Design', 'Yes'),
+	('Administrator', 'New Client', 'Yes'),
+	('Administrator', 'New Data Mining', 'Yes'),
+	('Administrator', 'New Tax Return', 'Yes'),
+	('Administrator', 'Print Client', 'Yes'),
+	('Administrator', 'Registration', 'Yes'),
+	('Administrator', 'Return Status Report', 'Yes'),
+	('Administrator', 'Sending Document', 'Yes'),
+	('Administrator', 'Settings', 'Yes'),
+	('Administrator', 'Staff Access', 'Yes'),
+	('Administrator', 'Staff Delete', 'Yes'),
+	('Administrator', 'Staff Edit', 'Yes'),
+	('Administrator', 'Staff New', 'Yes'),
+	('Administrator', 'Status', 'Yes'),
+	('Administrator', 'Tax Return Access', 'Yes'),
+	('Administrator', 'TaxPaid Status Report', 'Yes'),
+	('Administrator', 'User Access Groups', 'Yes'),
+	('Administrator', 'Year End', 'Yes'),
+	('Administrator', 'Year End All', 'Yes');
