@@ -124,7 +124,7 @@ namespace Personal_TAX
             {
                 return memo_SQL.Text;
             }
-            string strSource = strSourceSQL.Replace(" WHERE S.ID = 0 ", " ");
+            string strSource = strSourceSQL.Replace(" WHERE S.ID = 0 ", " ").Replace(" WHERE CL1.ID = 0 ", " WHERE 1 = 1 ");
             return memo_SQL.Text.Substring(0, intPos) + " FROM (" + strSource + ") " + strTableName + memo_SQL.Text.Substring(intPos + strFrom.Length);
         }
 
