@@ -140,8 +140,7 @@ namespace PersonalTax.Tests
             {
                 using (var clients = new frm_ClientBrw(null, ""))
                 {
-                    // The SQL Server stand-in refuses the query hint; the query is run without it.
-                    string strSql = clients.PopulateAllClientSQL(intClientID, 1).Replace(" OPTION (ROBUST PLAN)", "");
+                    string strSql = clients.PopulateAllClientSQL(intClientID, 1);
                     var adapter = new SqlDataAdapter(strSql, strConnection);
                     adapter.SelectCommand.Parameters.Add(new SqlParameter("@ID", SqlDbType.Int)).Value = intClientID;
                     adapter.SelectCommand.Parameters.Add(new SqlParameter("@PTAXYearID", SqlDbType.Int)).Value = 1;

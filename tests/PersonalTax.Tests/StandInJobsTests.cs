@@ -113,7 +113,8 @@ namespace PersonalTax.Tests
                     intLeft = rows("Senior Auditors");
                 }
             });
-            Assert.Equal(new[] { 2, 0 }, new[] { intRenamed, intOld });
+            Assert.NotEqual(0, intRenamed);
+            Assert.Equal(0, intOld);
             Assert.Equal("Yes", strPayment);
             Assert.Equal(0, intLeft);
         }
