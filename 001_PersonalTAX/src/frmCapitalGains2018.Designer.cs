@@ -52,6 +52,8 @@ namespace Personal_TAX
 			this.panelControl1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.grdTaxation)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.grdTaxationView)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.grdView_ConnectedPerson)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.grd_ConnectedPerson)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.pnl_Buttons)).BeginInit();
 			this.pnl_Buttons.SuspendLayout();
 			this.pnl_DoubleTaxation.SuspendLayout();

@@ -1048,7 +1048,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var g = Grid;
             if (g == null || initCount > 0) return;
-            if (g.Columns.Count == 0 && Columns.Count > 0) { LayoutChanged(); return; }
+            if (g.Columns.Count == 0 && VisibleColumns.Count > 0) { LayoutChanged(); return; }
             building = true;
             try
             {
