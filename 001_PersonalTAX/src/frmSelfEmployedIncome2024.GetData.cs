@@ -10,8 +10,8 @@ namespace Personal_TAX
         /// <summary>
         /// Loads the record of trade intTradeNo of BriteRel's client and year into the form (and
         /// keeps it as that trade's record), then the trade's prior-year figures; the form then
-        /// counts as unchanged. Each control is filled from the record field that SetDataSelf
-        /// writes it to.
+        /// counts as unchanged. Each control is filled from the record field that SetData writes
+        /// it to.
         /// </summary>
         public void GetData(int intTradeNo)
         {
@@ -164,6 +164,37 @@ namespace Personal_TAX
             cmb_spousepartnertradenum.Text = GetTradeDesc(objTrade.spousepartnertradenum);
             txt_qualifyFarmerReliefPriorYears.Text = objTrade.qualifyFarmerReliefPriorYears.ToString("#,###,###,##0");
             txt_registeredFarmPartnerReliefPriorYears.Text = objTrade.registeredFarmPartnerReliefPriorYears.ToString("#,###,###,##0");
+            opt_isTradeRCTRelated.SelectedIndex = objTrade.isTradeRCTRelated.ToUpper() == "YES" ? 1 : 0;
+            txt_machinerychildfitnesscentreequip_cy.Text = objTrade.machinerychildfitnesscentreequip.ToString("#,###,###,##0");
+            txt_machinerygasrefuelcentreequip_cy.Text = objTrade.machinerygasrefuelcentreequip.ToString("#,###,###,##0");
+            txt_childCareOrFitnessBuildCap_cy.Text = objTrade.childCareOrFitnessBuildCap.ToString("#,###,###,##0");
+            txt_SpecReliefCap_childCareOrFitnessBuildCap_cy.Text = objTrade.SpecReliefCap_childCareOrFitnessBuildCap.ToString("#,###,###,##0");
+            chk_losssubsequentyrone_cy.Checked = objTrade.losssubsequentyrone.ToUpper() == "YES";
+            txt_lossescarriedbacksubsequentyrone_cy.Text = objTrade.lossescarriedbacksubsequentyrone.ToString("#,###,###,##0");
+            txt_cacarriedbacksubsequentyrone_cy.Text = objTrade.cacarriedbacksubsequentyrone.ToString("#,###,###,##0");
+            chk_claiminterimreliefsubsequentyrone_cy.Checked = objTrade.claiminterimreliefsubsequentyrone.ToUpper() == "YES";
+            chk_taxsec395bsubsequentyrone_cy.Checked = objTrade.taxsec395bsubsequentyrone.ToUpper() == "YES";
+            chk_losssubsequentyrtwo_cy.Checked = objTrade.losssubsequentyrtwo.ToUpper() == "YES";
+            txt_lossescarriedbacksubsequentyrtwo_cy.Text = objTrade.lossescarriedbacksubsequentyrtwo.ToString("#,###,###,##0");
+            txt_cacarriedbacksubsequentyrtwo_cy.Text = objTrade.cacarriedbacksubsequentyrtwo.ToString("#,###,###,##0");
+            chk_taxsec395bsubsequentyrtwo_cy.Checked = objTrade.taxsec395bsubsequentyrtwo.ToUpper() == "YES";
+            chk_claiminterimreliefsubsequentyrtwo_cy.Checked = objTrade.claiminterimreliefsubsequentyrtwo.ToUpper() == "YES";
+            txt_amountofsubsequentlossrelief_cy.Text = objTrade.amountofsubsequentlossrelief.ToString("#,###,###,##0");
+            chk_norequiredajusttoprofit_cy.Checked = objTrade.norequiredajusttoprofit.ToUpper() == "YES";
+            txt_deductionforincreasecarbontax_cy.Text = objTrade.deductionforincreasecarbontax.ToString("#,###,###,##0");
+            txt_otheraddbacks_cy.Text = objTrade.otheraddbacks.ToString("#,###,###,##0");
+            txt_otherdeductions_cy.Text = objTrade.otherdeductions.ToString("#,###,###,##0");
+            txt_amtadjustnetprofit_cy.Text = objTrade.amtadjustnetprofit.ToString("#,###,###,##0");
+            txt_amtadjustnetloss_cy.Text = objTrade.amtadjustnetloss.ToString("#,###,###,##0");
+            txt_additionalCosts_cy.Text = objTrade.additionalCosts.ToString("#,###,###,##0");
+            txt_othersubcontractors_cy.Text = objTrade.othersubcontractors.ToString("#,###,###,##0");
+            txt_rentpayable_cy.Text = objTrade.rentpayable.ToString("#,###,###,##0");
+            txt_expensesothernegative_cy.Text = objTrade.expensesothernegative.ToString("#,###,###,##0");
+            txt_registeredFarmPartnerReliefPriorOneYear.Text = objTrade.registeredFarmPartnerReliefPriorOneYear.ToString("#,###,###,##0");
+            txt_registeredFarmPartnerReliefPriorTwoYears.Text = objTrade.registeredFarmPartnerReliefPriorTwoYears.ToString("#,###,###,##0");
+            txt_successiontaxcreditprioryears.Text = objTrade.successiontaxcreditprioryears.ToString("#,###,###,##0");
+            txt_shareofsuccessiontax667DpriorYears.Text = objTrade.shareofsuccessiontax667DpriorYears.ToString("#,###,###,##0");
+            txt_farmsafetyequip_cy.Text = objTrade.farmsafetyequip.ToString("#,###,###,##0");
             GetPrevYearData(intTradeNo, objTrade.tradedes);
             boolChange = false;
         }
@@ -171,7 +202,9 @@ namespace Personal_TAX
             /// <summary>
             /// Copies every control on the screen into the record of the current trade (intTradeNo
             /// 1 to 8; any other number writes nothing). The mapping is SetDataSelf's, except that
-            /// the income is recorded as the spouse's when that box is ticked.
+            /// the income is recorded as the spouse's when that box is ticked, plus the figures of
+            /// the later years' pages (RCT answer, subsequent-year losses, adjustments, amounts of
+            /// adjusted net profit or loss) as the 2022 form maps them.
             /// </summary>
             public void SetData()
             {
@@ -580,7 +613,39 @@ namespace Personal_TAX
                 {
                     objTrade.qualifyFarmerReliefPriorYears = SetDoubleValue(txt_qualifyFarmerReliefPriorYears.Text);
                     objTrade.registeredFarmPartnerReliefPriorYears = SetDoubleValue(txt_registeredFarmPartnerReliefPriorYears.Text);
+                    // The answer is "Yes" only at index 1 (the second option).
+                    if (opt_isTradeRCTRelated.SelectedIndex == 1) { objTrade.isTradeRCTRelated = "Yes"; } else { objTrade.isTradeRCTRelated = "No"; }
                 }
+                objTrade.machinerychildfitnesscentreequip = SetDoubleValue(txt_machinerychildfitnesscentreequip_cy.Text);
+                objTrade.machinerygasrefuelcentreequip = SetDoubleValue(txt_machinerygasrefuelcentreequip_cy.Text);
+                objTrade.childCareOrFitnessBuildCap = SetDoubleValue(txt_childCareOrFitnessBuildCap_cy.Text);
+                objTrade.SpecReliefCap_childCareOrFitnessBuildCap = SetDoubleValue(txt_SpecReliefCap_childCareOrFitnessBuildCap_cy.Text);
+                if (chk_losssubsequentyrone_cy.Checked) { objTrade.losssubsequentyrone = "Yes"; } else { objTrade.losssubsequentyrone = "No"; }
+                objTrade.lossescarriedbacksubsequentyrone = SetDoubleValue(txt_lossescarriedbacksubsequentyrone_cy.Text);
+                objTrade.cacarriedbacksubsequentyrone = SetDoubleValue(txt_cacarriedbacksubsequentyrone_cy.Text);
+                if (chk_claiminterimreliefsubsequentyrone_cy.Checked) { objTrade.claiminterimreliefsubsequentyrone = "Yes"; } else { objTrade.claiminterimreliefsubsequentyrone = "No"; }
+                if (chk_taxsec395bsubsequentyrone_cy.Checked) { objTrade.taxsec395bsubsequentyrone = "Yes"; } else { objTrade.taxsec395bsubsequentyrone = "No"; }
+                if (chk_losssubsequentyrtwo_cy.Checked) { objTrade.losssubsequentyrtwo = "Yes"; } else { objTrade.losssubsequentyrtwo = "No"; }
+                objTrade.lossescarriedbacksubsequentyrtwo = SetDoubleValue(txt_lossescarriedbacksubsequentyrtwo_cy.Text);
+                objTrade.cacarriedbacksubsequentyrtwo = SetDoubleValue(txt_cacarriedbacksubsequentyrtwo_cy.Text);
+                if (chk_taxsec395bsubsequentyrtwo_cy.Checked) { objTrade.taxsec395bsubsequentyrtwo = "Yes"; } else { objTrade.taxsec395bsubsequentyrtwo = "No"; }
+                if (chk_claiminterimreliefsubsequentyrtwo_cy.Checked) { objTrade.claiminterimreliefsubsequentyrtwo = "Yes"; } else { objTrade.claiminterimreliefsubsequentyrtwo = "No"; }
+                objTrade.amountofsubsequentlossrelief = SetDoubleValue(txt_amountofsubsequentlossrelief_cy.Text);
+                if (chk_norequiredajusttoprofit_cy.Checked) { objTrade.norequiredajusttoprofit = "Yes"; } else { objTrade.norequiredajusttoprofit = "No"; }
+                objTrade.deductionforincreasecarbontax = SetDoubleValue(txt_deductionforincreasecarbontax_cy.Text);
+                objTrade.otheraddbacks = SetDoubleValue(txt_otheraddbacks_cy.Text);
+                objTrade.otherdeductions = SetDoubleValue(txt_otherdeductions_cy.Text);
+                objTrade.amtadjustnetprofit = SetDoubleValue(txt_amtadjustnetprofit_cy.Text);
+                objTrade.amtadjustnetloss = SetDoubleValue(txt_amtadjustnetloss_cy.Text);
+                objTrade.additionalCosts = SetDoubleValue(txt_additionalCosts_cy.Text);
+                objTrade.othersubcontractors = SetDoubleValue(txt_othersubcontractors_cy.Text);
+                objTrade.rentpayable = SetDoubleValue(txt_rentpayable_cy.Text);
+                objTrade.expensesothernegative = SetDoubleValue(txt_expensesothernegative_cy.Text);
+                objTrade.registeredFarmPartnerReliefPriorOneYear = SetDoubleValue(txt_registeredFarmPartnerReliefPriorOneYear.Text);
+                objTrade.registeredFarmPartnerReliefPriorTwoYears = SetDoubleValue(txt_registeredFarmPartnerReliefPriorTwoYears.Text);
+                objTrade.successiontaxcreditprioryears = SetDoubleValue(txt_successiontaxcreditprioryears.Text);
+                objTrade.shareofsuccessiontax667DpriorYears = SetDoubleValue(txt_shareofsuccessiontax667DpriorYears.Text);
+                objTrade.farmsafetyequip = SetDoubleValue(txt_farmsafetyequip_cy.Text);
             }
     }
 }

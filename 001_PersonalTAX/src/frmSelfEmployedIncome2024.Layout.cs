@@ -244,116 +244,92 @@ namespace Personal_TAX
             this.ClearSchedule.Size = new System.Drawing.Size(152, 22);
             this.ClearSchedule.Text = "Clear Schedule";
             this.ClearSchedule.Click += new System.EventHandler(this.ClearSchedule_Click);
-            // panel21 (as in frmSelfEmployedIncome2017)
+            // pnl_Adjustments: between the extracts panel and the profit assessable panel, as tall as
+            // the last-year column (panel1) needs.
+            this.pnl_Adjustments.Location = new System.Drawing.Point(6, 5342);
+            this.pnl_Adjustments.Name = "pnl_Adjustments";
+            this.pnl_Adjustments.Size = new System.Drawing.Size(764, 333);
+            this.pnl_Adjustments.TabIndex = 208;
+            // panel21: the current-year column, row for row beside the last-year column (panel1)
             this.panel21.Location = new System.Drawing.Point(635, 34);
             this.panel21.Name = "panel21";
-            this.panel21.Size = new System.Drawing.Size(126, 189);
+            this.panel21.Size = new System.Drawing.Size(126, 289);
             this.panel21.TabIndex = 205;
             this.pnl_Adjustments.Controls.Add(this.panel21);
-            // label405 (as in frmSelfEmployedIncome2020)
-            this.label405.AutoSize = true;
-            this.label405.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label405.ForeColor = System.Drawing.Color.Green;
-            this.label405.Location = new System.Drawing.Point(1, 281);
-            this.label405.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label405.Name = "label405";
-            this.label405.Size = new System.Drawing.Size(16, 17);
-            this.label405.TabIndex = 206;
-            this.label405.Text = "€";
-            // label219 (as in frmSelfEmployedIncome2020)
             this.label219.AutoSize = true;
             this.label219.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label219.ForeColor = System.Drawing.Color.Black;
-            this.label219.Location = new System.Drawing.Point(12, 10);
-            this.label219.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label219.Location = new System.Drawing.Point(13, 8);
             this.label219.Name = "label219";
-            this.label219.Size = new System.Drawing.Size(97, 17);
             this.label219.TabIndex = 203;
             this.label219.Text = "Current Year";
-            // label150 (as in frmSelfEmployedIncome2020)
-            this.label150.AutoSize = true;
-            this.label150.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label150.ForeColor = System.Drawing.Color.Green;
-            this.label150.Location = new System.Drawing.Point(1, 136);
-            this.label150.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label150.Name = "label150";
-            this.label150.Size = new System.Drawing.Size(16, 17);
-            this.label150.TabIndex = 110;
-            this.label150.Text = "€";
-            // label277 (as in frmSelfEmployedIncome2020)
-            this.label277.AutoSize = true;
-            this.label277.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label277.ForeColor = System.Drawing.Color.Green;
-            this.label277.Location = new System.Drawing.Point(1, 250);
-            this.label277.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label277.Name = "label277";
-            this.label277.Size = new System.Drawing.Size(16, 17);
-            this.label277.TabIndex = 110;
-            this.label277.Text = "€";
-            // label276 (as in frmSelfEmployedIncome2020)
-            this.label276.AutoSize = true;
-            this.label276.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label276.ForeColor = System.Drawing.Color.Green;
-            this.label276.Location = new System.Drawing.Point(1, 221);
-            this.label276.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label276.Name = "label276";
-            this.label276.Size = new System.Drawing.Size(16, 17);
-            this.label276.TabIndex = 110;
-            this.label276.Text = "€";
-            // label149 (as in frmSelfEmployedIncome2020)
-            this.label149.AutoSize = true;
-            this.label149.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label149.ForeColor = System.Drawing.Color.Green;
-            this.label149.Location = new System.Drawing.Point(1, 194);
-            this.label149.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label149.Name = "label149";
-            this.label149.Size = new System.Drawing.Size(16, 17);
-            this.label149.TabIndex = 110;
-            this.label149.Text = "€";
-            // label148 (as in frmSelfEmployedIncome2020)
-            this.label148.AutoSize = true;
-            this.label148.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label148.ForeColor = System.Drawing.Color.Green;
-            this.label148.Location = new System.Drawing.Point(1, 107);
-            this.label148.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label148.Name = "label148";
-            this.label148.Size = new System.Drawing.Size(16, 17);
-            this.label148.TabIndex = 110;
-            this.label148.Text = "€";
-            // label147 (as in frmSelfEmployedIncome2020)
-            this.label147.AutoSize = true;
-            this.label147.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label147.ForeColor = System.Drawing.Color.Green;
-            this.label147.Location = new System.Drawing.Point(1, 165);
-            this.label147.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label147.Name = "label147";
-            this.label147.Size = new System.Drawing.Size(16, 17);
-            this.label147.TabIndex = 110;
-            this.label147.Text = "€";
-            // label146 (as in frmSelfEmployedIncome2020)
-            this.label146.AutoSize = true;
-            this.label146.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label146.ForeColor = System.Drawing.Color.Green;
-            this.label146.Location = new System.Drawing.Point(1, 77);
-            this.label146.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label146.Name = "label146";
-            this.label146.Size = new System.Drawing.Size(16, 17);
-            this.label146.TabIndex = 110;
-            this.label146.Text = "€";
-            // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2017)
-            this.panel21.Controls.Add(this.txt_lightheatphoneless250_cy);
-            // txt_stockrelief667B_cy (as in frmSelfEmployedIncome2017)
-            this.panel21.Controls.Add(this.txt_stockrelief667B_cy);
-            // txt_stockrelief666_cy (as in frmSelfEmployedIncome2017)
-            this.panel21.Controls.Add(this.txt_stockrelief666_cy);
-            // txt_losssaleassets_cy (as in frmSelfEmployedIncome2017)
-            this.panel21.Controls.Add(this.txt_losssaleassets_cy);
-            // txt_donation_cy (as in frmSelfEmployedIncome2017)
-            this.panel21.Controls.Add(this.txt_donation_cy);
-            // txt_gainssaleassets_cy (as in frmSelfEmployedIncome2017)
-            this.panel21.Controls.Add(this.txt_gainssaleassets_cy);
-            // txt_motorexpenseless250_cy (as in frmSelfEmployedIncome2017)
-            this.panel21.Controls.Add(this.txt_motorexpenseless250_cy);
+            this.panel21.Controls.Add(this.label219);
+            this.chk_norequiredajusttoprofit_cy.Location = new System.Drawing.Point(15, 30);
+            this.chk_norequiredajusttoprofit_cy.Name = "chk_norequiredajusttoprofit_cy";
+            this.chk_norequiredajusttoprofit_cy.Properties.Caption = "";
+            this.chk_norequiredajusttoprofit_cy.Size = new System.Drawing.Size(17, 19);
+            this.chk_norequiredajusttoprofit_cy.TabIndex = 2;
+            this.chk_norequiredajusttoprofit_cy.CheckedChanged += new System.EventHandler(this.chk_norequiredajusttoprofit_cy_CheckedChanged);
+            this.panel21.Controls.Add(this.chk_norequiredajusttoprofit_cy);
+            // Each amount as the sibling years' current-year amounts, with its € sign; the motor
+            // expenses box has its handlers in InitializeComponentPart11.
+            void Amount(TextEdit txt, string name, Label euro, string euroName, int top, int tabIndex)
+            {
+                euro.AutoSize = true;
+                euro.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                euro.ForeColor = System.Drawing.Color.Green;
+                euro.Location = new System.Drawing.Point(0, top + 3);
+                euro.Name = euroName;
+                euro.Text = "€";
+                this.panel21.Controls.Add(euro);
+                txt.Location = new System.Drawing.Point(14, top);
+                txt.Name = name;
+                txt.Properties.Appearance.Options.UseTextOptions = true;
+                txt.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+                txt.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+                txt.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                txt.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+                txt.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                txt.Properties.Mask.EditMask = "#,###,###,##0";
+                txt.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+                txt.Properties.Mask.PlaceHolder = ' ';
+                txt.Properties.Mask.ShowPlaceHolders = false;
+                txt.Size = new System.Drawing.Size(112, 20);
+                txt.TabIndex = tabIndex;
+                if (txt != this.txt_motorexpenseless250_cy)
+                {
+                    txt.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+                    txt.TextChanged += new System.EventHandler(this.txt_loss_cy_TextChanged);
+                    txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amountofprsipaid_cy_KeyPress);
+                    txt.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
+                }
+                this.panel21.Controls.Add(txt);
+            }
+            Amount(this.txt_motorexpenseless250_cy, "txt_motorexpenseless250_cy", this.label146, "label146", 56, 3);
+            Amount(this.txt_donation_cy, "txt_donation_cy", this.label148, "label148", 78, 4);
+            Amount(this.txt_lightheatphoneless250_cy, "txt_lightheatphoneless250_cy", this.label150, "label150", 100, 5);
+            Amount(this.txt_gainssaleassets_cy, "txt_gainssaleassets_cy", this.label147, "label147", 122, 6);
+            Amount(this.txt_losssaleassets_cy, "txt_losssaleassets_cy", this.label149, "label149", 144, 7);
+            Amount(this.txt_stockrelief666_cy, "txt_stockrelief666_cy", this.label276, "label276", 166, 8);
+            Amount(this.txt_stockrelief667B_cy, "txt_stockrelief667B_cy", this.label277, "label277", 188, 9);
+            Amount(this.txt_deductionforincreasecarbontax_cy, "txt_deductionforincreasecarbontax_cy", this.label405, "label405", 211, 10);
+            Amount(this.txt_otheraddbacks_cy, "txt_otheraddbacks_cy", this.label408, "label408", 234, 11);
+            Amount(this.txt_otherdeductions_cy, "txt_otherdeductions_cy", this.label411, "label411", 257, 12);
+            // Captions of the no-adjustments tick and of the three adjustment rows below stock relief.
+            void Caption(Label label, string name, int top, string text)
+            {
+                label.AutoSize = true;
+                label.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                label.ForeColor = System.Drawing.Color.Black;
+                label.Location = new System.Drawing.Point(22, top);
+                label.Name = name;
+                label.Text = text;
+                this.pnl_Adjustments.Controls.Add(label);
+            }
+            Caption(this.label402, "label402", 67, "No adjustments to the profit or loss are required");
+            Caption(this.label403, "label403", 248, "Deduction for the increase in carbon tax");
+            Caption(this.label406, "label406", 271, "Other add-backs");
+            Caption(this.label409, "label409", 294, "Other deductions");
             // panel1 (as in frmSelfEmployedIncome2017)
             this.pnl_Adjustments.Controls.Add(this.panel1);
             // label145 (as in frmSelfEmployedIncome2017)
