@@ -176,12 +176,31 @@ namespace Personal_TAX
             this.gridControl1.Size = new Size(765, 218);
             this.gridControl1.TabIndex = 1;
             this.gridControl1.Click += new EventHandler(this.gridControl1_Click);
+            // pnl_TradeBrowse (as in frmSelfEmployedIncome2016)
+            this.pnl_TradeBrowse.Appearance.BackColor = Color.Transparent;
+            this.pnl_TradeBrowse.Appearance.Options.UseBackColor = true;
+            this.pnl_TradeBrowse.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pnl_TradeBrowse.Controls.Add(this.gridControl1);
+            this.pnl_TradeBrowse.Controls.Add(this.pnl_Buttons);
+            this.pnl_TradeBrowse.Location = new Point(6, 3744);
+            this.pnl_TradeBrowse.Name = "pnl_TradeBrowse";
+            this.pnl_TradeBrowse.Size = new Size(765, 247);
+            this.pnl_TradeBrowse.TabIndex = 211;
             // gridView1 (as in frmSelfEmployedIncome2016)
             this.gridView1.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             this.gridView1.Appearance.HeaderPanel.Options.UseTextOptions = true;
             this.gridView1.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridView1.Appearance.OddRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.col_TradeDescription,
+            this.col_AdjNetProfit,
+            this.col_AdjNetLoss,
+            this.col_FromDate,
+            this.col_ToDate,
+            this.col_NetProfit,
+            this.col_NetLoss,
+            this.col_TradeNo});
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
@@ -246,6 +265,10 @@ namespace Personal_TAX
             this.col_TradeNo.FieldName = "tradeno";
             this.col_TradeNo.Name = "col_TradeNo";
             // pnl_Buttons (as in frmSelfEmployedIncome2016)
+            this.pnl_Buttons.Controls.Add(this.btnCapitalAllowances);
+            this.pnl_Buttons.Controls.Add(this.btnDelete);
+            this.pnl_Buttons.Controls.Add(this.btnEdit);
+            this.pnl_Buttons.Controls.Add(this.btnAdd);
             this.pnl_Buttons.Dock = DockStyle.Top;
             this.pnl_Buttons.Location = new Point(0, 0);
             this.pnl_Buttons.LookAndFeel.UseDefaultLookAndFeel = false;

@@ -217,12 +217,30 @@ namespace Personal_TAX
             this.gridControl1.TabIndex = 1;
             this.gridControl1.Click += new System.EventHandler(this.gridControl1_Click);
             this.pnl_TradeBrowse.Controls.Add(this.gridControl1);
+            // pnl_TradeBrowse (as in frmSelfEmployedIncome2021)
+            this.pnl_TradeBrowse.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.pnl_TradeBrowse.Appearance.Options.UseBackColor = true;
+            this.pnl_TradeBrowse.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pnl_TradeBrowse.Location = new System.Drawing.Point(15, 6497);
+            this.pnl_TradeBrowse.Margin = new System.Windows.Forms.Padding(4);
+            this.pnl_TradeBrowse.Name = "pnl_TradeBrowse";
+            this.pnl_TradeBrowse.Size = new System.Drawing.Size(1020, 323);
+            this.pnl_TradeBrowse.TabIndex = 211;
             // gridView1 (as in frmSelfEmployedIncome2021)
             this.gridView1.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             this.gridView1.Appearance.HeaderPanel.Options.UseTextOptions = true;
             this.gridView1.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridView1.Appearance.OddRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             this.gridView1.GridControl = this.gridControl1;
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.col_TradeDescription,
+            this.col_AdjNetProfit,
+            this.col_AdjNetLoss,
+            this.col_FromDate,
+            this.col_ToDate,
+            this.col_NetProfit,
+            this.col_NetLoss,
+            this.col_TradeNo});
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
@@ -288,6 +306,14 @@ namespace Personal_TAX
             this.col_TradeNo.Name = "col_TradeNo";
             // pnl_Buttons (as in frmSelfEmployedIncome2021)
             this.pnl_TradeBrowse.Controls.Add(this.pnl_Buttons);
+            this.pnl_Buttons.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnl_Buttons.Location = new System.Drawing.Point(0, 0);
+            this.pnl_Buttons.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.pnl_Buttons.LookAndFeel.UseWindowsXPTheme = true;
+            this.pnl_Buttons.Margin = new System.Windows.Forms.Padding(4);
+            this.pnl_Buttons.Name = "pnl_Buttons";
+            this.pnl_Buttons.Size = new System.Drawing.Size(1020, 33);
+            this.pnl_Buttons.TabIndex = 0;
             // btnCapitalAllowances (as in frmSelfEmployedIncome2021)
             this.btnCapitalAllowances.Location = new System.Drawing.Point(329, 1);
             this.btnCapitalAllowances.Margin = new System.Windows.Forms.Padding(4);
@@ -775,6 +801,11 @@ namespace Personal_TAX
             this.linkLabel1.Text = "Trade Details";
             this.linkLabel1.Click += new System.EventHandler(this.linkLabel1_Click);
             this.pnl_Link.Controls.Add(this.linkLabel1);
+            // pnl_Link (as in frmSelfEmployedIncome2017, whose link layout its links have)
+            this.pnl_Link.Location = new System.Drawing.Point(6, 10);
+            this.pnl_Link.Name = "pnl_Link";
+            this.pnl_Link.Size = new System.Drawing.Size(699, 216);
+            this.pnl_Link.TabIndex = 210;
             // medit_additionalnotetext (as in frmSelfEmployedIncome2017)
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
             // label152 (as in frmSelfEmployedIncome2017)
