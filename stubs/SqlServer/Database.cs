@@ -195,7 +195,7 @@ sealed partial class Session : IDisposable
     public List<Output> ExecuteBatch(string sql, Dictionary<string, object?>? parameters)
     {
         var run = new Run();
-        if (parameters != null) foreach (var kv in parameters) run.Vars[kv.Key.ToLowerInvariant()] = kv.Value;
+        if (parameters != null) foreach (var kv in parameters) run.Vars[kv.Key.TrimEnd().ToLowerInvariant()] = kv.Value;
         if (options.Verbose) Console.Error.WriteLine("stub> " + sql.Replace('\n', ' '));
         List<Stmt> stmts;
         try { stmts = Translator.ParseBatch(sql); }
@@ -224,7 +224,7 @@ sealed partial class Session : IDisposable
                 if (pars[i].Output) outNames.Add(pars[i].Name);
             }
             var run = new Run();
-            foreach (var kv in values) run.Vars[kv.Key.ToLowerInvariant()] = kv.Value;
+            foreach (var kv in values) run.Vars[kv.Key.TrimEnd().ToLowerInvariant()] = kv.Value;
             var sql = stmtPar?.Value as string ?? "";
             if (options.Verbose) Console.Error.WriteLine("stub rpc> " + sql.Replace('\n', ' ') + " | " + string.Join(", ", values.Select(kv => kv.Key + "=" + kv.Value)));
             try
@@ -232,7 +232,7 @@ sealed partial class Session : IDisposable
                 foreach (var st in Translator.ParseBatch(sql)) { ExecStmt(st, run); if (run.Stop) break; }
             }
             catch (StopBatch) { }
-            foreach (var n in outNames) run.Out.Add(new ReturnValue(n, run.Vars.GetValueOrDefault(n.ToLowerInvariant())));
+            foreach (var n in outNames) run.Out.Add(new ReturnValue(n, run.Vars.GetValueOrDefault(n.TrimEnd().ToLowerInvariant())));
             return run.Out;
         }
         if (name == "sp_reset_connection") return Reset(false);
