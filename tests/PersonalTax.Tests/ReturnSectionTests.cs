@@ -1,0 +1,137 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Personal_TAX;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
+using PTAXAdministrationTool;
+using Xunit;
+
+namespace PersonalTax.Tests
+{
+    // Return sections that save what is typed into them and read it back, through their own forms and layers.
+    [Collection("Main program")]
+    public class ReturnSectionTests
+    {
+        static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+        }
+
+        /// <summary>A new client with one tax year, opened as the return window opens it.</summary>
+        static int NewReturn(string strConnection, string strCode, int intTaxYear)
+        {
+            TestDatabase.Execute(strConnection, "INSERT INTO Client (Code, ClientType, PersonalName, FileAs, FirstName, LastName, PTAXClient) VALUES ('" + strCode + "', 'Client', 'Sean Egan', 'Sean Egan', 'Sean', 'Egan', 'Yes')");
+            int intClientID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Client"));
+            TestDatabase.Execute(strConnection, "INSERT INTO PTAXAccountingYear (ClientID, PTaxYearID, PTAXDescription, PeriodFrom, PeriodTo, Status, Staff, StaffID, Password, CheckOut) VALUES ("
+                + intClientID + ", 1, 'Tax Year " + intTaxYear + "', '" + intTaxYear + "-01-01', '" + intTaxYear + "-12-31', '', 'ADMIN', 1, '', 'No')");
+            BriteRel.ClientID = intClientID;
+            BriteRel.PTaxYearID = 1;
+            BriteRel.TaxYear = intTaxYear;
+            BriteRel.LastYearDetails = false;
+            return intClientID;
+        }
+
+        [Fact]
+        public void CapitalGainsOf2019OpensAndSavesItsFigures()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "CG19", 2019);
+            using (var form = new frmCapitalGains2018())
+            {
+                Field<Control>(form, "txt_chargeablegainsyear_cy").Text = "25000";
+                Field<Control>(form, "txt_lossesinyear_cy").Text = "3000";
+                form.SaveData();
+            }
+            clsPTaxCapitalGains record = new PTaxCapitalGainsDBL().FetchCapitalGainsRecord(intClientID, 1, strConnection, 2019);
+            Assert.Equal(25000, record.chargeablegainsyear);
+            Assert.Equal(3000, record.lossesinyear);
+        }
+
+        [Fact]
+        public void SelfEmployedTradeOf2024KeepsItsRctAnswerAdjustmentsAndAdjustedProfitInTheReturn()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "SE24", 2024);
+            using (var form = new frmSelfEmployedIncome2024(null))
+            {
+                Field<Control>(form, "medit_tradedes").Text = "Carpentry";
+                Field<DevExpress.XtraEditors.RadioGroup>(form, "opt_isTradeRCTRelated").SelectedIndex = 1;
+                Field<Control>(form, "txt_profit_cy").Text = "40000";
+                Field<Control>(form, "txt_otheraddbacks_cy").Text = "700";
+                Field<Control>(form, "txt_amtadjustnetprofit_cy").Text = "40700";
+                // The current-year adjustments are typed into their own boxes of the current-year column.
+                Control column = Field<Control>(form, "panel21");
+                foreach (string strBox in new[] { "txt_motorexpenseless250_cy", "txt_stockrelief667B_cy", "txt_otheraddbacks_cy", "txt_otherdeductions_cy" })
+                {
+                    Control box = Field<Control>(form, strBox);
+                    Assert.Same(column, box.Parent);
+                    Assert.True(box.Top > 0 && box.Bottom <= column.Height, strBox);
+                }
+                form.SaveData();
+            }
+            using (var again = new frmSelfEmployedIncome2024(null))
+            {
+                Assert.Equal(1, Field<DevExpress.XtraEditors.RadioGroup>(again, "opt_isTradeRCTRelated").SelectedIndex);
+                Assert.Equal(40700.0, Convert.ToDouble(Field<Control>(again, "txt_amtadjustnetprofit_cy").Text.Replace(",", "")));
+                Assert.Equal(700.0, Convert.ToDouble(Field<Control>(again, "txt_otheraddbacks_cy").Text.Replace(",", "")));
+            }
+            clsPTaxSelfEmployedIncome trade = new PTaxSelfEmployedIncomeDBL().FetchSelfEmployedIncomeRecord(strConnection, intClientID, 1, 1, 2024);
+            string xml = trade.SelfEmployedIncomeReturnNew1(2024, 2024, 0, 0, 0, 0, 0, "", new DataTable());
+            Assert.Contains("isTradeRCTRelated=\"true\"", xml);
+            Assert.Contains("otheraddbacks=\"700\"", xml);
+            Assert.Contains("amtadjustnetprofit=\"40700\"", xml);
+        }
+
+        [Fact]
+        public void TradeListsOf2017To2022HoldTheirGridAndButtons()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "TL20", 2020);
+            foreach (Form form in new Form[] { new frmSelfEmployedIncome2017(), new frmSelfEmployedIncome2020(), new frmSelfEmployedIncome2022() })
+            {
+                using (form)
+                {
+                    Control list = Field<Control>(form, "pnl_TradeBrowse");
+                    Control grid = Field<Control>(form, "gridControl1");
+                    Control add = Field<Control>(form, "btnAdd");
+                    Assert.Same(list, grid.Parent);
+                    Assert.Same(list, add.Parent.Parent);
+                    Assert.True(grid.Right <= list.Width && grid.Bottom <= list.Height, form.GetType().Name);
+                    Assert.Equal(7, Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1").VisibleColumns.Count);
+                }
+            }
+        }
+
+        [Fact]
+        public void BenefitInKindAndPensionContributionOnTheSecondPayePageAreSaved()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "PB24", 2024);
+            using (var form = new frmPAYEBIKPension())
+            {
+                var table = AllControls(form).OfType<TableLayoutPanel>().First();
+                foreach (var figure in new[] { Tuple.Create("Other benefit in kind", "3500"), Tuple.Create("Contributions", "2000") })
+                {
+                    var caption = table.Controls.OfType<Label>().First(l => l.Text == figure.Item1);
+                    table.GetControlFromPosition(1, table.GetRow(caption)).Text = figure.Item2;
+                }
+                form.SaveData();
+            }
+            clsPTaxPayeBikPensions record = new PTaxPayeBikPensionsDBL().FetchPayeBikPensionsRecord(intClientID, 1, strConnection, 2024);
+            Assert.Equal(3500, record.otheramtself);
+            Assert.Equal(2000, record.contributionsself);
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control inner in AllControls(c)) yield return inner;
+            }
+        }
+    }
+}
