@@ -110,7 +110,7 @@ namespace Personal_TAX
         {
             get
             {
-                return "SELECT C.Code, C.Name, Y.PTAXDescription AS [Tax Return], Y.PeriodFrom AS [Period From], Y.PeriodTo AS [Period To], " +
+                return "SELECT C.Code, C.FileAs AS Name, Y.PTAXDescription AS [Tax Return], Y.PeriodFrom AS [Period From], Y.PeriodTo AS [Period To], " +
                        "Y.Status, Y.DateFinalised AS [Date Finalised] FROM PTAXAccountingYear Y INNER JOIN Client C ON C.ID = Y.ClientID " +
                        "WHERE Year(Y.PeriodTo) = @TaxYear ORDER BY C.Code";
             }
@@ -149,11 +149,11 @@ namespace Personal_TAX
         {
             get
             {
-                return "SELECT C.Code, C.Name, Y.PTAXDescription AS [Tax Return], PC.SummaryCalculationtotalliability AS Liability, " +
+                return "SELECT C.Code, C.FileAs AS Name, Y.PTAXDescription AS [Tax Return], PC.SummaryCalculationtotalliability AS Liability, " +
                        "PP.PrelimTaxPaid AS [Preliminary Tax Paid], PP.BalDue AS [Balance Due] FROM PTAXAccountingYear Y " +
                        "INNER JOIN Client C ON C.ID = Y.ClientID " +
                        "LEFT JOIN PTaxCalculations PC ON PC.ClientID = Y.ClientID AND PC.PTaxYearID = Y.PTaxYearID " +
-                       "LEFT JOIN PTaxClientPayment PP ON PP.ClientID = Y.ClientID AND PP.PTaxYearID = Y.PTaxYearID " +
+                       "LEFT JOIN PTaxClientPayment PP ON PP.ClientID = Y.ClientID AND PP.PTaxYearID = Y.PTaxYearID AND PP.TaxYear = @TaxYear " +
                        "WHERE Year(Y.PeriodTo) = @TaxYear ORDER BY C.Code";
             }
         }
@@ -172,7 +172,7 @@ namespace Personal_TAX
         {
             get
             {
-                return "SELECT C.Code, C.Name FROM Client C INNER JOIN EntityType E ON C.EntityTypeID = E.ID " +
+                return "SELECT C.Code, C.FileAs AS Name FROM Client C INNER JOIN EntityType E ON C.EntityTypeID = E.ID " +
                        "LEFT JOIN ClientStatus SC ON C.StatusID = SC.ID " +
                        "WHERE E.Description IN (SELECT Description FROM EntityType WHERE Description IN ('Individual','Sole Trader') OR CopyOfID IN (SELECT ID FROM EntityType WHERE Description IN ('Individual','Sole Trader'))) " +
                        "AND C.ClientType = 'Client' AND (C.PTAXClient IS NULL OR C.PTAXClient = 'Yes') AND (SC.Description <> 'Closed') " +
@@ -194,7 +194,7 @@ namespace Personal_TAX
         {
             get
             {
-                return "SELECT C.Code, C.Name, Y.PTAXDescription AS [Tax Return], S.ScheduleType AS [Schedule], S.SchedulePath AS [File], S.CreatedOn AS [Created On] " +
+                return "SELECT C.Code, C.FileAs AS Name, Y.PTAXDescription AS [Tax Return], S.ScheduleType AS [Schedule], S.SchedulePath AS [File], S.CreatedOn AS [Created On] " +
                        "FROM PTaxSchedulesPath S INNER JOIN PTAXAccountingYear Y ON Y.ClientID = S.ClientID AND Y.PTaxYearID = S.PTaxYearID " +
                        "INNER JOIN Client C ON C.ID = S.ClientID WHERE Year(Y.PeriodTo) = @TaxYear ORDER BY C.Code, S.ScheduleType";
             }
