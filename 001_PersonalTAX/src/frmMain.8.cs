@@ -427,6 +427,14 @@ namespace Personal_TAX
 
 		private void btnEditDataMiningGroup_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			if (objDataMiningBrw == null || objDataMiningBrw.grd_DataMining.FocusedNode == null)
+				return;
+			if (objDataMiningBrw.grd_DataMining.FocusedNode.GetDisplayText(objDataMiningBrw.colType).Trim() != "Group")
+				return;
+			frm_ReportGroup oFRG = new frm_ReportGroup(objDataMiningBrw.grd_DataMining.FocusedNode.GetDisplayText(objDataMiningBrw.colName));
+			if (oFRG.ShowDialog() == DialogResult.OK)
+				objDataMiningBrw.LoadData();
+			oFRG.Dispose();
 		}
 
 		private void grd_Staff_MouseDown(object sender, MouseEventArgs e)
