@@ -232,7 +232,6 @@ namespace Personal_TAX
                 if (System.IO.Directory.Exists(RelateFunctions.GetBackupCheckOutPath()))
                 {
                             System.Environment.CurrentDirectory = RelateFunctions.GetBackupCheckOutPath();
-                            System.Environment.CurrentDirectory = strLocal;
                     }
                 else
                 {

@@ -90,9 +90,9 @@ namespace Personal_TAX
             }
 
             string strFolder = txt_FileName.Text;
-            // The path must contain a backslash. Everything before the last one is taken as the
-            // folder, which has to exist already.
-            int intSlashIndex = strFolder.LastIndexOf("\\");
+            // The path must contain a backslash or a slash. Everything before the last one is taken
+            // as the folder, which has to exist already.
+            int intSlashIndex = strFolder.LastIndexOfAny(new char[] { '\\', '/' });
             if (intSlashIndex < 0)
             {
                 RelateMessage.MsgError("Invalid file location");
@@ -110,7 +110,7 @@ namespace Personal_TAX
                 string FullFileName = txt_FileName.Text.ToString().Trim();
 
 
-                string FileName = FullFileName.Substring(FullFileName.LastIndexOf("\\") + 1);
+                string FileName = FullFileName.Substring(FullFileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
                 // The file part, including its extension, must be at least 6 characters. For
                 // example, "a.ptax" passes.
                 if (FileName.Trim().Length < 6)
