@@ -575,7 +575,7 @@ namespace Personal_TAX
                         clsPTaxPersonalInfo objPTaxPerInf = new clsPTaxPersonalInfo();
                         objPTaxPerInf.InitDatabaseField();
                         BriteRel.ClientID = intClientID;
-                        objPTaxPerInf = new PTaxPersonalInfoDBL().FetchPersonalDetailsRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.TaxYear);
+                        objPTaxPerInf = new PTaxPersonalInfoDBL().FetchPersonalDetailsRecord(BriteRel.ConnectionString, BriteRel.ClientID, intPTaxYearID - 1, BriteRel.TaxYear);
                         if (objPTaxPerInf.ppsnself.Trim().Length >= 7)
                         {
                             BriteRel.PTaxYearID = intPTaxYearID;
