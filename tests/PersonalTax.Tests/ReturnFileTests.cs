@@ -100,6 +100,9 @@ namespace PersonalTax.Tests
         {
             string strConnection = TestDatabase.Upgraded();
             int intClientID = ClientWith2024Return(strConnection, Code(), "Ann Byrne", "1234567TA");
+            // The residence answers and country that Submit's check of the personal details asks for.
+            TestDatabase.Execute(strConnection, "UPDATE PTaxPersonalInfo SET residentself = 'Yes', ordinaryresidentself = 'Yes', domiciledself = 'Yes', reason_checkpayenetincome = 'Yes' WHERE ClientID = " + intClientID);
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxResedentCountry (ClientID, PTaxYearID, OrderNo, countrynationalself, countrynationalspouse) VALUES (" + intClientID + ", 1, 1, 111, 0)");
             string strFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Code())).FullName;
             BriteRel.F11path = strFolder;
             BriteRel.UseWebService = false;
@@ -107,8 +110,8 @@ namespace PersonalTax.Tests
             {
                 using (new Dialogs("OK"))
                 using (var details = new frmPTaxDetails(null, intClientID, 1, "Ann Byrne", "", "", "No"))
-                    // What Submit runs for a 2024 return once its check for an internet connection passes.
-                    details.GetType().GetMethod("XMLGENERATE2024", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(details, new object[] { "Submit" });
+                    // Submit's internet check reaches the ROS stand-in through http_proxy (.ci/run).
+                    details.GetType().GetMethod("bbtn_Submit_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(details, new object[] { null, null });
             });
             string strText = File.ReadAllText(Path.Combine(strFolder, "Ann Byrne_1234567TA_2024.f11"));
             Directory.Delete(strFolder, true);
