@@ -361,6 +361,10 @@ namespace Personal_TAX
             this.bMgrStaff.DockControls.Add(this.barDockControl2);
             this.bMgrStaff.DockControls.Add(this.barDockControl3);
             this.bMgrStaff.DockControls.Add(this.barDockControl4);
+            this.barDockControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControl2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControl3.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControl4.Dock = System.Windows.Forms.DockStyle.Right;
             this.bMgrStaff.Form = this;
             this.bMgrStaff.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.tbn_Save, this.tbn_Run, this.tbn_Delete, this.tbn_SelectAll, this.tbn_UnSelectAll, this.tbn_ExpandAll, this.tbn_CollapseAll});
@@ -408,12 +412,14 @@ namespace Personal_TAX
             this.lbl_QryGroup.Text = "Group";
             this.cmb_QryGroup.Location = new System.Drawing.Point(130, 40);
             this.cmb_QryGroup.Size = new System.Drawing.Size(240, 20);
+            this.cmb_QryGroup.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmb_QryGroup.TextChanged += new System.EventHandler(this.cmb_QryGroup_TextChanged);
             this.lbl_SourceInfo.Location = new System.Drawing.Point(12, 68);
             this.lbl_SourceInfo.Size = new System.Drawing.Size(110, 18);
             this.lbl_SourceInfo.Text = "Source Information";
             this.cmb_SourceInfo.Location = new System.Drawing.Point(130, 66);
             this.cmb_SourceInfo.Size = new System.Drawing.Size(240, 20);
+            this.cmb_SourceInfo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmb_SourceInfo.Properties.Items.AddRange(new object[] { "Client", "Staff" });
             this.cmb_SourceInfo.TextChanged += new System.EventHandler(this.cmb_SourceInfo_TextChanged);
             this.cmb_SourceInfo.SelectedIndexChanged += new System.EventHandler(this.cmb_SourceInfo_SelectedIndexChanged);
@@ -423,6 +429,7 @@ namespace Personal_TAX
             this.lbl_TaxYear.Text = "Tax Year";
             this.cmb_TaxYear.Location = new System.Drawing.Point(130, 92);
             this.cmb_TaxYear.Size = new System.Drawing.Size(120, 20);
+            this.cmb_TaxYear.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmb_TaxYear.Properties.Items.Add("");
             for (int intYear = System.DateTime.Now.Year; intYear >= 2008; intYear--)
             {
