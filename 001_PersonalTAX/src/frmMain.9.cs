@@ -653,12 +653,10 @@ namespace Personal_TAX {
 				sqlDA.SelectCommand = new SqlCommand( strSql, sqlConn );
 				sqlDA.SelectCommand.Parameters.Add( new SqlParameter( "@ID", SqlDbType.Int ) );
 				sqlDA.SelectCommand.Parameters[ "@ID" ].Value = clientId;
-				// @PTAXYearID is added only for a positive ID. The SQL built by
-				// PopulateAllClientSQL is given @ID in every case.
-				if ( ptaxYearID > 0 ) {
-					sqlDA.SelectCommand.Parameters.Add( new SqlParameter( "@PTAXYearID", SqlDbType.Int ) );
-					sqlDA.SelectCommand.Parameters[ "@PTAXYearID" ].Value = ptaxYearID;
-				}
+				// The year joins of PopulateAllClientSQL read @PTAXYearID in every case; a client
+				// without a tax year gives 0 and the year's columns stay empty.
+				sqlDA.SelectCommand.Parameters.Add( new SqlParameter( "@PTAXYearID", SqlDbType.Int ) );
+				sqlDA.SelectCommand.Parameters[ "@PTAXYearID" ].Value = ptaxYearID;
 				DataSet dsClient = new DataSet();
 				try {
 					sqlDA.Fill( dsClient );
