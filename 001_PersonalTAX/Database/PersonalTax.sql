@@ -940,7 +940,7 @@ CREATE TABLE [WorkScheduleDtl] (
 );
 
 -- The log-on staff member (ID 1): a system administrator, not a tax user, so no machine lock.
-INSERT INTO [Staff] ([Code], [Name], [Password], [sysadm], [IsTaxUser], [CreatedBy], [CreatedOn], [LastChangedBy], [LastChangedOn]) VALUES ('ADMIN', 'Administrator', 'admin', 'Yes', 'No', 0, GETDATE(), 0, GETDATE());
+INSERT INTO [Staff] ([Code], [Name], [Password], [StaffType], [sysadm], [IsTaxUser], [CreatedBy], [CreatedOn], [LastChangedBy], [LastChangedOn]) VALUES ('ADMIN', 'Administrator', 'admin', 'Staff', 'Yes', 'No', 0, GETDATE(), 0, GETDATE());
 
 -- Entity types that the new client dialog offers (Individual, Sole Trader).
 INSERT INTO [EntityType] ([Description]) VALUES ('Individual');

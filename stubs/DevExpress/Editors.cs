@@ -702,6 +702,10 @@ namespace DevExpress.XtraEditors
         public object GetColumnValue(string fieldName) { return Properties.GetDataSourceValue(fieldName, ItemIndex); }
         public object GetColumnValue(LookUpColumnInfo column) { return GetColumnValue(column.FieldName); }
         protected override bool CanSpin { get { return false; } }
+
+        /// <summary>A data binding (DataBindings) takes hold when the editor is created, as WinForms binds; Mono would push its value at once.</summary>
+        public override BindingContext BindingContext { get { return Created ? base.BindingContext : null; } set { base.BindingContext = value; } }
+        protected override void OnCreateControl() { base.OnCreateControl(); if (DataBindings.Count > 0) OnBindingContextChanged(EventArgs.Empty); }
     }
 
     public class LookUpEdit : LookUpEditBase
