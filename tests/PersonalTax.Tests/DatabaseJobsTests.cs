@@ -1,9 +1,12 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
+using DevExpress.XtraTreeList.Nodes;
 using Personal_TAX;
 using PTAXAdministrationTool;
 using Xunit;
@@ -29,7 +32,8 @@ namespace PersonalTax.Tests
 
         static int NewClientWithYear(string strConnection, string strCode)
         {
-            TestDatabase.Execute(strConnection, "INSERT INTO Client (Code, ClientType, PersonalName, FileAs, PTAXClient, EntityTypeID, StatusID) VALUES ('" + strCode + "', 'Client', 'Nora Walsh', 'Nora Walsh', 'Yes', 1, 1)");
+            TestDatabase.Execute(strConnection, "INSERT INTO Name (Name) VALUES ('Nora Walsh')");
+            TestDatabase.Execute(strConnection, "INSERT INTO Client (Code, ClientType, PersonalName, FileAs, PTAXClient, NameID, EntityTypeID, StatusID) VALUES ('" + strCode + "', 'Client', 'Nora Walsh', 'Nora Walsh', 'Yes', (SELECT MAX(ID) FROM Name), 1, 1)");
             int intClientID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Client"));
             TestDatabase.Execute(strConnection, "INSERT INTO PTAXAccountingYear (ClientID, PTaxYearID, PTAXDescription, PeriodFrom, PeriodTo, Status, Staff, StaffID, Password, CheckOut) VALUES ("
                 + intClientID + ", 1, 'Tax Year 2025', '2025-01-01', '2025-12-31', '', 'ADMIN', 1, '', 'No')");
@@ -130,25 +134,62 @@ namespace PersonalTax.Tests
             Assert.True(Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT RecordsAffected FROM PTaxDataMining WHERE QryDesc = '" + strSource + " list'")) > 0);
         }
 
-        [Fact]
-        public void MailMergesQueryReadsTheClientsDetails()
+        [Theory]
+        [InlineData("MM01", true)]
+        [InlineData("MM02", false)]
+        public void MailMergeHandsWordTheFocusedClientsDetails(string strCode, bool boolWithYear)
         {
             string strConnection = TestDatabase.Upgraded();
-            int intClientID = NewClientWithYear(strConnection, "MM01");
-            DataTable dtClient = new DataTable();
+            int intClientID = NewClientWithYear(strConnection, strCode);
+            if (!boolWithYear) TestDatabase.Execute(strConnection, "DELETE FROM PTAXAccountingYear WHERE ClientID = " + intClientID);
+            string strDocument = Path.Combine(Path.GetTempPath(), strCode + "-letter.doc");
+            File.WriteAllText(strDocument, "Dear client");
+            string strMergeData = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\RelateMergeData.dat";
+            File.Delete(strMergeData);
+            var seen = new System.Collections.Generic.List<string>();
             Dialogs.OnOwnThread(() =>
             {
-                using (var clients = new frm_ClientBrw(null, ""))
+                using (var main = new frmMain())
+                using (var timer = new Timer { Interval = 50 })
                 {
-                    string strSql = clients.PopulateAllClientSQL(intClientID, 1);
-                    var adapter = new SqlDataAdapter(strSql, strConnection);
-                    adapter.SelectCommand.Parameters.Add(new SqlParameter("@ID", SqlDbType.Int)).Value = intClientID;
-                    adapter.SelectCommand.Parameters.Add(new SqlParameter("@PTAXYearID", SqlDbType.Int)).Value = 1;
-                    adapter.Fill(dtClient);
+                    main.InvokeClientBrowse();
+                    var clients = Field<frm_ClientBrw>(main, "objClientBrw");
+                    var nodes = clients.grd_Client.Nodes.Cast<TreeListNode>();
+                    clients.grd_Client.FocusedNode = nodes.Concat(nodes.SelectMany(n => n.Nodes.Cast<TreeListNode>()))
+                        .Last(n => n.GetDisplayText(clients.col_ClientID) == intClientID.ToString());
+                    // The merge list's New, then the document's Design; any other dialog is noted and closed.
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && f.Tag == null).ToList())
+                        {
+                            form.Tag = "seen";
+                            if (form is frm_MailMergeBrw) form.BeginInvoke((Action)(() =>
+                            {
+                                Dialogs.Click(form, "btn_New");
+                                form.Close();
+                            }));
+                            else if (form is frm_MailMergeDlg)
+                            {
+                                Field<Control>(form, "txt_Description").Text = "Welcome letter";
+                                Field<Control>(form, "txt_Document").Text = strDocument;
+                                Dialogs.Click(form, "btn_Design");
+                                form.Close();
+                            }
+                            else { seen.Add(form.Text); form.Close(); }
+                        }
+                    };
+                    timer.Start();
+                    Handler(main, "btnMailMerge_ItemClick_1", null);
                 }
             });
-            Assert.Equal("MM01", dtClient.Rows[0]["Code"].ToString().Trim());
-            Assert.Equal("Tax Year 2025", dtClient.Rows[0]["TAXDescription"].ToString());
+            Assert.Empty(seen);
+            string[] lines = File.ReadAllLines(strMergeData);
+            string[] fields = lines[0].Split('|'), values = lines[1].Split('|');
+            Assert.Equal(2, lines.Length);
+            Assert.Equal(strCode, values[Array.IndexOf(fields, "Code")]);
+            Assert.Equal("Nora Walsh", values[Array.IndexOf(fields, "Name")]);
+            Assert.Equal(boolWithYear, Array.IndexOf(fields, "TAXDescription") >= 0);
+            if (boolWithYear) Assert.Equal("Tax Year 2025", values[Array.IndexOf(fields, "TAXDescription")]);
         }
 
         [Fact]
@@ -174,6 +215,43 @@ namespace PersonalTax.Tests
             });
             Assert.Equal("Completed", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT Status FROM PTaxWorkFlow WHERE ClientID = " + intClientID + " AND PositionID = 1")).Trim());
             Assert.Equal("Information Requested", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT Status FROM PTAXAccountingYear WHERE ClientID = " + intClientID)).Trim());
+        }
+
+        [Fact]
+        public void TheSeededAdministratorsMailSettingsLoadAgain()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intAdminID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT ID FROM Staff WHERE Code = 'ADMIN'"));
+            string strEMail = "";
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var logOn = new frm_PasswordDlg(strConnection, ""))
+                {
+                    Field<Control>(logOn, "txt_StaffCode").Text = "ADMIN";
+                    Field<Control>(logOn, "txt_Password").Text = "admin";
+                    Dialogs.Click(logOn, "btn_OK");
+                }
+                Dialogs answers = null;
+                using (var settings = new EsigningStaffSettings(intAdminID))
+                {
+                    settings.Shown += (s, e) => settings.BeginInvoke((Action)(() =>
+                    {
+                        answers = new Dialogs("No");
+                        settings.txtStaffMobile.Text = "+353871234567";
+                        settings.txt_StaffEMail.Text = "admin@example.ie";
+                        Dialogs.Click(settings, "btn_OK");
+                    }));
+                    settings.ShowDialog();
+                    answers.Dispose();
+                }
+                using (var again = new EsigningStaffSettings(intAdminID))
+                {
+                    again.Shown += (s, e) => { strEMail = again.txt_StaffEMail.Text; again.Close(); };
+                    again.ShowDialog();
+                }
+            });
+            Assert.Equal("admin@example.ie", strEMail);
         }
     }
 }
