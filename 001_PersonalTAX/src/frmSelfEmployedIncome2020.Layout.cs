@@ -705,7 +705,7 @@ namespace Personal_TAX
             this.linkLabel11.TabStop = true;
             this.linkLabel11.Tag = "6";
             this.linkLabel11.Text = "Extracts from Adjusted Profit Computation";
-            this.linkLabel11.Click += new System.EventHandler(this.linkLabel6_Click);
+            this.linkLabel11.Click += new System.EventHandler(this.linkLabel5_Click);
             this.pnl_Link.Controls.Add(this.linkLabel11);
             // linkLabel9 (as in frmSelfEmployedIncome2017)
             this.linkLabel9.AutoSize = true;
