@@ -632,6 +632,69 @@ namespace Personal_TAX
             this.pnl_ProfitAssessable2007.Controls.Add(this.label15);
             // label12 (as in frmSelfEmployedIncome2016)
             this.pnl_ProfitAssessable2007.Controls.Add(this.label12);
+            // pnl_ProfitAssessable2007 and the € sign of its unused capital allowances (as in
+            // frmSelfEmployedIncome2016)
+            this.pnl_ProfitAssessable2007.Location = new System.Drawing.Point(7, 725);
+            this.pnl_ProfitAssessable2007.Name = "pnl_ProfitAssessable2007";
+            this.pnl_ProfitAssessable2007.Size = new System.Drawing.Size(763, 551);
+            this.pnl_ProfitAssessable2007.TabIndex = 198;
+            this.pnl_ProfitAssessable2007.Visible = false;
+            this.label22.AutoSize = true;
+            this.label22.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label22.ForeColor = System.Drawing.Color.Green;
+            this.label22.Location = new System.Drawing.Point(2, 8);
+            this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(13, 13);
+            this.label22.TabIndex = 110;
+            this.label22.Text = "€";
+            // The contents of pnl_TerminalLossRelief and the heading of pnl_Losses, laid out above (as
+            // in frmSelfEmployedIncome2016)
+            this.pnl_TerminalLossRelief.Controls.Add(this.dt_datetradeceased_cy);
+            this.pnl_TerminalLossRelief.Controls.Add(this.label299);
+            this.pnl_TerminalLossRelief.Controls.Add(this.label296);
+            this.pnl_TerminalLossRelief.Controls.Add(this.label303);
+            this.pnl_TerminalLossRelief.Controls.Add(this.label298);
+            this.pnl_TerminalLossRelief.Controls.Add(this.label297);
+            this.pnl_TerminalLossRelief.Controls.Add(this.label301);
+            this.pnl_TerminalLossRelief.Controls.Add(this.label292);
+            this.pnl_TerminalLossRelief.Controls.Add(this.label300);
+            this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofunusedcapallw_cy);
+            this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountoflossrelief_cy);
+            this.pnl_TerminalLossRelief.Controls.Add(this.label294);
+            this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofunusedloss_cy);
+            this.pnl_TerminalLossRelief.Controls.Add(this.panelControl18);
+            this.panelControl18.Controls.Add(this.label295);
+            this.panelControl14.Controls.Add(this.label238);
+            // The read-only last-year column of pnl_Losses (as in frmSelfEmployedIncome2016)
+            this.panel23.Size = new System.Drawing.Size(130, 316);
+            this.panel23.TabIndex = 204;
+            void LastYear(TextEdit txt, string name, int top, int tabIndex)
+            {
+                txt.Location = new System.Drawing.Point(16, top);
+                txt.Name = name;
+                txt.Properties.Appearance.Options.UseTextOptions = true;
+                txt.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+                txt.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+                txt.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+                txt.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+                txt.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                txt.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+                txt.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                txt.Properties.Mask.EditMask = "#,###,##,#0";
+                txt.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+                txt.Properties.Mask.ShowPlaceHolders = false;
+                txt.Properties.ReadOnly = true;
+                txt.Size = new System.Drawing.Size(112, 20);
+                txt.TabIndex = tabIndex;
+                txt.TabStop = false;
+            }
+            LastYear(this.txt_currentloss_ly, "txt_currentloss_ly", 26, 204);
+            LastYear(this.txt_currentRelevantLoss_ly, "txt_currentRelevantLoss_ly", 72, 210);
+            LastYear(this.txt_currentRelevantLossUsed_ly, "txt_currentRelevantLossUsed_ly", 117, 211);
+            LastYear(this.txt_addunused_ly, "txt_addunused_ly", 203, 207);
+            LastYear(this.txt_Lspecreliefcap_ly, "txt_Lspecreliefcap_ly", 245, 208);
+            LastYear(this.txt_Lotherspecreliefcap_ly, "txt_Lotherspecreliefcap_ly", 268, 209);
+            LastYear(this.txt_totalloss_ly, "txt_totalloss_ly", 291, 205);
         }
     }
 }

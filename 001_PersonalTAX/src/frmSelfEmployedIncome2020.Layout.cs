@@ -132,6 +132,73 @@ namespace Personal_TAX
             this.label239.TabIndex = 202;
             this.label239.Text = "Last Year";
             this.panel23.Controls.Add(this.label239);
+            // The loss captions, the total loss and the read-only last-year column of pnl_Losses (as in
+            // frmSelfEmployedIncome2024, in this form's 8 x 17 units; the captions' text is the tax
+            // year's).
+            this.label243.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label243.ForeColor = System.Drawing.Color.Black;
+            this.label243.Location = new System.Drawing.Point(29, 72);
+            this.label243.Name = "label243";
+            this.label243.Size = new System.Drawing.Size(581, 56);
+            this.label243.TabIndex = 199;
+            this.label244.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label244.ForeColor = System.Drawing.Color.Black;
+            this.label244.Location = new System.Drawing.Point(29, 250);
+            this.label244.Name = "label244";
+            this.label244.Size = new System.Drawing.Size(593, 56);
+            this.label244.TabIndex = 197;
+            this.txt_totalloss_cy.Location = new System.Drawing.Point(19, 381);
+            this.txt_totalloss_cy.Name = "txt_totalloss_cy";
+            this.txt_totalloss_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_totalloss_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_totalloss_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_totalloss_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_totalloss_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_totalloss_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_totalloss_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_totalloss_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_totalloss_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_totalloss_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_totalloss_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_totalloss_cy.TabIndex = 11;
+            this.txt_totalloss_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_totalloss_cy.TextChanged += new System.EventHandler(this.txt_currentloss_cy_TextChanged);
+            this.txt_totalloss_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.txt_totalloss_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
+            void LastYear(TextEdit txt, string name, int top, int tabIndex)
+            {
+                txt.Location = new System.Drawing.Point(21, top);
+                txt.Name = name;
+                txt.Properties.Appearance.Options.UseTextOptions = true;
+                txt.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+                txt.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+                txt.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+                txt.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+                txt.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                txt.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+                txt.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                txt.Properties.Mask.EditMask = "#,###,##,#0";
+                txt.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+                txt.Properties.Mask.ShowPlaceHolders = false;
+                txt.Properties.ReadOnly = true;
+                txt.Size = new System.Drawing.Size(149, 22);
+                txt.TabIndex = tabIndex;
+                txt.TabStop = false;
+            }
+            LastYear(this.txt_currentloss_ly, "txt_currentloss_ly", 34, 204);
+            LastYear(this.txt_currentRelevantLoss_ly, "txt_currentRelevantLoss_ly", 95, 210);
+            LastYear(this.txt_currentRelevantLossUsed_ly, "txt_currentRelevantLossUsed_ly", 153, 211);
+            LastYear(this.txt_addunused_ly, "txt_addunused_ly", 265, 207);
+            LastYear(this.txt_Lspecreliefcap_ly, "txt_Lspecreliefcap_ly", 320, 208);
+            LastYear(this.txt_Lotherspecreliefcap_ly, "txt_Lotherspecreliefcap_ly", 350, 209);
+            LastYear(this.txt_totalloss_ly, "txt_totalloss_ly", 381, 205);
+            // label58, the profit assessable panel's heading (as in frmSelfEmployedIncome2024, in this
+            // form's 8 x 17 units; its text is the tax year's)
+            this.label58.ForeColor = System.Drawing.Color.White;
+            this.label58.Location = new System.Drawing.Point(4, 3);
+            this.label58.Name = "label58";
+            this.label58.Size = new System.Drawing.Size(237, 26);
+            this.label58.TabIndex = 93;
             // label273 (as in frmSelfEmployedIncome2021)
             this.label273.AutoSize = true;
             this.label273.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -352,8 +419,16 @@ namespace Personal_TAX
             this.btnAdd.Text = "Add Trade";
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             this.pnl_Buttons.Controls.Add(this.btnAdd);
-            // label225 (as in frmSelfEmployedIncome2021)
+            // label225 (as in frmSelfEmployedIncome2024, in this form's 8 x 17 units)
             this.pnl_TerminalLossRelief.Controls.Add(this.label225);
+            this.label225.AutoSize = true;
+            this.label225.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label225.ForeColor = System.Drawing.Color.Black;
+            this.label225.Location = new System.Drawing.Point(31, 39);
+            this.label225.Name = "label225";
+            this.label225.Size = new System.Drawing.Size(227, 17);
+            this.label225.TabIndex = 228;
+            this.label225.Text = "Terminal Loss arising in 2019";
             // label401 (as in frmSelfEmployedIncome2021)
             this.label401.AutoSize = true;
             this.label401.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -386,8 +461,16 @@ namespace Personal_TAX
             this.txt_amountofsubsequentlossrelief_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.txt_amountofsubsequentlossrelief_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amountofprsipaid_cy_KeyPress);
             this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofsubsequentlossrelief_cy);
-            // label400 (as in frmSelfEmployedIncome2021)
+            // label400 (as in frmSelfEmployedIncome2024, in this form's 8 x 17 units)
             this.pnl_TerminalLossRelief.Controls.Add(this.label400);
+            this.label400.AutoSize = true;
+            this.label400.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label400.ForeColor = System.Drawing.Color.Black;
+            this.label400.Location = new System.Drawing.Point(28, 772);
+            this.label400.Name = "label400";
+            this.label400.Size = new System.Drawing.Size(459, 17);
+            this.label400.TabIndex = 225;
+            this.label400.Text = "(b)(iii)(ll) State the amount of the terminal loss relief available for 2019";
             // chk_claiminterimreliefsubsequentyrtwo_cy (as in frmSelfEmployedIncome2021)
             this.chk_claiminterimreliefsubsequentyrtwo_cy.Location = new System.Drawing.Point(864, 650);
             this.chk_claiminterimreliefsubsequentyrtwo_cy.Margin = new System.Windows.Forms.Padding(4);
@@ -596,6 +679,12 @@ namespace Personal_TAX
         {
             // panelControl18 (as in frmSelfEmployedIncome2021)
             this.pnl_TerminalLossRelief.Controls.Add(this.panelControl18);
+            // pnl_TerminalLossRelief (as in frmSelfEmployedIncome2024, in this form's 8 x 17 units)
+            this.pnl_TerminalLossRelief.Location = new System.Drawing.Point(8, 3645);
+            this.pnl_TerminalLossRelief.Name = "pnl_TerminalLossRelief";
+            this.pnl_TerminalLossRelief.Size = new System.Drawing.Size(1017, 828);
+            this.pnl_TerminalLossRelief.TabIndex = 200;
+            this.pnl_TerminalLossRelief.Visible = false;
             // label15 (as in frmSelfEmployedIncome2022)
             this.label15.AutoSize = true;
             this.label15.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -695,119 +784,121 @@ namespace Personal_TAX
             // linkLabel13 (as in frmSelfEmployedIncome2022)
             this.pnl_Link.Controls.Add(this.linkLabel13);
             // linkLabel11 (as in frmSelfEmployedIncome2017)
-            this.linkLabel11.AutoSize = true;
-            this.linkLabel11.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.linkLabel11.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel11.Location = new System.Drawing.Point(353, 142);
-            this.linkLabel11.Name = "linkLabel11";
-            this.linkLabel11.Size = new System.Drawing.Size(248, 16);
-            this.linkLabel11.TabIndex = 0;
-            this.linkLabel11.TabStop = true;
-            this.linkLabel11.Tag = "6";
-            this.linkLabel11.Text = "Extracts from Adjusted Profit Computation";
-            this.linkLabel11.Click += new System.EventHandler(this.linkLabel5_Click);
             this.pnl_Link.Controls.Add(this.linkLabel11);
             // linkLabel9 (as in frmSelfEmployedIncome2017)
-            this.linkLabel9.AutoSize = true;
-            this.linkLabel9.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.linkLabel9.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel9.Location = new System.Drawing.Point(353, 98);
-            this.linkLabel9.Name = "linkLabel9";
-            this.linkLabel9.Size = new System.Drawing.Size(152, 16);
-            this.linkLabel9.TabIndex = 0;
-            this.linkLabel9.TabStop = true;
-            this.linkLabel9.Tag = "4";
-            this.linkLabel9.Text = "Expenses and Deductions";
-            this.linkLabel9.Click += new System.EventHandler(this.linkLabel4_Click);
             this.pnl_Link.Controls.Add(this.linkLabel9);
             // linkLabel8 (as in frmSelfEmployedIncome2017)
-            this.linkLabel8.AutoSize = true;
-            this.linkLabel8.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.linkLabel8.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel8.Location = new System.Drawing.Point(353, 77);
-            this.linkLabel8.Name = "linkLabel8";
-            this.linkLabel8.Size = new System.Drawing.Size(137, 16);
-            this.linkLabel8.TabIndex = 0;
-            this.linkLabel8.TabStop = true;
-            this.linkLabel8.Tag = "4";
-            this.linkLabel8.Text = "Trading Account Items";
-            this.linkLabel8.Click += new System.EventHandler(this.linkLabel4_Click);
             this.pnl_Link.Controls.Add(this.linkLabel8);
             // linkLabel5 (as in frmSelfEmployedIncome2017)
-            this.linkLabel5.AutoSize = true;
-            this.linkLabel5.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.linkLabel5.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel5.Location = new System.Drawing.Point(10, 166);
-            this.linkLabel5.Name = "linkLabel5";
-            this.linkLabel5.Size = new System.Drawing.Size(43, 16);
-            this.linkLabel5.TabIndex = 0;
-            this.linkLabel5.TabStop = true;
-            this.linkLabel5.Tag = "3";
-            this.linkLabel5.Text = "PSWT";
-            this.linkLabel5.Click += new System.EventHandler(this.linkLabel3_Click);
             this.pnl_Link.Controls.Add(this.linkLabel5);
             // linkLabel6 (as in frmSelfEmployedIncome2017)
-            this.linkLabel6.AutoSize = true;
-            this.linkLabel6.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.linkLabel6.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel6.Location = new System.Drawing.Point(353, 33);
-            this.linkLabel6.Name = "linkLabel6";
-            this.linkLabel6.Size = new System.Drawing.Size(142, 16);
-            this.linkLabel6.TabIndex = 0;
-            this.linkLabel6.TabStop = true;
-            this.linkLabel6.Tag = "3";
-            this.linkLabel6.Text = "Extracts From Accounts";
-            this.linkLabel6.Click += new System.EventHandler(this.linkLabel3_Click);
             this.pnl_Link.Controls.Add(this.linkLabel6);
             // linkLabel7 (as in frmSelfEmployedIncome2017)
-            this.linkLabel7.AutoSize = true;
-            this.linkLabel7.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.linkLabel7.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel7.Location = new System.Drawing.Point(353, 55);
-            this.linkLabel7.Name = "linkLabel7";
-            this.linkLabel7.Size = new System.Drawing.Size(50, 16);
-            this.linkLabel7.TabIndex = 0;
-            this.linkLabel7.TabStop = true;
-            this.linkLabel7.Tag = "4";
-            this.linkLabel7.Text = "Income";
-            this.linkLabel7.Click += new System.EventHandler(this.linkLabel4_Click);
             this.pnl_Link.Controls.Add(this.linkLabel7);
             // linkLabel4 (as in frmSelfEmployedIncome2017)
-            this.linkLabel4.AutoSize = true;
-            this.linkLabel4.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.linkLabel4.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel4.Location = new System.Drawing.Point(10, 188);
-            this.linkLabel4.Name = "linkLabel4";
-            this.linkLabel4.Size = new System.Drawing.Size(197, 16);
-            this.linkLabel4.TabIndex = 0;
-            this.linkLabel4.TabStop = true;
-            this.linkLabel4.Tag = "3";
-            this.linkLabel4.Text = "Review of Income Tax Year 2017";
-            this.linkLabel4.Visible = false;
-            this.linkLabel4.Click += new System.EventHandler(this.linkLabel3_Click);
             this.pnl_Link.Controls.Add(this.linkLabel4);
             // linkLabel2 (as in frmSelfEmployedIncome2017)
             this.pnl_Link.Controls.Add(this.linkLabel2);
             // linkLabel1 (as in frmSelfEmployedIncome2017)
-            this.linkLabel1.AutoSize = true;
-            this.linkLabel1.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.linkLabel1.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel1.Location = new System.Drawing.Point(10, 12);
-            this.linkLabel1.Name = "linkLabel1";
-            this.linkLabel1.Size = new System.Drawing.Size(84, 16);
-            this.linkLabel1.TabIndex = 0;
-            this.linkLabel1.TabStop = true;
-            this.linkLabel1.Tag = "1";
-            this.linkLabel1.Text = "Trade Details";
-            this.linkLabel1.Click += new System.EventHandler(this.linkLabel1_Click);
             this.pnl_Link.Controls.Add(this.linkLabel1);
             // pnl_Link (as in frmSelfEmployedIncome2017, whose link layout its links have)
             this.pnl_Link.Location = new System.Drawing.Point(6, 10);
             this.pnl_Link.Name = "pnl_Link";
             this.pnl_Link.Size = new System.Drawing.Size(699, 216);
             this.pnl_Link.TabIndex = 210;
-            // medit_additionalnotetext (as in frmSelfEmployedIncome2017)
+            // The links and status marks that pnl_Link holds without a place, as in
+            // frmSelfEmployedIncome2017: each mark is a 16 x 16 picture beside its link, hidden until
+            // its section holds figures.
+            void Link(LinkLabel link, string name, int x, int y, string tag, string text, EventHandler click)
+            {
+                link.AutoSize = true;
+                link.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+                link.LinkColor = System.Drawing.Color.Blue;
+                link.Location = new System.Drawing.Point(x, y);
+                link.Name = name;
+                link.TabStop = true;
+                link.Tag = tag;
+                link.Text = text;
+                link.Click += click;
+            }
+            void Mark(PictureEdit pic, string name, int x, int y)
+            {
+                pic.Location = new System.Drawing.Point(x, y);
+                pic.Name = name;
+                pic.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+                pic.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+                pic.Size = new System.Drawing.Size(16, 16);
+                pic.Visible = false;
+            }
+            Link(this.linkLabel1, "linkLabel1", 10, 12, "1", "Trade Details", this.linkLabel1_Click);
+            Link(this.linkLabel20, "linkLabel20", 10, 33, "3", "Farm Partnership Details", this.linkLabel1_Click);
+            Link(this.linkLabel2, "linkLabel2", 10, 57, "1", "Profit assessable in 2017", this.linkLabel1_Click);
+            Link(this.linkLabel3, "linkLabel3", 10, 79, "2", "Capital Allowances for the year 2017", this.linkLabel2_Click);
+            Link(this.linkLabel14, "linkLabel14", 10, 101, "2", "Losses", this.linkLabel2_Click);
+            Link(this.linkLabel15, "linkLabel15", 10, 122, "2", "Unused losses from a prior year", this.linkLabel2_Click);
+            Link(this.linkLabel18, "linkLabel18", 10, 144, "2", "Terminal Loss Relief", this.linkLabel3_Click);
+            Link(this.linkLabel5, "linkLabel5", 10, 166, "3", "PSWT", this.linkLabel3_Click);
+            Link(this.linkLabel4, "linkLabel4", 10, 188, "3", "Review of Income Tax Year 2017", this.linkLabel3_Click);
+            this.linkLabel4.Visible = false;
+            Link(this.linkLabel16, "linkLabel16", 354, 12, "3", "PRSI paid", this.linkLabel3_Click);
+            Link(this.linkLabel6, "linkLabel6", 353, 33, "3", "Extracts From Accounts", this.linkLabel3_Click);
+            Link(this.linkLabel7, "linkLabel7", 353, 55, "4", "Income", this.linkLabel4_Click);
+            Link(this.linkLabel8, "linkLabel8", 353, 77, "4", "Trading Account Items", this.linkLabel4_Click);
+            Link(this.linkLabel9, "linkLabel9", 353, 98, "4", "Expenses and Deductions", this.linkLabel4_Click);
+            Link(this.linkLabel10, "linkLabel10", 353, 120, "5", "Capital Account and Balance Sheet Items ", this.linkLabel6_Click);
+            Link(this.linkLabel11, "linkLabel11", 353, 142, "6", "Extracts from Adjusted Profit Computation", this.linkLabel5_Click);
+            Link(this.linkLabel12, "linkLabel12", 353, 164, "6", "Adjustments", this.linkLabel5_Click);
+            Link(this.linkLabel13, "linkLabel13", 353, 185, "6", "Additional Notes", this.linkLabel6_Click);
+            Mark(this.pic1, "pic1", 278, 12);
+            Mark(this.pic20, "pic20", 278, 33);
+            Mark(this.pic2, "pic2", 278, 57);
+            Mark(this.pic22, "pic22", 300, 57);
+            Mark(this.pic3, "pic3", 278, 79);
+            Mark(this.pic33, "pic33", 300, 79);
+            Mark(this.pic15, "pic15", 278, 98);
+            Mark(this.pic150, "pic150", 300, 98);
+            Mark(this.pic16, "pic16", 278, 122);
+            Mark(this.pic160, "pic160", 300, 122);
+            Mark(this.pictureEdit1, "pictureEdit1", 278, 144);
+            Mark(this.pictureEdit2, "pictureEdit2", 300, 144);
+            Mark(this.pic5, "pic5", 278, 166);
+            Mark(this.pic55, "pic55", 300, 166);
+            Mark(this.pic4, "pic4", 278, 189);
+            Mark(this.pic19, "pic19", 644, 12);
+            Mark(this.pic190, "pic190", 666, 11);
+            Mark(this.pic6, "pic6", 644, 33);
+            Mark(this.pic7, "pic7", 644, 55);
+            Mark(this.pic77, "pic77", 666, 55);
+            Mark(this.pic8, "pic8", 644, 77);
+            Mark(this.pic88, "pic88", 666, 77);
+            Mark(this.pic9, "pic9", 644, 98);
+            Mark(this.pic99, "pic99", 666, 98);
+            Mark(this.pic10, "pic10", 644, 120);
+            Mark(this.pic110, "pic110", 666, 120);
+            Mark(this.pic12, "pic12", 644, 142);
+            Mark(this.pic122, "pic122", 666, 142);
+            Mark(this.pic13, "pic13", 644, 164);
+            Mark(this.pic133, "pic133", 666, 164);
+            Mark(this.pic14, "pic14", 644, 185);
+            // The link panel is laid out in the 6 x 13 units of frmSelfEmployedIncome2017; this form
+            // is designed in 8 x 17.
+            this.pnl_Link.Scale(new SizeF(8F / 6F, 17F / 13F));
+            // pnl_AdditionalNotes and medit_additionalnotetext (as in frmSelfEmployedIncome2017)
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
+            this.pnl_AdditionalNotes.Location = new System.Drawing.Point(6, 3514);
+            this.pnl_AdditionalNotes.Name = "pnl_AdditionalNotes";
+            this.pnl_AdditionalNotes.Size = new System.Drawing.Size(763, 210);
+            this.pnl_AdditionalNotes.TabIndex = 209;
+            this.pnl_AdditionalNotes.Visible = false;
+            this.medit_additionalnotetext.Location = new System.Drawing.Point(29, 57);
+            this.medit_additionalnotetext.Name = "medit_additionalnotetext";
+            this.medit_additionalnotetext.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.medit_additionalnotetext.Properties.Appearance.Options.UseForeColor = true;
+            this.medit_additionalnotetext.Properties.MaxLength = 500;
+            this.medit_additionalnotetext.Properties.Enter += new System.EventHandler(this.medit_additionalnotetext_Properties_Enter);
+            this.medit_additionalnotetext.Size = new System.Drawing.Size(461, 136);
+            this.medit_additionalnotetext.TabIndex = 8;
+            this.medit_additionalnotetext.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             // label152 (as in frmSelfEmployedIncome2017)
             this.label152.AutoSize = true;
             this.label152.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -842,6 +933,8 @@ namespace Personal_TAX
             this.label151.TabIndex = 93;
             this.label151.Text = "Additional Notes";
             this.panelControl12.Controls.Add(this.label151);
+            // So is the notes panel (6 x 13 units of frmSelfEmployedIncome2017).
+            this.pnl_AdditionalNotes.Scale(new SizeF(8F / 6F, 17F / 13F));
             // lbl_DetailAdjProfitSchedule (as in frmSelfEmployedIncome2017)
             this.lbl_DetailAdjProfitSchedule.AutoSize = true;
             this.lbl_DetailAdjProfitSchedule.ContextMenuStrip = this.popupClearSchedule;
@@ -867,10 +960,11 @@ namespace Personal_TAX
             this.ClearSchedule.Size = new System.Drawing.Size(152, 22);
             this.ClearSchedule.Text = "Clear Schedule";
             this.ClearSchedule.Click += new System.EventHandler(this.ClearSchedule_Click);
-            // panel21 (as in frmSelfEmployedIncome2017)
-            this.panel21.Location = new System.Drawing.Point(635, 34);
+            // panel21 (as in frmSelfEmployedIncome2024, in this form's 8 x 17 units): the current-year
+            // column, row for row beside the last-year column (panel1)
+            this.panel21.Location = new System.Drawing.Point(847, 44);
             this.panel21.Name = "panel21";
-            this.panel21.Size = new System.Drawing.Size(126, 189);
+            this.panel21.Size = new System.Drawing.Size(168, 378);
             this.panel21.TabIndex = 205;
             this.pnl_Adjustments.Controls.Add(this.panel21);
             // label219 (as in frmSelfEmployedIncome2017)
@@ -921,6 +1015,58 @@ namespace Personal_TAX
             this.pnl_Adjustments.Controls.Add(this.label142);
             // label141 (as in frmSelfEmployedIncome2017)
             this.pnl_Adjustments.Controls.Add(this.label141);
+            // pnl_Adjustments (as in frmSelfEmployedIncome2024, in this form's 8 x 17 units), and the
+            // current-year rows that panel1 has for the last year: no adjustments required, carbon
+            // tax, other add-backs and other deductions.
+            this.pnl_Adjustments.Location = new System.Drawing.Point(8, 6986);
+            this.pnl_Adjustments.Name = "pnl_Adjustments";
+            this.pnl_Adjustments.Size = new System.Drawing.Size(1023, 435);
+            this.pnl_Adjustments.TabIndex = 208;
+            this.pnl_Adjustments.Visible = false;
+            this.panel21.Controls.Add(this.chk_norequiredajusttoprofit_cy);
+            this.panel21.Controls.Add(this.label405);
+            this.panel21.Controls.Add(this.txt_deductionforincreasecarbontax_cy);
+            this.txt_otheraddbacks_cy.Location = new System.Drawing.Point(19, 306);
+            this.txt_otheraddbacks_cy.Name = "txt_otheraddbacks_cy";
+            this.txt_otheraddbacks_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_otheraddbacks_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_otheraddbacks_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_otheraddbacks_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.panel21.Controls.Add(this.txt_otheraddbacks_cy);
+            this.txt_otherdeductions_cy.Location = new System.Drawing.Point(19, 336);
+            this.txt_otherdeductions_cy.Name = "txt_otherdeductions_cy";
+            this.txt_otherdeductions_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_otherdeductions_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_otherdeductions_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_otherdeductions_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_otherdeductions_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_otherdeductions_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_otherdeductions_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_otherdeductions_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_otherdeductions_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_otherdeductions_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_otherdeductions_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_otherdeductions_cy.TabIndex = 208;
+            this.txt_otherdeductions_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_otherdeductions_cy.TextChanged += new System.EventHandler(this.txt_loss_cy_TextChanged);
+            this.txt_otherdeductions_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.panel21.Controls.Add(this.txt_otherdeductions_cy);
+            void Caption(Label label, string name, Control parent, int x, int y, string text, bool euro)
+            {
+                label.AutoSize = true;
+                label.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                label.ForeColor = euro ? System.Drawing.Color.Green : System.Drawing.Color.Black;
+                label.Location = new System.Drawing.Point(x, y);
+                label.Name = name;
+                label.Text = text;
+                parent.Controls.Add(label);
+            }
+            Caption(this.label408, "label408", this.panel21, 1, 310, "€", true);
+            Caption(this.label411, "label411", this.panel21, 1, 340, "€", true);
+            Caption(this.label402, "label402", this.pnl_Adjustments, 29, 87, "No adjustments to the profit or loss are required", false);
+            Caption(this.label403, "label403", this.pnl_Adjustments, 29, 325, "Deduction for the increase in carbon tax", false);
+            Caption(this.label406, "label406", this.pnl_Adjustments, 29, 354, "Other add-backs", false);
+            Caption(this.label409, "label409", this.pnl_Adjustments, 29, 384, "Other deductions", false);
         }
     }
 }

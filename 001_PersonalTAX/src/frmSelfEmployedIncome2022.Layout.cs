@@ -14,49 +14,44 @@ namespace Personal_TAX
         /// </summary>
         private void InitializeComponentPart6()
         {
-            // label272 (as in frmSelfEmployedIncome2021)
+            // label272 (as in frmSelfEmployedIncome2024)
             this.label272.AutoSize = true;
             this.label272.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label272.ForeColor = System.Drawing.Color.Green;
-            this.label272.Location = new System.Drawing.Point(1, 354);
-            this.label272.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label272.Location = new System.Drawing.Point(1, 271);
             this.label272.Name = "label272";
-            this.label272.Size = new System.Drawing.Size(16, 17);
+            this.label272.Size = new System.Drawing.Size(13, 13);
             this.label272.TabIndex = 208;
             this.label272.Text = "€";
-            // label271 (as in frmSelfEmployedIncome2021)
+            // label271 (as in frmSelfEmployedIncome2024)
             this.label271.AutoSize = true;
             this.label271.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label271.ForeColor = System.Drawing.Color.Green;
-            this.label271.Location = new System.Drawing.Point(1, 324);
-            this.label271.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label271.Location = new System.Drawing.Point(1, 248);
             this.label271.Name = "label271";
-            this.label271.Size = new System.Drawing.Size(16, 17);
+            this.label271.Size = new System.Drawing.Size(13, 13);
             this.label271.TabIndex = 208;
             this.label271.Text = "€";
-            // label36 (as in frmSelfEmployedIncome2021)
+            // label36 (as in frmSelfEmployedIncome2024)
             this.label36.AutoSize = true;
             this.label36.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label36.ForeColor = System.Drawing.Color.Green;
-            this.label36.Location = new System.Drawing.Point(1, 269);
-            this.label36.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label36.Location = new System.Drawing.Point(1, 206);
             this.label36.Name = "label36";
-            this.label36.Size = new System.Drawing.Size(16, 17);
+            this.label36.Size = new System.Drawing.Size(13, 13);
             this.label36.TabIndex = 208;
             this.label36.Text = "€";
-            // label38 (as in frmSelfEmployedIncome2021)
+            // label38 (as in frmSelfEmployedIncome2024)
             this.label38.AutoSize = true;
             this.label38.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label38.ForeColor = System.Drawing.Color.Green;
-            this.label38.Location = new System.Drawing.Point(1, 384);
-            this.label38.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label38.Location = new System.Drawing.Point(1, 294);
             this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(16, 17);
+            this.label38.Size = new System.Drawing.Size(13, 13);
             this.label38.TabIndex = 209;
             this.label38.Text = "€";
-            // txt_currentloss_cy (as in frmSelfEmployedIncome2021)
-            this.txt_currentloss_cy.Location = new System.Drawing.Point(19, 34);
-            this.txt_currentloss_cy.Margin = new System.Windows.Forms.Padding(4);
+            // txt_currentloss_cy (as in frmSelfEmployedIncome2024)
+            this.txt_currentloss_cy.Location = new System.Drawing.Point(14, 26);
             this.txt_currentloss_cy.Name = "txt_currentloss_cy";
             this.txt_currentloss_cy.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_currentloss_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -68,15 +63,14 @@ namespace Personal_TAX
             this.txt_currentloss_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txt_currentloss_cy.Properties.Mask.PlaceHolder = ' ';
             this.txt_currentloss_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_currentloss_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_currentloss_cy.Size = new System.Drawing.Size(112, 20);
             this.txt_currentloss_cy.TabIndex = 5;
             this.txt_currentloss_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
             this.txt_currentloss_cy.TextChanged += new System.EventHandler(this.txt_currentloss_cy_TextChanged);
             this.txt_currentloss_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
             this.txt_currentloss_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
-            // txt_Lotherspecreliefcap_cy (as in frmSelfEmployedIncome2021)
-            this.txt_Lotherspecreliefcap_cy.Location = new System.Drawing.Point(19, 350);
-            this.txt_Lotherspecreliefcap_cy.Margin = new System.Windows.Forms.Padding(4);
+            // txt_Lotherspecreliefcap_cy (as in frmSelfEmployedIncome2024)
+            this.txt_Lotherspecreliefcap_cy.Location = new System.Drawing.Point(14, 268);
             this.txt_Lotherspecreliefcap_cy.Name = "txt_Lotherspecreliefcap_cy";
             this.txt_Lotherspecreliefcap_cy.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_Lotherspecreliefcap_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -88,15 +82,14 @@ namespace Personal_TAX
             this.txt_Lotherspecreliefcap_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txt_Lotherspecreliefcap_cy.Properties.Mask.PlaceHolder = ' ';
             this.txt_Lotherspecreliefcap_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_Lotherspecreliefcap_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_Lotherspecreliefcap_cy.Size = new System.Drawing.Size(112, 20);
             this.txt_Lotherspecreliefcap_cy.TabIndex = 10;
             this.txt_Lotherspecreliefcap_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
             this.txt_Lotherspecreliefcap_cy.TextChanged += new System.EventHandler(this.txt_currentloss_cy_TextChanged);
             this.txt_Lotherspecreliefcap_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
             this.txt_Lotherspecreliefcap_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
-            // txt_Lspecreliefcap_cy (as in frmSelfEmployedIncome2021)
-            this.txt_Lspecreliefcap_cy.Location = new System.Drawing.Point(19, 320);
-            this.txt_Lspecreliefcap_cy.Margin = new System.Windows.Forms.Padding(4);
+            // txt_Lspecreliefcap_cy (as in frmSelfEmployedIncome2024)
+            this.txt_Lspecreliefcap_cy.Location = new System.Drawing.Point(14, 245);
             this.txt_Lspecreliefcap_cy.Name = "txt_Lspecreliefcap_cy";
             this.txt_Lspecreliefcap_cy.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_Lspecreliefcap_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -108,15 +101,14 @@ namespace Personal_TAX
             this.txt_Lspecreliefcap_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txt_Lspecreliefcap_cy.Properties.Mask.PlaceHolder = ' ';
             this.txt_Lspecreliefcap_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_Lspecreliefcap_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_Lspecreliefcap_cy.Size = new System.Drawing.Size(112, 20);
             this.txt_Lspecreliefcap_cy.TabIndex = 9;
             this.txt_Lspecreliefcap_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
             this.txt_Lspecreliefcap_cy.TextChanged += new System.EventHandler(this.txt_currentloss_cy_TextChanged);
             this.txt_Lspecreliefcap_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
             this.txt_Lspecreliefcap_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
-            // txt_totalloss_cy (as in frmSelfEmployedIncome2021)
-            this.txt_totalloss_cy.Location = new System.Drawing.Point(19, 381);
-            this.txt_totalloss_cy.Margin = new System.Windows.Forms.Padding(4);
+            // txt_totalloss_cy (as in frmSelfEmployedIncome2024)
+            this.txt_totalloss_cy.Location = new System.Drawing.Point(14, 291);
             this.txt_totalloss_cy.Name = "txt_totalloss_cy";
             this.txt_totalloss_cy.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_totalloss_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -128,106 +120,97 @@ namespace Personal_TAX
             this.txt_totalloss_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txt_totalloss_cy.Properties.Mask.PlaceHolder = ' ';
             this.txt_totalloss_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_totalloss_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_totalloss_cy.Size = new System.Drawing.Size(112, 20);
             this.txt_totalloss_cy.TabIndex = 11;
             this.txt_totalloss_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
             this.txt_totalloss_cy.TextChanged += new System.EventHandler(this.txt_currentloss_cy_TextChanged);
             this.txt_totalloss_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
             this.txt_totalloss_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
-            // label237 (as in frmSelfEmployedIncome2021)
+            // label237 (as in frmSelfEmployedIncome2024)
             this.label237.AutoSize = true;
             this.label237.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label237.ForeColor = System.Drawing.Color.Black;
-            this.label237.Location = new System.Drawing.Point(17, 7);
-            this.label237.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label237.Location = new System.Drawing.Point(13, 5);
             this.label237.Name = "label237";
-            this.label237.Size = new System.Drawing.Size(97, 17);
+            this.label237.Size = new System.Drawing.Size(79, 13);
             this.label237.TabIndex = 203;
             this.label237.Text = "Current Year";
-            // panel23 (as in frmSelfEmployedIncome2021)
-            this.panel23.Location = new System.Drawing.Point(661, 42);
-            this.panel23.Margin = new System.Windows.Forms.Padding(4);
+            // panel23 (as in frmSelfEmployedIncome2024)
+            this.panel23.Location = new System.Drawing.Point(496, 32);
             this.panel23.Name = "panel23";
-            this.panel23.Size = new System.Drawing.Size(173, 413);
+            this.panel23.Size = new System.Drawing.Size(130, 316);
             this.panel23.TabIndex = 204;
-            // label333 (as in frmSelfEmployedIncome2021)
+            // label333 (as in frmSelfEmployedIncome2024)
             this.label333.AutoSize = true;
             this.label333.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label333.ForeColor = System.Drawing.Color.Green;
-            this.label333.Location = new System.Drawing.Point(4, 157);
-            this.label333.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label333.Location = new System.Drawing.Point(3, 120);
             this.label333.Name = "label333";
-            this.label333.Size = new System.Drawing.Size(16, 17);
+            this.label333.Size = new System.Drawing.Size(13, 13);
             this.label333.TabIndex = 212;
             this.label333.Text = "€";
             this.panel23.Controls.Add(this.label333);
             // txt_currentRelevantLossUsed_ly (as in frmSelfEmployedIncome2021)
             this.panel23.Controls.Add(this.txt_currentRelevantLossUsed_ly);
-            // label326 (as in frmSelfEmployedIncome2021)
+            // label326 (as in frmSelfEmployedIncome2024)
             this.label326.AutoSize = true;
             this.label326.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label326.ForeColor = System.Drawing.Color.Green;
-            this.label326.Location = new System.Drawing.Point(4, 98);
-            this.label326.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label326.Location = new System.Drawing.Point(3, 75);
             this.label326.Name = "label326";
-            this.label326.Size = new System.Drawing.Size(16, 17);
+            this.label326.Size = new System.Drawing.Size(13, 13);
             this.label326.TabIndex = 210;
             this.label326.Text = "€";
             this.panel23.Controls.Add(this.label326);
             // txt_currentRelevantLoss_ly (as in frmSelfEmployedIncome2021)
             this.panel23.Controls.Add(this.txt_currentRelevantLoss_ly);
-            // label167 (as in frmSelfEmployedIncome2021)
+            // label167 (as in frmSelfEmployedIncome2024)
             this.label167.AutoSize = true;
             this.label167.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label167.ForeColor = System.Drawing.Color.Green;
-            this.label167.Location = new System.Drawing.Point(4, 38);
-            this.label167.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label167.Location = new System.Drawing.Point(3, 29);
             this.label167.Name = "label167";
-            this.label167.Size = new System.Drawing.Size(16, 17);
+            this.label167.Size = new System.Drawing.Size(13, 13);
             this.label167.TabIndex = 206;
             this.label167.Text = "€";
             this.panel23.Controls.Add(this.label167);
-            // label270 (as in frmSelfEmployedIncome2021)
+            // label270 (as in frmSelfEmployedIncome2024)
             this.label270.AutoSize = true;
             this.label270.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label270.ForeColor = System.Drawing.Color.Green;
-            this.label270.Location = new System.Drawing.Point(4, 354);
-            this.label270.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label270.Location = new System.Drawing.Point(3, 271);
             this.label270.Name = "label270";
-            this.label270.Size = new System.Drawing.Size(16, 17);
+            this.label270.Size = new System.Drawing.Size(13, 13);
             this.label270.TabIndex = 207;
             this.label270.Text = "€";
             this.panel23.Controls.Add(this.label270);
-            // label269 (as in frmSelfEmployedIncome2021)
+            // label269 (as in frmSelfEmployedIncome2024)
             this.label269.AutoSize = true;
             this.label269.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label269.ForeColor = System.Drawing.Color.Green;
-            this.label269.Location = new System.Drawing.Point(4, 324);
-            this.label269.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label269.Location = new System.Drawing.Point(3, 248);
             this.label269.Name = "label269";
-            this.label269.Size = new System.Drawing.Size(16, 17);
+            this.label269.Size = new System.Drawing.Size(13, 13);
             this.label269.TabIndex = 207;
             this.label269.Text = "€";
             this.panel23.Controls.Add(this.label269);
-            // label166 (as in frmSelfEmployedIncome2021)
+            // label166 (as in frmSelfEmployedIncome2024)
             this.label166.AutoSize = true;
             this.label166.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label166.ForeColor = System.Drawing.Color.Green;
-            this.label166.Location = new System.Drawing.Point(4, 269);
-            this.label166.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label166.Location = new System.Drawing.Point(3, 206);
             this.label166.Name = "label166";
-            this.label166.Size = new System.Drawing.Size(16, 17);
+            this.label166.Size = new System.Drawing.Size(13, 13);
             this.label166.TabIndex = 207;
             this.label166.Text = "€";
             this.panel23.Controls.Add(this.label166);
-            // label164 (as in frmSelfEmployedIncome2021)
+            // label164 (as in frmSelfEmployedIncome2024)
             this.label164.AutoSize = true;
             this.label164.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label164.ForeColor = System.Drawing.Color.Green;
-            this.label164.Location = new System.Drawing.Point(4, 384);
-            this.label164.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label164.Location = new System.Drawing.Point(3, 294);
             this.label164.Name = "label164";
-            this.label164.Size = new System.Drawing.Size(16, 17);
+            this.label164.Size = new System.Drawing.Size(13, 13);
             this.label164.TabIndex = 208;
             this.label164.Text = "€";
             this.panel23.Controls.Add(this.label164);
@@ -241,110 +224,159 @@ namespace Personal_TAX
             this.panel23.Controls.Add(this.txt_addunused_ly);
             // txt_totalloss_ly (as in frmSelfEmployedIncome2021)
             this.panel23.Controls.Add(this.txt_totalloss_ly);
-            // label239 (as in frmSelfEmployedIncome2021)
+            // label239 (as in frmSelfEmployedIncome2024)
             this.label239.AutoSize = true;
             this.label239.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label239.ForeColor = System.Drawing.Color.Black;
-            this.label239.Location = new System.Drawing.Point(21, 7);
-            this.label239.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label239.Location = new System.Drawing.Point(16, 5);
             this.label239.Name = "label239";
-            this.label239.Size = new System.Drawing.Size(72, 17);
+            this.label239.Size = new System.Drawing.Size(60, 13);
             this.label239.TabIndex = 202;
             this.label239.Text = "Last Year";
             this.panel23.Controls.Add(this.label239);
-            // label273 (as in frmSelfEmployedIncome2021)
+            // The loss captions, the unused capital allowances and the read-only last-year column of
+            // pnl_Losses (as in frmSelfEmployedIncome2024; the captions' text is the tax year's).
+            this.label243.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label243.ForeColor = System.Drawing.Color.Black;
+            this.label243.Location = new System.Drawing.Point(22, 55);
+            this.label243.Name = "label243";
+            this.label243.Size = new System.Drawing.Size(436, 43);
+            this.label243.TabIndex = 199;
+            this.label244.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label244.ForeColor = System.Drawing.Color.Black;
+            this.label244.Location = new System.Drawing.Point(22, 191);
+            this.label244.Name = "label244";
+            this.label244.Size = new System.Drawing.Size(445, 43);
+            this.label244.TabIndex = 197;
+            this.txt_addunused_cy.Location = new System.Drawing.Point(14, 203);
+            this.txt_addunused_cy.Name = "txt_addunused_cy";
+            this.txt_addunused_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_addunused_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_addunused_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_addunused_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_addunused_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_addunused_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_addunused_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_addunused_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_addunused_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_addunused_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_addunused_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_addunused_cy.TabIndex = 8;
+            this.txt_addunused_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+            this.txt_addunused_cy.TextChanged += new System.EventHandler(this.txt_currentloss_cy_TextChanged);
+            this.txt_addunused_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
+            this.txt_addunused_cy.Leave += new System.EventHandler(this.txt_profityear_cy_Leave);
+            void LastYear(TextEdit txt, string name, int top, int tabIndex)
+            {
+                txt.Location = new System.Drawing.Point(16, top);
+                txt.Name = name;
+                txt.Properties.Appearance.Options.UseTextOptions = true;
+                txt.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+                txt.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
+                txt.Properties.AppearanceReadOnly.Options.UseBackColor = true;
+                txt.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
+                txt.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                txt.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
+                txt.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                txt.Properties.Mask.EditMask = "#,###,##,#0";
+                txt.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+                txt.Properties.Mask.ShowPlaceHolders = false;
+                txt.Properties.ReadOnly = true;
+                txt.Size = new System.Drawing.Size(112, 20);
+                txt.TabIndex = tabIndex;
+                txt.TabStop = false;
+            }
+            LastYear(this.txt_currentloss_ly, "txt_currentloss_ly", 26, 204);
+            LastYear(this.txt_currentRelevantLoss_ly, "txt_currentRelevantLoss_ly", 72, 210);
+            LastYear(this.txt_currentRelevantLossUsed_ly, "txt_currentRelevantLossUsed_ly", 117, 211);
+            LastYear(this.txt_addunused_ly, "txt_addunused_ly", 203, 207);
+            LastYear(this.txt_Lspecreliefcap_ly, "txt_Lspecreliefcap_ly", 245, 208);
+            LastYear(this.txt_Lotherspecreliefcap_ly, "txt_Lotherspecreliefcap_ly", 268, 209);
+            LastYear(this.txt_totalloss_ly, "txt_totalloss_ly", 291, 205);
+            // label273 (as in frmSelfEmployedIncome2024)
             this.label273.AutoSize = true;
             this.label273.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label273.ForeColor = System.Drawing.Color.Black;
-            this.label273.Location = new System.Drawing.Point(29, 396);
-            this.label273.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label273.Location = new System.Drawing.Point(22, 303);
             this.label273.Name = "label273";
-            this.label273.Size = new System.Drawing.Size(257, 17);
+            this.label273.Size = new System.Drawing.Size(211, 13);
             this.label273.TabIndex = 203;
             this.label273.Text = "All other specified relief capital allowances ";
-            // label268 (as in frmSelfEmployedIncome2021)
+            // label268 (as in frmSelfEmployedIncome2024)
             this.label268.AutoSize = true;
             this.label268.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label268.ForeColor = System.Drawing.Color.Black;
-            this.label268.Location = new System.Drawing.Point(29, 366);
-            this.label268.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label268.Location = new System.Drawing.Point(22, 280);
             this.label268.Name = "label268";
-            this.label268.Size = new System.Drawing.Size(407, 17);
+            this.label268.Size = new System.Drawing.Size(329, 13);
             this.label268.TabIndex = 203;
             this.label268.Text = "Specified property relief capital allowances, as defined in S 531AAE";
-            // label267 (as in frmSelfEmployedIncome2021)
+            // label267 (as in frmSelfEmployedIncome2024)
             this.label267.AutoSize = true;
             this.label267.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label267.ForeColor = System.Drawing.Color.Black;
-            this.label267.Location = new System.Drawing.Point(29, 340);
-            this.label267.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label267.Location = new System.Drawing.Point(22, 260);
             this.label267.Name = "label267";
-            this.label267.Size = new System.Drawing.Size(351, 17);
+            this.label267.Size = new System.Drawing.Size(282, 13);
             this.label267.TabIndex = 203;
             this.label267.Text = "Specified Relief Capital allowances (as set out in Sch 25B)";
-            // label266 (as in frmSelfEmployedIncome2021)
+            // label266 (as in frmSelfEmployedIncome2024)
             this.label266.AutoSize = true;
             this.label266.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label266.ForeColor = System.Drawing.Color.Black;
-            this.label266.Location = new System.Drawing.Point(29, 311);
-            this.label266.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label266.Location = new System.Drawing.Point(22, 238);
             this.label266.Name = "label266";
-            this.label266.Size = new System.Drawing.Size(409, 17);
+            this.label266.Size = new System.Drawing.Size(328, 13);
             this.label266.TabIndex = 203;
             this.label266.Text = "Non-specified relief capital allowances (i.e. not included in Sch 25B)";
-            // label241 (as in frmSelfEmployedIncome2021)
+            // label241 (as in frmSelfEmployedIncome2024)
             this.label241.AutoSize = true;
             this.label241.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label241.ForeColor = System.Drawing.Color.Black;
-            this.label241.Location = new System.Drawing.Point(29, 426);
-            this.label241.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label241.Location = new System.Drawing.Point(22, 326);
             this.label241.Name = "label241";
-            this.label241.Size = new System.Drawing.Size(473, 17);
+            this.label241.Size = new System.Drawing.Size(374, 13);
             this.label241.TabIndex = 203;
             this.label241.Text = "Total loss for offset against other income (by virtue of S. 381 and/or S. 392)";
-            // panelControl14 (as in frmSelfEmployedIncome2021)
+            // panelControl14 (as in frmSelfEmployedIncome2024)
             this.panelControl14.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
             this.panelControl14.Appearance.BackColor2 = System.Drawing.Color.Navy;
             this.panelControl14.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             this.panelControl14.Appearance.Options.UseBackColor = true;
             this.panelControl14.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.panelControl14.Location = new System.Drawing.Point(3, 4);
+            this.panelControl14.Location = new System.Drawing.Point(2, 3);
             this.panelControl14.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
             this.panelControl14.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.panelControl14.Margin = new System.Windows.Forms.Padding(4);
             this.panelControl14.Name = "panelControl14";
-            this.panelControl14.Size = new System.Drawing.Size(1017, 31);
+            this.panelControl14.Size = new System.Drawing.Size(763, 24);
             this.panelControl14.TabIndex = 196;
             this.panelControl14.VisibleChanged += new System.EventHandler(this.panelControl13_VisibleChanged);
-            // label238 (as in frmSelfEmployedIncome2021)
+            // label238 (as in frmSelfEmployedIncome2024)
             this.label238.BackColor = System.Drawing.Color.Transparent;
             this.label238.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label238.ForeColor = System.Drawing.Color.White;
-            this.label238.Location = new System.Drawing.Point(3, 3);
-            this.label238.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label238.Location = new System.Drawing.Point(2, 2);
             this.label238.Name = "label238";
-            this.label238.Size = new System.Drawing.Size(179, 24);
+            this.label238.Size = new System.Drawing.Size(134, 18);
             this.label238.TabIndex = 93;
             this.label238.Text = "Losses";
             this.panelControl14.Controls.Add(this.label238);
-            // gridControl1 (as in frmSelfEmployedIncome2021)
+            // gridControl1 (as in frmSelfEmployedIncome2017)
             this.gridControl1.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(4);
-            this.gridControl1.Location = new System.Drawing.Point(0, 34);
+            this.gridControl1.Location = new System.Drawing.Point(0, 26);
             this.gridControl1.MainView = this.gridView1;
-            this.gridControl1.Margin = new System.Windows.Forms.Padding(4);
             this.gridControl1.Name = "gridControl1";
-            this.gridControl1.Size = new System.Drawing.Size(1020, 285);
+            this.gridControl1.Size = new System.Drawing.Size(765, 218);
             this.gridControl1.TabIndex = 1;
             this.gridControl1.Click += new System.EventHandler(this.gridControl1_Click);
             this.pnl_TradeBrowse.Controls.Add(this.gridControl1);
-            // pnl_TradeBrowse (as in frmSelfEmployedIncome2021)
+            // pnl_TradeBrowse (as in frmSelfEmployedIncome2024)
             this.pnl_TradeBrowse.Appearance.BackColor = System.Drawing.Color.Transparent;
             this.pnl_TradeBrowse.Appearance.Options.UseBackColor = true;
             this.pnl_TradeBrowse.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.pnl_TradeBrowse.Location = new System.Drawing.Point(15, 6497);
-            this.pnl_TradeBrowse.Margin = new System.Windows.Forms.Padding(4);
+            this.pnl_TradeBrowse.Location = new System.Drawing.Point(11, 6013);
             this.pnl_TradeBrowse.Name = "pnl_TradeBrowse";
-            this.pnl_TradeBrowse.Size = new System.Drawing.Size(1020, 323);
+            this.pnl_TradeBrowse.Size = new System.Drawing.Size(765, 247);
             this.pnl_TradeBrowse.TabIndex = 211;
             // gridView1 (as in frmSelfEmployedIncome2021)
             this.gridView1.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
@@ -424,70 +456,71 @@ namespace Personal_TAX
             this.col_TradeNo.Caption = "Trade No";
             this.col_TradeNo.FieldName = "tradeno";
             this.col_TradeNo.Name = "col_TradeNo";
-            // pnl_Buttons (as in frmSelfEmployedIncome2021)
+            // pnl_Buttons (as in frmSelfEmployedIncome2024)
             this.pnl_TradeBrowse.Controls.Add(this.pnl_Buttons);
             this.pnl_Buttons.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnl_Buttons.Location = new System.Drawing.Point(0, 0);
             this.pnl_Buttons.LookAndFeel.UseDefaultLookAndFeel = false;
             this.pnl_Buttons.LookAndFeel.UseWindowsXPTheme = true;
-            this.pnl_Buttons.Margin = new System.Windows.Forms.Padding(4);
             this.pnl_Buttons.Name = "pnl_Buttons";
-            this.pnl_Buttons.Size = new System.Drawing.Size(1020, 33);
+            this.pnl_Buttons.Size = new System.Drawing.Size(765, 25);
             this.pnl_Buttons.TabIndex = 0;
-            // btnCapitalAllowances (as in frmSelfEmployedIncome2021)
-            this.btnCapitalAllowances.Location = new System.Drawing.Point(329, 1);
-            this.btnCapitalAllowances.Margin = new System.Windows.Forms.Padding(4);
+            // btnCapitalAllowances (as in frmSelfEmployedIncome2024)
+            this.btnCapitalAllowances.Location = new System.Drawing.Point(247, 1);
             this.btnCapitalAllowances.Name = "btnCapitalAllowances";
-            this.btnCapitalAllowances.Size = new System.Drawing.Size(143, 30);
+            this.btnCapitalAllowances.Size = new System.Drawing.Size(107, 23);
             this.btnCapitalAllowances.TabIndex = 1;
             this.btnCapitalAllowances.Text = "Capital Allowances";
             this.btnCapitalAllowances.Click += new System.EventHandler(this.btnCapitalAllowances_Click);
             this.pnl_Buttons.Controls.Add(this.btnCapitalAllowances);
-            // btnDelete (as in frmSelfEmployedIncome2021)
-            this.btnDelete.Location = new System.Drawing.Point(220, 1);
-            this.btnDelete.Margin = new System.Windows.Forms.Padding(4);
+            // btnDelete (as in frmSelfEmployedIncome2024)
+            this.btnDelete.Location = new System.Drawing.Point(165, 1);
             this.btnDelete.Name = "btnDelete";
-            this.btnDelete.Size = new System.Drawing.Size(107, 30);
+            this.btnDelete.Size = new System.Drawing.Size(80, 23);
             this.btnDelete.TabIndex = 1;
             this.btnDelete.Text = "Delete Trade";
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             this.pnl_Buttons.Controls.Add(this.btnDelete);
-            // btnEdit (as in frmSelfEmployedIncome2021)
-            this.btnEdit.Location = new System.Drawing.Point(111, 1);
-            this.btnEdit.Margin = new System.Windows.Forms.Padding(4);
+            // btnEdit (as in frmSelfEmployedIncome2024)
+            this.btnEdit.Location = new System.Drawing.Point(83, 1);
             this.btnEdit.Name = "btnEdit";
-            this.btnEdit.Size = new System.Drawing.Size(107, 30);
+            this.btnEdit.Size = new System.Drawing.Size(80, 23);
             this.btnEdit.TabIndex = 0;
             this.btnEdit.Text = "Edit Trade";
             this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             this.pnl_Buttons.Controls.Add(this.btnEdit);
-            // btnAdd (as in frmSelfEmployedIncome2021)
+            // btnAdd (as in frmSelfEmployedIncome2024)
             this.btnAdd.Appearance.Options.UseImage = true;
             this.btnAdd.Appearance.Options.UseTextOptions = true;
             this.btnAdd.Location = new System.Drawing.Point(1, 1);
-            this.btnAdd.Margin = new System.Windows.Forms.Padding(4);
             this.btnAdd.Name = "btnAdd";
-            this.btnAdd.Size = new System.Drawing.Size(107, 30);
+            this.btnAdd.Size = new System.Drawing.Size(80, 23);
             this.btnAdd.TabIndex = 0;
             this.btnAdd.Text = "Add Trade";
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             this.pnl_Buttons.Controls.Add(this.btnAdd);
-            // label225 (as in frmSelfEmployedIncome2021)
+            // label225 (as in frmSelfEmployedIncome2024)
             this.pnl_TerminalLossRelief.Controls.Add(this.label225);
-            // label401 (as in frmSelfEmployedIncome2021)
+            this.label225.AutoSize = true;
+            this.label225.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label225.ForeColor = System.Drawing.Color.Black;
+            this.label225.Location = new System.Drawing.Point(23, 30);
+            this.label225.Name = "label225";
+            this.label225.Size = new System.Drawing.Size(170, 13);
+            this.label225.TabIndex = 228;
+            this.label225.Text = "Terminal Loss arising in 2019";
+            // label401 (as in frmSelfEmployedIncome2024)
             this.label401.AutoSize = true;
             this.label401.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label401.ForeColor = System.Drawing.Color.Green;
-            this.label401.Location = new System.Drawing.Point(847, 773);
-            this.label401.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label401.Location = new System.Drawing.Point(635, 591);
             this.label401.Name = "label401";
-            this.label401.Size = new System.Drawing.Size(16, 17);
+            this.label401.Size = new System.Drawing.Size(13, 13);
             this.label401.TabIndex = 227;
             this.label401.Text = "€";
             this.pnl_TerminalLossRelief.Controls.Add(this.label401);
-            // txt_amountofsubsequentlossrelief_cy (as in frmSelfEmployedIncome2021)
-            this.txt_amountofsubsequentlossrelief_cy.Location = new System.Drawing.Point(864, 770);
-            this.txt_amountofsubsequentlossrelief_cy.Margin = new System.Windows.Forms.Padding(4);
+            // txt_amountofsubsequentlossrelief_cy (as in frmSelfEmployedIncome2024)
+            this.txt_amountofsubsequentlossrelief_cy.Location = new System.Drawing.Point(648, 589);
             this.txt_amountofsubsequentlossrelief_cy.Name = "txt_amountofsubsequentlossrelief_cy";
             this.txt_amountofsubsequentlossrelief_cy.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_amountofsubsequentlossrelief_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -500,78 +533,98 @@ namespace Personal_TAX
             this.txt_amountofsubsequentlossrelief_cy.Properties.Mask.PlaceHolder = ' ';
             this.txt_amountofsubsequentlossrelief_cy.Properties.Mask.ShowPlaceHolders = false;
             this.txt_amountofsubsequentlossrelief_cy.Properties.MaxLength = 8;
-            this.txt_amountofsubsequentlossrelief_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_amountofsubsequentlossrelief_cy.Size = new System.Drawing.Size(112, 20);
             this.txt_amountofsubsequentlossrelief_cy.TabIndex = 9;
             this.txt_amountofsubsequentlossrelief_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_amountofsubsequentlossrelief_cy_Spin);
             this.txt_amountofsubsequentlossrelief_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.txt_amountofsubsequentlossrelief_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amountofprsipaid_cy_KeyPress);
             this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofsubsequentlossrelief_cy);
-            // label400 (as in frmSelfEmployedIncome2021)
+            // label400 (as in frmSelfEmployedIncome2024)
             this.pnl_TerminalLossRelief.Controls.Add(this.label400);
-            // chk_claiminterimreliefsubsequentyrtwo_cy (as in frmSelfEmployedIncome2021)
-            this.chk_claiminterimreliefsubsequentyrtwo_cy.Location = new System.Drawing.Point(864, 650);
-            this.chk_claiminterimreliefsubsequentyrtwo_cy.Margin = new System.Windows.Forms.Padding(4);
+            this.label400.AutoSize = true;
+            this.label400.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label400.ForeColor = System.Drawing.Color.Black;
+            this.label400.Location = new System.Drawing.Point(21, 590);
+            this.label400.Name = "label400";
+            this.label400.Size = new System.Drawing.Size(344, 13);
+            this.label400.TabIndex = 225;
+            this.label400.Text = "(b)(iii)(ll) State the amount of the terminal loss relief available for 2019";
+            // chk_claiminterimreliefsubsequentyrtwo_cy (as in frmSelfEmployedIncome2024)
+            this.chk_claiminterimreliefsubsequentyrtwo_cy.Location = new System.Drawing.Point(648, 497);
             this.chk_claiminterimreliefsubsequentyrtwo_cy.Name = "chk_claiminterimreliefsubsequentyrtwo_cy";
             this.chk_claiminterimreliefsubsequentyrtwo_cy.Properties.Caption = "";
-            this.chk_claiminterimreliefsubsequentyrtwo_cy.Size = new System.Drawing.Size(23, 19);
+            this.chk_claiminterimreliefsubsequentyrtwo_cy.Size = new System.Drawing.Size(17, 19);
             this.chk_claiminterimreliefsubsequentyrtwo_cy.TabIndex = 224;
             this.chk_claiminterimreliefsubsequentyrtwo_cy.CheckedChanged += new System.EventHandler(this.chk_claiminterimreliefsubsequentyrone_cy_CheckedChanged);
             this.pnl_TerminalLossRelief.Controls.Add(this.chk_claiminterimreliefsubsequentyrtwo_cy);
-            // label399 (as in frmSelfEmployedIncome2021)
+            // label399 (as in frmSelfEmployedIncome2024)
             this.label399.AutoSize = true;
             this.label399.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label399.ForeColor = System.Drawing.Color.Black;
-            this.label399.Location = new System.Drawing.Point(51, 709);
-            this.label399.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label399.Location = new System.Drawing.Point(38, 542);
             this.label399.Name = "label399";
-            this.label399.Size = new System.Drawing.Size(656, 17);
+            this.label399.Size = new System.Drawing.Size(519, 13);
             this.label399.TabIndex = 223;
             this.label399.Text = "You are tax compliant if your tax affairs are up to date and there are no returns or payments outstanding.";
             this.pnl_TerminalLossRelief.Controls.Add(this.label399);
-            // label398 (as in frmSelfEmployedIncome2021)
+            // label398 (as in frmSelfEmployedIncome2024)
             this.label398.AutoSize = true;
             this.label398.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label398.ForeColor = System.Drawing.Color.Black;
-            this.label398.Location = new System.Drawing.Point(44, 685);
-            this.label398.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label398.Location = new System.Drawing.Point(33, 524);
             this.label398.Name = "label398";
-            this.label398.Size = new System.Drawing.Size(597, 17);
+            this.label398.Size = new System.Drawing.Size(465, 13);
             this.label398.TabIndex = 222;
             this.label398.Text = "(b)(ii)(V) Tick this box to confirm that you are tax compliant within the meaning" + " of Section 395B.";
             this.pnl_TerminalLossRelief.Controls.Add(this.label398);
-            // chk_taxsec395bsubsequentyrtwo_cy (as in frmSelfEmployedIncome2021)
-            this.chk_taxsec395bsubsequentyrtwo_cy.Location = new System.Drawing.Point(863, 677);
-            this.chk_taxsec395bsubsequentyrtwo_cy.Margin = new System.Windows.Forms.Padding(4);
+            // chk_taxsec395bsubsequentyrtwo_cy (as in frmSelfEmployedIncome2024)
+            this.chk_taxsec395bsubsequentyrtwo_cy.Location = new System.Drawing.Point(647, 518);
             this.chk_taxsec395bsubsequentyrtwo_cy.Name = "chk_taxsec395bsubsequentyrtwo_cy";
             this.chk_taxsec395bsubsequentyrtwo_cy.Properties.Caption = "";
-            this.chk_taxsec395bsubsequentyrtwo_cy.Size = new System.Drawing.Size(23, 19);
+            this.chk_taxsec395bsubsequentyrtwo_cy.Size = new System.Drawing.Size(17, 19);
             this.chk_taxsec395bsubsequentyrtwo_cy.TabIndex = 221;
             this.chk_taxsec395bsubsequentyrtwo_cy.CheckedChanged += new System.EventHandler(this.chk_claiminterimreliefsubsequentyrone_cy_CheckedChanged);
             this.pnl_TerminalLossRelief.Controls.Add(this.chk_taxsec395bsubsequentyrtwo_cy);
-            // label397 (as in frmSelfEmployedIncome2021)
+            // label397 (as in frmSelfEmployedIncome2024)
             this.label397.AutoSize = true;
             this.label397.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label397.ForeColor = System.Drawing.Color.Black;
-            this.label397.Location = new System.Drawing.Point(44, 651);
-            this.label397.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label397.Location = new System.Drawing.Point(33, 498);
             this.label397.Name = "label397";
-            this.label397.Size = new System.Drawing.Size(318, 17);
+            this.label397.Size = new System.Drawing.Size(254, 13);
             this.label397.TabIndex = 220;
             this.label397.Text = "(b)(ii)(lV) Tick this box if the claim is for interim relief";
             this.pnl_TerminalLossRelief.Controls.Add(this.label397);
-            // label396 (as in frmSelfEmployedIncome2021)
+            // label396 (as in frmSelfEmployedIncome2024)
             this.label396.AutoSize = true;
             this.label396.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label396.ForeColor = System.Drawing.Color.Green;
-            this.label396.Location = new System.Drawing.Point(845, 616);
-            this.label396.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label396.Location = new System.Drawing.Point(634, 471);
             this.label396.Name = "label396";
-            this.label396.Size = new System.Drawing.Size(16, 17);
+            this.label396.Size = new System.Drawing.Size(13, 13);
             this.label396.TabIndex = 219;
             this.label396.Text = "€";
             this.pnl_TerminalLossRelief.Controls.Add(this.label396);
-            // txt_cacarriedbacksubsequentyrtwo_cy (as in frmSelfEmployedIncome2021)
+            // txt_cacarriedbacksubsequentyrtwo_cy (as in frmSelfEmployedIncome2024)
             this.pnl_TerminalLossRelief.Controls.Add(this.txt_cacarriedbacksubsequentyrtwo_cy);
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Location = new System.Drawing.Point(647, 469);
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Name = "txt_cacarriedbacksubsequentyrtwo_cy";
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Properties.MaxLength = 8;
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_cacarriedbacksubsequentyrtwo_cy.TabIndex = 7;
+            this.txt_cacarriedbacksubsequentyrtwo_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_amountofsubsequentlossrelief_cy_Spin);
+            this.txt_cacarriedbacksubsequentyrtwo_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_cacarriedbacksubsequentyrtwo_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amountofprsipaid_cy_KeyPress);
             // label395 (as in frmSelfEmployedIncome2021)
             this.pnl_TerminalLossRelief.Controls.Add(this.label395);
             // label394 (as in frmSelfEmployedIncome2021)
@@ -651,6 +704,12 @@ namespace Personal_TAX
             this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofunusedloss_cy);
             // panelControl18 (as in frmSelfEmployedIncome2021)
             this.pnl_TerminalLossRelief.Controls.Add(this.panelControl18);
+            // pnl_TerminalLossRelief (as in frmSelfEmployedIncome2024)
+            this.pnl_TerminalLossRelief.Location = new System.Drawing.Point(6, 2734);
+            this.pnl_TerminalLossRelief.Name = "pnl_TerminalLossRelief";
+            this.pnl_TerminalLossRelief.Size = new System.Drawing.Size(763, 633);
+            this.pnl_TerminalLossRelief.TabIndex = 200;
+            this.pnl_TerminalLossRelief.Visible = false;
             // linkLabel20 (as in frmSelfEmployedIncome2024)
             this.linkLabel20.AutoSize = true;
             this.linkLabel20.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -769,8 +828,88 @@ namespace Personal_TAX
             this.pnl_Link.Name = "pnl_Link";
             this.pnl_Link.Size = new System.Drawing.Size(699, 216);
             this.pnl_Link.TabIndex = 210;
-            // medit_additionalnotetext (as in frmSelfEmployedIncome2017)
+            // The links and status marks that pnl_Link holds without a place, as in
+            // frmSelfEmployedIncome2017: each mark is a 16 x 16 picture beside its link, hidden until
+            // its section holds figures.
+            void Link(LinkLabel link, string name, int x, int y, string tag, string text, EventHandler click)
+            {
+                link.AutoSize = true;
+                link.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+                link.LinkColor = System.Drawing.Color.Blue;
+                link.Location = new System.Drawing.Point(x, y);
+                link.Name = name;
+                link.TabStop = true;
+                link.Tag = tag;
+                link.Text = text;
+                link.Click += click;
+            }
+            void Mark(PictureEdit pic, string name, int x, int y)
+            {
+                pic.Location = new System.Drawing.Point(x, y);
+                pic.Name = name;
+                pic.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+                pic.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+                pic.Size = new System.Drawing.Size(16, 16);
+                pic.Visible = false;
+            }
+            Link(this.linkLabel1, "linkLabel1", 10, 12, "1", "Trade Details", this.linkLabel1_Click);
+            Link(this.linkLabel2, "linkLabel2", 10, 57, "1", "Profit assessable in 2017", this.linkLabel1_Click);
+            Link(this.linkLabel3, "linkLabel3", 10, 79, "2", "Capital Allowances for the year 2017", this.linkLabel2_Click);
+            Link(this.linkLabel5, "linkLabel5", 10, 166, "3", "PSWT", this.linkLabel3_Click);
+            Link(this.linkLabel4, "linkLabel4", 10, 188, "3", "Review of Income Tax Year 2017", this.linkLabel3_Click);
+            this.linkLabel4.Visible = false;
+            Link(this.linkLabel6, "linkLabel6", 353, 33, "3", "Extracts From Accounts", this.linkLabel3_Click);
+            Link(this.linkLabel7, "linkLabel7", 353, 55, "4", "Income", this.linkLabel4_Click);
+            Link(this.linkLabel8, "linkLabel8", 353, 77, "4", "Trading Account Items", this.linkLabel4_Click);
+            Link(this.linkLabel9, "linkLabel9", 353, 98, "4", "Expenses and Deductions", this.linkLabel4_Click);
+            Link(this.linkLabel11, "linkLabel11", 353, 142, "6", "Extracts from Adjusted Profit Computation", this.linkLabel5_Click);
+            Mark(this.pic1, "pic1", 278, 12);
+            Mark(this.pic20, "pic20", 278, 33);
+            Mark(this.pic2, "pic2", 278, 57);
+            Mark(this.pic22, "pic22", 300, 57);
+            Mark(this.pic3, "pic3", 278, 79);
+            Mark(this.pic33, "pic33", 300, 79);
+            Mark(this.pic15, "pic15", 278, 98);
+            Mark(this.pic150, "pic150", 300, 98);
+            Mark(this.pic16, "pic16", 278, 122);
+            Mark(this.pic160, "pic160", 300, 122);
+            Mark(this.pictureEdit1, "pictureEdit1", 278, 144);
+            Mark(this.pictureEdit2, "pictureEdit2", 300, 144);
+            Mark(this.pic5, "pic5", 278, 166);
+            Mark(this.pic55, "pic55", 300, 166);
+            Mark(this.pic4, "pic4", 278, 189);
+            Mark(this.pic19, "pic19", 644, 12);
+            Mark(this.pic190, "pic190", 666, 11);
+            Mark(this.pic6, "pic6", 644, 33);
+            Mark(this.pic7, "pic7", 644, 55);
+            Mark(this.pic77, "pic77", 666, 55);
+            Mark(this.pic8, "pic8", 644, 77);
+            Mark(this.pic88, "pic88", 666, 77);
+            Mark(this.pic9, "pic9", 644, 98);
+            Mark(this.pic99, "pic99", 666, 98);
+            Mark(this.pic10, "pic10", 644, 120);
+            Mark(this.pic110, "pic110", 666, 120);
+            Mark(this.pic12, "pic12", 644, 142);
+            Mark(this.pic122, "pic122", 666, 142);
+            Mark(this.pic13, "pic13", 644, 164);
+            Mark(this.pic133, "pic133", 666, 164);
+            Mark(this.pic14, "pic14", 644, 185);
+            // pnl_AdditionalNotes and medit_additionalnotetext (as in frmSelfEmployedIncome2017)
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
+            this.pnl_AdditionalNotes.Location = new System.Drawing.Point(6, 3514);
+            this.pnl_AdditionalNotes.Name = "pnl_AdditionalNotes";
+            this.pnl_AdditionalNotes.Size = new System.Drawing.Size(763, 210);
+            this.pnl_AdditionalNotes.TabIndex = 209;
+            this.pnl_AdditionalNotes.Visible = false;
+            this.medit_additionalnotetext.Location = new System.Drawing.Point(29, 57);
+            this.medit_additionalnotetext.Name = "medit_additionalnotetext";
+            this.medit_additionalnotetext.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.medit_additionalnotetext.Properties.Appearance.Options.UseForeColor = true;
+            this.medit_additionalnotetext.Properties.MaxLength = 500;
+            this.medit_additionalnotetext.Properties.Enter += new System.EventHandler(this.medit_additionalnotetext_Properties_Enter);
+            this.medit_additionalnotetext.Size = new System.Drawing.Size(461, 136);
+            this.medit_additionalnotetext.TabIndex = 8;
+            this.medit_additionalnotetext.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             // label152 (as in frmSelfEmployedIncome2017)
             this.label152.AutoSize = true;
             this.label152.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -834,133 +973,99 @@ namespace Personal_TAX
             this.ClearSchedule.Size = new System.Drawing.Size(152, 22);
             this.ClearSchedule.Text = "Clear Schedule";
             this.ClearSchedule.Click += new System.EventHandler(this.ClearSchedule_Click);
-            // panel21 (as in frmSelfEmployedIncome2017)
+            // panel21 (as in frmSelfEmployedIncome2024): as tall as the last-year column (panel1)
             this.panel21.Location = new System.Drawing.Point(635, 34);
             this.panel21.Name = "panel21";
-            this.panel21.Size = new System.Drawing.Size(126, 189);
+            this.panel21.Size = new System.Drawing.Size(126, 289);
             this.panel21.TabIndex = 205;
             this.pnl_Adjustments.Controls.Add(this.panel21);
-            // txt_otheraddbacks_cy (as in frmSelfEmployedIncome2020)
-            this.txt_otheraddbacks_cy.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_otheraddbacks_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_otheraddbacks_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_otheraddbacks_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_otheraddbacks_cy.Size = new System.Drawing.Size(149, 22);
-            this.txt_otheraddbacks_cy.TabIndex = 207;
-            this.txt_otheraddbacks_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
-            this.txt_otheraddbacks_cy.TextChanged += new System.EventHandler(this.txt_loss_cy_TextChanged);
-            this.txt_otheraddbacks_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_machinery_cy_KeyPress);
-            // label405 (as in frmSelfEmployedIncome2020)
-            this.label405.AutoSize = true;
-            this.label405.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label405.ForeColor = System.Drawing.Color.Green;
-            this.label405.Location = new System.Drawing.Point(1, 281);
-            this.label405.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label405.Name = "label405";
-            this.label405.Size = new System.Drawing.Size(16, 17);
-            this.label405.TabIndex = 206;
-            this.label405.Text = "€";
-            // txt_deductionforincreasecarbontax_cy (as in frmSelfEmployedIncome2020)
-            this.txt_deductionforincreasecarbontax_cy.Location = new System.Drawing.Point(19, 277);
-            this.txt_deductionforincreasecarbontax_cy.Margin = new System.Windows.Forms.Padding(4);
-            this.txt_deductionforincreasecarbontax_cy.Name = "txt_deductionforincreasecarbontax_cy";
-            this.txt_deductionforincreasecarbontax_cy.Properties.Mask.EditMask = "#,###,###,##0";
-            this.txt_deductionforincreasecarbontax_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.txt_deductionforincreasecarbontax_cy.Properties.Mask.PlaceHolder = ' ';
-            this.txt_deductionforincreasecarbontax_cy.Properties.Mask.ShowPlaceHolders = false;
-            this.txt_deductionforincreasecarbontax_cy.Size = new System.Drawing.Size(149, 22);
-            this.txt_deductionforincreasecarbontax_cy.TabIndex = 205;
-            this.txt_deductionforincreasecarbontax_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
-            this.txt_deductionforincreasecarbontax_cy.TextChanged += new System.EventHandler(this.txt_loss_cy_TextChanged);
-            this.txt_deductionforincreasecarbontax_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amountofprsipaid_cy_KeyPress);
-            // chk_norequiredajusttoprofit_cy (as in frmSelfEmployedIncome2020)
-            this.chk_norequiredajusttoprofit_cy.Location = new System.Drawing.Point(19, 39);
-            this.chk_norequiredajusttoprofit_cy.Margin = new System.Windows.Forms.Padding(4);
-            this.chk_norequiredajusttoprofit_cy.Name = "chk_norequiredajusttoprofit_cy";
-            this.chk_norequiredajusttoprofit_cy.Properties.Caption = "";
-            this.chk_norequiredajusttoprofit_cy.Size = new System.Drawing.Size(23, 19);
-            this.chk_norequiredajusttoprofit_cy.TabIndex = 204;
-            this.chk_norequiredajusttoprofit_cy.CheckedChanged += new System.EventHandler(this.chk_employeeofanpost_CheckedChanged);
-            // label219 (as in frmSelfEmployedIncome2020)
+            // The current-year column of pnl_Adjustments (as in frmSelfEmployedIncome2024, whose
+            // column this form's designer shares): "Current Year", the no-adjustments tick and, row
+            // for row beside the last-year column (panel1), each amount with its € sign.
             this.label219.AutoSize = true;
             this.label219.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label219.ForeColor = System.Drawing.Color.Black;
-            this.label219.Location = new System.Drawing.Point(12, 10);
-            this.label219.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+            this.label219.Location = new System.Drawing.Point(13, 8);
             this.label219.Name = "label219";
-            this.label219.Size = new System.Drawing.Size(97, 17);
             this.label219.TabIndex = 203;
             this.label219.Text = "Current Year";
-            // label150 (as in frmSelfEmployedIncome2020)
-            this.label150.AutoSize = true;
-            this.label150.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label150.ForeColor = System.Drawing.Color.Green;
-            this.label150.Location = new System.Drawing.Point(1, 136);
-            this.label150.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label150.Name = "label150";
-            this.label150.Size = new System.Drawing.Size(16, 17);
-            this.label150.TabIndex = 110;
-            this.label150.Text = "€";
-            // label277 (as in frmSelfEmployedIncome2020)
-            this.label277.AutoSize = true;
-            this.label277.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label277.ForeColor = System.Drawing.Color.Green;
-            this.label277.Location = new System.Drawing.Point(1, 250);
-            this.label277.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label277.Name = "label277";
-            this.label277.Size = new System.Drawing.Size(16, 17);
-            this.label277.TabIndex = 110;
-            this.label277.Text = "€";
-            // label276 (as in frmSelfEmployedIncome2020)
-            this.label276.AutoSize = true;
-            this.label276.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label276.ForeColor = System.Drawing.Color.Green;
-            this.label276.Location = new System.Drawing.Point(1, 221);
-            this.label276.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label276.Name = "label276";
-            this.label276.Size = new System.Drawing.Size(16, 17);
-            this.label276.TabIndex = 110;
-            this.label276.Text = "€";
-            // label149 (as in frmSelfEmployedIncome2020)
-            this.label149.AutoSize = true;
-            this.label149.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label149.ForeColor = System.Drawing.Color.Green;
-            this.label149.Location = new System.Drawing.Point(1, 194);
-            this.label149.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label149.Name = "label149";
-            this.label149.Size = new System.Drawing.Size(16, 17);
-            this.label149.TabIndex = 110;
-            this.label149.Text = "€";
-            // label148 (as in frmSelfEmployedIncome2020)
-            this.label148.AutoSize = true;
-            this.label148.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label148.ForeColor = System.Drawing.Color.Green;
-            this.label148.Location = new System.Drawing.Point(1, 107);
-            this.label148.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label148.Name = "label148";
-            this.label148.Size = new System.Drawing.Size(16, 17);
-            this.label148.TabIndex = 110;
-            this.label148.Text = "€";
-            // label147 (as in frmSelfEmployedIncome2020)
-            this.label147.AutoSize = true;
-            this.label147.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label147.ForeColor = System.Drawing.Color.Green;
-            this.label147.Location = new System.Drawing.Point(1, 165);
-            this.label147.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label147.Name = "label147";
-            this.label147.Size = new System.Drawing.Size(16, 17);
-            this.label147.TabIndex = 110;
-            this.label147.Text = "€";
-            // label146 (as in frmSelfEmployedIncome2020)
-            this.label146.AutoSize = true;
-            this.label146.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label146.ForeColor = System.Drawing.Color.Green;
-            this.label146.Location = new System.Drawing.Point(1, 77);
-            this.label146.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
-            this.label146.Name = "label146";
-            this.label146.Size = new System.Drawing.Size(16, 17);
-            this.label146.TabIndex = 110;
-            this.label146.Text = "€";
+            this.panel21.Controls.Add(this.label219);
+            this.chk_norequiredajusttoprofit_cy.Location = new System.Drawing.Point(15, 30);
+            this.chk_norequiredajusttoprofit_cy.Name = "chk_norequiredajusttoprofit_cy";
+            this.chk_norequiredajusttoprofit_cy.Properties.Caption = "";
+            this.chk_norequiredajusttoprofit_cy.Size = new System.Drawing.Size(17, 19);
+            this.chk_norequiredajusttoprofit_cy.TabIndex = 2;
+            this.chk_norequiredajusttoprofit_cy.CheckedChanged += new System.EventHandler(this.chk_employeeofanpost_CheckedChanged);
+            this.panel21.Controls.Add(this.chk_norequiredajusttoprofit_cy);
+            void Euro(Label euro, string name, int top)
+            {
+                euro.AutoSize = true;
+                euro.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                euro.ForeColor = System.Drawing.Color.Green;
+                euro.Location = new System.Drawing.Point(0, top + 3);
+                euro.Name = name;
+                euro.Text = "€";
+                this.panel21.Controls.Add(euro);
+            }
+            Euro(this.label146, "label146", 56);
+            Euro(this.label148, "label148", 78);
+            Euro(this.label150, "label150", 100);
+            Euro(this.label147, "label147", 122);
+            Euro(this.label149, "label149", 144);
+            Euro(this.label276, "label276", 166);
+            Euro(this.label277, "label277", 188);
+            Euro(this.label405, "label405", 211);
+            Euro(this.label408, "label408", 234);
+            Euro(this.label411, "label411", 257);
+            void Amount(TextEdit txt, string name, int top, int tabIndex, KeyPressEventHandler keyPress)
+            {
+                txt.Location = new System.Drawing.Point(14, top);
+                txt.Name = name;
+                txt.Properties.Appearance.Options.UseTextOptions = true;
+                txt.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+                txt.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+                txt.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                txt.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+                txt.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+                txt.Properties.Mask.EditMask = "#,###,###,##0";
+                txt.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+                txt.Properties.Mask.PlaceHolder = ' ';
+                txt.Properties.Mask.ShowPlaceHolders = false;
+                txt.Size = new System.Drawing.Size(112, 20);
+                txt.TabIndex = tabIndex;
+                txt.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_adjustednetprofit_cy_Spin);
+                if (keyPress != null)
+                {
+                    txt.TextChanged += new System.EventHandler(this.txt_loss_cy_TextChanged);
+                    txt.KeyPress += keyPress;
+                }
+                this.panel21.Controls.Add(txt);
+            }
+            // light, heat and phone has its text and key handlers in InitializeComponentPart10
+            Amount(this.txt_lightheatphoneless250_cy, "txt_lightheatphoneless250_cy", 100, 5, null);
+            Amount(this.txt_deductionforincreasecarbontax_cy, "txt_deductionforincreasecarbontax_cy", 211, 10, this.txt_amountofprsipaid_cy_KeyPress);
+            Amount(this.txt_otheraddbacks_cy, "txt_otheraddbacks_cy", 234, 11, this.txt_machinery_cy_KeyPress);
+            Amount(this.txt_otherdeductions_cy, "txt_otherdeductions_cy", 257, 12, this.txt_machinery_cy_KeyPress);
+            void Caption(Label label, string name, int top, string text)
+            {
+                label.AutoSize = true;
+                label.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                label.ForeColor = System.Drawing.Color.Black;
+                label.Location = new System.Drawing.Point(22, top);
+                label.Name = name;
+                label.Text = text;
+                this.pnl_Adjustments.Controls.Add(label);
+            }
+            Caption(this.label402, "label402", 67, "No adjustments to the profit or loss are required");
+            Caption(this.label403, "label403", 248, "Deduction for the increase in carbon tax");
+            Caption(this.label406, "label406", 271, "Other add-backs");
+            Caption(this.label409, "label409", 294, "Other deductions");
+            // pnl_Adjustments (as in frmSelfEmployedIncome2024)
+            this.pnl_Adjustments.Location = new System.Drawing.Point(6, 5342);
+            this.pnl_Adjustments.Name = "pnl_Adjustments";
+            this.pnl_Adjustments.Size = new System.Drawing.Size(764, 333);
+            this.pnl_Adjustments.TabIndex = 208;
+            this.pnl_Adjustments.Visible = false;
             // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2017)
             this.panel21.Controls.Add(this.txt_lightheatphoneless250_cy);
             // txt_stockrelief667B_cy (as in frmSelfEmployedIncome2017)

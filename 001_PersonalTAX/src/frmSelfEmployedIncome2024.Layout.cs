@@ -183,8 +183,64 @@ namespace Personal_TAX
             this.linkLabel1.Tag = "1";
             this.linkLabel1.Text = "Trade Details";
             this.linkLabel1.Click += new System.EventHandler(this.linkLabel1_Click);
-            // medit_additionalnotetext (as in frmSelfEmployedIncome2017)
+            // The links and status marks that pnl_Link holds without a place, as in
+            // frmSelfEmployedIncome2017: each mark is a 16 x 16 picture beside its link, hidden until
+            // its section holds figures.
+            void Link(LinkLabel link, string name, int x, int y, string tag, string text, EventHandler click)
+            {
+                link.AutoSize = true;
+                link.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+                link.LinkColor = System.Drawing.Color.Blue;
+                link.Location = new System.Drawing.Point(x, y);
+                link.Name = name;
+                link.TabStop = true;
+                link.Tag = tag;
+                link.Text = text;
+                link.Click += click;
+            }
+            void Mark(PictureEdit pic, string name, int x, int y)
+            {
+                pic.Location = new System.Drawing.Point(x, y);
+                pic.Name = name;
+                pic.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+                pic.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+                pic.Size = new System.Drawing.Size(16, 16);
+                pic.Visible = false;
+            }
+            Link(this.linkLabel2, "linkLabel2", 10, 57, "1", "Profit assessable in 2017", this.linkLabel1_Click);
+            Link(this.linkLabel3, "linkLabel3", 10, 79, "2", "Capital Allowances for the year 2017", this.linkLabel2_Click);
+            Mark(this.pic1, "pic1", 278, 12);
+            Mark(this.pic2, "pic2", 278, 57);
+            Mark(this.pic22, "pic22", 300, 57);
+            Mark(this.pic3, "pic3", 278, 79);
+            Mark(this.pic33, "pic33", 300, 79);
+            Mark(this.pic15, "pic15", 278, 98);
+            Mark(this.pic150, "pic150", 300, 98);
+            Mark(this.pic16, "pic16", 278, 122);
+            Mark(this.pic160, "pic160", 300, 122);
+            Mark(this.pictureEdit1, "pictureEdit1", 278, 144);
+            Mark(this.pictureEdit2, "pictureEdit2", 300, 144);
+            Mark(this.pic5, "pic5", 278, 166);
+            Mark(this.pic55, "pic55", 300, 166);
+            Mark(this.pic4, "pic4", 278, 189);
+            Mark(this.pic6, "pic6", 644, 33);
+            Mark(this.pic7, "pic7", 644, 55);
+            // pnl_AdditionalNotes and medit_additionalnotetext (as in frmSelfEmployedIncome2017)
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
+            this.pnl_AdditionalNotes.Location = new System.Drawing.Point(6, 3514);
+            this.pnl_AdditionalNotes.Name = "pnl_AdditionalNotes";
+            this.pnl_AdditionalNotes.Size = new System.Drawing.Size(763, 210);
+            this.pnl_AdditionalNotes.TabIndex = 209;
+            this.pnl_AdditionalNotes.Visible = false;
+            this.medit_additionalnotetext.Location = new System.Drawing.Point(29, 57);
+            this.medit_additionalnotetext.Name = "medit_additionalnotetext";
+            this.medit_additionalnotetext.Properties.Appearance.ForeColor = System.Drawing.Color.Black;
+            this.medit_additionalnotetext.Properties.Appearance.Options.UseForeColor = true;
+            this.medit_additionalnotetext.Properties.MaxLength = 500;
+            this.medit_additionalnotetext.Properties.Enter += new System.EventHandler(this.medit_additionalnotetext_Properties_Enter);
+            this.medit_additionalnotetext.Size = new System.Drawing.Size(461, 136);
+            this.medit_additionalnotetext.TabIndex = 8;
+            this.medit_additionalnotetext.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             // label152 (as in frmSelfEmployedIncome2017)
             this.label152.AutoSize = true;
             this.label152.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
