@@ -149,6 +149,7 @@ namespace Personal_TAX
             cmb_spousepartnertradenum.Text = GetTradeDesc(objTrade.spousepartnertradenum);
             txt_qualifyFarmerReliefPriorYears.Text = objTrade.qualifyFarmerReliefPriorYears.ToString("#,###,###,##0");
             txt_registeredFarmPartnerReliefPriorYears.Text = objTrade.registeredFarmPartnerReliefPriorYears.ToString("#,###,###,##0");
+            opt_isTradeRCTRelated.SelectedIndex = objTrade.isTradeRCTRelated.ToUpper() == "YES" ? 1 : 0;
             GetPrevYearData(intTradeNo, objTrade.tradedes);
             boolChange = false;
         }
