@@ -125,6 +125,59 @@ namespace PersonalTax.Tests
             Assert.Equal(2000, record.contributionsself);
         }
 
+        [Fact]
+        public void SelfEmployedTradeOf2020ReloadsItsRctAnswerAdjustmentsAndAdjustedProfit()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "SE20", 2020);
+            using (var form = new frmSelfEmployedIncome2020(null))
+            {
+                Field<Control>(form, "medit_tradedes").Text = "Carpentry";
+                Field<DevExpress.XtraEditors.RadioGroup>(form, "opt_isTradeRCTRelated").SelectedIndex = 1;
+                Field<Control>(form, "txt_otheraddbacks_cy").Text = "700";
+                Field<Control>(form, "txt_amtadjustnetprofit_cy").Text = "40700";
+                form.SaveData();
+            }
+            using (var again = new frmSelfEmployedIncome2020(null))
+            {
+                Assert.Equal(1, Field<DevExpress.XtraEditors.RadioGroup>(again, "opt_isTradeRCTRelated").SelectedIndex);
+                Assert.Equal(700.0, Convert.ToDouble(Field<Control>(again, "txt_otheraddbacks_cy").Text.Replace(",", "")));
+                Assert.Equal(40700.0, Convert.ToDouble(Field<Control>(again, "txt_amtadjustnetprofit_cy").Text.Replace(",", "")));
+            }
+        }
+
+        [Fact]
+        public void SelfEmployedLinksOfTheTradeOverviewEachOpenTheirOwnPage()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "SL22", 2022);
+            MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No"))
+                {
+                    foreach (Type type in new[] { typeof(frmSelfEmployedIncome2017), typeof(frmSelfEmployedIncome2020), typeof(frmSelfEmployedIncome2022), typeof(frmSelfEmployedIncome2024) })
+                    {
+                        using (var form = (Form)Activator.CreateInstance(type, details))
+                        {
+                            form.Show();
+                            // Every link of the overview shows, in a place of its own.
+                            var links = Field<Control>(form, "pnl_Link").Controls.OfType<LinkLabel>().Where(l => l.Visible).ToList();
+                            Assert.Equal(links.Count, links.Where(l => !l.Location.IsEmpty && l.Text != "").Select(l => l.Location).Distinct().Count());
+                            Control adjustments = Field<Control>(form, "pnl_Adjustments"), capital = Field<Control>(form, "pnl_CapitalAccountBalanceSheet"), notes = Field<Control>(form, "pnl_AdditionalNotes");
+                            click.Invoke(Field<Control>(form, "linkLabel12"), new object[] { EventArgs.Empty });
+                            Assert.True(adjustments.Visible && !capital.Visible, type.Name + " Adjustments");
+                            click.Invoke(Field<Control>(form, "linkLabel10"), new object[] { EventArgs.Empty });
+                            Assert.True(capital.Visible && !adjustments.Visible, type.Name + " Capital Account");
+                            click.Invoke(Field<Control>(form, "linkLabel13"), new object[] { EventArgs.Empty });
+                            Assert.True(notes.Visible, type.Name + " Additional Notes");
+                        }
+                    }
+                }
+            });
+        }
+
         static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)
