@@ -10,6 +10,7 @@ using DevExpress.XtraTreeList.Nodes;
 using Personal_TAX;
 using PTAXAdministrationTool;
 using Xunit;
+using static PersonalTax.Tests.Dialogs;
 
 namespace PersonalTax.Tests
 {
@@ -19,11 +20,6 @@ namespace PersonalTax.Tests
     public class DatabaseJobsTests
     {
         const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, All).GetValue(form);
-        }
 
         static void Handler(object form, string name, EventArgs e)
         {

@@ -43,6 +43,12 @@ namespace PersonalTax.Tests
             }
         }
 
+        /// <summary>A field of a form or control, public or not (the forms keep their controls in private fields).</summary>
+        public static object Field(object owner, string name) =>
+            owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        public static T Field<T>(object owner, string name) => (T)Field(owner, name);
+
         /// <summary>Clicks a button of a form as its user would (the form's own Click handler runs).</summary>
         public static void Click(Form form, string buttonField)
         {

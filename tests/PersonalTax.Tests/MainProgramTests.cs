@@ -145,7 +145,7 @@ namespace PersonalTax.Tests
             Assert.Matches("12,?345", strText);
         }
 
-        static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
+        internal static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control c in parent.Controls)
             {

@@ -8,6 +8,8 @@ using PT_BusinessLayer;
 using PT_WinDataLayer;
 using PTAXAdministrationTool;
 using Xunit;
+using static PersonalTax.Tests.Dialogs;
+using static PersonalTax.Tests.MainProgramTests;
 
 namespace PersonalTax.Tests
 {
@@ -15,11 +17,6 @@ namespace PersonalTax.Tests
     [Collection("Main program")]
     public class ReturnSectionTests
     {
-        static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
         /// <summary>A new client with one tax year, opened as the return window opens it.</summary>
         static int NewReturn(string strConnection, string strCode, int intTaxYear)
         {
@@ -176,15 +173,6 @@ namespace PersonalTax.Tests
                     }
                 }
             });
-        }
-
-        static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control inner in AllControls(c)) yield return inner;
-            }
         }
     }
 }

@@ -7,6 +7,7 @@ using DevExpress.XtraTreeList.Nodes;
 using Personal_TAX;
 using PTAXAdministrationTool;
 using Xunit;
+using static PersonalTax.Tests.Dialogs;
 
 namespace PersonalTax.Tests
 {
@@ -14,11 +15,6 @@ namespace PersonalTax.Tests
     [Collection("Main program")]
     public class ReturnWindowTests
     {
-        static object Field(object owner, string name)
-        {
-            return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
-        }
-
         [Fact]
         public void AClosedReturnSavesItsOpenSectionAndOpensAgain()
         {

@@ -11,6 +11,7 @@ using DevExpress.XtraTreeList.Columns;
 using Personal_TAX;
 using PTAXAdministrationTool;
 using Xunit;
+using static PersonalTax.Tests.Dialogs;
 
 namespace PersonalTax.Tests
 {
@@ -19,11 +20,6 @@ namespace PersonalTax.Tests
     [Collection("Main program")]
     public class StandInJobsTests
     {
-        static object Field(object owner, string name)
-        {
-            return owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-        }
-
         static void RightClick(Control control, int x, int y)
         {
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
