@@ -56,7 +56,7 @@ namespace Personal_TAX
             { "Relevant emoluments", "relevantemolumentself", "relevantemolumentspouse" },
             { "Tax relief at source claimed", "tsrclaimedself", "tsrclaimedspouse" },
             { "Expenses", "expensesself", "expensesspouse" },
-            { "Contributions", "contributionsself", "contributionsspouse" },
+            { "Contributions (from Charges and Deductions)", "contributionsself", "contributionsspouse" },
             { "Allowances", "allowancesself", "allowancesspouse" },
             { "Total allowable deductions", "totalself", "totalspouse" },
             { "Flat rate expenses", "flatexpensesself", "flatexpensesspouse" },
@@ -231,6 +231,9 @@ namespace Personal_TAX
                     txt.TextAlign = HorizontalAlignment.Right;
                 }
                 txt.TextChanged += (s, e) => boolChange = true;
+                // The contributions mirror Charges & Deductions' superannuation (RelateFunctions.Updatemaxamrelief
+                // sets them when the return opens), so they are entered there and only shown here.
+                txt.ReadOnly = strProperty == "contributionsself" || strProperty == "contributionsspouse";
                 c = txt;
             }
             dicEditors[strProperty] = c;

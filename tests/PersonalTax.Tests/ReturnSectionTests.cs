@@ -110,16 +110,14 @@ namespace PersonalTax.Tests
             using (var form = new frmPAYEBIKPension())
             {
                 var table = AllControls(form).OfType<TableLayoutPanel>().First();
-                foreach (var figure in new[] { Tuple.Create("Other benefit in kind", "3500"), Tuple.Create("Contributions", "2000") })
-                {
-                    var caption = table.Controls.OfType<Label>().First(l => l.Text == figure.Item1);
-                    table.GetControlFromPosition(1, table.GetRow(caption)).Text = figure.Item2;
-                }
+                Control Box(string strCaption) => table.GetControlFromPosition(1, table.GetRow(table.Controls.OfType<Label>().First(l => l.Text.StartsWith(strCaption))));
+                Box("Other benefit in kind").Text = "3500";
+                // The contributions are Charges & Deductions' superannuation, shown here and not typed.
+                Assert.True(((TextBox)Box("Contributions")).ReadOnly);
                 form.SaveData();
             }
             clsPTaxPayeBikPensions record = new PTaxPayeBikPensionsDBL().FetchPayeBikPensionsRecord(intClientID, 1, strConnection, 2024);
             Assert.Equal(3500, record.otheramtself);
-            Assert.Equal(2000, record.contributionsself);
         }
 
         [Fact]
