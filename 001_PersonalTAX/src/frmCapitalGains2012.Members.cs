@@ -29,6 +29,7 @@ namespace Personal_TAX
             InitializeComponent();
             this.objPTaxDetails = objPTaxDetails;
 
+            objCapitalGainsDBL = new PT_WinDataLayer.PTaxCapitalGainsDBL();
             objCapitalGains = new PT_BusinessLayer.clsPTaxCapitalGains();
             objCapitalGains.InitDatabaseField();
 

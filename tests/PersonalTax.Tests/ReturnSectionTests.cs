@@ -48,6 +48,22 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void CapitalGainsOf2012OpensAndReloadsAGain()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "CG12", 2012);
+            using (var form = new frmCapitalGains2012(null))
+            {
+                Field<Control>(form, "txt_gainself_cy").Text = "18000";
+                form.SaveData();
+            }
+            using (var again = new frmCapitalGains2012(null))
+            {
+                Assert.Equal(18000.0, Convert.ToDouble(Field<Control>(again, "txt_gainself_cy").Text.Replace(",", "")));
+            }
+        }
+
+        [Fact]
         public void SelfEmployedTradeOf2024KeepsItsRctAnswerAdjustmentsAndAdjustedProfitInTheReturn()
         {
             string strConnection = TestDatabase.Upgraded();
