@@ -739,8 +739,14 @@ namespace Personal_TAX
             this.pnl_NetChargeableGain1stOct.Size = new System.Drawing.Size(763, 216);
             this.pnl_NetChargeableGain1stOct.TabIndex = 204;
             this.pnl_NetChargeableGain1stOct.Visible = false;
-            this.txt_chargegainbhighrtspouse_cy.Location = new System.Drawing.Point(5, 62);
+            this.txt_chargegainblowt22spouse_cy.Location = new System.Drawing.Point(5, 57);
+            this.txt_chargegainblowt22spouse_cy.Name = "txt_chargegainblowt22spouse_cy";
+            this.txt_chargegainblowt22spouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainblowt22spouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainbhighrtspouse_cy.Location = new System.Drawing.Point(5, 91);
             this.txt_chargegainbhighrtspouse_cy.Name = "txt_chargegainbhighrtspouse_cy";
+            this.txt_chargegainbhighrtspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainbhighrtspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.txt_chargegainbhighrtspouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
             this.txt_chargegainbhighrtspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txt_chargegainbhighrtspouse_cy.Properties.Mask.PlaceHolder = ' ';
@@ -753,7 +759,7 @@ namespace Personal_TAX
             this.txt_chargegainbhighrtspouse_cy.TextChanged += new System.EventHandler(this.txt_chargegainbhighrtspouse_cy_TextChanged);
             this.txt_chargegainbhighrtspouse_cy.Properties.BeginInit();
             this.txt_foreignlifebspouse_cy.Properties.BeginInit();
-            this.txt_foreignlifebspouse_cy.Location = new System.Drawing.Point(5, 100);
+            this.txt_foreignlifebspouse_cy.Location = new System.Drawing.Point(5, 129);
             this.txt_foreignlifebspouse_cy.Name = "txt_foreignlifebspouse_cy";
             this.txt_foreignlifebspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_foreignlifebspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -773,7 +779,7 @@ namespace Personal_TAX
             this.txt_foreignlifebspouse_cy.TextChanged += new System.EventHandler(txt_foreignlifebspouse_cy_TextChanged);
             this.pnl_NetChargeableGain1stOct.Controls.Add(this.label100);
             this.pnl_NetChargeableGain1stOct.Controls.Add(this.label101);
-            this.panel19.Controls.Add(this.label16);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.label16);
             this.panel15.Controls.Add(this.label242);
             this.pnl_NetChargeableGain1stOct.Controls.Add(this.label97);
             this.pnl_NetChargeableGain1stOct.Controls.Add(this.label98);
@@ -803,6 +809,7 @@ namespace Personal_TAX
             this.pnl_Body.Controls.Add(this.pnl_NetChargeableGain1stOct);
             this.panel15.Controls.Add(this.txt_chargegainbhighrtspouse_cy);
             this.panel15.Controls.Add(this.txt_chargegainblowrtspouse_cy);
+            this.panel15.Controls.Add(this.txt_chargegainblowt22spouse_cy);
             this.panel15.Controls.Add(this.txt_foreignlifebspouse_cy);
             this.panel2.Controls.Add(this.txt_sharesexchanged_cy);
         }
