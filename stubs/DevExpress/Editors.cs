@@ -109,6 +109,8 @@ namespace DevExpress.XtraEditors
         }
         protected virtual void InnerKeyPress(KeyPressEventArgs e) { }
         protected virtual void InnerMouseWheel(MouseEventArgs e) { }
+        /// <summary>A key typed on a grid cell that opened this editor, handled as if typed in it.</summary>
+        internal void TypeKey(KeyPressEventArgs e) { OnKeyPress(e); if (!e.Handled) InnerKeyPress(e); }
 
         /// <summary>Focus came into the editor: focused appearance on.</summary>
         protected virtual void OnEditorEnter() { ApplyAppearance(); }
@@ -527,7 +529,7 @@ namespace DevExpress.XtraEditors
             if (q.Cancel) return;
             var content = CreatePopupControl();
             if (content == null) return;
-            dropDown = new ToolStripDropDown { AutoSize = true, Padding = Padding.Empty };
+            dropDown = new EditorDropDown { AutoSize = true, Padding = Padding.Empty };
             dropDown.Font = content.Font;
             var host = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty };
             host.Size = content.Size;
@@ -558,6 +560,20 @@ namespace DevExpress.XtraEditors
         {
             if ((e.KeyCode == Keys.Down && e.Alt) || e.KeyCode == Keys.F4) { ShowPopup(); e.Handled = true; return; }
             base.InnerKeyDown(e);
+        }
+
+        /// <summary>The popup window. Mono's drop-down takes the keyboard while shown (Application.KeyboardCapture):
+        /// its own arrow, Enter and Escape handling kept those keys from the list, and after Close() it keeps the
+        /// keyboard when no menu item owns it, so keys typed after a pick never reached the editor. Here the keys
+        /// go to the hosted control, and on closing its Escape handling (Dismiss) lets go of the keyboard.</summary>
+        sealed class EditorDropDown : ToolStripDropDown
+        {
+            protected override bool ProcessDialogKey(Keys keyData) { return false; }
+            protected override void OnClosed(ToolStripDropDownClosedEventArgs e)
+            {
+                base.OnClosed(e);
+                base.ProcessDialogKey(Keys.Escape);
+            }
         }
     }
 
@@ -629,6 +645,15 @@ namespace DevExpress.XtraEditors
             if (e.Handled || Properties.ReadOnly || e.Modifiers != Keys.None || Properties.Items.Count == 0) return;
             if (e.KeyCode == Keys.Down) { SelectedIndex = Math.Min(SelectedIndex + 1, Properties.Items.Count - 1); e.Handled = true; }
             else if (e.KeyCode == Keys.Up) { SelectedIndex = Math.Max(SelectedIndex - 1, 0); e.Handled = true; }
+        }
+        /// <summary>With text editing off, a typed character picks the first item that starts with it.</summary>
+        protected override void InnerKeyPress(KeyPressEventArgs e)
+        {
+            base.InnerKeyPress(e);
+            if (e.Handled || char.IsControl(e.KeyChar) || Properties.TextEditStyle == TextEditStyles.Standard || Properties.ReadOnly) return;
+            foreach (object item in Properties.Items)
+                if (GetDisplayText(item).StartsWith(e.KeyChar.ToString(), StringComparison.CurrentCultureIgnoreCase)) { EditValue = item; break; }
+            e.Handled = true;
         }
         protected override bool CanSpin { get { return false; } }
         protected override void InnerMouseWheel(MouseEventArgs e)

@@ -1215,13 +1215,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (ActiveEditor is CheckEdit ce) { ce.Toggle(); CloseEditor(); }
         }
 
-        /// <summary>Typing on an editable cell opens its editor with the typed character.</summary>
+        /// <summary>Typing on an editable cell opens its editor with the typed character (an editor whose text
+        /// can't be typed in takes it as a key: a list picks its first item starting with it).</summary>
         void TypeIntoCell(KeyPressEventArgs e)
         {
             if (char.IsControl(e.KeyChar) || ActiveEditor != null) return;
             ShowEditor();
             if (ActiveEditor is TextEdit te && !te.Properties.ReadOnly && te.MaskBox is TextBoxBase tb)
             {
+                if (tb.ReadOnly) { te.TypeKey(e); e.Handled = true; return; }
                 tb.Text = e.KeyChar.ToString();
                 tb.SelectionStart = tb.Text.Length;
                 e.Handled = true;
@@ -1233,6 +1235,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (keyData == Keys.F2 || (keyData == Keys.Enter && CanEditCell(FocusedRowHandle, FocusedColumn) && ActiveEditor == null))
             {
                 ShowEditor();
+                return ActiveEditor != null;
+            }
+            if (keyData == (Keys.Alt | Keys.Down) && ActiveEditor == null && GetRowCellRepositoryItem(FocusedRowHandle, FocusedColumn) is RepositoryItemPopupBase)
+            {
+                ShowEditor();
+                (ActiveEditor as PopupBaseEdit)?.ShowPopup();
                 return ActiveEditor != null;
             }
             bool tabInGrid = OptionsNavigation.UseTabKey && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
