@@ -103,6 +103,32 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void CapitalAllowancesScheduleTotalsAnAssetTypeTypedOnItsListCell()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "CS24", 2024);
+            using (var form = new frmPtaxCapitalAllowancesSchedule(1))
+            {
+                form.Show();
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvw_CostCentre");
+                Func<string, DevExpress.XtraGrid.Columns.GridColumn> column = name => Field<DevExpress.XtraGrid.Columns.GridColumn>(form, name);
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = column("col_AssetType");
+                // "P" typed on the Asset Type cell, whose list takes no typed text, picks "Plant".
+                Control grid = Field<Control>(form, "grd_CostCentreBudget").Controls.OfType<DataGridView>().First();
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new KeyPressEventArgs('P') });
+                view.CloseEditor();
+                view.SetRowCellValue(0, column("col_Rate"), 12.5);
+                view.SetRowCellValue(0, column("col_OriginalValue"), 20000.0);
+                view.SetRowCellValue(0, column("col_OpeningTWDV"), 20000.0);
+                Assert.Equal("2,500.00", Field<Control>(form, "txt_WearTearPlant").Text);
+                form.GetType().GetMethod("btnSave_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                Assert.Equal(2500.0, form.dblPlantTotal);
+            }
+            Assert.Equal("Plant", TestDatabase.Scalar(strConnection, "SELECT AssetType FROM PTaxCapitalAllowancesSchedule WHERE ClientID = " + intClientID));
+        }
+
+        [Fact]
         public void BenefitInKindAndPensionContributionOnTheSecondPayePageAreSaved()
         {
             string strConnection = TestDatabase.Upgraded();
