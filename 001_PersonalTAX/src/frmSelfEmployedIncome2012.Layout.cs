@@ -18,6 +18,12 @@ namespace Personal_TAX
             this.col_TradeNo.Caption = "Trade No";
             this.col_TradeNo.FieldName = "tradeno";
             this.col_TradeNo.Name = "col_TradeNo";
+            // pnl_Buttons (as in frmSelfEmployedIncome2014)
+            this.pnl_Buttons.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnl_Buttons.Location = new System.Drawing.Point(0, 0);
+            this.pnl_Buttons.Name = "pnl_Buttons";
+            this.pnl_Buttons.Size = new System.Drawing.Size(765, 25);
+            this.pnl_Buttons.TabIndex = 0;
             // btnCapitalAllowances (as in frmSelfEmployedIncome2014)
             this.btnCapitalAllowances.Location = new System.Drawing.Point(247, 1);
             this.btnCapitalAllowances.Name = "btnCapitalAllowances";
@@ -177,8 +183,92 @@ namespace Personal_TAX
             this.pnl_Link.Controls.Add(this.linkLabel2);
             // linkLabel1 (as in frmSelfEmployedIncome2014)
             this.pnl_Link.Controls.Add(this.linkLabel1);
+            // pnl_Link (as in frmSelfEmployedIncome2014)
+            this.pnl_Link.Location = new System.Drawing.Point(6, 10);
+            this.pnl_Link.Name = "pnl_Link";
+            this.pnl_Link.Size = new System.Drawing.Size(699, 216);
+            this.pnl_Link.TabIndex = 210;
+            // The links and status marks that pnl_Link holds, placed as in frmSelfEmployedIncome2011 and
+            // frmSelfEmployedIncome2014: each mark is a 16 x 16 picture beside its link, hidden until
+            // its section holds figures.
+            void Link(LinkLabel link, string name, int x, int y, string tag, string text, EventHandler click)
+            {
+                link.AutoSize = true;
+                link.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+                link.LinkColor = System.Drawing.Color.Blue;
+                link.Location = new System.Drawing.Point(x, y);
+                link.Name = name;
+                link.TabStop = true;
+                link.Tag = tag;
+                link.Text = text;
+                link.Click += click;
+            }
+            void Mark(PictureEdit pic, string name, int x, int y)
+            {
+                pic.Location = new System.Drawing.Point(x, y);
+                pic.Name = name;
+                pic.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+                pic.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+                pic.Size = new System.Drawing.Size(16, 16);
+                pic.Visible = false;
+            }
+            Link(this.linkLabel1, "linkLabel1", 10, 12, "1", "Trade Details", this.linkLabel1_Click);
+            Link(this.linkLabel2, "linkLabel2", 10, 33, "1", "Profit assessable in 2012", this.linkLabel1_Click);
+            Link(this.linkLabel3, "linkLabel3", 10, 55, "2", "Capital Allowances for the year 2012", this.linkLabel2_Click);
+            Link(this.linkLabel14, "linkLabel14", 10, 77, "2", "Losses", this.linkLabel2_Click);
+            Link(this.linkLabel15, "linkLabel15", 10, 98, "2", "Unused losses from a prior year", this.linkLabel2_Click);
+            Link(this.linkLabel5, "linkLabel5", 10, 120, "3", "PSWT", this.linkLabel3_Click);
+            Link(this.linkLabel4, "linkLabel4", 10, 175, "3", "Review of Income Tax Year 2011", this.linkLabel3_Click);
+            this.linkLabel4.Visible = false;
+            Link(this.linkLabel17, "linkLabel17", 605, 3, "3", "Profits or Gains Attributable to Rezoning", this.linkLabel3_Click);
+            this.linkLabel17.Visible = false;
+            Link(this.linkLabel6, "linkLabel6", 353, 12, "3", "Extracts From Accounts", this.linkLabel3_Click);
+            Link(this.linkLabel7, "linkLabel7", 353, 33, "4", "Income", this.linkLabel4_Click);
+            Link(this.linkLabel8, "linkLabel8", 353, 54, "4", "Trading Account Items", this.linkLabel4_Click);
+            Link(this.linkLabel9, "linkLabel9", 353, 75, "4", "Expenses and Deductions", this.linkLabel4_Click);
+            Link(this.linkLabel10, "linkLabel10", 353, 97, "5", "Capital Account and Balance Sheet Items ", this.linkLabel5_Click);
+            Link(this.linkLabel11, "linkLabel11", 353, 119, "6", "Extracts from Adjusted Profit Computation", this.linkLabel6_Click);
+            Link(this.linkLabel12, "linkLabel12", 353, 141, "6", "Adjustments", this.linkLabel6_Click);
+            Link(this.linkLabel13, "linkLabel13", 353, 162, "6", "Additional Notes", this.linkLabel6_Click);
+            Mark(this.pic1, "pic1", 278, 12);
+            Mark(this.pic2, "pic2", 278, 33);
+            Mark(this.pic22, "pic22", 300, 33);
+            Mark(this.pic3, "pic3", 278, 55);
+            Mark(this.pic33, "pic33", 300, 55);
+            Mark(this.pic15, "pic15", 278, 77);
+            Mark(this.pic150, "pic150", 300, 77);
+            Mark(this.pic16, "pic16", 278, 98);
+            Mark(this.pic160, "pic160", 300, 98);
+            Mark(this.pic5, "pic5", 278, 120);
+            Mark(this.pic55, "pic55", 300, 120);
+            Mark(this.pic18, "pic18", 278, 142);
+            Mark(this.pic4, "pic4", 278, 175);
+            Mark(this.pic6, "pic6", 644, 12);
+            Mark(this.pic7, "pic7", 644, 33);
+            Mark(this.pic77, "pic77", 666, 33);
+            Mark(this.pic8, "pic8", 644, 54);
+            Mark(this.pic88, "pic88", 666, 54);
+            Mark(this.pic9, "pic9", 644, 75);
+            Mark(this.pic99, "pic99", 666, 75);
+            Mark(this.pic10, "pic10", 644, 97);
+            Mark(this.pic110, "pic110", 666, 97);
+            Mark(this.pic12, "pic12", 644, 119);
+            Mark(this.pic122, "pic122", 666, 119);
+            Mark(this.pic13, "pic13", 644, 141);
+            Mark(this.pic133, "pic133", 666, 141);
+            Mark(this.pic14, "pic14", 644, 162);
             // medit_additionalnotetext (as in frmSelfEmployedIncome2010)
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
+            // pnl_AdditionalNotes and medit_additionalnotetext (as in frmSelfEmployedIncome2020)
+            this.pnl_AdditionalNotes.Location = new System.Drawing.Point(6, 3514);
+            this.pnl_AdditionalNotes.Name = "pnl_AdditionalNotes";
+            this.pnl_AdditionalNotes.Size = new System.Drawing.Size(763, 210);
+            this.pnl_AdditionalNotes.TabIndex = 209;
+            this.pnl_AdditionalNotes.Visible = false;
+            this.medit_additionalnotetext.Location = new System.Drawing.Point(29, 57);
+            this.medit_additionalnotetext.Name = "medit_additionalnotetext";
+            this.medit_additionalnotetext.Size = new System.Drawing.Size(461, 136);
+            this.medit_additionalnotetext.TabIndex = 8;
             // label152 (as in frmSelfEmployedIncome2010)
             this.label152.AutoSize = true;
             this.label152.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -191,6 +281,9 @@ namespace Personal_TAX
             this.pnl_AdditionalNotes.Controls.Add(this.label152);
             // panelControl12 (as in frmSelfEmployedIncome2010)
             this.pnl_AdditionalNotes.Controls.Add(this.panelControl12);
+            this.panelControl12.Location = new System.Drawing.Point(2, 5);
+            this.panelControl12.Name = "panelControl12";
+            this.panelControl12.Size = new System.Drawing.Size(763, 24);
             // label151 (as in frmSelfEmployedIncome2010)
             this.label151.BackColor = System.Drawing.Color.Transparent;
             this.label151.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -201,10 +294,10 @@ namespace Personal_TAX
             this.label151.TabIndex = 93;
             this.label151.Text = "Additional Notes";
             this.panelControl12.Controls.Add(this.label151);
-            // pnl_Adjustments (as in frmSelfEmployedIncome2010)
+            // pnl_Adjustments (as in frmSelfEmployedIncome2014, whose nine adjustment rows it has)
             this.pnl_Adjustments.Location = new System.Drawing.Point(6, 2931);
             this.pnl_Adjustments.Name = "pnl_Adjustments";
-            this.pnl_Adjustments.Size = new System.Drawing.Size(763, 174);
+            this.pnl_Adjustments.Size = new System.Drawing.Size(763, 250);
             this.pnl_Adjustments.TabIndex = 208;
             this.pnl_Adjustments.Visible = false;
             // lbl_DetailAdjProfitSchedule (as in frmSelfEmployedIncome2010)
@@ -227,7 +320,11 @@ namespace Personal_TAX
             this.PrintSchedule.Size = new System.Drawing.Size(152, 22);
             this.PrintSchedule.Text = "Print Schedule";
             this.PrintSchedule.Click += new System.EventHandler(this.PrintSchedule_Click);
-            // panel21 (as in frmSelfEmployedIncome2010)
+            // panel21 (as in frmSelfEmployedIncome2014)
+            this.panel21.Location = new System.Drawing.Point(635, 34);
+            this.panel21.Name = "panel21";
+            this.panel21.Size = new System.Drawing.Size(126, 211);
+            this.panel21.TabIndex = 205;
             this.pnl_Adjustments.Controls.Add(this.panel21);
             // label219 (as in frmSelfEmployedIncome2010)
             this.label219.AutoSize = true;
@@ -320,10 +417,15 @@ namespace Personal_TAX
             this.label146.Text = "€";
             this.panel21.Controls.Add(this.label146);
             // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2013)
+            this.txt_lightheatphoneless250_cy.Location = new System.Drawing.Point(13, 70);
+            this.txt_lightheatphoneless250_cy.Size = new System.Drawing.Size(112, 20);
             this.panel21.Controls.Add(this.txt_lightheatphoneless250_cy);
             // txt_stockrelief667C_cy (as in frmSelfEmployedIncome2013)
+            this.txt_stockrelief667C_cy.Location = new System.Drawing.Point(13, 180);
+            this.txt_stockrelief667C_cy.Size = new System.Drawing.Size(112, 20);
             this.panel21.Controls.Add(this.txt_stockrelief667C_cy);
             // txt_stockrelief667B_cy (as in frmSelfEmployedIncome2013)
+            this.txt_stockrelief667B_cy.Location = new System.Drawing.Point(13, 158);
             this.panel21.Controls.Add(this.txt_stockrelief667B_cy);
             // txt_stockrelief666_cy (as in frmSelfEmployedIncome2013)
             this.panel21.Controls.Add(this.txt_stockrelief666_cy);

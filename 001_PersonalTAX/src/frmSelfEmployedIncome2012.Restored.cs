@@ -1091,11 +1091,13 @@ namespace Personal_TAX
             PanelVisibleFalse();
 
             pnl_PSWT.Visible = true;
+            pnl_PSWT.Top = 18;
             // Each panel is placed 2 pixels below the bottom of the one above it; for example a
             // panel at Top 18 with Height 100 puts the next one at Top 120.
 
 
             pnl_ExtractsFromAccounts.Visible = true;
+            pnl_ExtractsFromAccounts.Top = pnl_PSWT.Top + pnl_PSWT.Height + 2;
 
 
 
@@ -1181,15 +1183,36 @@ namespace Personal_TAX
             this.pnl_Link.Visible = false;
 
             PanelVisibleFalse();
+            this.pnl_CapitalAccountBalanceSheet.Visible = true;
+            this.pnl_Body.Width = pnl_CapitalAccountBalanceSheet.Width + 4;
+            this.pnl_CapitalAccountBalanceSheet.Top = 18;
+
+            this.pnl_Body.Height = pnl_CapitalAccountBalanceSheet.Top + pnl_CapitalAccountBalanceSheet.Height;
+            this.txt_capitalintroduced_cy.Focus();
+
+            this.boolHome = false;
+            this.objPTaxDetails.btnEnabledTrue();
+        }
+
+        // from frmSelfEmployedIncome2020
+        private void linkLabel6_Click(object sender, EventArgs e)
+        {
+            count = SetValue(this.linkLabel11.Tag);
+            this.pnl_TradeBrowse.Visible = false;
+            this.pnl_Link.Visible = false;
+
+            PanelVisibleFalse();
             this.pnl_ExtractsAdjustedProfitComputation.Visible = true;
             this.pnl_ExtractsAdjustedProfitComputation.Top = 18;
 
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
-            // width is left as it was.
+            this.pnl_AdditionalNotes.Visible = true;
+            this.pnl_Body.Width = pnl_AdditionalNotes.Width + 4;
+            this.pnl_AdditionalNotes.Top = pnl_Adjustments.Top + pnl_Adjustments.Height + 2;
 
+            this.pnl_Body.Height = pnl_AdditionalNotes.Top + pnl_AdditionalNotes.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {
@@ -1203,32 +1226,6 @@ namespace Personal_TAX
             {
                 this.medit_additionalnotetext.Focus();
             }
-            this.boolHome = false;
-            this.objPTaxDetails.btnEnabledTrue();
-        }
-
-        // from frmSelfEmployedIncome2020
-        private void linkLabel6_Click(object sender, EventArgs e)
-        {
-            count = SetValue(this.linkLabel11.Tag);
-            this.pnl_TradeBrowse.Visible = false;
-            this.pnl_Link.Visible = false;
-
-            PanelVisibleFalse();
-            this.pnl_CapitalAccountBalanceSheet.Visible = true;
-            this.pnl_Body.Width = pnl_CapitalAccountBalanceSheet.Width + 4;
-            this.pnl_CapitalAccountBalanceSheet.Top = 18;
-
-
-            this.pnl_AdditionalNotes.Visible = true;
-            // Overwrites the width set from the capital account panel, so the body is sized to the
-            // notes panel alone, plus 4.
-            this.pnl_Body.Width = pnl_AdditionalNotes.Width + 4;
-            this.pnl_AdditionalNotes.Top = pnl_CapitalAccountBalanceSheet.Top + pnl_CapitalAccountBalanceSheet.Height + 2;
-
-            this.pnl_Body.Height = pnl_AdditionalNotes.Top + pnl_AdditionalNotes.Height;
-            this.txt_capitalintroduced_cy.Focus();
-
             this.boolHome = false;
             this.objPTaxDetails.btnEnabledTrue();
         }
