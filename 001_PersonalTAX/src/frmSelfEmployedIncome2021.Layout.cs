@@ -290,8 +290,99 @@ namespace Personal_TAX
             this.pnl_Link.Controls.Add(this.linkLabel2);
             // linkLabel1 (as in frmSelfEmployedIncome2024)
             this.pnl_Link.Controls.Add(this.linkLabel1);
-            // medit_additionalnotetext (as in frmSelfEmployedIncome2017)
+            // pnl_Link (as in frmSelfEmployedIncome2020, whose link layout its links have)
+            this.pnl_Link.Location = new System.Drawing.Point(6, 10);
+            this.pnl_Link.Name = "pnl_Link";
+            this.pnl_Link.Size = new System.Drawing.Size(699, 216);
+            this.pnl_Link.TabIndex = 210;
+            // The links and status marks that pnl_Link holds without a place, as in
+            // frmSelfEmployedIncome2020: each mark is a 16 x 16 picture beside its link, hidden until
+            // its section holds figures.
+            void Link(LinkLabel link, string name, int x, int y, string tag, string text, EventHandler click)
+            {
+                link.AutoSize = true;
+                link.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+                link.LinkColor = System.Drawing.Color.Blue;
+                link.Location = new System.Drawing.Point(x, y);
+                link.Name = name;
+                link.TabStop = true;
+                link.Tag = tag;
+                link.Text = text;
+                link.Click += click;
+            }
+            void Mark(PictureEdit pic, string name, int x, int y)
+            {
+                pic.Location = new System.Drawing.Point(x, y);
+                pic.Name = name;
+                pic.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+                pic.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+                pic.Size = new System.Drawing.Size(16, 16);
+                pic.Visible = false;
+            }
+            Link(this.linkLabel1, "linkLabel1", 10, 12, "1", "Trade Details", this.linkLabel1_Click);
+            Link(this.linkLabel20, "linkLabel20", 10, 33, "3", "Farm Partnership Details", this.linkLabel1_Click);
+            Link(this.linkLabel2, "linkLabel2", 10, 57, "1", "Profit assessable in 2021", this.linkLabel1_Click);
+            Link(this.linkLabel3, "linkLabel3", 10, 79, "2", "Capital Allowances for the year 2021", this.linkLabel2_Click);
+            Link(this.linkLabel14, "linkLabel14", 10, 101, "2", "Losses", this.linkLabel2_Click);
+            Link(this.linkLabel15, "linkLabel15", 10, 122, "2", "Unused losses from a prior year", this.linkLabel2_Click);
+            Link(this.linkLabel18, "linkLabel18", 10, 144, "2", "Terminal Loss Relief", this.linkLabel3_Click);
+            Link(this.linkLabel5, "linkLabel5", 10, 166, "3", "PSWT", this.linkLabel3_Click);
+            Link(this.linkLabel4, "linkLabel4", 10, 188, "3", "Review of Income Tax Year 2021", this.linkLabel3_Click);
+            this.linkLabel4.Visible = false;
+            Link(this.linkLabel16, "linkLabel16", 354, 12, "3", "PRSI paid", this.linkLabel3_Click);
+            Link(this.linkLabel6, "linkLabel6", 353, 33, "3", "Extracts From Accounts", this.linkLabel3_Click);
+            Link(this.linkLabel7, "linkLabel7", 353, 55, "4", "Income", this.linkLabel4_Click);
+            Link(this.linkLabel8, "linkLabel8", 353, 77, "4", "Trading Account Items", this.linkLabel4_Click);
+            Link(this.linkLabel9, "linkLabel9", 353, 98, "4", "Expenses and Deductions", this.linkLabel4_Click);
+            Link(this.linkLabel10, "linkLabel10", 353, 120, "5", "Capital Account and Balance Sheet Items ", this.linkLabel6_Click);
+            Link(this.linkLabel11, "linkLabel11", 353, 142, "6", "Extracts from Adjusted Profit Computation", this.linkLabel5_Click);
+            Link(this.linkLabel12, "linkLabel12", 353, 164, "6", "Adjustments", this.linkLabel5_Click);
+            Link(this.linkLabel13, "linkLabel13", 353, 185, "6", "Additional Notes", this.linkLabel6_Click);
+            Mark(this.pic1, "pic1", 278, 12);
+            Mark(this.pic20, "pic20", 278, 33);
+            Mark(this.pic2, "pic2", 278, 57);
+            Mark(this.pic22, "pic22", 300, 57);
+            Mark(this.pic3, "pic3", 278, 79);
+            Mark(this.pic33, "pic33", 300, 79);
+            Mark(this.pic15, "pic15", 278, 98);
+            Mark(this.pic150, "pic150", 300, 98);
+            Mark(this.pic16, "pic16", 278, 122);
+            Mark(this.pic160, "pic160", 300, 122);
+            Mark(this.pictureEdit1, "pictureEdit1", 278, 144);
+            Mark(this.pictureEdit2, "pictureEdit2", 300, 144);
+            Mark(this.pic5, "pic5", 278, 166);
+            Mark(this.pic55, "pic55", 300, 166);
+            Mark(this.pic4, "pic4", 278, 189);
+            Mark(this.pic19, "pic19", 644, 12);
+            Mark(this.pic190, "pic190", 666, 11);
+            Mark(this.pic6, "pic6", 644, 33);
+            Mark(this.pic7, "pic7", 644, 55);
+            Mark(this.pic77, "pic77", 666, 55);
+            Mark(this.pic8, "pic8", 644, 77);
+            Mark(this.pic88, "pic88", 666, 77);
+            Mark(this.pic9, "pic9", 644, 98);
+            Mark(this.pic99, "pic99", 666, 98);
+            Mark(this.pic10, "pic10", 644, 120);
+            Mark(this.pic110, "pic110", 666, 120);
+            Mark(this.pic12, "pic12", 644, 142);
+            Mark(this.pic122, "pic122", 666, 142);
+            Mark(this.pic13, "pic13", 644, 164);
+            Mark(this.pic133, "pic133", 666, 164);
+            Mark(this.pic14, "pic14", 644, 185);
+            // The link panel is laid out in the 6 x 13 units of frmSelfEmployedIncome2017; this form
+            // is designed in 8 x 17.
+            this.pnl_Link.Scale(new SizeF(8F / 6F, 17F / 13F));
+            // pnl_AdditionalNotes and medit_additionalnotetext (as in frmSelfEmployedIncome2020)
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
+            this.pnl_AdditionalNotes.Location = new System.Drawing.Point(6, 3514);
+            this.pnl_AdditionalNotes.Name = "pnl_AdditionalNotes";
+            this.pnl_AdditionalNotes.Size = new System.Drawing.Size(763, 210);
+            this.pnl_AdditionalNotes.TabIndex = 209;
+            this.pnl_AdditionalNotes.Visible = false;
+            this.medit_additionalnotetext.Location = new System.Drawing.Point(29, 57);
+            this.medit_additionalnotetext.Name = "medit_additionalnotetext";
+            this.medit_additionalnotetext.Size = new System.Drawing.Size(461, 136);
+            this.medit_additionalnotetext.TabIndex = 8;
             // label152 (as in frmSelfEmployedIncome2017)
             this.label152.AutoSize = true;
             this.label152.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -326,6 +417,9 @@ namespace Personal_TAX
             this.label151.TabIndex = 93;
             this.label151.Text = "Additional Notes";
             this.panelControl12.Controls.Add(this.label151);
+            // The notes panel is laid out in the 6 x 13 units of frmSelfEmployedIncome2017; this form
+            // is designed in 8 x 17, where the capital account panel above it is 1021 wide.
+            this.pnl_AdditionalNotes.Scale(new SizeF(8F / 6F, 17F / 13F));
             // lbl_DetailAdjProfitSchedule (as in frmSelfEmployedIncome2017)
             this.lbl_DetailAdjProfitSchedule.AutoSize = true;
             this.lbl_DetailAdjProfitSchedule.ContextMenuStrip = this.popupClearSchedule;
@@ -355,10 +449,10 @@ namespace Personal_TAX
             this.ClearSchedule.Size = new System.Drawing.Size(152, 22);
             this.ClearSchedule.Text = "Clear Schedule";
             this.ClearSchedule.Click += new System.EventHandler(this.ClearSchedule_Click);
-            // panel21 (as in frmSelfEmployedIncome2017)
-            this.panel21.Location = new System.Drawing.Point(635, 34);
+            // panel21 (as in frmSelfEmployedIncome2020, in this form's 8 x 17 units)
+            this.panel21.Location = new System.Drawing.Point(847, 44);
             this.panel21.Name = "panel21";
-            this.panel21.Size = new System.Drawing.Size(126, 189);
+            this.panel21.Size = new System.Drawing.Size(168, 378);
             this.panel21.TabIndex = 205;
             this.pnl_Adjustments.Controls.Add(this.panel21);
             // label405 (as in frmSelfEmployedIncome2020)
@@ -452,23 +546,37 @@ namespace Personal_TAX
             this.label146.TabIndex = 110;
             this.label146.Text = "€";
             // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2017)
+            this.txt_lightheatphoneless250_cy.Location = new System.Drawing.Point(19, 131);
+            this.txt_lightheatphoneless250_cy.Size = new System.Drawing.Size(149, 22);
             this.panel21.Controls.Add(this.txt_lightheatphoneless250_cy);
             // txt_stockrelief667B_cy (as in frmSelfEmployedIncome2017)
+            this.txt_stockrelief667B_cy.Location = new System.Drawing.Point(19, 246);
+            this.txt_stockrelief667B_cy.Size = new System.Drawing.Size(149, 22);
             this.panel21.Controls.Add(this.txt_stockrelief667B_cy);
             // txt_stockrelief666_cy (as in frmSelfEmployedIncome2017)
+            this.txt_stockrelief666_cy.Location = new System.Drawing.Point(19, 217);
+            this.txt_stockrelief666_cy.Size = new System.Drawing.Size(149, 22);
             this.panel21.Controls.Add(this.txt_stockrelief666_cy);
             // txt_losssaleassets_cy (as in frmSelfEmployedIncome2017)
+            this.txt_losssaleassets_cy.Location = new System.Drawing.Point(19, 188);
+            this.txt_losssaleassets_cy.Size = new System.Drawing.Size(149, 22);
             this.panel21.Controls.Add(this.txt_losssaleassets_cy);
             // txt_donation_cy (as in frmSelfEmployedIncome2017)
+            this.txt_donation_cy.Location = new System.Drawing.Point(19, 102);
+            this.txt_donation_cy.Size = new System.Drawing.Size(149, 22);
             this.panel21.Controls.Add(this.txt_donation_cy);
             // txt_gainssaleassets_cy (as in frmSelfEmployedIncome2017)
+            this.txt_gainssaleassets_cy.Location = new System.Drawing.Point(19, 160);
+            this.txt_gainssaleassets_cy.Size = new System.Drawing.Size(149, 22);
             this.panel21.Controls.Add(this.txt_gainssaleassets_cy);
             // txt_motorexpenseless250_cy (as in frmSelfEmployedIncome2017)
+            this.txt_motorexpenseless250_cy.Location = new System.Drawing.Point(19, 73);
+            this.txt_motorexpenseless250_cy.Size = new System.Drawing.Size(149, 22);
             this.panel21.Controls.Add(this.txt_motorexpenseless250_cy);
-            // panel1 (as in frmSelfEmployedIncome2022)
-            this.panel1.Location = new System.Drawing.Point(483, 34);
+            // panel1 (as in frmSelfEmployedIncome2020, in this form's 8 x 17 units)
+            this.panel1.Location = new System.Drawing.Point(644, 44);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(137, 289);
+            this.panel1.Size = new System.Drawing.Size(183, 378);
             this.panel1.TabIndex = 204;
             // label410 (as in frmSelfEmployedIncome2022)
             this.label410.AutoSize = true;
@@ -554,6 +662,12 @@ namespace Personal_TAX
             this.pnl_Adjustments.Controls.Add(this.label142);
             // label141 (as in frmSelfEmployedIncome2017)
             this.pnl_Adjustments.Controls.Add(this.label141);
+            // pnl_Adjustments (as in frmSelfEmployedIncome2020)
+            this.pnl_Adjustments.Location = new System.Drawing.Point(8, 6986);
+            this.pnl_Adjustments.Name = "pnl_Adjustments";
+            this.pnl_Adjustments.Size = new System.Drawing.Size(1023, 435);
+            this.pnl_Adjustments.TabIndex = 208;
+            this.pnl_Adjustments.Visible = false;
         }
     }
 }
