@@ -3999,10 +3999,11 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
-        // adapted: statements on controls this year's form does not have are left out
-        private void linkLabel5_Click(object sender, EventArgs e)
+        // adapted: statements on controls this year's form does not have are left out; as the first
+        // commit wires the links, this handler opens Extracts, Adjustments and Additional Notes (page 6)
+        private void linkLabel6_Click(object sender, EventArgs e)
         {
-            count = SetValue(this.linkLabel10.Tag);
+            count = SetValue(this.linkLabel11.Tag);
             this.pnl_TradeBrowse.Visible = false;
             this.pnl_Link.Visible = false;
 
@@ -4013,9 +4014,11 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
-            // width is left as it was.
+            this.pnl_AdditionalNotes.Visible = true;
+            this.pnl_Body.Width = pnl_AdditionalNotes.Width + 4;
+            this.pnl_AdditionalNotes.Top = pnl_Adjustments.Top + pnl_Adjustments.Height + 2;
 
+            this.pnl_Body.Height = pnl_AdditionalNotes.Top + pnl_AdditionalNotes.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {
@@ -4033,10 +4036,10 @@ namespace Personal_TAX
             this.objPTaxDetails.btnEnabledTrue();
         }
 
-        // from frmSelfEmployedIncome2020
-        private void linkLabel6_Click(object sender, EventArgs e)
+        // from frmSelfEmployedIncome2020 (the capital account page, page 5)
+        private void linkLabel5_Click(object sender, EventArgs e)
         {
-            count = SetValue(this.linkLabel11.Tag);
+            count = SetValue(this.linkLabel10.Tag);
             this.pnl_TradeBrowse.Visible = false;
             this.pnl_Link.Visible = false;
 
@@ -4045,14 +4048,7 @@ namespace Personal_TAX
             this.pnl_Body.Width = pnl_CapitalAccountBalanceSheet.Width + 4;
             this.pnl_CapitalAccountBalanceSheet.Top = 18;
 
-
-            this.pnl_AdditionalNotes.Visible = true;
-            // Overwrites the width set from the capital account panel, so the body is sized to the
-            // notes panel alone, plus 4.
-            this.pnl_Body.Width = pnl_AdditionalNotes.Width + 4;
-            this.pnl_AdditionalNotes.Top = pnl_CapitalAccountBalanceSheet.Top + pnl_CapitalAccountBalanceSheet.Height + 2;
-
-            this.pnl_Body.Height = pnl_AdditionalNotes.Top + pnl_AdditionalNotes.Height;
+            this.pnl_Body.Height = pnl_CapitalAccountBalanceSheet.Top + pnl_CapitalAccountBalanceSheet.Height;
             this.txt_capitalintroduced_cy.Focus();
 
             this.boolHome = false;

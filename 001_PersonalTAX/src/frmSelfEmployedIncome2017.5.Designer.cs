@@ -503,7 +503,7 @@ namespace Personal_TAX
 			this.linkLabel10.TabStop = true;
 			this.linkLabel10.Tag = "5";
 			this.linkLabel10.Text = "Capital Account and Balance Sheet Items ";
-			this.linkLabel10.Click += new System.EventHandler(this.linkLabel6_Click);
+			this.linkLabel10.Click += new System.EventHandler(this.linkLabel5_Click);
 			this.linkLabel18.AutoSize = true;
 			this.linkLabel18.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.linkLabel18.LinkColor = System.Drawing.Color.Blue;
@@ -558,7 +558,7 @@ namespace Personal_TAX
 			this.linkLabel12.TabStop = true;
 			this.linkLabel12.Tag = "6";
 			this.linkLabel12.Text = "Adjustments";
-			this.linkLabel12.Click += new System.EventHandler(this.linkLabel5_Click);
+			this.linkLabel12.Click += new System.EventHandler(this.linkLabel6_Click);
 			this.linkLabel13.AutoSize = true;
 			this.linkLabel13.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.linkLabel13.LinkColor = System.Drawing.Color.Blue;
@@ -580,7 +580,7 @@ namespace Personal_TAX
 			this.linkLabel11.TabStop = true;
 			this.linkLabel11.Tag = "6";
 			this.linkLabel11.Text = "Extracts from Adjusted Profit Computation";
-			this.linkLabel11.Click += new System.EventHandler(this.linkLabel5_Click);
+			this.linkLabel11.Click += new System.EventHandler(this.linkLabel6_Click);
 			this.linkLabel9.AutoSize = true;
 			this.linkLabel9.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.linkLabel9.LinkColor = System.Drawing.Color.Blue;

@@ -2438,10 +2438,11 @@ namespace Personal_TAX
 
         }
 
-        // from frmSelfEmployedIncome2022
-        private void linkLabel5_Click(object sender, EventArgs e)
+        // from frmSelfEmployedIncome2022, with the pages this form's links name: Extracts, Adjustments,
+        // Profit assessable and Additional Notes (page 6)
+        private void linkLabel6_Click(object sender, EventArgs e)
         {
-            count = SetValue(linkLabel10.Tag);
+            count = SetValue(linkLabel11.Tag);
 
             pnl_TradeBrowse.Visible = false;
             pnl_Link.Visible = false;
@@ -2456,8 +2457,11 @@ namespace Personal_TAX
             // There is no 2 pixel gap here, so this panel sits directly under Adjustments.
             pnl_Profitassessable.Top = pnl_Adjustments.Top + pnl_Adjustments.Height;
 
-            // Body width is not set here, so it keeps the width set by the last section shown.
-            pnl_Body.Height = pnl_Profitassessable.Top + pnl_Profitassessable.Height;
+            pnl_AdditionalNotes.Visible = true;
+            pnl_Body.Width = pnl_AdditionalNotes.Width + 4;
+            pnl_AdditionalNotes.Top = pnl_Profitassessable.Top + pnl_Profitassessable.Height + 2;
+
+            pnl_Body.Height = pnl_AdditionalNotes.Top + pnl_AdditionalNotes.Height;
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
                 txt_profit_cy.Focus();
             else if (sender.ToString().EndsWith("Adjustments"))
@@ -2468,25 +2472,19 @@ namespace Personal_TAX
             objPTaxDetails.btnEnabledTrue();
         }
 
-        // from frmSelfEmployedIncome2022
-        private void linkLabel6_Click(object sender, EventArgs e)
+        // from frmSelfEmployedIncome2022 (the capital account page, page 5)
+        private void linkLabel5_Click(object sender, EventArgs e)
         {
-            count = SetValue(linkLabel11.Tag);
+            count = SetValue(linkLabel10.Tag);
             pnl_TradeBrowse.Visible = false;
             pnl_Link.Visible = false;
             PanelVisibleFalse();
 
             pnl_CapitalAccountBalanceSheet.Visible = true;
-            // This width is overwritten below, so the final body width always follows
-            // pnl_AdditionalNotes.
             pnl_Body.Width = pnl_CapitalAccountBalanceSheet.Width + 4;
             pnl_CapitalAccountBalanceSheet.Top = 18;
 
-            pnl_AdditionalNotes.Visible = true;
-            pnl_Body.Width = pnl_AdditionalNotes.Width + 4;
-            pnl_AdditionalNotes.Top = pnl_CapitalAccountBalanceSheet.Top + pnl_CapitalAccountBalanceSheet.Height + 2;
-
-            pnl_Body.Height = pnl_AdditionalNotes.Top + pnl_AdditionalNotes.Height;
+            pnl_Body.Height = pnl_CapitalAccountBalanceSheet.Top + pnl_CapitalAccountBalanceSheet.Height;
             txt_capitalintroduced_cy.Focus();
 
             boolHome = false;
