@@ -1832,22 +1832,24 @@ namespace Personal_TAX
         PT_WinDataLayer.PTaxSelfEmployedIncomeDBL objSelfEmployedIncomeDBL = new PT_WinDataLayer.PTaxSelfEmployedIncomeDBL();
 
         // from frmSelfEmployedIncome2008
-        private DevExpress.XtraEditors.PictureEdit pic15;
+        // The 2007 overview shows no losses links, so these markers are created for the status
+        // checks only and never placed.
+        private DevExpress.XtraEditors.PictureEdit pic15 = new DevExpress.XtraEditors.PictureEdit();
 
         // from frmSelfEmployedIncome2008
-        private DevExpress.XtraEditors.PictureEdit pic150;
+        private DevExpress.XtraEditors.PictureEdit pic150 = new DevExpress.XtraEditors.PictureEdit();
 
         // from frmSelfEmployedIncome2008
-        private DevExpress.XtraEditors.PictureEdit pic16;
+        private DevExpress.XtraEditors.PictureEdit pic16 = new DevExpress.XtraEditors.PictureEdit();
 
         // from frmSelfEmployedIncome2008
-        private DevExpress.XtraEditors.PictureEdit pic160;
+        private DevExpress.XtraEditors.PictureEdit pic160 = new DevExpress.XtraEditors.PictureEdit();
 
         // from frmSelfEmployedIncome2008
-        private DevExpress.XtraEditors.PictureEdit pic17;
+        private DevExpress.XtraEditors.PictureEdit pic17 = new DevExpress.XtraEditors.PictureEdit();
 
         // from frmSelfEmployedIncome2008
-        private DevExpress.XtraEditors.PictureEdit pic170;
+        private DevExpress.XtraEditors.PictureEdit pic170 = new DevExpress.XtraEditors.PictureEdit();
 
         // from frmSelfEmployedIncome2013
         private DevExpress.XtraEditors.PictureEdit pic19;

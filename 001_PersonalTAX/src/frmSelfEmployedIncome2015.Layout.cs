@@ -566,6 +566,13 @@ namespace Personal_TAX
             this.pictureEdit1.TabIndex = 1;
             this.pictureEdit1.Visible = false;
             this.pnl_Link.Controls.Add(this.pictureEdit1);
+            // pic18 (as in frmSelfEmployedIncome2014)
+            this.pic18 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic18.Location = new System.Drawing.Point(278, 142);
+            this.pic18.Name = "pic18";
+            this.pic18.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic18.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pnl_Link.Controls.Add(this.pic18);
             // pic16 (as in frmSelfEmployedIncome2016)
             this.pic16.Location = new System.Drawing.Point(278, 98);
             this.pic16.Name = "pic16";

@@ -4237,6 +4237,13 @@ namespace Personal_TAX
         {
 
             InitializeComponent();
+            // pic18 (as in frmSelfEmployedIncome2014), which this form's designer code does not create
+            this.pic18 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic18.Location = new System.Drawing.Point(278, 142);
+            this.pic18.Name = "pic18";
+            this.pic18.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic18.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pnl_Link.Controls.Add(this.pic18);
             // The ExtractAccounts setting picks at most one package. Any value other than the two
             // exact names clears both flags.
             if (RelateFunctions.GetStringFieldValue("PTaxSettings", "ExtractAccounts", "") == "Viztopia")
