@@ -154,7 +154,10 @@ namespace PersonalTax.Tests
                 using (new Dialogs("OK"))
                 using (var details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No"))
                 {
-                    foreach (Type type in new[] { typeof(frmSelfEmployedIncome2017), typeof(frmSelfEmployedIncome2020), typeof(frmSelfEmployedIncome2022), typeof(frmSelfEmployedIncome2024) })
+                    foreach (Type type in new[] { typeof(frmSelfEmployedIncome), typeof(frmSelfEmployedIncome2008), typeof(frmSelfEmployedIncome2009), typeof(frmSelfEmployedIncome2010),
+                        typeof(frmSelfEmployedIncome2011), typeof(frmSelfEmployedIncome2012), typeof(frmSelfEmployedIncome2013), typeof(frmSelfEmployedIncome2014), typeof(frmSelfEmployedIncome2015),
+                        typeof(frmSelfEmployedIncome2016), typeof(frmSelfEmployedIncome2017), typeof(frmSelfEmployedIncome2020), typeof(frmSelfEmployedIncome2021), typeof(frmSelfEmployedIncome2022),
+                        typeof(frmSelfEmployedIncome2024) })
                     {
                         using (var form = (Form)Activator.CreateInstance(type, details))
                         {
