@@ -2470,11 +2470,13 @@ namespace Personal_TAX
             PanelVisibleFalse();
 
             pnl_PSWT.Visible = true;
+            pnl_PSWT.Top = 18;
             // Each panel is placed 2 pixels below the bottom of the one above it; for example a
             // panel at Top 18 with Height 100 puts the next one at Top 120.
 
 
             pnl_ExtractsFromAccounts.Visible = true;
+            pnl_ExtractsFromAccounts.Top = pnl_PSWT.Top + pnl_PSWT.Height + 2;
 
 
 
