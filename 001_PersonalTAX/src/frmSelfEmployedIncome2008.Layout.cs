@@ -220,6 +220,14 @@ namespace Personal_TAX
             gridControl1.TabIndex = 1;
             gridControl1.Click += gridControl1_Click;
             pnl_TradeBrowse.Controls.Add(gridControl1);
+            // pnl_TradeBrowse and pnl_Link (as in frmSelfEmployedIncome)
+            pnl_TradeBrowse.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            pnl_TradeBrowse.Location = new Point(6, 18);
+            pnl_TradeBrowse.Name = "pnl_TradeBrowse";
+            pnl_TradeBrowse.Size = new Size(765, 247);
+            pnl_Link.Location = new Point(6, 270);
+            pnl_Link.Name = "pnl_Link";
+            pnl_Link.Size = new Size(699, 166);
             // gridView1 (as in frmSelfEmployedIncome)
             gridView1.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             gridView1.Appearance.HeaderPanel.Options.UseTextOptions = true;
@@ -290,6 +298,9 @@ namespace Personal_TAX
             col_TradeNo.FieldName = "tradeno";
             col_TradeNo.Name = "col_TradeNo";
             // pnl_Buttons (as in frmSelfEmployedIncome)
+            pnl_Buttons.Dock = DockStyle.Top;
+            pnl_Buttons.Name = "pnl_Buttons";
+            pnl_Buttons.Size = new Size(765, 25);
             pnl_TradeBrowse.Controls.Add(pnl_Buttons);
             // btnCapitalAllowances (as in frmSelfEmployedIncome)
             btnCapitalAllowances.Location = new Point(247, 1);
@@ -326,56 +337,238 @@ namespace Personal_TAX
             btnAdd.Click += btnAdd_Click;
             pnl_Buttons.Controls.Add(btnAdd);
             // pic14 (as in frmSelfEmployedIncome)
+            pic14.Location = new Point(644, 119);
+            pic14.Name = "pic14";
+            pic14.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            pic14.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            pic14.Size = new Size(16, 16);
+            pic14.TabIndex = 1;
+            pic14.Visible = false;
             pnl_Link.Controls.Add(pic14);
             // pic133 (as in frmSelfEmployedIncome)
+            pic133.Location = new Point(666, 98);
+            pic133.Name = "pic133";
+            pic133.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            pic133.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            pic133.Size = new Size(16, 16);
+            pic133.TabIndex = 1;
+            pic133.Visible = false;
             pnl_Link.Controls.Add(pic133);
             // pic13 (as in frmSelfEmployedIncome)
+            pic13.Location = new Point(644, 98);
+            this.pic13.Name = "pic13";
+            this.pic13.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic13.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic13.Size = new System.Drawing.Size(16, 16);
+            this.pic13.TabIndex = 1;
+            this.pic13.Visible = false;
             pnl_Link.Controls.Add(pic13);
             // pic122 (as in frmSelfEmployedIncome)
+            this.pic122.Location = new System.Drawing.Point(666, 76);
+            this.pic122.Name = "pic122";
+            this.pic122.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic122.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic122.Size = new System.Drawing.Size(16, 16);
+            this.pic122.TabIndex = 1;
+            this.pic122.Visible = false;
             pnl_Link.Controls.Add(pic122);
             // pic12 (as in frmSelfEmployedIncome)
+            this.pic12.Location = new System.Drawing.Point(644, 76);
+            this.pic12.Name = "pic12";
+            this.pic12.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic12.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic12.Size = new System.Drawing.Size(16, 16);
+            this.pic12.TabIndex = 1;
+            this.pic12.Visible = false;
             pnl_Link.Controls.Add(pic12);
             // pic110 (as in frmSelfEmployedIncome)
+            this.pic110.Location = new System.Drawing.Point(666, 55);
+            this.pic110.Name = "pic110";
+            this.pic110.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic110.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic110.Size = new System.Drawing.Size(16, 16);
+            this.pic110.TabIndex = 1;
+            this.pic110.Visible = false;
             pnl_Link.Controls.Add(pic110);
             // pic10 (as in frmSelfEmployedIncome)
+            this.pic10.Location = new System.Drawing.Point(644, 55);
+            this.pic10.Name = "pic10";
+            this.pic10.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic10.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic10.Size = new System.Drawing.Size(16, 16);
+            this.pic10.TabIndex = 1;
+            this.pic10.Visible = false;
             pnl_Link.Controls.Add(pic10);
             // pic99 (as in frmSelfEmployedIncome)
+            this.pic99.Location = new System.Drawing.Point(666, 33);
+            this.pic99.Name = "pic99";
+            this.pic99.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic99.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic99.Size = new System.Drawing.Size(16, 16);
+            this.pic99.TabIndex = 1;
+            this.pic99.Visible = false;
             pnl_Link.Controls.Add(pic99);
             // pic9 (as in frmSelfEmployedIncome)
+            this.pic9.Location = new System.Drawing.Point(644, 33);
+            this.pic9.Name = "pic9";
+            this.pic9.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic9.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic9.Size = new System.Drawing.Size(16, 16);
+            this.pic9.TabIndex = 1;
+            this.pic9.Visible = false;
             pnl_Link.Controls.Add(pic9);
             // pic88 (as in frmSelfEmployedIncome)
+            this.pic88.Location = new System.Drawing.Point(666, 12);
+            this.pic88.Name = "pic88";
+            this.pic88.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic88.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic88.Size = new System.Drawing.Size(16, 16);
+            this.pic88.TabIndex = 1;
+            this.pic88.Visible = false;
             pnl_Link.Controls.Add(pic88);
             // pic8 (as in frmSelfEmployedIncome)
+            this.pic8.Location = new System.Drawing.Point(644, 12);
+            this.pic8.Name = "pic8";
+            this.pic8.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic8.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic8.Size = new System.Drawing.Size(16, 16);
+            this.pic8.TabIndex = 1;
+            this.pic8.Visible = false;
             pnl_Link.Controls.Add(pic8);
             // pic77 (as in frmSelfEmployedIncome)
+            this.pic77.Location = new System.Drawing.Point(300, 140);
+            this.pic77.Name = "pic77";
+            this.pic77.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic77.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic77.Size = new System.Drawing.Size(16, 16);
+            this.pic77.TabIndex = 1;
+            this.pic77.Visible = false;
             pnl_Link.Controls.Add(pic77);
             // pic7 (as in frmSelfEmployedIncome)
+            this.pic7.Location = new System.Drawing.Point(278, 140);
+            this.pic7.Name = "pic7";
+            this.pic7.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic7.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic7.Size = new System.Drawing.Size(16, 16);
+            this.pic7.TabIndex = 1;
+            this.pic7.Visible = false;
             pnl_Link.Controls.Add(pic7);
             // pic6 (as in frmSelfEmployedIncome)
+            this.pic6.Location = new System.Drawing.Point(278, 119);
+            this.pic6.Name = "pic6";
+            this.pic6.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic6.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic6.Size = new System.Drawing.Size(16, 16);
+            this.pic6.TabIndex = 1;
+            this.pic6.Visible = false;
             pnl_Link.Controls.Add(pic6);
             // pic55 (as in frmSelfEmployedIncome)
+            this.pic55.Location = new System.Drawing.Point(300, 98);
+            this.pic55.Name = "pic55";
+            this.pic55.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic55.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic55.Size = new System.Drawing.Size(16, 16);
+            this.pic55.TabIndex = 1;
+            this.pic55.Visible = false;
             pnl_Link.Controls.Add(pic55);
             // pic5 (as in frmSelfEmployedIncome)
+            this.pic5.Location = new System.Drawing.Point(278, 98);
+            this.pic5.Name = "pic5";
+            this.pic5.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic5.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic5.Size = new System.Drawing.Size(16, 16);
+            this.pic5.TabIndex = 1;
+            this.pic5.Visible = false;
             pnl_Link.Controls.Add(pic5);
             // pic4 (as in frmSelfEmployedIncome)
+            this.pic4.Location = new System.Drawing.Point(278, 76);
+            this.pic4.Name = "pic4";
+            this.pic4.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic4.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic4.Size = new System.Drawing.Size(16, 16);
+            this.pic4.TabIndex = 1;
+            this.pic4.Visible = false;
             pnl_Link.Controls.Add(pic4);
             // pic160 (as in frmSelfEmployedIncome2014)
+            this.pic160.Location = new System.Drawing.Point(300, 98);
+            this.pic160.Name = "pic160";
+            this.pic160.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic160.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic160.Size = new System.Drawing.Size(16, 16);
+            this.pic160.TabIndex = 1;
+            this.pic160.Visible = false;
             this.pnl_Link.Controls.Add(this.pic160);
             // pic16 (as in frmSelfEmployedIncome2014)
+            this.pic16.Location = new System.Drawing.Point(278, 98);
+            this.pic16.Name = "pic16";
+            this.pic16.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic16.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic16.Size = new System.Drawing.Size(16, 16);
+            this.pic16.TabIndex = 1;
+            this.pic16.Visible = false;
             this.pnl_Link.Controls.Add(this.pic16);
             // pic150 (as in frmSelfEmployedIncome2014)
+            this.pic150.Location = new System.Drawing.Point(300, 74);
+            this.pic150.Name = "pic150";
+            this.pic150.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic150.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic150.Size = new System.Drawing.Size(16, 16);
+            this.pic150.TabIndex = 1;
+            this.pic150.Visible = false;
             this.pnl_Link.Controls.Add(this.pic150);
             // pic15 (as in frmSelfEmployedIncome2014)
+            this.pic15.Location = new System.Drawing.Point(278, 74);
+            this.pic15.Name = "pic15";
+            this.pic15.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic15.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic15.Size = new System.Drawing.Size(16, 16);
+            this.pic15.TabIndex = 1;
+            this.pic15.Visible = false;
             this.pnl_Link.Controls.Add(this.pic15);
             // pic33 (as in frmSelfEmployedIncome)
+            this.pic33.Location = new System.Drawing.Point(300, 55);
+            this.pic33.Name = "pic33";
+            this.pic33.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic33.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic33.Size = new System.Drawing.Size(16, 16);
+            this.pic33.TabIndex = 1;
+            this.pic33.Visible = false;
             pnl_Link.Controls.Add(pic33);
             // pic3 (as in frmSelfEmployedIncome)
+            this.pic3.Location = new System.Drawing.Point(278, 55);
+            this.pic3.Name = "pic3";
+            this.pic3.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic3.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic3.Size = new System.Drawing.Size(16, 16);
+            this.pic3.TabIndex = 1;
+            this.pic3.Visible = false;
             pnl_Link.Controls.Add(pic3);
             // pic22 (as in frmSelfEmployedIncome)
+            this.pic22.Location = new System.Drawing.Point(300, 33);
+            this.pic22.Name = "pic22";
+            this.pic22.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic22.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic22.Size = new System.Drawing.Size(16, 16);
+            this.pic22.TabIndex = 1;
+            this.pic22.Visible = false;
             pnl_Link.Controls.Add(pic22);
             // pic2 (as in frmSelfEmployedIncome)
+            this.pic2.Location = new System.Drawing.Point(278, 33);
+            this.pic2.Name = "pic2";
+            this.pic2.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic2.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic2.Size = new System.Drawing.Size(16, 16);
+            this.pic2.TabIndex = 1;
+            this.pic2.Visible = false;
             pnl_Link.Controls.Add(pic2);
             // pic1 (as in frmSelfEmployedIncome)
+            this.pic1.Location = new System.Drawing.Point(278, 12);
+            this.pic1.Name = "pic1";
+            this.pic1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic1.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic1.Size = new System.Drawing.Size(16, 16);
+            this.pic1.TabIndex = 1;
+            this.pic1.Visible = false;
             pnl_Link.Controls.Add(pic1);
             // linkLabel10 (as in frmSelfEmployedIncome)
             this.linkLabel10.AutoSize = true;

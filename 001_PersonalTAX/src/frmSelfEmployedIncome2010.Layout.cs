@@ -302,6 +302,14 @@ namespace Personal_TAX
             gridControl1.TabIndex = 1;
             gridControl1.Click += new System.EventHandler(gridControl1_Click);
             pnl_TradeBrowse.Controls.Add(gridControl1);
+            // pnl_TradeBrowse and pnl_Link (as in frmSelfEmployedIncome)
+            pnl_TradeBrowse.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            pnl_TradeBrowse.Location = new Point(6, 18);
+            pnl_TradeBrowse.Name = "pnl_TradeBrowse";
+            pnl_TradeBrowse.Size = new Size(765, 247);
+            pnl_Link.Location = new Point(6, 270);
+            pnl_Link.Name = "pnl_Link";
+            pnl_Link.Size = new Size(699, 216);
             // gridView1 (as in frmSelfEmployedIncome2012)
             gridView1.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             gridView1.Appearance.HeaderPanel.Options.UseTextOptions = true;
@@ -369,6 +377,9 @@ namespace Personal_TAX
             col_TradeNo.FieldName = "tradeno";
             col_TradeNo.Name = "col_TradeNo";
             // pnl_Buttons (as in frmSelfEmployedIncome2012)
+            pnl_Buttons.Dock = DockStyle.Top;
+            pnl_Buttons.Name = "pnl_Buttons";
+            pnl_Buttons.Size = new Size(765, 25);
             pnl_TradeBrowse.Controls.Add(pnl_Buttons);
             // btnCapitalAllowances (as in frmSelfEmployedIncome)
             btnCapitalAllowances.Location = new Point(247, 1);

@@ -310,6 +310,14 @@ namespace Personal_TAX
             gridControl1.TabIndex = 1;
             gridControl1.Click += new System.EventHandler(gridControl1_Click);
             pnl_TradeBrowse.Controls.Add(gridControl1);
+            // pnl_TradeBrowse and pnl_Link (as in frmSelfEmployedIncome)
+            pnl_TradeBrowse.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            pnl_TradeBrowse.Location = new Point(6, 18);
+            pnl_TradeBrowse.Name = "pnl_TradeBrowse";
+            pnl_TradeBrowse.Size = new Size(765, 247);
+            pnl_Link.Location = new Point(6, 270);
+            pnl_Link.Name = "pnl_Link";
+            pnl_Link.Size = new Size(699, 216);
             // gridView1 (as in frmSelfEmployedIncome2012)
             gridView1.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             gridView1.Appearance.HeaderPanel.Options.UseTextOptions = true;
@@ -377,6 +385,9 @@ namespace Personal_TAX
             this.col_TradeNo.FieldName = "tradeno";
             this.col_TradeNo.Name = "col_TradeNo";
             // pnl_Buttons (as in frmSelfEmployedIncome2012)
+            pnl_Buttons.Dock = DockStyle.Top;
+            pnl_Buttons.Name = "pnl_Buttons";
+            pnl_Buttons.Size = new Size(765, 25);
             pnl_TradeBrowse.Controls.Add(pnl_Buttons);
             // btnCapitalAllowances (as in frmSelfEmployedIncome2014)
             this.btnCapitalAllowances.Location = new System.Drawing.Point(247, 1);
@@ -452,24 +463,91 @@ namespace Personal_TAX
             this.label248.Text = "Profits or gains attributable to rezoning decisions/relevant planning decisions" ;
             this.panelControl17.Controls.Add(this.label248);
             // pic14 (as in frmSelfEmployedIncome2014)
+            this.pic14.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic14.Size = new System.Drawing.Size(16, 16);
+            this.pic14.TabIndex = 1;
+            this.pic14.Visible = false;
             this.pnl_Link.Controls.Add(this.pic14);
             // pic133 (as in frmSelfEmployedIncome2014)
+            this.pic133.Location = new System.Drawing.Point(666, 141);
+            this.pic133.Name = "pic133";
+            this.pic133.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic133.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic133.Size = new System.Drawing.Size(16, 16);
+            this.pic133.TabIndex = 1;
+            this.pic133.Visible = false;
             this.pnl_Link.Controls.Add(this.pic133);
             // pic13 (as in frmSelfEmployedIncome2014)
+            this.pic13.Location = new System.Drawing.Point(644, 141);
+            this.pic13.Name = "pic13";
+            this.pic13.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic13.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic13.Size = new System.Drawing.Size(16, 16);
+            this.pic13.TabIndex = 1;
+            this.pic13.Visible = false;
             this.pnl_Link.Controls.Add(this.pic13);
             // pic122 (as in frmSelfEmployedIncome2014)
+            this.pic122.Location = new System.Drawing.Point(666, 119);
+            this.pic122.Name = "pic122";
+            this.pic122.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic122.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic122.Size = new System.Drawing.Size(16, 16);
+            this.pic122.TabIndex = 1;
+            this.pic122.Visible = false;
             this.pnl_Link.Controls.Add(this.pic122);
             // pic12 (as in frmSelfEmployedIncome2014)
+            this.pic12.Location = new System.Drawing.Point(644, 119);
+            this.pic12.Name = "pic12";
+            this.pic12.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic12.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic12.Size = new System.Drawing.Size(16, 16);
+            this.pic12.TabIndex = 1;
+            this.pic12.Visible = false;
             this.pnl_Link.Controls.Add(this.pic12);
             // pic110 (as in frmSelfEmployedIncome2014)
+            this.pic110.Location = new System.Drawing.Point(666, 97);
+            this.pic110.Name = "pic110";
+            this.pic110.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic110.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic110.Size = new System.Drawing.Size(16, 16);
+            this.pic110.TabIndex = 1;
+            this.pic110.Visible = false;
             this.pnl_Link.Controls.Add(this.pic110);
             // pic10 (as in frmSelfEmployedIncome2014)
+            this.pic10.Location = new System.Drawing.Point(644, 97);
+            this.pic10.Name = "pic10";
+            this.pic10.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic10.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic10.Size = new System.Drawing.Size(16, 16);
+            this.pic10.TabIndex = 1;
+            this.pic10.Visible = false;
             this.pnl_Link.Controls.Add(this.pic10);
             // pic99 (as in frmSelfEmployedIncome2014)
+            this.pic99.Location = new System.Drawing.Point(666, 75);
+            this.pic99.Name = "pic99";
+            this.pic99.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic99.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic99.Size = new System.Drawing.Size(16, 16);
+            this.pic99.TabIndex = 1;
+            this.pic99.Visible = false;
             this.pnl_Link.Controls.Add(this.pic99);
             // pic9 (as in frmSelfEmployedIncome2014)
+            this.pic9.Location = new System.Drawing.Point(644, 75);
+            this.pic9.Name = "pic9";
+            this.pic9.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic9.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic9.Size = new System.Drawing.Size(16, 16);
+            this.pic9.TabIndex = 1;
+            this.pic9.Visible = false;
             this.pnl_Link.Controls.Add(this.pic9);
             // pic88 (as in frmSelfEmployedIncome2014)
+            this.pic88.Location = new System.Drawing.Point(666, 54);
+            this.pic88.Name = "pic88";
+            this.pic88.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic88.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic88.Size = new System.Drawing.Size(16, 16);
+            this.pic88.TabIndex = 1;
+            this.pic88.Visible = false;
             this.pnl_Link.Controls.Add(this.pic88);
         }
 
@@ -481,38 +559,157 @@ namespace Personal_TAX
         private void InitializeComponentPart3()
         {
             // pic8 (as in frmSelfEmployedIncome2014)
+            this.pic8.Location = new System.Drawing.Point(644, 54);
+            this.pic8.Name = "pic8";
+            this.pic8.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic8.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic8.Size = new System.Drawing.Size(16, 16);
+            this.pic8.TabIndex = 1;
+            this.pic8.Visible = false;
             this.pnl_Link.Controls.Add(this.pic8);
             // pic77 (as in frmSelfEmployedIncome2014)
+            this.pic77.Location = new System.Drawing.Point(666, 33);
+            this.pic77.Name = "pic77";
+            this.pic77.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic77.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic77.Size = new System.Drawing.Size(16, 16);
+            this.pic77.TabIndex = 1;
+            this.pic77.Visible = false;
             this.pnl_Link.Controls.Add(this.pic77);
             // pic7 (as in frmSelfEmployedIncome2014)
+            this.pic7.Location = new System.Drawing.Point(644, 33);
+            this.pic7.Name = "pic7";
+            this.pic7.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic7.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic7.Size = new System.Drawing.Size(16, 16);
+            this.pic7.TabIndex = 1;
+            this.pic7.Visible = false;
             this.pnl_Link.Controls.Add(this.pic7);
             // pic6 (as in frmSelfEmployedIncome2014)
+            this.pic6.Location = new System.Drawing.Point(644, 12);
+            this.pic6.Name = "pic6";
+            this.pic6.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic6.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic6.Size = new System.Drawing.Size(16, 16);
+            this.pic6.TabIndex = 1;
+            this.pic6.Visible = false;
             this.pnl_Link.Controls.Add(this.pic6);
             // pic55 (as in frmSelfEmployedIncome2014)
+            this.pic55.Location = new System.Drawing.Point(300, 184);
+            this.pic55.Name = "pic55";
+            this.pic55.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic55.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic55.Size = new System.Drawing.Size(16, 16);
+            this.pic55.TabIndex = 1;
+            this.pic55.Visible = false;
             this.pnl_Link.Controls.Add(this.pic55);
             // pic5 (as in frmSelfEmployedIncome2014)
+            this.pic5.Location = new System.Drawing.Point(278, 184);
+            this.pic5.Name = "pic5";
+            this.pic5.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic5.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic5.Size = new System.Drawing.Size(16, 16);
+            this.pic5.TabIndex = 1;
+            this.pic5.Visible = false;
             this.pnl_Link.Controls.Add(this.pic5);
             // pic4 (as in frmSelfEmployedIncome2014)
+            this.pic4.Location = new System.Drawing.Point(278, 162);
+            this.pic4.Name = "pic4";
+            this.pic4.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic4.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic4.Size = new System.Drawing.Size(16, 16);
+            this.pic4.TabIndex = 1;
+            this.pic4.Visible = false;
             this.pnl_Link.Controls.Add(this.pic4);
             // pic18 (as in frmSelfEmployedIncome2014)
+            this.pic18.Location = new System.Drawing.Point(278, 141);
+            this.pic18.Name = "pic18";
+            this.pic18.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic18.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic18.Size = new System.Drawing.Size(16, 16);
+            this.pic18.TabIndex = 1;
+            this.pic18.Visible = false;
             this.pnl_Link.Controls.Add(this.pic18);
             // pic160 (as in frmSelfEmployedIncome2014)
+            this.pic160.Location = new System.Drawing.Point(300, 98);
+            this.pic160.Name = "pic160";
+            this.pic160.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic160.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic160.Size = new System.Drawing.Size(16, 16);
+            this.pic160.TabIndex = 1;
+            this.pic160.Visible = false;
             this.pnl_Link.Controls.Add(this.pic160);
             // pic16 (as in frmSelfEmployedIncome2014)
+            this.pic16.Location = new System.Drawing.Point(278, 98);
+            this.pic16.Name = "pic16";
+            this.pic16.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic16.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic16.Size = new System.Drawing.Size(16, 16);
+            this.pic16.TabIndex = 1;
+            this.pic16.Visible = false;
             this.pnl_Link.Controls.Add(this.pic16);
             // pic150 (as in frmSelfEmployedIncome2014)
+            this.pic150.Location = new System.Drawing.Point(300, 74);
+            this.pic150.Name = "pic150";
+            this.pic150.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic150.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic150.Size = new System.Drawing.Size(16, 16);
+            this.pic150.TabIndex = 1;
+            this.pic150.Visible = false;
             this.pnl_Link.Controls.Add(this.pic150);
             // pic15 (as in frmSelfEmployedIncome2014)
+            this.pic15.Location = new System.Drawing.Point(278, 74);
+            this.pic15.Name = "pic15";
+            this.pic15.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic15.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic15.Size = new System.Drawing.Size(16, 16);
+            this.pic15.TabIndex = 1;
+            this.pic15.Visible = false;
             this.pnl_Link.Controls.Add(this.pic15);
             // pic33 (as in frmSelfEmployedIncome2014)
+            this.pic33.Location = new System.Drawing.Point(300, 55);
+            this.pic33.Name = "pic33";
+            this.pic33.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic33.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic33.Size = new System.Drawing.Size(16, 16);
+            this.pic33.TabIndex = 1;
+            this.pic33.Visible = false;
             this.pnl_Link.Controls.Add(this.pic33);
             // pic3 (as in frmSelfEmployedIncome2014)
+            this.pic3.Location = new System.Drawing.Point(278, 55);
+            this.pic3.Name = "pic3";
+            this.pic3.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic3.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic3.Size = new System.Drawing.Size(16, 16);
+            this.pic3.TabIndex = 1;
+            this.pic3.Visible = false;
             this.pnl_Link.Controls.Add(this.pic3);
             // pic22 (as in frmSelfEmployedIncome2014)
+            this.pic22.Location = new System.Drawing.Point(300, 33);
+            this.pic22.Name = "pic22";
+            this.pic22.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic22.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic22.Size = new System.Drawing.Size(16, 16);
+            this.pic22.TabIndex = 1;
+            this.pic22.Visible = false;
             this.pnl_Link.Controls.Add(this.pic22);
             // pic2 (as in frmSelfEmployedIncome2014)
+            this.pic2.Location = new System.Drawing.Point(278, 33);
+            this.pic2.Name = "pic2";
+            this.pic2.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic2.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic2.Size = new System.Drawing.Size(16, 16);
+            this.pic2.TabIndex = 1;
+            this.pic2.Visible = false;
             this.pnl_Link.Controls.Add(this.pic2);
             // pic1 (as in frmSelfEmployedIncome2014)
+            this.pic1.Location = new System.Drawing.Point(278, 12);
+            this.pic1.Name = "pic1";
+            this.pic1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic1.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic1.Size = new System.Drawing.Size(16, 16);
+            this.pic1.TabIndex = 1;
+            this.pic1.Visible = false;
             this.pnl_Link.Controls.Add(this.pic1);
             // linkLabel10 (as in frmSelfEmployedIncome2010)
             this.linkLabel10.AutoSize = true;
@@ -526,6 +723,7 @@ namespace Personal_TAX
             this.linkLabel10.Tag = "5";
             this.linkLabel10.Text = "Capital Account and Balance Sheet Items ";
             this.linkLabel10.Click += new System.EventHandler(this.linkLabel5_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel10);
             // linkLabel17 (as in frmSelfEmployedIncome2010)
             this.linkLabel17.AutoSize = true;
             this.linkLabel17.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -538,6 +736,7 @@ namespace Personal_TAX
             this.linkLabel17.Tag = "3";
             this.linkLabel17.Text = "Profits or Gains Attributable to Rezoning";
             this.linkLabel17.Click += new System.EventHandler(this.linkLabel3_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel17);
             // linkLabel16 (as in frmSelfEmployedIncome2010)
             this.linkLabel16.AutoSize = true;
             this.linkLabel16.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -550,6 +749,7 @@ namespace Personal_TAX
             this.linkLabel16.Tag = "3";
             this.linkLabel16.Text = "Election under Section 657B TCA 1997";
             this.linkLabel16.Click += new System.EventHandler(this.linkLabel3_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel16);
             // linkLabel15 (as in frmSelfEmployedIncome2010)
             this.linkLabel15.AutoSize = true;
             this.linkLabel15.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -562,6 +762,7 @@ namespace Personal_TAX
             this.linkLabel15.Tag = "2";
             this.linkLabel15.Text = "Unused losses from a prior year";
             this.linkLabel15.Click += new System.EventHandler(this.linkLabel2_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel15);
             // linkLabel14 (as in frmSelfEmployedIncome2010)
             this.linkLabel14.AutoSize = true;
             this.linkLabel14.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -574,6 +775,7 @@ namespace Personal_TAX
             this.linkLabel14.Tag = "2";
             this.linkLabel14.Text = "Losses";
             this.linkLabel14.Click += new System.EventHandler(this.linkLabel2_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel14);
             // linkLabel3 (as in frmSelfEmployedIncome2010)
             this.linkLabel3.AutoSize = true;
             this.linkLabel3.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -586,6 +788,7 @@ namespace Personal_TAX
             this.linkLabel3.Tag = "2";
             this.linkLabel3.Text = "Capital Allowances for the year 2010";
             this.linkLabel3.Click += new System.EventHandler(this.linkLabel2_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel3);
             // linkLabel12 (as in frmSelfEmployedIncome2010)
             this.linkLabel12.AutoSize = true;
             this.linkLabel12.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -598,6 +801,7 @@ namespace Personal_TAX
             this.linkLabel12.Tag = "6";
             this.linkLabel12.Text = "Adjustments";
             this.linkLabel12.Click += new System.EventHandler(this.linkLabel6_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel12);
             // linkLabel13 (as in frmSelfEmployedIncome2010)
             this.linkLabel13.AutoSize = true;
             this.linkLabel13.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -610,6 +814,7 @@ namespace Personal_TAX
             this.linkLabel13.Tag = "6";
             this.linkLabel13.Text = "Additional Notes";
             this.linkLabel13.Click += new System.EventHandler(this.linkLabel6_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel13);
             // linkLabel11 (as in frmSelfEmployedIncome2010)
             this.linkLabel11.AutoSize = true;
             this.linkLabel11.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -622,6 +827,7 @@ namespace Personal_TAX
             this.linkLabel11.Tag = "6";
             this.linkLabel11.Text = "Extracts from Adjusted Profit Computation";
             this.linkLabel11.Click += new System.EventHandler(this.linkLabel6_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel11);
             // linkLabel9 (as in frmSelfEmployedIncome2010)
             this.linkLabel9.AutoSize = true;
             this.linkLabel9.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -634,6 +840,7 @@ namespace Personal_TAX
             this.linkLabel9.Tag = "4";
             this.linkLabel9.Text = "Expenses and Deductions";
             this.linkLabel9.Click += new System.EventHandler(this.linkLabel4_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel9);
             // linkLabel8 (as in frmSelfEmployedIncome2010)
             this.linkLabel8.AutoSize = true;
             this.linkLabel8.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -646,6 +853,7 @@ namespace Personal_TAX
             this.linkLabel8.Tag = "4";
             this.linkLabel8.Text = "Trading Account Items";
             this.linkLabel8.Click += new System.EventHandler(this.linkLabel4_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel8);
             // linkLabel5 (as in frmSelfEmployedIncome2010)
             this.linkLabel5.AutoSize = true;
             this.linkLabel5.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -658,6 +866,7 @@ namespace Personal_TAX
             this.linkLabel5.Tag = "3";
             this.linkLabel5.Text = "PSWT";
             this.linkLabel5.Click += new System.EventHandler(this.linkLabel3_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel5);
             // linkLabel6 (as in frmSelfEmployedIncome2010)
             this.linkLabel6.AutoSize = true;
             this.linkLabel6.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -670,6 +879,7 @@ namespace Personal_TAX
             this.linkLabel6.Tag = "3";
             this.linkLabel6.Text = "Extracts From Accounts";
             this.linkLabel6.Click += new System.EventHandler(this.linkLabel3_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel6);
             // linkLabel7 (as in frmSelfEmployedIncome2010)
             this.linkLabel7.AutoSize = true;
             this.linkLabel7.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -682,6 +892,7 @@ namespace Personal_TAX
             this.linkLabel7.Tag = "4";
             this.linkLabel7.Text = "Income";
             this.linkLabel7.Click += new System.EventHandler(this.linkLabel4_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel7);
             // linkLabel4 (as in frmSelfEmployedIncome2010)
             this.linkLabel4.AutoSize = true;
             this.linkLabel4.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -694,6 +905,7 @@ namespace Personal_TAX
             this.linkLabel4.Tag = "3";
             this.linkLabel4.Text = "Review of Income Tax Year 2009";
             this.linkLabel4.Click += new System.EventHandler(this.linkLabel3_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel4);
             // linkLabel2 (as in frmSelfEmployedIncome2010)
             this.linkLabel2.AutoSize = true;
             this.linkLabel2.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -706,6 +918,7 @@ namespace Personal_TAX
             this.linkLabel2.Tag = "1";
             this.linkLabel2.Text = "Profit assessable in 2010";
             this.linkLabel2.Click += new System.EventHandler(this.linkLabel1_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel2);
             // linkLabel1 (as in frmSelfEmployedIncome2010)
             this.linkLabel1.AutoSize = true;
             this.linkLabel1.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -718,6 +931,7 @@ namespace Personal_TAX
             this.linkLabel1.Tag = "1";
             this.linkLabel1.Text = "Trade Details";
             this.linkLabel1.Click += new System.EventHandler(this.linkLabel1_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel1);
             // pnl_AdditionalNotes (as in frmSelfEmployedIncome2010)
             this.pnl_AdditionalNotes.Location = new System.Drawing.Point(6, 3114);
             this.pnl_AdditionalNotes.Name = "pnl_AdditionalNotes";
