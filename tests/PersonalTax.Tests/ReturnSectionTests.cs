@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -165,6 +166,7 @@ namespace PersonalTax.Tests
                             // Every link of the overview shows, in a place of its own.
                             var links = Field<Control>(form, "pnl_Link").Controls.OfType<LinkLabel>().Where(l => l.Visible).ToList();
                             Assert.Equal(links.Count, links.Where(l => !l.Location.IsEmpty && l.Text != "").Select(l => l.Location).Distinct().Count());
+                            Assert.Subset(new HashSet<string>(links.Select(l => l.Name)), new HashSet<string> { "linkLabel10", "linkLabel12", "linkLabel13" });
                             Control adjustments = Field<Control>(form, "pnl_Adjustments"), capital = Field<Control>(form, "pnl_CapitalAccountBalanceSheet"), notes = Field<Control>(form, "pnl_AdditionalNotes");
                             click.Invoke(Field<Control>(form, "linkLabel12"), new object[] { EventArgs.Empty });
                             Assert.True(adjustments.Visible && !capital.Visible, type.Name + " Adjustments");
