@@ -14,7 +14,120 @@ namespace Personal_TAX
         /// </summary>
         private void InitializeComponentPart2()
         {
+            // txt_tradeprofit_ly (as in frmSelfEmployedIncome)
+            this.txt_tradeprofit_ly.Location = new System.Drawing.Point(29, 42);
+            this.txt_tradeprofit_ly.Name = "txt_tradeprofit_ly";
+            this.txt_tradeprofit_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_tradeprofit_ly.TabIndex = 109;
+            // txt_tradeprofit_cy (as in frmSelfEmployedIncome)
+            this.txt_tradeprofit_cy.Location = new System.Drawing.Point(13, 42);
+            this.txt_tradeprofit_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_tradeprofit_cy.Name = "txt_tradeprofit_cy";
+            this.txt_tradeprofit_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_tradeprofit_cy.TabIndex = 2;
+            // txt_subcontractors_ly (as in frmSelfEmployedIncome)
+            this.txt_subcontractors_ly.Location = new System.Drawing.Point(31, 51);
+            this.txt_subcontractors_ly.Name = "txt_subcontractors_ly";
+            this.txt_subcontractors_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_subcontractors_ly.TabIndex = 109;
+            // txt_staffcosts_ly (as in frmSelfEmployedIncome)
+            this.txt_staffcosts_ly.Location = new System.Drawing.Point(31, 29);
+            this.txt_staffcosts_ly.Name = "txt_staffcosts_ly";
+            this.txt_staffcosts_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_staffcosts_ly.TabIndex = 109;
+            // txt_staffcosts_cy (as in frmSelfEmployedIncome)
+            this.txt_staffcosts_cy.Location = new System.Drawing.Point(13, 28);
+            this.txt_staffcosts_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_staffcosts_cy.Name = "txt_staffcosts_cy";
+            this.txt_staffcosts_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_staffcosts_cy.TabIndex = 3;
+            // txt_sales_cy (as in frmSelfEmployedIncome)
+            this.txt_sales_cy.Location = new System.Drawing.Point(13, 19);
+            this.txt_sales_cy.Name = "txt_sales_cy";
+            this.txt_sales_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_sales_cy.TabIndex = 8;
+            // txt_repairsrenewals_ly (as in frmSelfEmployedIncome)
+            this.txt_repairsrenewals_ly.Location = new System.Drawing.Point(31, 117);
+            this.txt_repairsrenewals_ly.Name = "txt_repairsrenewals_ly";
+            this.txt_repairsrenewals_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_repairsrenewals_ly.TabIndex = 109;
+            // txt_purchases_ly (as in frmSelfEmployedIncome)
+            this.txt_purchases_ly.Location = new System.Drawing.Point(29, 20);
+            this.txt_purchases_ly.Name = "txt_purchases_ly";
+            this.txt_purchases_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_purchases_ly.TabIndex = 109;
+            // txt_purchases_cy (as in frmSelfEmployedIncome)
+            this.txt_purchases_cy.Location = new System.Drawing.Point(13, 20);
+            this.txt_purchases_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_purchases_cy.Name = "txt_purchases_cy";
+            this.txt_purchases_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_purchases_cy.TabIndex = 1;
+            // txt_provisionbaddebtsneg_ly (as in frmSelfEmployedIncome)
+            this.txt_provisionbaddebtsneg_ly.Location = new System.Drawing.Point(31, 183);
+            this.txt_provisionbaddebtsneg_ly.Name = "txt_provisionbaddebtsneg_ly";
+            this.txt_provisionbaddebtsneg_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_provisionbaddebtsneg_ly.TabIndex = 109;
+            // txt_provisionbaddebts_ly (as in frmSelfEmployedIncome)
+            this.txt_provisionbaddebts_ly.Location = new System.Drawing.Point(31, 161);
+            this.txt_provisionbaddebts_ly.Name = "txt_provisionbaddebts_ly";
+            this.txt_provisionbaddebts_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_provisionbaddebts_ly.TabIndex = 109;
+            // txt_otherincome_cy (as in frmSelfEmployedIncome)
+            this.txt_otherincome_cy.Location = new System.Drawing.Point(13, 63);
+            this.txt_otherincome_cy.Name = "txt_otherincome_cy";
+            this.txt_otherincome_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_otherincome_cy.TabIndex = 10;
+            // txt_motortravelsubsist_ly (as in frmSelfEmployedIncome)
+            this.txt_motortravelsubsist_ly.Location = new System.Drawing.Point(31, 95);
+            this.txt_motortravelsubsist_ly.Name = "txt_motortravelsubsist_ly";
+            this.txt_motortravelsubsist_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_motortravelsubsist_ly.TabIndex = 109;
+            // txt_govnreceipts_cy (as in frmSelfEmployedIncome)
+            this.txt_govnreceipts_cy.Location = new System.Drawing.Point(13, 41);
+            this.txt_govnreceipts_cy.Name = "txt_govnreceipts_cy";
+            this.txt_govnreceipts_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_govnreceipts_cy.TabIndex = 9;
+            // txt_expensesother_ly (as in frmSelfEmployedIncome)
+            this.txt_expensesother_ly.Location = new System.Drawing.Point(31, 205);
+            this.txt_expensesother_ly.Name = "txt_expensesother_ly";
+            this.txt_expensesother_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_expensesother_ly.TabIndex = 109;
+            // txt_depreciation_ly (as in frmSelfEmployedIncome)
+            this.txt_depreciation_ly.Location = new System.Drawing.Point(31, 139);
+            this.txt_depreciation_ly.Name = "txt_depreciation_ly";
+            this.txt_depreciation_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_depreciation_ly.TabIndex = 109;
+            // txt_consproffees_ly (as in frmSelfEmployedIncome)
+            this.txt_consproffees_ly.Location = new System.Drawing.Point(31, 73);
+            this.txt_consproffees_ly.Name = "txt_consproffees_ly";
+            this.txt_consproffees_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_consproffees_ly.TabIndex = 109;
+            // panelControl8 (as in frmSelfEmployedIncome)
+            this.panelControl8.Location = new System.Drawing.Point(2, 3);
+            this.panelControl8.Name = "panelControl8";
+            this.panelControl8.Size = new System.Drawing.Size(763, 24);
+            this.panelControl8.TabIndex = 196;
+            // panelControl7 (as in frmSelfEmployedIncome)
+            this.panelControl7.Location = new System.Drawing.Point(2, 0);
+            this.panelControl7.Name = "panelControl7";
+            this.panelControl7.Size = new System.Drawing.Size(763, 24);
+            this.panelControl7.TabIndex = 196;
+            // panelControl16 (as in frmSelfEmployedIncome2014)
+            this.panelControl16.Location = new System.Drawing.Point(2, 3);
+            this.panelControl16.Name = "panelControl16";
+            this.panelControl16.Size = new System.Drawing.Size(763, 24);
+            this.panelControl16.TabIndex = 196;
+            // btn_ExtractFromAccounts (as in frmSelfEmployedIncome)
+            this.btn_ExtractFromAccounts.Location = new System.Drawing.Point(209, 29);
+            this.btn_ExtractFromAccounts.Name = "btn_ExtractFromAccounts";
+            this.btn_ExtractFromAccounts.Size = new System.Drawing.Size(145, 23);
+            this.btn_ExtractFromAccounts.TabIndex = 205;
             // label40 (as in frmSelfEmployedIncome)
+            // label40 (as in frmSelfEmployedIncome)
+            this.label40.Location = new System.Drawing.Point(22, 238);
+            this.label40.Name = "label40";
+            this.label40.Size = new System.Drawing.Size(438, 13);
+            this.label40.TabIndex = 112;
             this.pnl_CapitalAllowances2007.Controls.Add(this.label40);
             // pnl_ElectionSection (as in frmSelfEmployedIncome2009)
             pnl_ElectionSection.Location = new System.Drawing.Point(6, 1575);
@@ -29,6 +142,11 @@ namespace Personal_TAX
             panel26.TabIndex = 204;
             pnl_ElectionSection.Controls.Add(panel26);
             // chk_section657B_cy (as in frmSelfEmployedIncome2009)
+            // chk_section657B_cy (as in frmSelfEmployedIncome)
+            this.chk_section657B_cy.Location = new System.Drawing.Point(13, 208);
+            this.chk_section657B_cy.Name = "chk_section657B_cy";
+            this.chk_section657B_cy.Size = new System.Drawing.Size(17, 19);
+            this.chk_section657B_cy.TabIndex = 0;
             panel26.Controls.Add(chk_section657B_cy);
             // label37 (as in frmSelfEmployedIncome2009)
             label37.AutoSize = true;
@@ -47,6 +165,11 @@ namespace Personal_TAX
             panel27.TabIndex = 204;
             pnl_ElectionSection.Controls.Add(panel27);
             // chk_section657B_ly (as in frmSelfEmployedIncome2009)
+            // chk_section657B_ly (as in frmSelfEmployedIncome)
+            this.chk_section657B_ly.Location = new System.Drawing.Point(14, 209);
+            this.chk_section657B_ly.Name = "chk_section657B_ly";
+            this.chk_section657B_ly.Size = new System.Drawing.Size(17, 19);
+            this.chk_section657B_ly.TabIndex = 9;
             panel27.Controls.Add(chk_section657B_ly);
             // label240 (as in frmSelfEmployedIncome2009)
             label240.AutoSize = true;
@@ -67,8 +190,18 @@ namespace Personal_TAX
             label245.TabIndex = 199;
             pnl_ElectionSection.Controls.Add(label245);
             // panelControl15 (as in frmSelfEmployedIncome2009)
+            // panelControl15 (as in frmSelfEmployedIncome2010)
+            this.panelControl15.Location = new System.Drawing.Point(2, 5);
+            this.panelControl15.Name = "panelControl15";
+            this.panelControl15.Size = new System.Drawing.Size(763, 24);
+            this.panelControl15.TabIndex = 196;
             pnl_ElectionSection.Controls.Add(panelControl15);
             // label247 (as in frmSelfEmployedIncome2009)
+            // label247 (as in frmSelfEmployedIncome2010)
+            this.label247.Location = new System.Drawing.Point(2, 2);
+            this.label247.Name = "label247";
+            this.label247.Size = new System.Drawing.Size(350, 18);
+            this.label247.TabIndex = 93;
             panelControl15.Controls.Add(label247);
             // pnl_Losses (as in frmSelfEmployedIncome2012)
             pnl_Losses.Location = new System.Drawing.Point(6, 1060);
@@ -113,10 +246,28 @@ namespace Personal_TAX
             this.label38.Text = "€";
             this.panel12.Controls.Add(this.label38);
             // txt_currentloss_cy (as in frmSelfEmployedIncome)
+            // txt_currentloss_cy (as in frmSelfEmployedIncome)
+            this.txt_currentloss_cy.Location = new System.Drawing.Point(15, 159);
+            this.txt_currentloss_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_currentloss_cy.Name = "txt_currentloss_cy";
+            this.txt_currentloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_currentloss_cy.TabIndex = 7;
             this.panel12.Controls.Add(this.txt_currentloss_cy);
             // txt_addunused_cy (as in frmSelfEmployedIncome)
+            // txt_addunused_cy (as in frmSelfEmployedIncome)
+            this.txt_addunused_cy.Location = new System.Drawing.Point(15, 87);
+            this.txt_addunused_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_addunused_cy.Name = "txt_addunused_cy";
+            this.txt_addunused_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_addunused_cy.TabIndex = 5;
             this.panel12.Controls.Add(this.txt_addunused_cy);
             // txt_priorloss_cy (as in frmSelfEmployedIncome)
+            // txt_priorloss_cy (as in frmSelfEmployedIncome)
+            this.txt_priorloss_cy.Location = new System.Drawing.Point(15, 128);
+            this.txt_priorloss_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_priorloss_cy.Name = "txt_priorloss_cy";
+            this.txt_priorloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_priorloss_cy.TabIndex = 6;
             this.panel12.Controls.Add(this.txt_priorloss_cy);
             // label237 (as in frmSelfEmployedIncome2012)
             label237.AutoSize = true;
@@ -165,10 +316,25 @@ namespace Personal_TAX
             this.label164.Text = "€";
             this.panel11.Controls.Add(this.label164);
             // txt_currentloss_ly (as in frmSelfEmployedIncome)
+            // txt_currentloss_ly (as in frmSelfEmployedIncome)
+            this.txt_currentloss_ly.Location = new System.Drawing.Point(16, 160);
+            this.txt_currentloss_ly.Name = "txt_currentloss_ly";
+            this.txt_currentloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_currentloss_ly.TabIndex = 109;
             this.panel11.Controls.Add(this.txt_currentloss_ly);
             // txt_addunused_ly (as in frmSelfEmployedIncome)
+            // txt_addunused_ly (as in frmSelfEmployedIncome)
+            this.txt_addunused_ly.Location = new System.Drawing.Point(16, 88);
+            this.txt_addunused_ly.Name = "txt_addunused_ly";
+            this.txt_addunused_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_addunused_ly.TabIndex = 109;
             this.panel11.Controls.Add(this.txt_addunused_ly);
             // txt_priorloss_ly (as in frmSelfEmployedIncome)
+            // txt_priorloss_ly (as in frmSelfEmployedIncome)
+            this.txt_priorloss_ly.Location = new System.Drawing.Point(16, 129);
+            this.txt_priorloss_ly.Name = "txt_priorloss_ly";
+            this.txt_priorloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_priorloss_ly.TabIndex = 109;
             this.panel11.Controls.Add(this.txt_priorloss_ly);
             // label239 (as in frmSelfEmployedIncome2012)
             label239.AutoSize = true;
@@ -208,8 +374,18 @@ namespace Personal_TAX
             label244.TabIndex = 197;
             pnl_Losses.Controls.Add(label244);
             // panelControl14 (as in frmSelfEmployedIncome2012)
+            // panelControl14 (as in frmSelfEmployedIncome2014)
+            this.panelControl14.Location = new System.Drawing.Point(2, 3);
+            this.panelControl14.Name = "panelControl14";
+            this.panelControl14.Size = new System.Drawing.Size(763, 24);
+            this.panelControl14.TabIndex = 196;
             pnl_Losses.Controls.Add(panelControl14);
             // label238 (as in frmSelfEmployedIncome2012)
+            // label238 (as in frmSelfEmployedIncome2014)
+            this.label238.Location = new System.Drawing.Point(2, 2);
+            this.label238.Name = "label238";
+            this.label238.Size = new System.Drawing.Size(134, 18);
+            this.label238.TabIndex = 93;
             panelControl14.Controls.Add(label238);
             // gridControl1 (as in frmSelfEmployedIncome)
             gridControl1.EmbeddedNavigator.Name = "";
@@ -791,6 +967,11 @@ namespace Personal_TAX
             this.pnl_AdditionalNotes.TabIndex = 209;
             this.pnl_AdditionalNotes.Visible = false;
             // medit_additionalnotetext (as in frmSelfEmployedIncome)
+            // medit_additionalnotetext (as in frmSelfEmployedIncome)
+            this.medit_additionalnotetext.Location = new System.Drawing.Point(29, 57);
+            this.medit_additionalnotetext.Name = "medit_additionalnotetext";
+            this.medit_additionalnotetext.Size = new System.Drawing.Size(461, 136);
+            this.medit_additionalnotetext.TabIndex = 8;
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
             // label152 (as in frmSelfEmployedIncome)
             this.label152.AutoSize = true;
@@ -803,8 +984,18 @@ namespace Personal_TAX
             this.label152.Text = "If required, please enter any additional information here.";
             this.pnl_AdditionalNotes.Controls.Add(this.label152);
             // panelControl12 (as in frmSelfEmployedIncome)
+            // panelControl12 (as in frmSelfEmployedIncome)
+            this.panelControl12.Location = new System.Drawing.Point(2, 5);
+            this.panelControl12.Name = "panelControl12";
+            this.panelControl12.Size = new System.Drawing.Size(763, 24);
+            this.panelControl12.TabIndex = 196;
             this.pnl_AdditionalNotes.Controls.Add(this.panelControl12);
             // label151 (as in frmSelfEmployedIncome)
+            // label151 (as in frmSelfEmployedIncome)
+            this.label151.Location = new System.Drawing.Point(2, 2);
+            this.label151.Name = "label151";
+            this.label151.Size = new System.Drawing.Size(134, 18);
+            this.label151.TabIndex = 93;
             this.panelControl12.Controls.Add(this.label151);
             // pnl_Adjustments (as in frmSelfEmployedIncome)
             this.pnl_Adjustments.Location = new System.Drawing.Point(6, 2646);
@@ -908,14 +1099,44 @@ namespace Personal_TAX
             this.label146.Text = "€";
             this.panel21.Controls.Add(this.label146);
             // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome)
+            // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome)
+            this.txt_lightheatphoneless250_cy.Location = new System.Drawing.Point(13, 70);
+            this.txt_lightheatphoneless250_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_lightheatphoneless250_cy.Name = "txt_lightheatphoneless250_cy";
+            this.txt_lightheatphoneless250_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_lightheatphoneless250_cy.TabIndex = 5;
             this.panel21.Controls.Add(this.txt_lightheatphoneless250_cy);
             // txt_losssaleassets_cy (as in frmSelfEmployedIncome)
+            // txt_losssaleassets_cy (as in frmSelfEmployedIncome)
+            this.txt_losssaleassets_cy.Location = new System.Drawing.Point(13, 114);
+            this.txt_losssaleassets_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_losssaleassets_cy.Name = "txt_losssaleassets_cy";
+            this.txt_losssaleassets_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_losssaleassets_cy.TabIndex = 7;
             this.panel21.Controls.Add(this.txt_losssaleassets_cy);
             // txt_donation_cy (as in frmSelfEmployedIncome)
+            // txt_donation_cy (as in frmSelfEmployedIncome)
+            this.txt_donation_cy.Location = new System.Drawing.Point(13, 48);
+            this.txt_donation_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_donation_cy.Name = "txt_donation_cy";
+            this.txt_donation_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_donation_cy.TabIndex = 4;
             this.panel21.Controls.Add(this.txt_donation_cy);
             // txt_gainssaleassets_cy (as in frmSelfEmployedIncome)
+            // txt_gainssaleassets_cy (as in frmSelfEmployedIncome)
+            this.txt_gainssaleassets_cy.Location = new System.Drawing.Point(13, 92);
+            this.txt_gainssaleassets_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_gainssaleassets_cy.Name = "txt_gainssaleassets_cy";
+            this.txt_gainssaleassets_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_gainssaleassets_cy.TabIndex = 6;
             this.panel21.Controls.Add(this.txt_gainssaleassets_cy);
             // txt_motorexpenseless250_cy (as in frmSelfEmployedIncome)
+            // txt_motorexpenseless250_cy (as in frmSelfEmployedIncome)
+            this.txt_motorexpenseless250_cy.Location = new System.Drawing.Point(13, 26);
+            this.txt_motorexpenseless250_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_motorexpenseless250_cy.Name = "txt_motorexpenseless250_cy";
+            this.txt_motorexpenseless250_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_motorexpenseless250_cy.TabIndex = 3;
             this.panel21.Controls.Add(this.txt_motorexpenseless250_cy);
             // panel1 (as in frmSelfEmployedIncome)
             this.panel1.Location = new System.Drawing.Point(484, 34);
@@ -984,14 +1205,39 @@ namespace Personal_TAX
             this.label213.Text = "€";
             this.panel1.Controls.Add(this.label213);
             // txt_lightheatphoneless250_ly (as in frmSelfEmployedIncome)
+            // txt_lightheatphoneless250_ly (as in frmSelfEmployedIncome)
+            this.txt_lightheatphoneless250_ly.Location = new System.Drawing.Point(20, 70);
+            this.txt_lightheatphoneless250_ly.Name = "txt_lightheatphoneless250_ly";
+            this.txt_lightheatphoneless250_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_lightheatphoneless250_ly.TabIndex = 109;
             this.panel1.Controls.Add(this.txt_lightheatphoneless250_ly);
             // txt_losssaleassets_ly (as in frmSelfEmployedIncome)
+            // txt_losssaleassets_ly (as in frmSelfEmployedIncome)
+            this.txt_losssaleassets_ly.Location = new System.Drawing.Point(20, 114);
+            this.txt_losssaleassets_ly.Name = "txt_losssaleassets_ly";
+            this.txt_losssaleassets_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_losssaleassets_ly.TabIndex = 109;
             this.panel1.Controls.Add(this.txt_losssaleassets_ly);
             // txt_donation_ly (as in frmSelfEmployedIncome)
+            // txt_donation_ly (as in frmSelfEmployedIncome)
+            this.txt_donation_ly.Location = new System.Drawing.Point(20, 48);
+            this.txt_donation_ly.Name = "txt_donation_ly";
+            this.txt_donation_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_donation_ly.TabIndex = 109;
             this.panel1.Controls.Add(this.txt_donation_ly);
             // txt_gainssaleassets_ly (as in frmSelfEmployedIncome)
+            // txt_gainssaleassets_ly (as in frmSelfEmployedIncome)
+            this.txt_gainssaleassets_ly.Location = new System.Drawing.Point(20, 92);
+            this.txt_gainssaleassets_ly.Name = "txt_gainssaleassets_ly";
+            this.txt_gainssaleassets_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_gainssaleassets_ly.TabIndex = 109;
             this.panel1.Controls.Add(this.txt_gainssaleassets_ly);
             // txt_motorexpenseless250_ly (as in frmSelfEmployedIncome)
+            // txt_motorexpenseless250_ly (as in frmSelfEmployedIncome)
+            this.txt_motorexpenseless250_ly.Location = new System.Drawing.Point(20, 26);
+            this.txt_motorexpenseless250_ly.Name = "txt_motorexpenseless250_ly";
+            this.txt_motorexpenseless250_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_motorexpenseless250_ly.TabIndex = 109;
             this.panel1.Controls.Add(this.txt_motorexpenseless250_ly);
             // label145 (as in frmSelfEmployedIncome)
             this.label145.AutoSize = true;
@@ -1024,8 +1270,18 @@ namespace Personal_TAX
             this.label143.Text = "Donations (Political and Charitable)/Entertainment";
             this.pnl_Adjustments.Controls.Add(this.label143);
             // panelControl11 (as in frmSelfEmployedIncome)
+            // panelControl11 (as in frmSelfEmployedIncome)
+            this.panelControl11.Location = new System.Drawing.Point(2, 3);
+            this.panelControl11.Name = "panelControl11";
+            this.panelControl11.Size = new System.Drawing.Size(763, 24);
+            this.panelControl11.TabIndex = 196;
             this.pnl_Adjustments.Controls.Add(this.panelControl11);
             // label140 (as in frmSelfEmployedIncome)
+            // label140 (as in frmSelfEmployedIncome)
+            this.label140.Location = new System.Drawing.Point(2, 2);
+            this.label140.Name = "label140";
+            this.label140.Size = new System.Drawing.Size(102, 17);
+            this.label140.TabIndex = 93;
             this.panelControl11.Controls.Add(this.label140);
             // label142 (as in frmSelfEmployedIncome2009)
             this.label142.AutoSize = true;
@@ -1088,8 +1344,18 @@ namespace Personal_TAX
             this.label131.Text = "€";
             this.panel20.Controls.Add(this.label131);
             // txt_loss_cy (as in frmSelfEmployedIncome2009)
+            // txt_loss_cy (as in frmSelfEmployedIncome)
+            this.txt_loss_cy.Location = new System.Drawing.Point(13, 53);
+            this.txt_loss_cy.Name = "txt_loss_cy";
+            this.txt_loss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_loss_cy.TabIndex = 2;
             this.panel20.Controls.Add(this.txt_loss_cy);
             // txt_profit_cy (as in frmSelfEmployedIncome2009)
+            // txt_profit_cy (as in frmSelfEmployedIncome)
+            this.txt_profit_cy.Location = new System.Drawing.Point(13, 31);
+            this.txt_profit_cy.Name = "txt_profit_cy";
+            this.txt_profit_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_profit_cy.TabIndex = 1;
             this.panel20.Controls.Add(this.txt_profit_cy);
             // label232 (as in frmSelfEmployedIncome2009)
             this.label232.AutoSize = true;
@@ -1128,6 +1394,11 @@ namespace Personal_TAX
             this.label212.Text = "Last Year";
             this.panel2.Controls.Add(this.label212);
             // label210 (as in frmSelfEmployedIncome2009)
+            // label210 (as in frmSelfEmployedIncome)
+            this.label210.Location = new System.Drawing.Point(11, 59);
+            this.label210.Name = "label210";
+            this.label210.Size = new System.Drawing.Size(13, 13);
+            this.label210.TabIndex = 110;
             this.panel2.Controls.Add(this.label210);
             // label209 (as in frmSelfEmployedIncome2009)
             this.panel2.Controls.Add(this.label209);

@@ -14,6 +14,121 @@ namespace Personal_TAX
         /// </summary>
         private void InitializeComponentPart2()
         {
+            // txt_taxpayloss_cy (as in frmSelfEmployedIncome2014)
+            this.txt_taxpayloss_cy.Location = new System.Drawing.Point(15, 128);
+            this.txt_taxpayloss_cy.Name = "txt_taxpayloss_cy";
+            this.txt_taxpayloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_taxpayloss_cy.TabIndex = 10;
+            // txt_taxcredloss_cy (as in frmSelfEmployedIncome2014)
+            this.txt_taxcredloss_cy.Location = new System.Drawing.Point(15, 104);
+            this.txt_taxcredloss_cy.Name = "txt_taxcredloss_cy";
+            this.txt_taxcredloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_taxcredloss_cy.TabIndex = 9;
+            // txt_taxcreditors_ly (as in frmSelfEmployedIncome2011)
+            this.txt_taxcreditors_ly.Location = new System.Drawing.Point(26, 266);
+            this.txt_taxcreditors_ly.Name = "txt_taxcreditors_ly";
+            this.txt_taxcreditors_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_taxcreditors_ly.TabIndex = 109;
+            // txt_stock_ly (as in frmSelfEmployedIncome2011)
+            this.txt_stock_ly.Location = new System.Drawing.Point(26, 112);
+            this.txt_stock_ly.Name = "txt_stock_ly";
+            this.txt_stock_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_stock_ly.TabIndex = 109;
+            // txt_priorloss_cy (as in frmSelfEmployedIncome2014)
+            this.txt_priorloss_cy.Location = new System.Drawing.Point(15, 30);
+            this.txt_priorloss_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_priorloss_cy.Name = "txt_priorloss_cy";
+            this.txt_priorloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_priorloss_cy.TabIndex = 8;
+            // txt_drawings_ly (as in frmSelfEmployedIncome2011)
+            this.txt_drawings_ly.Location = new System.Drawing.Point(26, 45);
+            this.txt_drawings_ly.Name = "txt_drawings_ly";
+            this.txt_drawings_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_drawings_ly.TabIndex = 109;
+            // txt_drawings_cy (as in frmSelfEmployedIncome2011)
+            this.txt_drawings_cy.Location = new System.Drawing.Point(14, 44);
+            this.txt_drawings_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_drawings_cy.Name = "txt_drawings_cy";
+            this.txt_drawings_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_drawings_cy.TabIndex = 2;
+            // txt_debtors_ly (as in frmSelfEmployedIncome2011)
+            this.txt_debtors_ly.Location = new System.Drawing.Point(26, 134);
+            this.txt_debtors_ly.Name = "txt_debtors_ly";
+            this.txt_debtors_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_debtors_ly.TabIndex = 109;
+            // txt_creditorsaccruals_ly (as in frmSelfEmployedIncome2011)
+            this.txt_creditorsaccruals_ly.Location = new System.Drawing.Point(26, 244);
+            this.txt_creditorsaccruals_ly.Name = "txt_creditorsaccruals_ly";
+            this.txt_creditorsaccruals_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_creditorsaccruals_ly.TabIndex = 109;
+            // txt_closingbalanceneg_ly (as in frmSelfEmployedIncome2011)
+            this.txt_closingbalanceneg_ly.Location = new System.Drawing.Point(26, 90);
+            this.txt_closingbalanceneg_ly.Name = "txt_closingbalanceneg_ly";
+            this.txt_closingbalanceneg_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_closingbalanceneg_ly.TabIndex = 109;
+            // txt_closingbalanceneg_cy (as in frmSelfEmployedIncome2011)
+            this.txt_closingbalanceneg_cy.Location = new System.Drawing.Point(14, 89);
+            this.txt_closingbalanceneg_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_closingbalanceneg_cy.Name = "txt_closingbalanceneg_cy";
+            this.txt_closingbalanceneg_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_closingbalanceneg_cy.TabIndex = 4;
+            // txt_closingbalance_ly (as in frmSelfEmployedIncome2011)
+            this.txt_closingbalance_ly.Location = new System.Drawing.Point(26, 67);
+            this.txt_closingbalance_ly.Name = "txt_closingbalance_ly";
+            this.txt_closingbalance_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_closingbalance_ly.TabIndex = 109;
+            // txt_clientaccbalancedebit_ly (as in frmSelfEmployedIncome2011)
+            this.txt_clientaccbalancedebit_ly.Location = new System.Drawing.Point(26, 200);
+            this.txt_clientaccbalancedebit_ly.Name = "txt_clientaccbalancedebit_ly";
+            this.txt_clientaccbalancedebit_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_clientaccbalancedebit_ly.TabIndex = 109;
+            // txt_clientaccbalancecredit_ly (as in frmSelfEmployedIncome2011)
+            this.txt_clientaccbalancecredit_ly.Location = new System.Drawing.Point(26, 222);
+            this.txt_clientaccbalancecredit_ly.Name = "txt_clientaccbalancecredit_ly";
+            this.txt_clientaccbalancecredit_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_clientaccbalancecredit_ly.TabIndex = 109;
+            // txt_capitalintroduced_ly (as in frmSelfEmployedIncome2011)
+            this.txt_capitalintroduced_ly.Location = new System.Drawing.Point(26, 23);
+            this.txt_capitalintroduced_ly.Name = "txt_capitalintroduced_ly";
+            this.txt_capitalintroduced_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_capitalintroduced_ly.TabIndex = 109;
+            // txt_capitalintroduced_cy (as in frmSelfEmployedIncome2011)
+            this.txt_capitalintroduced_cy.Location = new System.Drawing.Point(14, 22);
+            this.txt_capitalintroduced_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_capitalintroduced_cy.Name = "txt_capitalintroduced_cy";
+            this.txt_capitalintroduced_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_capitalintroduced_cy.TabIndex = 1;
+            // txt_bankdebit_ly (as in frmSelfEmployedIncome2011)
+            this.txt_bankdebit_ly.Location = new System.Drawing.Point(26, 156);
+            this.txt_bankdebit_ly.Name = "txt_bankdebit_ly";
+            this.txt_bankdebit_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_bankdebit_ly.TabIndex = 109;
+            // txt_bankdebit_cy (as in frmSelfEmployedIncome2011)
+            this.txt_bankdebit_cy.Location = new System.Drawing.Point(14, 155);
+            this.txt_bankdebit_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_bankdebit_cy.Name = "txt_bankdebit_cy";
+            this.txt_bankdebit_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_bankdebit_cy.TabIndex = 7;
+            // txt_bankcredit_ly (as in frmSelfEmployedIncome2011)
+            this.txt_bankcredit_ly.Location = new System.Drawing.Point(26, 178);
+            this.txt_bankcredit_ly.Name = "txt_bankcredit_ly";
+            this.txt_bankcredit_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_bankcredit_ly.TabIndex = 109;
+            // txt_assetsneg_ly (as in frmSelfEmployedIncome2011)
+            this.txt_assetsneg_ly.Location = new System.Drawing.Point(26, 310);
+            this.txt_assetsneg_ly.Name = "txt_assetsneg_ly";
+            this.txt_assetsneg_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_assetsneg_ly.TabIndex = 109;
+            // txt_assets_ly (as in frmSelfEmployedIncome2011)
+            this.txt_assets_ly.Location = new System.Drawing.Point(26, 288);
+            this.txt_assets_ly.Name = "txt_assets_ly";
+            this.txt_assets_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_assets_ly.TabIndex = 109;
+            // panelControl9 (as in frmSelfEmployedIncome2011)
+            this.panelControl9.Location = new System.Drawing.Point(2, 5);
+            this.panelControl9.Name = "panelControl9";
+            this.panelControl9.Size = new System.Drawing.Size(763, 24);
+            this.panelControl9.TabIndex = 196;
             // panel25 (as in frmSelfEmployedIncome2009)
             panel25.Location = new System.Drawing.Point(633, 32);
             panel25.Name = "panel25";
@@ -91,10 +206,25 @@ namespace Personal_TAX
             label45.Text = "€";
             panel28.Controls.Add(label45);
             // txt_taxpayloss_ly (as in frmSelfEmployedIncome2012)
+            // txt_taxpayloss_ly (as in frmSelfEmployedIncome2014)
+            this.txt_taxpayloss_ly.Location = new System.Drawing.Point(16, 128);
+            this.txt_taxpayloss_ly.Name = "txt_taxpayloss_ly";
+            this.txt_taxpayloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_taxpayloss_ly.TabIndex = 204;
             panel28.Controls.Add(txt_taxpayloss_ly);
             // txt_priorloss_ly (as in frmSelfEmployedIncome2012)
+            // txt_priorloss_ly (as in frmSelfEmployedIncome2014)
+            this.txt_priorloss_ly.Location = new System.Drawing.Point(16, 30);
+            this.txt_priorloss_ly.Name = "txt_priorloss_ly";
+            this.txt_priorloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_priorloss_ly.TabIndex = 203;
             panel28.Controls.Add(txt_priorloss_ly);
             // txt_taxcredloss_ly (as in frmSelfEmployedIncome2012)
+            // txt_taxcredloss_ly (as in frmSelfEmployedIncome2014)
+            this.txt_taxcredloss_ly.Location = new System.Drawing.Point(16, 104);
+            this.txt_taxcredloss_ly.Name = "txt_taxcredloss_ly";
+            this.txt_taxcredloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_taxcredloss_ly.TabIndex = 205;
             panel28.Controls.Add(txt_taxcredloss_ly);
             // label46 (as in frmSelfEmployedIncome2012)
             label46.AutoSize = true;
@@ -149,12 +279,23 @@ namespace Personal_TAX
             label50.Size = new System.Drawing.Size(331, 18);
             label50.TabIndex = 93;
             label50.Text = "Unused losses from a prior year";
+            // panelControl16 (as in frmSelfEmployedIncome2014)
+            this.panelControl16.Location = new System.Drawing.Point(2, 3);
+            this.panelControl16.Name = "panelControl16";
+            this.panelControl16.Size = new System.Drawing.Size(763, 24);
+            this.panelControl16.TabIndex = 196;
             panelControl16.Controls.Add(label50);
             // panel24 (as in frmSelfEmployedIncome2012)
             panel24.Location = new System.Drawing.Point(633, 32);
             panel24.Name = "panel24";
             panel24.Size = new System.Drawing.Size(129, 233);
             panel24.TabIndex = 204;
+            // pnl_Losses (as in frmSelfEmployedIncome2014)
+            this.pnl_Losses.Location = new System.Drawing.Point(6, 1060);
+            this.pnl_Losses.Name = "pnl_Losses";
+            this.pnl_Losses.Size = new System.Drawing.Size(763, 268);
+            this.pnl_Losses.TabIndex = 212;
+            this.pnl_Losses.Visible = false;
             pnl_Losses.Controls.Add(panel24);
             // label39 (as in frmSelfEmployedIncome2012)
             label39.AutoSize = true;
@@ -187,10 +328,27 @@ namespace Personal_TAX
             label38.Text = "€";
             panel24.Controls.Add(label38);
             // txt_currentloss_cy (as in frmSelfEmployedIncome2012)
+            // txt_currentloss_cy (as in frmSelfEmployedIncome2014)
+            this.txt_currentloss_cy.Location = new System.Drawing.Point(15, 26);
+            this.txt_currentloss_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_currentloss_cy.Name = "txt_currentloss_cy";
+            this.txt_currentloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_currentloss_cy.TabIndex = 5;
             panel24.Controls.Add(txt_currentloss_cy);
             // txt_addunused_cy (as in frmSelfEmployedIncome2012)
+            // txt_addunused_cy (as in frmSelfEmployedIncome2014)
+            this.txt_addunused_cy.Location = new System.Drawing.Point(15, 115);
+            this.txt_addunused_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_addunused_cy.Name = "txt_addunused_cy";
+            this.txt_addunused_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_addunused_cy.TabIndex = 6;
             panel24.Controls.Add(txt_addunused_cy);
             // txt_totalloss_cy (as in frmSelfEmployedIncome2012)
+            // txt_totalloss_cy (as in frmSelfEmployedIncome2014)
+            this.txt_totalloss_cy.Location = new System.Drawing.Point(15, 203);
+            this.txt_totalloss_cy.Name = "txt_totalloss_cy";
+            this.txt_totalloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_totalloss_cy.TabIndex = 7;
             panel24.Controls.Add(txt_totalloss_cy);
             // label237 (as in frmSelfEmployedIncome2012)
             label237.AutoSize = true;
@@ -239,10 +397,25 @@ namespace Personal_TAX
             label164.Text = "€";
             panel23.Controls.Add(label164);
             // txt_currentloss_ly (as in frmSelfEmployedIncome2012)
+            // txt_currentloss_ly (as in frmSelfEmployedIncome2014)
+            this.txt_currentloss_ly.Location = new System.Drawing.Point(16, 26);
+            this.txt_currentloss_ly.Name = "txt_currentloss_ly";
+            this.txt_currentloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_currentloss_ly.TabIndex = 204;
             panel23.Controls.Add(txt_currentloss_ly);
             // txt_addunused_ly (as in frmSelfEmployedIncome2012)
+            // txt_addunused_ly (as in frmSelfEmployedIncome2014)
+            this.txt_addunused_ly.Location = new System.Drawing.Point(16, 115);
+            this.txt_addunused_ly.Name = "txt_addunused_ly";
+            this.txt_addunused_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_addunused_ly.TabIndex = 203;
             panel23.Controls.Add(txt_addunused_ly);
             // txt_totalloss_ly (as in frmSelfEmployedIncome2012)
+            // txt_totalloss_ly (as in frmSelfEmployedIncome2014)
+            this.txt_totalloss_ly.Location = new System.Drawing.Point(16, 203);
+            this.txt_totalloss_ly.Name = "txt_totalloss_ly";
+            this.txt_totalloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_totalloss_ly.TabIndex = 205;
             panel23.Controls.Add(txt_totalloss_ly);
             // label239 (as in frmSelfEmployedIncome2012)
             label239.AutoSize = true;
@@ -282,6 +455,11 @@ namespace Personal_TAX
             label244.TabIndex = 197;
             pnl_Losses.Controls.Add(label244);
             // panelControl14 (as in frmSelfEmployedIncome2012)
+            // panelControl14 (as in frmSelfEmployedIncome2014)
+            this.panelControl14.Location = new System.Drawing.Point(2, 3);
+            this.panelControl14.Name = "panelControl14";
+            this.panelControl14.Size = new System.Drawing.Size(763, 24);
+            this.panelControl14.TabIndex = 196;
             pnl_Losses.Controls.Add(panelControl14);
             // label238 (as in frmSelfEmployedIncome2012)
             label238.BackColor = System.Drawing.Color.Transparent;
@@ -441,8 +619,18 @@ namespace Personal_TAX
             this.label163.TabIndex = 205;
             this.label163.Text = "€";
             // txt_rezoninggains (as in frmSelfEmployedIncome2014)
+            // txt_rezoninggains (as in frmSelfEmployedIncome2014)
+            this.txt_rezoninggains.Location = new System.Drawing.Point(648, 46);
+            this.txt_rezoninggains.Name = "txt_rezoninggains";
+            this.txt_rezoninggains.Size = new System.Drawing.Size(112, 20);
+            this.txt_rezoninggains.TabIndex = 4;
             this.pnl_ProfitGains.Controls.Add(this.txt_rezoninggains);
             // panelControl17 (as in frmSelfEmployedIncome2014)
+            // panelControl17 (as in frmSelfEmployedIncome2014)
+            this.panelControl17.Location = new System.Drawing.Point(2, 3);
+            this.panelControl17.Name = "panelControl17";
+            this.panelControl17.Size = new System.Drawing.Size(763, 24);
+            this.panelControl17.TabIndex = 196;
             this.pnl_ProfitGains.Controls.Add(this.panelControl17);
             // label248 (as in frmSelfEmployedIncome2014)
             this.label248.BackColor = System.Drawing.Color.Transparent;

@@ -48,10 +48,26 @@ namespace Personal_TAX
             label40.Text = "€";
             this.panel25.Controls.Add(this.label40);
             // txt_taxpayloss_cy (as in frmSelfEmployedIncome2012)
+            // txt_taxpayloss_cy (as in frmSelfEmployedIncome2014)
+            this.txt_taxpayloss_cy.Location = new System.Drawing.Point(15, 128);
+            this.txt_taxpayloss_cy.Name = "txt_taxpayloss_cy";
+            this.txt_taxpayloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_taxpayloss_cy.TabIndex = 10;
             this.panel25.Controls.Add(this.txt_taxpayloss_cy);
             // txt_priorloss_cy (as in frmSelfEmployedIncome2012)
+            // txt_priorloss_cy (as in frmSelfEmployedIncome2014)
+            this.txt_priorloss_cy.Location = new System.Drawing.Point(15, 30);
+            this.txt_priorloss_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_priorloss_cy.Name = "txt_priorloss_cy";
+            this.txt_priorloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_priorloss_cy.TabIndex = 8;
             this.panel25.Controls.Add(this.txt_priorloss_cy);
             // txt_taxcredloss_cy (as in frmSelfEmployedIncome2012)
+            // txt_taxcredloss_cy (as in frmSelfEmployedIncome2014)
+            this.txt_taxcredloss_cy.Location = new System.Drawing.Point(15, 104);
+            this.txt_taxcredloss_cy.Name = "txt_taxcredloss_cy";
+            this.txt_taxcredloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_taxcredloss_cy.TabIndex = 9;
             this.panel25.Controls.Add(this.txt_taxcredloss_cy);
             // label41 (as in frmSelfEmployedIncome2012)
             label41.AutoSize = true;
@@ -99,10 +115,25 @@ namespace Personal_TAX
             label45.Text = "€";
             panel28.Controls.Add(label45);
             // txt_taxpayloss_ly (as in frmSelfEmployedIncome2012)
+            // txt_taxpayloss_ly (as in frmSelfEmployedIncome2014)
+            this.txt_taxpayloss_ly.Location = new System.Drawing.Point(16, 128);
+            this.txt_taxpayloss_ly.Name = "txt_taxpayloss_ly";
+            this.txt_taxpayloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_taxpayloss_ly.TabIndex = 204;
             panel28.Controls.Add(txt_taxpayloss_ly);
             // txt_priorloss_ly (as in frmSelfEmployedIncome2012)
+            // txt_priorloss_ly (as in frmSelfEmployedIncome2014)
+            this.txt_priorloss_ly.Location = new System.Drawing.Point(16, 30);
+            this.txt_priorloss_ly.Name = "txt_priorloss_ly";
+            this.txt_priorloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_priorloss_ly.TabIndex = 203;
             panel28.Controls.Add(txt_priorloss_ly);
             // txt_taxcredloss_ly (as in frmSelfEmployedIncome2012)
+            // txt_taxcredloss_ly (as in frmSelfEmployedIncome2014)
+            this.txt_taxcredloss_ly.Location = new System.Drawing.Point(16, 104);
+            this.txt_taxcredloss_ly.Name = "txt_taxcredloss_ly";
+            this.txt_taxcredloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_taxcredloss_ly.TabIndex = 205;
             panel28.Controls.Add(txt_taxcredloss_ly);
             // label46 (as in frmSelfEmployedIncome2012)
             label46.AutoSize = true;
@@ -157,12 +188,23 @@ namespace Personal_TAX
             label50.Size = new System.Drawing.Size(331, 18);
             label50.TabIndex = 93;
             label50.Text = "Unused losses from a prior year";
+            // panelControl16 (as in frmSelfEmployedIncome2014)
+            this.panelControl16.Location = new System.Drawing.Point(2, 3);
+            this.panelControl16.Name = "panelControl16";
+            this.panelControl16.Size = new System.Drawing.Size(763, 24);
+            this.panelControl16.TabIndex = 196;
             panelControl16.Controls.Add(label50);
             // panel24 (as in frmSelfEmployedIncome2012)
             panel24.Location = new System.Drawing.Point(633, 32);
             panel24.Name = "panel24";
             panel24.Size = new System.Drawing.Size(129, 233);
             panel24.TabIndex = 204;
+            // pnl_Losses (as in frmSelfEmployedIncome2014)
+            this.pnl_Losses.Location = new System.Drawing.Point(6, 1060);
+            this.pnl_Losses.Name = "pnl_Losses";
+            this.pnl_Losses.Size = new System.Drawing.Size(763, 268);
+            this.pnl_Losses.TabIndex = 212;
+            this.pnl_Losses.Visible = false;
             pnl_Losses.Controls.Add(panel24);
             // label39 (as in frmSelfEmployedIncome2012)
             label39.AutoSize = true;
@@ -195,10 +237,27 @@ namespace Personal_TAX
             label38.Text = "€";
             panel24.Controls.Add(label38);
             // txt_currentloss_cy (as in frmSelfEmployedIncome2012)
+            // txt_currentloss_cy (as in frmSelfEmployedIncome2014)
+            this.txt_currentloss_cy.Location = new System.Drawing.Point(15, 26);
+            this.txt_currentloss_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_currentloss_cy.Name = "txt_currentloss_cy";
+            this.txt_currentloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_currentloss_cy.TabIndex = 5;
             panel24.Controls.Add(txt_currentloss_cy);
             // txt_addunused_cy (as in frmSelfEmployedIncome2012)
+            // txt_addunused_cy (as in frmSelfEmployedIncome2014)
+            this.txt_addunused_cy.Location = new System.Drawing.Point(15, 115);
+            this.txt_addunused_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_addunused_cy.Name = "txt_addunused_cy";
+            this.txt_addunused_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_addunused_cy.TabIndex = 6;
             panel24.Controls.Add(txt_addunused_cy);
             // txt_totalloss_cy (as in frmSelfEmployedIncome2012)
+            // txt_totalloss_cy (as in frmSelfEmployedIncome2014)
+            this.txt_totalloss_cy.Location = new System.Drawing.Point(15, 203);
+            this.txt_totalloss_cy.Name = "txt_totalloss_cy";
+            this.txt_totalloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_totalloss_cy.TabIndex = 7;
             panel24.Controls.Add(txt_totalloss_cy);
             // label237 (as in frmSelfEmployedIncome2012)
             label237.AutoSize = true;
@@ -247,10 +306,25 @@ namespace Personal_TAX
             label164.Text = "€";
             panel23.Controls.Add(label164);
             // txt_currentloss_ly (as in frmSelfEmployedIncome2012)
+            // txt_currentloss_ly (as in frmSelfEmployedIncome2014)
+            this.txt_currentloss_ly.Location = new System.Drawing.Point(16, 26);
+            this.txt_currentloss_ly.Name = "txt_currentloss_ly";
+            this.txt_currentloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_currentloss_ly.TabIndex = 204;
             panel23.Controls.Add(txt_currentloss_ly);
             // txt_addunused_ly (as in frmSelfEmployedIncome2012)
+            // txt_addunused_ly (as in frmSelfEmployedIncome2014)
+            this.txt_addunused_ly.Location = new System.Drawing.Point(16, 115);
+            this.txt_addunused_ly.Name = "txt_addunused_ly";
+            this.txt_addunused_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_addunused_ly.TabIndex = 203;
             panel23.Controls.Add(txt_addunused_ly);
             // txt_totalloss_ly (as in frmSelfEmployedIncome2012)
+            // txt_totalloss_ly (as in frmSelfEmployedIncome2014)
+            this.txt_totalloss_ly.Location = new System.Drawing.Point(16, 203);
+            this.txt_totalloss_ly.Name = "txt_totalloss_ly";
+            this.txt_totalloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_totalloss_ly.TabIndex = 205;
             panel23.Controls.Add(txt_totalloss_ly);
             // label239 (as in frmSelfEmployedIncome2012)
             label239.AutoSize = true;
@@ -290,6 +364,11 @@ namespace Personal_TAX
             label244.TabIndex = 197;
             pnl_Losses.Controls.Add(label244);
             // panelControl14 (as in frmSelfEmployedIncome2012)
+            // panelControl14 (as in frmSelfEmployedIncome2014)
+            this.panelControl14.Location = new System.Drawing.Point(2, 3);
+            this.panelControl14.Name = "panelControl14";
+            this.panelControl14.Size = new System.Drawing.Size(763, 24);
+            this.panelControl14.TabIndex = 196;
             pnl_Losses.Controls.Add(panelControl14);
             // label238 (as in frmSelfEmployedIncome2012)
             label238.BackColor = System.Drawing.Color.Transparent;
@@ -449,8 +528,18 @@ namespace Personal_TAX
             this.label163.Text = "€" ;
             this.pnl_ProfitGains.Controls.Add(this.label163);
             // txt_rezoninggains (as in frmSelfEmployedIncome2014)
+            // txt_rezoninggains (as in frmSelfEmployedIncome2014)
+            this.txt_rezoninggains.Location = new System.Drawing.Point(648, 46);
+            this.txt_rezoninggains.Name = "txt_rezoninggains";
+            this.txt_rezoninggains.Size = new System.Drawing.Size(112, 20);
+            this.txt_rezoninggains.TabIndex = 4;
             this.pnl_ProfitGains.Controls.Add(this.txt_rezoninggains);
             // panelControl17 (as in frmSelfEmployedIncome2014)
+            // panelControl17 (as in frmSelfEmployedIncome2014)
+            this.panelControl17.Location = new System.Drawing.Point(2, 3);
+            this.panelControl17.Name = "panelControl17";
+            this.panelControl17.Size = new System.Drawing.Size(763, 24);
+            this.panelControl17.TabIndex = 196;
             this.pnl_ProfitGains.Controls.Add(this.panelControl17);
             // label248 (as in frmSelfEmployedIncome2014)
             this.label248.BackColor = System.Drawing.Color.Transparent;
@@ -939,6 +1028,11 @@ namespace Personal_TAX
             this.pnl_AdditionalNotes.TabIndex = 209;
             this.pnl_AdditionalNotes.Visible = false;
             // medit_additionalnotetext (as in frmSelfEmployedIncome2010)
+            // medit_additionalnotetext (as in frmSelfEmployedIncome2010)
+            this.medit_additionalnotetext.Location = new System.Drawing.Point(29, 57);
+            this.medit_additionalnotetext.Name = "medit_additionalnotetext";
+            this.medit_additionalnotetext.Size = new System.Drawing.Size(461, 136);
+            this.medit_additionalnotetext.TabIndex = 8;
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
             // label152 (as in frmSelfEmployedIncome2010)
             this.label152.AutoSize = true;
@@ -951,6 +1045,11 @@ namespace Personal_TAX
             this.label152.Text = "If required, please enter any additional information here.";
             this.pnl_AdditionalNotes.Controls.Add(this.label152);
             // panelControl12 (as in frmSelfEmployedIncome2010)
+            // panelControl12 (as in frmSelfEmployedIncome2010)
+            this.panelControl12.Location = new System.Drawing.Point(2, 5);
+            this.panelControl12.Name = "panelControl12";
+            this.panelControl12.Size = new System.Drawing.Size(763, 24);
+            this.panelControl12.TabIndex = 196;
             this.pnl_AdditionalNotes.Controls.Add(this.panelControl12);
             // label151 (as in frmSelfEmployedIncome2010)
             this.label151.BackColor = System.Drawing.Color.Transparent;
@@ -1060,14 +1159,44 @@ namespace Personal_TAX
             this.label146.Text = "€";
             this.panel21.Controls.Add(this.label146);
             // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2010)
+            // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2010)
+            this.txt_lightheatphoneless250_cy.Location = new System.Drawing.Point(13, 70);
+            this.txt_lightheatphoneless250_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_lightheatphoneless250_cy.Name = "txt_lightheatphoneless250_cy";
+            this.txt_lightheatphoneless250_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_lightheatphoneless250_cy.TabIndex = 5;
             this.panel21.Controls.Add(this.txt_lightheatphoneless250_cy);
             // txt_losssaleassets_cy (as in frmSelfEmployedIncome2010)
+            // txt_losssaleassets_cy (as in frmSelfEmployedIncome2010)
+            this.txt_losssaleassets_cy.Location = new System.Drawing.Point(13, 114);
+            this.txt_losssaleassets_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_losssaleassets_cy.Name = "txt_losssaleassets_cy";
+            this.txt_losssaleassets_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_losssaleassets_cy.TabIndex = 7;
             this.panel21.Controls.Add(this.txt_losssaleassets_cy);
             // txt_donation_cy (as in frmSelfEmployedIncome2010)
+            // txt_donation_cy (as in frmSelfEmployedIncome2010)
+            this.txt_donation_cy.Location = new System.Drawing.Point(13, 48);
+            this.txt_donation_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_donation_cy.Name = "txt_donation_cy";
+            this.txt_donation_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_donation_cy.TabIndex = 4;
             this.panel21.Controls.Add(this.txt_donation_cy);
             // txt_gainssaleassets_cy (as in frmSelfEmployedIncome2010)
+            // txt_gainssaleassets_cy (as in frmSelfEmployedIncome2010)
+            this.txt_gainssaleassets_cy.Location = new System.Drawing.Point(13, 92);
+            this.txt_gainssaleassets_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_gainssaleassets_cy.Name = "txt_gainssaleassets_cy";
+            this.txt_gainssaleassets_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_gainssaleassets_cy.TabIndex = 6;
             this.panel21.Controls.Add(this.txt_gainssaleassets_cy);
             // txt_motorexpenseless250_cy (as in frmSelfEmployedIncome2010)
+            // txt_motorexpenseless250_cy (as in frmSelfEmployedIncome2010)
+            this.txt_motorexpenseless250_cy.Location = new System.Drawing.Point(13, 26);
+            this.txt_motorexpenseless250_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_motorexpenseless250_cy.Name = "txt_motorexpenseless250_cy";
+            this.txt_motorexpenseless250_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_motorexpenseless250_cy.TabIndex = 3;
             this.panel21.Controls.Add(this.txt_motorexpenseless250_cy);
             // panel1 (as in frmSelfEmployedIncome2012)
             this.panel1.Location = new System.Drawing.Point(484, 34);
@@ -1135,8 +1264,18 @@ namespace Personal_TAX
             this.label213.Text = "€";
             this.panel1.Controls.Add(this.label213);
             // txt_lightheatphoneless250_ly (as in frmSelfEmployedIncome2012)
+            // txt_lightheatphoneless250_ly (as in frmSelfEmployedIncome2010)
+            this.txt_lightheatphoneless250_ly.Location = new System.Drawing.Point(20, 70);
+            this.txt_lightheatphoneless250_ly.Name = "txt_lightheatphoneless250_ly";
+            this.txt_lightheatphoneless250_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_lightheatphoneless250_ly.TabIndex = 109;
             this.panel1.Controls.Add(this.txt_lightheatphoneless250_ly);
             // txt_losssaleassets_ly (as in frmSelfEmployedIncome2012)
+            // txt_losssaleassets_ly (as in frmSelfEmployedIncome2010)
+            this.txt_losssaleassets_ly.Location = new System.Drawing.Point(20, 114);
+            this.txt_losssaleassets_ly.Name = "txt_losssaleassets_ly";
+            this.txt_losssaleassets_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_losssaleassets_ly.TabIndex = 109;
             this.panel1.Controls.Add(this.txt_losssaleassets_ly);
             // txt_donation_ly (as in frmSelfEmployedIncome2012)
             this.panel1.Controls.Add(this.txt_donation_ly);

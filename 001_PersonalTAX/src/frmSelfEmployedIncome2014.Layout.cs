@@ -14,6 +14,60 @@ namespace Personal_TAX
         /// </summary>
         private void InitializeComponentPart4()
         {
+            // pic33 (as in frmSelfEmployedIncome2016)
+            this.pic33.Location = new System.Drawing.Point(300, 55);
+            this.pic33.Name = "pic33";
+            this.pic33.Size = new System.Drawing.Size(16, 16);
+            this.pic33.TabIndex = 1;
+            this.pic33.Visible = false;
+            // pic3 (as in frmSelfEmployedIncome2016)
+            this.pic3.Location = new System.Drawing.Point(278, 55);
+            this.pic3.Name = "pic3";
+            this.pic3.Size = new System.Drawing.Size(16, 16);
+            this.pic3.TabIndex = 1;
+            this.pic3.Visible = false;
+            // pic22 (as in frmSelfEmployedIncome2016)
+            this.pic22.Location = new System.Drawing.Point(300, 33);
+            this.pic22.Name = "pic22";
+            this.pic22.Size = new System.Drawing.Size(16, 16);
+            this.pic22.TabIndex = 1;
+            this.pic22.Visible = false;
+            // pic2 (as in frmSelfEmployedIncome2016)
+            this.pic2.Location = new System.Drawing.Point(278, 33);
+            this.pic2.Name = "pic2";
+            this.pic2.Size = new System.Drawing.Size(16, 16);
+            this.pic2.TabIndex = 1;
+            this.pic2.Visible = false;
+            // pic160 (as in frmSelfEmployedIncome2016)
+            this.pic160.Location = new System.Drawing.Point(300, 98);
+            this.pic160.Name = "pic160";
+            this.pic160.Size = new System.Drawing.Size(16, 16);
+            this.pic160.TabIndex = 1;
+            this.pic160.Visible = false;
+            // pic16 (as in frmSelfEmployedIncome2016)
+            this.pic16.Location = new System.Drawing.Point(278, 98);
+            this.pic16.Name = "pic16";
+            this.pic16.Size = new System.Drawing.Size(16, 16);
+            this.pic16.TabIndex = 1;
+            this.pic16.Visible = false;
+            // pic150 (as in frmSelfEmployedIncome2016)
+            this.pic150.Location = new System.Drawing.Point(300, 74);
+            this.pic150.Name = "pic150";
+            this.pic150.Size = new System.Drawing.Size(16, 16);
+            this.pic150.TabIndex = 1;
+            this.pic150.Visible = false;
+            // pic15 (as in frmSelfEmployedIncome2016)
+            this.pic15.Location = new System.Drawing.Point(278, 74);
+            this.pic15.Name = "pic15";
+            this.pic15.Size = new System.Drawing.Size(16, 16);
+            this.pic15.TabIndex = 1;
+            this.pic15.Visible = false;
+            // pic1 (as in frmSelfEmployedIncome2016)
+            this.pic1.Location = new System.Drawing.Point(278, 12);
+            this.pic1.Name = "pic1";
+            this.pic1.Size = new System.Drawing.Size(16, 16);
+            this.pic1.TabIndex = 1;
+            this.pic1.Visible = false;
             // pictureEdit2 (as in frmSelfEmployedIncome2016)
             this.pictureEdit2.Location = new System.Drawing.Point(300, 120);
             this.pictureEdit2.Name = "pictureEdit2";
@@ -243,6 +297,11 @@ namespace Personal_TAX
             this.pnl_AdditionalNotes.TabIndex = 209;
             this.pnl_AdditionalNotes.Visible = false;
             // medit_additionalnotetext (as in frmSelfEmployedIncome2016)
+            // medit_additionalnotetext (as in frmSelfEmployedIncome2016)
+            this.medit_additionalnotetext.Location = new System.Drawing.Point(29, 57);
+            this.medit_additionalnotetext.Name = "medit_additionalnotetext";
+            this.medit_additionalnotetext.Size = new System.Drawing.Size(461, 136);
+            this.medit_additionalnotetext.TabIndex = 8;
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
             // label152 (as in frmSelfEmployedIncome2016)
             this.label152.AutoSize = true;
@@ -255,6 +314,11 @@ namespace Personal_TAX
             this.label152.Text = "If required, please enter any additional information here.";
             this.pnl_AdditionalNotes.Controls.Add(this.label152);
             // panelControl12 (as in frmSelfEmployedIncome2016)
+            // panelControl12 (as in frmSelfEmployedIncome2016)
+            this.panelControl12.Location = new System.Drawing.Point(2, 5);
+            this.panelControl12.Name = "panelControl12";
+            this.panelControl12.Size = new System.Drawing.Size(763, 24);
+            this.panelControl12.TabIndex = 196;
             this.pnl_AdditionalNotes.Controls.Add(this.panelControl12);
             // label151 (as in frmSelfEmployedIncome2016)
             this.label151.BackColor = System.Drawing.Color.Transparent;
@@ -394,20 +458,65 @@ namespace Personal_TAX
             this.label146.Text = "€";
             this.panel21.Controls.Add(this.label146);
             // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2013)
+            // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2016)
+            this.txt_lightheatphoneless250_cy.Location = new System.Drawing.Point(13, 70);
+            this.txt_lightheatphoneless250_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_lightheatphoneless250_cy.Name = "txt_lightheatphoneless250_cy";
+            this.txt_lightheatphoneless250_cy.Size = new System.Drawing.Size(112 , 20);
+            this.txt_lightheatphoneless250_cy.TabIndex = 5;
             this.panel21.Controls.Add(this.txt_lightheatphoneless250_cy);
             // txt_stockrelief667C_cy (as in frmSelfEmployedIncome2013)
+            // txt_stockrelief667C_cy (as in frmSelfEmployedIncome2016)
+            this.txt_stockrelief667C_cy.Location = new System.Drawing.Point(13, 180);
+            this.txt_stockrelief667C_cy.Name = "txt_stockrelief667C_cy";
+            this.txt_stockrelief667C_cy.Size = new System.Drawing.Size(112 , 20);
+            this.txt_stockrelief667C_cy.TabIndex = 7;
             this.panel21.Controls.Add(this.txt_stockrelief667C_cy);
             // txt_stockrelief667B_cy (as in frmSelfEmployedIncome2013)
+            // txt_stockrelief667B_cy (as in frmSelfEmployedIncome2016)
+            this.txt_stockrelief667B_cy.Location = new System.Drawing.Point(13, 158);
+            this.txt_stockrelief667B_cy.Name = "txt_stockrelief667B_cy";
+            this.txt_stockrelief667B_cy.Size = new System.Drawing.Size(112 , 20);
+            this.txt_stockrelief667B_cy.TabIndex = 7;
             this.panel21.Controls.Add(this.txt_stockrelief667B_cy);
             // txt_stockrelief666_cy (as in frmSelfEmployedIncome2013)
+            // txt_stockrelief666_cy (as in frmSelfEmployedIncome2016)
+            this.txt_stockrelief666_cy.Location = new System.Drawing.Point(13, 136);
+            this.txt_stockrelief666_cy.Name = "txt_stockrelief666_cy";
+            this.txt_stockrelief666_cy.Size = new System.Drawing.Size(112 , 20);
+            this.txt_stockrelief666_cy.TabIndex = 7;
             this.panel21.Controls.Add(this.txt_stockrelief666_cy);
             // txt_losssaleassets_cy (as in frmSelfEmployedIncome2013)
+            // txt_losssaleassets_cy (as in frmSelfEmployedIncome2016)
+            this.txt_losssaleassets_cy.Location = new System.Drawing.Point(13, 114);
+            this.txt_losssaleassets_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_losssaleassets_cy.Name = "txt_losssaleassets_cy";
+            this.txt_losssaleassets_cy.Size = new System.Drawing.Size(112 , 20);
+            this.txt_losssaleassets_cy.TabIndex = 7;
             this.panel21.Controls.Add(this.txt_losssaleassets_cy);
             // txt_donation_cy (as in frmSelfEmployedIncome2013)
+            // txt_donation_cy (as in frmSelfEmployedIncome2016)
+            this.txt_donation_cy.Location = new System.Drawing.Point(13, 48);
+            this.txt_donation_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_donation_cy.Name = "txt_donation_cy";
+            this.txt_donation_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_donation_cy.TabIndex = 4;
             this.panel21.Controls.Add(this.txt_donation_cy);
             // txt_gainssaleassets_cy (as in frmSelfEmployedIncome2013)
+            // txt_gainssaleassets_cy (as in frmSelfEmployedIncome2016)
+            this.txt_gainssaleassets_cy.Location = new System.Drawing.Point(13, 92);
+            this.txt_gainssaleassets_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_gainssaleassets_cy.Name = "txt_gainssaleassets_cy";
+            this.txt_gainssaleassets_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_gainssaleassets_cy.TabIndex = 6;
             this.panel21.Controls.Add(this.txt_gainssaleassets_cy);
             // txt_motorexpenseless250_cy (as in frmSelfEmployedIncome2013)
+            // txt_motorexpenseless250_cy (as in frmSelfEmployedIncome2016)
+            this.txt_motorexpenseless250_cy.Location = new System.Drawing.Point(13, 26);
+            this.txt_motorexpenseless250_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_motorexpenseless250_cy.Name = "txt_motorexpenseless250_cy";
+            this.txt_motorexpenseless250_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_motorexpenseless250_cy.TabIndex = 3;
             this.panel21.Controls.Add(this.txt_motorexpenseless250_cy);
             // panel1 (as in frmSelfEmployedIncome2016)
             panel1.Location = new Point(484, 34);
@@ -506,10 +615,25 @@ namespace Personal_TAX
             label213.Text = "€";
             panel1.Controls.Add(label213);
             // txt_lightheatphoneless250_ly (as in frmSelfEmployedIncome2013)
+            // txt_lightheatphoneless250_ly (as in frmSelfEmployedIncome2016)
+            this.txt_lightheatphoneless250_ly.Location = new System.Drawing.Point(20, 70);
+            this.txt_lightheatphoneless250_ly.Name = "txt_lightheatphoneless250_ly";
+            this.txt_lightheatphoneless250_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_lightheatphoneless250_ly.TabIndex = 109;
             this.panel1.Controls.Add(this.txt_lightheatphoneless250_ly);
             // txt_stockrelief667C_ly (as in frmSelfEmployedIncome2013)
+            // txt_stockrelief667C_ly (as in frmSelfEmployedIncome2016)
+            this.txt_stockrelief667C_ly.Location = new System.Drawing.Point(20, 180);
+            this.txt_stockrelief667C_ly.Name = "txt_stockrelief667C_ly";
+            this.txt_stockrelief667C_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_stockrelief667C_ly.TabIndex = 109;
             this.panel1.Controls.Add(this.txt_stockrelief667C_ly);
             // txt_stockrelief667B_ly (as in frmSelfEmployedIncome2013)
+            // txt_stockrelief667B_ly (as in frmSelfEmployedIncome2016)
+            this.txt_stockrelief667B_ly.Location = new System.Drawing.Point(20, 158);
+            this.txt_stockrelief667B_ly.Name = "txt_stockrelief667B_ly";
+            this.txt_stockrelief667B_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_stockrelief667B_ly.TabIndex = 109;
             this.panel1.Controls.Add(this.txt_stockrelief667B_ly);
             // txt_stockrelief666_ly (as in frmSelfEmployedIncome2013)
             this.panel1.Controls.Add(this.txt_stockrelief666_ly);

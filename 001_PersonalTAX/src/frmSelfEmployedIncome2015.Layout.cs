@@ -14,6 +14,16 @@ namespace Personal_TAX
         /// </summary>
         private void InitializeComponentPart4()
         {
+            // txt_totalloss_ly (as in frmSelfEmployedIncome2016)
+            this.txt_totalloss_ly.Location = new System.Drawing.Point(16, 291);
+            this.txt_totalloss_ly.Name = "txt_totalloss_ly";
+            this.txt_totalloss_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_totalloss_ly.TabIndex = 205;
+            // panelControl14 (as in frmSelfEmployedIncome2016)
+            this.panelControl14.Location = new System.Drawing.Point(2, 3);
+            this.panelControl14.Name = "panelControl14";
+            this.panelControl14.Size = new System.Drawing.Size(763, 24);
+            this.panelControl14.TabIndex = 196;
             // label239 (as in frmSelfEmployedIncome2016)
             this.label239.AutoSize = true;
             this.label239.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
@@ -178,6 +188,12 @@ namespace Personal_TAX
             this.col_TradeNo.FieldName = "tradeno";
             this.col_TradeNo.Name = "col_TradeNo";
             // pnl_Buttons (as in frmSelfEmployedIncome2014)
+            // pnl_Buttons (as in frmSelfEmployedIncome2016)
+            this.pnl_Buttons.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnl_Buttons.Location = new System.Drawing.Point(0, 0);
+            this.pnl_Buttons.Name = "pnl_Buttons";
+            this.pnl_Buttons.Size = new System.Drawing.Size(765, 25);
+            this.pnl_Buttons.TabIndex = 0;
             this.pnl_TradeBrowse.Controls.Add(this.pnl_Buttons);
             // btnCapitalAllowances (as in frmSelfEmployedIncome2016)
             this.btnCapitalAllowances.Location = new Point(247, 1);
@@ -216,6 +232,11 @@ namespace Personal_TAX
             this.pnl_TerminalLossRelief.TabIndex = 200;
             this.pnl_TerminalLossRelief.Visible = false;
             // dt_datetradeceased_cy (as in frmSelfEmployedIncome2014)
+            // dt_datetradeceased_cy (as in frmSelfEmployedIncome2016)
+            this.dt_datetradeceased_cy.Location = new System.Drawing.Point(648, 166);
+            this.dt_datetradeceased_cy.Name = "dt_datetradeceased_cy";
+            this.dt_datetradeceased_cy.Size = new System.Drawing.Size(112, 20);
+            this.dt_datetradeceased_cy.TabIndex = 4;
             this.pnl_TerminalLossRelief.Controls.Add(this.dt_datetradeceased_cy);
             // label299 (as in frmSelfEmployedIncome2016)
             this.label299.AutoSize = true;
@@ -290,8 +311,18 @@ namespace Personal_TAX
             this.label300.TabIndex = 110;
             this.label300.Text = "€";
             // txt_amountofunusedcapallw_cy (as in frmSelfEmployedIncome2014)
+            // txt_amountofunusedcapallw_cy (as in frmSelfEmployedIncome2016)
+            this.txt_amountofunusedcapallw_cy.Location = new System.Drawing.Point(648, 86);
+            this.txt_amountofunusedcapallw_cy.Name = "txt_amountofunusedcapallw_cy";
+            this.txt_amountofunusedcapallw_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_amountofunusedcapallw_cy.TabIndex = 2;
             this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofunusedcapallw_cy);
             // txt_amountoflossrelief_cy (as in frmSelfEmployedIncome2014)
+            // txt_amountoflossrelief_cy (as in frmSelfEmployedIncome2016)
+            this.txt_amountoflossrelief_cy.Location = new System.Drawing.Point(648, 141);
+            this.txt_amountoflossrelief_cy.Name = "txt_amountoflossrelief_cy";
+            this.txt_amountoflossrelief_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_amountoflossrelief_cy.TabIndex = 3;
             this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountoflossrelief_cy);
             // label294 (as in frmSelfEmployedIncome2016)
             this.label294.AutoSize = true;
@@ -303,8 +334,18 @@ namespace Personal_TAX
             this.label294.TabIndex = 110;
             this.label294.Text = "€";
             // txt_amountofunusedloss_cy (as in frmSelfEmployedIncome2014)
+            // txt_amountofunusedloss_cy (as in frmSelfEmployedIncome2016)
+            this.txt_amountofunusedloss_cy.Location = new System.Drawing.Point(648, 62);
+            this.txt_amountofunusedloss_cy.Name = "txt_amountofunusedloss_cy";
+            this.txt_amountofunusedloss_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_amountofunusedloss_cy.TabIndex = 1;
             this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofunusedloss_cy);
             // panelControl18 (as in frmSelfEmployedIncome2014)
+            // panelControl18 (as in frmSelfEmployedIncome2016)
+            this.panelControl18.Location = new System.Drawing.Point(2, 3);
+            this.panelControl18.Name = "panelControl18";
+            this.panelControl18.Size = new System.Drawing.Size(763, 24);
+            this.panelControl18.TabIndex = 196;
             this.pnl_TerminalLossRelief.Controls.Add(this.panelControl18);
             // label295 (as in frmSelfEmployedIncome2016)
             this.label295.AutoSize = true;
@@ -340,8 +381,18 @@ namespace Personal_TAX
             this.label163.TabIndex = 110;
             this.label163.Text = "€";
             // txt_rezoninggains (as in frmSelfEmployedIncome2014)
+            // txt_rezoninggains (as in frmSelfEmployedIncome2016)
+            this.txt_rezoninggains.Location = new System.Drawing.Point(648, 46);
+            this.txt_rezoninggains.Name = "txt_rezoninggains";
+            this.txt_rezoninggains.Size = new System.Drawing.Size(112, 20);
+            this.txt_rezoninggains.TabIndex = 4;
             this.pnl_ProfitGains.Controls.Add(this.txt_rezoninggains);
             // panelControl17 (as in frmSelfEmployedIncome2014)
+            // panelControl17 (as in frmSelfEmployedIncome2016)
+            this.panelControl17.Location = new System.Drawing.Point(2, 3);
+            this.panelControl17.Name = "panelControl17";
+            this.panelControl17.Size = new System.Drawing.Size(763, 24);
+            this.panelControl17.TabIndex = 196;
             this.pnl_ProfitGains.Controls.Add(this.panelControl17);
             // label248 (as in frmSelfEmployedIncome2016)
             this.label248.BackColor = Color.Transparent;
@@ -870,6 +921,11 @@ namespace Personal_TAX
             this.pnl_AdditionalNotes.TabIndex = 209;
             this.pnl_AdditionalNotes.Visible = false;
             // medit_additionalnotetext (as in frmSelfEmployedIncome2016)
+            // medit_additionalnotetext (as in frmSelfEmployedIncome2016)
+            this.medit_additionalnotetext.Location = new System.Drawing.Point(29, 57);
+            this.medit_additionalnotetext.Name = "medit_additionalnotetext";
+            this.medit_additionalnotetext.Size = new System.Drawing.Size(461, 136);
+            this.medit_additionalnotetext.TabIndex = 8;
             this.pnl_AdditionalNotes.Controls.Add(this.medit_additionalnotetext);
             // label152 (as in frmSelfEmployedIncome2016)
             this.label152.AutoSize = true;
@@ -882,6 +938,11 @@ namespace Personal_TAX
             this.label152.Text = "If required, please enter any additional information here.";
             this.pnl_AdditionalNotes.Controls.Add(this.label152);
             // panelControl12 (as in frmSelfEmployedIncome2016)
+            // panelControl12 (as in frmSelfEmployedIncome2016)
+            this.panelControl12.Location = new System.Drawing.Point(2, 5);
+            this.panelControl12.Name = "panelControl12";
+            this.panelControl12.Size = new System.Drawing.Size(763, 24);
+            this.panelControl12.TabIndex = 196;
             this.pnl_AdditionalNotes.Controls.Add(this.panelControl12);
             // label151 (as in frmSelfEmployedIncome2016)
             this.label151.BackColor = System.Drawing.Color.Transparent;
@@ -1025,20 +1086,65 @@ namespace Personal_TAX
             this.label146.Text = "€";
             this.panel21.Controls.Add(this.label146);
             // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2016)
+            // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2016)
+            this.txt_lightheatphoneless250_cy.Location = new System.Drawing.Point(13, 70);
+            this.txt_lightheatphoneless250_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_lightheatphoneless250_cy.Name = "txt_lightheatphoneless250_cy";
+            this.txt_lightheatphoneless250_cy.Size = new System.Drawing.Size(112 , 20);
+            this.txt_lightheatphoneless250_cy.TabIndex = 5;
             this.panel21.Controls.Add(this.txt_lightheatphoneless250_cy);
             // txt_stockrelief667C_cy (as in frmSelfEmployedIncome2016)
+            // txt_stockrelief667C_cy (as in frmSelfEmployedIncome2016)
+            this.txt_stockrelief667C_cy.Location = new System.Drawing.Point(13, 180);
+            this.txt_stockrelief667C_cy.Name = "txt_stockrelief667C_cy";
+            this.txt_stockrelief667C_cy.Size = new System.Drawing.Size(112 , 20);
+            this.txt_stockrelief667C_cy.TabIndex = 7;
             this.panel21.Controls.Add(this.txt_stockrelief667C_cy);
             // txt_stockrelief667B_cy (as in frmSelfEmployedIncome2016)
+            // txt_stockrelief667B_cy (as in frmSelfEmployedIncome2016)
+            this.txt_stockrelief667B_cy.Location = new System.Drawing.Point(13, 158);
+            this.txt_stockrelief667B_cy.Name = "txt_stockrelief667B_cy";
+            this.txt_stockrelief667B_cy.Size = new System.Drawing.Size(112 , 20);
+            this.txt_stockrelief667B_cy.TabIndex = 7;
             this.panel21.Controls.Add(this.txt_stockrelief667B_cy);
             // txt_stockrelief666_cy (as in frmSelfEmployedIncome2016)
+            // txt_stockrelief666_cy (as in frmSelfEmployedIncome2016)
+            this.txt_stockrelief666_cy.Location = new System.Drawing.Point(13, 136);
+            this.txt_stockrelief666_cy.Name = "txt_stockrelief666_cy";
+            this.txt_stockrelief666_cy.Size = new System.Drawing.Size(112 , 20);
+            this.txt_stockrelief666_cy.TabIndex = 7;
             this.panel21.Controls.Add(this.txt_stockrelief666_cy);
             // txt_losssaleassets_cy (as in frmSelfEmployedIncome2016)
+            // txt_losssaleassets_cy (as in frmSelfEmployedIncome2016)
+            this.txt_losssaleassets_cy.Location = new System.Drawing.Point(13, 114);
+            this.txt_losssaleassets_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_losssaleassets_cy.Name = "txt_losssaleassets_cy";
+            this.txt_losssaleassets_cy.Size = new System.Drawing.Size(112 , 20);
+            this.txt_losssaleassets_cy.TabIndex = 7;
             this.panel21.Controls.Add(this.txt_losssaleassets_cy);
             // txt_donation_cy (as in frmSelfEmployedIncome2016)
+            // txt_donation_cy (as in frmSelfEmployedIncome2016)
+            this.txt_donation_cy.Location = new System.Drawing.Point(13, 48);
+            this.txt_donation_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_donation_cy.Name = "txt_donation_cy";
+            this.txt_donation_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_donation_cy.TabIndex = 4;
             this.panel21.Controls.Add(this.txt_donation_cy);
             // txt_gainssaleassets_cy (as in frmSelfEmployedIncome2016)
+            // txt_gainssaleassets_cy (as in frmSelfEmployedIncome2016)
+            this.txt_gainssaleassets_cy.Location = new System.Drawing.Point(13, 92);
+            this.txt_gainssaleassets_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_gainssaleassets_cy.Name = "txt_gainssaleassets_cy";
+            this.txt_gainssaleassets_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_gainssaleassets_cy.TabIndex = 6;
             this.panel21.Controls.Add(this.txt_gainssaleassets_cy);
             // txt_motorexpenseless250_cy (as in frmSelfEmployedIncome2016)
+            // txt_motorexpenseless250_cy (as in frmSelfEmployedIncome2016)
+            this.txt_motorexpenseless250_cy.Location = new System.Drawing.Point(13, 26);
+            this.txt_motorexpenseless250_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
+            this.txt_motorexpenseless250_cy.Name = "txt_motorexpenseless250_cy";
+            this.txt_motorexpenseless250_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_motorexpenseless250_cy.TabIndex = 3;
             this.panel21.Controls.Add(this.txt_motorexpenseless250_cy);
             // panel1 (as in frmSelfEmployedIncome2016)
             panel1.Location = new Point(484, 34);
@@ -1137,12 +1243,32 @@ namespace Personal_TAX
             label213.Text = "€";
             panel1.Controls.Add(label213);
             // txt_lightheatphoneless250_ly (as in frmSelfEmployedIncome2016)
+            // txt_lightheatphoneless250_ly (as in frmSelfEmployedIncome2016)
+            this.txt_lightheatphoneless250_ly.Location = new System.Drawing.Point(20, 70);
+            this.txt_lightheatphoneless250_ly.Name = "txt_lightheatphoneless250_ly";
+            this.txt_lightheatphoneless250_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_lightheatphoneless250_ly.TabIndex = 109;
             panel1.Controls.Add(txt_lightheatphoneless250_ly);
             // txt_stockrelief667C_ly (as in frmSelfEmployedIncome2016)
+            // txt_stockrelief667C_ly (as in frmSelfEmployedIncome2016)
+            this.txt_stockrelief667C_ly.Location = new System.Drawing.Point(20, 180);
+            this.txt_stockrelief667C_ly.Name = "txt_stockrelief667C_ly";
+            this.txt_stockrelief667C_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_stockrelief667C_ly.TabIndex = 109;
             panel1.Controls.Add(txt_stockrelief667C_ly);
             // txt_stockrelief667B_ly (as in frmSelfEmployedIncome2016)
+            // txt_stockrelief667B_ly (as in frmSelfEmployedIncome2016)
+            this.txt_stockrelief667B_ly.Location = new System.Drawing.Point(20, 158);
+            this.txt_stockrelief667B_ly.Name = "txt_stockrelief667B_ly";
+            this.txt_stockrelief667B_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_stockrelief667B_ly.TabIndex = 109;
             panel1.Controls.Add(txt_stockrelief667B_ly);
             // txt_stockrelief666_ly (as in frmSelfEmployedIncome2016)
+            // txt_stockrelief666_ly (as in frmSelfEmployedIncome2016)
+            this.txt_stockrelief666_ly.Location = new System.Drawing.Point(20, 136);
+            this.txt_stockrelief666_ly.Name = "txt_stockrelief666_ly";
+            this.txt_stockrelief666_ly.Size = new System.Drawing.Size(112, 20);
+            this.txt_stockrelief666_ly.TabIndex = 109;
             panel1.Controls.Add(txt_stockrelief666_ly);
             // txt_losssaleassets_ly (as in frmSelfEmployedIncome2016)
             panel1.Controls.Add(txt_losssaleassets_ly);
