@@ -187,7 +187,6 @@ namespace Personal_TAX
             this.col_TradeNo.Caption = "Trade No";
             this.col_TradeNo.FieldName = "tradeno";
             this.col_TradeNo.Name = "col_TradeNo";
-            // pnl_Buttons (as in frmSelfEmployedIncome2014)
             // pnl_Buttons (as in frmSelfEmployedIncome2016)
             this.pnl_Buttons.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnl_Buttons.Location = new System.Drawing.Point(0, 0);
@@ -623,6 +622,8 @@ namespace Personal_TAX
             this.pic18.Name = "pic18";
             this.pic18.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic18.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic18.Size = new System.Drawing.Size(16, 16);
+            this.pic18.Visible = false;
             this.pnl_Link.Controls.Add(this.pic18);
             // pic16 (as in frmSelfEmployedIncome2016)
             this.pic16.Location = new System.Drawing.Point(278, 98);
@@ -660,6 +661,15 @@ namespace Personal_TAX
             this.pic33.TabIndex = 1;
             this.pic33.Visible = false;
             this.pnl_Link.Controls.Add(this.pic33);
+            // The trade list's grid and buttons and two markers, laid out above but added to no panel,
+            // go where frmSelfEmployedIncome2017 holds them
+            this.pnl_Buttons.Controls.Add(this.btnAdd);
+            this.pnl_Buttons.Controls.Add(this.btnCapitalAllowances);
+            this.pnl_Buttons.Controls.Add(this.btnDelete);
+            this.pnl_Buttons.Controls.Add(this.btnEdit);
+            this.pnl_TradeBrowse.Controls.Add(this.gridControl1);
+            this.pnl_Link.Controls.Add(this.pic19);
+            this.pnl_Link.Controls.Add(this.pic190);
         }
 
         /// <summary>

@@ -4243,7 +4243,25 @@ namespace Personal_TAX
             this.pic18.Name = "pic18";
             this.pic18.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic18.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic18.Size = new System.Drawing.Size(16, 16);
+            this.pic18.Visible = false;
             this.pnl_Link.Controls.Add(this.pic18);
+            // Controls that this form's designer code lays out but adds to no panel go where
+            // frmSelfEmployedIncome2017 holds them (the trade list's grid and buttons, two markers,
+            // the terminal loss relief and rezoning boxes)
+            this.pnl_TradeBrowse.Controls.Add(this.pnl_Buttons);
+            this.pnl_Buttons.Controls.Add(this.btnAdd);
+            this.pnl_Buttons.Controls.Add(this.btnCapitalAllowances);
+            this.pnl_Buttons.Controls.Add(this.btnDelete);
+            this.pnl_Buttons.Controls.Add(this.btnEdit);
+            this.pnl_TradeBrowse.Controls.Add(this.gridControl1);
+            this.pnl_Link.Controls.Add(this.pic19);
+            this.pnl_Link.Controls.Add(this.pic190);
+            this.pnl_TerminalLossRelief.Controls.Add(this.dt_datetradeceased_cy);
+            this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountoflossrelief_cy);
+            this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofunusedcapallw_cy);
+            this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofunusedloss_cy);
+            this.pnl_ProfitGains.Controls.Add(this.txt_rezoninggains);
             // The ExtractAccounts setting picks at most one package. Any value other than the two
             // exact names clears both flags.
             if (RelateFunctions.GetStringFieldValue("PTaxSettings", "ExtractAccounts", "") == "Viztopia")
