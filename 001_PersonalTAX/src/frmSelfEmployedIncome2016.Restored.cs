@@ -3999,10 +3999,11 @@ namespace Personal_TAX
         }
 
         // from frmSelfEmployedIncome2020
-        // adapted: statements on controls this year's form does not have are left out
-        private void linkLabel5_Click(object sender, EventArgs e)
+        // adapted: statements on controls this year's form does not have are left out; as the first
+        // commit wires the links, this handler opens Extracts, Adjustments and Additional Notes (page 6)
+        private void linkLabel6_Click(object sender, EventArgs e)
         {
-            count = SetValue(this.linkLabel10.Tag);
+            count = SetValue(this.linkLabel11.Tag);
             this.pnl_TradeBrowse.Visible = false;
             this.pnl_Link.Visible = false;
 
@@ -4013,9 +4014,11 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = true;
             this.pnl_Adjustments.Top = pnl_ExtractsAdjustedProfitComputation.Top + pnl_ExtractsAdjustedProfitComputation.Height + 2;
 
-            // Unlike the first handler, panels here are stacked with no 2-pixel gap and the body
-            // width is left as it was.
+            this.pnl_AdditionalNotes.Visible = true;
+            this.pnl_Body.Width = pnl_AdditionalNotes.Width + 4;
+            this.pnl_AdditionalNotes.Top = pnl_Adjustments.Top + pnl_Adjustments.Height + 2;
 
+            this.pnl_Body.Height = pnl_AdditionalNotes.Top + pnl_AdditionalNotes.Height;
 
             if (sender.ToString().EndsWith("Extracts from Adjusted Profit Computation"))
             {
@@ -4033,10 +4036,10 @@ namespace Personal_TAX
             this.objPTaxDetails.btnEnabledTrue();
         }
 
-        // from frmSelfEmployedIncome2020
-        private void linkLabel6_Click(object sender, EventArgs e)
+        // from frmSelfEmployedIncome2020 (the capital account page, page 5)
+        private void linkLabel5_Click(object sender, EventArgs e)
         {
-            count = SetValue(this.linkLabel11.Tag);
+            count = SetValue(this.linkLabel10.Tag);
             this.pnl_TradeBrowse.Visible = false;
             this.pnl_Link.Visible = false;
 
@@ -4045,14 +4048,7 @@ namespace Personal_TAX
             this.pnl_Body.Width = pnl_CapitalAccountBalanceSheet.Width + 4;
             this.pnl_CapitalAccountBalanceSheet.Top = 18;
 
-
-            this.pnl_AdditionalNotes.Visible = true;
-            // Overwrites the width set from the capital account panel, so the body is sized to the
-            // notes panel alone, plus 4.
-            this.pnl_Body.Width = pnl_AdditionalNotes.Width + 4;
-            this.pnl_AdditionalNotes.Top = pnl_CapitalAccountBalanceSheet.Top + pnl_CapitalAccountBalanceSheet.Height + 2;
-
-            this.pnl_Body.Height = pnl_AdditionalNotes.Top + pnl_AdditionalNotes.Height;
+            this.pnl_Body.Height = pnl_CapitalAccountBalanceSheet.Top + pnl_CapitalAccountBalanceSheet.Height;
             this.txt_capitalintroduced_cy.Focus();
 
             this.boolHome = false;
@@ -4241,6 +4237,31 @@ namespace Personal_TAX
         {
 
             InitializeComponent();
+            // pic18 (as in frmSelfEmployedIncome2014), which this form's designer code does not create
+            this.pic18 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic18.Location = new System.Drawing.Point(278, 142);
+            this.pic18.Name = "pic18";
+            this.pic18.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic18.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic18.Size = new System.Drawing.Size(16, 16);
+            this.pic18.Visible = false;
+            this.pnl_Link.Controls.Add(this.pic18);
+            // Controls that this form's designer code lays out but adds to no panel go where
+            // frmSelfEmployedIncome2017 holds them (the trade list's grid and buttons, two markers,
+            // the terminal loss relief and rezoning boxes)
+            this.pnl_TradeBrowse.Controls.Add(this.pnl_Buttons);
+            this.pnl_Buttons.Controls.Add(this.btnAdd);
+            this.pnl_Buttons.Controls.Add(this.btnCapitalAllowances);
+            this.pnl_Buttons.Controls.Add(this.btnDelete);
+            this.pnl_Buttons.Controls.Add(this.btnEdit);
+            this.pnl_TradeBrowse.Controls.Add(this.gridControl1);
+            this.pnl_Link.Controls.Add(this.pic19);
+            this.pnl_Link.Controls.Add(this.pic190);
+            this.pnl_TerminalLossRelief.Controls.Add(this.dt_datetradeceased_cy);
+            this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountoflossrelief_cy);
+            this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofunusedcapallw_cy);
+            this.pnl_TerminalLossRelief.Controls.Add(this.txt_amountofunusedloss_cy);
+            this.pnl_ProfitGains.Controls.Add(this.txt_rezoninggains);
             // The ExtractAccounts setting picks at most one package. Any value other than the two
             // exact names clears both flags.
             if (RelateFunctions.GetStringFieldValue("PTaxSettings", "ExtractAccounts", "") == "Viztopia")

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -194,7 +195,10 @@ namespace PersonalTax.Tests
                 using (new Dialogs("OK"))
                 using (var details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No"))
                 {
-                    foreach (Type type in new[] { typeof(frmSelfEmployedIncome2017), typeof(frmSelfEmployedIncome2020), typeof(frmSelfEmployedIncome2022), typeof(frmSelfEmployedIncome2024) })
+                    foreach (Type type in new[] { typeof(frmSelfEmployedIncome), typeof(frmSelfEmployedIncome2008), typeof(frmSelfEmployedIncome2009), typeof(frmSelfEmployedIncome2010),
+                        typeof(frmSelfEmployedIncome2011), typeof(frmSelfEmployedIncome2012), typeof(frmSelfEmployedIncome2013), typeof(frmSelfEmployedIncome2014), typeof(frmSelfEmployedIncome2015),
+                        typeof(frmSelfEmployedIncome2016), typeof(frmSelfEmployedIncome2017), typeof(frmSelfEmployedIncome2020), typeof(frmSelfEmployedIncome2021), typeof(frmSelfEmployedIncome2022),
+                        typeof(frmSelfEmployedIncome2024) })
                     {
                         using (var form = (Form)Activator.CreateInstance(type, details))
                         {
@@ -202,6 +206,7 @@ namespace PersonalTax.Tests
                             // Every link of the overview shows, in a place of its own.
                             var links = Field<Control>(form, "pnl_Link").Controls.OfType<LinkLabel>().Where(l => l.Visible).ToList();
                             Assert.Equal(links.Count, links.Where(l => !l.Location.IsEmpty && l.Text != "").Select(l => l.Location).Distinct().Count());
+                            Assert.Subset(new HashSet<string>(links.Select(l => l.Name)), new HashSet<string> { "linkLabel10", "linkLabel12", "linkLabel13" });
                             Control adjustments = Field<Control>(form, "pnl_Adjustments"), capital = Field<Control>(form, "pnl_CapitalAccountBalanceSheet"), notes = Field<Control>(form, "pnl_AdditionalNotes");
                             click.Invoke(Field<Control>(form, "linkLabel12"), new object[] { EventArgs.Empty });
                             Assert.True(adjustments.Visible && !capital.Visible, type.Name + " Adjustments");
