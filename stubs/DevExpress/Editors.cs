@@ -613,6 +613,8 @@ namespace DevExpress.XtraEditors
             SelectedValueChanged?.Invoke(this, EventArgs.Empty);
         }
         protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); if (IsHandleCreated) CheckIndexChanged(); }
+        /// <summary>Showing the editor changes no selection: the index it has then raises no SelectedIndexChanged.</summary>
+        protected override void OnHandleCreated(EventArgs e) { lastIndex = SelectedIndex; base.OnHandleCreated(e); }
 
         protected override object ParseText(string text)
         {

@@ -49,5 +49,36 @@ namespace PersonalTax.Tests
             });
             Assert.Equal("Yes", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT nonresident FROM PTaxPersonalInfo WHERE ClientID = " + intClientID)).Trim());
         }
+
+        [Fact]
+        public void LookingAtTheNewYearsPersonalDetailsKeepsThePpsNumberOfTheOtherYear()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            TestDatabase.Execute(strConnection, "INSERT INTO Name (Name) VALUES ('Liam Nolan')");
+            TestDatabase.Execute(strConnection, "INSERT INTO Client (Code, ClientType, PersonalName, FileAs, FirstName, LastName, PTAXClient, NameID, EntityTypeID, StatusID) VALUES ('LN24', 'Client', 'Liam Nolan', 'Liam Nolan', 'Liam', 'Nolan', 'Yes', (SELECT MAX(ID) FROM Name), 1, 1)");
+            int intClientID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Client"));
+            TestDatabase.Execute(strConnection, "INSERT INTO PTAXAccountingYear (ClientID, PTaxYearID, PTAXDescription, PeriodFrom, PeriodTo, Status, Staff, StaffID, Password, CheckOut) VALUES ("
+                + intClientID + ", 1, 'Tax Year 2012', '2012-01-01', '2012-12-31', '', 'ADMIN', 1, '', 'No'), (" + intClientID + ", 2, 'Tax Year 2024', '2024-01-01', '2024-12-31', '', 'ADMIN', 1, '', 'No')");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxPersonalInfo (ClientID, PTaxYearID, ppsnself, Status, assessment, prevstatus) VALUES (" + intClientID + ", 1, '1234567T', 1, 0, 0)");
+            BriteRel.StaffID = 1;
+
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var main = new frmMain())
+                {
+                    main.InvokeClientBrowse();
+                    var clients = (frm_ClientBrw)Field(main, "objClientBrw");
+                    clients.grd_Client.FocusedNode = clients.grd_Client.Nodes.Cast<TreeListNode>().SelectMany(n => n.Nodes.Cast<TreeListNode>())
+                        .First(n => n.GetDisplayText(clients.col_ClientID) == intClientID.ToString() && n.GetDisplayText(clients.col_PTaxYearID) == "2");
+                    main.OpenPTaxDetails();
+                    var details = Application.OpenForms.OfType<frmPTaxDetails>().Single();
+                    // The 2024 Personal Details page is shown and left unchanged.
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field(Field(details, "frmPDB2024"), "linkLabel1"), new object[] { EventArgs.Empty });
+                    details.Close();
+                }
+            });
+            Assert.Equal("1234567T", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT ppsnself FROM PTaxPersonalInfo WHERE ClientID = " + intClientID + " AND PTaxYearID = 1")).Trim());
+        }
     }
 }
