@@ -545,6 +545,15 @@ namespace Personal_TAX
             this.label146.Size = new System.Drawing.Size(16, 17);
             this.label146.TabIndex = 110;
             this.label146.Text = "€";
+            this.panel21.Controls.Add(this.label405);
+            this.panel21.Controls.Add(this.label219);
+            this.panel21.Controls.Add(this.label150);
+            this.panel21.Controls.Add(this.label277);
+            this.panel21.Controls.Add(this.label276);
+            this.panel21.Controls.Add(this.label149);
+            this.panel21.Controls.Add(this.label148);
+            this.panel21.Controls.Add(this.label147);
+            this.panel21.Controls.Add(this.label146);
             // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2017)
             this.txt_lightheatphoneless250_cy.Location = new System.Drawing.Point(19, 131);
             this.txt_lightheatphoneless250_cy.Size = new System.Drawing.Size(149, 22);
