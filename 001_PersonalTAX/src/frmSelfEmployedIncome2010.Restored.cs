@@ -1285,10 +1285,13 @@ namespace Personal_TAX
             // do not stay visible underneath.
             PanelVisibleFalse();
 
+            pnl_ReviewIncomeTax2006.Visible = true;
+            pnl_ReviewIncomeTax2006.Top = 18;
+
             pnl_PSWT.Visible = true;
-            pnl_PSWT.Top = 18;
             // Each panel is placed 2 pixels below the bottom of the one above it; for example a
             // panel at Top 18 with Height 100 puts the next one at Top 120.
+            pnl_PSWT.Top = pnl_ReviewIncomeTax2006.Top + pnl_ReviewIncomeTax2006.Height + 2;
 
 
             pnl_ExtractsFromAccounts.Visible = true;
@@ -1306,7 +1309,7 @@ namespace Personal_TAX
             // sender.ToString() of a LinkLabel ends with its Text, so the suffix or prefix of the
             // clicked link's caption picks the field to focus; renaming a caption silently drops
             // the focus jump.
-            if (sender.ToString().EndsWith("Review of Income Tax Year 2008"))
+            if (sender.ToString().StartsWith("Review of Income Tax Year"))
             {
                 this.chk_havechangedperiod.Focus();
             }

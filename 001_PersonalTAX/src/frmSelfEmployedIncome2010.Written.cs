@@ -132,11 +132,11 @@ namespace Personal_TAX
             }
         }
 
-        /// <summary>A trade shown with the self/spouse boxes must belong to the client or the spouse.</summary>
+        /// <summary>A trade whose self or spouse box can be ticked must belong to the client or the spouse.</summary>
         public void ValidateTradeOwner()
         {
             BriteRel.Validate = false;
-            if (chk_incomeforself.Visible && !chk_incomeforself.Checked && !chk_incomeforspouse.Checked)
+            if (chk_incomeforself.Visible && (chk_incomeforself.Enabled || chk_incomeforspouse.Enabled) && !chk_incomeforself.Checked && !chk_incomeforspouse.Checked)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation("Please indicate whether this trade income is for self or for spouse");

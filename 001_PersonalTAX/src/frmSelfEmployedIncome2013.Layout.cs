@@ -280,7 +280,6 @@ namespace Personal_TAX
             Link(this.linkLabel15, "linkLabel15", 10, 98, "2", "Unused losses from a prior year", this.linkLabel2_Click);
             Link(this.linkLabel5, "linkLabel5", 10, 120, "3", "PSWT", this.linkLabel3_Click);
             Link(this.linkLabel4, "linkLabel4", 10, 175, "3", "Review of Income Tax Year 2012", this.linkLabel3_Click);
-            this.linkLabel4.Visible = false;
             Link(this.linkLabel17, "linkLabel17", 605, 3, "3", "Profits or Gains Attributable to Rezoning", this.linkLabel3_Click);
             this.linkLabel17.Visible = false;
             Link(this.linkLabel16, "linkLabel16", 354, 12, "3", "PRSI paid", this.linkLabel3_Click);

@@ -264,7 +264,6 @@ namespace Personal_TAX
             this.linkLabel4.TabStop = true;
             this.linkLabel4.Tag = "3";
             this.linkLabel4.Text = "Review of Income Tax Year 2016";
-            this.linkLabel4.Visible = false;
             this.linkLabel4.Click += new System.EventHandler(this.linkLabel3_Click);
             // linkLabel2 (as in frmSelfEmployedIncome2016)
             this.linkLabel2.AutoSize = true;

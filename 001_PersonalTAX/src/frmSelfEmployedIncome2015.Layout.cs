@@ -895,7 +895,6 @@ namespace Personal_TAX
             this.linkLabel4.TabStop = true;
             this.linkLabel4.Tag = "3";
             this.linkLabel4.Text = "Review of Income Tax Year 2016";
-            this.linkLabel4.Visible = false;
             this.linkLabel4.Click += new System.EventHandler(this.linkLabel3_Click);
             this.pnl_Link.Controls.Add(this.linkLabel4);
             // linkLabel2 (as in frmSelfEmployedIncome2016)

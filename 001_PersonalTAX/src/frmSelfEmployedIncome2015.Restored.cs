@@ -3511,8 +3511,10 @@ namespace Personal_TAX
             // PanelVisibleFalse is called before showing this group so panels from an earlier link
             // do not stay visible underneath.
             PanelVisibleFalse();
+            pnl_ReviewIncomeTax2006.Visible = true;
+            pnl_ReviewIncomeTax2006.Top = 18;
             pnl_TerminalLossRelief.Visible = true;
-            pnl_TerminalLossRelief.Top = 18;
+            pnl_TerminalLossRelief.Top = pnl_ReviewIncomeTax2006.Top + pnl_ReviewIncomeTax2006.Height + 2;
 
             pnl_PSWT.Visible = true;
             // Each panel is placed 2 pixels below the bottom of the one above it; for example a
@@ -3537,7 +3539,7 @@ namespace Personal_TAX
             // sender.ToString() of a LinkLabel ends with its Text, so the suffix or prefix of the
             // clicked link's caption picks the field to focus; renaming a caption silently drops
             // the focus jump.
-            if (sender.ToString().EndsWith("Review of Income Tax Year 2008"))
+            if (sender.ToString().StartsWith("Review of Income Tax Year"))
             {
                 this.chk_havechangedperiod.Focus();
             }

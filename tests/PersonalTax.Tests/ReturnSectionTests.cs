@@ -214,6 +214,13 @@ namespace PersonalTax.Tests
                             Assert.True(capital.Visible && !adjustments.Visible, type.Name + " Capital Account");
                             click.Invoke(Field<Control>(form, "linkLabel13"), new object[] { EventArgs.Empty });
                             Assert.True(notes.Visible, type.Name + " Additional Notes");
+                            // 2007 to 2015: the Review of Income Tax link shows the review, with PSWT below it.
+                            if (string.CompareOrdinal(type.Name, "frmSelfEmployedIncome2016") < 0)
+                            {
+                                Assert.Contains(links, l => l.Name == "linkLabel4");
+                                click.Invoke(Field<Control>(form, "linkLabel4"), new object[] { EventArgs.Empty });
+                                Assert.True(Field<Control>(form, "pnl_ReviewIncomeTax2006").Visible && Field<Control>(form, "pnl_PSWT").Visible && !notes.Visible, type.Name + " Review");
+                            }
                         }
                     }
                 }
