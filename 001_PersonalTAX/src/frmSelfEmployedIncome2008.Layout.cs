@@ -403,7 +403,7 @@ namespace Personal_TAX
             pnl_TradeBrowse.Size = new Size(765, 247);
             pnl_Link.Location = new Point(6, 270);
             pnl_Link.Name = "pnl_Link";
-            pnl_Link.Size = new Size(699, 166);
+            pnl_Link.Size = new Size(699, 216);
             // gridView1 (as in frmSelfEmployedIncome)
             gridView1.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             gridView1.Appearance.HeaderPanel.Options.UseTextOptions = true;
@@ -512,8 +512,8 @@ namespace Personal_TAX
             btnAdd.Text = "Add Trade";
             btnAdd.Click += btnAdd_Click;
             pnl_Buttons.Controls.Add(btnAdd);
-            // pic14 (as in frmSelfEmployedIncome)
-            pic14.Location = new Point(644, 119);
+            // pic14 (as in frmSelfEmployedIncome2010)
+            pic14.Location = new Point(644, 162);
             pic14.Name = "pic14";
             pic14.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             pic14.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -521,8 +521,8 @@ namespace Personal_TAX
             pic14.TabIndex = 1;
             pic14.Visible = false;
             pnl_Link.Controls.Add(pic14);
-            // pic133 (as in frmSelfEmployedIncome)
-            pic133.Location = new Point(666, 98);
+            // pic133 (as in frmSelfEmployedIncome2010)
+            pic133.Location = new Point(666, 141);
             pic133.Name = "pic133";
             pic133.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             pic133.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -530,8 +530,8 @@ namespace Personal_TAX
             pic133.TabIndex = 1;
             pic133.Visible = false;
             pnl_Link.Controls.Add(pic133);
-            // pic13 (as in frmSelfEmployedIncome)
-            pic13.Location = new Point(644, 98);
+            // pic13 (as in frmSelfEmployedIncome2010)
+            pic13.Location = new Point(644, 141);
             this.pic13.Name = "pic13";
             this.pic13.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic13.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -539,8 +539,8 @@ namespace Personal_TAX
             this.pic13.TabIndex = 1;
             this.pic13.Visible = false;
             pnl_Link.Controls.Add(pic13);
-            // pic122 (as in frmSelfEmployedIncome)
-            this.pic122.Location = new System.Drawing.Point(666, 76);
+            // pic122 (as in frmSelfEmployedIncome2010)
+            this.pic122.Location = new System.Drawing.Point(666, 119);
             this.pic122.Name = "pic122";
             this.pic122.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic122.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -548,8 +548,8 @@ namespace Personal_TAX
             this.pic122.TabIndex = 1;
             this.pic122.Visible = false;
             pnl_Link.Controls.Add(pic122);
-            // pic12 (as in frmSelfEmployedIncome)
-            this.pic12.Location = new System.Drawing.Point(644, 76);
+            // pic12 (as in frmSelfEmployedIncome2010)
+            this.pic12.Location = new System.Drawing.Point(644, 119);
             this.pic12.Name = "pic12";
             this.pic12.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic12.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -557,8 +557,8 @@ namespace Personal_TAX
             this.pic12.TabIndex = 1;
             this.pic12.Visible = false;
             pnl_Link.Controls.Add(pic12);
-            // pic110 (as in frmSelfEmployedIncome)
-            this.pic110.Location = new System.Drawing.Point(666, 55);
+            // pic110 (as in frmSelfEmployedIncome2010)
+            this.pic110.Location = new System.Drawing.Point(666, 97);
             this.pic110.Name = "pic110";
             this.pic110.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic110.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -566,8 +566,8 @@ namespace Personal_TAX
             this.pic110.TabIndex = 1;
             this.pic110.Visible = false;
             pnl_Link.Controls.Add(pic110);
-            // pic10 (as in frmSelfEmployedIncome)
-            this.pic10.Location = new System.Drawing.Point(644, 55);
+            // pic10 (as in frmSelfEmployedIncome2010)
+            this.pic10.Location = new System.Drawing.Point(644, 97);
             this.pic10.Name = "pic10";
             this.pic10.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic10.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -575,8 +575,8 @@ namespace Personal_TAX
             this.pic10.TabIndex = 1;
             this.pic10.Visible = false;
             pnl_Link.Controls.Add(pic10);
-            // pic99 (as in frmSelfEmployedIncome)
-            this.pic99.Location = new System.Drawing.Point(666, 33);
+            // pic99 (as in frmSelfEmployedIncome2010)
+            this.pic99.Location = new System.Drawing.Point(666, 75);
             this.pic99.Name = "pic99";
             this.pic99.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic99.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -584,8 +584,8 @@ namespace Personal_TAX
             this.pic99.TabIndex = 1;
             this.pic99.Visible = false;
             pnl_Link.Controls.Add(pic99);
-            // pic9 (as in frmSelfEmployedIncome)
-            this.pic9.Location = new System.Drawing.Point(644, 33);
+            // pic9 (as in frmSelfEmployedIncome2010)
+            this.pic9.Location = new System.Drawing.Point(644, 75);
             this.pic9.Name = "pic9";
             this.pic9.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic9.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -593,8 +593,8 @@ namespace Personal_TAX
             this.pic9.TabIndex = 1;
             this.pic9.Visible = false;
             pnl_Link.Controls.Add(pic9);
-            // pic88 (as in frmSelfEmployedIncome)
-            this.pic88.Location = new System.Drawing.Point(666, 12);
+            // pic88 (as in frmSelfEmployedIncome2010)
+            this.pic88.Location = new System.Drawing.Point(666, 54);
             this.pic88.Name = "pic88";
             this.pic88.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic88.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -602,8 +602,8 @@ namespace Personal_TAX
             this.pic88.TabIndex = 1;
             this.pic88.Visible = false;
             pnl_Link.Controls.Add(pic88);
-            // pic8 (as in frmSelfEmployedIncome)
-            this.pic8.Location = new System.Drawing.Point(644, 12);
+            // pic8 (as in frmSelfEmployedIncome2010)
+            this.pic8.Location = new System.Drawing.Point(644, 54);
             this.pic8.Name = "pic8";
             this.pic8.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic8.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -611,8 +611,8 @@ namespace Personal_TAX
             this.pic8.TabIndex = 1;
             this.pic8.Visible = false;
             pnl_Link.Controls.Add(pic8);
-            // pic77 (as in frmSelfEmployedIncome)
-            this.pic77.Location = new System.Drawing.Point(300, 140);
+            // pic77 (as in frmSelfEmployedIncome2010)
+            this.pic77.Location = new System.Drawing.Point(666, 33);
             this.pic77.Name = "pic77";
             this.pic77.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic77.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -620,8 +620,8 @@ namespace Personal_TAX
             this.pic77.TabIndex = 1;
             this.pic77.Visible = false;
             pnl_Link.Controls.Add(pic77);
-            // pic7 (as in frmSelfEmployedIncome)
-            this.pic7.Location = new System.Drawing.Point(278, 140);
+            // pic7 (as in frmSelfEmployedIncome2010)
+            this.pic7.Location = new System.Drawing.Point(644, 33);
             this.pic7.Name = "pic7";
             this.pic7.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic7.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -629,8 +629,8 @@ namespace Personal_TAX
             this.pic7.TabIndex = 1;
             this.pic7.Visible = false;
             pnl_Link.Controls.Add(pic7);
-            // pic6 (as in frmSelfEmployedIncome)
-            this.pic6.Location = new System.Drawing.Point(278, 119);
+            // pic6 (as in frmSelfEmployedIncome2010)
+            this.pic6.Location = new System.Drawing.Point(644, 12);
             this.pic6.Name = "pic6";
             this.pic6.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic6.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -638,8 +638,8 @@ namespace Personal_TAX
             this.pic6.TabIndex = 1;
             this.pic6.Visible = false;
             pnl_Link.Controls.Add(pic6);
-            // pic55 (as in frmSelfEmployedIncome)
-            this.pic55.Location = new System.Drawing.Point(300, 98);
+            // pic55 (as in frmSelfEmployedIncome2010)
+            this.pic55.Location = new System.Drawing.Point(300, 184);
             this.pic55.Name = "pic55";
             this.pic55.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic55.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -647,8 +647,8 @@ namespace Personal_TAX
             this.pic55.TabIndex = 1;
             this.pic55.Visible = false;
             pnl_Link.Controls.Add(pic55);
-            // pic5 (as in frmSelfEmployedIncome)
-            this.pic5.Location = new System.Drawing.Point(278, 98);
+            // pic5 (as in frmSelfEmployedIncome2010)
+            this.pic5.Location = new System.Drawing.Point(278, 184);
             this.pic5.Name = "pic5";
             this.pic5.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic5.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -656,8 +656,8 @@ namespace Personal_TAX
             this.pic5.TabIndex = 1;
             this.pic5.Visible = false;
             pnl_Link.Controls.Add(pic5);
-            // pic4 (as in frmSelfEmployedIncome)
-            this.pic4.Location = new System.Drawing.Point(278, 76);
+            // pic4 (as in frmSelfEmployedIncome2010)
+            this.pic4.Location = new System.Drawing.Point(278, 162);
             this.pic4.Name = "pic4";
             this.pic4.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic4.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -665,8 +665,8 @@ namespace Personal_TAX
             this.pic4.TabIndex = 1;
             this.pic4.Visible = false;
             pnl_Link.Controls.Add(pic4);
-            // pic160 (as in frmSelfEmployedIncome2014)
-            this.pic160.Location = new System.Drawing.Point(300, 98);
+            // pic160 (beside its election link, as pic170 in frmSelfEmployedIncome2010)
+            this.pic160.Location = new System.Drawing.Point(300, 119);
             this.pic160.Name = "pic160";
             this.pic160.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic160.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -674,8 +674,8 @@ namespace Personal_TAX
             this.pic160.TabIndex = 1;
             this.pic160.Visible = false;
             this.pnl_Link.Controls.Add(this.pic160);
-            // pic16 (as in frmSelfEmployedIncome2014)
-            this.pic16.Location = new System.Drawing.Point(278, 98);
+            // pic16 (beside its election link, as pic17 in frmSelfEmployedIncome2010)
+            this.pic16.Location = new System.Drawing.Point(278, 119);
             this.pic16.Name = "pic16";
             this.pic16.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pic16.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
@@ -746,11 +746,11 @@ namespace Personal_TAX
             this.pic1.TabIndex = 1;
             this.pic1.Visible = false;
             pnl_Link.Controls.Add(pic1);
-            // linkLabel10 (as in frmSelfEmployedIncome)
+            // linkLabel10 (as in frmSelfEmployedIncome2010)
             this.linkLabel10.AutoSize = true;
             this.linkLabel10.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.linkLabel10.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel10.Location = new System.Drawing.Point(353, 55);
+            this.linkLabel10.Location = new System.Drawing.Point(353, 97);
             this.linkLabel10.Name = "linkLabel10";
             this.linkLabel10.Size = new System.Drawing.Size(246, 16);
             this.linkLabel10.TabIndex = 0;
@@ -780,6 +780,7 @@ namespace Personal_TAX
             this.linkLabel16.Tag = "3";
             this.linkLabel16.Text = "Election under Section 657B TCA 1997";
             this.linkLabel16.Click += new System.EventHandler(this.linkLabel3_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel16);
             // linkLabel15 (as in frmSelfEmployedIncome2010)
             this.linkLabel15.AutoSize = true;
             this.linkLabel15.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -792,6 +793,7 @@ namespace Personal_TAX
             this.linkLabel15.Tag = "2";
             this.linkLabel15.Text = "Unused losses from a prior year";
             this.linkLabel15.Click += new System.EventHandler(this.linkLabel2_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel15);
             // linkLabel14 (as in frmSelfEmployedIncome2010)
             this.linkLabel14.AutoSize = true;
             this.linkLabel14.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -804,6 +806,7 @@ namespace Personal_TAX
             this.linkLabel14.Tag = "2";
             this.linkLabel14.Text = "Losses";
             this.linkLabel14.Click += new System.EventHandler(this.linkLabel2_Click);
+            this.pnl_Link.Controls.Add(this.linkLabel14);
             // linkLabel3 (as in frmSelfEmployedIncome)
             this.linkLabel3.AutoSize = true;
             this.linkLabel3.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -814,14 +817,14 @@ namespace Personal_TAX
             this.linkLabel3.TabIndex = 0;
             this.linkLabel3.TabStop = true;
             this.linkLabel3.Tag = "2";
-            this.linkLabel3.Text = "Capital Allowances for the year 2007";
+            this.linkLabel3.Text = "Capital Allowances for the year 2008";
             this.linkLabel3.Click += new System.EventHandler(this.linkLabel2_Click);
             pnl_Link.Controls.Add(linkLabel3);
-            // linkLabel12 (as in frmSelfEmployedIncome)
+            // linkLabel12 (as in frmSelfEmployedIncome2010)
             this.linkLabel12.AutoSize = true;
             this.linkLabel12.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.linkLabel12.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel12.Location = new System.Drawing.Point(353, 98);
+            this.linkLabel12.Location = new System.Drawing.Point(353, 141);
             this.linkLabel12.Name = "linkLabel12";
             this.linkLabel12.Size = new System.Drawing.Size(79, 16);
             this.linkLabel12.TabIndex = 0;
@@ -830,11 +833,11 @@ namespace Personal_TAX
             this.linkLabel12.Text = "Adjustments";
             this.linkLabel12.Click += new System.EventHandler(this.linkLabel6_Click);
             pnl_Link.Controls.Add(linkLabel12);
-            // linkLabel13 (as in frmSelfEmployedIncome)
+            // linkLabel13 (as in frmSelfEmployedIncome2010)
             this.linkLabel13.AutoSize = true;
             this.linkLabel13.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.linkLabel13.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel13.Location = new System.Drawing.Point(353, 119);
+            this.linkLabel13.Location = new System.Drawing.Point(353, 162);
             this.linkLabel13.Name = "linkLabel13";
             this.linkLabel13.Size = new System.Drawing.Size(100, 16);
             this.linkLabel13.TabIndex = 0;
@@ -843,11 +846,11 @@ namespace Personal_TAX
             this.linkLabel13.Text = "Additional Notes";
             this.linkLabel13.Click += new System.EventHandler(this.linkLabel6_Click);
             pnl_Link.Controls.Add(linkLabel13);
-            // linkLabel11 (as in frmSelfEmployedIncome)
+            // linkLabel11 (as in frmSelfEmployedIncome2010)
             this.linkLabel11.AutoSize = true;
             this.linkLabel11.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.linkLabel11.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel11.Location = new System.Drawing.Point(353, 76);
+            this.linkLabel11.Location = new System.Drawing.Point(353, 119);
             this.linkLabel11.Name = "linkLabel11";
             this.linkLabel11.Size = new System.Drawing.Size(248, 16);
             this.linkLabel11.TabIndex = 0;
@@ -856,11 +859,11 @@ namespace Personal_TAX
             this.linkLabel11.Text = "Extracts from Adjusted Profit Computation";
             this.linkLabel11.Click += new System.EventHandler(this.linkLabel6_Click);
             pnl_Link.Controls.Add(linkLabel11);
-            // linkLabel9 (as in frmSelfEmployedIncome)
+            // linkLabel9 (as in frmSelfEmployedIncome2010)
             this.linkLabel9.AutoSize = true;
             this.linkLabel9.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.linkLabel9.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel9.Location = new System.Drawing.Point(353, 33);
+            this.linkLabel9.Location = new System.Drawing.Point(353, 75);
             this.linkLabel9.Name = "linkLabel9";
             this.linkLabel9.Size = new System.Drawing.Size(152, 16);
             this.linkLabel9.TabIndex = 0;
@@ -869,11 +872,11 @@ namespace Personal_TAX
             this.linkLabel9.Text = "Expenses and Deductions";
             this.linkLabel9.Click += new System.EventHandler(this.linkLabel4_Click);
             pnl_Link.Controls.Add(linkLabel9);
-            // linkLabel8 (as in frmSelfEmployedIncome)
+            // linkLabel8 (as in frmSelfEmployedIncome2010)
             this.linkLabel8.AutoSize = true;
             this.linkLabel8.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.linkLabel8.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel8.Location = new System.Drawing.Point(353, 12);
+            this.linkLabel8.Location = new System.Drawing.Point(353, 54);
             this.linkLabel8.Name = "linkLabel8";
             this.linkLabel8.Size = new System.Drawing.Size(137, 16);
             this.linkLabel8.TabIndex = 0;
@@ -882,11 +885,11 @@ namespace Personal_TAX
             this.linkLabel8.Text = "Trading Account Items";
             this.linkLabel8.Click += new System.EventHandler(this.linkLabel4_Click);
             pnl_Link.Controls.Add(linkLabel8);
-            // linkLabel5 (as in frmSelfEmployedIncome)
+            // linkLabel5 (as in frmSelfEmployedIncome2010)
             this.linkLabel5.AutoSize = true;
             this.linkLabel5.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.linkLabel5.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel5.Location = new System.Drawing.Point(10, 98);
+            this.linkLabel5.Location = new System.Drawing.Point(10, 184);
             this.linkLabel5.Name = "linkLabel5";
             this.linkLabel5.Size = new System.Drawing.Size(43, 16);
             this.linkLabel5.TabIndex = 0;
@@ -895,11 +898,11 @@ namespace Personal_TAX
             this.linkLabel5.Text = "PSWT";
             this.linkLabel5.Click += new System.EventHandler(this.linkLabel3_Click);
             pnl_Link.Controls.Add(linkLabel5);
-            // linkLabel6 (as in frmSelfEmployedIncome)
+            // linkLabel6 (as in frmSelfEmployedIncome2010)
             this.linkLabel6.AutoSize = true;
             this.linkLabel6.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.linkLabel6.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel6.Location = new System.Drawing.Point(10, 119);
+            this.linkLabel6.Location = new System.Drawing.Point(353, 12);
             this.linkLabel6.Name = "linkLabel6";
             this.linkLabel6.Size = new System.Drawing.Size(142, 16);
             this.linkLabel6.TabIndex = 0;
@@ -908,11 +911,11 @@ namespace Personal_TAX
             this.linkLabel6.Text = "Extracts From Accounts";
             this.linkLabel6.Click += new System.EventHandler(this.linkLabel3_Click);
             pnl_Link.Controls.Add(linkLabel6);
-            // linkLabel7 (as in frmSelfEmployedIncome)
+            // linkLabel7 (as in frmSelfEmployedIncome2010)
             this.linkLabel7.AutoSize = true;
             this.linkLabel7.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.linkLabel7.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel7.Location = new System.Drawing.Point(10, 140);
+            this.linkLabel7.Location = new System.Drawing.Point(353, 33);
             this.linkLabel7.Name = "linkLabel7";
             this.linkLabel7.Size = new System.Drawing.Size(50, 16);
             this.linkLabel7.TabIndex = 0;
@@ -921,17 +924,17 @@ namespace Personal_TAX
             this.linkLabel7.Text = "Income";
             this.linkLabel7.Click += new System.EventHandler(this.linkLabel4_Click);
             pnl_Link.Controls.Add(linkLabel7);
-            // linkLabel4 (as in frmSelfEmployedIncome)
+            // linkLabel4 (as in frmSelfEmployedIncome2010)
             this.linkLabel4.AutoSize = true;
             this.linkLabel4.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.linkLabel4.LinkColor = System.Drawing.Color.Blue;
-            this.linkLabel4.Location = new System.Drawing.Point(10, 76);
+            this.linkLabel4.Location = new System.Drawing.Point(10, 162);
             this.linkLabel4.Name = "linkLabel4";
             this.linkLabel4.Size = new System.Drawing.Size(197, 16);
             this.linkLabel4.TabIndex = 0;
             this.linkLabel4.TabStop = true;
             this.linkLabel4.Tag = "3";
-            this.linkLabel4.Text = "Review of Income Tax Year 2006";
+            this.linkLabel4.Text = "Review of Income Tax Year 2007";
             this.linkLabel4.Click += new System.EventHandler(this.linkLabel3_Click);
             pnl_Link.Controls.Add(linkLabel4);
             // linkLabel2 (as in frmSelfEmployedIncome)
@@ -944,7 +947,7 @@ namespace Personal_TAX
             this.linkLabel2.TabIndex = 0;
             this.linkLabel2.TabStop = true;
             this.linkLabel2.Tag = "1";
-            this.linkLabel2.Text = "Profit assessable in 2007";
+            this.linkLabel2.Text = "Profit assessable in 2008";
             this.linkLabel2.Click += new System.EventHandler(this.linkLabel1_Click);
             pnl_Link.Controls.Add(linkLabel2);
             // linkLabel1 (as in frmSelfEmployedIncome)

@@ -875,7 +875,7 @@ namespace Personal_TAX
             this.linkLabel3.TabIndex = 0;
             this.linkLabel3.TabStop = true;
             this.linkLabel3.Tag = "2";
-            this.linkLabel3.Text = "Capital Allowances for the year 2010";
+            this.linkLabel3.Text = "Capital Allowances for the year 2011";
             this.linkLabel3.Click += new System.EventHandler(this.linkLabel2_Click);
             this.pnl_Link.Controls.Add(this.linkLabel3);
             // linkLabel12 (as in frmSelfEmployedIncome2010)
@@ -992,7 +992,7 @@ namespace Personal_TAX
             this.linkLabel4.TabIndex = 0;
             this.linkLabel4.TabStop = true;
             this.linkLabel4.Tag = "3";
-            this.linkLabel4.Text = "Review of Income Tax Year 2009";
+            this.linkLabel4.Text = "Review of Income Tax Year 2010";
             this.linkLabel4.Click += new System.EventHandler(this.linkLabel3_Click);
             this.pnl_Link.Controls.Add(this.linkLabel4);
             // linkLabel2 (as in frmSelfEmployedIncome2010)
@@ -1005,7 +1005,7 @@ namespace Personal_TAX
             this.linkLabel2.TabIndex = 0;
             this.linkLabel2.TabStop = true;
             this.linkLabel2.Tag = "1";
-            this.linkLabel2.Text = "Profit assessable in 2010";
+            this.linkLabel2.Text = "Profit assessable in 2011";
             this.linkLabel2.Click += new System.EventHandler(this.linkLabel1_Click);
             this.pnl_Link.Controls.Add(this.linkLabel2);
             // linkLabel1 (as in frmSelfEmployedIncome2010)

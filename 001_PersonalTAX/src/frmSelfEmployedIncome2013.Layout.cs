@@ -346,6 +346,37 @@ namespace Personal_TAX
             this.panelControl12.Name = "panelControl12";
             this.panelControl12.Size = new System.Drawing.Size(763, 24);
             this.panelControl12.Controls.Add(this.label151);
+            // the captions of pnl_Losses (as in frmSelfEmployedIncome2014, naming this return's year)
+            void Caption(Label label, string name, int x, int y, int w, int h, bool autoSize, System.Drawing.FontStyle style, string text)
+            {
+                label.AutoSize = autoSize;
+                label.Font = new System.Drawing.Font("Tahoma", 8.25F, style, System.Drawing.GraphicsUnit.Point, 0);
+                label.ForeColor = System.Drawing.Color.Black;
+                label.Location = new System.Drawing.Point(x, y);
+                label.Name = name;
+                label.Size = new System.Drawing.Size(w, h);
+                label.Text = text;
+            }
+            Caption(this.label239, "label239", 16, 5, 60, 13, true, System.Drawing.FontStyle.Bold, "Last Year");
+            Caption(this.label273, "label273", 22, 215, 211, 13, true, System.Drawing.FontStyle.Regular, "All other specified relief capital allowances ");
+            Caption(this.label268, "label268", 22, 192, 329, 13, true, System.Drawing.FontStyle.Regular, "Specified property relief capital allowances, as defined in S 531AAE");
+            Caption(this.label267, "label267", 22, 172, 282, 13, true, System.Drawing.FontStyle.Italic, "Specified Relief Capital allowances (as set out in Sch 25B)");
+            Caption(this.label266, "label266", 22, 150, 328, 13, true, System.Drawing.FontStyle.Regular, "Non-specified relief capital allowances (i.e. not included in Sch 25B)");
+            Caption(this.label241, "label241", 22, 238, 374, 13, true, System.Drawing.FontStyle.Regular, "Total loss for offset against other income (by virtue of S. 381 and/or S. 392)");
+            Caption(this.label243, "label243", 22, 55, 436, 43, false, System.Drawing.FontStyle.Regular, "If you wish to claim under S. 381, to set any loss made in the trade in the year 2013 against your other income, enter the amount of the loss. Claim to be made on or before 31/12/2015. ");
+            Caption(this.label244, "label244", 22, 103, 445, 43, false, System.Drawing.FontStyle.Regular, "If there are no/insufficient profits and you wish to claim unused current year Capital Allowances in computing a loss made in the trade in the year 2013 (S. 392), enter the amount of unused Capital Allowances. Claim to be made on or before 31/12/2015.");
+            this.panelControl14.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.panelControl14.Location = new System.Drawing.Point(2, 3);
+            this.panelControl14.Name = "panelControl14";
+            this.panelControl14.Size = new System.Drawing.Size(763, 24);
+            this.panelControl14.Controls.Add(this.label238);
+            this.label238.BackColor = System.Drawing.Color.Transparent;
+            this.label238.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            this.label238.ForeColor = System.Drawing.Color.White;
+            this.label238.Location = new System.Drawing.Point(2, 2);
+            this.label238.Name = "label238";
+            this.label238.Size = new System.Drawing.Size(134, 18);
+            this.label238.Text = "Losses";
         }
     }
 }

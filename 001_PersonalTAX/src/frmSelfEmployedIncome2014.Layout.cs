@@ -155,7 +155,7 @@ namespace Personal_TAX
             this.linkLabel3.TabIndex = 0;
             this.linkLabel3.TabStop = true;
             this.linkLabel3.Tag = "2";
-            this.linkLabel3.Text = "Capital Allowances for the year 2015";
+            this.linkLabel3.Text = "Capital Allowances for the year 2014";
             this.linkLabel3.Click += new System.EventHandler(this.linkLabel2_Click);
             // linkLabel12 (as in frmSelfEmployedIncome2016)
             this.linkLabel12.AutoSize = true;
@@ -263,7 +263,7 @@ namespace Personal_TAX
             this.linkLabel4.TabIndex = 0;
             this.linkLabel4.TabStop = true;
             this.linkLabel4.Tag = "3";
-            this.linkLabel4.Text = "Review of Income Tax Year 2016";
+            this.linkLabel4.Text = "Review of Income Tax Year 2013";
             this.linkLabel4.Visible = false;
             this.linkLabel4.Click += new System.EventHandler(this.linkLabel3_Click);
             // linkLabel2 (as in frmSelfEmployedIncome2016)
@@ -276,7 +276,7 @@ namespace Personal_TAX
             this.linkLabel2.TabIndex = 0;
             this.linkLabel2.TabStop = true;
             this.linkLabel2.Tag = "1";
-            this.linkLabel2.Text = "Profit assessable in 2015";
+            this.linkLabel2.Text = "Profit assessable in 2014";
             this.linkLabel2.Click += new System.EventHandler(this.linkLabel1_Click);
             // linkLabel1 (as in frmSelfEmployedIncome2016)
             this.linkLabel1.AutoSize = true;

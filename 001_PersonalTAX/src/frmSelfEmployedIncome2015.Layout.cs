@@ -245,7 +245,8 @@ namespace Personal_TAX
             this.label299.Name = "label299";
             this.label299.Size = new Size(543, 13);
             this.label299.TabIndex = 112;
-            this.label299.Text = "If you wish to wish to claim terminal loss relief for the year 2016 in respect of a loss made in a subsequent year:";
+            this.label299.Text = "If you wish to wish to claim terminal loss relief for the year 2015 in respect of a loss made in a subsequent year:";
+            this.pnl_TerminalLossRelief.Controls.Add(this.label299);
             // label296 (as in frmSelfEmployedIncome2016)
             this.label296.AutoSize = true;
             this.label296.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -254,7 +255,8 @@ namespace Personal_TAX
             this.label296.Name = "label296";
             this.label296.Size = new Size(545, 13);
             this.label296.TabIndex = 112;
-            this.label296.Text = "If this trade ceased in 2016 and you wish to claim terminal loss relief for the years 2015, 2014, and 2013 enter: ";
+            this.label296.Text = "If this trade ceased in 2015 and you wish to claim terminal loss relief for the years 2014, 2013, and 2012 enter: ";
+            this.pnl_TerminalLossRelief.Controls.Add(this.label296);
             // label303 (as in frmSelfEmployedIncome2016)
             this.label303.AutoSize = true;
             this.label303.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -264,6 +266,7 @@ namespace Personal_TAX
             this.label303.Size = new Size(235, 13);
             this.label303.TabIndex = 112;
             this.label303.Text = "State the date the trade ceased (DD/MM/YYYY)";
+            this.pnl_TerminalLossRelief.Controls.Add(this.label303);
             // label298 (as in frmSelfEmployedIncome2016)
             this.label298.AutoSize = true;
             this.label298.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -273,6 +276,7 @@ namespace Personal_TAX
             this.label298.Size = new Size(448, 13);
             this.label298.TabIndex = 112;
             this.label298.Text = "The amount of unused capital allowances in the final twelve months to the date of cessation";
+            this.pnl_TerminalLossRelief.Controls.Add(this.label298);
             // label297 (as in frmSelfEmployedIncome2016)
             this.label297.AutoSize = true;
             this.label297.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -282,6 +286,7 @@ namespace Personal_TAX
             this.label297.Size = new Size(13, 13);
             this.label297.TabIndex = 110;
             this.label297.Text = "€";
+            this.pnl_TerminalLossRelief.Controls.Add(this.label297);
             // label301 (as in frmSelfEmployedIncome2016)
             this.label301.AutoSize = true;
             this.label301.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -290,7 +295,8 @@ namespace Personal_TAX
             this.label301.Name = "label301";
             this.label301.Size = new Size(264, 13);
             this.label301.TabIndex = 112;
-            this.label301.Text = "Enter the amount of the loss relief available for 2016.";
+            this.label301.Text = "Enter the amount of the loss relief available for 2015.";
+            this.pnl_TerminalLossRelief.Controls.Add(this.label301);
             // label292 (as in frmSelfEmployedIncome2016)
             this.label292.AutoSize = true;
             this.label292.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -300,6 +306,7 @@ namespace Personal_TAX
             this.label292.Size = new Size(380, 13);
             this.label292.TabIndex = 112;
             this.label292.Text = "The amount of unused loss in the final twelve months to the date of cessation";
+            this.pnl_TerminalLossRelief.Controls.Add(this.label292);
             // label300 (as in frmSelfEmployedIncome2016)
             this.label300.AutoSize = true;
             this.label300.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -309,6 +316,7 @@ namespace Personal_TAX
             this.label300.Size = new Size(13, 13);
             this.label300.TabIndex = 110;
             this.label300.Text = "€";
+            this.pnl_TerminalLossRelief.Controls.Add(this.label300);
             // txt_amountofunusedcapallw_cy (as in frmSelfEmployedIncome2014)
             // txt_amountofunusedcapallw_cy (as in frmSelfEmployedIncome2016)
             this.txt_amountofunusedcapallw_cy.Location = new System.Drawing.Point(648, 86);
@@ -332,6 +340,7 @@ namespace Personal_TAX
             this.label294.Size = new Size(13, 13);
             this.label294.TabIndex = 110;
             this.label294.Text = "€";
+            this.pnl_TerminalLossRelief.Controls.Add(this.label294);
             // txt_amountofunusedloss_cy (as in frmSelfEmployedIncome2014)
             // txt_amountofunusedloss_cy (as in frmSelfEmployedIncome2016)
             this.txt_amountofunusedloss_cy.Location = new System.Drawing.Point(648, 62);
@@ -356,6 +365,7 @@ namespace Personal_TAX
             this.label295.Size = new Size(137, 16);
             this.label295.TabIndex = 93;
             this.label295.Text = "Terminal Loss Relief";
+            this.panelControl18.Controls.Add(this.label295);
             // pnl_ProfitGains (as in frmSelfEmployedIncome2016)
             this.pnl_ProfitGains.Location = new Point(6, 1524);
             this.pnl_ProfitGains.Name = "pnl_ProfitGains";
@@ -894,7 +904,7 @@ namespace Personal_TAX
             this.linkLabel4.TabIndex = 0;
             this.linkLabel4.TabStop = true;
             this.linkLabel4.Tag = "3";
-            this.linkLabel4.Text = "Review of Income Tax Year 2016";
+            this.linkLabel4.Text = "Review of Income Tax Year 2014";
             this.linkLabel4.Visible = false;
             this.linkLabel4.Click += new System.EventHandler(this.linkLabel3_Click);
             this.pnl_Link.Controls.Add(this.linkLabel4);

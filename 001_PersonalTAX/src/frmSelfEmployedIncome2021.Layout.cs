@@ -557,30 +557,37 @@ namespace Personal_TAX
             // txt_lightheatphoneless250_cy (as in frmSelfEmployedIncome2017)
             this.txt_lightheatphoneless250_cy.Location = new System.Drawing.Point(19, 131);
             this.txt_lightheatphoneless250_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_lightheatphoneless250_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.panel21.Controls.Add(this.txt_lightheatphoneless250_cy);
             // txt_stockrelief667B_cy (as in frmSelfEmployedIncome2017)
             this.txt_stockrelief667B_cy.Location = new System.Drawing.Point(19, 246);
             this.txt_stockrelief667B_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_stockrelief667B_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.panel21.Controls.Add(this.txt_stockrelief667B_cy);
             // txt_stockrelief666_cy (as in frmSelfEmployedIncome2017)
             this.txt_stockrelief666_cy.Location = new System.Drawing.Point(19, 217);
             this.txt_stockrelief666_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_stockrelief666_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.panel21.Controls.Add(this.txt_stockrelief666_cy);
             // txt_losssaleassets_cy (as in frmSelfEmployedIncome2017)
             this.txt_losssaleassets_cy.Location = new System.Drawing.Point(19, 188);
             this.txt_losssaleassets_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_losssaleassets_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.panel21.Controls.Add(this.txt_losssaleassets_cy);
             // txt_donation_cy (as in frmSelfEmployedIncome2017)
             this.txt_donation_cy.Location = new System.Drawing.Point(19, 102);
             this.txt_donation_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_donation_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.panel21.Controls.Add(this.txt_donation_cy);
             // txt_gainssaleassets_cy (as in frmSelfEmployedIncome2017)
             this.txt_gainssaleassets_cy.Location = new System.Drawing.Point(19, 160);
             this.txt_gainssaleassets_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_gainssaleassets_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.panel21.Controls.Add(this.txt_gainssaleassets_cy);
             // txt_motorexpenseless250_cy (as in frmSelfEmployedIncome2017)
             this.txt_motorexpenseless250_cy.Location = new System.Drawing.Point(19, 73);
             this.txt_motorexpenseless250_cy.Size = new System.Drawing.Size(149, 22);
+            this.txt_motorexpenseless250_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.panel21.Controls.Add(this.txt_motorexpenseless250_cy);
             // panel1 (as in frmSelfEmployedIncome2020, in this form's 8 x 17 units)
             this.panel1.Location = new System.Drawing.Point(644, 44);
