@@ -438,7 +438,7 @@ namespace Personal_TAX
             pnl_MandatoryDisclosure.Visible = true;
             pnl_MandatoryDisclosure.Top = intTop;
             intTop = pnl_MandatoryDisclosure.Top + pnl_MandatoryDisclosure.Height + 2;
-            pnl_Body.Width = pnl_AdditionalNoteSpouse.Width + pnl_AdditionalNoteSpouse.Left + 2;
+            pnl_Body.Width = pnl_ExpressionOfDoubtSpouse.Width + pnl_ExpressionOfDoubtSpouse.Left + 2;
             pnl_Body.Height = intTop + 5;
             boolHome = false;
             objPTaxDetails.btnEnabledTrue();

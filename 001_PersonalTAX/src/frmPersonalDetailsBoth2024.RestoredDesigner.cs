@@ -1537,7 +1537,7 @@ namespace Personal_TAX
             this.pnl_ExpressionOfDoubtSpouse.TabIndex = 10;
             this.pnl_ExpressionOfDoubtSpouse.Visible = false;
             this.label51.AutoSize = true;
-            this.label51.Location = new System.Drawing.Point(29, 102);
+            this.label51.Location = new System.Drawing.Point(22, 78);
             this.label51.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.label51.Name = "label51";
             this.label51.Size = new System.Drawing.Size(685, 17);
