@@ -1188,6 +1188,8 @@ namespace Personal_TAX
         private void cmb_status_SelectedIndexChanged(object sender, EventArgs e)
         {
             boolChanged = true;
+            // The basis of assessment is chosen only when the status is Married.
+            cmb_assessment.Properties.ReadOnly = cmb_status.SelectedIndex != 2;
             // Single closes the spouse entries; married and not jointly assessed keeps only the spouse's
             // identity; otherwise every spouse entry is open.
             if (cmb_status.SelectedIndex == 1)

@@ -189,8 +189,9 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Puts the saved apportionment rate (the business-use percentage) into its box. Without a
-        /// saved summary the whole allowance counts (100).
+        /// Puts the saved apportionment rate (the business-use percentage) into its box, and the saved
+        /// allowances by type into the totals the self-employed page reads. Without a saved summary
+        /// the whole allowance counts (100) and the totals stay -1.
         /// </summary>
         private void SelectDetailData()
         {
@@ -199,7 +200,7 @@ namespace Personal_TAX
             objConnection.Open();
             objCommand = new SqlCommand();
             objCommand.Connection = objConnection;
-            objCommand.CommandText = "select Apportionmentrate from PTaxCapitalAllowancesScheduleDetail where ClientID = @ClientID and PTaxYearID = @PTaxYearID and TradeNo = @TradeNo";
+            objCommand.CommandText = "select Apportionmentrate, ApportionmentPlant, ApportionmentBuilding, ApportionmentOther from PTaxCapitalAllowancesScheduleDetail where ClientID = @ClientID and PTaxYearID = @PTaxYearID and TradeNo = @TradeNo";
             objCommand.Parameters.Clear();
             AddIntParameter(objCommand, "@ClientID", BriteRel.ClientID);
             AddIntParameter(objCommand, "@PTaxYearID", BriteRel.PTaxYearID);
@@ -208,6 +209,9 @@ namespace Personal_TAX
             if (objReader.Read())
             {
                 dblRateSaved = SetDoubleValue(objReader["Apportionmentrate"]);
+                dblPlantTotal = SetDoubleValue(objReader["ApportionmentPlant"]);
+                dblBuildingTotal = SetDoubleValue(objReader["ApportionmentBuilding"]);
+                dblOtherTotal = SetDoubleValue(objReader["ApportionmentOther"]);
             }
             objReader.Close();
             objCommand.Dispose();

@@ -146,6 +146,57 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void CapitalAllowancesScheduleReopenedAndSavedWithoutAnEditAnswersItsSavedTotals()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "CR24", 2024);
+            MethodInfo save = typeof(frmPtaxCapitalAllowancesSchedule).GetMethod("btnSave_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (var form = new frmPtaxCapitalAllowancesSchedule(1))
+            {
+                form.Show();
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvw_CostCentre");
+                view.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "col_AssetType"), "Plant");
+                view.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "col_Rate"), 12.5);
+                view.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "col_OriginalValue"), 24000.0);
+                view.SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "col_OpeningTWDV"), 24000.0);
+                save.Invoke(form, new object[] { null, null });
+                Assert.Equal(3000.0, form.dblPlantTotal);
+            }
+            using (var again = new frmPtaxCapitalAllowancesSchedule(1))
+            {
+                again.Show();
+                save.Invoke(again, new object[] { null, null });
+                Assert.Equal(DialogResult.OK, again.DialogResult);
+                Assert.Equal(3000.0, again.dblPlantTotal);
+                Assert.Equal(0.0, again.dblBuildingTotal);
+            }
+        }
+
+        [Fact]
+        public void PersonalDetailsOpenTheBasisOfAssessmentToAMarriedClientOnly()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "MA12", 2012);
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxPersonalInfo (ClientID, PTaxYearID, Status, assessment, prevstatus) VALUES (" + intClientID + ", 1, 2, 1, 0)");
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No"))
+                {
+                    object page = Field(details, "frmPDB2012");
+                    var status = Field<DevExpress.XtraEditors.ComboBoxEdit>(page, "cmb_status");
+                    var assessment = Field<DevExpress.XtraEditors.ComboBoxEdit>(page, "cmb_assessment");
+                    // The saved status, Married, opens the choice; Single closes it, Married opens it again.
+                    Assert.False(assessment.Properties.ReadOnly);
+                    status.SelectedIndex = 1;
+                    Assert.True(assessment.Properties.ReadOnly);
+                    status.SelectedIndex = 2;
+                    Assert.False(assessment.Properties.ReadOnly);
+                }
+            });
+        }
+
+        [Fact]
         public void BenefitInKindAndPensionContributionOnTheSecondPayePageAreSaved()
         {
             string strConnection = TestDatabase.Upgraded();
