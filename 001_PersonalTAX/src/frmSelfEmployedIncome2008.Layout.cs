@@ -215,60 +215,60 @@ namespace Personal_TAX
             panel24.Size = new System.Drawing.Size(129, 233);
             panel24.TabIndex = 204;
             pnl_Losses.Controls.Add(panel24);
-            // label39 (as in frmSelfEmployedIncome)
+            // label39 (as in frmSelfEmployedIncome2010)
             this.label39.AutoSize = true;
             this.label39.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label39.ForeColor = System.Drawing.Color.Green;
-            this.label39.Location = new System.Drawing.Point(2, 163);
+            this.label39.Location = new System.Drawing.Point(2, 29);
             this.label39.Name = "label39";
             this.label39.Size = new System.Drawing.Size(13, 13);
             this.label39.TabIndex = 110;
             this.label39.Text = "€";
-            this.panel12.Controls.Add(this.label39);
-            // label36 (as in frmSelfEmployedIncome)
+            panel24.Controls.Add(this.label39);
+            // label36 (as in frmSelfEmployedIncome2010)
             this.label36.AutoSize = true;
             this.label36.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label36.ForeColor = System.Drawing.Color.Green;
-            this.label36.Location = new System.Drawing.Point(2, 91);
+            this.label36.Location = new System.Drawing.Point(2, 118);
             this.label36.Name = "label36";
             this.label36.Size = new System.Drawing.Size(13, 13);
             this.label36.TabIndex = 110;
             this.label36.Text = "€";
-            this.panel12.Controls.Add(this.label36);
-            // label38 (as in frmSelfEmployedIncome)
+            panel24.Controls.Add(this.label36);
+            // label38 (as in frmSelfEmployedIncome2010)
             this.label38.AutoSize = true;
             this.label38.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label38.ForeColor = System.Drawing.Color.Green;
-            this.label38.Location = new System.Drawing.Point(2, 132);
+            this.label38.Location = new System.Drawing.Point(2, 206);
             this.label38.Name = "label38";
             this.label38.Size = new System.Drawing.Size(13, 13);
             this.label38.TabIndex = 110;
             this.label38.Text = "€";
-            this.panel12.Controls.Add(this.label38);
+            panel24.Controls.Add(this.label38);
             // txt_currentloss_cy (as in frmSelfEmployedIncome)
-            // txt_currentloss_cy (as in frmSelfEmployedIncome)
-            this.txt_currentloss_cy.Location = new System.Drawing.Point(15, 159);
+            // txt_currentloss_cy (as in frmSelfEmployedIncome2010)
+            this.txt_currentloss_cy.Location = new System.Drawing.Point(15, 26);
             this.txt_currentloss_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.txt_currentloss_cy.Name = "txt_currentloss_cy";
             this.txt_currentloss_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_currentloss_cy.TabIndex = 7;
-            this.panel12.Controls.Add(this.txt_currentloss_cy);
+            this.txt_currentloss_cy.TabIndex = 5;
+            panel24.Controls.Add(this.txt_currentloss_cy);
             // txt_addunused_cy (as in frmSelfEmployedIncome)
-            // txt_addunused_cy (as in frmSelfEmployedIncome)
-            this.txt_addunused_cy.Location = new System.Drawing.Point(15, 87);
+            // txt_addunused_cy (as in frmSelfEmployedIncome2010)
+            this.txt_addunused_cy.Location = new System.Drawing.Point(15, 115);
             this.txt_addunused_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.txt_addunused_cy.Name = "txt_addunused_cy";
             this.txt_addunused_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_addunused_cy.TabIndex = 5;
-            this.panel12.Controls.Add(this.txt_addunused_cy);
+            this.txt_addunused_cy.TabIndex = 6;
+            panel24.Controls.Add(this.txt_addunused_cy);
             // txt_priorloss_cy (as in frmSelfEmployedIncome)
-            // txt_priorloss_cy (as in frmSelfEmployedIncome)
-            this.txt_priorloss_cy.Location = new System.Drawing.Point(15, 128);
+            // txt_priorloss_cy (as in frmSelfEmployedIncome2010)
+            this.txt_priorloss_cy.Location = new System.Drawing.Point(15, 203);
             this.txt_priorloss_cy.TextChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             this.txt_priorloss_cy.Name = "txt_priorloss_cy";
             this.txt_priorloss_cy.Size = new System.Drawing.Size(112, 20);
-            this.txt_priorloss_cy.TabIndex = 6;
-            this.panel12.Controls.Add(this.txt_priorloss_cy);
+            this.txt_priorloss_cy.TabIndex = 7;
+            panel24.Controls.Add(this.txt_priorloss_cy);
             // label237 (as in frmSelfEmployedIncome2012)
             label237.AutoSize = true;
             label237.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -285,57 +285,57 @@ namespace Personal_TAX
             panel23.Size = new System.Drawing.Size(130, 233);
             panel23.TabIndex = 204;
             pnl_Losses.Controls.Add(panel23);
-            // label167 (as in frmSelfEmployedIncome)
+            // label167 (as in frmSelfEmployedIncome2010)
             this.label167.AutoSize = true;
             this.label167.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label167.ForeColor = System.Drawing.Color.Green;
-            this.label167.Location = new System.Drawing.Point(3, 164);
+            this.label167.Location = new System.Drawing.Point(3, 29);
             this.label167.Name = "label167";
             this.label167.Size = new System.Drawing.Size(13, 13);
             this.label167.TabIndex = 110;
             this.label167.Text = "€";
-            this.panel11.Controls.Add(this.label167);
-            // label166 (as in frmSelfEmployedIncome)
+            panel23.Controls.Add(this.label167);
+            // label166 (as in frmSelfEmployedIncome2010)
             this.label166.AutoSize = true;
             this.label166.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label166.ForeColor = System.Drawing.Color.Green;
-            this.label166.Location = new System.Drawing.Point(3, 92);
+            this.label166.Location = new System.Drawing.Point(3, 118);
             this.label166.Name = "label166";
             this.label166.Size = new System.Drawing.Size(13, 13);
             this.label166.TabIndex = 110;
             this.label166.Text = "€";
-            this.panel11.Controls.Add(this.label166);
-            // label164 (as in frmSelfEmployedIncome)
+            panel23.Controls.Add(this.label166);
+            // label164 (as in frmSelfEmployedIncome2010)
             this.label164.AutoSize = true;
             this.label164.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label164.ForeColor = System.Drawing.Color.Green;
-            this.label164.Location = new System.Drawing.Point(3, 133);
+            this.label164.Location = new System.Drawing.Point(3, 206);
             this.label164.Name = "label164";
             this.label164.Size = new System.Drawing.Size(13, 13);
             this.label164.TabIndex = 110;
             this.label164.Text = "€";
-            this.panel11.Controls.Add(this.label164);
+            panel23.Controls.Add(this.label164);
             // txt_currentloss_ly (as in frmSelfEmployedIncome)
-            // txt_currentloss_ly (as in frmSelfEmployedIncome)
-            this.txt_currentloss_ly.Location = new System.Drawing.Point(16, 160);
+            // txt_currentloss_ly (as in frmSelfEmployedIncome2010)
+            this.txt_currentloss_ly.Location = new System.Drawing.Point(16, 26);
             this.txt_currentloss_ly.Name = "txt_currentloss_ly";
             this.txt_currentloss_ly.Size = new System.Drawing.Size(112, 20);
             this.txt_currentloss_ly.TabIndex = 109;
-            this.panel11.Controls.Add(this.txt_currentloss_ly);
+            panel23.Controls.Add(this.txt_currentloss_ly);
             // txt_addunused_ly (as in frmSelfEmployedIncome)
-            // txt_addunused_ly (as in frmSelfEmployedIncome)
-            this.txt_addunused_ly.Location = new System.Drawing.Point(16, 88);
+            // txt_addunused_ly (as in frmSelfEmployedIncome2010)
+            this.txt_addunused_ly.Location = new System.Drawing.Point(16, 115);
             this.txt_addunused_ly.Name = "txt_addunused_ly";
             this.txt_addunused_ly.Size = new System.Drawing.Size(112, 20);
             this.txt_addunused_ly.TabIndex = 109;
-            this.panel11.Controls.Add(this.txt_addunused_ly);
+            panel23.Controls.Add(this.txt_addunused_ly);
             // txt_priorloss_ly (as in frmSelfEmployedIncome)
-            // txt_priorloss_ly (as in frmSelfEmployedIncome)
-            this.txt_priorloss_ly.Location = new System.Drawing.Point(16, 129);
+            // txt_priorloss_ly (as in frmSelfEmployedIncome2010)
+            this.txt_priorloss_ly.Location = new System.Drawing.Point(16, 203);
             this.txt_priorloss_ly.Name = "txt_priorloss_ly";
             this.txt_priorloss_ly.Size = new System.Drawing.Size(112, 20);
             this.txt_priorloss_ly.TabIndex = 109;
-            this.panel11.Controls.Add(this.txt_priorloss_ly);
+            panel23.Controls.Add(this.txt_priorloss_ly);
             // label239 (as in frmSelfEmployedIncome2012)
             label239.AutoSize = true;
             label239.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -354,7 +354,7 @@ namespace Personal_TAX
             label241.Name = "label241";
             label241.Size = new System.Drawing.Size(374, 13);
             label241.TabIndex = 203;
-            label241.Text = "Total loss for offset against other income (by virtue of S. 381 and/or S. 392)";
+            label241.Text = "Losses - amount of unused losses from a prior year (Section 382 TCA 1997)";
             pnl_Losses.Controls.Add(label241);
             // label243 (as in frmSelfEmployedIncome2012)
             label243.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -363,7 +363,7 @@ namespace Personal_TAX
             label243.Name = "label243";
             label243.Size = new System.Drawing.Size(436, 43);
             label243.TabIndex = 199;
-            label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year " + "2012 against your other income, enter the amount of the loss. Claim to be made " + "on or before 31/12/2014";
+            label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year " + "2008 against your other income, enter the amount of the loss. Claim to be made " + "on or before 31/12/2010";
             pnl_Losses.Controls.Add(label243);
             // label244 (as in frmSelfEmployedIncome2012)
             label244.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -372,6 +372,7 @@ namespace Personal_TAX
             label244.Name = "label244";
             label244.Size = new System.Drawing.Size(445, 43);
             label244.TabIndex = 197;
+            label244.Text = "If there are no/insufficient profits and you wish to claim unused current year Capital Allowances in computing a loss made in the trade in the year 2008 (S. 392), enter the amount of unused Capital Allowances. Claim to be made on or before 31/12/2010.";
             pnl_Losses.Controls.Add(label244);
             // panelControl14 (as in frmSelfEmployedIncome2012)
             // panelControl14 (as in frmSelfEmployedIncome2014)
@@ -382,10 +383,14 @@ namespace Personal_TAX
             pnl_Losses.Controls.Add(panelControl14);
             // label238 (as in frmSelfEmployedIncome2012)
             // label238 (as in frmSelfEmployedIncome2014)
+            this.label238.BackColor = System.Drawing.Color.Transparent;
+            this.label238.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label238.ForeColor = System.Drawing.Color.White;
             this.label238.Location = new System.Drawing.Point(2, 2);
             this.label238.Name = "label238";
             this.label238.Size = new System.Drawing.Size(134, 18);
             this.label238.TabIndex = 93;
+            this.label238.Text = "Losses";
             panelControl14.Controls.Add(label238);
             // gridControl1 (as in frmSelfEmployedIncome)
             gridControl1.EmbeddedNavigator.Name = "";

@@ -85,7 +85,7 @@ namespace Personal_TAX
             this.label243.Name = "label243";
             this.label243.Size = new Size(436, 43);
             this.label243.TabIndex = 199;
-            this.label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year 2016 against your other income, enter the amount of the loss. Claim to be made on or before 31/12/2018. ";
+            this.label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year 2015 against your other income, enter the amount of the loss. Claim to be made on or before 31/12/2017. ";
             // label244 (as in frmSelfEmployedIncome2016)
             this.label244.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.label244.ForeColor = Color.Black;
