@@ -444,7 +444,7 @@ namespace Personal_TAX
             label243.Name = "label243";
             label243.Size = new System.Drawing.Size(436, 43);
             label243.TabIndex = 199;
-            label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year " + "2012 against your other income, enter the amount of the loss. Claim to be made " + "on or before 31/12/2014";
+            label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year " + "2010 against your other income, enter the amount of the loss. Claim to be made " + "on or before 31/12/2012";
             pnl_Losses.Controls.Add(label243);
             // label244 (as in frmSelfEmployedIncome2012)
             label244.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -453,6 +453,7 @@ namespace Personal_TAX
             label244.Name = "label244";
             label244.Size = new System.Drawing.Size(445, 43);
             label244.TabIndex = 197;
+            label244.Text = "If there are no/insufficient profits and you wish to claim unused current year Capital Allowances in computing a loss made in the trade in the year 2010 (S. 392), enter the amount of unused Capital Allowances. Claim to be made on or before 31/12/2012.";
             pnl_Losses.Controls.Add(label244);
             // panelControl14 (as in frmSelfEmployedIncome2012)
             // panelControl14 (as in frmSelfEmployedIncome2014)

@@ -353,7 +353,7 @@ namespace Personal_TAX
             label243.Name = "label243";
             label243.Size = new System.Drawing.Size(436, 43);
             label243.TabIndex = 199;
-            label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year " + "2012 against your other income, enter the amount of the loss. Claim to be made " + "on or before 31/12/2014";
+            label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year " + "2011 against your other income, enter the amount of the loss. Claim to be made " + "on or before 31/12/2013";
             pnl_Losses.Controls.Add(label243);
             // label244 (as in frmSelfEmployedIncome2012)
             label244.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -93,6 +93,7 @@ namespace Personal_TAX
             this.label244.Name = "label244";
             this.label244.Size = new Size(445, 43);
             this.label244.TabIndex = 197;
+            this.label244.Text = "If there are no/insufficient profits and you wish to claim unused current year Capital Allowances in computing a loss made in the trade in the year 2015 (S. 392), enter the amount of unused Capital Allowances. Claim to be made on or before 31/12/2017.";
             // label238 (as in frmSelfEmployedIncome2016)
             this.label238.BackColor = Color.Transparent;
             this.label238.Font = new Font("Arial", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
@@ -102,6 +103,7 @@ namespace Personal_TAX
             this.label238.Size = new Size(134, 18);
             this.label238.TabIndex = 93;
             this.label238.Text = "Losses";
+            this.panelControl14.Controls.Add(this.label238);
             // pnl_TradeBrowse (as in frmSelfEmployedIncome2016)
             this.pnl_TradeBrowse.Appearance.BackColor = Color.Transparent;
             this.pnl_TradeBrowse.Appearance.Options.UseBackColor = true;
