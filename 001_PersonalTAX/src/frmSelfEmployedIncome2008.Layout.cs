@@ -414,6 +414,7 @@ namespace Personal_TAX
             gridView1.Appearance.HeaderPanel.Options.UseTextOptions = true;
             gridView1.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             gridView1.Appearance.OddRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { col_TradeDescription, col_AdjNetProfit, col_AdjNetLoss, col_FromDate, col_ToDate, col_NetProfit, col_NetLoss, col_TradeNo });
             gridView1.GridControl = gridControl1;
             gridView1.Name = "gridView1";
             gridView1.OptionsBehavior.Editable = false;
