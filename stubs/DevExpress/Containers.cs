@@ -137,6 +137,18 @@ namespace DevExpress.XtraEditors
         }
         public AppearanceObject Appearance { get; private set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        bool ownForeColor, ownBackColor;
+        /// <summary>The colours are the button's own (its Appearance, ForeColor, BackColor), never its parent's.</summary>
+        public override Color ForeColor
+        {
+            get { return ownForeColor ? base.ForeColor : SystemColors.ControlText; }
+            set { ownForeColor = !value.IsEmpty; base.ForeColor = value; }
+        }
+        public override Color BackColor
+        {
+            get { return ownBackColor ? base.BackColor : SystemColors.Control; }
+            set { ownBackColor = !value.IsEmpty; base.BackColor = value; }
+        }
         protected virtual void ApplyAppearance()
         {
             Appearance.ApplyTo(this);
