@@ -138,7 +138,7 @@ namespace Personal_TAX
             this.label243.Name = "label243";
             this.label243.Size = new Size(436, 43);
             this.label243.TabIndex = 199;
-            this.label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year 2016 against your other income, enter the amount of the loss. Claim to be made on or before 31/12/2018. ";
+            this.label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year 2017 against your other income, enter the amount of the loss. Claim to be made on or before 31/12/2019. ";
             // label244 (as in frmSelfEmployedIncome2016)
             this.label244.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.label244.ForeColor = Color.Black;
@@ -146,6 +146,7 @@ namespace Personal_TAX
             this.label244.Name = "label244";
             this.label244.Size = new Size(445, 43);
             this.label244.TabIndex = 197;
+            this.label244.Text = "If there are no/insufficient profits and you wish to claim unused current year Capital Allowances in computing a loss made in the trade in the year 2017 (S. 392), enter the amount of unused Capital Allowances. Claim to be made on or before 31/12/2019.";
             // panelControl14 (as in frmSelfEmployedIncome2016)
             this.panelControl14.Appearance.BackColor = Color.LightSkyBlue;
             this.panelControl14.Appearance.BackColor2 = Color.Navy;
