@@ -376,8 +376,8 @@ namespace Personal_TAX
             boolChange = true;
         }
         /// <summary>
-        /// Shows the seafarer's allowance panel with the rent tax credit panel below it, then sets
-        /// focus by the clicked control's caption.
+        /// Shows the home renovation incentive panel with the seafarer's allowance and rent tax credit
+        /// panels below it, then sets focus by the clicked control's caption.
         /// </summary>
         private void linklabelHomeRenv_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -385,8 +385,10 @@ namespace Personal_TAX
             count = SetValue(linkLabel20.Tag);
             PanelVisibleFalse();
             pnl_Link.Visible = false;
+            pnl_HomeIncentive.Visible = true;
+            pnl_HomeIncentive.Top = 18;
             pnl_SeafarerAllowance.Visible = true;
-            pnl_SeafarerAllowance.Top = 18;
+            pnl_SeafarerAllowance.Top = pnl_HomeIncentive.Top + pnl_HomeIncentive.Height + 2;
             pnl_RentTaxCredit.Visible = true;
             pnl_RentTaxCredit.Top = pnl_SeafarerAllowance.Top + pnl_SeafarerAllowance.Height + 2;
             pnl_Body.Width = pnl_RentTaxCredit.Width + pnl_RentTaxCredit.Left;

@@ -310,6 +310,7 @@ namespace Personal_TAX
             this.linklabelHomeRenv.TabStop = true;
             this.linklabelHomeRenv.Tag = "5";
             this.linklabelHomeRenv.Text = "Home Renovation Incentive (HRI)";
+            this.linklabelHomeRenv.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linklabelHomeRenv_LinkClicked);
             // linkLabelEii
             this.linkLabelEii.AutoSize = true;
             this.linkLabelEii.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -197,6 +197,26 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void PersonalTaxCreditsOf2023ShowTheHomeRenovationIncentiveFromItsLink()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "HR23", 2023);
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No"))
+                {
+                    details.Show();
+                    typeof(frmPTaxDetails).GetMethod("InvokePersonalTaxCredits", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(details, null);
+                    object credits = Field(details, "frmPTC2023");
+                    var link = Field<LinkLabel>(credits, "linklabelHomeRenv");
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                    Assert.True(Field<Control>(credits, "pnl_HomeIncentive").Visible);
+                }
+            });
+        }
+
+        [Fact]
         public void BenefitInKindAndPensionContributionOnTheSecondPayePageAreSaved()
         {
             string strConnection = TestDatabase.Upgraded();
