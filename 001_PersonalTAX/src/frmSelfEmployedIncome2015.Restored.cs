@@ -3446,9 +3446,8 @@ namespace Personal_TAX
             PanelVisibleFalse();
             this.pnl_PrimaryTradeDetails.Visible = true;
             this.pnl_PrimaryTradeDetails.Top = 18;
-            // This fixed top is replaced at line 583. In the meantime it decides where
-            // pnl_ProfitAssessable2007 is placed at line 581.
             this.pnl_ProfitAssessable2007.Visible = true;
+            this.pnl_ProfitAssessable2007.Top = this.pnl_PrimaryTradeDetails.Top + this.pnl_PrimaryTradeDetails.Height + 18;
             pnl_Body.Width = pnl_ProfitAssessable2007.Width + 4;
             pnl_Body.Height = this.pnl_ProfitAssessable2007.Top + this.pnl_ProfitAssessable2007.Height;
             // The sender's text is used to pick which field gets focus, so renaming a link's

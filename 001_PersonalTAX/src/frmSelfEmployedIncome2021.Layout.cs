@@ -164,6 +164,13 @@ namespace Personal_TAX
             this.panelControl1.TabIndex = 196;
             this.panelControl1.VisibleChanged += new System.EventHandler(this.panelControl13_VisibleChanged);
             // label58 (as in frmSelfEmployedIncome2022)
+            this.label58.BackColor = System.Drawing.Color.Transparent;
+            this.label58.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label58.ForeColor = System.Drawing.Color.White;
+            this.label58.Location = new System.Drawing.Point(3, 2);
+            this.label58.Name = "label58";
+            this.label58.Size = new System.Drawing.Size(178, 20);
+            this.label58.TabIndex = 93;
             this.panelControl1.Controls.Add(this.label58);
             // label15 (as in frmSelfEmployedIncome2022)
             this.label15.AutoSize = true;
@@ -183,6 +190,10 @@ namespace Personal_TAX
             this.label12.Size = new System.Drawing.Size(255, 13);
             this.label12.TabIndex = 94;
             this.label12.Text = "Amount of adjusted net profit for accounting period";
+            // The Profit assessable captions above are laid out in the 6 x 13 units of
+            // frmSelfEmployedIncome2022; this form is designed in 8 x 17.
+            foreach (Control c in new Control[] { this.label157, this.label156, this.label154, this.label1, this.label258, this.label253, this.label52, this.label282, this.label23, this.label305, this.label304, this.label246, this.label35, this.label18, this.label233, this.label17, this.panelControl1, this.label15, this.label12 })
+                c.Scale(new SizeF(8F / 6F, 17F / 13F));
             // pic20 (as in frmSelfEmployedIncome2022)
             this.pnl_Link.Controls.Add(this.pic20);
             // linkLabel20 (as in frmSelfEmployedIncome2022)

@@ -218,9 +218,10 @@ namespace DevExpress.XtraEditors
             get { return properties != null && properties.Appearance.Options.UseBackColor ? properties.Appearance.BackColor : base.BackColor; }
             set { if (properties != null) properties.Appearance.BackColor = value; base.BackColor = value; }
         }
+        /// <summary>The editor's own text colour (its Appearance), never its parent's.</summary>
         public override Color ForeColor
         {
-            get { return properties != null && properties.Appearance.Options.UseForeColor ? properties.Appearance.ForeColor : base.ForeColor; }
+            get { return properties != null && properties.Appearance.Options.UseForeColor ? properties.Appearance.ForeColor : SystemColors.ControlText; }
             set { if (properties != null) properties.Appearance.ForeColor = value; base.ForeColor = value; }
         }
         protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); ApplyAppearance(); }
