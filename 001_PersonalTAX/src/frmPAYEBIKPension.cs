@@ -28,13 +28,13 @@ namespace Personal_TAX
         public Panel pnl_Link;
         Panel pnl_Figures;
         LinkLabel lnk_Figures;
-        TableLayoutPanel tbl_Figures;
+        protected TableLayoutPanel tbl_Figures;
 
         frmPTaxDetails objPTaxDetails;
         clsPTaxPayeBikPensions objPayeBikPensions;
         PTaxPayeBikPensionsDBL objPayeBikPensionsDBL = new PTaxPayeBikPensionsDBL();
         /// <summary>Editor of each figure, by property name of clsPTaxPayeBikPensions.</summary>
-        Dictionary<string, Control> dicEditors = new Dictionary<string, Control>();
+        protected Dictionary<string, Control> dicEditors = new Dictionary<string, Control>();
 
         /// <summary>
         /// Caption, self property and spouse property of every figure that

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 
 namespace Personal_TAX
 {
@@ -6,7 +7,7 @@ namespace Personal_TAX
     // 2015 (one-page section) and 2016, 2017, 2021 to 2024 (second PAYE page, after the employments
     // page frmPAYEBIKPension1_2016/2020/2023). The section record and its DBL calls are the same for
     // every year (PTaxPayeBikPensionsDBL, keyed by BriteRel's client, year id and tax year), so each
-    // variant is frmPAYEBIKPension as it is.
+    // variant is frmPAYEBIKPension as it is, but for 2024's flat-rate expenses row.
     public class frmPAYEBIKPension2008 : frmPAYEBIKPension
     {
         public frmPAYEBIKPension2008(frmPTaxDetails objPTaxDetails) : base(objPTaxDetails)
@@ -98,10 +99,27 @@ namespace Personal_TAX
         }
     }
 
+    // 2024 on: the flat-rate expenses caption is a link to the list of flat-rate expense types
+    // (frmFlatRateExpense, PTaxFlatRateExpense), whose self and spouse totals are the row's figures.
     public class frmPAYEBIKPension2024 : frmPAYEBIKPension
     {
         public frmPAYEBIKPension2024(frmPTaxDetails objPTaxDetails) : base(objPTaxDetails)
         {
+            int intRow = tbl_Figures.GetRow(dicEditors["flatexpensesself"]);
+            Control lbl = tbl_Figures.GetControlFromPosition(0, intRow);
+            LinkLabel lnk_FlatRate = new LinkLabel { Text = lbl.Text, AutoSize = true, Anchor = AnchorStyles.Left };
+            lnk_FlatRate.LinkClicked += lnk_FlatRate_LinkClicked;
+            tbl_Figures.Controls.Remove(lbl);
+            tbl_Figures.Controls.Add(lnk_FlatRate, 0, intRow);
+        }
+
+        private void lnk_FlatRate_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            frmFlatRateExpense frmFlatRate = new frmFlatRateExpense();
+            frmFlatRate.ShowDialog();
+            dicEditors["flatexpensesself"].Text = frmFlatRate.dblFlatRatTotalSelf.ToString("#,##0.##");
+            dicEditors["flatexpensesspouse"].Text = frmFlatRate.dblFlatRatTotalSpouse.ToString("#,##0.##");
+            frmFlatRate.Dispose();
         }
     }
 }

@@ -215,6 +215,26 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void FlatRateListOpenedFromThe2024PagePutsItsTotalsInTheRow()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "FR24", 2024);
+            foreach (int i in new[] { 1, 2 })
+                new PTaxFlatRateExpenseDBL().SavePTaxFlatRateExpense(new clsPTaxFlatRateExpense { ClientID = intClientID, PTaxYearID = 1, FlatDescSelf = "Type " + i, FlatValueSelf = 100 * i, FlatRateTypeSelf = i }, i, strConnection, 2024);
+            using (var form = new frmPAYEBIKPension2024(null))
+            using (var timer = new Timer { Interval = 50 })
+            {
+                LinkLabel link = AllControls(form).OfType<LinkLabel>().First(l => l.Text == "Flat rate expenses");
+                // The list opens as a dialog and is closed with its Ok.
+                timer.Tick += (s, e) => { foreach (var list in Application.OpenForms.OfType<frmFlatRateExpense>().Where(f => f.Visible).ToList()) Click(list, "simpleButton1"); };
+                timer.Start();
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                form.SaveData();
+            }
+            Assert.Equal(300, new PTaxPayeBikPensionsDBL().FetchPayeBikPensionsRecord(intClientID, 1, strConnection, 2024).flatexpensesself);
+        }
+
+        [Fact]
         public void SelfEmployedTradeOf2020ReloadsItsRctAnswerAdjustmentsAndAdjustedProfit()
         {
             string strConnection = TestDatabase.Upgraded();
