@@ -142,11 +142,11 @@ namespace Personal_TAX
             panel26.TabIndex = 204;
             pnl_ElectionSection.Controls.Add(panel26);
             // chk_section657B_cy (as in frmSelfEmployedIncome2009)
-            // chk_section657B_cy (as in frmSelfEmployedIncome)
-            this.chk_section657B_cy.Location = new System.Drawing.Point(13, 208);
+            this.chk_section657B_cy.Location = new System.Drawing.Point(13, 27);
             this.chk_section657B_cy.Name = "chk_section657B_cy";
             this.chk_section657B_cy.Size = new System.Drawing.Size(17, 19);
-            this.chk_section657B_cy.TabIndex = 0;
+            this.chk_section657B_cy.TabIndex = 1;
+            this.chk_section657B_cy.CheckedChanged += new System.EventHandler(this.txt_adjustednetprofit_cy_TextChanged);
             panel26.Controls.Add(chk_section657B_cy);
             // label37 (as in frmSelfEmployedIncome2009)
             label37.AutoSize = true;
@@ -165,11 +165,12 @@ namespace Personal_TAX
             panel27.TabIndex = 204;
             pnl_ElectionSection.Controls.Add(panel27);
             // chk_section657B_ly (as in frmSelfEmployedIncome2009)
-            // chk_section657B_ly (as in frmSelfEmployedIncome)
-            this.chk_section657B_ly.Location = new System.Drawing.Point(14, 209);
+            this.chk_section657B_ly.Location = new System.Drawing.Point(16, 27);
             this.chk_section657B_ly.Name = "chk_section657B_ly";
+            this.chk_section657B_ly.Properties.ReadOnly = true;
             this.chk_section657B_ly.Size = new System.Drawing.Size(17, 19);
-            this.chk_section657B_ly.TabIndex = 9;
+            this.chk_section657B_ly.TabIndex = 203;
+            this.chk_section657B_ly.TabStop = false;
             panel27.Controls.Add(chk_section657B_ly);
             // label240 (as in frmSelfEmployedIncome2009)
             label240.AutoSize = true;
@@ -188,6 +189,7 @@ namespace Personal_TAX
             label245.Name = "label245";
             label245.Size = new System.Drawing.Size(436, 70);
             label245.TabIndex = 199;
+            label245.Text = "To elect under Section 657B TCA 1997 to have the aggregate of all 'relevant payments' received and chargeable in 2008 treated as arising in six equal instalments, chargeable in the year of assessment 2008 and the five succeeding years tick the box. (This election cannot be altered and is irrevocable)";
             pnl_ElectionSection.Controls.Add(label245);
             // panelControl15 (as in frmSelfEmployedIncome2009)
             // panelControl15 (as in frmSelfEmployedIncome2010)
@@ -197,11 +199,14 @@ namespace Personal_TAX
             this.panelControl15.TabIndex = 196;
             pnl_ElectionSection.Controls.Add(panelControl15);
             // label247 (as in frmSelfEmployedIncome2009)
-            // label247 (as in frmSelfEmployedIncome2010)
+            this.label247.BackColor = System.Drawing.Color.Transparent;
+            this.label247.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label247.ForeColor = System.Drawing.Color.White;
             this.label247.Location = new System.Drawing.Point(2, 2);
             this.label247.Name = "label247";
             this.label247.Size = new System.Drawing.Size(350, 18);
             this.label247.TabIndex = 93;
+            this.label247.Text = "Election under Section 657B TCA 1997 ";
             panelControl15.Controls.Add(label247);
             // pnl_Losses (as in frmSelfEmployedIncome2012)
             pnl_Losses.Location = new System.Drawing.Point(6, 1060);

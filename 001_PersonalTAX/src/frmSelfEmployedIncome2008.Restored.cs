@@ -772,6 +772,7 @@ namespace Personal_TAX
             this.pnl_Adjustments.Visible = false;
             this.pnl_AdditionalNotes.Visible = false;
             this.pnl_Losses.Visible = false;
+            this.pnl_ElectionSection.Visible = false;
             CheckStatus1();
             CheckStatus2();
             CheckStatus3();
@@ -1217,6 +1218,8 @@ namespace Personal_TAX
 
             pnl_ExtractsFromAccounts.Visible = true;
             pnl_ExtractsFromAccounts.Top = pnl_PSWT.Top + pnl_PSWT.Height + 2;
+            pnl_ElectionSection.Visible = true;
+            pnl_ElectionSection.Top = pnl_ExtractsFromAccounts.Top + pnl_ExtractsFromAccounts.Height + 2;
 
 
 
@@ -1225,7 +1228,7 @@ namespace Personal_TAX
             this.pnl_Body.Width = pnl_PSWT.Width + 6;
             // The body ends 2 pixels below the last stacked panel, so panel heights must be final
             // before this line runs.
-            this.pnl_Body.Height = pnl_ExtractsFromAccounts.Top + pnl_ExtractsFromAccounts.Height + 2;
+            this.pnl_Body.Height = pnl_ElectionSection.Top + pnl_ElectionSection.Height + 2;
 
             // sender.ToString() of a LinkLabel ends with its Text, so the suffix or prefix of the
             // clicked link's caption picks the field to focus; renaming a caption silently drops
@@ -1241,6 +1244,10 @@ namespace Personal_TAX
             else if (sender.ToString().EndsWith("Extracts From Accounts"))
             {
                 this.dt_accountsfrom.Focus();
+            }
+            else if (sender.ToString().EndsWith("Election under Section 657B TCA 1997"))
+            {
+                this.chk_section657B_cy.Focus();
             }
             else if (sender.ToString().StartsWith("Profits or Gains Attributable to Rezoning"))
             {
@@ -1587,6 +1594,7 @@ namespace Personal_TAX
 
 
 			pnl_ElectionSection.Visible = true;
+			pnl_ElectionSection.Top = pnl_Losses.Top + pnl_Losses.Height + 2;
 
 			pnl_Body.Width = pnl_CapitalAllowances2007.Width + 4;
 			pnl_Body.Height = pnl_ElectionSection.Top + pnl_ElectionSection.Height + 2;

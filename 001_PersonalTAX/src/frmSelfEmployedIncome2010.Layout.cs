@@ -14,6 +14,8 @@ namespace Personal_TAX
         /// </summary>
         private void InitializeComponentPart2()
         {
+            // label245 (as in frmSelfEmployedIncome2009; the designer gives it no text)
+            label245.Text = "To elect under Section 657B TCA 1997 to have the aggregate of all 'relevant payments' received and chargeable in 2010 treated as arising in six equal instalments, chargeable in the year of assessment 2010 and the five succeeding years tick the box. (This election cannot be altered and is irrevocable)";
             // txt_taxpayloss_cy (as in frmSelfEmployedIncome2014)
             this.txt_taxpayloss_cy.Location = new System.Drawing.Point(15, 128);
             this.txt_taxpayloss_cy.Name = "txt_taxpayloss_cy";

@@ -362,6 +362,7 @@ namespace Personal_TAX
             label244.Name = "label244";
             label244.Size = new System.Drawing.Size(445, 43);
             label244.TabIndex = 197;
+            label244.Text = "If there are no/insufficient profits and you wish to claim unused current year Capital Allowances in computing a loss made in the trade in the year 2011 (S. 392), enter the amount of unused Capital Allowances. Claim to be made on or before 31/12/2013.";
             pnl_Losses.Controls.Add(label244);
             // panelControl14 (as in frmSelfEmployedIncome2012)
             // panelControl14 (as in frmSelfEmployedIncome2014)

@@ -272,6 +272,12 @@ namespace PersonalTax.Tests
                                 click.Invoke(Field<Control>(form, "linkLabel4"), new object[] { EventArgs.Empty });
                                 Assert.True(Field<Control>(form, "pnl_ReviewIncomeTax2006").Visible && Field<Control>(form, "pnl_PSWT").Visible && !notes.Visible, type.Name + " Review");
                             }
+                            // 2008 to 2011: the election link shows the Section 657B box.
+                            if (string.CompareOrdinal(type.Name, "frmSelfEmployedIncome2008") >= 0 && string.CompareOrdinal(type.Name, "frmSelfEmployedIncome2012") < 0)
+                            {
+                                click.Invoke(Field<Control>(form, "linkLabel16"), new object[] { EventArgs.Empty });
+                                Assert.True(Field<Control>(form, "pnl_ElectionSection").Visible && Field<Control>(form, "chk_section657B_cy").Visible, type.Name + " Election");
+                            }
                         }
                     }
                 }
