@@ -14,6 +14,58 @@ namespace Personal_TAX
         /// </summary>
         private void InitializeComponentPart9()
         {
+            // label283 (as in frmSelfEmployedIncome2020, which is laid out in this form's 8 x 17 units)
+            this.label283.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label283.ForeColor = System.Drawing.Color.Green;
+            this.label283.Location = new System.Drawing.Point(1, 242);
+            this.label283.Name = "label283";
+            this.label283.Size = new System.Drawing.Size(16, 17);
+            this.label283.TabIndex = 107;
+            this.label283.Text = "€";
+            // txt_balchargesnotrelusc_ly (as in frmSelfEmployedIncome2020)
+            this.txt_balchargesnotrelusc_ly.Location = new System.Drawing.Point(19, 238);
+            this.txt_balchargesnotrelusc_ly.Name = "txt_balchargesnotrelusc_ly";
+            this.txt_balchargesnotrelusc_ly.Properties.ReadOnly = true;
+            this.txt_balchargesnotrelusc_ly.Size = new System.Drawing.Size(149, 22);
+            this.txt_balchargesnotrelusc_ly.TabStop = false;
+            // txt_balcharges_ly (as in frmSelfEmployedIncome2020)
+            this.txt_balcharges_ly.Location = new System.Drawing.Point(19, 195);
+            this.txt_balcharges_ly.Name = "txt_balcharges_ly";
+            this.txt_balcharges_ly.Properties.ReadOnly = true;
+            this.txt_balcharges_ly.Size = new System.Drawing.Size(149, 22);
+            this.txt_balcharges_ly.TabStop = false;
+            // txt_greyhoundfees_ly (as in frmSelfEmployedIncome2020)
+            this.txt_greyhoundfees_ly.Location = new System.Drawing.Point(43, 123);
+            this.txt_greyhoundfees_ly.Name = "txt_greyhoundfees_ly";
+            this.txt_greyhoundfees_ly.Properties.ReadOnly = true;
+            this.txt_greyhoundfees_ly.Size = new System.Drawing.Size(25, 22);
+            this.txt_greyhoundfees_ly.TabStop = false;
+            this.txt_greyhoundfees_ly.Visible = false;
+            // txt_stallionfees_ly (as in frmSelfEmployedIncome2020)
+            this.txt_stallionfees_ly.Location = new System.Drawing.Point(12, 123);
+            this.txt_stallionfees_ly.Name = "txt_stallionfees_ly";
+            this.txt_stallionfees_ly.Properties.ReadOnly = true;
+            this.txt_stallionfees_ly.Size = new System.Drawing.Size(25, 22);
+            this.txt_stallionfees_ly.TabStop = false;
+            this.txt_stallionfees_ly.Visible = false;
+            // txt_profityear_ly (as in frmSelfEmployedIncome2020)
+            this.txt_profityear_ly.Location = new System.Drawing.Point(19, 78);
+            this.txt_profityear_ly.Name = "txt_profityear_ly";
+            this.txt_profityear_ly.Properties.ReadOnly = true;
+            this.txt_profityear_ly.Size = new System.Drawing.Size(149, 22);
+            this.txt_profityear_ly.TabStop = false;
+            // txt_adjustednetloss_ly (as in frmSelfEmployedIncome2020)
+            this.txt_adjustednetloss_ly.Location = new System.Drawing.Point(19, 51);
+            this.txt_adjustednetloss_ly.Name = "txt_adjustednetloss_ly";
+            this.txt_adjustednetloss_ly.Properties.ReadOnly = true;
+            this.txt_adjustednetloss_ly.Size = new System.Drawing.Size(149, 22);
+            this.txt_adjustednetloss_ly.TabStop = false;
+            // txt_adjustednetprofit_ly (as in frmSelfEmployedIncome2020)
+            this.txt_adjustednetprofit_ly.Location = new System.Drawing.Point(19, 24);
+            this.txt_adjustednetprofit_ly.Name = "txt_adjustednetprofit_ly";
+            this.txt_adjustednetprofit_ly.Properties.ReadOnly = true;
+            this.txt_adjustednetprofit_ly.Size = new System.Drawing.Size(149, 22);
+            this.txt_adjustednetprofit_ly.TabStop = false;
             // label157 (as in frmSelfEmployedIncome2022)
             this.label157.AutoSize = true;
             this.label157.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -117,6 +169,7 @@ namespace Personal_TAX
             this.label246.Name = "label246";
             this.label246.Size = new System.Drawing.Size(404, 42);
             this.label246.TabIndex = 103;
+            this.label246.Text = "(b) Amount carried forward which is not-allowable as a deduction for USC, i.e. allowances other than those claimed under the Sections specified in (a) above.";
             // label35 (as in frmSelfEmployedIncome2022)
             this.label35.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label35.ForeColor = System.Drawing.Color.Black;
@@ -124,6 +177,7 @@ namespace Personal_TAX
             this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(424, 59);
             this.label35.TabIndex = 103;
+            this.label35.Text = "(a) Amount carried forward which is allowable as a deduction for Universal Social Charge (USC), i.e. allowances under Sections 284(1), 272(3), 658(2)(b), and 659(2)(a) determined in accordance with subsection (3A), (3AA), (3B) or (3BA) of Section 659.";
             // label18 (as in frmSelfEmployedIncome2022)
             this.label18.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label18.ForeColor = System.Drawing.Color.Black;
