@@ -59,14 +59,6 @@ namespace Personal_TAX
             this.grdTaxationView.Appearance.HeaderPanel.Options.UseTextOptions = true;
             this.grdTaxationView.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.grdTaxationView.Appearance.OddRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-            this.grdTaxationView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[]
-        {
-            this.col_countryself,
-            this.col_amountofgainself,
-            this.col_amountforeigntaxreliefself,
-            this.col_FromDate,
-            this.col_TaxationNo
-        });
             this.grdTaxationView.GridControl = this.grdTaxation;
             this.grdTaxationView.Name = "grdTaxationView";
             this.grdTaxationView.OptionsBehavior.Editable = false;
@@ -499,7 +491,7 @@ namespace Personal_TAX
             this.pnl_DoubleTaxation.Visible = false;
             this.pnl_Link.Location = new System.Drawing.Point(3, 17);
             this.pnl_Link.Name = "pnl_Link";
-            this.pnl_Link.Size = new System.Drawing.Size(737, 50);
+            this.pnl_Link.Size = new System.Drawing.Size(737, 90);
             this.pnl_Link.TabIndex = 205;
             this.pnl_NetChargeableGain1stOct.Location = new System.Drawing.Point(6, 1622);
             this.pnl_NetChargeableGain1stOct.Name = "pnl_NetChargeableGain1stOct";

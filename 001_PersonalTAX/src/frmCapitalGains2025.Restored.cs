@@ -120,14 +120,12 @@ namespace Personal_TAX
             this.dt_chargeacpodatedisposalspouse_ly.TabStop = false;
             this.dt_chargeacpodatedisposalspouse_ly.Properties.CalendarTimeProperties.BeginInit();
             this.dt_chargeacpodatedisposalspouse_ly.Properties.BeginInit();
-            this.grdTaxation.BeginInit();
             this.grdTaxation.Location = new System.Drawing.Point(0, 72);
             this.grdTaxation.MainView = this.grdTaxationView;
             this.grdTaxation.Name = "grdTaxation";
             this.grdTaxation.Size = new System.Drawing.Size(765, 172);
             this.grdTaxation.TabIndex = 1;
             this.grdTaxation.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.grdTaxationView });
-            this.grdTaxationView.BeginInit();
             this.grdTaxationView.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
             this.grdTaxationView.Appearance.HeaderPanel.Options.UseTextOptions = true;
             this.grdTaxationView.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;

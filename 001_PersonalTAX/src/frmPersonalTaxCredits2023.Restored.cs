@@ -112,6 +112,7 @@ namespace Personal_TAX
             this.objSharesissuedincurrentyearafterbudget = new clsPTaxSharesissuedincurrentyearafterbudget();
             this.objSharesissuedincurrentyearsheldminsevenyears = new clsSharesissuedincurrentyearsheldminsevenyears();
             this.objSCIinvestments = new clsPTaxSCIinvestments();
+            this.objPTaxMortgageInterest = new clsPTaxMortgageInterest();
             objPTaxMedicalInsuranceRelief.InitDatabaseField();
             objPTaxSinglePersonChildCredit.initialValue();
             objPInfo.InitDatabaseField();

@@ -105,6 +105,7 @@ namespace Personal_TAX
             this.objSharesissuedincurrentyearafterbudget = new clsPTaxSharesissuedincurrentyearafterbudget();
             this.objSharesissuedincurrentyearsheldminsevenyears = new clsSharesissuedincurrentyearsheldminsevenyears();
             this.objSCIinvestments = new clsPTaxSCIinvestments();
+            this.objPTaxRenttaxAddrlist = new clsPTaxRenttaxAddrlist();
             objPTaxMedicalInsuranceRelief.InitDatabaseField();
             objPTaxSinglePersonChildCredit.initialValue();
             objPInfo.InitDatabaseField();

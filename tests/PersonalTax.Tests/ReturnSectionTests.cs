@@ -65,6 +65,26 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void RentTaxCreditOf2024AddsAFirstRowThroughItsAddAndSave()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "RT24", 2024);
+            using (new Dialogs("OK"))
+            using (var form = new frmPersonalTaxCredits2024(null))
+            {
+                Click(form, "btn_RentTaxCredit_Add");
+                Field<Control>(form, "txt_rtbRegistrationNumSelf").Text = "RT100001";
+                Field<Control>(form, "mem_rentedPropertyAddressSelf").Text = "1 Main Street, Dublin";
+                Field<Control>(form, "txt_grossRentPaidSelf").Text = "12000";
+                Click(form, "btn_RentTaxCredit_Save");
+            }
+            DataRow row = new PTaxRenttaxAddrlistDBL().FetchPTaxRenttaxAddrlistAll(intClientID, 1, strConnection, 2024).Rows.Cast<DataRow>().Single();
+            Assert.Equal("RT100001", row["rtbRegistrationNumSelf"].ToString());
+            Assert.Equal("1 Main Street, Dublin", row["rentedPropertyAddressSelf"].ToString());
+            Assert.Equal(12000.0, Convert.ToDouble(row["grossRentPaidSelf"]));
+        }
+
+        [Fact]
         public void SelfEmployedTradeOf2024KeepsItsRctAnswerAdjustmentsAndAdjustedProfitInTheReturn()
         {
             string strConnection = TestDatabase.Upgraded();
