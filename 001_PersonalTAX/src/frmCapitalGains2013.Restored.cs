@@ -334,7 +334,7 @@ namespace Personal_TAX
             this.linkLabel4.TabIndex = 0;
             this.linkLabel4.TabStop = true;
             this.linkLabel4.Tag = "3";
-            this.linkLabel4.Text = "Net Chargeable Gain From 1st January 2009";
+            this.linkLabel4.Text = "Net Chargeable Gain From 1st January 2013";
             this.linkLabel4.Click += new System.EventHandler(linkLabel4_Click);
             this.linkLabel5.AutoSize = true;
             this.linkLabel5.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -344,9 +344,9 @@ namespace Personal_TAX
             this.linkLabel5.Size = new System.Drawing.Size(274, 16);
             this.linkLabel5.TabIndex = 0;
             this.linkLabel5.TabStop = true;
-            this.linkLabel5.Tag = "3";
-            this.linkLabel5.Text = "Net Chargeable Gain From 1st December 2009";
-            this.linkLabel5.Click += new System.EventHandler(linkLabel4_Click);
+            this.linkLabel5.Tag = "4";
+            this.linkLabel5.Text = "Net Chargeable Gain From 1st December 2013";
+            this.linkLabel5.Click += new System.EventHandler(linkLabel5_Click);
             this.panel19.Location = new System.Drawing.Point(235, 66);
             this.panel19.Name = "panel19";
             this.panel19.Size = new System.Drawing.Size(15, 132);

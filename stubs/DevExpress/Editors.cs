@@ -911,6 +911,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
         protected override Size DefaultEditSize { get { return new Size(100, 96); } }
         public MemoEdit() { ((TextBox)innerControl).Multiline = true; }
+        /// <summary>The multi-line box fills the editor (Mono's dock layout gives it one line's height once its window exists).</summary>
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); innerControl.Bounds = ClientRectangle; }
         protected override void OnPropertiesChanged()
         {
             var tb = (TextBox)innerControl;
