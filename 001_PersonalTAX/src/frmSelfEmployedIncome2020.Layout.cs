@@ -685,20 +685,20 @@ namespace Personal_TAX
             this.pnl_TerminalLossRelief.Size = new System.Drawing.Size(1017, 828);
             this.pnl_TerminalLossRelief.TabIndex = 200;
             this.pnl_TerminalLossRelief.Visible = false;
-            // label15 (as in frmSelfEmployedIncome2022)
+            // label15 (as in frmSelfEmployedIncome2022, placed on this form's adjusted net loss row)
             this.label15.AutoSize = true;
             this.label15.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label15.ForeColor = System.Drawing.Color.Black;
-            this.label15.Location = new System.Drawing.Point(22, 80);
+            this.label15.Location = new System.Drawing.Point(29, 105);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(247, 13);
             this.label15.TabIndex = 97;
             this.label15.Text = "Amount of adjusted net loss for accounting period";
-            // label12 (as in frmSelfEmployedIncome2022)
+            // label12 (as in frmSelfEmployedIncome2022, placed on this form's adjusted net profit row)
             this.label12.AutoSize = true;
             this.label12.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label12.ForeColor = System.Drawing.Color.Black;
-            this.label12.Location = new System.Drawing.Point(22, 59);
+            this.label12.Location = new System.Drawing.Point(29, 77);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(255, 13);
             this.label12.TabIndex = 94;
