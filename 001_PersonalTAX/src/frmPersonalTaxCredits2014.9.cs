@@ -421,9 +421,9 @@ namespace Personal_TAX
             {
                 boolChildUnsaved = true;
 
-                // This order number is only temporary. A pending new child is given max+1 when it
-                // is actually saved by the Add branch above.
-                objPTaxSinglePersonChildCredit.OrderNo = gridViewSinglePerson.RowCount;
+                // The pending new child takes the next order number after the highest stored one,
+                // so a save on leaving the section adds it rather than writing over a saved child.
+                objPTaxSinglePersonChildCredit.OrderNo = objSinglePersonChildCreditDBL.GetMaxOrderNo(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear) + 1;
                 ClearSinglePersonTaxCreditData();
                 PanelVisibleFalse();
                 pnl_Link.Visible = false;

@@ -400,9 +400,9 @@ namespace Personal_TAX
             if (gridViewSinglePerson.RowCount < 40)
             {
                 boolChildUnsaved = true;
-                // Provisional value only. The save path above assigns max + 1 when this entry is
-                // stored.
-                objPTaxSinglePersonChildCredit.OrderNo = gridViewSinglePerson.RowCount;
+                // The pending new child takes the next order number after the highest saved one,
+                // so a save on leaving the section adds it rather than writing over a saved child.
+                objPTaxSinglePersonChildCredit.OrderNo = objSinglePersonChildCreditDBL.GetMaxOrderNo(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear) + 1;
                 ClearSinglePersonTaxCreditData();
                 PanelVisibleFalse();
                 pnl_Link.Visible = false;

@@ -953,6 +953,10 @@ namespace Personal_TAX
 
         private void InitializeComponentPart5()
         {
+            // label170, continued from part 4 (as in 2014)
+            label170.Size = new System.Drawing.Size(482, 26);
+            label170.TabIndex = 200;
+            label170.Text = "State the nature of your relationship to the child(ren),i.e. Father, Mother, Grand-Parent, Legal Guardian, etc.";
             // pic9 (as in 2017)
             pic9.Properties.BeginInit();
             pic9.Location = new System.Drawing.Point(233, 218);

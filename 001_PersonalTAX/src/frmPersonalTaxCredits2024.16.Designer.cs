@@ -871,5 +871,6 @@ public partial class frmPersonalTaxCredits2024 : frm_Master
 		this.linkLabelSureAllow.TabStop = true;
 		this.linkLabelSureAllow.Tag = "9";
 		this.linkLabelSureAllow.Text = "Start-up Relief for Entrepreneurs (SURE)";
+		this.linkLabelSureAllow.Click += new System.EventHandler(this.linkLabelSureAllow_Click);
 	}
 }

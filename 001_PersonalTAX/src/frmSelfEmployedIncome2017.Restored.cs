@@ -4402,7 +4402,7 @@ namespace Personal_TAX
                 this.label302.BackColor = LabelTheme();
                 this.label302.BringToFront();
                 this.label302.Size = new System.Drawing.Size(756, 18);
-                this.label302.Location = new System.Drawing.Point(this.label314.Location.X - 21, this.label314.Location.Y - 24);
+                this.label302.Location = new System.Drawing.Point(this.label304.Location.X - 21, this.label304.Location.Y - 24);
                 this.label302.ForeColor = System.Drawing.Color.White;
 
 
@@ -4470,7 +4470,7 @@ namespace Personal_TAX
                 this.label302.BackColor = LabelTheme();
                 this.label302.BringToFront();
                 this.label302.Size = new System.Drawing.Size(756, 18);
-                this.label302.Location = new System.Drawing.Point(this.label314.Location.X - 21, this.label314.Location.Y - 24);
+                this.label302.Location = new System.Drawing.Point(this.label304.Location.X - 21, this.label304.Location.Y - 24);
                 this.label302.ForeColor = System.Drawing.Color.White;
 
 

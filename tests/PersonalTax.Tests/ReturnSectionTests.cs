@@ -85,6 +85,24 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void SinglePersonChildCarerOf2014KeepsAChildAddedAndTheNextLeftPendingOnSave()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "SP14", 2014);
+            using (new Dialogs("OK"))
+            using (var form = new frmPersonalTaxCredits2014(null))
+            {
+                Click(form, "btn_ChildAdd");
+                Field<Control>(form, "txt_childfirstname").Text = "Aoife";
+                Click(form, "btn_ChildAdd");
+                Field<Control>(form, "txt_childfirstname").Text = "Brian";
+                form.SaveData();
+            }
+            DataTable children = new PTaxSinglePersonChildCreditDBL().FetchSinglePersontaxCreditAll(intClientID, 1, strConnection, 2014);
+            Assert.Equal(new[] { "Aoife", "Brian" }, children.Rows.Cast<DataRow>().Select(row => row["childfirstname"].ToString()));
+        }
+
+        [Fact]
         public void SelfEmployedTradeOf2024KeepsItsRctAnswerAdjustmentsAndAdjustedProfitInTheReturn()
         {
             string strConnection = TestDatabase.Upgraded();
