@@ -774,8 +774,8 @@ namespace Personal_TAX
                 ErrorMsg = Ex.Message.ToString();
                 // Undoes the INSERT. Only SqlException is caught, so other exceptions leave the
                 // transaction open.
-                sqlTran.Rollback();
-                objSQlComm.Dispose();
+                if (sqlTran != null && sqlTran.Connection != null) sqlTran.Rollback();
+                if (objSQlComm != null) objSQlComm.Dispose();
                 sqlConn.Close();
                 return false;
             }
@@ -1907,8 +1907,8 @@ namespace Personal_TAX
         /// <summary>
         /// Always returns exactly one row when the query succeeds: the first matching city with its
         /// county and country, or a row of zeros and blanks when there is no match. On a SQL error
-        /// the table is returned with no rows. A city with no county or country makes
-        /// Convert.ToInt32 throw on the empty text, which this handler does not catch.
+        /// the table is returned with no rows. A city with no county or country gets 0 for the
+        /// missing ID.
         /// </summary>
         public System.Data.DataTable ValidateCity(string strCityName)
         {
@@ -1939,9 +1939,9 @@ namespace Personal_TAX
                         {
                             System.Convert.ToInt32(rdrCity["ID"].ToString()),
                             rdrCity["Description"].ToString(),
-                            System.Convert.ToInt32(rdrCity["CountyID"].ToString()),
+                            rdrCity["CountyID"].ToString().Length > 0 ? System.Convert.ToInt32(rdrCity["CountyID"].ToString()) : 0,
                             rdrCity["CountyName"].ToString(),
-                            System.Convert.ToInt32(rdrCity["CountryID"].ToString()),
+                            rdrCity["CountryID"].ToString().Length > 0 ? System.Convert.ToInt32(rdrCity["CountryID"].ToString()) : 0,
                             rdrCity["CountryName"].ToString()
                         });
                     }
@@ -2003,7 +2003,7 @@ namespace Personal_TAX
                             0,"",
                             System.Convert.ToInt32(rdrCounty["ID"].ToString()),
                             rdrCounty["Description"].ToString(),
-                            System.Convert.ToInt32(rdrCounty["CountryID"].ToString()),
+                            rdrCounty["CountryID"].ToString().Length > 0 ? System.Convert.ToInt32(rdrCounty["CountryID"].ToString()) : 0,
                             rdrCounty["CountryName"].ToString()
                         });
                     }
