@@ -726,8 +726,8 @@ namespace Personal_TAX
 				ErrorMsg = sqlErr.Message.ToString();
 				// Any SqlException rolls back the whole insert, so no half-written row remains and
 				// ID keeps its earlier value.
-				sqlTran.Rollback();
-				objSQlComm.Dispose();
+				if (sqlTran != null && sqlTran.Connection != null) sqlTran.Rollback();
+				if (objSQlComm != null) objSQlComm.Dispose();
 				sqlConn.Close();
 				return false;
 			}
@@ -1485,9 +1485,9 @@ namespace Personal_TAX
 			catch(SqlException sqlErr)
 			{
 				ErrorMsg = sqlErr.Message.ToString();
-				sqlTran.Rollback();
+				if (sqlTran != null && sqlTran.Connection != null) sqlTran.Rollback();
 				sqlConn.Close();
-				objSQlComm.Dispose();
+				if (objSQlComm != null) objSQlComm.Dispose();
 				return false;
 			}//End of `try-catch`
 		}
@@ -1989,7 +1989,7 @@ namespace Personal_TAX
 			if (strSourceTableName == "Banker" || strSourceTableName == "Solicitor" || strSourceTableName == "TaxOffice" || strSourceTableName == "VATOffice")
 			{
 				if (strObjectTableName == "Contact") 
-					strSQL = strSQL + "AND ContactType <> '" + strSourceTableName + "' ";
+					strSQL = strSQL + "AND ContactType <> '" + strSourceTableName.Replace("Office", " Office") + "' ";
 			}
 			try
 			{
