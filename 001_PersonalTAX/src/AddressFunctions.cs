@@ -104,12 +104,12 @@ namespace Personal_TAX
 		}
         /// <summary>
         /// Copies the controls into objAddress. The memo lines fill Address11 to Address14 in
-        /// order, and missing lines become empty strings. A memo with more than four lines matches
-        /// none of the branches below, so the four street fields keep whatever they held before.
+        /// order, and missing lines become empty strings. A memo with more than four lines fills
+        /// the four street fields from its first four lines.
         /// </summary>
         protected static void SetAddressData(DevExpress.XtraEditors.ComboBoxEdit cmb_City, DevExpress.XtraEditors.ComboBoxEdit cmb_County, DevExpress.XtraEditors.ComboBoxEdit cmb_Country, DevExpress.XtraEditors.MemoEdit memStreet, DevExpress.XtraEditors.TextEdit txt_Pin, Address objAddress)
 		{
-            if (memStreet.Lines.Length == 4)
+            if (memStreet.Lines.Length >= 4)
             {
                 objAddress.Address11 = memStreet.Lines[0].ToString();
                 objAddress.Address12 = memStreet.Lines[1].ToString();
