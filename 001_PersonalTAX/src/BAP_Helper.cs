@@ -403,7 +403,7 @@ namespace Personal_TAX
             }
             else
             {
-                _Url = "https://identity.example/identity.example/B2C_1A_SURF_ROPC_DEV/oauth2/v2.0/token";
+                _Url = "https://ledger-live.example/api/SurfAccounts/Authenticate/GetToken?productname=" + _productname + "&tokenIdentifier=" + _tokenIdentifier;
             }
 
             DoingROPCAuth = false;
@@ -464,7 +464,7 @@ namespace Personal_TAX
             }
             else
             {
-                _Url = "https://identity.example/identity.example/B2C_1A_SURF_ROPC_DEV/oauth2/v2.0/token";
+                _Url = "https://ledger-live.example/api/SurfAccounts/Authenticate/GetRefreshToken";
             }
             // Nothing is sent unless both tokens exist, because the request body carries the
             // current access token alongside the refresh token.
@@ -576,7 +576,7 @@ namespace Personal_TAX
                         // row, which links the two tables.
                         string _Secret = _SurfEncryption.Decrypt(_SurfEncryption.HexDecode(property.id.Value));
 
-                        dt.Rows.Add(_Secret, property.businessTypeID.Value, property.businessName.Value, property.businessType.Value,
+                        dt.Rows.Add(_Secret, property.businessTypeID.Value, DBNull.Value, property.businessName.Value, property.businessType.Value,
                             property.addrLine1.Value, property.addrLine2.Value, property.addrTown.Value, property.addrCounty.Value, property.addrCountry.Value,
                             property.userName.Value, property.locale.Value);
 
