@@ -57,6 +57,7 @@ namespace Personal_TAX
 
             try
             {
+                sqlTran = null;
                 // Opens the connection only if it is closed, unlike UpdateData, which always
                 // closes and reopens it. A connection left in another state goes straight to
                 // BeginTransaction.
@@ -98,10 +99,11 @@ namespace Personal_TAX
             catch
             {
                 // If the exception came from sqlConn itself (for example, Connection was never
-                // set), sqlTran may be null or from an earlier call, and Rollback can throw out of
-                // this method.
-                sqlTran.Rollback();
-                objSQlComm.Dispose();
+                // set), no transaction was started and there is nothing to roll back.
+                if (sqlTran != null)
+                    sqlTran.Rollback();
+                if (objSQlComm != null)
+                    objSQlComm.Dispose();
                 return false;
             }
         }
@@ -114,6 +116,7 @@ namespace Personal_TAX
 
             try
             {
+                sqlTran = null;
                 // Forces a fresh open so BeginTransaction always starts on a newly opened
                 // connection.
                 if (sqlConn.State == ConnectionState.Open)
@@ -182,8 +185,10 @@ namespace Personal_TAX
                 // This is the only City method that shows the error to the user. The others only
                 // set ErrorMsg or return quietly.
                 RelateMessage.MsgError(ex.ToString());
-        		sqlTran.Rollback();
-                objSQlComm.Dispose();
+                if (sqlTran != null)
+                    sqlTran.Rollback();
+                if (objSQlComm != null)
+                    objSQlComm.Dispose();
                 return false;
             }
         }
