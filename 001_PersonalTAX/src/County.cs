@@ -47,6 +47,7 @@ namespace Personal_TAX
         	// meets an already-open connection.
         	try
             {
+                sqlTran = null;
                 if (sqlConn.State != ConnectionState.Closed)
                     sqlConn.Close();
 
@@ -79,10 +80,12 @@ namespace Personal_TAX
             }
             catch
             {
-                // If the failure happened before BeginTransaction, sqlTran may be null or from an
-                // earlier call, and this rollback can throw.
-                sqlTran.Rollback();
-                objSQlComm.Dispose();
+                // If the failure happened before BeginTransaction, sqlTran is null and there is
+                // nothing to roll back.
+                if (sqlTran != null)
+                    sqlTran.Rollback();
+                if (objSQlComm != null)
+                    objSQlComm.Dispose();
                 return false;
             }
         }
