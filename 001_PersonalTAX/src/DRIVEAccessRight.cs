@@ -1436,10 +1436,16 @@ namespace Personal_TAX
                         boolArPermission[1] = true;
                     }
                 }
+
+                sqlReader.Close();
+                sqlComm.Dispose();
+                Connection.Close();
             }
             catch (Exception e)
             {
                 strErrMsg = e.ToString();
+                boolArPermission[0] = false;
+                boolArPermission[1] = false;
             }
 
             return boolArPermission;
