@@ -78,8 +78,9 @@ namespace Personal_TAX
                     cntReader["name"].ToString(), cntReader["code"].ToString() + "    " + cntReader["name"].ToString(), cntReader["Mobile1"].ToString(),
                     cntReader["Email1"].ToString());
             }
+            // The lookup is not bound to dtblStaff: a binding would write the chosen value back
+            // into the current row of the list it chooses from.
             lkpedit_staff.EditValue = null;
-            lkpedit_staff.DataBindings.Add("EditValue", dtblStaff, "ID");
             lkpedit_staff.Properties.DataSource = dtblStaff;
             lkpedit_staff.Properties.DisplayMember = "CodeName";
             lkpedit_staff.Properties.ValueMember = "Code";
@@ -410,18 +411,17 @@ namespace Personal_TAX
                             strVerify = "NO";
                         }
                     }
-                    // UpdateData writes the current flag fields, so a "YES"/"YES" state is kept
-                    // unless it was reset just above.
-                    UpdateData();
-                    // UpdateData has already saved the text box address, so after it this
-                    // comparison differs only by surrounding spaces, since the saved value is
-                    // trimmed.
+                    // The stored address is compared before UpdateData saves the text box one, so
+                    // a changed address resets the flags and is verified again.
                     if (RelateFunctions.GetStringFieldValue("DefaultMailSettings", "EMail", " WHERE StaffID=" + intSelectedStaffID.ToString()) != txt_StaffEMail.Text.Trim())
                     {
                         /*Verification again*/
                         strSend_Verification = "NO";
                         strVerify = "NO";
                     }
+                    // UpdateData writes the current flag fields, so a "YES"/"YES" state is kept
+                    // unless it was reset just above.
+                    UpdateData();
                 }
 
                 /* Update verification settings check*/
