@@ -530,9 +530,9 @@ namespace Personal_TAX
 		public void ValidateApprovedSportsBodies()
 		{
 			BriteRel.Validate = false;
-			// The entry test converts the amount with SetIntegerValue, while the inner tests use
+			// The entry test and the inner tests all convert the amount with
 			// SetDoubleValue.
-			if (SetIntegerValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
+			if (SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) > 0.0 || medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
 			{
 				if (medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0 && SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) == 0.0)
 				{
@@ -579,7 +579,7 @@ namespace Personal_TAX
 		public void ValidateApprovedSportsBodiesSpouse()
 		{
 			BriteRel.Validate = false;
-			if (SetIntegerValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
+			if (SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0.0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
 			{
 				if (medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0 && SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) == 0.0)
 				{
