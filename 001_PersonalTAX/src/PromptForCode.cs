@@ -248,7 +248,16 @@ namespace Personal_TAX
             }
             catch { }
 
-            strReturnCode = cmbCode.GetColumnValue("Code").ToString();
+            object objCode = cmbCode.GetColumnValue("Code");
+            if (objCode == null)
+            {
+                RelateMessage.MsgInformation("Please select a Client from the list.");
+                this.DialogResult = DialogResult.Cancel;
+                boolClose = false;
+                return;
+            }
+
+            strReturnCode = objCode.ToString();
 
             this.DialogResult = DialogResult.OK;
 
