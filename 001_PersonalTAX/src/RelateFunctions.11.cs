@@ -205,12 +205,18 @@ namespace Personal_TAX
                 AddIntParameter(curSqlCommand, "@ClientID", intClientID);
                 AddIntParameter(curSqlCommand, "@PTaxYearID", intPTaxYearID);
                 curSqlCommand.ExecuteNonQuery();
+                curSqlCommand.Dispose();
                 return true;
             }
             catch (Exception ex)
             {
-                curSqlCommand.Dispose();
+                if (curSqlCommand != null) curSqlCommand.Dispose();
                 return false;
+            }
+            finally
+            {
+                curXeroConnection.Close();
+                curXeroConnection.Dispose();
             }
         }
 
@@ -515,6 +521,9 @@ namespace Personal_TAX
             SqlCommand oCommand = new SqlCommand(intSqlCmd, oConnection);
             oCommand.Parameters.AddWithValue("@Password", strPassword.Trim());
             oCommand.ExecuteNonQuery();
+            oCommand.Dispose();
+            oConnection.Close();
+            oConnection.Dispose();
         }
 
         /// <summary>
