@@ -26,9 +26,7 @@ namespace Personal_TAX
         // Update SelfAssessment table for Payment Details
         public static void UpdateSelfAssessmentByPayment(int intClientID, int intYearID, double dblPaid)
         {
-            // A zero payment changes no balance, so the method returns before opening a
-            // connection.
-            if (dblPaid == 0) return;
+            // A zero payment still rebuilds the self columns from the calculated balances.
 
             SqlConnection Conn = null;
             SqlCommand Cmd = null;
@@ -96,7 +94,7 @@ namespace Personal_TAX
                         SQL += "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
 
                     }
-                    else if (dblPayable == 0 && dblPayable < dblPaid)
+                    else if (dblPayable == 0 && dblPayable <= dblPaid)
                     {
                         SQL = "Update PTaxSelfAssessment Set  ";
                         SQL += "selfamttaxpaiddirect =  @cceamttaxpaiddirect,  selfbalancetaxpayable =  0 , selfbalancetaxoverpaid = @Paid - ccebalancetaxpayable   ";
