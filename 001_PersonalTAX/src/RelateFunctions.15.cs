@@ -115,6 +115,7 @@ namespace Personal_TAX
                 cmd.Parameters.Add(new SqlParameter("@PTaxYearID", SqlDbType.Int));
                 cmd.Parameters["@PTaxYearID"].Value = BriteRel.PTaxYearID;
                 cmd.ExecuteNonQuery();
+                bRetValue = true;
             }
             catch (Exception err)
             {
@@ -450,7 +451,7 @@ namespace Personal_TAX
                 oCmd.Parameters.Add(new SqlParameter("@LockKey", SqlDbType.VarChar));
                 oCmd.Parameters["@ClientID"].Value = intClientID;
                 oCmd.Parameters["@PTaxYearID"].Value = intPTAXYearID;
-                oCmd.Parameters["@email"].Value = "";
+                oCmd.Parameters["@email"].Value = strEmail;
                 oCmd.Parameters["@LockKey"].Value = strKey;
                 oCmd.ExecuteNonQuery();
             }
