@@ -927,6 +927,7 @@ namespace Personal_TAX
             try
             {
                 SqlDataReader objSqlDataReader = null;
+                objCommand.CommandText = strSQL;
                 objSqlDataReader = objCommand.ExecuteReader();
                 if (objSqlDataReader.Read())
                 {
