@@ -400,6 +400,10 @@ namespace Personal_TAX
                 sqlCommPop.Dispose();
                 return intValue;
             }
+            finally
+            {
+                sqlConnPop.Close();
+            }
         }
 
         //<summary>
@@ -453,6 +457,10 @@ namespace Personal_TAX
                 RelateMessage.MsgInformation(ErrMsg.Message);
                 sqlCommPop.Dispose();
                 return intValue;
+            }
+            finally
+            {
+                sqlConnPop.Close();
             }
         }
         
