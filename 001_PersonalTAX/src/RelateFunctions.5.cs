@@ -495,15 +495,15 @@ namespace Personal_TAX
 			Strsql += "isnull(EmploymentPen_uscrefundedself,0) + isnull(EmploymentPen_uscrefundedspouse,0) + isnull(EmploymentPen_foreignnotpayeself,0) + isnull(EmploymentPen_foreignnotpayespouse,0) + ";
 			Strsql += "isnull(EmploymentPen_amtchargeabletaxself,0) + isnull(EmploymentPen_amtchargeabletaxspouse,0) + isnull(EmploymentPen_nonpayepensionincomeself,0) + isnull(EmploymentPen_nonpayepensionincomespouse,0) + ";
 			Strsql += "isnull(expensesself,0) + isnull(expensesspouse,0) + isnull(maxamreliefself,0) + ";
-			Strsql += "isnull(maxamreliefspouse,0) + isnull(contributionsself,0) + isnull(contributionsspouse,0) + isnull(contriballowableself,0) + isnull(contriballowablespouse,0) + isnull(allowancesself,0) + isnull(allowancesspouse+totalself,0) + ";
+			Strsql += "isnull(maxamreliefspouse,0) + isnull(contributionsself,0) + isnull(contributionsspouse,0) + isnull(contriballowableself,0) + isnull(contriballowablespouse,0) + isnull(allowancesself,0) + isnull(allowancesspouse,0) + isnull(totalself,0) + ";
 			Strsql += "isnull(totalspouse,0) + isnull(totaldirself,0) + isnull(totaldirspouse,0) + isnull(totalempself,0) + isnull(totalempspouse,0) + isnull(fedclaimedself,0) + isnull(fedclaimedspouse,0) + isnull(retirementsavingsamtself,0) + ";
 			Strsql += "isnull(retirementsavingsamtspouse,0) + isnull(otheramtself,0) + isnull(otheramtspouse,0) + isnull(SocialWelfarePen_amtcarersallowanceself,0) + isnull(SocialWelfarePen_amtcarersallowancespouse,0) + isnull(SocialWelfarePen_welfareincomeself,0) + ";
-			Strsql += "isnull(SocialWelfarePen_welfareincomespouse,0) + isnull(amountpaidinclusiveself,0) +  isnull(amountpaidinclusivespouse+amountpaidself,0) + isnull(amountpaidspouse+amountpaidqoppself,0)+isnull(amountpaidqoppspouse,0)+ ";
+			Strsql += "isnull(SocialWelfarePen_welfareincomespouse,0) + isnull(amountpaidinclusiveself,0) +  isnull(amountpaidinclusivespouse,0) + isnull(amountpaidself,0) + isnull(amountpaidspouse,0) + isnull(amountpaidqoppself,0)+isnull(amountpaidqoppspouse,0)+ ";
 			Strsql += "isnull(taxfreeamountself,0)+isnull(taxfreeamountspouse,0)+isnull(amountexcessself,0)+isnull(amountexcessspouse,0)+isnull(portioncaseivself,0)+ isnull(portioncaseivspouse,0)+isnull(portionscheduleeself,0)+ ";
 			Strsql += "isnull(portionscheduleespouse,0)+isnull(amountdcaseivstandardself,0)+ isnull(amountdcaseivstandardspouse,0)+isnull(amountdcaseivratesself,0)+isnull(amountdcaseivratesspouse,0)+isnull(amtchargedself,0)+ ";
 			// LEN of a NULL column is NULL, which makes the whole RECCOUNT NULL. The reader then
 			// yields an empty string, and SetIntegerValue decides the result.
-			Strsql += "isnull(amtchargedspouse,0)+isnull(chargeableself,0)+isnull(chargeablespouse+rateoftaxself,0)+isnull(rateoftaxspouse,0) + isnull(jobseekerself,0)+isnull(jobseekerspouse,0)) + (Len(natureofemploymentself) + Len(natureofemploymentspouse) + ";
+			Strsql += "isnull(amtchargedspouse,0)+isnull(chargeableself,0)+isnull(chargeablespouse,0)+isnull(rateoftaxself,0)+isnull(rateoftaxspouse,0) + isnull(jobseekerself,0)+isnull(jobseekerspouse,0)) + (Len(natureofemploymentself) + Len(natureofemploymentspouse) + ";
 			Strsql += "Len(EmploymentPen_natureofpaymentself)+Len(EmploymentPen_natureofpaymentspouse) + Len(otherbiktype) + Len(otherbiktypespouse) + Len(realtimeclaimedself) + Len(realtimeclaimedspouse))) as RECCOUNT ";
 			Strsql = Strsql + " From " + strTableName + " Where ClientID = " + intClientID.ToString();
 			Strsql = Strsql + " And PTaxYearID = " + intPTaxYearID.ToString();
