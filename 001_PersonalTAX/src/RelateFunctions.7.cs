@@ -41,8 +41,8 @@ namespace Personal_TAX
 
                 SqlDataAdapter myDA = new SqlDataAdapter(command);
 
-                // Fill is given an already open connection and leaves it open; it is not closed
-                // here.
+                // Fill is given an already open connection and leaves it open; the finally block
+                // closes it.
                 myDA.Fill(dtblGrid);
                 command.Dispose();
 
@@ -52,6 +52,11 @@ namespace Personal_TAX
             }
             catch (SqlException)
             {
+            }
+            finally
+            {
+                SQLConn.Close();
+                SQLConn.Dispose();
             }
 
 
@@ -300,16 +305,16 @@ namespace Personal_TAX
             // is overwritten for every row read.
             DateTime dtCreatedOn = Convert.ToDateTime(null);
 
-            // ImportSchedule copies rows from the year whose PTaxYearID is one less than the
-            // current one into the current PTaxYearID, so it relies on consecutive years for a
-            // client having consecutive IDs; with a gap it reads the wrong year or nothing.
-            string strsqlselect = "Select * From PTaxSchedule where Clientid = " + BriteRel.ClientID.ToString() + " And ptaxyearid = " + (BriteRel.PTaxYearID - 1).ToString() + " order by ID asc";
+            // ImportSchedule copies rows from the client's year being rolled over (the year whose
+            // PeriodFrom year is TaxYear) into the current PTaxYearID, the new year.
+            string strsqlselect = "Select * From PTaxSchedule where Clientid = " + BriteRel.ClientID.ToString() + " And ptaxyearid = " + GetYearID(BriteRel.ClientID, BriteRel.TaxYear).ToString() + " order by ID asc";
 
             SqlConnection sqlSourceConnection = new SqlConnection(BriteRel.ConnectionString);
             // Two connections are opened from the same connection string: one holds the open
             // reader, the other runs the inserts.
             SqlConnection sqlDestinationConnection = new SqlConnection(BriteRel.ConnectionString);
             SqlCommand sqlSourceCommand = new SqlCommand(strsqlselect, sqlSourceConnection);
+            SqlTransaction sqlTransaction = null;
 
             try
             {
@@ -329,10 +334,10 @@ namespace Personal_TAX
 
                 SqlDataReader rsschedule = null;
                 rsschedule = sqlSourceCommand.ExecuteReader();
+                sqlTransaction = sqlDestinationConnection.BeginTransaction();
 
-                // Each row is committed on its own with no transaction, so an exception part way
-                // through leaves the rows already inserted in place, and running the import again
-                // inserts them a second time.
+                // All rows are inserted in one transaction, so an exception part way through
+                // rolls back the rows already inserted.
                 while (rsschedule.Read())
                 {
                     strType = rsschedule["Type"].ToString();
@@ -350,6 +355,7 @@ namespace Personal_TAX
                         "Values (@Type,@Description,@CatType,@Amount,@AmountSpouse,@ClientID,@PTaxYearID,@CreatedBy,@CreatedOn) ";
 
                     SqlCommand sqlDestinationCommand = new SqlCommand(strInsertSql, sqlDestinationConnection);
+                    sqlDestinationCommand.Transaction = sqlTransaction;
                     AddCharParameter(sqlDestinationCommand, "@Type", strType);
                     AddCharParameter(sqlDestinationCommand, "@Description", strDesc);
                     AddCharParameter(sqlDestinationCommand, "@CatType", strCatType);
@@ -364,6 +370,7 @@ namespace Personal_TAX
                     sqlDestinationCommand.Parameters.Clear();
                     sqlDestinationCommand.Dispose();
                 }
+                sqlTransaction.Commit();
                 rsschedule.Close();
                 sqlSourceCommand.Dispose();
                 sqlSourceConnection.Close();
@@ -373,6 +380,16 @@ namespace Personal_TAX
             }
             catch
             {
+                try
+                {
+                    if (sqlTransaction != null)
+                    {
+                        sqlTransaction.Rollback();
+                    }
+                }
+                catch
+                {
+                }
                 sqlSourceConnection.Close();
                 sqlSourceConnection.Dispose();
                 sqlSourceCommand.Dispose();
