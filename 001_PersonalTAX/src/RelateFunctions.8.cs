@@ -283,13 +283,14 @@ namespace Personal_TAX
                 myInsertConnection.Close();
                 myInsertConnection.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
                 myConnection.Close();
                 myConnection.Dispose();
                 myCommand.Dispose();
                 myInsertConnection.Close();
                 myInsertConnection.Dispose();
+                RelateMessage.ShowException("Rollover", ex.Message);
             }
         }
 
@@ -507,13 +508,14 @@ namespace Personal_TAX
                 myInsertConnection.Close();
                 myInsertConnection.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
                 myConnection.Close();
                 myConnection.Dispose();
                 myCommand.Dispose();
                 myInsertConnection.Close();
                 myInsertConnection.Dispose();
+                RelateMessage.ShowException("Rollover", ex.Message);
             }
         }
 
@@ -861,13 +863,14 @@ namespace Personal_TAX
                 myInsertConnection.Close();
                 myInsertConnection.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
                 myConnection.Close();
                 myConnection.Dispose();
                 myCommand.Dispose();
                 myInsertConnection.Close();
                 myInsertConnection.Dispose();
+                RelateMessage.ShowException("Rollover", ex.Message);
             }
         }
 
