@@ -368,6 +368,9 @@ namespace Personal_TAX
             conSQL.Open();
             SqlCommand cmdCreateTmpTable = new SqlCommand { Connection = conSQL, CommandText = strSQLTMPTAXCode };
             cmdCreateTmpTable.ExecuteNonQuery();
+            cmdCreateTmpTable.Dispose();
+            conSQL.Close();
+            conSQL.Dispose();
             
 
             string strSQLTMPTAXGroup;
@@ -382,6 +385,9 @@ namespace Personal_TAX
             conSQLGroup.Open();
             SqlCommand cmdCreateGroupTable = new SqlCommand { Connection = conSQLGroup, CommandText = strSQLTMPTAXGroup };
             cmdCreateGroupTable.ExecuteNonQuery();
+            cmdCreateGroupTable.Dispose();
+            conSQLGroup.Close();
+            conSQLGroup.Dispose();
 
             SqlConnection conPTaxUpdate = new SqlConnection(BriteRel.ConnectionString);
             conPTaxUpdate.Open();
