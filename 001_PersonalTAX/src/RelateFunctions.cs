@@ -340,6 +340,9 @@ namespace Personal_TAX
             }
             SqlCommand objSQLComm = new SqlCommand("Update PTAXAccountingYear set VersionUpdated = 'Yes' where clientid=" + ClientID.ToString() + " and PTaxYearID=" + PTaxYearID.ToString(), objSQLConnection);
             objSQLComm.ExecuteNonQuery();
+            objSQLComm.Dispose();
+            objSQLConnection.Close();
+            objSQLConnection.Dispose();
          }
         public static void UpdateClientCheckOutStatus(int ClientID, int PTaxYearID, string strCheckOutStatus)
         {
@@ -351,6 +354,9 @@ namespace Personal_TAX
             SqlCommand objSQLComm = new SqlCommand("Update PTAXAccountingYear set CheckOut = @CheckOut where clientid=" + ClientID.ToString() + " and PTaxYearID=" + PTaxYearID.ToString(), objSQLConnection);
             RelateFunctions.AddCharParameter(objSQLComm, "@CheckOut", strCheckOutStatus);
             objSQLComm.ExecuteNonQuery();
+            objSQLComm.Dispose();
+            objSQLConnection.Close();
+            objSQLConnection.Dispose();
 
         }
         private static string[] GetAddress(string strAddr1, string strAddr2, string strAddr3, string strAddr4, string strCity, string strCounty, string strPostCode)
@@ -819,6 +825,9 @@ namespace Personal_TAX
                 else
                 {
                     // Check if the same staff or other staff has opened this same client dataset
+                    sqlComm.Dispose();
+                    Conn.Close();
+                    Conn.Dispose();
                     intLastStaffID = RelateFunctions.GetIntFieldValue("PTAXAccountingYear", "StaffID", " Where ClientID=" + intClientID.ToString() + " AND PTaxYearID=" + intPTaxYearID.ToString());
                     if (intLastStaffID == intStaffID)
                     {
