@@ -3299,7 +3299,7 @@ namespace Personal_TAX
                         }
                         else
                         {
-                            WriteText(28, intTop, 200, intTop + 18, 400, "in a partnership (Sec.253). State amount of interest paid in 2011 ", "Left", "Tahoma", "Regular", "", 8);
+                            WriteText(28, intTop, 200, intTop + 18, 400, "in a partnership (Sec.253). State amount of interest paid in " + SetString(BriteRel.TaxYear) + " ", "Left", "Tahoma", "Regular", "", 8);
                         }
 
                         intTop += 18;
@@ -3327,7 +3327,7 @@ namespace Personal_TAX
                         }
                         else
                         {
-                            WriteText(28, intTop, 200, intTop + 18, 400, "in a partnership (Sec.253). State amount of interest paid in 2011 ", "Left", "Tahoma", "Regular", "", 8);
+                            WriteText(28, intTop, 200, intTop + 18, 400, "in a partnership (Sec.253). State amount of interest paid in " + SetString(BriteRel.TaxYear) + " ", "Left", "Tahoma", "Regular", "", 8);
                         }
 
                         intTop += 18;
