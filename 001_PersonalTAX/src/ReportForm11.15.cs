@@ -438,7 +438,35 @@ namespace Personal_TAX {
                 SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indchildcarebuildinginvestorself"]) != 0 ||
                 SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indchildcarebuildinginvestorspouse"]) != 0 ||
                 SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indempchildcarefitnessbuildingownerself"]) != 0 ||
-                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indempchildcarefitnessbuildingownerspouse"]) != 0) {
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indempchildcarefitnessbuildingownerspouse"]) != 0 ||
+                (BriteRel.TaxYear != 2007 &&
+                (SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indspecialpallcuownerself"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indspecialpallcuownerspouse"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indspecialpallcuinvestorself"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indspecialpallcuinvestorspouse"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indbscaravanownerself"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indbscaravanownerspouse"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indbscaravaninvestorself"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indbscaravaninvestorspouse"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indmidshannontourismcorrownerself"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indmidshannontourismcorrownerspouse"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indmidshannontourismcorrinvestorself"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indmidshannontourismcorrinvestorspouse"]) != 0)) ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indLivingCityInitiativeOwnerSelf"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indLivingCityInitiativeInvestorSelf"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indLivingCityInitiativeOwnerSpouse"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indLivingCityInitiativeInvestorSpouse"]) != 0 ||
+                (BriteRel.TaxYear >= 2017 &&
+                (SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indLivingCityInitiativeInvestorAadSelf"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indLivingCityInitiativeInvestorAadSpouse"]) != 0)) ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indAviationServicesOwnerSelf"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indAviationServicesInvestorSelf"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indAviationServicesOwnerSpouse"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["indAviationServicesInvestorSpouse"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["industrialotherpropertyinvestorself"]) != 0 ||
+                SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["industrialotherpropertyinvestorspouse"]) != 0 ||
+                SetString(PTaxPrintViewDataSet.Tables[0].Rows[0]["industrialotherpropertyincentiveself"]).Trim() != "" ||
+                SetString(PTaxPrintViewDataSet.Tables[0].Rows[0]["industrialotherpropertyincentivespouse"]).Trim() != "") {
                     // Twenty points of space between the last residential row and the industrial
                     // heading.
                     intTop += 20;
