@@ -3088,8 +3088,8 @@ namespace Personal_TAX
 
                     // Notes longer than 70 characters have CR/LF pairs collapsed to spaces and are
                     // sized by SplitLine with a 70-character limit, falling back to 18 if it
-                    // throws. The cursor moves 20 before the text and a fixed 40 after it,
-                    // whatever height SplitLine gave.
+                    // throws. The cursor moves 20 before the text and after it by the larger of
+                    // 40 and the height SplitLine gave.
                     if (PTaxPrintViewDataSet.Tables[0].Rows[i]["additionalnotetext"].ToString().Trim().Length > 0)
                     {
                         WriteText(8, intTop, 0xc8, intTop + 20, 250, @"Additional Notes", @"Left", @"Tahoma", @"Bold", "", 10f);
@@ -3120,8 +3120,8 @@ namespace Personal_TAX
                                 intTop += 20;
                                 detailband.Height = intTop;
                                 WriteText(28, intTop, 0xc8, intTop + iLine, 550, strDesc, "Left", "Tahoma", "", "", 8);
-                                // Fixed 40 advance after a wrapped note, independent of iLine.
-                                intTop += 40;
+                                // Advance after a wrapped note by at least 40, or by iLine when taller.
+                                intTop += Math.Max(iLine, 40);
                                 detailband.Height = intTop;
                             }
                             else
