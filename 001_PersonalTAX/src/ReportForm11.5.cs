@@ -1606,7 +1606,7 @@ namespace Personal_TAX
                             SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["otherSpecReliefCap"]) != 0 ||
 
 
-                            SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["amountSpecReliefCap_spouse"]) != 0 ||
+                            SetDoubleValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["livingCitySpecReliefCap_spouse"]) != 0 ||
                     SetString(PTaxPrintViewDataSet.Tables[0].Rows[0]["qualPremisesAddress_spouse"]).Length > 0 ||
                     SetString(PTaxPrintViewDataSet.Tables[0].Rows[0]["aggQualExpendDetail_spouse"]).Length > 0 ||
                     SetIntegerValue(PTaxPrintViewDataSet.Tables[0].Rows[0]["serviceDescription_spouse"]) > 0 ||
