@@ -944,13 +944,13 @@ namespace Personal_TAX
 						detailband.Height=intTop;
 					}
 				}
-				// In this block the self-employed jobseeker's benefit pair is printed for every
-				// tax year.
+				// In this block the self-employed jobseeker's benefit pair is printed for tax
+				// years before 2019. From 2019 it prints under social welfare payments.
 				strTemp = PTaxPrintViewDataSet.Tables[0].Rows[0]["jobseekerself"].ToString();
 				dblTemp = SetDoubleValue(strTemp);
 				strTemp = PTaxPrintViewDataSet.Tables[0].Rows[0]["jobseekerspouse"].ToString();
 				dblTemp2 = SetDoubleValue(strTemp);
-				if(dblTemp!=0 || dblTemp2!=0)
+				if(BriteRel.TaxYear < 2019 && (dblTemp!=0 || dblTemp2!=0))
 				{
 					WriteText(28,intTop,200,intTop+18,450,"Jobseeker's Benefit (self-employed) :","Left","Tahoma","Regular","",8);
 					if(dblTemp!=0)
