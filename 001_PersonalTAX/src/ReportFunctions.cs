@@ -928,7 +928,7 @@ namespace Personal_TAX
                                     strTag = ReportStruct[I].intTag.ToString().Trim();
                                     if (ReportStruct[I].strDefault.Trim() != "")
                                     {
-                                        szRetValues += " AND (" + ReportStruct[I].strColumn + " <= @" + ReportStruct[I].strColumn + strTag + ")";
+                                        szRetValues += " AND (" + ReportStruct[I].strColumn + " <= @" + GetColName(ReportStruct[I].strColumn) + strTag + ")";
                                     }
                                 }
                             }
@@ -1011,6 +1011,8 @@ namespace Personal_TAX
                                 // Default holds the list items and Selected holds matching "Y"/"N"
                                 // flags, both separated by semicolons and in the same order. For
                                 // example, Default "A;B;C" with Selected "Y;N;Y" leaves A and C.
+                                arMemValues.Clear();
+                                arSelectedList.Clear();
                                 strVal = ReportStruct[I].strDefault;
                                 Start = 0;
                                 for (J = 0; J < strVal.Length; J++)
@@ -1043,7 +1045,7 @@ namespace Personal_TAX
                                     {
                                         arMemValues.RemoveAt(Start);
                                         arSelectedList.RemoveAt(Start);
-                                        Start = 0;
+                                        Start = -1;
                                     }
                                 }
 
@@ -1402,7 +1404,7 @@ namespace Personal_TAX
         
 		/// <summary>
 		/// Returns an open reader on its own connection, or null after showing a SqlException. The
-		/// caller must close the reader; closing the reader does not close Connection1.
+		/// caller must close the reader; closing the reader also closes Connection1.
 		/// </summary>
 		private SqlDataReader FetchData(string strRptName)
 		{
@@ -1422,7 +1424,7 @@ namespace Personal_TAX
 			try
 			{
 				SqlCommand.Connection.Open();
-				return SqlCommand.ExecuteReader();
+				return SqlCommand.ExecuteReader(CommandBehavior.CloseConnection);
 			}
 			catch(SqlException SqlE)
 			{
@@ -2930,8 +2932,8 @@ namespace Personal_TAX
 			if(boolGH1)
 			{
 				this.GroupHeader2.Visible	= true;
-				CreateLabel(strGH1, strGH1,
-					"GroupHeader1",5,300,5,18,false);
+				CreateLabel(strGH1, strGH1.ToUpper() == "TRANDATE" ? "DateTime" : "Text",
+					"GroupHeader2",5,300,5,18,false);
 			}
 			if(boolGH2)
 			{
@@ -3281,6 +3283,7 @@ namespace Personal_TAX
 				}
 			}
 
+			this.PageHeader.Height			= 34;
 			SetSelectionCriteria();
 
 			intTop							= 34;
@@ -3290,7 +3293,6 @@ namespace Personal_TAX
 			boolFirst						= true;
 			strLblText						= "";
 
-			this.PageHeader.Height			= 34;
 			intTop							= this.PageHeader.Height;
 
 			for(I = 0; I < 200; I++)
