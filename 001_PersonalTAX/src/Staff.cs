@@ -4485,8 +4485,9 @@ namespace Personal_TAX
 				if (DeleteStaff(delAddr1, delAltAddress,boolDRIVEDatabase))
 				{
 					DeleteContacts("Staff", this.ID);
+					return true;
 				}
-				return true;
+				return false;
 			}			
 		}
 		
