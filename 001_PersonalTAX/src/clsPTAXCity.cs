@@ -116,8 +116,14 @@ namespace Personal_TAX
             }
             catch
             {
-                sqlTran.Rollback();
-                objSQlComm.Dispose();
+                if (sqlTran != null)
+                {
+                    sqlTran.Rollback();
+                }
+                if (objSQlComm != null)
+                {
+                    objSQlComm.Dispose();
+                }
                 return false;
             }
         }
@@ -209,8 +215,14 @@ namespace Personal_TAX
                 // which stay silent or only set ErrorMsg.
                 MessageBox.Show(exc.ToString());
 
-                sqlTran.Rollback();
-                objSQlComm.Dispose();
+                if (sqlTran != null)
+                {
+                    sqlTran.Rollback();
+                }
+                if (objSQlComm != null)
+                {
+                    objSQlComm.Dispose();
+                }
                 return false;
             }
         }
@@ -294,8 +306,10 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    // When no row matches, the reader and connection are left open and false is
+                    // When no row matches, the reader and connection are closed and false is
                     // returned.
+                    objSQLReaderRows.Close();
+                    objSQlComm.Connection.Close();
                     objSQlComm.Dispose();
                     return false;
                 }
