@@ -103,8 +103,14 @@ namespace Personal_TAX
                 {
                     // Rollback undoes any partial work before false is returned; the connection is
                     // not closed on this path.
-                    sqlTran.Rollback();
-                    objSQlComm.Dispose();
+                    if (sqlTran != null && sqlTran.Connection != null)
+                    {
+                        sqlTran.Rollback();
+                    }
+                    if (objSQlComm != null)
+                    {
+                        objSQlComm.Dispose();
+                    }
 
                     return false;
                 }
