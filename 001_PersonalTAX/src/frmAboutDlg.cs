@@ -25,6 +25,21 @@ namespace Personal_TAX
 		private static extern bool GetDiskFreeSpaceEx(string lpDirectoryName, out long lpFreeBytesAvailable, out long lpTotalNumberOfBytes, out long lpTotalNumberOfFreeBytes);
 		[DllImport("Kernel32.dll")]
 		private static extern void GlobalMemoryStatus(ref MEMORYSTATUS buf );
+		[DllImport("Kernel32.dll")]
+		private static extern bool GlobalMemoryStatusEx(ref MEMORYSTATUSEX buf );
+
+		private struct MEMORYSTATUSEX
+		{
+			public uint dwLength;
+			public uint dwMemoryLoad;
+			public ulong ullTotalPhys;
+			public ulong ullAvailPhys;
+			public ulong ullTotalPageFile;
+			public ulong ullAvailPageFile;
+			public ulong ullTotalVirtual;
+			public ulong ullAvailVirtual;
+			public ulong ullAvailExtendedVirtual;
+		}
 
 		public struct MEMORYSTATUS
 		{    public uint dwLength;
@@ -1111,12 +1126,12 @@ namespace Personal_TAX
 
 				if(!BriteRel.MELRILIXVersion)
 				{
-					// A practice name over 30 characters resizes the dialog to 680x370 and moves
+					// A practice name over 30 characters makes the dialog at least 680x370 and moves
 					// OK to match. This runs after GetPracticeDetails so the name read from the
 					// database is the one tested.
 					if (lbl_PracriceName.Text.Trim().Length > 30)
 					{
-						this.ClientSize= new System.Drawing.Size(680,370);
+						this.ClientSize= new System.Drawing.Size(Math.Max(680, this.ClientSize.Width), Math.Max(370, this.ClientSize.Height));
 						btnOK.Location = new Point(590,8);
 					}
 				}
@@ -1244,13 +1259,14 @@ namespace Personal_TAX
 			}
 
 			
-			MEMORYSTATUS buf = new MEMORYSTATUS();
-			// GlobalMemoryStatus fills 32-bit fields, so dwLength is left at zero here. The
-			// figures below are bytes divided by 1024, which gives KB, and the memory load is a
-			// percentage from 0 to 100.
-			GlobalMemoryStatus(ref buf);
-			lbl_PhyMemVal.Text = (buf.dwTotalPhys/1024).ToString();
-			lbl_AvailableMemVal.Text = (buf.dwAvailPhys/1024).ToString();
+			MEMORYSTATUSEX buf = new MEMORYSTATUSEX();
+			// GlobalMemoryStatusEx fills 64-bit fields and needs dwLength set to the structure
+			// size. The figures below are bytes divided by 1024, which gives KB, and the memory
+			// load is a percentage from 0 to 100.
+			buf.dwLength = (uint)Marshal.SizeOf(typeof(MEMORYSTATUSEX));
+			GlobalMemoryStatusEx(ref buf);
+			lbl_PhyMemVal.Text = (buf.ullTotalPhys/1024).ToString();
+			lbl_AvailableMemVal.Text = (buf.ullAvailPhys/1024).ToString();
 			lbl_MemLoadVal.Text = buf.dwMemoryLoad.ToString();
 			
 			long free= 0;

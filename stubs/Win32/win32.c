@@ -40,3 +40,21 @@ void GlobalMemoryStatus(MEMORYSTATUS *m)
     m->dwTotalVirtual = 0xFFFFFFFFu;
     m->dwAvailVirtual = 0xFFFFFFFFu;
 }
+
+typedef struct { uint32_t dwLength, dwMemoryLoad; uint64_t ullTotalPhys, ullAvailPhys, ullTotalPageFile, ullAvailPageFile, ullTotalVirtual, ullAvailVirtual, ullAvailExtendedVirtual; } MEMORYSTATUSEX;
+
+int GlobalMemoryStatusEx(MEMORYSTATUSEX *m)
+{
+    struct sysinfo i;
+    if (m == 0 || m->dwLength != sizeof(MEMORYSTATUSEX) || sysinfo(&i) != 0) return 0;
+    unsigned long long unit = i.mem_unit, total = i.totalram * unit, avail = i.freeram * unit;
+    m->dwMemoryLoad = total ? (uint32_t)(100 - avail * 100 / total) : 0;
+    m->ullTotalPhys = total;
+    m->ullAvailPhys = avail;
+    m->ullTotalPageFile = (i.totalram + i.totalswap) * unit;
+    m->ullAvailPageFile = (i.freeram + i.freeswap) * unit;
+    m->ullTotalVirtual = 1ull << 47;
+    m->ullAvailVirtual = 1ull << 47;
+    m->ullAvailExtendedVirtual = 0;
+    return 1;
+}
