@@ -191,12 +191,13 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    // intself is captured only when Delete is pressed in the loss box, so Cancel
-                    // restores the value from the last Delete press, not every earlier value.
+                    // intself is captured at the first key press since the loss box was last
+                    // left, so Cancel restores the value the box held before that edit.
                     this.txt_lossself_cy.Text = Convert.ToString(this.intself);
                     this.txt_lossself_cy.Focus();
                 }
             }
+            this.lossselfCaptured = false;
         }
 
         /// <summary>
@@ -317,15 +318,18 @@ namespace Personal_TAX
             this.boolChange = true;
         }
 
+        private bool lossselfCaptured = false;
+
         /// <summary>
-        /// Remembers the loss value just before a Delete key press, so the carry-forward prompt can
-        /// restore it on Cancel.
+        /// Remembers the loss value just before the first key press since the box was last left,
+        /// so the carry-forward prompt can restore it on Cancel.
         /// </summary>
         private void txt_lossself_cy_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Delete")
+            if (!this.lossselfCaptured)
             {
                 this.intself = this.SetValue(this.txt_lossself_cy.Text.ToString());
+                this.lossselfCaptured = true;
             }
         }
 
