@@ -218,7 +218,7 @@ namespace Personal_TAX
                 objCapitalGains.InitDatabaseField();
                 // The prior-year id is used here, but the current TaxYear is still passed as the
                 // year argument.
-                objCapitalGainsDBL.FetchPrevYearRecord(BriteRel.ClientID,
+                objCapitalGains = objCapitalGainsDBL.FetchPrevYearRecord(BriteRel.ClientID,
                     BriteRel.LastYrPTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                 // "#,###,###,###" has no required digit, so zero shows as an empty box rather than
                 // "0". For example, 0 shows as "" and 1234567 shows as "1,234,567". Prior-year
