@@ -172,7 +172,7 @@ namespace Personal_TAX
             }
         }
         /// <summary>
-        /// Totals ten considerations into an int. In the default unchecked context, totals above
+        /// Totals eleven considerations into an int. In the default unchecked context, totals above
         /// 2,147,483,647 wrap to negative.
         /// </summary>
         private void btn_Calculate_Click(object sender, EventArgs e)
@@ -188,6 +188,7 @@ namespace Personal_TAX
             TotalConsid += SetValue(txt_residentialaggconsid_cy.Text.ToString());
             TotalConsid += SetValue(txt_sharesexchangedaggconsid_cy.Text.ToString());
             TotalConsid += SetValue(txt_otherassetsaggconsid_cy.Text.ToString());
+            TotalConsid += SetValue(txt_venturefuncapaggconsid_cy.Text.ToString());
             // The trailing 0 keeps a zero total as "0" rather than an empty string. 1234567 shows
             // as "1,234,567".
             txt_totalconsid_cy.Text = TotalConsid.ToString("#,###,###,###0").ToString();
@@ -531,8 +532,8 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Adds eleven considerations, including the venture fund one that btn_Calculate_Click
-        /// leaves out. The total is written without thousands separators.
+        /// Adds eleven considerations, the same ones that btn_Calculate_Click adds. The total is
+        /// written without thousands separators.
         /// </summary>
         private void calculatetotalconsid()
         {
