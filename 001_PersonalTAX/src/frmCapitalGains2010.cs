@@ -314,6 +314,8 @@ namespace Personal_TAX
             objCapitalGains.chargebcpospouse = 0;
             objCapitalGains.chargebrezoneself = SetDoubleValue(this.txt_chargebrezoneself_cy.Text.Trim());
             objCapitalGains.chargebrezonespouse = 0;
+            objCapitalGains.chargeacpodatedisposalspouse = Convert.ToDateTime(null);
+            objCapitalGains.chargebcpodatedisposalspouse = Convert.ToDateTime(null);
             // As in SetData, an empty editor is stored as DateTime.MinValue, and a filled one as
             // its date with the time removed.
             if (this.dt_chargeacpodatedisposalself_cy.Text.Trim().Length > 0)
