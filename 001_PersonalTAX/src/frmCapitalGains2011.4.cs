@@ -49,13 +49,13 @@ namespace Personal_TAX
             txt = (TextEdit)(sender);
             txt.Text = txt.Text;
             txt.SelectAll();
-            // This block clears the gain rather than the loss when both are above zero.
+            // This block clears the loss when both are above zero.
             if (SetValue(txt_lossself_cy.Text.ToString()) > 0 && SetValue(txt_gainself_cy.Text.ToString()) > 0)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation(" Both the fields ‘Net Loss” and ‘Chargeable Gain’ cannot be filled up at the same time.");
-                txt_gainself_cy.Text = "0";
-                txt_gainself_cy.Focus();
+                txt_lossself_cy.Text = "0";
+                txt_lossself_cy.Focus();
             }
 
             // If both are above zero here, the loss is cleared and focus moves to the loss box.
@@ -214,8 +214,8 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Adds up ten aggregate-consideration boxes and writes the total with thousands
-        /// separators. The venture-fund box is not part of this sum.
+        /// Adds up eleven aggregate-consideration boxes and writes the total with thousands
+        /// separators. The venture-fund box is part of this sum.
         /// </summary>
         private void btn_Calculate_Click(object sender, System.EventArgs e)
         {
@@ -233,6 +233,7 @@ namespace Personal_TAX
             iTotal = iTotal + SetValue(txt_residentialaggconsid_cy.Text.ToString());
             iTotal = iTotal + SetValue(txt_sharesexchangedaggconsid_cy.Text.ToString());
             iTotal = iTotal + SetValue(txt_otherassetsaggconsid_cy.Text.ToString());
+            iTotal = iTotal + SetValue(txt_venturefuncapaggconsid_cy.Text.ToString());
 
             // The format "#,###,###,###0" puts in group separators and always shows at least one
             // digit. 1234567 shows as "1,234,567", and 0 shows as "0".
