@@ -120,9 +120,8 @@ namespace Personal_TAX
 			blowrtself=SetDoubleValue(this.txt_chargegainblowrtself_cy.Text.Trim());
 			lcpo_b=SetDoubleValue(this.txt_chargebcpoself_cy.Text.Trim());
 			lrzone_b=SetDoubleValue(this.txt_chargebrezoneself_cy.Text.Trim());
-			// The middle-rate box from the first part is part of the total even though its
-			// TextChanged handler does not set boolChange. A change to that box alone recomputes
-			// the sum without marking the data as changed.
+			// The middle-rate box from the first part is part of the total, and its
+			// TextChanged handler sets boolChange like the other boxes.
 			ssum=amidrtself+ahighrtself+alowrtself+lcpoself+lrzoneself+bmidrtself+bmediumrtself+bhighrtself+blowrtself+lcpo_b+lrzone_b;
 			// Writing EditValue can raise the total box's own change events, so a handler on that
 			// box must not call this method again.
@@ -231,11 +230,13 @@ namespace Personal_TAX
 		}
 		private void txt_chargegainamidrtself_cy_TextChanged(object sender, System.EventArgs e)
 		{
+			this.boolChange=true;
 			this.SumNetChargeableGainSelf(); 
 		}
 
 		private void txt_chargegainamidrtspouse_cy_TextChanged(object sender, System.EventArgs e)
 		{
+			this.boolChange=true;
 			this.SumNetChargeableGainSpouse(); 
 		}
 
