@@ -62,14 +62,14 @@ namespace Personal_TAX
 
                c.SelectAll();
 
-              // Leaving the loss field still resets the gain, not the loss, when both are above
+              // Leaving the loss field resets the loss, not the gain, when both are above
               // zero.
               if (SetValue(txt_lossself_cy.Text.ToString()) > 0 && SetValue(txt_gainself_cy.Text.ToString()) > 0)
               {
                   BriteRel.Validate = true;
                   RelateMessage.MsgInformation(" Both the fields ‘Net Loss” and ‘Chargeable Gain’ cannot be filled up at the same time.");
-                  txt_gainself_cy.Text = "0";
-                  txt_gainself_cy.Focus();
+                  txt_lossself_cy.Text = "0";
+                  txt_lossself_cy.Focus();
               }
 
               // Only reached with both values still above zero. In that case the loss is the one
@@ -100,13 +100,13 @@ namespace Personal_TAX
                   }
                   else
                   {
-                      // intself is captured only when the Delete key is pressed in this field. If
-                      // the loss was cleared another way, this restores whatever intself held
-                      // before.
+                      // intself holds the loss as it was before the first keypress since this
+                      // field was last left.
                       txt_lossself_cy.Text = Convert.ToString(intself);
                       txt_lossself_cy.Focus();
                   }
               }
+              lossselfCaptured = false;
 
            }
 
@@ -250,16 +250,19 @@ namespace Personal_TAX
 
            }
 
+           private bool lossselfCaptured = false;
+
            /// <summary>
-           /// Saves the loss before a Delete keypress so the prompt on leaving can restore it.
-           /// Backspace and other keys do not update it.
+           /// Saves the loss before the first keypress after entering the field so the prompt on
+           /// leaving can restore it.
            /// </summary>
            private void txt_lossself_cy_KeyDown(object sender, KeyEventArgs e)
            {
-               // Compares the enum name, which matches Keys.Delete only.
-               if (e.KeyCode.ToString() == "Delete")
+               // Captured once per visit, before any key changes the value.
+               if (!lossselfCaptured)
                {
                    intself = SetValue(txt_lossself_cy.Text.ToString());
+                   lossselfCaptured = true;
                }
            }
 
@@ -271,8 +274,8 @@ namespace Personal_TAX
 
 
            /// <summary>
-           /// Adds ten consideration fields, without the venture fund capital field, and shows the
-           /// result with thousands separators.
+           /// Adds eleven consideration fields, including the venture fund capital field, and shows
+           /// the result with thousands separators.
            /// </summary>
            private void btn_Calculate_Click(object sender, EventArgs e)
            {
@@ -288,6 +291,7 @@ namespace Personal_TAX
                x11 += SetValue(txt_residentialaggconsid_cy.Text.ToString());
                x11 += SetValue(txt_sharesexchangedaggconsid_cy.Text.ToString());
                x11 += SetValue(txt_otherassetsaggconsid_cy.Text.ToString());
+               x11 += SetValue(txt_venturefuncapaggconsid_cy.Text.ToString());
 
                // The trailing 0 in the format makes a zero total show as "0" rather than blank.
                // For example, 1234567 shows as "1,234,567". SetValue strips the commas, so the
