@@ -150,6 +150,7 @@ namespace Personal_TAX
             Psga = SetDoubleValue(this.txt_chargeacpospouse_cy.Text.Trim());
             Rimp = SetDoubleValue(this.txt_chargearezonespouse_cy.Text.Trim());
             Ashan = SetDoubleValue(this.txt_chargegainbmidrtspouse_cy.Text.Trim());
+            oskn = SetDoubleValue(this.txt_chargegainbmediumrtspouse_cy.Text.Trim());
             Oskn = SetDoubleValue(this.txt_chargegainbhighrtspouse_cy.Text.Trim());
             Psbg = SetDoubleValue(this.txt_chargegainblowrtspouse_cy.Text.Trim());
             Rimb = SetDoubleValue(this.txt_chargebcpospouse_cy.Text.Trim());
