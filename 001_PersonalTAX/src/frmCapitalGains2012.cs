@@ -474,9 +474,11 @@ namespace Personal_TAX
             objCapitalGains.chargebrezoneself = SetDoubleValue(txt_chargebrezoneself_cy.Text.Trim());
             objCapitalGains.chargebrezonespouse = 0;
 
-            // Only the taxpayer's two disposal dates are set in this method. The spouse dates
-            // chargeacpodatedisposalspouse and chargebcpodatedisposalspouse are never assigned
-            // here, so they keep whatever objCapitalGains already held before the call.
+            // Only the taxpayer's two disposal dates are taken from the screen in this method. The
+            // spouse dates chargeacpodatedisposalspouse and chargebcpodatedisposalspouse are
+            // cleared, like every other spouse field.
+            objCapitalGains.chargeacpodatedisposalspouse = Convert.ToDateTime(null);
+            objCapitalGains.chargebcpodatedisposalspouse = Convert.ToDateTime(null);
             if (dt_chargeacpodatedisposalself_cy.Text.Trim().Length > 0)
             {
                 objCapitalGains.chargeacpodatedisposalself = dt_chargeacpodatedisposalself_cy.DateTime.Date;
