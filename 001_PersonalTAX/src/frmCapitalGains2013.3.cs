@@ -79,7 +79,7 @@ namespace Personal_TAX
 
             }
 
-            objCapitalGains.disposalconnectpartiesself="No";
+            objCapitalGains.disposalconnectpartiesspouse="No";
 
             // Every numeric box goes through SetDoubleValue on the trimmed text, so a blank box
             // and a box holding 0 are stored the same way.
