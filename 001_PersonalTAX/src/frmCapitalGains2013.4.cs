@@ -133,8 +133,8 @@ namespace Personal_TAX
         /// <summary>
         /// Saves only when a field has changed since the last save. The steps run in order:
         /// calculate the total, copy the form into the object, check the CPO fields, then validate
-        /// the relief rows. Nothing is written unless validateDTR returns true and ValidateAll
-        /// stays false.
+        /// the relief rows. Nothing is written unless validateCPO passes, validateDTR returns true
+        /// and ValidateAll stays false.
         /// </summary>
         public void SaveData()
         {
@@ -145,11 +145,12 @@ namespace Personal_TAX
                 this.calculatetotalconsid();
                 SetData();
                 this.validateCPO();
-                if (this.validateDTR())
+                // A failure reported by validateCPO stops the save before validateDTR runs,
+                // because validateDTR clears ValidateAll on success. ValidateAll then stays true
+                // for the caller.
+                if (!ValidateAll && this.validateDTR())
                 {
-                    // ValidateAll is set by the validation routines. validateDTR clears it on
-                    // success, so a failure reported earlier by validateCPO may still block the
-                    // save here.
+                    // ValidateAll is set by the validation routines.
                     if (!(ValidateAll))
                     {
                         objCapitalGains.ClientID = BriteRel.ClientID;
