@@ -16,9 +16,9 @@ namespace Personal_TAX
             #region Calculations
             
 
-            // Sums the ten consideration fields through SetValue, so blank or non-numeric entries
+            // Sums the eleven consideration fields through SetValue, so blank or non-numeric entries
             // add 0. It is an int sum, so totals above about 2.1 billion overflow.
-            // txt_venturefuncapaggconsid_cy is not included here, unlike calculatetotalconsid.
+            // txt_venturefuncapaggconsid_cy is included here, as in calculatetotalconsid.
             int iOverallTotal = 0; //Overall total
 
             iOverallTotal = SetValue(txt_sharesquotedaggconsid_cy.Text.ToString());
@@ -31,6 +31,7 @@ namespace Personal_TAX
             iOverallTotal += SetValue(txt_residentialaggconsid_cy.Text.ToString());
             iOverallTotal += SetValue(txt_sharesexchangedaggconsid_cy.Text.ToString());
             iOverallTotal += SetValue(txt_otherassetsaggconsid_cy.Text.ToString());
+            iOverallTotal += SetValue(txt_venturefuncapaggconsid_cy.Text.ToString());
 
             // Display Overall Totals
             txt_totalconsid_cy.Text = iOverallTotal.ToString("#,###,###,###0").ToString();
@@ -53,14 +54,14 @@ namespace Personal_TAX
             BriteRel.Validate = false;
 
             //1. Agri
-            if (SetValue(txt_agricultural_cy.Text.ToString()) != 0 && SetValue(txt_agriculturalacreage_cy.Text.ToString()) != 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) == 0)
+            if (SetValue(txt_agricultural_cy.Text.ToString()) != 0 && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) != 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) == 0)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation("‘Aggregate Consideration for Agricultural Land/Buildings’ must be filled up");
                 txt_agriaggconsid_cy.Focus();
                 return false;
             }
-            if (SetValue(txt_agricultural_cy.Text.ToString()) != 0 && SetValue(txt_agriculturalacreage_cy.Text.ToString()) == 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) != 0)
+            if (SetValue(txt_agricultural_cy.Text.ToString()) != 0 && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) == 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) != 0)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation("Aggregate Areas In Hectares For Agricultural Land/Buildings must be filled up");
@@ -71,7 +72,7 @@ namespace Personal_TAX
 
             // With only the disposal count present, focus goes to the area field first, the first
             // of the two that are missing.
-            if (SetValue(txt_agricultural_cy.Text.ToString()) != 0 && SetValue(txt_agriculturalacreage_cy.Text.ToString()) == 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) == 0)
+            if (SetValue(txt_agricultural_cy.Text.ToString()) != 0 && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) == 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) == 0)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation("Aggregate Consideration And Aggregate Areas In Hectares For Agricultural Land/Buildings fields must have value");
@@ -80,7 +81,7 @@ namespace Personal_TAX
             }
 
 
-            if (SetValue(txt_agricultural_cy.Text.ToString()) == 0 && SetValue(txt_agriculturalacreage_cy.Text.ToString()) != 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) != 0)
+            if (SetValue(txt_agricultural_cy.Text.ToString()) == 0 && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) != 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) != 0)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation("‘No. of Disposals for Agricultural Land/Buildings’ must be filled up");
@@ -89,7 +90,7 @@ namespace Personal_TAX
             }
 
 
-            if (SetValue(txt_agricultural_cy.Text.ToString()) == 0 && SetValue(txt_agriculturalacreage_cy.Text.ToString()) == 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) != 0)
+            if (SetValue(txt_agricultural_cy.Text.ToString()) == 0 && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) == 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) != 0)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation("No. Of Disposals And Aggregate Areas In Hectares For Agricultural Land/Buildings must be filled up");
@@ -98,7 +99,7 @@ namespace Personal_TAX
             }
 
 
-            if (SetValue(txt_agricultural_cy.Text.ToString()) == 0 && SetValue(txt_agriculturalacreage_cy.Text.ToString()) != 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) == 0)
+            if (SetValue(txt_agricultural_cy.Text.ToString()) == 0 && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) != 0 && SetValue(txt_agriaggconsid_cy.Text.ToString()) == 0)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation("No. Of Disposals And ‘Aggregate Consideration for Agricultural Land/Buildings’ must be filled up");
@@ -424,7 +425,7 @@ namespace Personal_TAX
 
         private void calculatetotalconsid()
         {
-            // This total, unlike btn_Calculate_Click, also adds the venture capital field and
+            // This total, like btn_Calculate_Click, also adds the venture capital field, but
             // writes it unformatted, so 1234567 shows as "1234567".
             txt_totalconsid_cy.Text = (SetValue(txt_sharesquotedaggconsid_cy.Text.Trim()) + SetValue(txt_sharesunquotedaggconsid_cy.Text.Trim()) +
                                        SetValue(txt_agriaggconsid_cy.Text.Trim()) + SetValue(txt_devaggconsid_cy.Text.Trim()) +
