@@ -95,6 +95,12 @@ namespace Personal_TAX
             panel14.Visible = true;
             panel93.Visible = true;
             panel91.Visible = true;
+            panel16.Visible = true;
+            label133.Visible = true;
+            panel20.Visible = true;
+            panel22.Visible = true;
+            panel24.Visible = true;
+            label139.Visible = true;
         }
         /// <summary>
         /// Hides the previous-year columns and slides the current-year controls left into the space
@@ -490,11 +496,13 @@ namespace Personal_TAX
 
         private void txt_chargegainamidrtself_cy_TextChanged(object sender, System.EventArgs e)
         {
+            boolChange = true;
             SumNetChargeableGainSelf();
         }
 
         private void txt_chargegainamidrtspouse_cy_TextChanged(object sender, System.EventArgs e)
         {
+            boolChange = true;
             SumNetChargeableGainSpouse();
         }
 
