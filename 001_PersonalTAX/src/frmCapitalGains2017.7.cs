@@ -89,7 +89,7 @@ namespace Personal_TAX
             // focuses the first empty field in the order count, area, consideration. For example,
             // count 2, area 0 and consideration 5000 focuses the area field.
             if (SetValue(txt_agricultural_cy.Text.ToString()) != 0
-                && SetValue(txt_agriculturalacreage_cy.Text.ToString()) != 0
+                && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) != 0
                 && SetValue(txt_agriaggconsid_cy.Text.ToString()) == 0)
             {
                 BriteRel.Validate = true;
@@ -98,7 +98,7 @@ namespace Personal_TAX
                 return false;
             }
             else if (SetValue(txt_agricultural_cy.Text.ToString()) != 0
-                     && SetValue(txt_agriculturalacreage_cy.Text.ToString()) == 0
+                     && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) == 0
                      && SetValue(txt_agriaggconsid_cy.Text.ToString()) != 0)
             {
                 BriteRel.Validate = true;
@@ -108,7 +108,7 @@ namespace Personal_TAX
                 return false;
             }
             else if (SetValue(txt_agricultural_cy.Text.ToString()) != 0
-                    && SetValue(txt_agriculturalacreage_cy.Text.ToString()) == 0
+                    && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) == 0
                     && SetValue(txt_agriaggconsid_cy.Text.ToString()) == 0)
             {
                 BriteRel.Validate = true;
@@ -118,7 +118,7 @@ namespace Personal_TAX
                 return false;
             }
             else if (SetValue(txt_agricultural_cy.Text.ToString()) == 0
-                    && SetValue(txt_agriculturalacreage_cy.Text.ToString()) != 0
+                    && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) != 0
                     && SetValue(txt_agriaggconsid_cy.Text.ToString()) != 0)
             {
                 BriteRel.Validate = true;
@@ -129,7 +129,7 @@ namespace Personal_TAX
             }
 
             else if (SetValue(txt_agricultural_cy.Text.ToString()) == 0
-                    && SetValue(txt_agriculturalacreage_cy.Text.ToString()) == 0
+                    && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) == 0
                     && SetValue(txt_agriaggconsid_cy.Text.ToString()) != 0)
             {
                 BriteRel.Validate = true;
@@ -139,7 +139,7 @@ namespace Personal_TAX
                 return false;
             }
             else if (SetValue(txt_agricultural_cy.Text.ToString()) == 0
-                    && SetValue(txt_agriculturalacreage_cy.Text.ToString()) != 0
+                    && SetDoubleValue(txt_agriculturalacreage_cy.Text.ToString()) != 0
                     && SetValue(txt_agriaggconsid_cy.Text.ToString()) == 0)
             {
                 BriteRel.Validate = true;
@@ -152,7 +152,7 @@ namespace Personal_TAX
             // Development land follows the same all-or-none rule across count, hectares and
             // consideration as the agricultural group above.
             if (SetValue(txt_developmentland_cy.Text.ToString()) != 0
-                && SetValue(txt_developmentlandacreage_cy.Text.ToString()) != 0
+                && SetDoubleValue(txt_developmentlandacreage_cy.Text.ToString()) != 0
                 && SetValue(txt_devaggconsid_cy.Text.ToString()) == 0)
             {
                 BriteRel.Validate = true;
@@ -161,7 +161,7 @@ namespace Personal_TAX
                 return false;
             }
             else if (SetValue(txt_developmentland_cy.Text.ToString()) != 0
-                     && SetValue(txt_developmentlandacreage_cy.Text.ToString()) == 0
+                     && SetDoubleValue(txt_developmentlandacreage_cy.Text.ToString()) == 0
                      && SetValue(txt_devaggconsid_cy.Text.ToString()) != 0)
             {
                 BriteRel.Validate = true;
@@ -172,7 +172,7 @@ namespace Personal_TAX
             }
 
             else if (SetValue(txt_developmentland_cy.Text.ToString()) != 0
-                     && SetValue(txt_developmentlandacreage_cy.Text.ToString()) == 0
+                     && SetDoubleValue(txt_developmentlandacreage_cy.Text.ToString()) == 0
                      && SetValue(txt_devaggconsid_cy.Text.ToString()) == 0)
             {
                 BriteRel.Validate = true;
@@ -181,7 +181,7 @@ namespace Personal_TAX
                 return false;
             }
             else if (SetValue(txt_developmentland_cy.Text.ToString()) == 0
-                    && SetValue(txt_developmentlandacreage_cy.Text.ToString()) != 0
+                    && SetDoubleValue(txt_developmentlandacreage_cy.Text.ToString()) != 0
                     && SetValue(txt_devaggconsid_cy.Text.ToString()) != 0)
             {
                 BriteRel.Validate = true;
@@ -192,7 +192,7 @@ namespace Personal_TAX
             }
 
             else if (SetValue(txt_developmentland_cy.Text.ToString()) == 0
-                    && SetValue(txt_developmentlandacreage_cy.Text.ToString()) == 0
+                    && SetDoubleValue(txt_developmentlandacreage_cy.Text.ToString()) == 0
                     && SetValue(txt_devaggconsid_cy.Text.ToString()) != 0)
             {
                 BriteRel.Validate = true;
@@ -202,7 +202,7 @@ namespace Personal_TAX
                 return false;
             }
             else if (SetValue(txt_developmentland_cy.Text.ToString()) == 0
-                    && SetValue(txt_developmentlandacreage_cy.Text.ToString()) != 0
+                    && SetDoubleValue(txt_developmentlandacreage_cy.Text.ToString()) != 0
                     && SetValue(txt_devaggconsid_cy.Text.ToString()) == 0)
             {
                 BriteRel.Validate = true;
