@@ -55,7 +55,7 @@ namespace Personal_TAX
                 objCapitalGains.disposalconnectpartiesself = "No";
             }
 
-            objCapitalGains.disposalconnectpartiesself = "No";
+            objCapitalGains.disposalconnectpartiesspouse = "No";
             objCapitalGains.disposalsitechildself = (double) this.SetDoubleValue(this.txt_disposalsitechildself_cy.Text.Trim());
             objCapitalGains.disposalsitechildspouse = 0;
             objCapitalGains.exemptionself = (double) this.SetDoubleValue(this.txt_exemptionself_cy.Text.Trim());
