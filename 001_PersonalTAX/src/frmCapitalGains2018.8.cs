@@ -203,16 +203,16 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Sums the eleven aggregate-consideration fields as whole numbers through SetValue, so any
+        /// Sums the eleven aggregate-consideration fields through SetDoubleValue, so any
         /// field that fails to parse adds 0. The result is written back as plain digits with no
         /// separators. For example, 1,000 plus 250 gives "1250".
         /// </summary>
         private void calculatetotalconsid()
         {
-            // An int sum beyond Int32.MaxValue wraps around, because this is unchecked arithmetic.
-            txt_totalconsid_cy.Text = (SetValue(txt_sharesquotedaggconsid_cy.Text.Trim()) + SetValue(txt_sharesunquotedaggconsid_cy.Text.Trim()) + SetValue(txt_agriaggconsid_cy.Text.Trim()) + SetValue(txt_devaggconsid_cy.Text.Trim()) + SetValue(txt_foreignlifeaggconsid_cy.Text.Trim()) +
-                                       SetValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim()) + SetValue(txt_commercialaggconsid_cy.Text.Trim()) + SetValue(txt_residentialaggconsid_cy.Text.Trim()) + SetValue(txt_sharesexchangedaggconsid_cy.Text.Trim()) +
-                                       SetValue(txt_otherassetsaggconsid_cy.Text.Trim()) + SetValue(txt_venturefuncapaggconsid_cy.Text.Trim())).ToString();
+            // The sum is a double, so decimal parts are kept.
+            txt_totalconsid_cy.Text = (SetDoubleValue(txt_sharesquotedaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_sharesunquotedaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_agriaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_devaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_foreignlifeaggconsid_cy.Text.Trim()) +
+                                       SetDoubleValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_commercialaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_residentialaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_sharesexchangedaggconsid_cy.Text.Trim()) +
+                                       SetDoubleValue(txt_otherassetsaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_venturefuncapaggconsid_cy.Text.Trim())).ToString();
         }
 
         /// <summary>
@@ -364,8 +364,7 @@ namespace Personal_TAX
         /// <summary>
         /// Not the exact reverse of SpouseDisabled. Besides the spouse fields, it also turns on
         /// eight self fields (gain, rolled-over gains, loss, loss forward, exemption, chargeable
-        /// gain, foreign life high rate, loss carried forward). Also, txt_countryspouse_cy,
-        /// txt_amountofgainspouse_cy, txt_amountforeigntaxreliefspouse_cy,
+        /// gain, foreign life high rate, loss carried forward). Also,
         /// txt_foreignlifeaspouse_cy, txt_foreignlifebspouse_cy and the two connected-person
         /// foreign fields differ between the lists, so check both methods when adding a spouse
         /// field.
@@ -416,6 +415,9 @@ namespace Personal_TAX
             txt_chargebcpospouse_cy.Enabled = true;
             dt_chargebcpodatedisposalspouse_cy.Enabled = true;
             txt_chargebrezonespouse_cy.Enabled = true;
+            txt_countryspouse_cy.Enabled = true;
+            txt_amountofgainspouse_cy.Enabled = true;
+            txt_amountforeigntaxreliefspouse_cy.Enabled = true;
             chk_eleccgtspouse.Enabled = true;
             txt_chargeablegainsyearspouse_cy.Enabled = true;
             txt_lossesinyearspouse_cy.Enabled = true;
@@ -458,6 +460,12 @@ namespace Personal_TAX
             panel9.Visible = true;
             panel12.Visible = true;
             panel14.Visible = true;
+            panel16.Visible = true;
+            label133.Visible = true;
+            panel20.Visible = true;
+            panel22.Visible = true;
+            panel24.Visible = true;
+            label139.Visible = true;
             panel93.Visible = true;
             panel91.Visible = true;
             panel39.Visible = true;
