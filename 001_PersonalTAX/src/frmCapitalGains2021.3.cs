@@ -50,7 +50,7 @@ namespace Personal_TAX
             {
                 objCapitalGains.disposalconnectpartiesself = "No";
             }
-            objCapitalGains.disposalconnectpartiesself = "No";
+            objCapitalGains.disposalconnectpartiesspouse = "No";
             objCapitalGains.disposalsitechildself = SetDoubleValue(txt_disposalsitechildself_cy.Text.Trim());
             objCapitalGains.disposalsitechildspouse = 0.0;
             objCapitalGains.exemptionself = SetDoubleValue(txt_exemptionself_cy.Text.Trim());
