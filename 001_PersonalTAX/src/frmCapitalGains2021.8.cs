@@ -222,8 +222,8 @@ namespace Personal_TAX
         private void SaveConnectedPerson()
         {
             // Nothing is written unless validation passes and IsConnectedPersonSaved is set. In
-            // the shown code only a change to the taxpayer's connected person name sets that flag,
-            // so editing other fields alone does not save.
+            // the shown code a change to the taxpayer's connected person name or a Save click
+            // sets that flag.
             if (IsValidate() && IsConnectedPersonSaved)
             {
                 // An edit keeps the OrderNo of the record fetched on Edit, so the row is written
@@ -317,6 +317,7 @@ namespace Personal_TAX
                 // The form must be copied into the object before saving, because
                 // SaveConnectedPerson validates the text boxes but writes the object.
                 SetConnectedPerson();
+                IsConnectedPersonSaved = true;
                 SaveConnectedPerson();
                 // The buttons return to "Edit" only when validation passed. On failure the form
                 // stays in Save mode with the values kept.
@@ -360,7 +361,7 @@ namespace Personal_TAX
 
         #region txt_connectedpersonname_cy_TextChanged()
         /// <summary>
-        /// The only shown place that marks a connected person as ready to save.
+        /// Marks a connected person as ready to save when the name changes.
         /// </summary>
         private void txt_connectedpersonname_cy_TextChanged(object sender, EventArgs e)
         {
