@@ -197,7 +197,7 @@ namespace Personal_TAX
 			this.txt_chargebdisposalbusinessassetspouse_ly.Text = this.objCapitalGains.chargebdisposalbusinessassetspouse.ToString("#,###,###,##0").ToString();
 
 			this.txt_chargeablegainsyear_ly.Text = this.objCapitalGains.chargeablegainsyear.ToString("#,###,###,##0").ToString();
-			this.txt_chargeablegainsyearspouse_ly.Text = this.objCapitalGains.chargeablegainspouse.ToString("#,###,###,##0").ToString();
+			this.txt_chargeablegainsyearspouse_ly.Text = this.objCapitalGains.chargeablegainsyearspouse.ToString("#,###,###,##0").ToString();
 
 			this.txt_lossesinyear_ly.Text = this.objCapitalGains.lossesinyear.ToString("#,###,###,##0").ToString();
 			this.txt_lossesinyearspouse_ly.Text = this.objCapitalGains.lossesinyearspouse.ToString("#,###,###,##0").ToString();
