@@ -369,6 +369,7 @@ namespace Personal_TAX
             }
             else if (btn_EditConnectedPerson.Text == "Save")
             {
+                IsConnectedPersonSaved = true;
                 SetConnectedPerson();
                 SaveConnectedPerson();
                 // isValid is set by the IsValidate call inside SaveConnectedPerson. When
