@@ -49,7 +49,7 @@ namespace Personal_TAX
             }
             objCapitalGains.s5994adiamountself = SetDoubleValue(txt_s5994adiamountself.Text.Trim());
             objCapitalGains.s5994adiamountspouse = 0.0;
-            objCapitalGains.disposalconnectpartiesself = "No";
+            objCapitalGains.disposalconnectpartiesspouse = "No";
             objCapitalGains.disposalsitechildself = SetDoubleValue(txt_disposalsitechildself_cy.Text.Trim());
             objCapitalGains.disposalsitechildspouse = 0;
             objCapitalGains.exemptionself = SetDoubleValue(txt_exemptionself_cy.Text.Trim());
