@@ -561,14 +561,13 @@ namespace Personal_TAX
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // The check uses the position before this tick's step. On any tick where the bar is at
-            // or below 200, the timer is switched off.
-            if (prg_CheckOutBar.Position <= 200)
+            // The check uses the position before this tick's step. Once the bar is full (at its
+            // Maximum, 100), the timer is switched off.
+            if (prg_CheckOutBar.Position >= prg_CheckOutBar.Properties.Maximum)
             {
                 timer1.Enabled = false;
             }
-            // This runs whether or not the timer was just disabled, so the stopping tick still
-            // moves the bar by 5, for example from 200 to 205.
+            // This runs whether or not the timer was just disabled; the bar stops at its Maximum.
             prg_CheckOutBar.Position += 5;
         }
     }
