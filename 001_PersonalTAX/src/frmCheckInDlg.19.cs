@@ -21,8 +21,8 @@ namespace Personal_TAX
     {
         /// <summary>
         /// Copies one imported name/value pair onto objPTC. Each call sets at most one field,
-        /// because every key below is distinct, so any order of calls gives the same record except
-        /// for the amtmedexpenses overlap described further down. Names no branch recognises leave
+        /// because every key below is distinct, so any order of calls gives the same record.
+        /// Names no branch recognises leave
         /// objPTC untouched but are still counted. Parse failures throw FormatException or
         /// OverflowException to the caller after attributeCount has already moved, and objPTC keeps
         /// its earlier values.
@@ -226,11 +226,14 @@ namespace Personal_TAX
                 objPTC.otherespensesdesc = fvalue.Trim();
             }
 
-            // TOTALEXPENSES feeds amtmedexpenses for every tax year and totalexpenses only from
+            // TOTALEXPENSES feeds amtmedexpenses before 2009 and totalexpenses from
             // 2009 on.
             if (fname.ToUpper() == "TOTALEXPENSES")
             {
-                objPTC.amtmedexpenses = Convert.ToDouble(fvalue.Trim());
+                if (BriteRel.TaxYear < 2009)
+                {
+                    objPTC.amtmedexpenses = Convert.ToDouble(fvalue.Trim());
+                }
                 // BriteRel.TaxYear is read at call time, so it must be set before import
                 // starts or the wrong branch is taken.
                 if (BriteRel.TaxYear >= 2009)
@@ -259,10 +262,10 @@ namespace Personal_TAX
                 objPTC.totaldeductions = Convert.ToDouble(fvalue.Trim());
             }
 
-            // AMTMEDEXPENSES always feeds reliefclaimed. From 2009 on it also overwrites
-            // amtmedexpenses, which TOTALEXPENSES writes as well. For those years the field ends
-            // up with whichever of the two keys arrives last. With TOTALEXPENSES=900 then
-            // AMTMEDEXPENSES=180 it holds 180, and in the reverse order it holds 900. Before 2009
+            // AMTMEDEXPENSES always feeds reliefclaimed. From 2009 on it also sets
+            // amtmedexpenses, which TOTALEXPENSES does not write for those years. For those years
+            // the order of the two keys does not matter. With TOTALEXPENSES=900 and
+            // AMTMEDEXPENSES=180 it holds 180 in either order. Before 2009
             // only TOTALEXPENSES sets it.
             if (fname.ToUpper() == "AMTMEDEXPENSES")
             {
