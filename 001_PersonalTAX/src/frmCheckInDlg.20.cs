@@ -94,9 +94,9 @@ namespace Personal_TAX
       if (fvalue.ToUpper() == "FALSE")
         fvalue = "No";
       if (fname.ToUpper() == "AMOUNT")
-        this.objFCERT.amount = System.Convert.ToDouble(fvalue.Trim());
+        this.objFCERT.amount = System.Convert.ToDouble(fvalue.Trim() == "" ? "0" : fvalue.Trim());
       if (fname.ToUpper() == "SPOUSE")
-        this.objFCERT.spouse = System.Convert.ToDouble(fvalue.Trim());
+        this.objFCERT.spouse = System.Convert.ToDouble(fvalue.Trim() == "" ? "0" : fvalue.Trim());
       if (fname.ToUpper() == "POSITIONNO")
         this.objFCERT.positionno = System.Convert.ToInt32(fvalue.Trim());
     }
