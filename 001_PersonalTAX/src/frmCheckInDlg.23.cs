@@ -32,7 +32,7 @@ namespace Personal_TAX
                 fvalue = "No";
 
             if (fname.ToUpper() == "UKDIVIDENDSELF")
-                objFI.ukdividendself = Convert.ToDouble(fvalue.Trim());
+                objFI.ukdividendself = fvalue.Trim() == "" ? 0 : Convert.ToDouble(fvalue.Trim());
             if (fname.ToUpper() == "UKDIVIDENDSPOUSE")
                 objFI.ukdividendspouse = Convert.ToDouble(fvalue.Trim());
             if (fname.ToUpper() == "PENSIONGROSSSELF")
