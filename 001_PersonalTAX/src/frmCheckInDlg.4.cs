@@ -643,6 +643,10 @@ namespace Personal_TAX
                     intCountry = Convert.ToInt32(objReader["id"].ToString());
                 }
                 objReader.Close();
+                DataRow objNewCountryRow = dtblDatabaseCountry.NewRow();
+                objNewCountryRow["ID"] = intCountry;
+                objNewCountryRow["Description"] = strPtaxDescription;
+                dtblDatabaseCountry.Rows.Add(objNewCountryRow);
                 objCommand.Dispose();
             }
 
