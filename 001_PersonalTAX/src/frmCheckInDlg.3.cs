@@ -90,6 +90,12 @@ namespace Personal_TAX
                     // The new ID is read back by its Code after the insert.
                     InsertNewClient(ds.Tables[0].Rows[m], NameID);
                     CilentID = RelateFunctions.GetID("Client", "Code", ds.Tables[0].Rows[m]["Code"].ToString());
+                    // A failed insert (its error already shown) leaves no client with this code.
+                    if (CilentID == 0)
+                    {
+                        boolOverWrite = false;
+                        return;
+                    }
 
                     BriteRel.ClientID = CilentID;
                     // The year ID is reset to 0 for both new and existing clients.

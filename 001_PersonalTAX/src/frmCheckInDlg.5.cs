@@ -58,7 +58,7 @@ namespace Personal_TAX
 
 			// The doubling is needed because these values are pasted into the DataTable.Select
 			// filter built below, where an unpaired single quote would end the literal early. The
-			// same doubled strings are then passed as insert parameters.
+			// insert parameters get the text back with single quotes.
 			strAddr11 = strAddr11.Replace("'", "''");//重要
 			strAddr12 = strAddr12.Replace("'", "''");//重要
 			strAddr13 = strAddr13.Replace("'", "''");//重要
@@ -93,7 +93,7 @@ namespace Personal_TAX
 				+ " and " + "City1 = " + "'" +  strCity1 + "'" 
 				+ " and " + "County1 = " + "'" +  strCounty1 + "'" 
 				+ " and " + "PostCode1 = " + "'" +  strPostCode1 + "'" 
-				+ " and Country1 = " + "'" +  strCountry1 + "'" 
+				+ " and Country1 = " + "'" +  strCountry1.Replace("'", "''") + "'" 
 				;
 
 			// The first database row that matches supplies the ID. An insert happens only when
@@ -124,15 +124,15 @@ namespace Personal_TAX
 					objCommand.CommandText = "insert into address (RefID,addr11,addr12,addr13,addr14,cityid1,city1,countyid1,county1,postcode1,countryid1,country1,assigned) values(@RefID, @addre11, @addre12, @addre13, @addre14, @cityide1, @citye1, @countyide1, @countye1, @postcodee1, @countryide1, @countrye1,@assignede) select @@identity as id";
 				    
 					this.AddIntParameter(objCommand,"@RefID", AddressGenerateID());
-					this.AddCharParameter(objCommand,"@addre11", strAddr11);
-					this.AddCharParameter(objCommand,"@addre12", strAddr12);
-					this.AddCharParameter(objCommand,"@addre13", strAddr13);
-					this.AddCharParameter(objCommand,"@addre14", strAddr14);
+					this.AddCharParameter(objCommand,"@addre11", strAddr11.Replace("''", "'"));
+					this.AddCharParameter(objCommand,"@addre12", strAddr12.Replace("''", "'"));
+					this.AddCharParameter(objCommand,"@addre13", strAddr13.Replace("''", "'"));
+					this.AddCharParameter(objCommand,"@addre14", strAddr14.Replace("''", "'"));
 					this.AddIntParameter(objCommand,"@cityide1", intCityID1);
-					this.AddCharParameter(objCommand,"@citye1", strCity1);
+					this.AddCharParameter(objCommand,"@citye1", strCity1.Replace("''", "'"));
 					this.AddIntParameter(objCommand,"@countyide1", intCountyID1);
-					this.AddCharParameter(objCommand,"@countye1", strCounty1);
-					this.AddCharParameter(objCommand,"@postcodee1", strPostCode1);
+					this.AddCharParameter(objCommand,"@countye1", strCounty1.Replace("''", "'"));
+					this.AddCharParameter(objCommand,"@postcodee1", strPostCode1.Replace("''", "'"));
 					this.AddCharParameter(objCommand,"@assignede", strAssigned);
 					this.AddIntParameter(objCommand,"@countryide1",intCountryID1);
 					this.AddCharParameter(objCommand,"@countrye1", strCountry1);
@@ -150,9 +150,9 @@ namespace Personal_TAX
 				}
 				catch (Exception emp)
 				{
-					// On failure the message is shown and the ID that was passed in is returned
-					// unchanged, so the caller cannot tell an insert failure from a match.
+					// On failure the message is shown and the error is passed on to the caller.
 					RelateMessage.MsgInformation(emp.ToString());
+					throw;
 				}
 			}
 			return intAddress;
@@ -601,13 +601,14 @@ namespace Personal_TAX
 				this.AddCharParameter("@Password", dt["Password"].ToString().Trim());
                 this.AddCharParameter("@PTAXClient", dt["PTAXClient"].ToString().Trim());
 				
-                // The identity selected at the end of the SQL is discarded, and all errors in this
-                // method are swallowed, so a failed insert gives no sign to the caller.
+                // The identity selected at the end of the SQL is discarded. An error is shown, and
+                // the caller then finds no client with the file's code and stops.
                 objCommand.ExecuteNonQuery();
 				objCommand.Parameters.Clear();
 			}
-			catch
+			catch (Exception emp)
 			{
+				RelateMessage.MsgInformation(emp.ToString());
 			}
 		}
 

@@ -203,6 +203,11 @@ namespace Personal_TAX
                 }
                 InsertNewClient(ds.Tables[0].Rows[m], NameID);
                 CilentID = RelateFunctions.GetID("Client", "Code", ds.Tables[0].Rows[m]["Code"].ToString());
+                if (CilentID == 0)
+                {
+                    boolOverWrite = false;
+                    return;
+                }
                 prg_CheckOutBar.Position += 15;
             }
             BriteRel.ClientID = CilentID;
