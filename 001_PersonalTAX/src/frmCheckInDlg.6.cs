@@ -26,10 +26,10 @@ namespace Personal_TAX
             string strFileExt = "", strPath, strXMLString;
             // The last four characters of the trimmed name must be exactly "ptax", compared
             // case-sensitively and without the dot. "Return.ptax" passes, while "Return.PTAX" does
-            // not. A name shorter than four characters makes Substring throw
-            // ArgumentOutOfRangeException, because the start index goes negative.
+            // not. A name shorter than four characters is taken whole and so fails the
+            // comparison.
             strFileExt = (((txt_FileName.Text.ToString().Trim()).
-                Substring(txt_FileName.Text.ToString().Trim().Length - 4, 4)));
+                Substring(Math.Max(txt_FileName.Text.ToString().Trim().Length - 4, 0))));
             // Extracted files go to the per-user local application data folder, not next to the
             // archive.
             strPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);            
