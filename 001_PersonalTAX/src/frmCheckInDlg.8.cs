@@ -565,9 +565,9 @@ namespace Personal_TAX
 		private string ReadKey()
 		{
 			// The last five characters of the trimmed name are compared case-sensitively with
-			// "ptenc", with no dot. Substring throws for names shorter than five characters, and
-			// this happens outside the try.
-			string fileExtension = ((Control)txt_FileName).Text.ToString().Trim().Substring(((Control)txt_FileName).Text.ToString().Trim().Length - 5, 5);
+			// "ptenc", with no dot. Names shorter than five characters are treated as not valid.
+			string trimmedName = ((Control)txt_FileName).Text.ToString().Trim();
+			string fileExtension = trimmedName.Length >= 5 ? trimmedName.Substring(trimmedName.Length - 5, 5) : "";
 			string folderPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 			string zipPath;
 			string destPath = "";
@@ -607,13 +607,13 @@ namespace Personal_TAX
 					{
 						continue;
 					}
-					keyFilePath = entryPath;
 					// The match is case-sensitive and is made against the whole output path,
 					// destination folder included, not just the entry name.
-					if (keyFilePath.IndexOf("KeyFile") < 0)
+					if (entryPath.IndexOf("KeyFile") < 0)
 					{
 						continue;
 					}
+					keyFilePath = entryPath;
 					FileStream fileStream = File.Create(keyFilePath);
 					byte[] buffer = new byte[2048];
 					while (true)
@@ -670,7 +670,10 @@ namespace Personal_TAX
 			{
 				// The extracted key file is removed on both success and failure, so it does not
 				// stay in LocalApplicationData.
-				File.Delete(keyFilePath);
+				if (!string.IsNullOrEmpty(keyFilePath))
+				{
+					File.Delete(keyFilePath);
+				}
 			}
 			return result;
 		}
@@ -773,7 +776,10 @@ namespace Personal_TAX
 			}
 			finally
 			{
-				File.Delete(keyFilePath);
+				if (!string.IsNullOrEmpty(keyFilePath))
+				{
+					File.Delete(keyFilePath);
+				}
 			}
 			return result;
 		}
