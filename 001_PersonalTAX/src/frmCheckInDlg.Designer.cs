@@ -376,7 +376,7 @@ namespace Personal_TAX
                     cmd = new System.Data.SqlClient.SqlCommand();
                     cmd.Connection=con;
                 strSql = "Update PTaxWorkFlow Set Positionid=@Positionid,task=@task,status=@status";
-                strSql = strSql + " Where clientid = " + BriteRel.ClientID.ToString() + " And Ptaxyearid = " + BriteRel.PTaxYearID.ToString();
+                strSql = strSql + " Where clientid = " + BriteRel.ClientID.ToString() + " And Ptaxyearid = " + BriteRel.PTaxYearID.ToString() + " And Positionid = @Positionid";
                 cmd.CommandText=strSql;
                     cmd.Parameters.Clear();
                     AddIntParameter(cmd, "@Positionid", SetIntegerValue(dr["Positionid"].ToString()));
@@ -456,7 +456,7 @@ namespace Personal_TAX
                 cmd = new System.Data.SqlClient.SqlCommand();
                 cmd.Connection = con;
                 strSql = "Update PTaxWorkFlow Set Positionid=@Positionid,task=@task,status=@status";
-                strSql = strSql + " Where clientid = " + BriteRel.ClientID.ToString() + " And Ptaxyearid = " + BriteRel.PTaxYearID.ToString();
+                strSql = strSql + " Where clientid = " + BriteRel.ClientID.ToString() + " And Ptaxyearid = " + BriteRel.PTaxYearID.ToString() + " And Positionid = @Positionid";
                 cmd.CommandText = strSql;
                 cmd.Parameters.Clear();
                 AddIntParameter(cmd, "@Positionid", SetIntegerValue(dr["Positionid"].ToString()));
