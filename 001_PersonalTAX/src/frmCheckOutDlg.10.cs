@@ -406,10 +406,9 @@ namespace Personal_TAX
                 DataTable tblPTAXLifePolciy = objForeignLifePoliciesDBL.FetchForeignLifePoliciesRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                 string strIrishRental = "";
 
-                // This copy of the joint condition accepts only previous status 2, not 7. A client
-                // with previous status 7 therefore gets the single rental builder while the other
-                // sections use their joint builders.
-                if ((BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0) || (objPTaxPersonalInfo.prevstatus == 2 && objPTaxPersonalInfo.previousassessment == 1 && objPTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))
+                // This copy of the joint condition accepts previous status 2 or 7, the same as the
+                // other sections, so the rental builder matches their joint or single choice.
+                if ((BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0) || ((objPTaxPersonalInfo.prevstatus == 2 || objPTaxPersonalInfo.prevstatus == 7) && objPTaxPersonalInfo.previousassessment == 1 && objPTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))
                 {
                     strIrishRental = objPTaxIrishRentalIncome.IrishRentalIncomeReturn12009(objPTaxExemptIncome.rentaroomincomeself, objPTaxExemptIncome.rentaroomincomespouse, objPTaxExemptIncome.rentaroomself, objPTaxExemptIncome.rentaroomspouse, BriteRel.TaxYear);
                 }
@@ -878,6 +877,7 @@ namespace Personal_TAX
             }
             catch
             {
+                throw;
             }
         }
         #endregion
