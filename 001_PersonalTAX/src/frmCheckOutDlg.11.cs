@@ -488,7 +488,7 @@ namespace Personal_TAX
                 string strIrishRentalIncome = "";
                 //Irish previous rental income function .....................
                 if (BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0
-                    || (((objPersonalInfo.prevstatus == 2) && (objPersonalInfo.previousassessment == 1))
+                    || (((objPersonalInfo.prevstatus == 2 || objPersonalInfo.prevstatus == 7) && (objPersonalInfo.previousassessment == 1))
                     && (objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")))
                 {
                     // On the joint path, rent-a-room income for both self and spouse is taken from
@@ -1052,6 +1052,7 @@ namespace Personal_TAX
             }
             catch
             {
+                throw;
             }
         }
     }
