@@ -487,9 +487,9 @@ namespace Personal_TAX
                 #endregion
                 #region rental
                 string rental1 = "";
-                // This test differs from the others: only a previous status of 2, not 7, selects
-                // the joint rental form through the second half.
-                if ((BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0) || objPersonalInfo.prevstatus == 2 && ((((objPersonalInfo.previousassessment == 1) && ((objPersonalInfo.wereassessspouse.Trim().ToUpper()) == "YES")))))
+                // As in the other sections, a previous status of 2 or 7 selects the joint rental
+                // form through the second half.
+                if ((BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0) || (objPersonalInfo.prevstatus == 2 || objPersonalInfo.prevstatus == 7) && ((((objPersonalInfo.previousassessment == 1) && ((objPersonalInfo.wereassessspouse.Trim().ToUpper()) == "YES")))))
                 {
                     rental1 = objIrishRentalIncome.IrishRentalIncomeReturn12009(objExemptIncome.rentaroomincomeself, objExemptIncome.rentaroomincomespouse, objExemptIncome.rentaroomself, objExemptIncome.rentaroomspouse, BriteRel.TaxYear);
                 }
