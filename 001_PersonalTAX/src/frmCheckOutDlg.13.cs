@@ -296,9 +296,8 @@ namespace Personal_TAX
             strED = "31/12/" + strYear;
 
 
-            // Every failure from here on is caught by the empty catch at the end of the method. If
-            // it happens before the file is opened at line 1071, no file is written and nothing is
-            // reported.
+            // Every failure from here on is passed on to the caller by the catch at the end of the
+            // method. If it happens before the file is opened at line 1071, no file is written.
             try
             {
                 DataTable dtblEarnings = new DataTable();
@@ -586,11 +585,10 @@ namespace Personal_TAX
                 dtblRealEstateFunds = objRealEstateFundsDBL.FetchRealEstateFundsAll(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 
                 System.String strIrishRentalIncome = "";
-                // This test is not the same as the others. Its second half accepts only previous
-                // status 2, not 7. A client whose previous status was 7 therefore gets the
-                // self-only rental builder here, while the joint builders still apply in the other
-                // sections.
-                if ((BriteRel.ClientAssessment == 1) && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && (BriteRel.ClientPrevStatus == 0)) || ((objPersonalInfoBLL.prevstatus == 2) && (objPersonalInfoBLL.previousassessment == 1) && (objPersonalInfoBLL.wereassessspouse.Trim().ToUpper() == "YES")))
+                // This test is the same as the others. Its second half accepts previous status 2
+                // or 7, so the joint rental builder is used whenever the joint builders apply in
+                // the other sections.
+                if ((BriteRel.ClientAssessment == 1) && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && (BriteRel.ClientPrevStatus == 0)) || (((objPersonalInfoBLL.prevstatus == 2) || (objPersonalInfoBLL.prevstatus == 7)) && (objPersonalInfoBLL.previousassessment == 1) && (objPersonalInfoBLL.wereassessspouse.Trim().ToUpper() == "YES")))
                 {
                     strIrishRentalIncome = objPTaxIrishRentalIncomeBLL.IrishRentalIncomeReturn12009(objExemtIncomeBLL.rentaroomincomeself, objExemtIncomeBLL.rentaroomincomespouse,
                                                                                                                                  objExemtIncomeBLL.rentaroomself, objExemtIncomeBLL.rentaroomspouse, BriteRel.TaxYear);
@@ -955,7 +953,7 @@ namespace Personal_TAX
                 }
                 // Convert.ToInt32 rounds to the nearest integer, with halves going to the even
                 // value, so 2.5 becomes 2 and 3.5 becomes 4. Values outside the Int32 range throw,
-                // which the outer catch swallows.
+                // which the outer catch passes on to the caller.
                 Int32 intOwnUSIntPaid = System.Convert.ToInt32(objchargesdeductionBLL.intpaidself);
                 Int32 intPartnerUSIntPaid = System.Convert.ToInt32(objchargesdeductionBLL.intpaidspouse);
                 
@@ -1213,6 +1211,7 @@ namespace Personal_TAX
 
             catch
             {
+                throw;
             }
         }
       #endregion
