@@ -438,10 +438,10 @@ namespace Personal_TAX
                 DataTable dtREF = objRealEstateFundsDBL.FetchRealEstateFundsAll(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                 string strRentIrish = "";
 
-                // Unlike the other joint assessment tests, the previous-year clause here accepts
-                // only prevstatus 2, not 7.
+                // As in the other joint assessment tests, the previous-year clause here accepts
+                // prevstatus 2 or 7.
                 if ((BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0) ||
-                                          (PINFOclass.prevstatus == 2 && PINFOclass.previousassessment == 1 && PINFOclass.wereassessspouse.Trim().ToUpper() == "YES"))
+                                          ((PINFOclass.prevstatus == 2 || PINFOclass.prevstatus == 7) && PINFOclass.previousassessment == 1 && PINFOclass.wereassessspouse.Trim().ToUpper() == "YES"))
                 {
                     
                     strRentIrish = irclass.IrishRentalIncomeReturn12009(exclass.rentaroomincomeself, exclass.rentaroomincomespouse, exclass.rentaroomself, exclass.rentaroomspouse, BriteRel.TaxYear);
