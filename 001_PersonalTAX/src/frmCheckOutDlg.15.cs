@@ -18,8 +18,8 @@ namespace Personal_TAX
         /// Builds the Form 11 return for the client and year held in BriteRel and writes it
         /// to strFileName, replacing any file already there. Every section is appended as text to
         /// strXMLGenerate in the order the layout expects. Moving a block changes element order in
-        /// the output. Any exception inside the try block ends generation silently, so no file is
-        /// written and nothing is reported.
+        /// the output. Any exception inside the try block ends generation and is passed on to
+        /// the caller, and no file is written.
         /// </summary>
         private void XMLGENERATE2018(string strFileName)
         {
@@ -673,12 +673,11 @@ namespace Personal_TAX
 
                 //From Other Schedules
                 string strIrishRentalIncomeReturn =""; 
-                // This condition is narrower than the joint test used elsewhere. Here only a
-                // previous status of 2 qualifies, not 7, so a client with previous status 7 gets
-                // the single rental layout while other sections use the joint layout.
+                // This condition matches the joint test used elsewhere. A previous status of 2
+                // or 7 qualifies, so rental uses the same layout as the other sections.
                 if ((BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || 
                     BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0) || 
-                    (objPInfoInfo.prevstatus == 2 && 
+                    ((objPInfoInfo.prevstatus == 2 || objPInfoInfo.prevstatus == 7) && 
                     objPInfoInfo.previousassessment == 1 && 
                     objPInfoInfo.wereassessspouse.Trim().ToUpper()=="YES"))
                 {
@@ -1489,7 +1488,7 @@ namespace Personal_TAX
             }
             catch
             {
-
+                throw;
             }
         }
 
