@@ -649,10 +649,9 @@ namespace Personal_TAX
 				}
 				                                                                                        
 				string IrishRentalIncomeXML = "";
-				// Unlike the other sections, this condition accepts only a previous status of 2,
-				// not 7, and there is no parenthesised grouping in the second half.
+				// Like the other sections, this condition accepts a previous status of 2 or 7.
 				if (((BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0) ||
-					objPINFO.prevstatus == 2 && objPINFO.previousassessment == 1 && objPINFO.wereassessspouse.Trim().ToUpper() == "YES"))
+					(objPINFO.prevstatus == 2 || objPINFO.prevstatus == 7) && (objPINFO.previousassessment == 1 && objPINFO.wereassessspouse.Trim().ToUpper() == "YES")))
 				{
 					IrishRentalIncomeXML = objIrishRentalIncome.IrishRentalIncomeReturn12009(
 						objExemptIncome.rentaroomincomeself, objExemptIncome.rentaroomincomespouse,
