@@ -186,9 +186,9 @@ namespace Personal_TAX
             // text of 2020 gives 01/01/2020 to 31/12/2020.
             string periodstart2 = "01/01/" + taxYearText;
             string periodend = "31/12/" + taxYearText;
-            // Everything from here to the file write sits in a catch that discards every
-            // exception. A failure in any fetch or builder therefore ends the method silently, and
-            // no file is written.
+            // Everything from here to the file write sits in a try whose catch passes every
+            // exception on to the caller. A failure in any fetch or builder therefore reaches the
+            // caller, and no file is written.
             try
             {
                 // These tables are fetched on every run, whatever the existence checks above
@@ -374,7 +374,7 @@ namespace Personal_TAX
                 string str24 = "";
                 // The rental builder chosen here depends on this test. The joint variant also
                 // receives the spouse's rent-a-room figures from the exempt income record.
-                if (BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0 || objPersonalInfoBusLay.prevstatus == 2 && objPersonalInfoBusLay.previousassessment == 1 && objPersonalInfoBusLay.wereassessspouse.Trim().ToUpper() == "YES")
+                if (BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0 || (objPersonalInfoBusLay.prevstatus == 2 || objPersonalInfoBusLay.prevstatus == 7) && objPersonalInfoBusLay.previousassessment == 1 && objPersonalInfoBusLay.wereassessspouse.Trim().ToUpper() == "YES")
                     str24 = objIrishRentalIncomeBusLay.IrishRentalIncomeReturn12009(objExemptIncomeBusLay.rentaroomincomeself, objExemptIncomeBusLay.rentaroomincomespouse, objExemptIncomeBusLay.rentaroomself, objExemptIncomeBusLay.rentaroomspouse, BriteRel.TaxYear, sectionS97DBL);
                 else
                     str24 = objIrishRentalIncomeBusLay.IrishRentalIncomeReturn2009(objExemptIncomeBusLay.rentaroomincomeself, objExemptIncomeBusLay.rentaroomself, BriteRel.TaxYear, sectionS97DBL);
@@ -747,6 +747,7 @@ namespace Personal_TAX
             }
             catch
             {
+                throw;
             }
         }
     }
