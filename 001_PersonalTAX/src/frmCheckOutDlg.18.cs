@@ -682,10 +682,9 @@ namespace Personal_TAX
 
 
                 string RINTENDED = "";
-                // Unlike the other section tests, the rental test accepts only a previous status
-                // of 2, not 7. A client with previous status 7 gets the self-only rental layout
-                // while other sections use the joint one.
-                if (((BriteRel.ClientAssessment == 1) && ((BriteRel.Clientstatus == 2) || (BriteRel.Clientstatus == 7)) && (BriteRel.ClientPrevStatus == 0)) || ((objPINFO.prevstatus == 2) && (objPINFO.previousassessment == 1) && (objPINFO.wereassessspouse.Trim().ToUpper() == "YES")))
+                // Like the other section tests, the rental test accepts a previous status of 2
+                // or 7, so the rental layout matches the layout of the other sections.
+                if (((BriteRel.ClientAssessment == 1) && ((BriteRel.Clientstatus == 2) || (BriteRel.Clientstatus == 7)) && (BriteRel.ClientPrevStatus == 0)) || ((objPINFO.prevstatus == 2 || objPINFO.prevstatus == 7) && (objPINFO.previousassessment == 1) && (objPINFO.wereassessspouse.Trim().ToUpper() == "YES")))
                 {
 
                     RINTENDED = objIrishRentalIncome.IrishRentalIncomeReturn12009(objExemptIncome.rentaroomincomeself, objExemptIncome.rentaroomincomespouse, objExemptIncome.rentaroomself, objExemptIncome.rentaroomspouse, BriteRel.TaxYear, rentalS97);
@@ -1262,6 +1261,7 @@ namespace Personal_TAX
             }
             catch
             {
+                throw;
             }
         }
         #endregion
