@@ -1197,6 +1197,7 @@ namespace Personal_TAX
             }
             catch
             {
+                throw;
             }
         }
     }
