@@ -666,13 +666,11 @@ namespace Personal_TAX
 
                 string strIrishRentalIncomeXML = "";
 
-                // Unlike the other sections, the previous-status branch here accepts only status
-                // 2, not 7. A client with a previous status of 7 therefore gets the
-                // single-assessment rental wording even when the other sections use the joint
-                // wording.
+                // As in the other sections, the previous-status branch here accepts status 2 or
+                // 7, so the rental wording matches the joint or single choice used elsewhere.
                 if (BriteRel.ClientAssessment == 1 && (((BriteRel.Clientstatus == 2)
                     || (BriteRel.Clientstatus == 7)) && BriteRel.ClientPrevStatus == 0)
-                    || (objPINFO.prevstatus == 2 && objPINFO.previousassessment == 1 && objPINFO.wereassessspouse.Trim().ToUpper() == "YES"))
+                    || ((objPINFO.prevstatus == 2 || objPINFO.prevstatus == 7) && objPINFO.previousassessment == 1 && objPINFO.wereassessspouse.Trim().ToUpper() == "YES"))
                 {
                     strIrishRentalIncomeXML = objIrishRentalIncomeBLL.IrishRentalIncomeReturn12009(objExemptIncomeBLL.rentaroomincomeself, objExemptIncomeBLL.rentaroomincomespouse, objExemptIncomeBLL.rentaroomself, objExemptIncomeBLL.rentaroomspouse, BriteRel.TaxYear, dtPTaxRentalReliefSectionS97DBL);
                 }
