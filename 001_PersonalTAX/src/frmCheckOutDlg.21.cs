@@ -1274,7 +1274,7 @@ namespace Personal_TAX
             }
             catch
             {
-
+                throw;
             }
         }
     }
