@@ -291,8 +291,8 @@ namespace Personal_TAX
             endDate = "31/12/" + ptaxYear;
 
             // Everything from here to the file write runs inside one catch-all handler. Any
-            // exception ends generation without a message, and the output file may be missing or
-            // partly written.
+            // exception ends generation and is passed on to the caller, and the output file may
+            // be missing or partly written.
             try
             {
                 //Generate XML String
@@ -590,13 +590,12 @@ namespace Personal_TAX
 
                 //clsPTaxIrishRentalIncome
                 string IrishRentalIncomestr = "";
-                // Unlike the other joint tests, the previous-status branch here accepts only
-                // status 2, not 7. A client whose previous status was 7 therefore gets the
-                // single-person rental output while the other sections use the joint form.
+                // The previous-status branch here accepts status 2 or 7, as in the other joint
+                // tests, so the rental output uses the same form as the other sections.
                 if ((BriteRel.ClientAssessment == 1 &&
                         (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7)
                         && BriteRel.ClientPrevStatus == 0) ||
-                        (objPTaxPersonalInfo.prevstatus == 2 && objPTaxPersonalInfo.previousassessment == 1 &&
+                        ((objPTaxPersonalInfo.prevstatus == 2 || objPTaxPersonalInfo.prevstatus == 7) && objPTaxPersonalInfo.previousassessment == 1 &&
                          objPTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))
                 {
                     // The joint rental builder receives the rent-a-room figures for both self and
@@ -1376,6 +1375,7 @@ namespace Personal_TAX
             }
             catch
             {
+                throw;
             }
         }		
 	}
