@@ -94,8 +94,8 @@ namespace Personal_TAX
             PT_WinDataLayer.PTaxForeignAccountsDBL objForeignaccountsDBL = new PT_WinDataLayer.PTaxForeignAccountsDBL();
             objforeignaccounts.InitDatabaseField();
             int objforeignaccountsexist = RelateFunctions.IsDataExist("PTaxForeignAccounts", BriteRel.ClientID, BriteRel.PTaxYearID);
-            // A count of 1 or more loads the accounts here. The UkForeign test further down
-            // accepts only exactly 1.
+            // A count of 1 or more loads the accounts here, and the UkForeign test further down
+            // accepts the same.
             if (objforeignaccountsexist >= 1)
             {
                 objforeignaccounts = objForeignaccountsDBL.FetchForeignAccountsRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, 0);
@@ -481,7 +481,7 @@ namespace Personal_TAX
                 // Data in any one of the five foreign tables fills the UkForeign section.
                 // Otherwise an empty element is still written so the section appears in the
                 // return.
-                if (foreignincomedexist == 1 || objforeignaccountsexist == 1 || foreignfifepoliciesexist == 1 || objoffshorefundsexist == 1 || objotheroffshorefundsexist == 1)
+                if (foreignincomedexist == 1 || objforeignaccountsexist >= 1 || foreignfifepoliciesexist == 1 || objoffshorefundsexist == 1 || objotheroffshorefundsexist == 1)
                 {
                     strXMLGenerate = strXMLGenerate + "<UkForeign>" + ukandforeign + "</UkForeign>";
                 }
@@ -713,7 +713,7 @@ namespace Personal_TAX
             }
             catch
             {
-               
+                throw;
             }
         }
     }
