@@ -881,6 +881,7 @@ namespace Personal_TAX
             }
             catch
             {
+                throw;
             }
         }
     }
