@@ -336,8 +336,8 @@ namespace Personal_TAX
             strstart = "01/01/" + ptaxyear;
             strend = "31/12/" + ptaxyear;
 
-            // Any exception inside this block is caught and ignored. The user then gets no
-            // message, and the file may be missing or only partly written.
+            // Any exception inside this block is passed on to the caller, so the check-out stops
+            // and the user sees the error. The file may then be missing or only partly written.
             try
             {
                 string strProductVersion = RelateFunctions.DriveVersionInfo();
@@ -616,14 +616,14 @@ namespace Personal_TAX
                     && objPTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES") )
                 {
                     // The joint rental builder takes the rent-a-room income and the flags for both
-                    // spouses. The single builder takes the self income and the spouse flag.
+                    // spouses. The single builder takes the self income and the self flag.
                     result8 = objPTaxIrishRentalIncome.IrishRentalIncomeReturn12009(objPTaxExemptIncome.rentaroomincomeself,
                         objPTaxExemptIncome.rentaroomincomespouse, objPTaxExemptIncome.rentaroomself, objPTaxExemptIncome.rentaroomspouse, BriteRel.TaxYear);
                 }
                 else
                 {
                     result8 = objPTaxIrishRentalIncome.IrishRentalIncomeReturn2009(objPTaxExemptIncome.rentaroomincomeself, 
-                            objPTaxExemptIncome.rentaroomspouse, BriteRel.TaxYear);
+                            objPTaxExemptIncome.rentaroomself, BriteRel.TaxYear);
                 }
 
                 result8 = result8.Replace("&", "&amp;");
@@ -1116,7 +1116,7 @@ namespace Personal_TAX
             }
             catch
             {
-
+                throw;
             }
             
            
