@@ -1300,7 +1300,10 @@ namespace Personal_TAX
 				swHTMLinput.Close();
 				fsHTMLinput.Close();
 			}
-			catch{}
+			catch
+			{
+				throw;
+			}
 		}
 	}
 }
