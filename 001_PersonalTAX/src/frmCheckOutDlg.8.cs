@@ -643,7 +643,7 @@ namespace Personal_TAX
 				{
 					strXMLGenerate += "<OtherIrish></OtherIrish>";
 				}
-				strXMLGenerate = strXMLGenerate + "<OtherCodes>" + strOtherIrishCode + "</OtherCodes>";
+				strXMLGenerate += "<OtherCodes></OtherCodes>";
 
 				//UK and Foreign
 				string strUKForeginCode = "";
