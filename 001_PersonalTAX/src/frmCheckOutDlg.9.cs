@@ -478,7 +478,7 @@ namespace Personal_TAX
                 string strIrishRental;
                 //Rental Income Field*******************************
                 if (BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0) ||
-                    (objPersonalInfo.prevstatus == 2 && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))
+                    ((objPersonalInfo.prevstatus == 2 || objPersonalInfo.prevstatus == 7) && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))
                     strIrishRental = objIrishRentalIncome.IrishRentalIncomeReturn12009(objExemptIncome.rentaroomincomeself, objExemptIncome.rentaroomincomespouse, objExemptIncome.rentaroomself, objExemptIncome.rentaroomspouse, BriteRel.TaxYear);
                 else
                     strIrishRental = objIrishRentalIncome.IrishRentalIncomeReturn2009(objExemptIncome.rentaroomincomeself, objExemptIncome.rentaroomself, BriteRel.TaxYear);
@@ -582,7 +582,7 @@ namespace Personal_TAX
                     strXMLGenerate += "<OtherIrish></OtherIrish>";
 
                 //Codes*******************************
-                strXMLGenerate += "<OtherCodes>" + strIrishOthNew + "</OtherCodes>";
+                strXMLGenerate += "<OtherCodes></OtherCodes>";
                 //*******************************
                 string strForeign;
                 if (BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0) ||
