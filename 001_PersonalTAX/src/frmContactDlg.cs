@@ -393,7 +393,10 @@ namespace Personal_TAX
 					}
 					if(iCount==2)
 					{
-						txt_LocalNumber.Text=strPhone.Substring(iPos+1,strPhone.Length-iPos-1);
+						if(txt_City.Enabled==true)
+							txt_LocalNumber.Text=strPhone.Substring(iPos+1,strPhone.Length-iPos-1);
+						else
+							txt_LocalNumber.Text=txt_LocalNumber.Text+strPhone.Substring(iPos+1,strPhone.Length-iPos-1);
 						txt_Extension.Text="";
 					}
 					// For a single separator with City enabled, the first part moves from country
@@ -451,7 +454,7 @@ namespace Personal_TAX
 					else if(strValue.Length==2)
 					{
 						strCountry=strValue[0].ToString();
-						strCity=strValue[1].ToString();
+						strLocal=strValue[1].ToString();
 					}
 					else
 					{
