@@ -199,7 +199,7 @@ namespace Personal_TAX
 				
 				RelateMessage.ShowException("Open Data Mining Records", sqlExc.Message);
 			}
-			sqlDtrTemp.Close();
+			if(sqlDtrTemp != null) sqlDtrTemp.Close();
 			sqlConn.Close();
 			oCmdFindTemp.Dispose();
 			grd_DataMining.ExpandAll();
@@ -263,7 +263,7 @@ namespace Personal_TAX
 				Cursor.Current = Cursors.Default;
 				RelateMessage.ShowException("Open Data Mining Records", sqlExc.Message);
 			}
-			dtrFind.Close();
+			if(dtrFind != null) dtrFind.Close();
 			cnFind.Close();
 			oCmdFindSTGDT.Dispose();
 			cnFind.Dispose();
@@ -504,7 +504,7 @@ namespace Personal_TAX
 					catch(SqlException sqlExc)
 					{	
 						Cursor.Current = Cursors.Default;
-						trnTransaction.Rollback();
+						if(trnTransaction != null) trnTransaction.Rollback();
 						RelateMessage.ShowException("Delete Data Mining Record", sqlExc.Message);
 					}
 				}
@@ -793,7 +793,7 @@ namespace Personal_TAX
 				Cursor.Current = Cursors.Default;
 				// This rolls back both the master insert and any detail inserts that had already
 				// run.
-				trnTransaction.Rollback();
+				if(trnTransaction != null) trnTransaction.Rollback();
 				RelateMessage.ShowException("Save Data Mining Record", sqlExc.Message);
 			}
 			Cursor.Current = Cursors.Default;
