@@ -511,6 +511,7 @@ namespace Personal_TAX
                 else
                 {
                     // When there is no row yet, the dialog behaves as Add and hides the warning.
+                    strAccessMode = "Add";
                     strVerify = "NO";
                     chkIsAuthenticate.Checked = false;
                     txtSMTPUserName.Enabled = false;
@@ -1101,7 +1102,7 @@ namespace Personal_TAX
         private void ValidateEmail()
         {
             String EmailAddress = txtEMail.Text;
-            Regex regex = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+            Regex regex = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
 
             Match match = regex.Match(EmailAddress);
             if (!match.Success)
