@@ -1145,9 +1145,8 @@ namespace Personal_TAX
 
 		private string GetCellValue(int intRowIndex, DevExpress.XtraGrid.Columns.GridColumn Column) 
 		{
-			// Checks the focused row rather than intRowIndex. While focus is on a negative handle,
-			// every row reads as empty, including rows passed in by the save loop.
-			if(gvw_CostCentre.FocusedRowHandle < 0) 
+			// A negative handle, such as the new-item row, reads as empty.
+			if(intRowIndex < 0) 
 			{
 				return "";
 			}
@@ -1284,8 +1283,8 @@ namespace Personal_TAX
 					AddIntParameter(objCommand, "@CreatedBy", BriteRel.StaffID);
 					AddDateParameter(objCommand, "@CreatedOn", DateTime.Now);
 
-					// A failing insert is shown to the user and the loop carries on, so the commit
-					// that follows can keep a partial set of rows.
+					// A failing insert is shown to the user and the whole save is rolled back, so
+					// the previously saved rows are kept.
 					try
 					{
 						objCommand.ExecuteNonQuery();
@@ -1293,6 +1292,9 @@ namespace Personal_TAX
 					catch(Exception ex)
 					{
 						MessageBox.Show(ex.ToString());
+						objTransaction.Rollback();
+						objConnection.Close();
+						return false;
 					}
 
 					objCommand.Parameters.Clear();
