@@ -168,9 +168,9 @@ namespace Personal_TAX
 			//show in group index
 			for(int iCol = 0;iCol < sGridView.GroupCount; iCol++)
 			{
-				if(sGridView.Columns[iCol].GroupIndex >= 0 && sGridView.Columns[iCol].Caption.Trim() != "")
+				if(sGridView.GroupedColumns[iCol].GroupIndex >= 0 && sGridView.GroupedColumns[iCol].Caption.Trim() != "")
 				{
-					lstActualColumns.Items.Add(sGridView.Columns[iCol].Caption);
+					lstActualColumns.Items.Add(sGridView.GroupedColumns[iCol].Caption);
 				}
 			}
 		}

@@ -228,6 +228,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
         public int GroupCount { get { return Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0); } }
+        public IList<GridColumn> GroupedColumns { get { return Columns.Cast<GridColumn>().Where(c => c.GroupIndex >= 0).OrderBy(c => c.GroupIndex).ToList(); } }
         internal void BeginSort() { sortLock++; }
         internal void EndSort() { if (--sortLock == 0) OnSortChanged(); }
 
