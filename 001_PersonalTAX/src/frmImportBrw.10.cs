@@ -57,7 +57,7 @@ namespace Personal_TAX
             // Upper-casing follows the current culture.
             if (fname.ToUpper() == "AMTPERSONALTAXCREDIT")
             {
-                objPTC.amtpersonaltaxcredit = Convert.ToDouble(fvalue.Trim());
+                objPTC.amtpersonaltaxcredit = fvalue.Trim() == "" ? 0 : Convert.ToDouble(fvalue.Trim());
             }
             if (fname.ToUpper() == "APPROVEDBODIES")
             {
