@@ -30,6 +30,7 @@ namespace Personal_TAX {
                 fvalue = "Yes";
             if (fvalue.ToUpper() == "FALSE")
                 fvalue = "No";
+            if (fvalue.Trim() == "") { return; }
 
 
             if (fname.ToUpper() == "RECALCULATEDINCOMESELF") { objROR.recalculatedincomeself = Convert.ToDouble(fvalue.Trim()); }  
