@@ -199,6 +199,7 @@ namespace Personal_TAX
 			}
 			if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
 			if (fvalue.ToUpper() == "FALSE") fvalue = "No";
+			if (fvalue.Trim() == "") return;
 
 			if (fname.ToUpper() == "INDICATORSELFORSPOUSE") objPTaxEmployment.indicatorselforspouse = fvalue.Trim();
 			if (fname.ToUpper() == "EMPP1NUMBER") objPTaxEmployment.empp1number = fvalue.Trim();
@@ -219,7 +220,7 @@ namespace Personal_TAX
 			if (fname.ToUpper() == "USCDEDISREFUND") objPTaxEmployment.uscdedisrefund = fvalue.Trim();
 			if (fname.ToUpper() == "TOTALPAYEDEDUCTED") objPTaxEmployment.totalpayededucted = Convert.ToDouble(fvalue.Trim());
 			// Here PAYMENTFREQUENCY must be a whole-number string, because Convert.ToInt32 rejects
-			// "2.0" and "". AddWeek53EmploymentTable keeps the same field name as plain text.
+			// "2.0" (a blank value never reaches it). AddWeek53EmploymentTable keeps the same field name as plain text.
 			if (fname.ToUpper() == "PAYMENTFREQUENCY") objPTaxEmployment.paymentfrequency = Convert.ToInt32(fvalue.Trim());
 			if (fname.ToUpper() == "INDICATORWEEK53") objPTaxEmployment.indicatorweek53 = fvalue.Trim();
 			if (fname.ToUpper() == "FOREIGNTAXINTREATYSTATE") objPTaxEmployment.foreigntaxintreatystate = Convert.ToDouble(fvalue.Trim());
