@@ -9,6 +9,11 @@ namespace Personal_TAX {
                 this.attributeCount++;
             }
 
+            if (fvalue.Trim() == "")
+            {
+                return;
+            }
+
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
