@@ -96,9 +96,12 @@ namespace Personal_TAX
         {
             // XmlAttribute derives from XmlNode, so each attribute is passed back into this same
             // method, followed by each child node.
-            foreach (XmlAttribute att in node.Attributes)
+            if (node.Attributes != null)
             {
-                AddToTable(tableClassName, att);
+                foreach (XmlAttribute att in node.Attributes)
+                {
+                    AddToTable(tableClassName, att);
+                }
             }
 
             foreach (XmlNode childNode in node.ChildNodes)
@@ -880,7 +883,8 @@ namespace Personal_TAX
 
             cmd.Connection.Open();
             cmd.CommandText = str;
-            if (cmd.ExecuteReader().Read())
+            SqlDataReader dr = cmd.ExecuteReader();
+            if (dr.Read())
             {
                 blnExist = true;
             }
@@ -888,6 +892,10 @@ namespace Personal_TAX
             {
                 blnExist = false;
             }
+            dr.Close();
+            cmd.Dispose();
+            sqlConn.Close();
+            sqlConn.Dispose();
             return blnExist;
         }
 
@@ -908,7 +916,8 @@ namespace Personal_TAX
 
             cmd.Connection.Open();
             cmd.CommandText = str;
-            if (cmd.ExecuteReader().Read())
+            SqlDataReader dr = cmd.ExecuteReader();
+            if (dr.Read())
             {
                 blnExist = true;
             }
@@ -916,6 +925,10 @@ namespace Personal_TAX
             {
                 blnExist = false;
             }
+            dr.Close();
+            cmd.Dispose();
+            sqlConn.Close();
+            sqlConn.Dispose();
             return blnExist;
         }
 
@@ -935,7 +948,8 @@ namespace Personal_TAX
 
             cmd.Connection.Open();
             cmd.CommandText = str;
-            if (cmd.ExecuteReader().Read())
+            SqlDataReader dr = cmd.ExecuteReader();
+            if (dr.Read())
             {
                 blnExist = true;
             }
@@ -943,6 +957,10 @@ namespace Personal_TAX
             {
                 blnExist = false;
             }
+            dr.Close();
+            cmd.Dispose();
+            sqlConn.Close();
+            sqlConn.Dispose();
 
 
             return blnExist;
