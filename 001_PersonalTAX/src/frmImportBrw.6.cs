@@ -49,7 +49,7 @@ namespace Personal_TAX
             }
             if (fname.ToUpper() == "AMOUNTNOTDEDSELF")
             {
-                this.objIOI.amountnotdedself = Convert.ToDouble(fvalue.Trim());
+                this.objIOI.amountnotdedself = fvalue.Trim() == "" ? 0 : Convert.ToDouble(fvalue.Trim());
             }
             if (fname.ToUpper() == "AMOUNTNOTDEDSPOUSE")
             {
