@@ -287,21 +287,33 @@ namespace Personal_TAX
             if (fname.ToUpper() == "CHARGEBREZONESPOUSE")
                 objCG.chargebrezonespouse = Convert.ToDouble(fvalue.Trim());
 
-            // Unlike the retirement relief and deferred gain dates further down, these dates are
-            // not checked for empty text, so an empty value throws FormatException. Parsing
+            // Like the retirement relief and deferred gain dates further down, an empty or
+            // whitespace-only date is skipped, leaving the property as it was. Parsing
             // follows the current culture: "03/04/2020" is 3 April under a day-first culture and 4
             // March under a month-first one.
             if (fname.ToUpper() == "CHARGEACPODATEDISPOSALSELF")
-                objCG.chargeacpodatedisposalself = Convert.ToDateTime(fvalue);
+            {
+                if (!String.IsNullOrEmpty(fvalue.Trim()))
+                    objCG.chargeacpodatedisposalself = Convert.ToDateTime(fvalue.Trim());
+            }
 
             if (fname.ToUpper() == "CHARGEACPODATEDISPOSALSPOUSE")
-                objCG.chargeacpodatedisposalspouse = Convert.ToDateTime(fvalue);
+            {
+                if (!String.IsNullOrEmpty(fvalue.Trim()))
+                    objCG.chargeacpodatedisposalspouse = Convert.ToDateTime(fvalue.Trim());
+            }
 
             if (fname.ToUpper() == "CHARGEBCPODATEDISPOSALSELF")
-                objCG.chargebcpodatedisposalself = Convert.ToDateTime(fvalue);
+            {
+                if (!String.IsNullOrEmpty(fvalue.Trim()))
+                    objCG.chargebcpodatedisposalself = Convert.ToDateTime(fvalue.Trim());
+            }
 
             if (fname.ToUpper() == "CHARGEBCPODATEDISPOSALSPOUSE")
-                objCG.chargebcpodatedisposalspouse = Convert.ToDateTime(fvalue);
+            {
+                if (!String.IsNullOrEmpty(fvalue.Trim()))
+                    objCG.chargebcpodatedisposalspouse = Convert.ToDateTime(fvalue.Trim());
+            }
 
             if (fname.ToUpper() == "CHARGEGAINBMEDIUMRTSELF")
                 objCG.chargegainbmediumrtself = Convert.ToDouble(fvalue.Trim());
