@@ -175,6 +175,7 @@ namespace Personal_TAX
 
                     BriteRel.ClientID = clientId;
                     BriteRel.PTaxYearID = taxYearID;
+                    done = true;
 
                     objPINFO.ClientID = clientId;
                     objPINFO.PTaxYearID = taxYearID;
@@ -2111,7 +2112,7 @@ namespace Personal_TAX
                     }
                 }
             }
-            if (!done)
+            if (done)
             {
                 try
                 {
