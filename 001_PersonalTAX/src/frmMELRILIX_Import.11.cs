@@ -39,9 +39,9 @@ namespace Personal_TAX
             OleDbConnection ODBCCon = null;
             OleDbDataAdapter ODBCAdapt = null;
             DataTable MELRILIX_DataTable = new DataTable();
-            // Any failure while reading MELRILIX is swallowed and leaves MELRILIX_DataTable empty. The loop
-            // below then writes nothing, but the totals and the contribution resets further down
-            // still run against the PTAX record.
+            // Any failure while reading MELRILIX is swallowed and the method returns without
+            // touching the PTAX record, so the totals and the contribution resets further down
+            // do not run.
             try
             {
                 ODBCCon = new OleDbConnection(strConnection);
@@ -52,6 +52,7 @@ namespace Personal_TAX
             }
             catch (Exception)
             {
+                return 0;
             }
             finally
             {
@@ -139,7 +140,7 @@ namespace Personal_TAX
                         AddIntParameter(cmm, "@PTaxYearID", intPTAXYearID);
                         // Each DeductionType fills one of the three amount parameters and sets the
                         // rest to 0, so the additive update only changes the matching column.
-                        // @totaldirself is supplied only by the branch that matches DeductionType.
+                        // @totaldirself is supplied by the branch that matches DeductionType, or as 0 otherwise.
                         if (SetIntegerValue(PTAXOEInfo["SelfOrSpouse"]) == 0)
                         {
                             // DeductionType 0 is taken as expenses, 1 as allowances and 2 as
@@ -179,6 +180,10 @@ namespace Personal_TAX
                             {
                                 AddDblParameter(cmm, "@contributionsself", 0);
                             }
+                            if (SetIntegerValue(PTAXOEInfo["DeductionType"]) < 0 || SetIntegerValue(PTAXOEInfo["DeductionType"]) > 2)
+                            {
+                                AddDblParameter(cmm, "@totaldirself", 0);
+                            }
 
 
                         }
@@ -214,6 +219,10 @@ namespace Personal_TAX
                             else
                             {
                                 AddDblParameter(cmm, "@contributionsspouse", 0);
+                            }
+                            if (SetIntegerValue(PTAXOEInfo["DeductionType"]) < 0 || SetIntegerValue(PTAXOEInfo["DeductionType"]) > 2)
+                            {
+                                AddDblParameter(cmm, "@totaldirspouse", 0);
                             }
 
                         }
