@@ -478,8 +478,8 @@ namespace Personal_TAX
                         }
                         else
                         {
-                            // The spouse uses the same year split as the taxpayer. Here, though,
-                            // both branches read ChargeableLower1.
+                            // The spouse uses the same year split and source fields as the
+                            // taxpayer.
                             if (SetIntegerValue(oRow["TaxYear"].ToString()) < 2009)
                             {
                                 AddDblParameter(myCommand, "@chargegainalowrtspouse", SetDoubleValue(oRow["ChargeableLower1"].ToString()));
@@ -489,9 +489,8 @@ namespace Personal_TAX
                             {
                                 AddDblParameter(myCommand, "@chargegainalowrtspouse", 0);
                                 // For 2009 and later, the spouse mid-rate column takes
-                                // ChargeableLower1, while the taxpayer branch reads
-                                // ChargeableLower.
-                                AddDblParameter(myCommand, "@chargegainamidrtspouse", SetDoubleValue(oRow["ChargeableLower1"].ToString()));
+                                // ChargeableLower, as the taxpayer branch does.
+                                AddDblParameter(myCommand, "@chargegainamidrtspouse", SetDoubleValue(oRow["ChargeableLower"].ToString()));
                             }
 
                             AddDblParameter(myCommand, "@chargegainahighrtspouse", SetDoubleValue(oRow["ChargeableHigher1"].ToString()));
@@ -550,11 +549,10 @@ namespace Personal_TAX
                     }
                 }
 
-                // The taxpayer's chargeable total adds the low, high and b-rate columns but not
-                // chargegainamidrtself. A mid-rate amount from 2009 or later is therefore not part
-                // of chargeablegainself. Under SQL arithmetic, a NULL in any added column makes
-                // the total NULL.
-                SQL = "Update PTaxCapitalGains set chargeablegainself =  chargegainalowrtself + chargegainahighrtself + chargegainblowrtself + chargegainblowt22self + chargegainbhighrtself where ClientID = " + intPTAXClientID + " And PTAXYearID = " + intPTAXYearID;
+                // The taxpayer's chargeable total adds the low, mid, high and b-rate columns, so a
+                // mid-rate amount from 2009 or later is part of chargeablegainself. Under SQL
+                // arithmetic, a NULL in any added column makes the total NULL.
+                SQL = "Update PTaxCapitalGains set chargeablegainself =  chargegainalowrtself + chargegainamidrtself + chargegainahighrtself + chargegainblowrtself + chargegainblowt22self + chargegainbhighrtself where ClientID = " + intPTAXClientID + " And PTAXYearID = " + intPTAXYearID;
                 myCommand.Parameters.Clear();
                 myCommand.CommandText = SQL;
                 myCommand.ExecuteNonQuery();
@@ -562,7 +560,7 @@ namespace Personal_TAX
                 // This is the spouse total, with the same make-up as the taxpayer total above. It
                 // is recalculated even when no spouse row was imported, so it reflects whatever
                 // the spouse columns already hold.
-                SQL = "Update PTaxCapitalGains set chargeablegainspouse =  chargegainalowrtspouse + chargegainahighrtspouse + chargegainblowrtspouse + chargegainblowt22spouse + chargegainbhighrtspouse where ClientID = " + intPTAXClientID + " And PTAXYearID = " + intPTAXYearID;
+                SQL = "Update PTaxCapitalGains set chargeablegainspouse =  chargegainalowrtspouse + chargegainamidrtspouse + chargegainahighrtspouse + chargegainblowrtspouse + chargegainblowt22spouse + chargegainbhighrtspouse where ClientID = " + intPTAXClientID + " And PTAXYearID = " + intPTAXYearID;
                 myCommand.Parameters.Clear();
                 myCommand.CommandText = SQL;
                 myCommand.ExecuteNonQuery();
