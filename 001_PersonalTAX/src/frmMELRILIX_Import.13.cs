@@ -60,6 +60,7 @@ namespace Personal_TAX
                 // If the read fails, dTable stays empty or only partly filled. The loop below then
                 // writes nothing, or only the rows that were read.
                 string strError1 = objError1.Message;
+                WriteToLogFile("Capital Gains Reliefs read failed: " + strError1);
             }
             finally
             {
@@ -181,6 +182,7 @@ namespace Personal_TAX
                 // A failure on any row stops the rest of the rows. Rows already written stay
                 // written, because no transaction is used.
                 string strError = e.Message;
+                WriteToLogFile("Capital Gains Reliefs import failed: " + strError);
             }
             finally
             {
@@ -670,8 +672,9 @@ namespace Personal_TAX
             }
             catch (Exception e)
             {
-                // Any failure here ends the import of the remaining rows with no message.
+                // Any failure here ends the import of the remaining rows and is logged.
                 string strError = e.Message;
+                WriteToLogFile("Chargeable Assets import failed: " + strError);
             }
             finally
             {
@@ -800,6 +803,7 @@ namespace Personal_TAX
             {
                 // A failure stops the remaining policies. Policies already saved stay in place.
                 string strError = objError.Message;
+                WriteToLogFile("Foreign Life Policies import failed: " + strError);
             }
             return 0;
         }
