@@ -619,9 +619,19 @@ namespace Personal_TAX
 				strSQL = " SELECT TaxReturn.ClientId, TaxReturn.Taxyear, ForeignRents.SelfOrSpouse, ForeignRents.Address, ForeignRents.GrossRents, ForeignRents.Expenses, ForeignRents.ForeignTax, ForeignRents.Tax, ForeignRents.AllowableInterest,  ";
 				strSQL = strSQL + " ForeignRents.CapitalAllowances, ForeignRents.LossBfwd FROM TaxReturn INNER JOIN ForeignRents ON TaxReturn.TaxReturnId = ForeignRents.TaxReturnId ";
 				strSQL = strSQL + " WHERE  TaxReturn.Taxyear = " + intTaxYear.ToString() + "  AND TaxReturn.Clientid= " + intMELRILIXClientID.ToString();
+				if (adapter != null)
+				{
+					adapter.Dispose();
+				}
 				adapter = new OleDbDataAdapter();
 				adapter.SelectCommand = new OleDbCommand(strSQL, conn);
-				adapter.Fill(tblItems);
+				try
+				{
+					adapter.Fill(tblItems);
+				}
+				catch (Exception)
+				{
+				}
 			}
 			finally
 			{
@@ -662,17 +672,16 @@ namespace Personal_TAX
 							if (SetIntegerValue(dr["SelfOrSpouse"].ToString()) == 0)
 							{
 								intPropertyLet = 1;
-								// Most rent columns are added to the stored totals. Interest and
-								// net profit are overwritten, so they hold the last row's values
-								// rather than a sum.
-								strSql = " Update ptaxforeignincome set noforpropsletself = noforpropsletself +  @noforpropsletself ,rentsinterestself=@rentsinterestself, rentgrossself= rentgrossself + @rentgrossself, rentsexpensesself= rentsexpensesself + @rentsexpensesself, ";
-								strSql = strSql + " netprofitrentself=@netprofitrentself, renttaxdedself=renttaxdedself + @renttaxdedself , rentallowancesself =rentallowancesself + @rentallowancesself , rentslossesself=rentslossesself + @rentslossesself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
+								// The rent columns are added to the stored totals. Interest and net
+								// profit start from 0 when the record was created by another section.
+								strSql = " Update ptaxforeignincome set noforpropsletself = noforpropsletself +  @noforpropsletself ,rentsinterestself=ISNULL(rentsinterestself,0) + @rentsinterestself, rentgrossself= rentgrossself + @rentgrossself, rentsexpensesself= rentsexpensesself + @rentsexpensesself, ";
+								strSql = strSql + " netprofitrentself=ISNULL(netprofitrentself,0) + @netprofitrentself, renttaxdedself=renttaxdedself + @renttaxdedself , rentallowancesself =rentallowancesself + @rentallowancesself , rentslossesself=rentslossesself + @rentslossesself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
 							}
 							else
 							{
 								intPropertyLetSpouse = 1;
-								strSql = " Update ptaxforeignincome set noforpropsletspouse = noforpropsletspouse + @noforpropsletspouse ,rentsinterestspouse = @rentsinterestspouse ,rentgrossspouse= rentgrossspouse + @rentgrossspouse, rentsexpensesspouse= rentsexpensesspouse + @rentsexpensesspouse, ";
-								strSql = strSql + " netprofitrentspouse=@netprofitrentspouse, renttaxdedspouse=renttaxdedspouse + @renttaxdedspouse ,rentallowancesspouse =rentallowancesspouse + @rentallowancesspouse , rentslossesspouse=rentslossesspouse + @rentslossesspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
+								strSql = " Update ptaxforeignincome set noforpropsletspouse = noforpropsletspouse + @noforpropsletspouse ,rentsinterestspouse = ISNULL(rentsinterestspouse,0) + @rentsinterestspouse ,rentgrossspouse= rentgrossspouse + @rentgrossspouse, rentsexpensesspouse= rentsexpensesspouse + @rentsexpensesspouse, ";
+								strSql = strSql + " netprofitrentspouse=ISNULL(netprofitrentspouse,0) + @netprofitrentspouse, renttaxdedspouse=renttaxdedspouse + @renttaxdedspouse ,rentallowancesspouse =rentallowancesspouse + @rentallowancesspouse , rentslossesspouse=rentslossesspouse + @rentslossesspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
 							}
 						}
 						else
