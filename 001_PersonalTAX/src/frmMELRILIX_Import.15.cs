@@ -668,11 +668,11 @@ namespace Personal_TAX
                             else
                             {
                                 AddDblParameter(PTAXCommand, "@euotherinterestamtspouse", SetDoubleValue(drOther["Gross"].ToString()));
-                                // For spouse rows, ForeignTax goes to the withholding column and
-                                // Tax goes to the tax column. In 2012, Tax is also added to
-                                // irishtaxdedencashspouse.
-                                AddDblParameter(PTAXCommand, "@euotherinterestwhtaxspouse", SetDoubleValue(drOther["ForeignTax"].ToString()));
-                                AddDblParameter(PTAXCommand, "@euotherinteresttaxspouse", SetDoubleValue(drOther["Tax"].ToString()));
+                                // For spouse rows, EUWithHoldingTax goes to the withholding column
+                                // and ForeignTax goes to the tax column. In 2012, Tax is also added
+                                // to irishtaxdedencashspouse.
+                                AddDblParameter(PTAXCommand, "@euotherinterestwhtaxspouse", SetDoubleValue(drOther["EUWithHoldingTax"].ToString()));
+                                AddDblParameter(PTAXCommand, "@euotherinteresttaxspouse", SetDoubleValue(drOther["ForeignTax"].ToString()));
                                 if (intTaxYear == 2012)
                                 {
                                     AddDblParameter(PTAXCommand, "@irishtaxdedencashspouse", SetDoubleValue(drOther["Tax"].ToString()));
