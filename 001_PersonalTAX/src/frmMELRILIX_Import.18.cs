@@ -90,23 +90,23 @@ namespace Personal_TAX
                             // that cannot be parsed, goes to the spouse columns.
                             if (SetIntegerValue(dtRow["SelfOrSpouse"].ToString()) == 0)
                             {
-                                // Each IncomeType maps to its own column. The update uses SET
-                                // rather than adding, so when two source rows share a type and
-                                // person, only the last amount read is kept. For example, 100 and
-                                // then 250 leaves 250.
-                                if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 1) { strSql = " Update PTaxIrishOtherIncome set govself=@govself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
-                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 2) { strSql = " Update PTaxIrishOtherIncome set billsself=@billsself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
-                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 3) { strSql = " Update PTaxIrishOtherIncome set dividendsself=@dividendsself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
-                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 4) { strSql = " Update PTaxIrishOtherIncome set otherself=@otherself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
-                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 5) { strSql = " Update PTaxIrishOtherIncome set amountself_S811=@amountself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
+                                // Each IncomeType maps to its own column. The update adds to the
+                                // stored amount, treating NULL as 0, so when two source rows share
+                                // a type and person, their amounts add up. For example, 100 and
+                                // then 250 gives 350.
+                                if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 1) { strSql = " Update PTaxIrishOtherIncome set govself=ISNULL(govself,0)+@govself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
+                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 2) { strSql = " Update PTaxIrishOtherIncome set billsself=ISNULL(billsself,0)+@billsself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
+                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 3) { strSql = " Update PTaxIrishOtherIncome set dividendsself=ISNULL(dividendsself,0)+@dividendsself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
+                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 4) { strSql = " Update PTaxIrishOtherIncome set otherself=ISNULL(otherself,0)+@otherself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
+                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 5) { strSql = " Update PTaxIrishOtherIncome set amountself_S811=ISNULL(amountself_S811,0)+@amountself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
                             }
                             else
                             {
-                                if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 1) { strSql = " Update PTaxIrishOtherIncome set govspouse=@govspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
-                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 2) { strSql = " Update PTaxIrishOtherIncome set billsspouse=@billsspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
-                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 3) { strSql = " Update PTaxIrishOtherIncome set dividendsspouse=@dividendsspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
-                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 4) { strSql = " Update PTaxIrishOtherIncome set otherspouse=@otherspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
-                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 5) { strSql = " Update PTaxIrishOtherIncome set amountspouse_S811=@amountspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
+                                if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 1) { strSql = " Update PTaxIrishOtherIncome set govspouse=ISNULL(govspouse,0)+@govspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
+                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 2) { strSql = " Update PTaxIrishOtherIncome set billsspouse=ISNULL(billsspouse,0)+@billsspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
+                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 3) { strSql = " Update PTaxIrishOtherIncome set dividendsspouse=ISNULL(dividendsspouse,0)+@dividendsspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
+                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 4) { strSql = " Update PTaxIrishOtherIncome set otherspouse=ISNULL(otherspouse,0)+@otherspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
+                                else if (SetIntegerValue(dtRow["IncomeType"].ToString()) == 5) { strSql = " Update PTaxIrishOtherIncome set amountspouse_S811=ISNULL(amountspouse_S811,0)+@amountspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID "; }
                             }
                         }
 
