@@ -39,11 +39,12 @@ namespace Personal_TAX
                 objAdapter = new System.Data.OleDb.OleDbDataAdapter();
                 objAdapter.SelectCommand = new System.Data.OleDb.OleDbCommand(strQuery, objCon);
                 // Fill opens and closes the connection itself when it is not already open. If the
-                // read throws, the table stays empty and the loops below do nothing.
+                // read throws, the method returns without saving anything.
                 objAdapter.Fill(dataTable);
             }
             catch (Exception genEX)
             {
+                return 0;
             }
             finally
             {
