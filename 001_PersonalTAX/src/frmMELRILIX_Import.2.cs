@@ -78,6 +78,7 @@ namespace Personal_TAX
             try
             {
 
+                intPTAXClientID = 0;
                 // With no matching row, nothing is inserted, but the log lines below are still
                 // written with an empty target code.
                 if (dtMELRILIXClient.Rows.Count > 0)
@@ -120,6 +121,8 @@ namespace Personal_TAX
                         {
                             NameMasterInsertData();
                             intTempNameID = NameMasterintID;
+                            if (intTempNameID <= 0)
+                                throw new Exception(NameMasterstrErrMsg);
                         }
                         else
                         {
@@ -208,6 +211,7 @@ namespace Personal_TAX
             catch (Exception exp)
             {
                 string strErrMsg = exp.Message.ToString();
+                WriteToLogFile("Client import error : " + strErrMsg);
             }
             finally
             {
@@ -310,6 +314,7 @@ namespace Personal_TAX
             catch (SqlException Ex)
             {
                 NameMasterstrErrMsg = Ex.Message.ToString();
+                NameMasterintID = 0;
             }
             //====== Finally ====== //
             finally
@@ -625,7 +630,8 @@ namespace Personal_TAX
         /// <summary>
         /// Adds one tax year for the client in intPTAXClientID. It reads that year's return and the
         /// spouse from Access, then inserts a PTAXAccountingYear row and a PTAXPersonalInfo row. It
-        /// returns 0 when Access has no return for that year. Otherwise it returns the new
+        /// returns 0 when Access has no return for that year, no client ID is set, or the inserts
+        /// fail. Otherwise it returns the new
         /// PTaxYearID.
         /// </summary>
         private int ImportPTAXAccountingYear(int intMELRILIXClientID, int intTaxYear)
@@ -687,7 +693,7 @@ namespace Personal_TAX
 
 
             // A read failure also leaves this table empty and so returns 0.
-            if (dtMELRILIXClient.Rows.Count == 0)
+            if (dtMELRILIXClient.Rows.Count == 0 || intPTAXClientID <= 0)
             {
                 return 0;
             }
@@ -713,6 +719,8 @@ namespace Personal_TAX
 
             SqlConnection objConn = null;
             SqlCommand objCmd = null;
+            SqlTransaction objTrans = null;
+            bool blnCommitted = false;
 
             try
             {
@@ -794,6 +802,9 @@ namespace Personal_TAX
 
 
 
+                objTrans = objConn.BeginTransaction();
+                objCmd.Transaction = objTrans;
+
                 // Insert PTAX Accounting Year
                 objCmd.CommandText = "INSERT INTO PTAXAccountingYear(ClientID, PTaxYearID, PTAXDescription, PeriodFrom, Status, DateFinalised, PeriodTo, Staff, StaffID, Password,ShowHint,CheckOut) VALUES (@ClientID, @PTaxYearID, @PTAXDescription, @PeriodFrom, @Status, @DateFinalised, @PeriodTo, @Staff, @StaffID, @Password, @ShowHint,@CheckOut)";
                 AddIntParameter(objCmd, "@ClientID", intPTAXClientID);
@@ -833,6 +844,8 @@ namespace Personal_TAX
                 else
                     AddCharParameter(objCmd, "@wereassessspouse", "Yes");
                 objCmd.ExecuteNonQuery();
+                objTrans.Commit();
+                blnCommitted = true;
 
 
 
@@ -842,6 +855,13 @@ namespace Personal_TAX
             catch (Exception exp)
             {
                 exp.Message.ToString();
+                if (!blnCommitted)
+                {
+                    if (objTrans != null && objTrans.Connection != null)
+                        objTrans.Rollback();
+                    intPTaxYearID = 0;
+                    WriteToLogFile("TAX Year : " + intTaxYear.ToString() + " import error : " + exp.Message);
+                }
             }
 
             finally
@@ -855,8 +875,8 @@ namespace Personal_TAX
 
             }
 
-            // If an insert throws, the exception is caught here and the computed year ID is still
-            // returned.
+            // If an insert throws, the exception is caught here, both inserts are rolled back and 0
+            // is returned.
             return intPTaxYearID;
         }
         #endregion
