@@ -240,9 +240,9 @@ namespace Personal_TAX
             }
             catch (Exception oSQLe)
             {
-                // The message is captured but not reported anywhere, so the caller cannot tell
-                // whether the import succeeded or failed.
+                // The message is written to the import log so the failure is not silent.
                 string strerr = oSQLe.Message;
+                WriteToLogFile("Home Loan import failed: " + strerr);
             }
             finally
             {
@@ -430,8 +430,8 @@ namespace Personal_TAX
                 strQuery += " TradeCapitalAllowance.OpenWDV, TradeCapitalAllowance.Realised, TradeCapitalAllowance.Basis, TradeCapitalAllowance.PrivateUsePercentage, TradeCapitalAllowance.Balancing, TradeCapitalAllowance.Allowance, TradeCapitalAllowance.PrivateUse,  ";
                 // LEFT JOIN returns one row per allowance item, or a single row for a trade that
                 // has none. The Trade totals repeat on every row for that trade, which is why the
-                // loop below uses only the first row for each person.
-                strQuery += " TradeCapitalAllowance.Sold, TradeCapitalAllowance.Incentive,Trade.SelfOrSpouse , Trade.TotalCAMachines , Trade.TotalCABuildings , Trade.TotalCAOther FROM (TaxReturn INNER JOIN Trade ON TaxReturn.TaxReturnId = Trade.TaxReturnId) LEFT JOIN TradeCapitalAllowance ON Trade.TradeId = TradeCapitalAllowance.TradeId ";
+                // loop below uses only the first row for each trade.
+                strQuery += " TradeCapitalAllowance.Sold, TradeCapitalAllowance.Incentive,Trade.SelfOrSpouse , Trade.TotalCAMachines , Trade.TotalCABuildings , Trade.TotalCAOther , Trade.TradeId AS ParentTradeId FROM (TaxReturn INNER JOIN Trade ON TaxReturn.TaxReturnId = Trade.TaxReturnId) LEFT JOIN TradeCapitalAllowance ON Trade.TradeId = TradeCapitalAllowance.TradeId ";
                 strQuery = strQuery + " WHERE  TaxReturn.Taxyear = " + intTaxYear.ToString() + "  AND TaxReturn.Clientid= " + intMELRILIXClientID.ToString();
 
                 oOleAdapter.SelectCommand.Parameters.Clear();
@@ -454,9 +454,11 @@ namespace Personal_TAX
             System.Data.SqlClient.SqlConnection oConnection = null;
             System.Data.SqlClient.SqlCommand oCommand = null;
             string strSQLQuery = "";
-            // Set once the taxpayer's capital allowance total has been written. Later rows for the
-            // taxpayer are then skipped so the repeated trade totals are not added more than once.
+            // Set once a capital allowance total has been written for the taxpayer.
             bool boolMachines = false;
+            // Trades whose totals have been written. Later rows for the same trade are skipped so
+            // the repeated trade totals are not added more than once.
+            System.Collections.Generic.List<string> lstCATrades = new System.Collections.Generic.List<string>();
             bool boolMachinesSpouse = false;
 
             try
@@ -645,8 +647,9 @@ namespace Personal_TAX
 
                         if (SetIntegerValue(oMELRILIXRow["SelfOrSpouse"].ToString()) == 0)
                         {
-                            if (!boolMachines)
+                            if (!lstCATrades.Contains(oMELRILIXRow["ParentTradeId"].ToString()))
                             {
+                                lstCATrades.Add(oMELRILIXRow["ParentTradeId"].ToString());
                                 // Adds the trade's machine, building and other allowance totals
                                 // together. For example, 3000 + 1000 + 500 adds 3500 to
                                 // otherdeductions.
@@ -655,16 +658,16 @@ namespace Personal_TAX
                             }
                             else
                             {
-                                // Skips the ExecuteNonQuery, so later rows for the same person
-                                // write nothing. When a person has more than one trade, only the
-                                // first trade row read is counted.
+                                // Skips the ExecuteNonQuery, so later rows for the same trade
+                                // write nothing.
                                 continue;
                             }
                         }
                         else
                         {
-                            if (!boolMachinesSpouse)
+                            if (!lstCATrades.Contains(oMELRILIXRow["ParentTradeId"].ToString()))
                             {
+                                lstCATrades.Add(oMELRILIXRow["ParentTradeId"].ToString());
                                 AddDblParameter(oCommand, "@otherdeductionsspouse", SetDoubleValue(oMELRILIXRow["TotalCAMachines"].ToString()) + SetDoubleValue(oMELRILIXRow["TotalCABuildings"].ToString()) + SetDoubleValue(oMELRILIXRow["TotalCAOther"].ToString()));
                                 boolMachinesSpouse = true;
                             }
@@ -761,9 +764,10 @@ namespace Personal_TAX
             }
             catch (Exception oSQLe)
             {
-                // Any SQL error stops all remaining writes in this method without telling the
-                // user, while the rows already written stay in place.
+                // Any SQL error stops all remaining writes in this method and is written to the
+                // import log, while the rows already written stay in place.
                 string strerr = oSQLe.Message;
+                WriteToLogFile("Self Employed Income import failed: " + strerr);
             }
             finally
             {
