@@ -28,8 +28,7 @@ namespace Personal_TAX {
 
             OleDbConnection cnnConnection = null;
             OleDbDataAdapter adp = null;
-            // The table is created before the try block, so it still exists (empty) if the read
-            // fails. An empty table makes the write loop below do nothing.
+            // A failed read is written to the import log and nothing is imported.
             DataTable dt = new DataTable();
 
             try {
@@ -42,7 +41,9 @@ namespace Personal_TAX {
                 // Fill opens the connection itself and closes it when done, so no explicit Open is
                 // needed.
                 adp.Fill(dt);
-            } catch (Exception) {
+            } catch (Exception e) {
+                WriteToLogFile("Specified Reliefs read failed: " + e.Message);
+                return 0;
             } finally {
                 if (adp != null) {
                     adp.Dispose();
@@ -903,7 +904,8 @@ namespace Personal_TAX {
                         }
                     }
                 }
-            } catch {
+            } catch (Exception e) {
+                WriteToLogFile("Specified Reliefs import failed: " + e.Message);
             } finally {
                 if (cmd != null) {
                     cmd.Dispose();
@@ -915,8 +917,7 @@ namespace Personal_TAX {
                 }
             }
 
-            // The same value is returned on success and on failure. Callers cannot tell from it
-            // whether anything was imported.
+            // A failure is written to the import log; the same value is returned either way.
             return 0;
         }
     }
