@@ -599,10 +599,10 @@ namespace Personal_TAX
 
                 //Rental
                 string strIrishRentalIncomeReturn = "";
-                // Unlike the other sections, this condition accepts only a previous status of 2
-                // (not 7) for the previous-year branch. When it holds, the rent-a-room figures for
-                // both self and spouse are passed.
-                if ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0)) || ((objPersonalInfo.prevstatus == 2 && objPersonalInfo.previousassessment == 1) && (objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")))
+                // As in the other sections, this condition accepts a previous status of 2 or 7 for
+                // the previous-year branch. When it holds, the rent-a-room figures for both self
+                // and spouse are passed.
+                if ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0)) || (((objPersonalInfo.prevstatus == 2 || objPersonalInfo.prevstatus == 7) && objPersonalInfo.previousassessment == 1) && (objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")))
                 { strIrishRentalIncomeReturn = objIrishRentalIncome.IrishRentalIncomeReturn12009(objExemptIncome.rentaroomincomeself, objExemptIncome.rentaroomincomespouse, objExemptIncome.rentaroomself, objExemptIncome.rentaroomspouse, BriteRel.TaxYear, dtblRentalReliefSectionS); }
                 else
                 {
