@@ -825,10 +825,8 @@ namespace Personal_TAX
                 {
                     strXMLGenerate = strXMLGenerate + "<OtherIrish></OtherIrish>";
                 }
-				// The same other-income text is written twice, as OtherIrish and as OtherCodes.
-				// OtherCodes is always emitted with content, even when there is no other-income
-				// row.
-				strXMLGenerate = strXMLGenerate + "<OtherCodes>"+ strPTaxOtherCodeReturn +"</OtherCodes>";
+				// OtherCodes is always written empty so that it holds its place in the element order.
+				strXMLGenerate = strXMLGenerate + "<OtherCodes></OtherCodes>";
 				#endregion
 
 				#region UkForeign Return
