@@ -11,8 +11,8 @@ namespace Personal_TAX
         /// Builds the Form11 calculation document for the current client and tax year. Each section
         /// is fetched only when its table has data, then appended in the fixed order the form
         /// expects. The body from the XML declaration through Form11 is written to strFileName. Any
-        /// exception is swallowed by the outer catch, so a failure leaves no message and may leave
-        /// no file.
+        /// exception is passed on to the caller by the outer catch, and a failure may leave no
+        /// file.
         /// </summary>
         private void XMLGENERATE2015(string strFileName)
         {
@@ -1094,7 +1094,10 @@ namespace Personal_TAX
                 m_streamWriter.Close();
                 fs.Close();
             }
-            catch { }
+            catch
+            {
+                throw;
+            }
         }
     }
 }

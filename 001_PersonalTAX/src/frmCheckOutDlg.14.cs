@@ -16,8 +16,8 @@ namespace Personal_TAX
         /// <summary>
         /// Builds a Form11 return for the current client and tax year and writes it to strFileName.
         /// Every section is assembled as a string in strXMLGenerate. The part inside the try
-        /// swallows every exception, so a failure there leaves no file or a partial one, and the
-        /// caller is not told.
+        /// passes every exception on to the caller, and a failure there leaves no file or a
+        /// partial one.
         /// </summary>
         private void XMLGENERATE2017(string strFileName)
         {
@@ -985,7 +985,9 @@ namespace Personal_TAX
             }
 
             catch
-            { }
+            {
+                throw;
+            }
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Personal_TAX
 		/// <summary>
 		/// Builds the Form11 return for the current client and tax year as one string, then writes
 		/// it to strFileName. Only the declaration and the Form11 element are written, not the SOAP
-		/// wrapper. Any exception inside the try block is swallowed, so the caller gets no error.
+		/// wrapper. Any exception inside the try block is passed on to the caller.
 		/// </summary>
 		private void XMLGENERATE2019(string strFileName)
 		{
@@ -1205,6 +1205,7 @@ namespace Personal_TAX
 			}
 			catch
 			{
+				throw;
 			}
 		}
 	}

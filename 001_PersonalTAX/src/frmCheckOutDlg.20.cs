@@ -345,8 +345,8 @@ namespace Personal_TAX
             #endregion
 
             #region Get Datbase Field Values
-            // Any exception from here to the file write is caught and discarded. The caller gets
-            // no signal, and a file opened before the failure may be left empty or partly written.
+            // Any exception from here to the file write is passed on to the caller, and a file
+            // opened before the failure may be left empty or partly written.
             try
             {
                 DataTable dtWeek53Employment = objForeignEarningDeductionDBL.FetchForeignEarningDeduction(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
@@ -1332,6 +1332,7 @@ namespace Personal_TAX
             }
             catch
             {
+                throw;
             }
         }
         #endregion

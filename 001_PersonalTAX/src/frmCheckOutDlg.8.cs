@@ -1012,9 +1012,9 @@ namespace Personal_TAX
             }
 			catch
 			{
-				// Any exception inside the try ends generation silently. If it happens during
-				// writing, the file may already exist with partial content.
-				return;
+				// Any exception inside the try ends generation and is passed on to the caller. If
+				// it happens during writing, the file may already exist with partial content.
+				throw;
 			}
 
 		}

@@ -701,7 +701,7 @@ namespace Personal_TAX
                                 BriteRel.ConnectionString, DtSinglePersonChildCredit, DtMedicalInsuranceRelief);
                     // Convert.ToInt32 rounds to the nearest even integer at .5, for example 2.5
                     // becomes 2 and 3.5 becomes 4. Values outside the Int32 range throw, and the
-                    // catch below then ends the export without writing the file.
+                    // catch below passes that on to the caller without writing the file.
                     inintpaidself = Convert.ToInt32(objChargesDeduction.intpaidself);
                     inintpaidspouse = Convert.ToInt32(objChargesDeduction.intpaidspouse);
                     intlipintpaidself = Convert.ToInt32(objChargesDeduction.LIPintpaidself);
@@ -877,6 +877,7 @@ namespace Personal_TAX
             }
             catch
             {
+                throw;
             }
         }
     }
