@@ -511,7 +511,7 @@ namespace Personal_TAX
                 DataTable dtbl_OffShoreFunds = objOffShoreFundsDBL.FetchOffShoreFundsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                 DataTable dtbl_ForeignLifePolicies = objForeignLifePoliciesDBL.FetchForeignLifePoliciesRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                 string IrishRentalIncomeReturn = "";
-                if ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && (BriteRel.ClientPrevStatus == 0))) || ((objPINFODBL_inst.prevstatus == 2) && objPINFODBL_inst.previousassessment == 1 && objPINFODBL_inst.wereassessspouse.Trim().ToUpper() == "YES"))
+                if ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && (BriteRel.ClientPrevStatus == 0))) || ((objPINFODBL_inst.prevstatus == 2 || objPINFODBL_inst.prevstatus == 7) && objPINFODBL_inst.previousassessment == 1 && objPINFODBL_inst.wereassessspouse.Trim().ToUpper() == "YES"))
                 {
                     IrishRentalIncomeReturn = objIrishRentalIncomeDBL_inst.IrishRentalIncomeReturn12009(objExemptIncomeDBL_inst.rentaroomincomeself, objExemptIncomeDBL_inst.rentaroomincomespouse, objExemptIncomeDBL_inst.rentaroomself, objExemptIncomeDBL_inst.rentaroomspouse, BriteRel.TaxYear);
                 }

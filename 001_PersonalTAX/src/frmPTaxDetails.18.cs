@@ -514,10 +514,9 @@ namespace Personal_TAX
 
 				//Ireland Rental
 				string stririshrental = "";
-				// In this test the previous-status branch accepts only status 2, not 7 as the
-				// other sections do. A previous status of 7 therefore takes the single-person
-				// rental path here.
-				if (((BriteRel.ClientAssessment == 1) && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0)) || (objPersonalInfo.prevstatus == 2 && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))
+				// In this test the previous-status branch accepts status 2 or 7, as the other
+				// sections do.
+				if (((BriteRel.ClientAssessment == 1) && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0)) || ((objPersonalInfo.prevstatus == 2 || objPersonalInfo.prevstatus == 7) && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))
 				{
 					// Rent-a-room amounts come from the exempt income record, not from the rental
 					// record.

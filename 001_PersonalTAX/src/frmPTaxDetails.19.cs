@@ -442,10 +442,9 @@ namespace Personal_TAX
 				DataTable offShoreFundsData = objOffShoreFundsDBL.FetchOffShoreFundsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 				DataTable foreignLifePoliciesData = objForeignLifePoliciesDBL.FetchForeignLifePoliciesRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 				string rentalXml = "";
-				// Unlike the other sections, this test accepts only prevstatus 2 in its second
-				// half, not 2 or 7. So a client with prevstatus 7 gets the self-only rental output
-				// here while getting spouse output elsewhere.
-				rentalXml = (((BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0) || (clsPTaxPersonalInfo.prevstatus == 2 && clsPTaxPersonalInfo.previousassessment == 1 && clsPTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")) ? clsPTaxIrishRentalIncome.IrishRentalIncomeReturn12009(clsPTaxExemptIncome.rentaroomincomeself, clsPTaxExemptIncome.rentaroomincomespouse, clsPTaxExemptIncome.rentaroomself, clsPTaxExemptIncome.rentaroomspouse, BriteRel.TaxYear) : clsPTaxIrishRentalIncome.IrishRentalIncomeReturn2009(clsPTaxExemptIncome.rentaroomincomeself, clsPTaxExemptIncome.rentaroomself, BriteRel.TaxYear));
+				// As in the other sections, this test accepts prevstatus 2 or 7 in its second
+				// half.
+				rentalXml = (((BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0) || ((clsPTaxPersonalInfo.prevstatus == 2 || clsPTaxPersonalInfo.prevstatus == 7) && clsPTaxPersonalInfo.previousassessment == 1 && clsPTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")) ? clsPTaxIrishRentalIncome.IrishRentalIncomeReturn12009(clsPTaxExemptIncome.rentaroomincomeself, clsPTaxExemptIncome.rentaroomincomespouse, clsPTaxExemptIncome.rentaroomself, clsPTaxExemptIncome.rentaroomspouse, BriteRel.TaxYear) : clsPTaxIrishRentalIncome.IrishRentalIncomeReturn2009(clsPTaxExemptIncome.rentaroomincomeself, clsPTaxExemptIncome.rentaroomself, BriteRel.TaxYear));
 				rentalXml = rentalXml.Replace("&", "&amp;");
 				// Rental text is always generated but used only when exactly one rental row
 				// exists. Otherwise an empty Rental element keeps its place in the order.

@@ -658,7 +658,7 @@ namespace Personal_TAX
 
                 string strRental = "";
                 if ((BriteRel.ClientAssessment == 1) && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && (BriteRel.ClientPrevStatus == 0))
-                    || ((objPersonalInfo.prevstatus == 2) && (objPersonalInfo.previousassessment == 1) && (objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")))
+                    || ((objPersonalInfo.prevstatus == 2 || objPersonalInfo.prevstatus == 7) && (objPersonalInfo.previousassessment == 1) && (objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")))
                 {
                     strRental = objIrishRentalIncome.IrishRentalIncomeReturn12009(objExemptIncome.rentaroomincomeself, objExemptIncome.rentaroomincomespouse, objExemptIncome.rentaroomself, objExemptIncome.rentaroomspouse, BriteRel.TaxYear);
                 }

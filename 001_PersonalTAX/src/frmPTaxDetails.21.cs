@@ -354,8 +354,7 @@ namespace Personal_TAX
                 // This combined test is repeated before each section. When it holds, the "1",
                 // "Both" or spouse-aware builders are used and spouse attributes are emitted;
                 // otherwise the self-only builders are used. The test must stay the same
-                // everywhere so that all sections agree on whether spouse data is present. The
-                // rental test below accepts only prevstatus 2, not 7.
+                // everywhere so that all sections agree on whether spouse data is present.
                 if ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0))
                     || (((objTaxPersonalInfo.prevstatus == 2 || objTaxPersonalInfo.prevstatus == 7) && (objTaxPersonalInfo.previousassessment == 1) && (objTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))))
                 {
@@ -503,10 +502,10 @@ namespace Personal_TAX
                 DataTable dtbLifePolicy = objForeignLifePoliciesDBL.FetchForeignLifePoliciesRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 
                 string strRental1 = "";
-                // Unlike the other sections, this test accepts only prevstatus 2 for the
-                // previous-year case, not 7.
+                // As in the other sections, this test accepts prevstatus 2 or 7 for the
+                // previous-year case.
                 if ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0))
-                        || ((objTaxPersonalInfo.prevstatus == 2) && (objTaxPersonalInfo.previousassessment == 1) && (objTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")))
+                        || ((objTaxPersonalInfo.prevstatus == 2 || objTaxPersonalInfo.prevstatus == 7) && (objTaxPersonalInfo.previousassessment == 1) && (objTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")))
                 {
 
                     strRental1 = objRental.IrishRentalIncomeReturn12009(objExempt.rentaroomincomeself, objExempt.rentaroomincomespouse,

@@ -558,10 +558,10 @@ namespace Personal_TAX
                 DataTable dtForeignLifePolicies = objForeignLifePoliciesDBL.FetchForeignLifePoliciesRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 
                 string strIrishRental = "";
-                // The rental section uses a narrower joint test than the other sections. For the
-                // previous-year case it accepts only status 2, not status 7.
+                // The rental section uses the same joint test as the other sections. For the
+                // previous-year case it accepts status 2 or status 7.
                 if ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0)) ||
-                      (objInfo.prevstatus == 2 && objInfo.previousassessment == 1 && objInfo.wereassessspouse.Trim().ToUpper() == "YES"))
+                      ((objInfo.prevstatus == 2 || objInfo.prevstatus == 7) && objInfo.previousassessment == 1 && objInfo.wereassessspouse.Trim().ToUpper() == "YES"))
                     strIrishRental = objPTaxIrishRentalIncome.IrishRentalIncomeReturn12009(
                                                                                 objPTaxExemptIncome.rentaroomincomeself,
                                                                                 objPTaxExemptIncome.rentaroomincomespouse,

@@ -557,10 +557,10 @@ namespace Personal_TAX
         //---------------------
         string strIrishRentalIncomeReturn = "";
 
-        // Unlike the other sections, this rental test accepts only previous status 2 for the
-        // prior-year case, not 2 or 7.
+        // As in the other sections, this rental test accepts previous status 2 or 7 for the
+        // prior-year case.
         if (BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7)
-          && BriteRel.ClientPrevStatus == 0) || (clsPTaxPersonalInfoBL.prevstatus == 2 && clsPTaxPersonalInfoBL.previousassessment == 1
+          && BriteRel.ClientPrevStatus == 0) || ((clsPTaxPersonalInfoBL.prevstatus == 2 || clsPTaxPersonalInfoBL.prevstatus == 7) && clsPTaxPersonalInfoBL.previousassessment == 1
           && clsPTaxPersonalInfoBL.wereassessspouse.Trim().ToUpper() == "YES"))
         {
           strIrishRentalIncomeReturn = clsPTaxIrishRentalIncomeBL.IrishRentalIncomeReturn12009(clsPTaxExemptIncomeBL.rentaroomincomeself,

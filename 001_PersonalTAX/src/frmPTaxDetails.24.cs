@@ -678,9 +678,9 @@ namespace Personal_TAX
                 #region Rentals
 
                 string str2009 = "";
-                // Unlike the other sections, this joint test accepts previous status 2 only, not
-                // 7, and has no parentheses around its second half.
-                if (BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0 || objPersonalInfo.prevstatus == 2 && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")
+                // As in the other sections, this joint test accepts previous status 2 or 7. It has
+                // no parentheses around its second half.
+                if (BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0 || (objPersonalInfo.prevstatus == 2 || objPersonalInfo.prevstatus == 7) && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")
                 {
                     str2009 = objIrishOtherRentalIncome.IrishRentalIncomeReturn12009(objExemptIncome.rentaroomincomeself, objExemptIncome.rentaroomincomespouse,
                     objExemptIncome.rentaroomself, objExemptIncome.rentaroomspouse, BriteRel.TaxYear);

@@ -584,11 +584,10 @@ namespace Personal_TAX
                 DataTable objSharesissuedincurrentyearafterbudget = objSharesissuedincurrentyearafterbudgetDBL.FetchPTaxSharesissuedincurrentyearafterbudget(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 
                 string strIrishRentalIncome = "";
-                // Unlike the other sections, the rental test accepts only previous status 2 in its
-                // second half. A previous status of 7 therefore takes the single-person rental
-                // path.
+                // As in the other sections, the rental test accepts previous status 2 or 7 in its
+                // second half.
                 if (BriteRel.ClientAssessment == 1 && (((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0))
-|| (objPersonalInfo.prevstatus == 2 && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))
+|| ((objPersonalInfo.prevstatus == 2 || objPersonalInfo.prevstatus == 7) && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))
                 {
                     strIrishRentalIncome = objIrishRentalIncome.IrishRentalIncomeReturn12009(objExemptIncome.rentaroomincomeself, objExemptIncome.rentaroomincomespouse, objExemptIncome.rentaroomself, objExemptIncome.rentaroomspouse, BriteRel.TaxYear, objRentalReliefSectionS97);
                 }

@@ -519,10 +519,9 @@ namespace Personal_TAX
 				DataTable dtr_StaySpend = objPTaxStaySpendsDBL.FetchPTaxStaySpend(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 				DataTable sharesissuedincurrentyearsheldminsevenyears = objSharesissuedincurrentyearsheldminsevenyearsDBL.FetchPTaxSharesissuedincurrentyearsheldminsevenyears(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 				string text18 = "";
-				// This rental test accepts only a previous status of 2 in its second half, not 2
-				// or 7 as elsewhere. Changes to the shared condition need to be checked against
-				// each copy.
-				text18 = ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0)) || (objPTaxPersonalInfo.prevstatus == 2 && objPTaxPersonalInfo.previousassessment == 1 && objPTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES") ? clsPTaxIrishRentalIncome2.IrishRentalIncomeReturn12009(clsPTaxExemptIncome2.rentaroomincomeself, clsPTaxExemptIncome2.rentaroomincomespouse, clsPTaxExemptIncome2.rentaroomself, clsPTaxExemptIncome2.rentaroomspouse, BriteRel.TaxYear, dtr_RentalReliefSectionS) : clsPTaxIrishRentalIncome2.IrishRentalIncomeReturn2009(clsPTaxExemptIncome2.rentaroomincomeself, clsPTaxExemptIncome2.rentaroomself, BriteRel.TaxYear, dtr_RentalReliefSectionS));
+				// This rental test accepts a previous status of 2 or 7 in its second half, as
+				// elsewhere. Changes to the shared condition need to be checked against each copy.
+				text18 = ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0)) || ((objPTaxPersonalInfo.prevstatus == 2 || objPTaxPersonalInfo.prevstatus == 7) && objPTaxPersonalInfo.previousassessment == 1 && objPTaxPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES") ? clsPTaxIrishRentalIncome2.IrishRentalIncomeReturn12009(clsPTaxExemptIncome2.rentaroomincomeself, clsPTaxExemptIncome2.rentaroomincomespouse, clsPTaxExemptIncome2.rentaroomself, clsPTaxExemptIncome2.rentaroomspouse, BriteRel.TaxYear, dtr_RentalReliefSectionS) : clsPTaxIrishRentalIncome2.IrishRentalIncomeReturn2009(clsPTaxExemptIncome2.rentaroomincomeself, clsPTaxExemptIncome2.rentaroomself, BriteRel.TaxYear, dtr_RentalReliefSectionS));
 				text18 = text18.Replace("&", "&amp;");
 				// From 2017, the Rental element carries the net totals and four yes/no flags as
 				// attributes. The totals are written only when they are above zero, and the flags

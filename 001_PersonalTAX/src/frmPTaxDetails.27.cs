@@ -627,9 +627,8 @@ namespace Personal_TAX
             DataTable dtblPTaxSharesissuedincurrentyearsheldminsevenyears;
             dtblPTaxSharesissuedincurrentyearsheldminsevenyears = objSharesissuedincurrentyearsheldminsevenyearsDBL.FetchPTaxSharesissuedincurrentyearsheldminsevenyears(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
             string strIrishRental = "";
-            // This test is similar to the joint test used elsewhere but is not the same. It checks
-            // only prevstatus 2, not 7.
-            if ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0)) || (objPersonalInfo.prevstatus == 2 && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))
+            // This test is the joint test used elsewhere. It checks prevstatus 2 or 7.
+            if ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0)) || ((objPersonalInfo.prevstatus == 2 || objPersonalInfo.prevstatus == 7) && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES"))
             {
                 strIrishRental = objclsPTaxIrishRentalIncome.IrishRentalIncomeReturn12009(objclsPTaxExemptIncome.rentaroomincomeself, objclsPTaxExemptIncome.rentaroomincomespouse, objclsPTaxExemptIncome.rentaroomself, objclsPTaxExemptIncome.rentaroomspouse, BriteRel.TaxYear, dtblPTAXRentalReliefSectionS97);
             }

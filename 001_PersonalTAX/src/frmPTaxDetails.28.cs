@@ -792,12 +792,12 @@ namespace Personal_TAX
                 var dtrPTaxaddrlist = objPTaxRenttaxAddrlist.FetchPTaxRenttaxAddrlist(BriteRel.ClientID,
                     BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                 var strRent = "";
-                // Unlike the other sections, this test accepts only previous status 2, not 7, for
-                // the joint rental builder.
+                // As in the other sections, this test accepts previous status 2 or 7 for the
+                // joint rental builder.
                 if (BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 ||
                                                                BriteRel.Clientstatus == 7) &&
                                                               BriteRel.ClientPrevStatus == 0) ||
-                    (clsPTPINFO.prevstatus == 2 &&
+                    ((clsPTPINFO.prevstatus == 2 || clsPTPINFO.prevstatus == 7) &&
                      clsPTPINFO.previousassessment == 1 && clsPTPINFO.wereassessspouse.Trim().ToUpper() == "YES"))
                 {
                     strRent = clsPTIRI.IrishRentalIncomeReturn12009(clsPTEI.rentaroomincomeself,

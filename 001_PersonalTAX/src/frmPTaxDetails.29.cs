@@ -1080,13 +1080,12 @@ namespace Personal_TAX
 
                 //16/09/2012 - Logic Changes for Spouse Re Rent
                 string datatoxml04_1 = "";
-                // This copy of the joint-assessment test differs from the others. Its second
-                // branch accepts only previous status 2, not 7, so a previous-status-7 joint case
-                // gets the single-person rental builder here.
+                // This copy of the joint-assessment test matches the others. Its second branch
+                // accepts previous status 2 or 7.
                 if ((BriteRel.ClientAssessment == 1 &&
                                 (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) &&
                                 BriteRel.ClientPrevStatus == 0) ||
-                                objPINFOBL.prevstatus == 2 &&
+                                (objPINFOBL.prevstatus == 2 || objPINFOBL.prevstatus == 7) &&
                                 (objPINFOBL.previousassessment == 1 && (objPINFOBL.wereassessspouse.Trim().ToUpper() == "YES")))
                 {
                     datatoxml04_1 = objIrishRentalIncomeBL.IrishRentalIncomeReturn12009(

@@ -1024,9 +1024,8 @@ namespace Personal_TAX
      , BriteRel.ConnectionString, BriteRel.TaxYear);
 
                 string strRentalIncomeReturn = "";
-                // This test differs from the others: in its second half only previous status 2
-                // counts, not 7.
-                if (BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0 || objPersonalInfo.prevstatus == 2 && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")
+                // As in the others, in this test's second half previous status 2 or 7 counts.
+                if (BriteRel.ClientAssessment == 1 && (BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0 || (objPersonalInfo.prevstatus == 2 || objPersonalInfo.prevstatus == 7) && objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")
                 {
 
                     strRentalIncomeReturn = objIrishRentalIncome.IrishRentalIncomeReturn12009(objExemptIncome.rentaroomincomeself

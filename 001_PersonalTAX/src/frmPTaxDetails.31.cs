@@ -802,10 +802,9 @@ namespace Personal_TAX
                 BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 
                 string strRentalIncome = "";
-                // This variant of the joint test accepts only previous status 2, not 7. A client
-                // whose previous status is 7 gets the self-only rental builder while getting joint
-                // builders everywhere else.
-                if ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0)) || (objPersonalInfo.prevstatus == 2 && (objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")))
+                // This variant of the joint test accepts previous status 2 or 7, as the joint
+                // builders everywhere else do.
+                if ((BriteRel.ClientAssessment == 1 && ((BriteRel.Clientstatus == 2 || BriteRel.Clientstatus == 7) && BriteRel.ClientPrevStatus == 0)) || ((objPersonalInfo.prevstatus == 2 || objPersonalInfo.prevstatus == 7) && (objPersonalInfo.previousassessment == 1 && objPersonalInfo.wereassessspouse.Trim().ToUpper() == "YES")))
                 {
                     strRentalIncome = objIrishRentalIncome.IrishRentalIncomeReturn12009(objExemptIncome.rentaroomincomeself, objExemptIncome.rentaroomincomespouse, objExemptIncome.rentaroomself,
                         objExemptIncome.rentaroomspouse, BriteRel.TaxYear, objRentalReliefSectionS97, objRRPRInfolst);
