@@ -75,6 +75,37 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void CheckOutOfAReturnJointlyAssessedLastYearAsCivilPartnersKeepsTheSpousesRent()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewClient(strConnection, Code(), "Ann Byrne");
+            NewYear(strConnection, intClientID, 1, 2025);
+            // Civil partners (status 7) jointly assessed last year: the return is joint, spouse's rent included.
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxPersonalInfo (ClientID, PTaxYearID, ppsnself, Status, assessment, prevstatus, Previousassessment, wereassessspouse) VALUES ("
+                + intClientID + ", 1, '1234567TA', 7, 1, 7, 1, 'Yes')");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxIrishRentalIncome (ClientID, PTaxYearID, properties, rentself, netrentself, rentspouse, netrentspouse) VALUES ("
+                + intClientID + ", 1, 2, 12000, 9000, 8000, 6000)");
+            BriteRel.ClientID = intClientID;
+            BriteRel.PTaxYearID = 1;
+            BriteRel.TaxYear = 2025;
+            BriteRel.ClientName = "Ann Byrne";
+
+            string strReturn = "";
+            Run(() =>
+            {
+                string strFile = Transfer(intClientID, "CheckOut");
+                // The return is the archive's first entry.
+                using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(File.OpenRead(strFile)) { Password = "password" })
+                {
+                    zip.GetNextEntry();
+                    strReturn = new StreamReader(zip).ReadToEnd();
+                }
+                File.Delete(strFile);
+            });
+            Assert.Matches("<Land [^>]*rentspouse=\"8000\"", strReturn);
+        }
+
+        [Fact]
         public void RestoreOverAnExistingReturnKeepsItWhenTheOverwriteIsDeclinedAndReplacesItWhenAccepted()
         {
             string strConnection = TestDatabase.Upgraded();
