@@ -446,10 +446,9 @@ namespace Personal_TAX
         public void ValidateApprovedSportsBodies()
         {
             BriteRel.Validate = false;
-            // The amount is read here as an integer, so "12.50" counts as 0 at this gate. The
-            // branches below read it as a double. Donations go through this check when there is a
-            // whole-number amount or a non-empty name and address.
-            if (SetIntegerValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
+            // The amount is read as a double here and in the branches below. Donations go through
+            // this check when there is an amount or a non-empty name and address.
+            if (SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
             {
                 // A name with a zero amount fails. The approved bodies panel is shown alone at the
                 // top and the amount box gets focus.

@@ -32,7 +32,7 @@ namespace Personal_TAX
             BriteRel.Validate = false;
             // This block is entered only when at least one half of the pair has been filled in. If
             // both are empty, the flags are cleared below and nothing is checked.
-            if (SetIntegerValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
+            if (SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
             {
                 // The name is given but the amount reads as zero. A blank or zero amount both
                 // count as missing here.

@@ -705,8 +705,8 @@ namespace Personal_TAX
         {
             // Reset first so a failure from an earlier call does not carry over.
             BriteRel.Validate = false;
-            // The outer test reads the amount as an integer. The inner tests read it as a double.
-            if ((SetIntegerValue(txt_approvedsportbodies_cy.Text.Trim()) > 0) || (medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0))
+            // The outer test and the inner tests read the amount as a double.
+            if ((SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) > 0) || (medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0))
             {
                 if ((medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0) && (SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) == 0))
                 {

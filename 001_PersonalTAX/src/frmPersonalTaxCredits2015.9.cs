@@ -26,7 +26,7 @@ namespace Personal_TAX
             BriteRel.Validate = false;
             // Runs the check only if something was entered. An empty amount together with an empty
             // name is a valid "no claim".
-            if (SetIntegerValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
+            if (SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
             {
                 // A name and address with a zero amount means the amount is missing.
                 if (medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0 && SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) == 0)

@@ -129,9 +129,8 @@ namespace Personal_TAX {
         public void ValidateApprovedSportsBodies()
         {
             BriteRel.Validate = false;
-            // Checked only when some input exists. With an empty name, an amount that reads as 0
-            // through SetIntegerValue skips all checks.
-            if (SetIntegerValue(this.txt_approvedsportbodies_cy.Text.Trim()) > 0 ||
+            // Checked only when some input exists.
+            if (SetDoubleValue(this.txt_approvedsportbodies_cy.Text.Trim()) > 0 ||
                 this.medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
             {
                 if (this.medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0 && SetDoubleValue(this.txt_approvedsportbodies_cy.Text.Trim()) == 0)
@@ -186,7 +185,7 @@ namespace Personal_TAX {
         public void ValidateApprovedSportsBodiesSpouse()
         {
             BriteRel.Validate = false;
-            if (SetIntegerValue(this.txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 ||
+            if (SetDoubleValue(this.txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 ||
                 this.medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
             {
                 if (this.medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0 && SetDoubleValue(this.txt_approvedsportbodiesspouse_cy.Text.Trim()) == 0)

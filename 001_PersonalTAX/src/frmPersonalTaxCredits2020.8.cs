@@ -161,10 +161,9 @@ namespace Personal_TAX
             // Validate and ValidateAll are the results of this check, and true means it failed.
             // They are reset first so a failure from an earlier run does not carry over.
             BriteRel.Validate = false;
-            // The amount is tested as an integer here but as a double below. A decimal amount such
-            // as "250.50" yields 0 in this test, so the block is entered only when a name and
-            // address is present.
-            if (SetIntegerValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
+            // The amount is tested as a double here and below, so a decimal amount such as
+            // "250.50" enters the block.
+            if (SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
             {
                 // A name and address without an amount fails. The panel is shown and focus goes to
                 // the amount field.
@@ -217,7 +216,7 @@ namespace Personal_TAX
             // This is the same rule as the taxpayer check, applied to the spouse fields. It
             // reports through the same two flags.
             BriteRel.Validate = false;
-            if (SetIntegerValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
+            if (SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
             {
                 if (medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0 && SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) == 0)
                 {

@@ -354,7 +354,7 @@ namespace Personal_TAX
         public void ValidateApprovedSportsBodies()
         {
             BriteRel.Validate = false;
-            if (SetIntegerValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
+            if (SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
             {
                 if ((medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0) && ((SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim())) == 0))
                 {
@@ -399,7 +399,7 @@ namespace Personal_TAX
         public void ValidateApprovedSportsBodiesSpouse()
         {
             BriteRel.Validate = false;
-            if (SetIntegerValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
+            if (SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
             {
                 if ((medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0) && ((SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim())) == 0))
                 {

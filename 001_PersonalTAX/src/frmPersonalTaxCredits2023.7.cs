@@ -516,7 +516,7 @@ namespace Personal_TAX
             BriteRel.Validate = false;
             // The section is checked only if one of the two fields has something in it. When both
             // are empty, it passes.
-            if (SetIntegerValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
+            if (SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
             {
                 if (medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0 
                     && SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) == 0)
@@ -571,7 +571,7 @@ namespace Personal_TAX
         public void ValidateApprovedSportsBodiesSpouse()
         {
             BriteRel.Validate = false;
-            if (SetIntegerValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
+            if (SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
             {
                 if (medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0
                     && SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) == 0)

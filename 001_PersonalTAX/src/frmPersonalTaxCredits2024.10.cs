@@ -143,10 +143,9 @@ namespace Personal_TAX
             // Cleared first so a failure from an earlier call does not persist when the pair is
             // now valid.
             BriteRel.Validate = false;
-            // The pair is checked only when there is a whole-number amount above 0 or a name. This
-            // test reads the amount as an integer, so "250.50" reads as 0 here. The inner tests
-            // read the same text as a double.
-            if (SetIntegerValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 ||
+            // The pair is checked only when there is an amount above 0 or a name. This test and
+            // the inner tests read the amount as a double.
+            if (SetDoubleValue(txt_approvedsportbodies_cy.Text.Trim()) > 0 ||
                 medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0)
             {
                 if (medit_approvedsportsbodiesnameaddress_cy.Text.Trim().Length > 0 &&
@@ -197,7 +196,7 @@ namespace Personal_TAX
         public void ValidateApprovedSportsBodiesSpouse()
         {
             BriteRel.Validate = false;
-            if (SetIntegerValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
+            if (SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) > 0 || medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0)
             {
                 if (medit_approvedsportsbodiesnameaddressspouse_cy.Text.Trim().Length > 0 && (SetDoubleValue(txt_approvedsportbodiesspouse_cy.Text.Trim()) == 0))
                 {
