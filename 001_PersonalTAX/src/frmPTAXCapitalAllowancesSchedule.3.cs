@@ -11,8 +11,8 @@ namespace Personal_TAX
     {
         /// <summary>
         /// Writes the whole asset grid for this client, tax year and trade, then the summary
-        /// totals. Returns false only when validation fails, which leaves boolChanged set so
-        /// closing still prompts. When nothing has changed it returns true with no database work,
+        /// totals. Returns false when validation or an insert fails, which leaves boolChanged set
+        /// so closing still prompts. When nothing has changed it returns true with no database work,
         /// so Print can call it first without rewriting rows.
         /// </summary>
         private bool SaveData()
@@ -29,9 +29,8 @@ namespace Personal_TAX
                 return true;
             }
 
-            // One transaction covers the delete and every insert for this trade. It is committed
-            // even if some inserts failed and were only reported. Nothing here closes or disposes
-            // this connection.
+            // One transaction covers the delete and every insert for this trade. A failed insert
+            // rolls it back. Nothing else here closes or disposes this connection.
             objConnection = new SqlConnection(BriteRel.ConnectionString);
             objConnection.Open();
             objTransaction = objConnection.BeginTransaction();
@@ -118,9 +117,8 @@ namespace Personal_TAX
                 }
                 AddCharParameter(objCommand, "@Method", drFound[intLoop]["Method"].ToString());
 
-                // A failed insert is shown to the user and the loop moves on to the next row. The
-                // transaction is still committed, so the saved schedule can hold fewer rows than
-                // the grid shows.
+                // A failed insert is shown to the user and the whole save is rolled back, so the
+                // previously saved rows are kept.
                 try
                 {
                     objCommand.ExecuteNonQuery();
@@ -128,6 +126,9 @@ namespace Personal_TAX
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.ToString());
+                    objTransaction.Rollback();
+                    objConnection.Close();
+                    return false;
                 }
 
                 objCommand.Parameters.Clear();

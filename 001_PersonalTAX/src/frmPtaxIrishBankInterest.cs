@@ -623,8 +623,8 @@ namespace Personal_TAX
 					AddCharParameter(objCommand, "@WithTax", strIsTax);
 					AddIntParameter(objCommand, "@CreatedBy",BriteRel.StaffID);
 					AddDateParameter(objCommand, "@CreatedOn", System.DateTime.Now);
-					// An insert failure is shown and the loop goes on, so the transaction still
-					// commits the rows that did succeed.
+					// An insert failure is shown and the whole save is rolled back, so the
+					// previously saved rows are kept.
 					try
 					{
 						objCommand.ExecuteNonQuery();
@@ -632,6 +632,9 @@ namespace Personal_TAX
 					catch (Exception ex)
 					{
 						MessageBox.Show(ex.ToString());
+						objTransaction.Rollback();
+						objConnection.Close();
+						return false;
 					}
 					objCommand.Parameters.Clear();
 				}

@@ -1022,6 +1022,8 @@ namespace Personal_TAX
                     }
                     else
                         objCommand.Parameters.AddWithValue("@IncomeType", System.DBNull.Value);
+                    // A failing insert is shown and the whole save is rolled back, so the
+                    // previously saved rows are kept.
                     try
                     {
                         objCommand.ExecuteNonQuery();
@@ -1029,6 +1031,9 @@ namespace Personal_TAX
                     catch (Exception ex)
                     {
                         MessageBox.Show(ex.ToString());
+                        objTransaction.Rollback();
+                        objConnection.Close();
+                        return false;
                     }
                     objCommand.Parameters.Clear();
                 }
