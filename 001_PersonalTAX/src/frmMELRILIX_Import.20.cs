@@ -257,8 +257,7 @@ namespace Personal_TAX
 
         /// <summary>
         /// Copies ChargeOnIncome rows into mainttaxnotdedself or mainttaxnotdedspouse using
-        /// GrossPaid. This is an overwrite, not a sum, so with several charges for one person only
-        /// the last row's amount remains.
+        /// GrossPaid. The amounts are added up, so several charges for one person give their sum.
         /// </summary>
         private int ImportPTAXChargesDeductiondCharges(int intMELRILIXClientID, int intTaxYear)
         {
@@ -321,11 +320,11 @@ namespace Personal_TAX
                         {
                             if (SetIntegerValue(oMELRILIXRow["SelfOrSpouse"].ToString()) == 0)
                             {
-                                strSQLQuery = " Update PTaxChargesDeduction set mainttaxnotdedself=@mainttaxnotdedself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
+                                strSQLQuery = " Update PTaxChargesDeduction set mainttaxnotdedself=ISNULL(mainttaxnotdedself,0)+@mainttaxnotdedself Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
                             }
                             else
                             {
-                                strSQLQuery = " Update PTaxChargesDeduction set mainttaxnotdedspouse=@mainttaxnotdedspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
+                                strSQLQuery = " Update PTaxChargesDeduction set mainttaxnotdedspouse=ISNULL(mainttaxnotdedspouse,0)+@mainttaxnotdedspouse Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
                             }
                         }
                         else
@@ -379,8 +378,8 @@ namespace Personal_TAX
         /// <summary>
         /// Imports three source sets in a fixed order: self-employed profit from Trade, PAYE
         /// earnings from Employment, and capital allowances from TradeCapitalAllowance. Unlike the
-        /// two methods above, the updates here add to the stored value, so running the import twice
-        /// for the same client and year doubles these totals.
+        /// home loan import above, the updates here add to the stored value, so running the import
+        /// twice for the same client and year doubles these totals.
         /// </summary>
         private int ImportPTAXChargesDeductiondSelfEmpIncome(int intMELRILIXClientID, int intTaxYear)
         {
