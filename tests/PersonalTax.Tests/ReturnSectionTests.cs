@@ -103,6 +103,21 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void ApprovedSportsBodiesOf2017AskForTheNameOfADonationOfThousands()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "SB17", 2017);
+            using (var dialogs = new Dialogs("OK"))
+            using (var form = new frmPersonalTaxCredits2017(null))
+            {
+                Field<Control>(form, "txt_approvedsportbodies_cy").Text = "1,250";
+                form.ValidateApprovedSportsBodies();
+                Assert.True(BriteRel.Validate);
+                Assert.Contains("Name & Address is required.", dialogs.Seen);
+            }
+        }
+
+        [Fact]
         public void SelfEmployedTradeOf2024KeepsItsRctAnswerAdjustmentsAndAdjustedProfitInTheReturn()
         {
             string strConnection = TestDatabase.Upgraded();
