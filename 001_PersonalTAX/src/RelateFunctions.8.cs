@@ -524,8 +524,8 @@ namespace Personal_TAX
         /// Copies this year's capital allowance rows for the client into the next tax year. For
         /// each asset it recalculates wear-and-tear, closing value and personal-use add-back. Rows
         /// are read in ID order and inserted one by one with no transaction. If an error occurs,
-        /// the copy stops silently and rows already inserted stay. Running it twice inserts the
-        /// rows twice.
+        /// the copy stops with the error shown and rows already inserted stay. Running it twice
+        /// inserts the rows twice.
         /// </summary>
         public static void ImportPTaxCapitalAllowancesSchedule()
         {
@@ -777,11 +777,12 @@ namespace Personal_TAX
                 myConnection.Close();
                 myConnection.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
                 myConnection.Close();
                 myConnection.Dispose();
                 myCommand.Dispose();
+                RelateMessage.ShowException("Rollover", ex.Message);
             }
         }
 
