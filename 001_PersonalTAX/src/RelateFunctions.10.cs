@@ -40,7 +40,7 @@ namespace Personal_TAX
             // copied from one of those.
             strSql1 = "Select clientid,ptaxyearid from ptaxworkflow where task='Submitted' and status<>'Completed' and ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And ";
             strSql1 = strSql1 + " Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ";
-            strSql1 = strSql1 + " ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by ptaxworkflow.clientid";
+            strSql1 = strSql1 + " ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by ptaxworkflow.clientid";
 
             // From version 1.48, the accounting-year rows come from the configured tax year
             // CSTaxYear and pass the same client filter as the workflow query.
@@ -48,7 +48,7 @@ namespace Personal_TAX
             {
                 strSql2 = "Select clientid,ptaxyearid from ptaxaccountingyear where year(periodto) = " + BriteRel.CSTaxYear.ToString() + "  and status='Submitted' and ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And ";
                 strSql2 = strSql2 + " Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ";
-                strSql2 = strSql2 + " ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by clientid ";
+                strSql2 = strSql2 + " ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by clientid ";
             }
             else
             {

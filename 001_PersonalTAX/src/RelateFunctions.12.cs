@@ -156,19 +156,16 @@ namespace Personal_TAX
 
             if (blCompleted == true)
             {
-                // Client.PTAXClient='Yes' sits inside the EntityType subquery and only joins the
-                // copyofid branch by AND, so it does not bind the 'Individual' or 'Sole Trader'
-                // match on its own.
                 selectSQL = "select ClientID,PTaxYearID,Status,Password from ptaxaccountingyear where clientid not in (select clientid from ptaxaccountingyear ";
                 selectSQL = selectSQL + "where year(periodto) = " + BriteRel.SchemaYear.ToString() + ") and year(periodto) in (" + (BriteRel.SchemaYear - 1).ToString() ;
                 selectSQL = selectSQL + ") And (Status = 'Submitted' OR Status = 'Assessment Received') And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in "
-                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by clientid ";
+                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by clientid ";
             }
             else
             {
                 selectSQL = "select ClientID,PTaxYearID,Status,Password from ptaxaccountingyear where clientid not in (select clientid from ptaxaccountingyear ";
                 selectSQL = selectSQL + "where year(periodto) = " + BriteRel.SchemaYear.ToString() + ") and year(periodto) in (" + (BriteRel.SchemaYear - 1).ToString() + ") And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in "
-                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by clientid ";
+                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by clientid ";
 
 
             }
@@ -193,13 +190,13 @@ namespace Personal_TAX
                 selectSQL = "select ClientID,PTaxYearID,Status,Password from ptaxaccountingyear where clientid not in (select clientid from ptaxaccountingyear ";
                 selectSQL = selectSQL + "where year(periodto) = " + (BriteRel.SchemaYear + 1).ToString() + " ) and year(periodto) in (" + BriteRel.SchemaYear.ToString();
                 selectSQL = selectSQL + ") And (Status = 'Submitted' OR Status = 'Assessment Received') And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in "
-                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by clientid ";
+                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by clientid ";
             }
             else
             {
                 selectSQL = "select ClientID,PTaxYearID,Status,Password from ptaxaccountingyear where clientid not in (select clientid from ptaxaccountingyear ";
                 selectSQL = selectSQL + "where year(periodto) = " + (BriteRel.SchemaYear + 1).ToString() + ") and year(periodto) in (" + BriteRel.SchemaYear.ToString() +  ") And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in "
-                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by clientid ";
+                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by clientid ";
 
 
             }
@@ -223,7 +220,7 @@ namespace Personal_TAX
                selectSQL = "select clientid,max(ptaxyearid) As MaxYearID  from ptaxaccountingyear where clientid in (select clientid from ptaxaccountingyear where clientid not in ";
                selectSQL = selectSQL + " (select clientid from ptaxaccountingyear where year(periodto) = " + BriteRel.SchemaYear.ToString() + ") and year(periodto) in (" + (BriteRel.SchemaYear - 1).ToString() + ") " ;
                selectSQL = selectSQL + " And (Status = 'Submitted' OR Status = 'Assessment Received' ) And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in "
-                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes')))) group by clientid ";
+                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes'))) group by clientid ";
 
             }
             else
@@ -231,7 +228,7 @@ namespace Personal_TAX
                  selectSQL = "select clientid,max(ptaxyearid) As MaxYearID  from ptaxaccountingyear where clientid in (select clientid from ptaxaccountingyear where clientid not in ";
                  selectSQL = selectSQL + " (select clientid from ptaxaccountingyear where year(periodto) = " + BriteRel.SchemaYear.ToString() + ") and year(periodto) in (" + (BriteRel.SchemaYear - 1).ToString()  + ")"
                                                     + " And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in "
-                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes')))) group by clientid ";
+                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes'))) group by clientid ";
 
             }
             SqlDataAdapter RAPDataAdapter = new SqlDataAdapter(selectSQL, SqlConnection1);
@@ -254,7 +251,7 @@ namespace Personal_TAX
                 selectSQL = "select clientid,max(ptaxyearid) As MaxYearID  from ptaxaccountingyear where clientid in (select clientid from ptaxaccountingyear where clientid not in ";
                 selectSQL = selectSQL + " (select clientid from ptaxaccountingyear where year(periodto) = " + (BriteRel.SchemaYear + 1).ToString() + ") and year(periodto) in (" + BriteRel.SchemaYear.ToString() ;
                 selectSQL = selectSQL + ")  And (Status = 'Submitted' OR Status = 'Assessment Received' ) And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in "
-                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes')))) group by clientid ";
+                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes'))) group by clientid ";
 
             }
             else
@@ -262,7 +259,7 @@ namespace Personal_TAX
                 selectSQL = "select clientid,max(ptaxyearid) As MaxYearID  from ptaxaccountingyear where clientid in (select clientid from ptaxaccountingyear where clientid not in ";
                 selectSQL = selectSQL + " (select clientid from ptaxaccountingyear where year(periodto) = " + (BriteRel.SchemaYear + 1).ToString() + ") and year(periodto) in (" + BriteRel.SchemaYear.ToString() 
                                                     + ") And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in "
-                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes')))) group by clientid ";
+                                            + " (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes'))) group by clientid ";
 
             }
             SqlDataAdapter RAPDataAdapter = new SqlDataAdapter(selectSQL, SqlConnection1);

@@ -883,7 +883,7 @@ namespace Personal_TAX
             //It was decided to exclude clients who are closed or not taxable
             string strSQLSubCom = "Select clientid,ptaxyearid from ptaxworkflow where (task='Submitted' or task = 'Assessment Received') and status='Completed' and ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And "
                                  + " Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and (Client.StatusID in (Select ID from ClientStatus where Description <>'Closed') or Client.StatusID is null) and EntityType.Description in (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in "
-                                 + " ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) group by clientid,ptaxyearid order by ptaxworkflow.clientid"
+                                 + " ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) group by clientid,ptaxyearid order by ptaxworkflow.clientid"
                                  ;
 
             string strSQL = "";
@@ -894,7 +894,7 @@ namespace Personal_TAX
             {
                 strSQL = "Select clientid,ptaxyearid from ptaxaccountingyear where year(periodto) = " + BriteRel.CSTaxYear.ToString() + " and (status='Submitted' or status='Assessment Received') and ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And ";
                 strSQL += " Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and (Client.StatusID in (Select ID from ClientStatus where Description <>'Closed') or Client.StatusID is null) and EntityType.Description in (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ";
-                strSQL += " ('Individual','Sole Trader')) and (Client.PTAXClient='Yes')))  order by clientid ";
+                strSQL += " ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes'))  order by clientid ";
             }
             else
             {
