@@ -814,6 +814,7 @@ namespace PTAXAdministrationTool
             try
             {
                 SqlDataReader objSQLReader = null;
+                objCommand.CommandText = strSQL;
                 objSQLReader = objCommand.ExecuteReader();
 
                 if (objSQLReader.Read())
