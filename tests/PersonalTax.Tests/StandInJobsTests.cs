@@ -83,6 +83,43 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void APaymentSavedAgainAsNilGivesTheSelfAssessmentItsCalculatedBalanceBack()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            // No entity type: the client stays out of the tax-client count that the registration bounds.
+            TestDatabase.Execute(strConnection, "INSERT INTO Client (Code, ClientType, PersonalName, FileAs, FirstName, LastName, PTAXClient) VALUES ('PM02', 'Client', 'Rita Kelly', 'Rita Kelly', 'Rita', 'Kelly', 'Yes')");
+            int intClientID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Client"));
+            TestDatabase.Execute(strConnection, "INSERT INTO PTAXAccountingYear (ClientID, PTaxYearID, PTAXDescription, PeriodFrom, PeriodTo, Status, Staff, StaffID, Password, CheckOut) VALUES ("
+                + intClientID + ", 1, 'Tax Year 2019', '2019-01-01', '2019-12-31', '', 'ADMIN', 1, '', 'No')");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxCalculations (ClientID, PTaxYearID, SummaryCalculationtotalliability) VALUES (" + intClientID + ", 1, 0)");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxSelfAssessment (ClientID, PTaxYearID, ccebalancetaxpayable, ccebalancetaxoverpaid) VALUES (" + intClientID + ", 1, 3000, 0)");
+            BriteRel.ClientID = intClientID;
+            BriteRel.ClientCode = "PM02";
+            BriteRel.ClientName = "Rita Kelly";
+            BriteRel.CheckOutStatus = "No";
+
+            Func<string, double> self = column => Convert.ToDouble(TestDatabase.Scalar(strConnection, "SELECT " + column + " FROM PTaxSelfAssessment WHERE ClientID = " + intClientID));
+            double dblAfterPayment = 0;
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("No"))
+                {
+                    foreach (double dblPaid in new[] { 2500.0, 0.0 })
+                        using (var payment = new frmPTaxClientPaymentBrowse())
+                        {
+                            ((GridView)Field(payment, "grdView_Payment")).SetRowCellValue(0, (GridColumn)Field(payment, "col_PrelimTaxPaid"), dblPaid);
+                            payment.GetType().GetMethod("btn_Save_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(payment, new object[] { null, null });
+                            if (dblPaid > 0) dblAfterPayment = self("selfbalancetaxpayable");
+                        }
+                }
+            });
+            Assert.Equal(500.0, dblAfterPayment);
+            // The payment taken back to nil leaves the whole calculated balance payable again.
+            Assert.Equal(3000.0, self("selfbalancetaxpayable"));
+            Assert.Equal(0.0, self("selfamttaxpaiddirect"));
+        }
+
+        [Fact]
         public void AnAccessGroupIsEditedAndDeletedThroughItsList()
         {
             string strConnection = TestDatabase.Upgraded();
