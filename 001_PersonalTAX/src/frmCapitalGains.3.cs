@@ -39,14 +39,13 @@ namespace Personal_TAX
             txt.Text = txt.Text;
             txt.SelectAll();
 
-            // The conflict is resolved by zeroing the gain, so leaving the loss field keeps the
-            // loss the user just entered.
+            // The conflict is resolved by zeroing the loss, the field just left.
             if (SetValue(txt_lossself_cy.Text.ToString()) > 0 && SetValue(txt_gainself_cy.Text.ToString()) > 0)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation(" Both the fields ‘Net Loss” and ‘Chargeable Gain’ cannot be filled up at the same time.");
-                txt_gainself_cy.Text = "0";
-                txt_gainself_cy.Focus();
+                txt_lossself_cy.Text = "0";
+                txt_lossself_cy.Focus();
             }
             // This block zeroes the loss instead and returns focus to it.
             if (SetValue(txt_gainself_cy.Text.ToString()) > 0 && SetValue(txt_lossself_cy.Text.ToString()) > 0)

@@ -162,13 +162,13 @@ namespace Personal_TAX
             TextEdit edit = (TextEdit)sender;
             edit.Text = edit.Text;
             edit.SelectAll();
-            // The gain is cleared here, so the taxpayer's loss is kept when both are filled.
+            // The loss, the box just left, is cleared when both are filled.
             if ((this.SetValue(this.txt_lossself_cy.Text.ToString()) > 0) && (this.SetValue(this.txt_gainself_cy.Text.ToString()) > 0))
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation(" Both the fields ‘Net Loss” and ‘Chargeable Gain’ cannot be filled up at the same time.");
-                this.txt_gainself_cy.Text = "0";
-                this.txt_gainself_cy.Focus();
+                this.txt_lossself_cy.Text = "0";
+                this.txt_lossself_cy.Focus();
             }
             if ((this.SetValue(this.txt_gainself_cy.Text.ToString()) > 0) && (this.SetValue(this.txt_lossself_cy.Text.ToString()) > 0))
             {

@@ -32,14 +32,13 @@ namespace Personal_TAX
             TextEdit txtEnquiryContactedEmail = (TextEdit)sender;
             txtEnquiryContactedEmail.Text = txtEnquiryContactedEmail.Text;
             txtEnquiryContactedEmail.SelectAll();
-            // Leaving the self loss box still resets the gain when both are filled, so the loss
-            // just typed is kept.
+            // Leaving the self loss box resets the loss when both are filled.
             if (SetValue(txt_lossself_cy.Text.ToString()) > 0 && SetValue(txt_gainself_cy.Text.ToString()) > 0)
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation(" Both the fields ‘Net Loss” and ‘Chargeable Gain’ cannot be filled up at the same time.");
-                txt_gainself_cy.Text = "0";
-                txt_gainself_cy.Focus();
+                txt_lossself_cy.Text = "0";
+                txt_lossself_cy.Focus();
             }
             if (SetValue(txt_gainself_cy.Text.ToString()) > 0 && SetValue(txt_lossself_cy.Text.ToString()) > 0)
             {

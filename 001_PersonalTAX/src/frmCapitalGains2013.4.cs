@@ -328,9 +328,7 @@ namespace Personal_TAX
             }
         }
         /// <summary>
-        /// The first block already resets the gain to 0 when both fields are above zero. That means
-        /// the second block, which tests the same condition, is reached with the gain at 0 unless
-        /// SetValue reads the text differently.
+        /// When both fields are above zero, the loss, the field just left, is reset to 0.
         /// </summary>
         private void txt_lossself_cy_Leave(object sender, System.EventArgs e)
         {
@@ -343,8 +341,8 @@ namespace Personal_TAX
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation(" Both the fields ‘Net Loss” and ‘Chargeable Gain’ cannot be filled up at the same time.");
-                txt_gainself_cy.Text = "0";
-                txt_gainself_cy.Focus();
+                txt_lossself_cy.Text = "0";
+                txt_lossself_cy.Focus();
             }
             if (SetValue(txt_gainself_cy.Text.ToString()) > 0 && SetValue(txt_lossself_cy.Text.ToString()) > 0)
             {

@@ -376,8 +376,7 @@ namespace Personal_TAX
         }
         
         /// <summary>
-        /// Leaving the loss box applies the same rule. The gain box is cleared first, so a positive
-        /// loss is kept.
+        /// Leaving the loss box applies the same rule: the loss box, the one just left, is cleared.
         /// </summary>
         private void txt_lossself_cy_Leave(object sender, EventArgs e)
         {
@@ -391,8 +390,8 @@ namespace Personal_TAX
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation(" Both the fields ‘Net Loss” and ‘Chargeable Gain’ cannot be filled up at the same time.");
-                txt_gainself_cy.Text = "0";
-                txt_gainself_cy.Focus();
+                txt_lossself_cy.Text = "0";
+                txt_lossself_cy.Focus();
             }
 
             if (SetValue(txt_gainself_cy.Text.ToString()) > 0 && SetValue(txt_lossself_cy.Text.ToString()) > 0)

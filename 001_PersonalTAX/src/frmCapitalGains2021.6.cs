@@ -168,9 +168,7 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// On leaving the loss field, the first check resets the gain field. The second one, which
-        /// would reset the loss field instead, acts only if the gain still reads above zero after
-        /// the first check.
+        /// On leaving the loss field, a clash with the gain resets the loss field.
         /// </summary>
         private void txt_lossself_cy_Leave(object sender, EventArgs e)
         {
@@ -184,8 +182,8 @@ namespace Personal_TAX
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation(" Both the fields ‘Net Loss” and ‘Chargeable Gain’ cannot be filled up at the same time.");
-                txt_gainself_cy.Text = "0";
-                txt_gainself_cy.Focus();
+                txt_lossself_cy.Text = "0";
+                txt_lossself_cy.Focus();
             }
 
             if (SetValue(txt_gainself_cy.Text.ToString()) > 0 && SetValue(txt_lossself_cy.Text.ToString()) > 0)

@@ -258,8 +258,7 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// When both values are positive, the first check resets the gain rather than the loss,
-        /// even though the user is leaving the loss field.
+        /// When both values are positive, the loss, the field being left, is reset.
         /// </summary>
         private void txt_lossself_cy_Leave(object sender, EventArgs e)
         {
@@ -273,8 +272,8 @@ namespace Personal_TAX
             {
                 BriteRel.Validate = true;
                 RelateMessage.MsgInformation(" Both the fields ‘Net Loss” and ‘Chargeable Gain’ cannot be filled up at the same time.");
-                txt_gainself_cy.Text = "0";
-                txt_gainself_cy.Focus();
+                txt_lossself_cy.Text = "0";
+                txt_lossself_cy.Focus();
 
             }
             // This check resets the loss instead. It acts only if both values are still positive
