@@ -58,7 +58,7 @@ namespace Personal_TAX
 
             // A loss of zero or below while a carried-forward amount remains asks before clearing
             // it. OK sets the carry forward to 0; Cancel restores the loss from intself, which the
-            // Delete key handler captured.
+            // key handler captured before the first key press of this visit.
             if ((SetValue(txt_lossself_cy.Text.ToString()) <= 0) && (SetValue(txt_losscarriedforwardself_cy.Text.ToString()) != 0))
             {
                 BriteRel.Validate = true;
@@ -74,7 +74,7 @@ namespace Personal_TAX
                 }
 
             }
-
+            lossselfCaptured = false;
 
         }
 
@@ -182,14 +182,20 @@ namespace Personal_TAX
             boolChange = true;
         }
 
+        private bool lossselfCaptured = false;
+
         /// <summary>
-        /// KeyDown fires before Delete removes anything, so intself keeps the loss as it stood
-        /// before the deletion. The Leave handler writes this value back when the user cancels.
+        /// KeyDown fires before any key changes the text, so intself keeps the loss as it stood
+        /// before the first key press since the field was last left. The Leave handler writes this
+        /// value back when the user cancels.
         /// </summary>
         private void txt_lossself_cy_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Delete")
+            if (!lossselfCaptured)
+            {
                 intself = SetValue(txt_lossself_cy.Text.ToString());
+                lossselfCaptured = true;
+            }
         }
 
         private void btn_Calculate_Click(object sender, EventArgs e)

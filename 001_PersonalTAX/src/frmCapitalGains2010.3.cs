@@ -62,12 +62,13 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    // Cancel puts back the loss recorded on the last Delete key press and returns
-                    // focus to the loss box.
+                    // Cancel puts back the loss recorded before the first key press since the box
+                    // was last left and returns focus to the loss box.
                     txt_lossself_cy.Text = Convert.ToString(intself);
                     txt_lossself_cy.Focus();
                 }
             }
+            lossselfCaptured = false;
         }
         private void txt_gainspouse_cy_Properties_Leave(object sender, EventArgs e)
         {
@@ -158,16 +159,18 @@ namespace Personal_TAX
             // moved.
             boolChange = true;
         }
+        private bool lossselfCaptured = false;
+
         /// <summary>
-        /// KeyDown fires before the Delete key changes the text, so intself keeps the loss as it
-        /// stood before deletion. Only the Delete key records it. Other ways of clearing the field
-        /// leave intself at its last recorded value.
+        /// KeyDown fires before a key changes the text, so intself keeps the loss as it stood
+        /// before the first key press since the box was last left, however it is then cleared.
         /// </summary>
         private void txt_lossself_cy_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Delete")
+            if (!lossselfCaptured)
             {
                 intself = SetValue(txt_lossself_cy.Text.ToString());
+                lossselfCaptured = true;
             }
         }
         /// <summary>

@@ -81,13 +81,14 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    // On Cancel, the loss goes back to intself. That is the value captured when
-                    // Delete was last pressed in this box.
+                    // On Cancel, the loss goes back to intself. That is the value captured before
+                    // the first key press since this box was last left.
                     txt_lossself_cy.Text = Convert.ToString(intself);
                     txt_lossself_cy.Focus();
                 }
 
             }
+            lossselfCaptured = false;
         }
 
         /// <summary>
@@ -199,17 +200,18 @@ namespace Personal_TAX
 
         }
 
+        private bool lossselfCaptured = false;
+
         /// <summary>
-        /// Records the loss value before the Delete key takes effect, so Cancel in the Leave
-        /// handler can restore it. If Delete was never pressed, intself keeps whatever value it
-        /// already held.
+        /// Records the loss value before the first key press since the box was last left, so
+        /// Cancel in the Leave handler can restore it.
         /// </summary>
         private void txt_lossself_cy_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            // The key is matched by its enum name, so only the Delete key triggers the capture.
-            if (e.KeyCode.ToString() == "Delete")
+            if (!lossselfCaptured)
             {
                 intself = SetValue(txt_lossself_cy.Text.ToString());
+                lossselfCaptured = true;
             }
         }
 
