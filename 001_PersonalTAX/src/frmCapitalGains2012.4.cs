@@ -244,16 +244,17 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Unlike the other band handlers, this one recomputes the total without setting
-        /// boolChange.
+        /// Like the other band handlers, this one sets boolChange and recomputes the total.
         /// </summary>
         private void txt_chargegainamidrtself_cy_TextChanged(object sender, EventArgs e)
         {
+            boolChange = true;
             SumNetChargeableGainSelf();
         }
 
         private void txt_chargegainamidrtspouse_cy_TextChanged(object sender, EventArgs e)
         {
+            boolChange = true;
             SumNetChargeableGainSpouse();
         }
 

@@ -429,11 +429,13 @@ namespace Personal_TAX
 
         private void txt_chargegainamidrtself_cy_TextChanged(object sender, System.EventArgs e)
         {
+            boolChange = true;
             SumNetChargeableGainSelf();
         }
 
         private void txt_chargegainamidrtspouse_cy_TextChanged(object sender, System.EventArgs e)
         {
+            boolChange = true;
             SumNetChargeableGainSpouse();
         }
 
