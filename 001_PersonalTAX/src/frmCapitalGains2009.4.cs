@@ -274,13 +274,13 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Adds up the eleven aggregate-consideration fields as whole numbers and writes the result
+        /// Adds up the eleven aggregate-consideration fields and writes the result
         /// to the total field. A blank or unparseable field adds 0. For example, "1,000" and
         /// "2,500" with all other fields blank gives "3500", written without a separator.
         /// </summary>
         private void calculatetotalconsid()
         {
-            this.txt_totalconsid_cy.Text = ((((((((((SetValue(this.txt_sharesquotedaggconsid_cy.Text.Trim()) + SetValue(this.txt_sharesunquotedaggconsid_cy.Text.Trim())) + SetValue(this.txt_agriaggconsid_cy.Text.Trim())) + SetValue(this.txt_devaggconsid_cy.Text.Trim())) + SetValue(this.txt_foreignlifeaggconsid_cy.Text.Trim())) + SetValue(this.txt_offshorefundshighrtaggconsid_cy.Text.Trim())) + SetValue(this.txt_commercialaggconsid_cy.Text.Trim())) + SetValue(this.txt_residentialaggconsid_cy.Text.Trim())) + SetValue(this.txt_sharesexchangedaggconsid_cy.Text.Trim())) + SetValue(this.txt_otherassetsaggconsid_cy.Text.Trim())) + SetValue(this.txt_venturefuncapaggconsid_cy.Text.Trim())).ToString();
+            this.txt_totalconsid_cy.Text = ((((((((((SetDoubleValue(this.txt_sharesquotedaggconsid_cy.Text.Trim()) + SetDoubleValue(this.txt_sharesunquotedaggconsid_cy.Text.Trim())) + SetDoubleValue(this.txt_agriaggconsid_cy.Text.Trim())) + SetDoubleValue(this.txt_devaggconsid_cy.Text.Trim())) + SetDoubleValue(this.txt_foreignlifeaggconsid_cy.Text.Trim())) + SetDoubleValue(this.txt_offshorefundshighrtaggconsid_cy.Text.Trim())) + SetDoubleValue(this.txt_commercialaggconsid_cy.Text.Trim())) + SetDoubleValue(this.txt_residentialaggconsid_cy.Text.Trim())) + SetDoubleValue(this.txt_sharesexchangedaggconsid_cy.Text.Trim())) + SetDoubleValue(this.txt_otherassetsaggconsid_cy.Text.Trim())) + SetDoubleValue(this.txt_venturefuncapaggconsid_cy.Text.Trim())).ToString();
         }
 
         /// <summary>

@@ -539,17 +539,17 @@ namespace Personal_TAX
         /// </summary>
         private void calculatetotalconsid()
         {
-            int total = SetValue(txt_sharesquotedaggconsid_cy.Text.Trim());
-            total += SetValue(txt_sharesunquotedaggconsid_cy.Text.Trim());
-            total += SetValue(txt_agriaggconsid_cy.Text.Trim());
-            total += SetValue(txt_devaggconsid_cy.Text.Trim());
-            total += SetValue(txt_foreignlifeaggconsid_cy.Text.Trim());
-            total += SetValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim());
-            total += SetValue(txt_commercialaggconsid_cy.Text.Trim());
-            total += SetValue(txt_residentialaggconsid_cy.Text.Trim());
-            total += SetValue(txt_sharesexchangedaggconsid_cy.Text.Trim());
-            total += SetValue(txt_otherassetsaggconsid_cy.Text.Trim());
-            total += SetValue(txt_venturefuncapaggconsid_cy.Text.Trim());
+            double total = SetDoubleValue(txt_sharesquotedaggconsid_cy.Text.Trim());
+            total += SetDoubleValue(txt_sharesunquotedaggconsid_cy.Text.Trim());
+            total += SetDoubleValue(txt_agriaggconsid_cy.Text.Trim());
+            total += SetDoubleValue(txt_devaggconsid_cy.Text.Trim());
+            total += SetDoubleValue(txt_foreignlifeaggconsid_cy.Text.Trim());
+            total += SetDoubleValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim());
+            total += SetDoubleValue(txt_commercialaggconsid_cy.Text.Trim());
+            total += SetDoubleValue(txt_residentialaggconsid_cy.Text.Trim());
+            total += SetDoubleValue(txt_sharesexchangedaggconsid_cy.Text.Trim());
+            total += SetDoubleValue(txt_otherassetsaggconsid_cy.Text.Trim());
+            total += SetDoubleValue(txt_venturefuncapaggconsid_cy.Text.Trim());
             txt_totalconsid_cy.Text = total.ToString();
         }
 

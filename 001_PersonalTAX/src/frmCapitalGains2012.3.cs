@@ -726,7 +726,7 @@ namespace Personal_TAX
            /// </summary>
            private void calculatetotalconsid()
            {
-               txt_totalconsid_cy.Text = (SetValue(txt_sharesquotedaggconsid_cy.Text.Trim()) + SetValue(txt_sharesunquotedaggconsid_cy.Text.Trim()) + SetValue(txt_agriaggconsid_cy.Text.Trim()) + SetValue(txt_devaggconsid_cy.Text.Trim()) + SetValue(txt_foreignlifeaggconsid_cy.Text.Trim()) + SetValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim()) + SetValue(txt_commercialaggconsid_cy.Text.Trim()) + SetValue(txt_residentialaggconsid_cy.Text.Trim()) + SetValue(txt_sharesexchangedaggconsid_cy.Text.Trim()) + SetValue(txt_otherassetsaggconsid_cy.Text.Trim()) + SetValue(txt_venturefuncapaggconsid_cy.Text.Trim())).ToString();
+               txt_totalconsid_cy.Text = (SetDoubleValue(txt_sharesquotedaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_sharesunquotedaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_agriaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_devaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_foreignlifeaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_commercialaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_residentialaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_sharesexchangedaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_otherassetsaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_venturefuncapaggconsid_cy.Text.Trim())).ToString();
            }
 
 

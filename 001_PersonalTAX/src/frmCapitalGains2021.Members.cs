@@ -206,18 +206,17 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Sums the eleven consideration fields as integers. For example, "1,200" and "300" give
-        /// 1500. Blank fields, and fields with a decimal part, add 0. The result is written without
-        /// thousands separators.
+        /// Sums the eleven consideration fields, keeping any decimal part. For example, "1,200" and
+        /// "300" give 1500. Blank fields add 0. The result is written without thousands separators.
         /// </summary>
         private void calculatetotalconsid()
         {
-            txt_totalconsid_cy.Text = (SetValue(txt_sharesquotedaggconsid_cy.Text.Trim()) + SetValue(txt_sharesunquotedaggconsid_cy.Text.Trim())
-                + SetValue(txt_agriaggconsid_cy.Text.Trim()) + SetValue(txt_devaggconsid_cy.Text.Trim())
-                + SetValue(txt_foreignlifeaggconsid_cy.Text.Trim()) + SetValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim())
-                + SetValue(txt_commercialaggconsid_cy.Text.Trim()) + SetValue(txt_residentialaggconsid_cy.Text.Trim())
-                + SetValue(txt_sharesexchangedaggconsid_cy.Text.Trim()) + SetValue(txt_otherassetsaggconsid_cy.Text.Trim())
-                + SetValue(txt_venturefuncapaggconsid_cy.Text.Trim())).ToString();
+            txt_totalconsid_cy.Text = (SetDoubleValue(txt_sharesquotedaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_sharesunquotedaggconsid_cy.Text.Trim())
+                + SetDoubleValue(txt_agriaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_devaggconsid_cy.Text.Trim())
+                + SetDoubleValue(txt_foreignlifeaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_offshorefundshighrtaggconsid_cy.Text.Trim())
+                + SetDoubleValue(txt_commercialaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_residentialaggconsid_cy.Text.Trim())
+                + SetDoubleValue(txt_sharesexchangedaggconsid_cy.Text.Trim()) + SetDoubleValue(txt_otherassetsaggconsid_cy.Text.Trim())
+                + SetDoubleValue(txt_venturefuncapaggconsid_cy.Text.Trim())).ToString();
         }
 
         /// <summary>
