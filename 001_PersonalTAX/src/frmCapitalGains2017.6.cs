@@ -162,6 +162,9 @@ namespace Personal_TAX
                 SetData();
 
                 validateCPO();
+                // validateDTR clears ValidateAll on success, so a CPO failure stops the save here.
+                if (ValidateAll == true)
+                    return;
 
                 // Stops the save at the first incomplete double-taxation entry. validateDTR has
                 // already shown the message and moved focus to that box.

@@ -254,6 +254,11 @@ namespace Personal_TAX
                 calculatetotalconsid();
                 SetData();
                 validateCPO();
+                // validateDTR clears ValidateAll on success, so a CPO failure stops the save here.
+                if (ValidateAll)
+                {
+                    return;
+                }
 
                 // On a failed check the method returns early, so boolChange stays true, the
                 // taxation rows are kept, and the next call tries the whole save again.

@@ -250,6 +250,11 @@ namespace Personal_TAX
                 calculatetotalconsid();
                 SetData();
                 validateCPO();
+                // validateDTR clears ValidateAll on success, so a CPO failure stops the save here.
+                if (ValidateAll == true)
+                {
+                    return;
+                }
 
                 // A failed foreign tax relief check stops the save before anything is written to
                 // the database.

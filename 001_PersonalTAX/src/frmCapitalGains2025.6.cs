@@ -25,6 +25,10 @@ namespace Personal_TAX
                 SetData();
                 {
                     validateCPO();
+                    // validateDTR clears ValidateAll on success, so a CPO failure stops the save
+                    // here.
+                    if (ValidateAll == true)
+                        return;
                     // If validateDTR returns false, it has already shown its message and moved
                     // focus, so the save just stops.
                     if (validateDTR() == false)
