@@ -138,7 +138,7 @@ namespace Personal_TAX
             txt_chargebdisposalbusinessassetself_ly.Text = objCapitalGains.chargebdisposalbusinessassetself.ToString("#,###,###,##0").ToString();
             txt_chargebdisposalbusinessassetspouse_ly.Text = objCapitalGains.chargebdisposalbusinessassetspouse.ToString("#,###,###,##0").ToString();
             txt_chargeablegainsyear_ly.Text = objCapitalGains.chargeablegainsyear.ToString("#,###,###,##0").ToString();
-            txt_chargeablegainsyearspouse_ly.Text = objCapitalGains.chargeablegainspouse.ToString("#,###,###,##0").ToString();
+            txt_chargeablegainsyearspouse_ly.Text = objCapitalGains.chargeablegainsyearspouse.ToString("#,###,###,##0").ToString();
 
             txt_lossesinyear_ly.Text = objCapitalGains.lossesinyear.ToString("#,###,###,##0").ToString();
             txt_lossesinyearspouse_ly.Text = objCapitalGains.lossesinyearspouse.ToString("#,###,###,##0").ToString();
