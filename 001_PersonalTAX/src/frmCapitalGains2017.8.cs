@@ -291,6 +291,7 @@ namespace Personal_TAX
             else if (btn_EditConnectedPerson.Text == "Save")
             {
                 SetConnectedPerson();
+                IsConnectedPersonSaved = true;
                 SaveConnectedPerson();
                 // isValid is the field set by IsValidate during SaveConnectedPerson. The edit
                 // state is only left when that validation passed. On failure the form stays in

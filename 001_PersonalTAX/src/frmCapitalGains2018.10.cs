@@ -137,8 +137,8 @@ namespace Personal_TAX
 		}
 
 		/// <summary>
-		/// Writes to the store only when a field has changed since the last save. Otherwise a valid
-		/// Save does nothing. An edit keeps the order number loaded with the record.
+		/// Writes to the store only when a field has changed since the last save or Save was
+		/// clicked. An edit keeps the order number loaded with the record.
 		/// </summary>
 		private void SaveConnectedPerson()
 		{
@@ -226,6 +226,7 @@ namespace Personal_TAX
 			else if (btn_EditConnectedPerson.Text == "Save")
 			{
 				SetConnectedPerson();
+				IsConnectedPersonSaved = true;
 				SaveConnectedPerson();
 				// isValid is the field set by IsValidate inside SaveConnectedPerson. When a check
 				// fails the form stays in Save mode with the entry kept.
