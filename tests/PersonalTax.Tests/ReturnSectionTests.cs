@@ -65,6 +65,36 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void CapitalGainsOf2011SavesTheMiddleRateGainOfItsSecondPeriod()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "CG11", 2011);
+            using (var form = new frmCapitalGains2011(null))
+            {
+                Field<Control>(form, "txt_chargegainbmidrtself_cy").Text = "7000";
+                form.SaveData();
+            }
+            clsPTaxCapitalGains record = new PTaxCapitalGainsDBL().FetchCapitalGainsRecord(intClientID, 1, strConnection, 2011);
+            Assert.Equal(7000, record.chargegainbmidrtself);
+            Assert.Equal(7000, record.chargeablegainself);
+        }
+
+        [Fact]
+        public void CapitalGainsOf2014RefusesACompulsoryPurchaseGainWithoutItsDisposalDate()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "CG14", 2014);
+            using (var dialogs = new Dialogs("OK"))
+            using (var form = new frmCapitalGains2013(null))
+            {
+                Field<Control>(form, "txt_chargeacpoself_cy").Text = "5000";
+                form.SaveData();
+                Assert.Contains(dialogs.Seen, strText => strText.Contains("Date Of Disposal Self"));
+            }
+            Assert.Equal(0, Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT COUNT(*) FROM PTaxCapitalGains WHERE ClientID = " + intClientID)));
+        }
+
+        [Fact]
         public void RentTaxCreditOf2024AddsAFirstRowThroughItsAddAndSave()
         {
             string strConnection = TestDatabase.Upgraded();
