@@ -808,9 +808,9 @@ namespace Personal_TAX
             catch (SqlException Ex)
             {
                 ErrorMsg = Ex.Message.ToString();
-                sqlTran.Rollback();
+                if (sqlTran != null && sqlTran.Connection != null) sqlTran.Rollback();
                 sqlConn.Close();
-                objSQlComm.Dispose();
+                if (objSQlComm != null) objSQlComm.Dispose();
                 return false;
             }
         }
@@ -842,9 +842,9 @@ namespace Personal_TAX
             catch (SqlException Ex)
             {
                 ErrorMsg = Ex.Message.ToString();
-                sqlTran.Rollback();
+                if (sqlTran != null && sqlTran.Connection != null) sqlTran.Rollback();
                 sqlConn.Close();
-                objSQlComm.Dispose();
+                if (objSQlComm != null) objSQlComm.Dispose();
                 return false;
             }
         }
@@ -1492,9 +1492,9 @@ namespace Personal_TAX
             catch (SqlException Ex)
             {
                 ErrorMsg = Ex.Message.ToString();
-                sqlTran.Rollback();
+                if (sqlTran != null && sqlTran.Connection != null) sqlTran.Rollback();
                 sqlConn.Close();
-                objSQlComm.Dispose();
+                if (objSQlComm != null) objSQlComm.Dispose();
                 return false;
             }
         }
@@ -1581,9 +1581,9 @@ namespace Personal_TAX
             catch (SqlException Ex)
             {
                 ErrorMsg = Ex.Message.ToString();
-                sqlTran.Rollback();
+                if (sqlTran != null && sqlTran.Connection != null) sqlTran.Rollback();
                 sqlConn.Close();
-                objSQlComm.Dispose();
+                if (objSQlComm != null) objSQlComm.Dispose();
                 return false;
             }
         }

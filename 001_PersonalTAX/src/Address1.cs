@@ -766,9 +766,9 @@ namespace Personal_TAX
 			catch(SqlException sqlErr)
 			{
 				ErrorMsg = sqlErr.Message.ToString();
-				sqlTran.Rollback();
+				if (sqlTran != null && sqlTran.Connection != null) sqlTran.Rollback();
 				sqlConn.Close();
-				objSQlComm.Dispose();
+				if (objSQlComm != null) objSQlComm.Dispose();
 				return false;
 			}//End of `try-catch`
 		}
@@ -805,9 +805,9 @@ namespace Personal_TAX
 			catch(SqlException sqlErr)
 			{
 				ErrorMsg = sqlErr.Message.ToString();
-				sqlTran.Rollback();
+				if (sqlTran != null && sqlTran.Connection != null) sqlTran.Rollback();
 				sqlConn.Close();
-				objSQlComm.Dispose();
+				if (objSQlComm != null) objSQlComm.Dispose();
 				return false;
 			}//End of `try-catch`
 		}
@@ -1557,9 +1557,9 @@ namespace Personal_TAX
 			catch(SqlException sqlErr)
 			{
 				ErrorMsg = sqlErr.Message.ToString();
-				sqlTran.Rollback();
+				if (sqlTran != null && sqlTran.Connection != null) sqlTran.Rollback();
 				sqlConn.Close();
-				objSQlComm.Dispose();
+				if (objSQlComm != null) objSQlComm.Dispose();
 				return false;
 			}//End of `try-catch`
 		}

@@ -98,6 +98,7 @@ namespace Personal_TAX
 
             try
             {
+                sqlTran = null;
                 if (sqlConn.State != ConnectionState.Closed)
                     sqlConn.Close();
 
@@ -157,8 +158,10 @@ namespace Personal_TAX
             }
             catch
             {
-        		sqlTran.Rollback();
-                objSQlComm.Dispose();
+                if (sqlTran != null)
+                    sqlTran.Rollback();
+                if (objSQlComm != null)
+                    objSQlComm.Dispose();
                 return false;
             }
         }

@@ -206,8 +206,14 @@ namespace Personal_TAX
                 }
                 catch
                 {
-                    sqlTran.Rollback();
-                    objSQlComm.Dispose();
+                    if (sqlTran != null && sqlTran.Connection != null)
+                    {
+                        sqlTran.Rollback();
+                    }
+                    if (objSQlComm != null)
+                    {
+                        objSQlComm.Dispose();
+                    }
 
                     return false;
                 }
