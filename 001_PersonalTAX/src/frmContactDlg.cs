@@ -388,7 +388,8 @@ namespace Personal_TAX
                         }
                         else
                         {
-                            txt_LocalNumber.Text = strPhone.Substring(iPos+1,strPhone.Length-iPos-1);
+                            txt_LocalNumber.Text = txt_LocalNumber.Text + txt_Extension.Text + strPhone.Substring(iPos+1,strPhone.Length-iPos-1);
+                            txt_Extension.Text = "";
                         }
 					}
 					if(iCount==2)
