@@ -279,6 +279,23 @@ namespace PersonalTax.Tests
             });
         }
 
+        [Theory]
+        [InlineData("+353 87 1234567")]
+        [InlineData("+353 87 123 4567")]
+        public void TheMobileNumberDialogOfPersonalDetailsKeepsEveryDigitOfTheNumber(string strMobile)
+        {
+            Dialogs.OnOwnThread(() =>
+            {
+                // Opened as the personal details' Mobile link opens it: country and local number only.
+                using (var dlg = new frmContactDlg(strMobile, "Check Mobile Number", false, false))
+                {
+                    dlg.Shown += (s, e) => dlg.Close();
+                    dlg.ShowDialog();
+                    Assert.Equal("+353 871234567", (dlg.strCountry.Trim() + " " + dlg.strLocal.Trim()).Trim());
+                }
+            });
+        }
+
         [Fact]
         public void PersonalTaxCreditsOf2023ShowTheHomeRenovationIncentiveFromItsLink()
         {
