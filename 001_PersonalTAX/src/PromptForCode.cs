@@ -133,7 +133,8 @@ namespace Personal_TAX
                 myTable.Rows.Add(new object[] { 0, "", "", "", "    " });
             }
 
-            cmbCode.DataBindings.Add("EditValue", myTable, "ID");
+            // The lookup is not bound to myTable: a binding would write the chosen ID back into
+            // the current row of the list it chooses from, the blank first row.
 
             cmbCode.Properties.DataSource = myTable;
             cmbCode.Properties.DisplayMember = "CodeName";
