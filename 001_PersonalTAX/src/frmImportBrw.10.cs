@@ -200,11 +200,14 @@ namespace Personal_TAX
             {
                 objPTC.otherespensesdesc = fvalue.Trim();
             }
-            // TOTALEXPENSES writes amtmedexpenses for every tax year, and writes totalexpenses
-            // only from 2009 on. For earlier years totalexpenses is not touched by this method.
+            // TOTALEXPENSES writes amtmedexpenses before 2009, and writes totalexpenses from
+            // 2009 on.
             if (fname.ToUpper() == "TOTALEXPENSES")
             {
-                objPTC.amtmedexpenses = Convert.ToDouble(fvalue.Trim());
+                if (BriteRel.TaxYear < 2009)
+                {
+                    objPTC.amtmedexpenses = Convert.ToDouble(fvalue.Trim());
+                }
 
                 // The tax year is read from BriteRel at the time of the call. The value it
                 // holds then decides which properties are written.
@@ -230,17 +233,16 @@ namespace Personal_TAX
                 objPTC.totaldeductions = Convert.ToDouble(fvalue.Trim());
             }
             // AMTMEDEXPENSES always sets reliefclaimed. From 2009 on it also writes
-            // amtmedexpenses, the same property TOTALEXPENSES writes, so the call that comes later
-            // wins. For example, with TaxYear 2010, TOTALEXPENSES "500" then AMTMEDEXPENSES "200"
-            // leaves amtmedexpenses 200, totalexpenses 500 and reliefclaimed 200. In the reverse
-            // order amtmedexpenses ends as 500. With TaxYear 2008 amtmedexpenses is 500 in either
-            // order, and reliefclaimed is 200.
+            // amtmedexpenses, which TOTALEXPENSES does not write for those years, so the order of
+            // the two keys does not matter. For example, with TaxYear 2010, TOTALEXPENSES "500"
+            // and AMTMEDEXPENSES "200" leave amtmedexpenses 200, totalexpenses 500 and
+            // reliefclaimed 200. With TaxYear 2008 amtmedexpenses is 500, and reliefclaimed is 200.
             if (fname.ToUpper() == "AMTMEDEXPENSES")
             {
                 objPTC.reliefclaimed = Convert.ToDouble(fvalue.Trim());
 
-                // Same year test as the TOTALEXPENSES block. The two must agree for the order rule
-                // above to hold.
+                // Same year test as the TOTALEXPENSES block. The two must agree so that only one
+                // of them writes amtmedexpenses.
                 if (BriteRel.TaxYear >= 2009)
                 {
                     objPTC.amtmedexpenses = Convert.ToDouble(fvalue.Trim());
