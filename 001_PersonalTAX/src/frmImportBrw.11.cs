@@ -62,11 +62,11 @@ namespace Personal_TAX
             }
             if (fname.ToUpper() == "AMOUNT")
             {
-                objFCERT.amount = Convert.ToDouble(fvalue.Trim());
+                objFCERT.amount = fvalue.Trim() == "" ? 0 : Convert.ToDouble(fvalue.Trim());
             }
             if (fname.ToUpper() == "SPOUSE")
             {
-                objFCERT.spouse = Convert.ToDouble(fvalue.Trim());
+                objFCERT.spouse = fvalue.Trim() == "" ? 0 : Convert.ToDouble(fvalue.Trim());
             }
             if (fname.ToUpper() == "POSITIONNO")
             {
