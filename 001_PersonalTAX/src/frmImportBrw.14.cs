@@ -47,7 +47,7 @@ namespace Personal_TAX
 
             if (fname.ToUpper() == "UKDIVIDENDSELF")
             {
-                objFI.ukdividendself = Convert.ToDouble(fvalue.Trim());
+                objFI.ukdividendself = fvalue.Trim() == "" ? 0 : Convert.ToDouble(fvalue.Trim());
             }
 
             if (fname.ToUpper() == "UKDIVIDENDSPOUSE")
