@@ -85,7 +85,7 @@ namespace Personal_TAX
         {
             string strFileExt = "", strPath, strXMLString;
             strFileExt = (((txt_FileName.Text.ToString().Trim()).
-                Substring(txt_FileName.Text.ToString().Trim().Length - 4, 4)));
+                Substring(Math.Max(txt_FileName.Text.ToString().Trim().Length - 4, 0))));
             strPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 
             if (strFileExt == "ptax")
