@@ -794,7 +794,7 @@ namespace Personal_TAX
             else
             if (txt_StaffEMail.Text.Trim().Length > 0)
             {
-                Regex ostrRegEx = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+                Regex ostrRegEx = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
                 if (!ostrRegEx.Match(txt_StaffEMail.Text.Trim()).Success)
                 {
                     RelateMessage.MsgInformation("Invalid Staff Email Address");

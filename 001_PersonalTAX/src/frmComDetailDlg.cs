@@ -601,7 +601,7 @@ namespace Personal_TAX
             string emailAddress = txt_Email1.Text;
 
             System.Text.RegularExpressions.Regex rxEmail= new System.Text.RegularExpressions.Regex(
-                @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+                @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
 
             if (!rxEmail.Match(emailAddress).Success)
             {
@@ -628,7 +628,7 @@ namespace Personal_TAX
 
             // Same pattern as the first e-mail; a change to one should be made to both.
             System.Text.RegularExpressions.Regex rxEmail= new System.Text.RegularExpressions.Regex(
-                @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+                @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
 
             if (!rxEmail.Match(emailAddress).Success)
             {

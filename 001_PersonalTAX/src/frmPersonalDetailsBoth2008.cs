@@ -345,7 +345,7 @@ namespace Personal_TAX
         private void ValidateEmail()
         {
             string email = txt_EMail.Text;
-            Regex rEmail = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+            Regex rEmail = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
 
             Match m = rEmail.Match(email);
 

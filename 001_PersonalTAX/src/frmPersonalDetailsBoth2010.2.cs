@@ -543,7 +543,7 @@ namespace Personal_TAX
         private void ValidateEmail()
         {
             string strMail = txt_EMail.Text;
-            System.Text.RegularExpressions.Regex objRegEx = new System.Text.RegularExpressions.Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+            System.Text.RegularExpressions.Regex objRegEx = new System.Text.RegularExpressions.Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
 
             // if no match
             if (!objRegEx.Match(strMail).Success)

@@ -439,7 +439,7 @@ namespace Personal_TAX
 		{
 			string sEmail = txt_EMail.Text;
 			// Set up the regular expression
-			Regex regExObject = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+			Regex regExObject = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
 			Match matchObject = regExObject.Match(sEmail);
 			if (!matchObject.Success)
 			{

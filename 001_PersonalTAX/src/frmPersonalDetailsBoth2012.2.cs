@@ -442,7 +442,7 @@ namespace Personal_TAX
 		{
 			string InputAddress=txt_EMail.Text;
 			
-			Regex re = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+			Regex re = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
 			Match m = re.Match(InputAddress);
 			if (!m.Success)
 			{

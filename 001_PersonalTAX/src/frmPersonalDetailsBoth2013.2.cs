@@ -474,7 +474,7 @@ namespace Personal_TAX
 		private void ValidateEmail()
 		{
 			string userEmail = this.txt_EMail.Text;
-			Regex check = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+			Regex check = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
 			Match result = check.Match(userEmail);
 			if (!result.Success)
 			{

@@ -884,7 +884,7 @@ namespace Personal_TAX
         private void ValidateEmail()
         {
             string strEmail = txt_EMail.Text;
-            Regex regex = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+            Regex regex = new Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
             Match match = regex.Match(strEmail);
 
             if (!match.Success)

@@ -729,7 +729,7 @@ namespace Personal_TAX
         private void ValidateEmail()
         {
             string email = txt_EMail.Text;
-            System.Text.RegularExpressions.Regex regEmail = new System.Text.RegularExpressions.Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+            System.Text.RegularExpressions.Regex regEmail = new System.Text.RegularExpressions.Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
 
             if (!regEmail.Match(email).Success)
             {

@@ -851,9 +851,9 @@ namespace Personal_TAX
         {
             string strEmail = txt_EMail.Text;
             // Accepts letters, digits, underscore, dot and hyphen before the at sign, one domain
-            // label, and one or more endings of two or three word characters; for example a
-            // four-letter ending does not match.
-            const string strPattern = @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$";
+            // label, and one or more endings of two or more word characters; for example a
+            // four-letter ending such as ".info" matches.
+            const string strPattern = @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$";
             Regex objRegex = new Regex(strPattern);
             Match match = objRegex.Match(strEmail);
             if (!match.Success)

@@ -1557,7 +1557,7 @@ namespace Personal_TAX
             }
             else if (strthisClientEmail.Length > 0)
             {
-                System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+                System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
                 if (!regex.Match(strthisClientEmail).Success)
                 {
                     RelateMessage.MsgInformation("Invalid Client Email Address");
@@ -1591,7 +1591,7 @@ namespace Personal_TAX
             }
             else if (txtStaffEmail.Text.Trim().Length > 0)
             {
-                System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+                System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
                 if (!regex.Match(txtStaffEmail.Text.Trim()).Success)
                 {
                     RelateMessage.MsgInformation("Invalid Staff Email Address");
