@@ -249,5 +249,59 @@ namespace PersonalTax.Tests
             });
             Assert.Equal("admin@example.ie", strEMail);
         }
+
+        [Fact]
+        public void MailSettingsOpenedForEditOfAStaffWithoutARowAreSaved()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            TestDatabase.Execute(strConnection, "INSERT INTO Staff (Code, Name) VALUES ('SMTPNEW', 'Smtp New')");
+            int intStaffID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT ID FROM Staff WHERE Code = 'SMTPNEW'"));
+            Dialogs.OnOwnThread(() =>
+            {
+                using (var settings = new frmEmailSettingsDlg("Edit", intStaffID, "SMTPNEW", "Smtp New"))
+                {
+                    Dialogs answers = null;
+                    settings.Shown += (s, e) => settings.BeginInvoke((Action)(() =>
+                    {
+                        answers = new Dialogs("No");
+                        Field<Control>(settings, "txtAccount").Text = "Office";
+                        Field<Control>(settings, "txtEMail").Text = "smtp.new@example.ie";
+                        Field<Control>(settings, "txtSMTPServer").Text = "mail.example.ie";
+                        Field<Control>(settings, "txtSMTPPort").Text = "25";
+                        Dialogs.Click(settings, "btn_OK");
+                    }));
+                    settings.ShowDialog();
+                    answers.Dispose();
+                }
+            });
+            Assert.Equal("smtp.new@example.ie", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT EMail FROM DefaultMailSettings WHERE StaffID = " + intStaffID)).Trim());
+        }
+
+        [Fact]
+        public void AChangedStaffAddressIsVerifiedAgain()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            TestDatabase.Execute(strConnection, "INSERT INTO Staff (Code, Name, StaffType) VALUES ('MAILVER', 'Mail Verify', 'Staff')");
+            int intStaffID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT ID FROM Staff WHERE Code = 'MAILVER'"));
+            TestDatabase.Execute(strConnection, "INSERT INTO DefaultMailSettings (StaffID, AccountName, EMail, Send_Verification, Verify) VALUES (" + intStaffID + ", 'sendgrid', 'old@example.ie', 'YES', 'NO')");
+            Dialogs.OnOwnThread(() =>
+            {
+                using (var settings = new EsigningStaffSettings(intStaffID))
+                {
+                    Dialogs answers = null;
+                    settings.Shown += (s, e) => settings.BeginInvoke((Action)(() =>
+                    {
+                        answers = new Dialogs("No");
+                        settings.txtStaffMobile.Text = "+353871234567";
+                        settings.txt_StaffEMail.Text = "new@example.ie";
+                        Dialogs.Click(settings, "btn_OK");
+                    }));
+                    settings.ShowDialog();
+                    answers.Dispose();
+                }
+            });
+            Assert.Equal("new@example.ie", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT EMail FROM DefaultMailSettings WHERE StaffID = " + intStaffID)).Trim());
+            Assert.Equal("NO", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT Send_Verification FROM DefaultMailSettings WHERE StaffID = " + intStaffID)).Trim());
+        }
     }
 }
