@@ -283,8 +283,7 @@ namespace Personal_TAX
 				RelateMessage.ShowException("Open Data Mining Record", ex.Message);
 			}
 
-			// After a SqlException the reader may still be null here.
-			objRdr.Close();
+			if (objRdr != null) objRdr.Close();
 			sqlConn.Close();
 			cmdObj.Dispose();
 
@@ -690,8 +689,7 @@ namespace Personal_TAX
 				RelateMessage.ShowException("Open Data Mining Record", ex.Message);
 			}
 
-			// If Open or ExecuteReader threw, objRdr is still null at this point.
-			objRdr.Close();
+			if (objRdr != null) objRdr.Close();
 			sqlConn.Close();
 			cmdObj.Dispose();
 
