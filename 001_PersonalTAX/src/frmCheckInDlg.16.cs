@@ -31,6 +31,11 @@ namespace Personal_TAX
                 fvalue = "No";
             }
 
+            if (fvalue.Trim() == "")
+            {
+                return;
+            }
+
             if (fname.ToUpper() == "AGGLAND")
             {
                 objCA.aggland = Convert.ToDouble(fvalue.Trim());
