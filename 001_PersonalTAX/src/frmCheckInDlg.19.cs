@@ -48,7 +48,7 @@ namespace Personal_TAX
 
             if (fname.ToUpper() == "AMTPERSONALTAXCREDIT")
             {
-                objPTC.amtpersonaltaxcredit = Convert.ToDouble(fvalue.Trim());
+                objPTC.amtpersonaltaxcredit = fvalue.Trim() == "" ? 0 : Convert.ToDouble(fvalue.Trim());
             }
 
             if (fname.ToUpper() == "APPROVEDBODIES")
