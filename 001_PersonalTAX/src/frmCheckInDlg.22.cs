@@ -64,7 +64,7 @@ namespace Personal_TAX
 			{
 				objDIR.directorshipregistration1 = fvalue.Trim();
 			}
-			if (fname.ToUpper() == "DIRECTORSHIPPERCENT")
+			if (fname.ToUpper() == "DIRECTORSHIPPERCENT" && fvalue.Trim() != "")
 			{
 				objDIR.directorshippercent1 = Convert.ToDouble(fvalue.Trim());
 			}
