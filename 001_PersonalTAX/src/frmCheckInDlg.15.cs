@@ -27,7 +27,7 @@ namespace Personal_TAX
       if (fvalue.ToUpper() == "FALSE")
         fvalue = "No";
       if (fname.ToUpper() == "AMOUNTNOTDEDSELF")
-        objIOI.amountnotdedself = System.Convert.ToDouble(fvalue.Trim());
+        objIOI.amountnotdedself = fvalue.Trim() == "" ? 0 : System.Convert.ToDouble(fvalue.Trim());
       if (fname.ToUpper() == "AMOUNTNOTDEDSPOUSE")
         objIOI.amountnotdedspouse = System.Convert.ToDouble(fvalue.Trim());
       if (fname.ToUpper() == "AMOUNTSELF")
