@@ -280,19 +280,19 @@ namespace Personal_TAX
             if (fname.ToUpper() == "CHARGEBREZONESPOUSE")
                 objCG.chargebrezonespouse = Convert.ToDouble(fvalue.Trim());
 
-            // These four dates have no empty check, so an empty value throws FormatException.
-            // Parsing follows the current culture, so a day-first value is read month-first under
-            // a culture that puts the month first.
-            if (fname.ToUpper() == "CHARGEACPODATEDISPOSALSELF")
+            // Like the retirement relief and deferred gain dates further down, an empty date is
+            // skipped. Parsing follows the current culture, so a day-first value is read
+            // month-first under a culture that puts the month first.
+            if (fname.ToUpper() == "CHARGEACPODATEDISPOSALSELF" && !string.IsNullOrEmpty(fvalue.Trim()))
                 objCG.chargeacpodatedisposalself = (DateTime)Convert.ToDateTime(fvalue);
 
-            if (fname.ToUpper() == "CHARGEACPODATEDISPOSALSPOUSE")
+            if (fname.ToUpper() == "CHARGEACPODATEDISPOSALSPOUSE" && !string.IsNullOrEmpty(fvalue.Trim()))
                 objCG.chargeacpodatedisposalspouse = (DateTime)Convert.ToDateTime(fvalue);
 
-            if (fname.ToUpper() == "CHARGEBCPODATEDISPOSALSELF")
+            if (fname.ToUpper() == "CHARGEBCPODATEDISPOSALSELF" && !string.IsNullOrEmpty(fvalue.Trim()))
                 objCG.chargebcpodatedisposalself = (DateTime)Convert.ToDateTime(fvalue);
 
-            if (fname.ToUpper() == "CHARGEBCPODATEDISPOSALSPOUSE")
+            if (fname.ToUpper() == "CHARGEBCPODATEDISPOSALSPOUSE" && !string.IsNullOrEmpty(fvalue.Trim()))
                 objCG.chargebcpodatedisposalspouse = (DateTime)Convert.ToDateTime(fvalue);
 
             if (fname.ToUpper() == "CHARGEGAINBMEDIUMRTSELF")
