@@ -41,6 +41,10 @@ namespace Personal_TAX
             {
                 fvalue = "No";
             }
+            if (fvalue.Trim() == "")
+            {
+                return;
+            }
 
             // Each key is tested by its own if rather than else-if, so every comparison runs on
             // every call and fname is upper-cased again each time. Matching is by ToUpper, so
