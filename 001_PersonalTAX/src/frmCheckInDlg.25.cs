@@ -748,6 +748,8 @@ namespace Personal_TAX
 				fvalue = "Yes";
 			if (fvalue.ToUpper() == "FALSE")
 				fvalue = "No";
+			if (fvalue.Trim() == "")
+				return;
 
 			if (fname.ToUpper() == "INDICATORSELFORSPOUSE")
 			{
