@@ -407,9 +407,9 @@ namespace Personal_TAX
                     if (this.intPTAXClientID > 0 && this.intPTAXYearID > 0)
                     {                       
 
-                        // The existence check is re-run for every row. A row inserted earlier in
-                        // this loop therefore counts, and later rows take the update branch.
-                        if (RelateFunctions.GetRecordCount("PTaxDeferredPayment2008", "where clientid= " + this.intPTAXClientID.ToString() + " and ptaxyearid=" + this.intPTAXYearID.ToString()) > 0)
+                        // The existence check is made once, before the loop. A row inserted earlier
+                        // in this loop does not send later rows down the update branch.
+                        if (intCount > 0)
                         {
                             if (SetIntegerValue(dr["SelfOrSpouse"].ToString()) == 0)
                             {
@@ -546,9 +546,9 @@ namespace Personal_TAX
                     if (this.intPTAXClientID > 0 && this.intPTAXYearID > 0)
                     {
                        
-                        // As with deferred payments, the count is re-read per row. Rows inserted
-                        // earlier in the loop send later rows down the update path.
-                        if (RelateFunctions.GetRecordCount("PTaxElectionSection2008", "where clientid= " + this.intPTAXClientID.ToString() + " and ptaxyearid=" + this.intPTAXYearID.ToString()) > 0)
+                        // As with deferred payments, the count is read once before the loop. Rows
+                        // inserted earlier in the loop do not send later rows down the update path.
+                        if (intCount > 0)
                         {
                             if (SetIntegerValue(dr["SelfOrSpouse"].ToString()) == 0)
                             {
