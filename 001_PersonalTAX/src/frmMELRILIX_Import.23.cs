@@ -39,12 +39,14 @@ namespace Personal_TAX
                 MELRILIXConn = new OleDbConnection(strMELRILIXConnectionString);
                 MELRILIXDataAdapter = new OleDbDataAdapter();
                 MELRILIXDataAdapter.SelectCommand = new OleDbCommand(strSql, MELRILIXConn);
-                // Fill opens and closes the connection itself. If the read fails, the table stays
-                // empty and the write loop below does nothing.
+                // Fill opens and closes the connection itself. If the read fails, the error is
+                // written to the import log and nothing is written.
                 MELRILIXDataAdapter.Fill(MELRILIXDataTable);
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                WriteToLogFile("IT-Self-Assessment read failed: " + e.Message);
+                return -1;
             }
             finally
             {
@@ -152,6 +154,8 @@ namespace Personal_TAX
             catch (Exception e)
             {
                 string strErrorMessage = e.Message;
+                WriteToLogFile("IT-Self-Assessment import failed: " + strErrorMessage);
+                return -1;
             }
             finally
             {
@@ -167,7 +171,7 @@ namespace Personal_TAX
                 }
             }
 
-            // The return value is always 0, whether or not anything was written.
+            // The return value is 0 once the import has run without an exception.
             return 0;
 
         } 
@@ -278,6 +282,8 @@ namespace Personal_TAX
             catch (Exception e)
             {
                 string strErrorMessage = e.Message;
+                WriteToLogFile("CGT-Self-Assessment import failed: " + strErrorMessage);
+                return -1;
             }
             finally
             {
@@ -399,6 +405,8 @@ namespace Personal_TAX
             catch (Exception e)
             {
                 string strErrorMessage = e.Message;
+                WriteToLogFile("Payment import failed: " + strErrorMessage);
+                return -1;
             }
             finally
             {
@@ -669,8 +677,9 @@ namespace Personal_TAX
                 comDelete.CommandText = strDelete;
                 comDelete.ExecuteNonQuery();
             }
-            catch
+            catch (Exception e)
             {
+                WriteToLogFile("Tax Year delete failed: " + e.Message);
             }
             finally
             {
