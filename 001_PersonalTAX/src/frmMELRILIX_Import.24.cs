@@ -382,6 +382,7 @@ namespace Personal_TAX
             catch (System.Exception ex)
             {
                 string strErrorMessage = ex.Message;
+                WriteToLogFile("Rent Payable import failed: " + strErrorMessage);
 
             }
             finally
