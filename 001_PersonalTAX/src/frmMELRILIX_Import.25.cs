@@ -15,14 +15,14 @@ namespace Personal_TAX
         /// <summary>
         /// Copies employment lump-sum nature and top-slicing relief for the given source client and
         /// year into PTaxPayeBikPensions for the target intPTAXClientID and intPTAXYearID. Errors
-        /// are swallowed and the method always returns 0. Nothing is written unless both target IDs
-        /// are positive.
+        /// are written to the import log and the method always returns 0. Nothing is written
+        /// unless both target IDs are positive.
         /// </summary>
         private int ImportPTAXEIrishEmployment(int intMELRILIXClientID, int intTaxYear)
         {
             // The Jet provider is 32-bit only, so the process has to run as x86 for this
-            // connection to open. Any failure during the fill is swallowed, which leaves tmpMELRILIX
-            // empty and turns the SQL Server step into a no-op for the lists of rows.
+            // connection to open. Any failure during the fill is written to the import log and the
+            // method returns without running the SQL Server step.
             string conStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strMELRILIXConnection + ";Jet OLEDB:Database Password=<JET_DB_PASSWORD>;User ID=Admin;Password=;";
             string strSQL = " SELECT TaxReturn.ClientId, TaxReturn.Taxyear, Employment.SelfOrSpouse, EmploymentLumpSum.Nature, EmploymentLumpSum.Amount, EmploymentLumpSum.Taxable, EmploymentLumpSum.TopSlicingRelief  ";
             strSQL += " FROM (TaxReturn INNER JOIN Employment ON TaxReturn.TaxReturnId = Employment.TaxReturnId) INNER JOIN EmploymentLumpSum ON Employment.EmploymentId = EmploymentLumpSum.EmploymentId   ";
@@ -45,7 +45,11 @@ namespace Personal_TAX
                 aMELRILIX.SelectCommand = new OleDbCommand(strSQL, cMELRILIX);
                 aMELRILIX.Fill(tmpMELRILIX);
             }
-            catch (Exception en) { }
+            catch (Exception en)
+            {
+                WriteToLogFile("Irish Employment read failed: " + en.Message);
+                return 0;
+            }
 
             finally
             {
@@ -177,6 +181,7 @@ namespace Personal_TAX
             catch (Exception et)
             {
                 string err_message = et.Message;
+                WriteToLogFile("Irish Employment import failed: " + err_message);
             }
 
             finally
@@ -194,7 +199,7 @@ namespace Personal_TAX
         #region IRISH EMPLOYMENT USC IMPORT
 
         /// <summary>
-        /// Copies USC and income-levy figures from each source employment into PTaxPayeBikPensions.
+        /// Copies USC figures from each source employment into PTaxPayeBikPensions.
         /// It always returns 0, and errors leave behind whatever rows were already written.
         /// </summary>
         private int ImportPTAXPayeBikPensionUSC(int intMELRILIXClientID, int intTaxYear)
@@ -257,17 +262,15 @@ namespace Personal_TAX
                             if (SetIntegerValue(drowMELRILIX["SelfOrSpouse"]) == 0)
                             {
                                 // The USC columns add each employment's value to what is already
-                                // stored, so running the import again for the same year doubles
-                                // those totals. The levy columns are plain assignments, so only
-                                // the last employment row for each person is kept.
+                                // stored for this new tax year. The income levy columns are left
+                                // to the employment import, which adds up Gross1/Levy1 and
+                                // Gross2/Levy2 for each employment.
                                 strCommandText = " Update PTaxPayeBikPensions set empincforuscself=empincforuscself+@empincforuscself, uscdeductedself=uscdeductedself+@uscdeductedself, uscrefundedself=uscrefundedself+@uscrefundedself  ";
-                                strCommandText += " , empincforinclevyself = @empincforinclevyself , inclevydeductedself = @inclevydeductedself ";
                                 strCommandText += "  Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
                             }
                             else
                             {
                                 strCommandText = " Update PTaxPayeBikPensions set empincforuscspouse=empincforuscspouse+@empincforuscspouse, uscdeductedspouse=uscdeductedspouse+@uscdeductedspouse, uscrefundedspouse=uscrefundedspouse+@uscrefundedspouse  ";
-                                strCommandText += ", empincforinclevyspouse =@empincforinclevyspouse , inclevydeductedspouse = @inclevydeductedspouse ";
                                 strCommandText += "  Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
                             }
                         }
@@ -278,14 +281,14 @@ namespace Personal_TAX
                                 // The insert sets only one person's columns. When the first row is
                                 // a spouse row, the self columns stay at whatever default the
                                 // table gives them, and later additions build on that value.
-                                strCommandText = " Insert into PTaxPayeBikPensions (ClientID,PTaxYearID,empincforuscself,uscdeductedself,uscrefundedself,empincforinclevyself,inclevydeductedself) values ";
-                                strCommandText += " (@ClientID,@PTaxYearID,@empincforuscself,@uscdeductedself,@uscrefundedself,@empincforinclevyself,@inclevydeductedself) SELECT @@IDENTITY AS ID";
+                                strCommandText = " Insert into PTaxPayeBikPensions (ClientID,PTaxYearID,empincforuscself,uscdeductedself,uscrefundedself) values ";
+                                strCommandText += " (@ClientID,@PTaxYearID,@empincforuscself,@uscdeductedself,@uscrefundedself) SELECT @@IDENTITY AS ID";
 
                             }
                             else
                             {
-                                strCommandText = " Insert into PTaxPayeBikPensions (ClientID,PTaxYearID,empincforuscspouse,uscdeductedspouse,uscrefundedspouse,empincforinclevyspouse,inclevydeductedspouse) values ";
-                                strCommandText += " (@ClientID,@PTaxYearID,@empincforuscspouse,@uscdeductedspouse,@uscrefundedspouse,@empincforinclevyspouse,@inclevydeductedspouse) SELECT @@IDENTITY AS ID";
+                                strCommandText = " Insert into PTaxPayeBikPensions (ClientID,PTaxYearID,empincforuscspouse,uscdeductedspouse,uscrefundedspouse) values ";
+                                strCommandText += " (@ClientID,@PTaxYearID,@empincforuscspouse,@uscdeductedspouse,@uscrefundedspouse) SELECT @@IDENTITY AS ID";
                             }
                         }
 
@@ -299,11 +302,6 @@ namespace Personal_TAX
                             AddDblParameter(cmdSqlServer, "@empincforuscself", SetDoubleValue(drowMELRILIX["USCRelevantEmoulments"]));
                             AddDblParameter(cmdSqlServer, "@uscdeductedself", SetDoubleValue(drowMELRILIX["USCDeductedPAYE"]));
                             AddDblParameter(cmdSqlServer, "@uscrefundedself", SetDoubleValue(drowMELRILIX["USCRefundedPAYE"]));
-                            // The levy income and levy deducted columns are filled from the same
-                            // source fields as the USC columns. No separate levy field is read
-                            // here, even though Levy1 and Levy2 are selected.
-                            AddDblParameter(cmdSqlServer, "@empincforinclevyself", SetDoubleValue(drowMELRILIX["USCRelevantEmoulments"]));
-                            AddDblParameter(cmdSqlServer, "@inclevydeductedself", SetDoubleValue(drowMELRILIX["USCDeductedPAYE"]));
 
                         }
                         else
@@ -311,8 +309,6 @@ namespace Personal_TAX
                             AddDblParameter(cmdSqlServer, "@empincforuscspouse", SetDoubleValue(drowMELRILIX["USCRelevantEmoulments"]));
                             AddDblParameter(cmdSqlServer, "@uscdeductedspouse", SetDoubleValue(drowMELRILIX["USCDeductedPAYE"]));
                             AddDblParameter(cmdSqlServer, "@uscrefundedspouse", SetDoubleValue(drowMELRILIX["USCRefundedPAYE"]));
-                            AddDblParameter(cmdSqlServer, "@empincforinclevyspouse", SetDoubleValue(drowMELRILIX["USCRelevantEmoulments"]));
-                            AddDblParameter(cmdSqlServer, "@inclevydeductedspouse", SetDoubleValue(drowMELRILIX["USCDeductedPAYE"]));
                         }
 
                         cmdSqlServer.ExecuteNonQuery();
@@ -325,6 +321,7 @@ namespace Personal_TAX
             catch (Exception er)
             {
                 string err_message = er.Message;
+                WriteToLogFile("USC import failed: " + err_message);
             }
 
             finally
@@ -400,8 +397,7 @@ namespace Personal_TAX
                             if (SetIntegerValue(drowMELRILIX["SelfOrSpouse"]) == 0)
                             {
                                 // This is an accumulating update, so each payment row is added to
-                                // the stored total. Importing the same year twice counts welfare
-                                // income twice.
+                                // the stored total for this new tax year.
                                 strCommandText = " Update PTaxPayeBikPensions set welfareincomeself=welfareincomeself+@welfareincomeself  ";
                                 strCommandText += "  Where ClientID=@ClientID and PTaxYearID=@PTaxYearID ";
                             }
@@ -772,6 +768,7 @@ namespace Personal_TAX
             catch (Exception ef)
             {
                 string err_message = ef.Message;
+                WriteToLogFile("Charges and Deduction calculation failed: " + err_message);
             }
             finally
             {
