@@ -615,8 +615,9 @@ namespace Personal_TAX
 					sqlCommand.ExecuteNonQuery();
 				}
 			}
-			catch (System.Exception)
+			catch (System.Exception ex)
 			{
+				this.WriteToLogFile("Deposit interest row not imported (" + strDescription + "): " + ex.Message);
 			}
 			finally
 			{
@@ -677,8 +678,9 @@ namespace Personal_TAX
 					sqlCommand.ExecuteNonQuery();
 				}
 			}
-			catch (System.Exception)
+			catch (System.Exception ex)
 			{
+				this.WriteToLogFile("Dividend row not imported (" + strDescription + "): " + ex.Message);
 			}
 			finally
 			{
