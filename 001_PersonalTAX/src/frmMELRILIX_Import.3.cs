@@ -827,6 +827,8 @@ namespace Personal_TAX
                         int intPTAXYearID1 = BriteRel.PTaxYearID;
                         BriteRel.ClientID = intPTAXClientID;
                         BriteRel.PTaxYearID = intPTAXYearID;
+                        try
+                        {
                                           
                         int intMaritalStatus1 = RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID);
                         // Spouse PAYE is switched back off when the assessment is 1 but
@@ -842,8 +844,12 @@ namespace Personal_TAX
                         // The save uses the global TaxYear, not intTaxYear, so the two can differ.
                         objPersonalTaxCreditsDBL.SavePersonalTaxCreditsRecords(objPTAXPersonalTaxCredits, BriteRel.ConnectionString, BriteRel.TaxYear);
                         objPTAXPersonalTaxCredits = null;
+                        }
+                        finally
+                        {
                         BriteRel.ClientID = intClientID1;
                         BriteRel.PTaxYearID = intPTAXYearID1;
+                        }
                     }
 
                 }
