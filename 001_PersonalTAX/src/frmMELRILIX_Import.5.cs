@@ -256,10 +256,9 @@ namespace Personal_TAX
                             uItemSelf.amountofprsipaid = SetDoubleValue(row["PaidPRSI"]);
                             uItemSelf.stallionfees = SetDoubleValue(row["StallionFees"]);
                             uItemSelf.greyhoundfees = SetDoubleValue(row["GreyhoundFees"]);
-                            // This line overwrites the priorloss value set above with the raw
-                            // S382PriorLoss, so a negative source value is stored negative, for
-                            // example -500 stays -500 rather than 500.
-                            uItemSelf.priorloss = SetDoubleValue(row["S382PriorLoss"]);
+                            // This line sets priorloss again from S382PriorLoss with the same
+                            // sign handling as above, for example -500 is stored as 500.
+                            uItemSelf.priorloss = Math.Abs(SetDoubleValue(row["S382PriorLoss"]));
                             uItemSelf.taxcredloss = SetDoubleValue(row["ResidentialLandLosses"]);
                             uItemSelf.taxpayloss = SetDoubleValue(row["TaxLiability"]);
                             uItemSelf.rezoninggains = SetDoubleValue(row["RezoningProfits"]);
@@ -317,10 +316,10 @@ namespace Personal_TAX
                             "Jet OLEDB:Database Password=<database-password>;" +
                             "User ID=Admin;" +
                             "Password=;";
-            string strSQL = " SELECT TaxReturn.ClientId, TaxReturn.Taxyear, Trade.TradeId, TradeAccounts.TradeAccountsId, TradeAccounts.TradeId, TradeAccounts.PartnershipPPSN, TradeAccounts.PeriodStart, TradeAccounts.PeriodEnd,  ";
-            // The inner joins drop trades that have no accounts row, which shifts the position
-            // count used as the trade number below.
-            strSQL += " TradeAccounts.TaxyearSubmitted, TradeAccounts.TurnoverExceed, TradeAccounts.XBRLFormat FROM TaxReturn INNER JOIN (TradeAccounts INNER JOIN Trade ON TradeAccounts.TradeId = Trade.TradeId) ON TaxReturn.TaxReturnId = Trade.TaxReturnId ";
+            string strSQL = " SELECT TaxReturn.ClientId, TaxReturn.Taxyear, Trade.TradeId AS SrcTradeId, TradeAccounts.TradeAccountsId, TradeAccounts.TradeId, TradeAccounts.PartnershipPPSN, TradeAccounts.PeriodStart, TradeAccounts.PeriodEnd,  ";
+            // The left join keeps trades that have no accounts row, so the position count used
+            // as the trade number below follows every trade in TradeID order.
+            strSQL += " TradeAccounts.TaxyearSubmitted, TradeAccounts.TurnoverExceed, TradeAccounts.XBRLFormat FROM TaxReturn INNER JOIN (Trade LEFT JOIN TradeAccounts ON Trade.TradeId = TradeAccounts.TradeId) ON TaxReturn.TaxReturnId = Trade.TaxReturnId ";
             strSQL = strSQL + " WHERE  TaxReturn.Taxyear = " + intTaxYear.ToString() + "  AND TaxReturn.Clientid= " + intMELRILIXClientID.ToString() + " order by Trade.TradeID ";
             OleDbConnection objConn = null;
             OleDbDataAdapter Adap = null;
@@ -344,6 +343,7 @@ namespace Personal_TAX
             SqlCommand cmd = null;
             string strUpdate = "";
             int intCount = 0;
+            string strLastTradeID = null;
             try
                 {
                 objDataConnection = new SqlConnection(BriteRel.ConnectionString);
@@ -360,12 +360,19 @@ namespace Personal_TAX
                         {
                         cmd.Parameters.Clear();
                         cmd.CommandText = strUpdate;
-                        intCount++;
+                        if (strLastTradeID == null || SetString(row["SrcTradeId"]) != strLastTradeID)
+                            {
+                            intCount++;
+                            strLastTradeID = SetString(row["SrcTradeId"]);
+                            }
+                        if (row["TradeAccountsId"] == DBNull.Value)
+                            {
+                            continue;
+                            }
                         AddIntParameter(cmd, "@ClientID", intPTAXClientID);
                         AddIntParameter(cmd, "@PTaxYearID", intPTAXYearID);
-                        // The trade number is the 1-based position of this accounts row, not the
-                        // source TradeID, so it only lines up with the saved trades when each
-                        // trade has exactly one accounts row and no trade was skipped on import.
+                        // The trade number is the 1-based position of this row's trade in
+                        // TradeID order, matching the numbering used when the trades were saved.
                         AddIntParameter(cmd, "@Tradeno", intCount);
                         // The accounts year is always written as zero.
                         AddIntParameter(cmd, "@accountsyear", 0);
