@@ -18,7 +18,7 @@ namespace Personal_TAX
         /// database. Each line, picked out by its Collection and Item pair, is written to one
         /// column of PTaxSelfEmployedIncome for the matching trade. Trades are numbered 1, 2, 3 in
         /// TradeID order. Only existing rows are updated; no row is ever inserted. The return value
-        /// is always 0.
+        /// is 0, or -1 when an update fails and the updates are rolled back.
         /// </summary>
         int ImportPTAXSelfEmployedTradeCollection(int intMELRILIXClientID, int intTaxYear)
         {
@@ -69,6 +69,7 @@ namespace Personal_TAX
 
             int intTradeNo = 0;
             int intTradeID = 0;
+            SqlTransaction MyTransaction = null;
 
             try
             {
@@ -77,6 +78,8 @@ namespace Personal_TAX
 
                 MyCommand = new SqlCommand();
                 MyCommand.Connection = MyConnection;
+                MyTransaction = MyConnection.BeginTransaction();
+                MyCommand.Transaction = MyTransaction;
 
                 foreach (DataRow dr in dtblJetOleDb.Rows)
                 {
@@ -98,6 +101,7 @@ namespace Personal_TAX
                             intTradeNo++;
                         }
 
+                        MyCommandText = "";
                         // This chain only chooses the SQL text. The chain starting at the
                         // parameter step chooses the matching value parameter. Both chains must
                         // list the same Collection/Item pairs with the same column names, or the
@@ -396,19 +400,27 @@ namespace Personal_TAX
                         // lines with the same pair, the later row wins. If there is no
                         // PTaxSelfEmployedIncome row for this client, year and trade number, no
                         // row is changed and nothing reports it.
-                        MyCommand.ExecuteNonQuery();
+                        if (MyCommandText != "")
+                        { MyCommand.ExecuteNonQuery(); }
 
                     }
 
                 }
 
+                MyTransaction.Commit();
             }
             catch (Exception ex)
             {
                 // Any database error ends the loop at the failing row. Updates already executed
-                // stay in place, because no transaction wraps them. The message is captured but
-                // not shown.
+                // are rolled back, the message is written to the import log and -1 is returned.
                 string strMessage = ex.Message;
+                WriteToLogFile("Self Employed Trade Collection import failed: " + strMessage);
+                if (MyTransaction != null)
+                {
+                    try { MyTransaction.Rollback(); }
+                    catch (Exception) { }
+                }
+                return -1;
             }
             finally
             {
@@ -428,7 +440,8 @@ namespace Personal_TAX
         /// Reads the trade accounts adjustments for one client and tax year. For recognised
         /// categories, it writes Amount × Percentage / 100, rounded to a whole number, to a column
         /// of PTaxSelfEmployedIncome for the matching trade. Some columns accumulate and others are
-        /// overwritten. The return value is always 0.
+        /// overwritten. The return value is 0, or -1 when an update fails and the updates are
+        /// rolled back.
         /// </summary>
         int ImportPTAXSelfEmployedAdjustedIncome(int intMELRILIXClientID, int intTaxYear)
         {
@@ -481,7 +494,7 @@ namespace Personal_TAX
 
             double dblToBeCalculated = 0;
 
-
+            SqlTransaction MyTransaction = null;
 
 
             try
@@ -491,6 +504,8 @@ namespace Personal_TAX
 
                 MyCommand = new SqlCommand();
                 MyCommand.Connection = MyConnection;
+                MyTransaction = MyConnection.BeginTransaction();
+                MyCommand.Transaction = MyTransaction;
 
                 foreach (DataRow dr in dtblJetOleDb.Rows)
                 {
@@ -637,12 +652,21 @@ namespace Personal_TAX
 
                 }
 
+                MyTransaction.Commit();
             }
             catch (Exception ex)
             {
                 // The first failing update stops the rest. Earlier updates, including summed
-                // amounts, remain, because no transaction wraps them.
+                // amounts, are rolled back, the message is written to the import log and -1 is
+                // returned.
                 string strMessage = ex.Message;
+                WriteToLogFile("Self Employed Adjusted Income import failed: " + strMessage);
+                if (MyTransaction != null)
+                {
+                    try { MyTransaction.Rollback(); }
+                    catch (Exception) { }
+                }
+                return -1;
             }
             finally
             {
