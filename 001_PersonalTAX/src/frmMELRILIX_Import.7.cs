@@ -12,7 +12,7 @@ namespace Personal_TAX
             // Rows must come back ordered by TradeID. The loop below numbers trades by watching
             // for a change in TradeId, so unordered rows would give one trade several numbers.
             string MySQL = " SELECT TaxReturn.ClientId, TaxReturn.Taxyear, Trade.TradeId, TradeAccountsAdjustment.Category, TradeAccountsAdjustment.Description, TradeAccountsAdjustment.Amount,  TradeAccountsAdjustment.Percentage   ";
-            MySQL = MySQL + " FROM ((TaxReturn INNER JOIN Trade ON TaxReturn.TaxReturnId = Trade.TaxReturnId) INNER JOIN TradeAccounts ON Trade.TradeId = TradeAccounts.TradeId) INNER JOIN TradeAccountsAdjustment ON TradeAccounts.TradeAccountsId = TradeAccountsAdjustment.TradeAccountsId  ";
+            MySQL = MySQL + " FROM ((TaxReturn INNER JOIN Trade ON TaxReturn.TaxReturnId = Trade.TaxReturnId) LEFT JOIN TradeAccounts ON Trade.TradeId = TradeAccounts.TradeId) LEFT JOIN TradeAccountsAdjustment ON TradeAccounts.TradeAccountsId = TradeAccountsAdjustment.TradeAccountsId  ";
             MySQL = MySQL + " WHERE  TaxReturn.Taxyear = " + intTaxYear.ToString() + "  AND TaxReturn.Clientid= " + intMELRILIXClientID.ToString() + " order by Trade.TradeID ";
 
             System.Data.OleDb.OleDbConnection objMELRILIXConnection = null;
@@ -174,7 +174,7 @@ namespace Personal_TAX
                             // On insert only this slot's columns and the key are written, so other
                             // columns of the new row start as the table's defaults.
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD1=@DeductionUD1,DeductionValue1=@DeductionValue1 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD1=@DeductionUD1,DeductionValue1=isnull(DeductionValue1,0) + @DeductionValue1 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,DeductionUD1,DeductionValue1) values (@ClientID,@PTaxYearID,@Tradeno,@DeductionUD1,@DeductionValue1)";
@@ -183,7 +183,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD2=@DeductionUD2,DeductionValue2=@DeductionValue2 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD2=@DeductionUD2,DeductionValue2=isnull(DeductionValue2,0) + @DeductionValue2 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,DeductionUD2,DeductionValue2) values (@ClientID,@PTaxYearID,@Tradeno,@DeductionUD2,@DeductionValue2)";
@@ -192,7 +192,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD3=@DeductionUD3,DeductionValue3=@DeductionValue3 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD3=@DeductionUD3,DeductionValue3=isnull(DeductionValue3,0) + @DeductionValue3 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,DeductionUD3,DeductionValue3) values (@ClientID,@PTaxYearID,@Tradeno,@DeductionUD3,@DeductionValue3)";
@@ -201,7 +201,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD4=@DeductionUD4,DeductionValue4=@DeductionValue4 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD4=@DeductionUD4,DeductionValue4=isnull(DeductionValue4,0) + @DeductionValue4 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,DeductionUD4,DeductionValue4) values (@ClientID,@PTaxYearID,@Tradeno,@DeductionUD4,@DeductionValue4)";
@@ -210,7 +210,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD5=@DeductionUD5,DeductionValue5=@DeductionValue5 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD5=@DeductionUD5,DeductionValue5=isnull(DeductionValue5,0) + @DeductionValue5 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,DeductionUD5,DeductionValue5) values (@ClientID,@PTaxYearID,@Tradeno,@DeductionUD5,@DeductionValue5)";
@@ -219,7 +219,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD6=@DeductionUD6,DeductionValue6=@DeductionValue6 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD6=@DeductionUD6,DeductionValue6=isnull(DeductionValue6,0) + @DeductionValue6 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,DeductionUD6,DeductionValue6) values (@ClientID,@PTaxYearID,@Tradeno,@DeductionUD6,@DeductionValue6)";
@@ -228,7 +228,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD7=@DeductionUD7,DeductionValue7=@DeductionValue7 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD7=@DeductionUD7,DeductionValue7=isnull(DeductionValue7,0) + @DeductionValue7 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,DeductionUD7,DeductionValue7) values (@ClientID,@PTaxYearID,@Tradeno,@DeductionUD7,@DeductionValue7)";
@@ -237,7 +237,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD8=@DeductionUD8,DeductionValue8=@DeductionValue8 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD8=@DeductionUD8,DeductionValue8=isnull(DeductionValue8,0) + @DeductionValue8 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,DeductionUD8,DeductionValue8) values (@ClientID,@PTaxYearID,@Tradeno,@DeductionUD8,@DeductionValue8)";
@@ -246,7 +246,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD9=@DeductionUD9,DeductionValue9=@DeductionValue9 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD9=@DeductionUD9,DeductionValue9=isnull(DeductionValue9,0) + @DeductionValue9 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,DeductionUD9,DeductionValue9) values (@ClientID,@PTaxYearID,@Tradeno,@DeductionUD9,@DeductionValue9)";
@@ -255,7 +255,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD10=@DeductionUD10,DeductionValue10=@DeductionValue10 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set DeductionUD10=@DeductionUD10,DeductionValue10=isnull(DeductionValue10,0) + @DeductionValue10 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,DeductionUD10,DeductionValue10) values (@ClientID,@PTaxYearID,@Tradeno,@DeductionUD10,@DeductionValue10)";
@@ -264,7 +264,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD1=@AddBackUD1,AddBackValue1=@AddBackValue1 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD1=@AddBackUD1,AddBackValue1=isnull(AddBackValue1,0) + @AddBackValue1 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,AddBackUD1,AddBackValue1) values (@ClientID,@PTaxYearID,@Tradeno,@AddBackUD1,@AddBackValue1)";
@@ -273,7 +273,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD2=@AddBackUD2,AddBackValue2=@AddBackValue2 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD2=@AddBackUD2,AddBackValue2=isnull(AddBackValue2,0) + @AddBackValue2 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,AddBackUD2,AddBackValue2) values (@ClientID,@PTaxYearID,@Tradeno,@AddBackUD2,@AddBackValue2)";
@@ -282,7 +282,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD3=@AddBackUD3,AddBackValue3=@AddBackValue3 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD3=@AddBackUD3,AddBackValue3=isnull(AddBackValue3,0) + @AddBackValue3 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,AddBackUD3,AddBackValue3) values (@ClientID,@PTaxYearID,@Tradeno,@AddBackUD3,@AddBackValue3)";
@@ -291,7 +291,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD4=@AddBackUD4,AddBackValue4=@AddBackValue4 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD4=@AddBackUD4,AddBackValue4=isnull(AddBackValue4,0) + @AddBackValue4 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,AddBackUD4,AddBackValue4) values (@ClientID,@PTaxYearID,@Tradeno,@AddBackUD4,@AddBackValue4)";
@@ -300,7 +300,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD5=@AddBackUD5,AddBackValue5=@AddBackValue5 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD5=@AddBackUD5,AddBackValue5=isnull(AddBackValue5,0) + @AddBackValue5 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,AddBackUD5,AddBackValue5) values (@ClientID,@PTaxYearID,@Tradeno,@AddBackUD5,@AddBackValue5)";
@@ -309,7 +309,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD6=@AddBackUD6,AddBackValue6=@AddBackValue6 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD6=@AddBackUD6,AddBackValue6=isnull(AddBackValue6,0) + @AddBackValue6 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,AddBackUD6,AddBackValue6) values (@ClientID,@PTaxYearID,@Tradeno,@AddBackUD6,@AddBackValue6)";
@@ -318,7 +318,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD7=@AddBackUD7,AddBackValue7=@AddBackValue7 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD7=@AddBackUD7,AddBackValue7=isnull(AddBackValue7,0) + @AddBackValue7 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,AddBackUD7,AddBackValue7) values (@ClientID,@PTaxYearID,@Tradeno,@AddBackUD7,@AddBackValue7)";
@@ -327,7 +327,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD8=@AddBackUD8,AddBackValue8=@AddBackValue8 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD8=@AddBackUD8,AddBackValue8=isnull(AddBackValue8,0) + @AddBackValue8 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,AddBackUD8,AddBackValue8) values (@ClientID,@PTaxYearID,@Tradeno,@AddBackUD8,@AddBackValue8)";
@@ -336,7 +336,7 @@ namespace Personal_TAX
                         {
                             blnProcessAdj = true;
                             if (intRecsExisting > 0)
-                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD9=@AddBackUD9,AddBackValue9=@AddBackValue9 " +
+                                strSQL = " Update PTaxAdjustedProfitsSchedule set AddBackUD9=@AddBackUD9,AddBackValue9=isnull(AddBackValue9,0) + @AddBackValue9 " +
                                    "Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
                             else
                                 strSQL = "INSERT INTO  PTaxAdjustedProfitsSchedule (ClientID,PTaxYearID,Tradeno,AddBackUD9,AddBackValue9) values (@ClientID,@PTaxYearID,@Tradeno,@AddBackUD9,@AddBackValue9)";
@@ -509,6 +509,7 @@ namespace Personal_TAX
             catch (Exception ex)
             {
                 var m = ex.Message;
+                WriteToLogFile("Self Employed Adjusted Income Schedule import failed: " + m);
             }
             finally
             {
