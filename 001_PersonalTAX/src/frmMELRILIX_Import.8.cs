@@ -74,6 +74,7 @@ namespace Personal_TAX
                     {
 
                         //-------- SelfEmployedIncome additional note 
+                        bool blnAppendNote = SetIntegerValue(myRow["TradeId"]) == intTradeID;
                         if (SetIntegerValue(myRow["TradeId"]) != intTradeID)
                         {
                             intTradeID = SetIntegerValue(myRow["TradeId"]);
@@ -82,7 +83,7 @@ namespace Personal_TAX
 
                         // This is an update only. If no PTaxSelfEmployedIncome row exists yet for
                         // that Tradeno, the note is not stored anywhere.
-                        strSQL = " Update PTaxSelfEmployedIncome set additionalnotetext=@additionalnotetext Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
+                        strSQL = " Update PTaxSelfEmployedIncome set additionalnotetext=" + (blnAppendNote ? "additionalnotetext + CHAR(13) + CHAR(10) + " : "") + "@additionalnotetext Where ClientID=@ClientID and PTaxYearID=@PTaxYearID And Tradeno=@Tradeno ";
 
                         myCommand.Parameters.Clear();
                         myCommand.CommandText = strSQL;
@@ -201,13 +202,13 @@ namespace Personal_TAX
                             else
                             {
 
-                                // For spouse, only capitalspouseB, rentspouse and
-                                // lossspecreliefspouse accumulate across properties. Every other
-                                // spouse column takes the last property's value.
-                                strSQL = " Update PTaxIrishRentalIncome set sectionrestrictionspouse=@sectionrestrictionspouse, ";
-                                strSQL += " sectionnorestrictionspouse=@sectionnorestrictionspouse, lossspouse=@lossspouse, capitalspousea=@capitalspousea, ";
+                                // For spouse, the amounts accumulate across properties as for
+                                // self. The flags and special relief columns take the last
+                                // property's value.
+                                strSQL = " Update PTaxIrishRentalIncome set sectionrestrictionspouse=sectionrestrictionspouse+@sectionrestrictionspouse, ";
+                                strSQL += " sectionnorestrictionspouse=sectionnorestrictionspouse+@sectionnorestrictionspouse, lossspouse=lossspouse+@lossspouse, capitalspousea=capitalspousea+@capitalspousea, ";
                                 strSQL += " capitalspouseB= capitalspouseB + @capitalspouseB, rentspouse=rentspouse + @rentspouse, restenanciesactspouse=@restenanciesactspouse, ";
-                                strSQL += " claimpropertyspouse=@claimpropertyspouse, noaceragespouse=@noaceragespouse "+
+                                strSQL += " claimpropertyspouse=@claimpropertyspouse, noaceragespouse=noaceragespouse+@noaceragespouse "+
                                     ",specreliefcapspouseA =@specreliefcapspouseA , otherspecreliefcapspouseA =@otherspecreliefcapspouseA , specreliefcapspouseB =@specreliefcapspouseB "+
                                     ", norestrictionspecreliefcapspouse =@norestrictionspecreliefcapspouse , norestrictionotherspecreliefcapspouse =@norestrictionotherspecreliefcapspouse"+
                                     ", restrictionspecreliefcapspouse =@restrictionspecreliefcapspouse , restrictionotherspecreliefcapspouse =@restrictionotherspecreliefcapspouse "+
