@@ -54,9 +54,9 @@ namespace Personal_TAX
                 // The explicit Close in finally only matters if Fill is interrupted.
                 objAccessDA.Fill(objTable);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                WriteToLogFile("Irish Rental Income Expense read failed: " + ex.Message);
             }
             finally
             {
@@ -220,9 +220,10 @@ namespace Personal_TAX
             }
             catch (Exception ex)
             {
-                // Any database error ends the import at that point. The message is only captured,
-                // and the caller still receives 0.
+                // Any database error ends the import at that point. The message is written to the
+                // import log, and the caller still receives 0.
                 string strErr = ex.Message;
+                WriteToLogFile("Irish Rental Income Expense import failed: " + strErr);
             }
             finally
             {
@@ -264,9 +265,10 @@ namespace Personal_TAX
                 objAccessDA.SelectCommand = new System.Data.OleDb.OleDbCommand(strAccessSelect, objAccessConn);
                 objAccessDA.Fill(objTable);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                WriteToLogFile("Irish Rental Income Non-Resident read failed: " + ex.Message);
+                return 0;
             }
             finally
             {
@@ -388,8 +390,7 @@ namespace Personal_TAX
             strAccessSelect += @" Employment.USCExcessBankRemuneration, Employment.USCRefundedPAYE, Employment.USCDeductedPAYE, Employment.FromYear, Employment.IsSARP, Employment.AmountSARP, Employment.IsFirstTime, EmploymentShares.Description, EmploymentShares.Amount,  ";
             strAccessSelect += @" ConvertibleSecurities.EmploymentSharesID, ConvertibleSecurities.Description, ConvertibleSecurities.Taxcharge, ConvertibleSecurities.TaxedPAYE ";
             // The left joins keep employments with no shares or no convertible securities. Those
-            // rows arrive with DBNull in Taxcharge and TaxedPAYE and still run an update or
-            // insert. What they write depends on how SetDoubleValue treats DBNull.
+            // rows arrive with DBNull in Taxcharge and TaxedPAYE and are skipped when writing.
             strAccessSelect += @" FROM ((TaxReturn INNER JOIN Employment ON TaxReturn.TaxReturnId = Employment.TaxReturnId) LEFT JOIN EmploymentShares ON Employment.EmploymentId = EmploymentShares.EmploymentId) LEFT JOIN ConvertibleSecurities ON EmploymentShares.EmploymentSharesID =  ConvertibleSecurities.EmploymentSharesID ";
             strAccessSelect += " WHERE  TaxReturn.Taxyear = " + intTaxYear.ToString() + "  AND TaxReturn.Clientid= " + intMELRILIXClientID.ToString();
 
@@ -405,9 +406,10 @@ namespace Personal_TAX
                 objAccessDA.SelectCommand = new System.Data.OleDb.OleDbCommand(strAccessSelect, objAccessConn);
                 objAccessDA.Fill(objTable);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                WriteToLogFile("Share Option read failed: " + ex.Message);
+                return 0;
             }
             finally
             {
@@ -433,7 +435,7 @@ namespace Personal_TAX
 
                 foreach (DataRow objRow in objTable.Rows)
                 {
-                    if (intPTAXClientID > 0 && intPTAXYearID > 0)
+                    if (intPTAXClientID > 0 && intPTAXYearID > 0 && !Convert.IsDBNull(objRow["EmploymentSharesID"]))
                     {
                         // The count is refreshed per row so that a record inserted by an earlier
                         // row is updated, not inserted again.
@@ -530,9 +532,10 @@ namespace Personal_TAX
                 objAccessDA.SelectCommand = new System.Data.OleDb.OleDbCommand(strAccessSelect, objAccessConn);
                 objAccessDA.Fill(objTable);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                WriteToLogFile("Share Option Exercised read failed: " + ex.Message);
+                return 0;
             }
             finally
             {
