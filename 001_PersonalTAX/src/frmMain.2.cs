@@ -428,10 +428,13 @@ namespace Personal_TAX
 				}
 
 				objClientBrw.RestoreGridSettings();
-				// These handlers are added on every call to InvokeClientBrowse, and objClientBrw
-				// is reused. Each extra call therefore adds another handler for each event.
+				// objClientBrw is reused, so each handler is removed before it is added again on
+				// every call to InvokeClientBrowse. Each event keeps a single handler.
+				objClientBrw.grd_Client.MouseDown -= new MouseEventHandler(grd_Asset_MouseDown);
 				objClientBrw.grd_Client.MouseDown += new MouseEventHandler(grd_Asset_MouseDown);
+                objClientBrw.grd_Client.DoubleClick -= new System.EventHandler(grd_Client_DoubleClick);
                 objClientBrw.grd_Client.DoubleClick += new System.EventHandler(grd_Client_DoubleClick);
+                objClientBrw.grd_Client.MouseClick -= new System.Windows.Forms.MouseEventHandler(grd_Client_MouseClick);
                 objClientBrw.grd_Client.MouseClick += new System.Windows.Forms.MouseEventHandler(grd_Client_MouseClick);
 
                 if (objClientBrw != null)
@@ -579,8 +582,11 @@ namespace Personal_TAX
                         return;
                     }
                 }
-                // This code runs for any Level 1 row. A non-Detail row reaches InvokePTaxDetails
-                // with the ClientID and PTaxYearID left from an earlier open.
+                else
+                {
+                    return;
+                }
+                // This code runs only for a Level 1 Detail row.
                 objClientBrw.grd_Client.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Skin;
                 objClientBrw.grd_Client.LookAndFeel.SkinName = objLookAndFeel.LookAndFeel.SkinName;
                 //Gets the current staff code from the database
@@ -658,6 +664,10 @@ namespace Personal_TAX
 						RelateMessage.MsgInformation("There are already 5 Open Tax returns, cannot open any more");
 						return;
 					}
+				}
+				else
+				{
+					return;
 				}
 				objClientBrw.grd_Client.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Skin;
 				objClientBrw.grd_Client.LookAndFeel.SkinName =objLookAndFeel.LookAndFeel.SkinName;
