@@ -224,6 +224,10 @@ namespace Personal_TAX
                                 BriteRel.PTaxYearID = Convert.ToInt32(objClientBrw.grd_Client.FocusedNode.GetDisplayText(objClientBrw.col_PTaxYearID).ToString());
                                 BriteRel.ClientName = objClientBrw.grd_Client.FocusedNode.GetDisplayText(objClientBrw.col_ClientName).ToString();
                             }
+                            else
+                            {
+                                return;
+                            }
                             if (!RelateFunctions.ValidateDatasetPassword(BriteRel.ClientID, BriteRel.PTaxYearID))
                             {
                                 return;
