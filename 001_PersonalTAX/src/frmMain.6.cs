@@ -136,8 +136,9 @@ namespace Personal_TAX
                 objStaffBrw.gvw_Staff.OptionsView.EnableAppearanceOddRow = false;
                 objStaffBrw.gvw_Staff.OptionsView.EnableAppearanceEvenRow = true;
 
-                // A MouseDown handler is added every time this runs, on a browser that is reused,
-                // so repeated visits attach the handler more than once.
+                // The MouseDown handler is removed before it is added, so the reused browser keeps
+                // a single subscription across visits.
+                objStaffBrw.grd_Staff.MouseDown -= new System.Windows.Forms.MouseEventHandler(grd_Staff_MouseDown);
                 objStaffBrw.grd_Staff.MouseDown += new System.Windows.Forms.MouseEventHandler(grd_Staff_MouseDown);
                 if (objStaffBrw.gvw_Staff.RowCount > 0)
                 {
@@ -170,8 +171,7 @@ namespace Personal_TAX
         private void AddMostRecentlyClient()
         {
 
-            // Exceptions are swallowed silently, and the lock taken here has no matching
-            // UnLockWindow in this method.
+            // Exceptions are swallowed silently, and the finally block always unlocks the window.
             try
             {
                 RelateFunctions.LockWindow(this.Handle);
@@ -209,6 +209,10 @@ namespace Personal_TAX
 
             }
             catch { }
+            finally
+            {
+                RelateFunctions.UnLockWindow();
+            }
         }
         private void AddMostRecentlyTaxReturns()
         {
@@ -552,7 +556,17 @@ namespace Personal_TAX
                 BriteRel.AccountsName = strClientCode;
                 BriteRel.PeriodStartDate = SetDateTimeValue(strPeriodFrom);
                 BriteRel.EntityType = strEntityType;
-                InvokePTaxDetails();               
+                if (RelateFunctions.ValidateDatasetPassword(intClientID, intPTaxYearID) && CheckClientOpenClose())
+                {
+                    if (CheckClientOpenLength())
+                    {
+                        InvokePTaxDetails();
+                    }
+                    else
+                    {
+                        RelateMessage.MsgInformation("There are already 5 Open Tax returns, cannot open any more");
+                    }
+                }
 
             }
             catch (Exception excep)
