@@ -624,11 +624,10 @@ namespace Personal_TAX
             // Repaints the browse before the client list is reloaded below.
             objClientBrw.Refresh();
 
-            // The deleted client and year become the current selection. Other code here treats
-            // ClientID or PTaxYearID of zero as nothing selected, and these values are set to
-            // non-zero IDs even though the year's data is now gone.
-            BriteRel.ClientID = intClientID;
-            BriteRel.PTaxYearID = intYearID;
+            // The current selection is cleared. Other code here treats ClientID or PTaxYearID of
+            // zero as nothing selected, since the year's data is now gone.
+            BriteRel.ClientID = 0;
+            BriteRel.PTaxYearID = 0;
 
             // StaffID zero takes the unfiltered path, matching the full-rights case handled in
             // InvokeSelectedClientBrowse.
