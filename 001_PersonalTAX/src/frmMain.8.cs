@@ -74,7 +74,8 @@ namespace Personal_TAX
 					{
 						RelateMessage.MsgInformation(e.ToString());
 					}
-					dataReader.Close();
+					if (dataReader != null)
+						dataReader.Close();
 
 					sqlCommand.Parameters.Clear();
 
@@ -210,9 +211,10 @@ namespace Personal_TAX
 			sqlCommand.Parameters["@ptaxyearid"].Value = intPTaxYearID;
 			sqlCommand.Parameters.Add(new SqlParameter("@task", SqlDbType.VarChar, 100));
 			// @positionid and @id are added up front so the same command can be reused for the
-			// select, insert and update. The select simply ignores them.
+			// select, insert and update. The select ignores their values, but each must have one.
 			sqlCommand.Parameters.Add(new SqlParameter("@positionid", SqlDbType.Int));
 			sqlCommand.Parameters.Add(new SqlParameter("@id", SqlDbType.Int));
+			sqlCommand.Parameters["@id"].Value = 0;
 
 			if (sqlCommand.Connection.State != ConnectionState.Closed)
 				sqlCommand.Connection.Close();
