@@ -542,8 +542,8 @@ namespace Personal_TAX
                         // Get the version
                         AssemblyName assemblyName = Assembly.GetExecutingAssembly().GetName();
 
-                        // Major and minor are joined as "major.minor" and compared as one number,
-                        // so 4.10 reads as 4.1 and compares as less than 4.2.
+                        // Major and minor are joined as "major.minor" for display, and compared
+                        // part by part, so 4.10 ranks above 4.9.
                         string SV = assemblyName.Version.Major.ToString() + "." + assemblyName.Version.Minor.ToString();
                         string SBN = assemblyName.Version.Build.ToString();
 
@@ -555,9 +555,12 @@ namespace Personal_TAX
                         double dblWebVersion = Convert.ToDouble(strVersion);
                         double dblWebBuild = Convert.ToDouble(strBuild);
 
+                        Version verServer = new Version(assemblyName.Version.Major, assemblyName.Version.Minor);
+                        Version verWeb = new Version(strVersion.Trim());
+
                         // A newer web version always offers the update; an equal version offers it
                         // only when the web build number is higher.
-                        if (dblServerVersion < dblWebVersion)
+                        if (verServer < verWeb)
                         {
                             frmUpdateVersion frm = new frmUpdateVersion(dblServerVersion, dblServerBuild, dblWebVersion, dblWebBuild, objLookAndFeel.LookAndFeel.SkinName);
                             if (frm.ShowDialog() == DialogResult.OK)
@@ -573,7 +576,7 @@ namespace Personal_TAX
                                 return;
                             }
                         }
-                        else if (dblServerVersion == dblWebVersion)
+                        else if (verServer == verWeb)
                         {
                             if (dblServerBuild < dblWebBuild)
                             {
