@@ -20,6 +20,7 @@ namespace Personal_TAX
     public class frmMoveTaxYear : frm_Master
     {
         private System.Int32 intPtaxYearID = 0;
+        private System.Int32 intMovedPTaxYearID = 0;
 
         #region Constructor
         public frmMoveTaxYear()
@@ -150,11 +151,17 @@ namespace Personal_TAX
                     {
                         Cursor.Current = Cursors.WaitCursor;
                         MovetaxYear(SetIntegerValue(txtFID.Text.Trim()), SetIntegerValue(lookToClientID.Text.Trim()), intPtaxYearID);
+                        if (intMovedPTaxYearID <= 0)
+                        {
+                            Cursor.Current = Cursors.Default;
+                            DialogResult = DialogResult.Cancel;
+                            return;
+                        }
                         // The globals are pointed at the target client and the moved year ID so
-                        // the caller can open the moved return. The year ID is the source year's
-                        // ID, not the renumbered target ID built inside MovetaxYear.
+                        // the caller can open the moved return. The year ID is the renumbered
+                        // target ID built inside MovetaxYear.
                         BriteRel.ClientID = SetIntegerValue(lookToClientID.Text.Trim());
-                        BriteRel.PTaxYearID = intPtaxYearID;
+                        BriteRel.PTaxYearID = intMovedPTaxYearID;
                         Cursor.Current = Cursors.Default;
                         DialogResult = DialogResult.OK;
                     }
@@ -378,6 +385,7 @@ namespace Personal_TAX
             SqlTransaction objTrans = null;
             SqlCommand objCmd = null;
             int intTaxYearID = 0;
+            intMovedPTaxYearID = 0;
             // The target year ID is one above the target's highest existing year ID. For example,
             // a target whose highest year ID is 4 receives 5, and a target with no years is
             // expected to start at 1. This is read before the transaction opens.
@@ -941,6 +949,7 @@ namespace Personal_TAX
 
                 //COMMIT TRANSACTION
                 objTrans.Commit();
+                intMovedPTaxYearID = intTaxYearID;
 
                 // The log is written only after Commit, so it records only moves that were saved.
                 // A write failure there cannot roll the move back. The database-name header goes
@@ -953,8 +962,8 @@ namespace Personal_TAX
             }
             catch (Exception ex)
             {
-                // Rollback undoes every table updated so far. The error text is shown, and the
-                // caller still receives DialogResult.OK from btnMove_Click.
+                // Rollback undoes every table updated so far. The error text is shown, and
+                // btnMove_Click returns DialogResult.Cancel.
                 if (objTrans != null)
                     objTrans.Rollback();
                 RelateMessage.MsgError(ex.Message);
@@ -1150,9 +1159,10 @@ namespace Personal_TAX
         
         #region append -PT to duplicate client codes
         /// <summary>
-        /// When the form loads, every personal-tax client whose non-empty code is shared with
-        /// another client gets "-PT" appended, provided the code is 7 characters or fewer. For
-        /// example, two clients coded "SMITH" become "SMITH-PT" if both are personal-tax clients.
+        /// When the form loads, every personal-tax client whose non-empty code is shared with a
+        /// non-personal-tax client, or with a personal-tax client of lower ID, gets "-PT" appended,
+        /// provided the code is 7 characters or fewer. For example, of two personal-tax clients
+        /// coded "SMITH", the one with the higher ID becomes "SMITH-PT".
         /// </summary>
         private void frmMoveTaxYear_Load(object sender, EventArgs e)
         {
@@ -1172,7 +1182,7 @@ namespace Personal_TAX
                     objCmd.Connection = objCon;
                     // Codes longer than 7 characters are left as they are, so those duplicates
                     // remain.
-                    strSQL = "Update Client set Code = Code + '-PT' where ID in (select ID from Client where Code in(select Code from Client group by Code having Count(Code) >1) and Code <> '' and PTAXClient='Yes' and len(Code) <= 7) and len(Code) <= 7";
+                    strSQL = "Update Client set Code = Code + '-PT' where ID in (select c.ID from Client c where c.Code <> '' and c.PTAXClient='Yes' and len(c.Code) <= 7 and exists(select o.ID from Client o where o.Code = c.Code and o.ID <> c.ID and (o.PTAXClient is null or o.PTAXClient <> 'Yes' or o.ID < c.ID))) and len(Code) <= 7";
                     objCmd.Parameters.Clear();
                     objCmd.CommandText = strSQL;
                     objCmd.ExecuteNonQuery();
