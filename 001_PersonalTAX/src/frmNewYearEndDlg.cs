@@ -649,9 +649,12 @@ namespace Personal_TAX
             {
                 //Abort the transaction
                 objTransaction.Rollback();
-                // After a failed insert the error is shown, the catch returns nothing, and
-                // execution goes on to the section copy below for this client.
+                // After a failed insert the error is shown, the connection is released, and
+                // the section copy below is skipped for this client.
                 RelateMessage.MsgInformation(exp.ToString());
+                objConnection.Close();
+                objConnection.Dispose();
+                return;
             }
             objConnection.Close();
             objConnection.Dispose();
@@ -728,6 +731,9 @@ namespace Personal_TAX
                 //Abort the transaction
                 objTransaction.Rollback();
                 RelateMessage.MsgInformation(exp.ToString());
+                objConnection.Close();
+                objConnection.Dispose();
+                return;
             }
             objConnection.Close();
             objConnection.Dispose();
@@ -803,8 +809,8 @@ namespace Personal_TAX
                 objCommand.Parameters.Clear();
                 //Commit the transaction
                 objTransaction.Commit();
-                // Only a committed insert reports success. SaveDataOther below still runs after a
-                // failed insert.
+                // Only a committed insert reports success. SaveDataOther below runs only after a
+                // committed insert.
                 isRecordAvailable = true;
             }
             catch (Exception exp)
@@ -812,6 +818,9 @@ namespace Personal_TAX
                 //Abort the transaction
                 objTransaction.Rollback();
                 RelateMessage.MsgInformation(exp.ToString());
+                objConnection.Close();
+                objConnection.Dispose();
+                return false;
             }
             objConnection.Close();
             objConnection.Dispose();
