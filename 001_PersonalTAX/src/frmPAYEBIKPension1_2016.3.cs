@@ -192,6 +192,19 @@ namespace Personal_TAX
                             ValidateAll = true;
                             BriteRel.Validate = true; return;
                         }
+                        try
+                        {
+                            DataTable dtEmploymentCount = objEmploymentDBL.FetchPTaxEmployment(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
+                            if (dtEmploymentCount.Rows.Count >= 20)
+                            {
+                                RelateMessage.MsgInformation("Cannot Add more than 20 Employments.");
+                                ValidateAll = true;
+                                BriteRel.Validate = true; return;
+                            }
+                        }
+                        catch
+                        {
+                        }
                         // A PAYE number was already required above, so this check always passes
                         // here.
                         if (cmb_paymentfrequency.Text.Trim().Length > 0 || txt_empp1number.Text.Trim().Length > 0)
