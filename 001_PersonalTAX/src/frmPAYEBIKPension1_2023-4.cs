@@ -716,7 +716,7 @@ namespace Personal_TAX
             label71.Name = "label71";
             label71.Size = new Size(473, 47);
             label71.TabIndex = 293;
-            label71.Text = "The amount of tax paid in respect of that amount of income brought back to 2020";
+            label71.Text = "The amount of USC paid in respect of that amount of income brought back to 2020";
             label61.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
             label61.Location = new Point(19, 178);
             label61.Margin = new Padding(4, 0, 4, 0);
