@@ -573,6 +573,7 @@ namespace Personal_TAX
         private int GetpaymentFrequencyNo(string CountryName)
         {
             int func = 0;
+            if (CountryName.Length == 0) return func;
             // The codes in this list are the stored values. GetpaymentFrequencyName must use the
             // same list so a saved code reads back as the same name.
             string[] lstNames = { "Weekly=1", "Fortnightly=2", "Monthly=3", "Four Weeks=4", "Others=5" };
