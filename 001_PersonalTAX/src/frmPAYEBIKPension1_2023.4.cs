@@ -43,11 +43,12 @@ namespace Personal_TAX
 				cmb_employername.Focus();
 				return;
 			}
-			// Only returns when both fields are empty, and the number check above has already
-			// ruled that out, so payment frequency is not required on add. Edit-save does require
-			// it.
-			if (cmb_paymentfrequency.Text.Trim().Length <= 0 && txt_empp1number.Text.Trim().Length <= 0)
+			// Source of income is required on add, as ValidateEmployments requires it when the
+			// section is left. Payment frequency may stay blank and is then stored as 0 (none).
+			if (cmb_typeincome.Text.Trim().Length == 0)
 			{
+				RelateMessage.MsgInformation("Source of income is required");
+				cmb_typeincome.Focus();
 				return;
 			}
 			// Radio index 1 means "Yes". Every other index, including none selected, is stored as
