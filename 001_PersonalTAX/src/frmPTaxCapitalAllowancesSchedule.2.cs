@@ -687,7 +687,7 @@ namespace Personal_TAX
             // checked.
             if (gvw_CostCentre.ActiveEditor != null)
             {
-                gvw_CostCentre.HideEditor();
+                gvw_CostCentre.CloseEditor();
             }
             if (boolChanged)
             {
