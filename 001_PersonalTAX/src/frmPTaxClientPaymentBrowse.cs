@@ -407,8 +407,7 @@ namespace Personal_TAX
                 AddDoubleParameter(objCommand, "@CGT2Paid", SetDoubleValue(row["CGT2Paid"].ToString()));
                 AddDoubleParameter(objCommand, "@CGT2Balance", SetDoubleValue(row["CGT2Balance"].ToString()));
 
-                // An insert failure is only shown to the user. The loop then carries on, and the
-                // transaction is still committed.
+                // An insert failure is shown to the user, and the whole transaction is rolled back.
                 try
                 {
                     objCommand.ExecuteNonQuery();
@@ -417,6 +416,9 @@ namespace Personal_TAX
                 catch (Exception ex)
                 {
                     RelateMessage.MsgInformation(ex.ToString());
+                    objTransaction.Rollback();
+                    objConnection.Close();
+                    return;
                 }
                 RelateFunctions.UpdateCalculation(BriteRel.ClientID, intPTaxYearID,
                                                     SetDoubleValue(row["PrelimTaxPaid"].ToString()));
