@@ -90,11 +90,11 @@ namespace Personal_TAX
                         while (reader.Read())
                         {
                             if ((reader.NodeType == XmlNodeType.Element) &&
-                                reader.LocalName == "Income" || reader.LocalName == "Capital" ||
+                                (reader.LocalName == "Income" || reader.LocalName == "Capital" ||
                                 reader.LocalName == "TaxableIncome" || reader.LocalName == "AddTaxOn" ||
                                 reader.LocalName == "IncomeLevySelf" || reader.LocalName == "IncomeLevySpouse" ||
                                 reader.LocalName == "USCSelf" || reader.LocalName == "USCSpouse" ||
-                                reader.LocalName == "LumpsumStdRate")
+                                reader.LocalName == "LumpsumStdRate"))
                             {
                                 // TradeCount goes back to 1 at every Income, Capital,
                                 // TaxableIncome, AddTaxOn or levy element, so Trade, Allowances
@@ -122,11 +122,11 @@ namespace Personal_TAX
                                 }
                             }
                             if ((reader.NodeType == XmlNodeType.Element) &&
-                                reader.LocalName == "Trade" || reader.LocalName == "Allowances" ||
+                                (reader.LocalName == "Trade" || reader.LocalName == "Allowances" ||
                                 reader.LocalName == "ChargedAs" || reader.LocalName == "InvestUndertakings" ||
                                 reader.LocalName == "IncomeLevySelf" || reader.LocalName == "IncomeLevySpouse" ||
                                 reader.LocalName == "USCSelf" || reader.LocalName == "USCSpouse" || reader.LocalName == "LumpsumStdRate"
-                                )
+                                ))
                             {
                                 Summarystr = reader.LocalName;
                                 while (reader.MoveToNextAttribute())
