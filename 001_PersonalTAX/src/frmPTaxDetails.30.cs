@@ -1301,7 +1301,8 @@ namespace Personal_TAX
 
                     // Closes AdditionalDTR for the joint path. For years before 2015 it was
                     // already closed above.
-                    strForeignIncomeReturn += "/>";
+                    if (BriteRel.TaxYear > 2014)
+                        strForeignIncomeReturn += "/>";
                 }
                 else
                 {
