@@ -408,8 +408,8 @@ namespace Personal_TAX
                             // The packed lines are joined into two strings. The first three lines
                             // are drawn at this row's position. The fourth line, city and county
                             // are drawn 10 units further along the vertical axis.
-                            ixnoliaAddress = ixnoliaAddress1 + ixnoliaAddress2 + ixnoliaAddress3;
-                            ixnoliaCountry = ixnoliaAddress4 + ixnoliaCity + ixnoliaCounty;
+                            ixnoliaAddress = string.Join(", ", Array.FindAll(new string[] { ixnoliaAddress1, ixnoliaAddress2, ixnoliaAddress3 }, s => s.Trim() != ""));
+                            ixnoliaCountry = string.Join(", ", Array.FindAll(new string[] { ixnoliaAddress4, ixnoliaCity, ixnoliaCounty }, s => s.Trim() != ""));
                         }
 
                         // For the status row, one "X" is drawn. Its vertical position moves down
