@@ -270,7 +270,7 @@ namespace Personal_TAX
 
                 frmSEI2008.SaveData();
                 frmSEI2008.Dispose();
-                CheckTableonDispose("PTaxExemptIncome");
+                CheckTableonDispose("PTaxSelfEmployedIncome");
                 frmSEI2008 = null;
                 return;
             }
