@@ -968,27 +968,27 @@ namespace Personal_TAX
                                             else
                                             {
                                                 mcount = frmRR2013.LinkCount1;
-                                                frmRR2013.NextInvokeLink1(mcount, sender, e);
+                                                frmRR2013.BackInvokeLink1(mcount, sender, e);
                                                 // boolHome is cleared after every call made on this
                                                 // form in this branch.
                                                 frmRR2013.boolHome = false;
-                                                mcount++;
+                                                mcount--;
                                             }
                                         }
                                         if (frmRR2013.NoOfLink == 2)
                                         {
                                             mcount = frmRR2013.LinkCount2;
-                                            frmRR2013.NextInvokeLink2(mcount, sender, e);
+                                            frmRR2013.BackInvokeLink2(mcount, sender, e);
                                             frmRR2013.boolHome = false;
-                                            mcount++;
+                                            mcount--;
                                         }
 
                                         if (frmRR2013.NoOfLink == 0)
                                         {
                                             mcount = frmRR2013.count;
-                                            frmRR2013.NextInvoke(mcount, sender, e);
+                                            frmRR2013.BackInvoke(mcount, sender, e);
                                             frmRR2013.boolHome = false;
-                                            mcount++;
+                                            mcount--;
                                         }
                                     }
                                     else
@@ -1004,25 +1004,25 @@ namespace Personal_TAX
                                                 else
                                                 {
                                                     mcount = frmRR2017.LinkCount1;
-                                                    frmRR2017.NextInvokeLink1(mcount, sender, e);
+                                                    frmRR2017.BackInvokeLink1(mcount, sender, e);
                                                     frmRR2017.boolHome = false;
-                                                    mcount++;
+                                                    mcount--;
                                                 }
                                             }
                                             if (frmRR2017.NoOfLink == 2)
                                             {
                                                 mcount = frmRR2017.LinkCount2;
-                                                frmRR2017.NextInvokeLink2(mcount, sender, e);
+                                                frmRR2017.BackInvokeLink2(mcount, sender, e);
                                                 frmRR2017.boolHome = false;
-                                                mcount++;
+                                                mcount--;
                                             }
 
                                             if (frmRR2017.NoOfLink == 0)
                                             {
                                                 mcount = frmRR2017.count;
-                                                frmRR2017.NextInvoke(mcount, sender, e);
+                                                frmRR2017.BackInvoke(mcount, sender, e);
                                                 frmRR2017.boolHome = false;
-                                                mcount++;
+                                                mcount--;
                                             }
                                         }
             }
