@@ -1142,6 +1142,8 @@ namespace Personal_TAX
 			}
 			objConnection = new SqlConnection(BriteRel.ConnectionString);
 			objConnection.Open();
+			try
+			{
 			objTransaction = objConnection.BeginTransaction();			
 			objCommand = new SqlCommand();
 			objCommand.Transaction = objTransaction;
@@ -1217,6 +1219,8 @@ namespace Personal_TAX
 						catch(Exception excep)
 						{
 							System.Windows.Forms.MessageBox.Show(excep.ToString ());
+							objTransaction.Rollback();
+							return false;
 						}
 						objCommand.Parameters.Clear();
 					}
@@ -1224,6 +1228,11 @@ namespace Personal_TAX
 			}
 			objTransaction.Commit();					
 			boolChanged = false;
+			}
+			finally
+			{
+				objConnection.Close();
+			}
 			bool ret;
 			ret = true;
 			// The Self and Spouse totals are reloaded from the saved rows so the public totals
