@@ -15,10 +15,14 @@ namespace Personal_TAX
         private void OpenCheckNameDialog(bool boolSelf)
         {
             string strName = "";
-            // The name is re-split only on first use or after the taxpayer name text changed.
+            // The name is re-split on first use, after the taxpayer name text changed, or when
+            // this person has no name parts yet.
             // Otherwise the parts already edited in an earlier dialog are reused, so a second open
             // does not lose them.
-            if (!boolNameChanged || boolPersonalNameChanged)
+            bool boolPartsEmpty = boolSelf
+                ? (strSelfFirstName + strSelfMiddleName + strSelfLastName).Trim() == ""
+                : (strSpouseFirstName + strSpouseMiddleName + strSpouseLastName).Trim() == "";
+            if (!boolNameChanged || boolPersonalNameChanged || boolPartsEmpty)
             {
                 GenerateNameSplit(boolSelf);
                 boolNameChanged = true;
@@ -472,7 +476,10 @@ namespace Personal_TAX
             catch (System.Data.SqlClient.SqlException SQLexc)
             {
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
-                myTrans.Rollback();
+                if (myTrans != null)
+                {
+                    myTrans.Rollback();
+                }
                 myCommand.Dispose();
                 myConnection.Close();
                 return false;
@@ -486,11 +493,11 @@ namespace Personal_TAX
         /// </summary>
         private bool UpdateNameMaster(bool boolSelf, int intNameID)
         {
-            // A failed read is reported but the update still goes ahead. It then uses the blank
-            // values left by NameMasterInitDatabaseFields.
+            // A failed read is reported and no update is made.
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
 
             if (boolSelf)
@@ -751,7 +758,10 @@ namespace Personal_TAX
             catch (System.Data.SqlClient.SqlException SQLexc)
             {
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
-                myTrans.Rollback();
+                if (myTrans != null)
+                {
+                    myTrans.Rollback();
+                }
                 myCommand.Dispose();
                 myConnection.Close();
                 return false;
