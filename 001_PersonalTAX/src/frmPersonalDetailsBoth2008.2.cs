@@ -201,9 +201,9 @@ namespace Personal_TAX
             catch (SqlException SQLex)
             {
                 AddressstrErrMsg = SQLex.Message.ToString();
-                objSQLTran.Rollback();
+                if (objSQLTran != null) objSQLTran.Rollback();
                 objSQLConn.Close();
-                objSQLComm.Dispose();
+                if (objSQLComm != null) objSQLComm.Dispose();
                 return false;
             }
         }
@@ -391,8 +391,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objSQTrans.Rollback();
-                objSQComm.Dispose();
+                if (objSQTrans != null) objSQTrans.Rollback();
+                if (objSQComm != null) objSQComm.Dispose();
                 objSQLConn.Close();
             }
         }
@@ -678,8 +678,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objSQLTran.Rollback();
-                objSQLComm.Dispose();
+                if (objSQLTran != null) objSQLTran.Rollback();
+                if (objSQLComm != null) objSQLComm.Dispose();
                 objSQLConn.Close();
                 return false;
             }
