@@ -286,14 +286,20 @@ namespace Personal_TAX
 			OpenCheckNameDialog(false);
 		}
 
+		private bool boolSpouseNameChanged = false;
+
 		private void OpenCheckNameDialog(bool boolSelf)
 		{
 			string strName = "";
 			// The stored name is split into its parts only the first time or after the name text
 			// was edited. Otherwise the parts from an earlier dialog are kept and reused.
-			if(!boolNameChanged || boolPersonalNameChanged){
+			if(!(boolSelf ? boolNameChanged : boolSpouseNameChanged) || boolPersonalNameChanged){
 				GenerateNameSplit(boolSelf);
-				boolNameChanged = true;
+				if(boolSelf){
+					boolNameChanged = true;
+				}else{
+					boolSpouseNameChanged = true;
+				}
 				boolPersonalNameChanged = false;
 			}
 			if(boolSelf){
@@ -585,8 +591,12 @@ namespace Personal_TAX
 			}
 			catch
 			{
-				tranSQL.Rollback();
-				objCmd.Dispose();
+				if(tranSQL != null){
+					tranSQL.Rollback();
+				}
+				if(objCmd != null){
+					objCmd.Dispose();
+				}
 				conn.Close();
 				return false;
 			}
@@ -687,7 +697,9 @@ namespace Personal_TAX
 			catch (SqlException exSQL)
 			{
 				NameMasterstrErrMsg = exSQL.Message.ToString();
-				tranSQL.Rollback();
+				if(tranSQL != null){
+					tranSQL.Rollback();
+				}
 				objCmd.Dispose();
 				conn.Close();
 				return false;
