@@ -19,15 +19,16 @@ namespace Personal_TAX
         #region "NameMaster Methods"
         /// <summary>
         /// Loads the Name row and replaces only its Name with the client's text (boolSelf true) or
-        /// the spouse surname text. Every other field is written back as read. Returns false only
-        /// when the update fails, after showing the error.
+        /// the spouse surname text. Every other field is written back as read. Returns false when
+        /// the read or the update fails, after showing the error.
         /// </summary>
         bool UpdateNameMaster(bool boolSelf, int intNameID)
         {  
-            // A failed read is reported and the method goes on to the update below.
+            // A failed read is reported and the method returns without updating.
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
             //Name
             if (boolSelf)
@@ -95,6 +96,7 @@ namespace Personal_TAX
         /// </summary>
         private void NameMasterInitDatabaseFields()
         {
+            NameMasterintID = 0;
             NameMasterstrName = "";
             NameMasterintTitleID = 0;
             NameMasterstrTitle = "";
@@ -260,7 +262,8 @@ namespace Personal_TAX
             catch (SqlException objSQLException)
             {
                 NameMasterstrErrMsg = objSQLException.Message.ToString();
-                myTrans.Rollback();
+                if (myTrans != null)
+                    myTrans.Rollback();
                 objCommand.Dispose();
                 objConnection.Close();
                 return false;
@@ -317,7 +320,8 @@ namespace Personal_TAX
             catch (SqlException objSQLException)
             {
                 NameMasterstrErrMsg = objSQLException.Message.ToString();
-                myTrans.Rollback();
+                if (myTrans != null)
+                    myTrans.Rollback();
                 objCommand.Dispose();
                 objConnection.Close();
                 return false;
@@ -648,6 +652,7 @@ namespace Personal_TAX
             {
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 AddressstrErrMsg = objSQLException.Message;
+                AddressintID = 0;
                 objConnection.Close();
                 objCommand.Dispose();
 
@@ -776,7 +781,7 @@ namespace Personal_TAX
                 AddressAddDateParameter(objCommand, "@LastChangedOn", DateTime.Now);
 
 
-                // When every address part is blank and every ID is zero, nothing is sent to the
+                // When every address part is blank and every ID is zero, the insert is not sent to the
                 // server. AddressintID is set to 0 and the method still returns true, so callers
                 // must treat ID 0 as "no address".
                 if (AddressstrAddress11.Trim().Length == 0 && AddressstrAddress12.Trim().Length == 0 && AddressstrAddress13.Trim().Length == 0 && AddressstrAddress14.Trim().Length == 0
@@ -784,6 +789,7 @@ namespace Personal_TAX
                     && AddressstrPostCode1.Trim().Length == 0 && AddressintCountryID1 == 0 && AddressstrCountry1.Trim().Length == 0)
                 {
                     AddressintID = 0;
+                    myTrans.Rollback();
                     return true;
 
                 }
@@ -805,8 +811,10 @@ namespace Personal_TAX
             catch (SqlException objSQLException)
             {
                 AddressstrErrMsg = objSQLException.Message.ToString();
-                myTrans.Rollback();
-                objCommand.Dispose();
+                if (myTrans != null)
+                    myTrans.Rollback();
+                if (objCommand != null)
+                    objCommand.Dispose();
                 objConnection.Close();
                 return false;
             }
