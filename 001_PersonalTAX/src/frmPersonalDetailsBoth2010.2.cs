@@ -201,6 +201,7 @@ namespace Personal_TAX
         /// </summary>
         private void NameMasterInitDatabaseFields()
         {
+            NameMasterintID = 0;
             NameMasterstrName = "";
             NameMasterintTitleID = 0;
             NameMasterstrTitle = "";
@@ -1082,6 +1083,9 @@ namespace Personal_TAX
                     AddressintCountryID1 == 0 && AddressstrCountry1.Trim().Length == 0)
                 {
                     AddressintID = 0;
+                    objTransaction.Rollback();
+                    objCommand.Dispose();
+                    objConnection.Close();
                     return true;
                 }
 
