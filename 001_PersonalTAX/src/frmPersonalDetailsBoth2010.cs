@@ -13,6 +13,8 @@ namespace Personal_TAX
     public partial class frmPersonalDetailsBoth2010 : Personal_TAX.frm_Master
     {        
 
+        private string strSplitSpouseName = null;
+
         public void SetData()
         {
             objPTaxPersonalInfo.City1 = cmb_BusinessTown.Text;
@@ -411,14 +413,19 @@ namespace Personal_TAX
             string strPersonalDetailsName = "";
             // The stored name parts are regenerated from the text box only on first opening or
             // after the personal name has changed. Otherwise the parts kept from the last
-            // confirmed dialog are shown, so edits made there survive. Both flags are shared by
-            // the self and spouse paths, so opening one can stop the other from being regenerated.
-            if (!boolNameChanged || boolPersonalNameChanged)
+            // confirmed dialog are shown, so edits made there survive. The spouse parts are
+            // regenerated whenever the spouse text differs from the text they were last taken from.
+            if (boolSelf && (!boolNameChanged || boolPersonalNameChanged))
             {
                 GenerateNameSplit(boolSelf);
                 boolNameChanged = true;
                 boolPersonalNameChanged = false;
-            }            
+            }
+            else if (!boolSelf && txt_surnamespouse.Text.Trim() != strSplitSpouseName)
+            {
+                GenerateNameSplit(false);
+                strSplitSpouseName = txt_surnamespouse.Text.Trim();
+            }
 
             if (boolSelf)
             {
@@ -512,6 +519,7 @@ namespace Personal_TAX
                     strSpouseInformalSalutation = frmChkName.txtInformal.Text.Trim();
                     intSpouseTitleID = RelateFunctions.GetID("NameTitle", "Description", strSpouseTitle.Trim());
                     intSpouseSuffixID = RelateFunctions.GetID("NameSuffix", "Description", strSpouseSuffix.Trim());
+                    strSplitSpouseName = txt_surnamespouse.Text.Trim();
                 }
 
                 // Update Name Master Table
@@ -537,7 +545,10 @@ namespace Personal_TAX
                     UpdateClientNameNew();                    
                 }
 
-                boolPersonalNameChanged = false;
+                if (boolSelf)
+                {
+                    boolPersonalNameChanged = false;
+                }
             }
 
             frmChkName.Dispose();
@@ -777,14 +788,21 @@ namespace Personal_TAX
                 
                 return true;
             }
-            catch
+            catch (Exception ex)
             {
-                // On any failure the update is rolled back and false is returned. No message is
-                // shown here, and the shared connection is left closed.
-                trans.Rollback();
+                // On any failure the update is rolled back, the error is shown and false is
+                // returned. The shared connection is left closed.
+                if (trans != null)
+                {
+                    trans.Rollback();
+                }
                 //Cleanup
-                cmUpdate.Dispose();
+                if (cmUpdate != null)
+                {
+                    cmUpdate.Dispose();
+                }
                 cnUpdate.Close();
+                RelateMessage.ShowException("Update Client Name", ex.Message);
                 return false;
             }
         }
