@@ -139,7 +139,7 @@ namespace Personal_TAX
             {
                 // With three or more words, the first two form the first name and each later word
                 // is appended after a space. For example, "Mary Ann Smith Jones" gives the first
-                // name "Mary Ann" and the surname " Smith Jones", and the box is then rewritten
+                // name "Mary Ann" and the surname "Smith Jones", and the box is then rewritten
                 // from those parts.
                 string[] strArray = txt_surnamespouse.Text.Trim().Split(' ');
                 if (strArray.Length > 2)
@@ -148,7 +148,7 @@ namespace Personal_TAX
                     objPTaxPersonalInfo.surnamespouse = "";
                     for (int i = 2; i < strArray.Length; i++)
                     {
-                        objPTaxPersonalInfo.surnamespouse = objPTaxPersonalInfo.surnamespouse + " " + strArray[i].Trim();
+                        objPTaxPersonalInfo.surnamespouse = (objPTaxPersonalInfo.surnamespouse + " " + strArray[i].Trim()).Trim();
                     }
                     // SetData writes back to the text box here, so saving changes what the screen
                     // shows.
@@ -825,8 +825,8 @@ namespace Personal_TAX
             }
             catch
             {
-                tran.Rollback();
-                Comm.Dispose();
+                if (tran != null) { tran.Rollback(); }
+                if (Comm != null) { Comm.Dispose(); }
                 con.Close();
                 return false;
             }
