@@ -104,6 +104,7 @@ namespace Personal_TAX
 			if (!NameMasterFetchData(intNameID))
 			{
 				RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+				return false;
 			}
 			
 			if (boolSelf)
@@ -139,6 +140,7 @@ namespace Personal_TAX
 			if (!NameMasterFetchData(intNameID))
 			{
 				RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+				return false;
 			}
 			
 			if (boolSelf)
@@ -756,6 +758,7 @@ namespace Personal_TAX
 			{
 				Cursor.Current = Cursors.Default;
 				AddressstrErrMsg = SQLexc.Message;
+				AddressintID = 0;
 				conn.Close();
 				cmd.Dispose();
 			}
