@@ -110,13 +110,13 @@ namespace Personal_TAX {
             try {
                 // The spouse's text is split on single spaces. With three or more words, the first
                 // two become the first name and the rest the surname. Each surname part is
-                // appended after a space, so the surname keeps a leading space.
+                // appended after a space, and the result is trimmed.
                 string[] names = txt_surnamespouse.Text.Trim().Split(' ');
                 if (names.Length > 2) {
                     objPTaxPersonalInfo.firstnamespouse = names[0].Trim() + " " + names[1].Trim();
                     objPTaxPersonalInfo.surnamespouse = "";
                     for (int i = 2; i < names.Length; i++) {
-                        objPTaxPersonalInfo.surnamespouse = objPTaxPersonalInfo.surnamespouse + ' ' + names[i].Trim();
+                        objPTaxPersonalInfo.surnamespouse = (objPTaxPersonalInfo.surnamespouse + ' ' + names[i].Trim()).Trim();
                     }
                     txt_surnamespouse.Text = objPTaxPersonalInfo.firstnamespouse + " " + objPTaxPersonalInfo.surnamespouse;
                 }
@@ -685,8 +685,12 @@ namespace Personal_TAX {
             catch {
                 // Any failure rolls back the update, closes the shared connection and returns
                 // false. The exception itself is not passed on.
-                objTrans.Rollback();
-                objCmd.Dispose();
+                if (objTrans != null) {
+                    objTrans.Rollback();
+                }
+                if (objCmd != null) {
+                    objCmd.Dispose();
+                }
                 objConn.Close();
                 return false;
             }
