@@ -259,9 +259,11 @@ namespace Personal_TAX
             catch (SqlException SQLexc)
             {
                 AddressstrErrMsg = SQLexc.Message.ToString();
-                objTransaction.Rollback();
+                if (objTransaction != null)
+                    objTransaction.Rollback();
                 tmpConn.Close();
-                objCmd.Dispose();
+                if (objCmd != null)
+                    objCmd.Dispose();
                 return false;
             }
         }
@@ -453,8 +455,10 @@ namespace Personal_TAX
             }
             catch
             {
-                objTransaction.Rollback();
-                objCmd.Dispose();
+                if (objTransaction != null)
+                    objTransaction.Rollback();
+                if (objCmd != null)
+                    objCmd.Dispose();
                 tmpConn.Close();
             }
         }
@@ -732,8 +736,10 @@ namespace Personal_TAX
             }
             catch
             {
-                objTransaction.Rollback();
-                objCmd.Dispose();
+                if (objTransaction != null)
+                    objTransaction.Rollback();
+                if (objCmd != null)
+                    objCmd.Dispose();
                 tmpConn.Close();
                 return false;
             }
