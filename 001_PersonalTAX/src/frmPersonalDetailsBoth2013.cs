@@ -517,6 +517,8 @@ namespace Personal_TAX
         }
 
         #region Open Dialog to check Name
+        private bool boolSpouseNameSplit = false;
+
         /// <summary>
         /// Shows the name check dialog for the taxpayer (boolSelf true) or the spouse, pre-filled
         /// with the stored name parts. On OK it writes the parts back. Only the taxpayer path also
@@ -529,10 +531,18 @@ namespace Personal_TAX
             // The name parts are re-derived from the text box only on first use, or after the
             // personal name was edited. Otherwise the parts from an earlier dialog are kept, so
             // edits made in that dialog survive reopening it.
-            if ((!boolNameChanged) || (boolPersonalNameChanged))
+            bool boolSplitDone = boolSelf ? boolNameChanged : boolSpouseNameSplit;
+            if ((!boolSplitDone) || (boolPersonalNameChanged))
             {
                 GenerateNameSplit(boolSelf);
-                boolNameChanged = true;
+                if (boolSelf)
+                {
+                    boolNameChanged = true;
+                }
+                else
+                {
+                    boolSpouseNameSplit = true;
+                }
                 boolPersonalNameChanged = false;
             }
             if (boolSelf)
@@ -890,8 +900,14 @@ namespace Personal_TAX
             {
                 // On any failure the update is rolled back and the connection closed. The caller
                 // only sees false.
-                mySQLTran.Rollback();
-                mySQLCmm.Dispose();
+                if (mySQLTran != null)
+                {
+                    mySQLTran.Rollback();
+                }
+                if (mySQLCmm != null)
+                {
+                    mySQLCmm.Dispose();
+                }
                 mySQLConn.Close();
                 return false;
             }
