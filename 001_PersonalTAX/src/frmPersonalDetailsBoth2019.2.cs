@@ -269,11 +269,12 @@ namespace Personal_TAX
             }
             catch
             {
-                // sqlTranCommit is only assigned after Open succeeds, so an exception thrown by
-                // Open reaches this Rollback with a null transaction and throws again from the
-                // catch block.
-                sqlTranCommit.Rollback();
-                objCmd.Dispose();
+                // sqlTranCommit and objCmd are only assigned after Open succeeds, so they are
+                // checked for null before use.
+                if (sqlTranCommit != null)
+                    sqlTranCommit.Rollback();
+                if (objCmd != null)
+                    objCmd.Dispose();
                 objConn.Close();
                 return false;
             }
@@ -406,7 +407,8 @@ namespace Personal_TAX
             catch (SqlException sqlExc)
             {
                 NameMasterstrErrMsg = sqlExc.Message.ToString();
-                sqlTranCommit.Rollback();
+                if (sqlTranCommit != null)
+                    sqlTranCommit.Rollback();
                 objCmd.Dispose();
                 objConn.Close();
                 return false;
@@ -415,10 +417,13 @@ namespace Personal_TAX
 
         private bool UpdateNameMaster(bool boolSelf, int intNameID)
         {
-            // A failed fetch is only reported; execution continues and the update below then runs
-            // with the cleared fields left by NameMasterInitDatabaseFields, including
-            // NameMasterintID from any earlier load.
-            if (!NameMasterFetchData(intNameID)) RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+            // A failed fetch is reported and the update below is skipped, so the cleared fields
+            // left by NameMasterInitDatabaseFields are not written.
+            if (!NameMasterFetchData(intNameID))
+            {
+                RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
+            }
 
             if (boolSelf)
             {
