@@ -79,7 +79,7 @@ namespace Personal_TAX
                 if (RelateMessage.MsgConfirmation("Are you sure to Delete this Record?") == DialogResult.Yes)
                 {
                     var objPTaxMandatoryDisclosure2DBL = new PTaxMandatoryDisclosure2DBL();
-                    objPTaxMandatoryDisclosure2DBL.DeletePTaxMandatoryDisclosure2(SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, col_OrderNo)), BriteRel.ClientID,
+                    objPTaxMandatoryDisclosure2DBL.DeletePTaxMandatoryDisclosure2(SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, gridColumn3)), BriteRel.ClientID,
                         BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                     FillMandatoryDisclosure2();
                     txt_crossborderrefnumbersf.Text = "";
