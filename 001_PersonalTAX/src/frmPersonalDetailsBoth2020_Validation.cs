@@ -431,14 +431,13 @@ namespace Personal_TAX
                             // The date's year must equal TaxYear exactly. For example, with
                             // TaxYear 2021, a start date of 15 Dec 2020 fails and 1 Jan 2021
                             // passes.
-                            if (Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear)
+                            if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear))
                             {
                                 if(BriteRel.TaxYear > BriteRel.SchemaYear)
                                 {
                                     // For tax years later than SchemaYear, a start date outside
-                                    // the tax year is accepted. The method returns true at once,
-                                    // so none of the later checks run: the self end date and all
-                                    // of the spouse's COVID-19 checks are skipped.
+                                    // the tax year is accepted. The outer condition excludes
+                                    // that case, so the later checks still run.
                                     return true;
                                 }
 
@@ -737,13 +736,13 @@ namespace Personal_TAX
 
                 if (chk_forcemajeureconcessionself.Checked == true)
                 {
-                    if (Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear)
+                    if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear))
                     {
                         if (BriteRel.TaxYear > BriteRel.SchemaYear)
                         {
-                            // For tax years later than SchemaYear, this returns true at once. The
-                            // self end date and every spouse COVID-19 check after this point are
-                            // not checked.
+                            // For tax years later than SchemaYear, a start date outside the tax
+                            // year is accepted. The outer condition excludes that case, so the
+                            // self end date and spouse COVID-19 checks still run.
                             return true;
                         }
 
