@@ -172,7 +172,7 @@ namespace Personal_TAX
             this.label101.Name = "label101";
             this.label101.Size = new System.Drawing.Size(436, 17);
             this.label101.TabIndex = 365;
-            this.label101.Text = "If your personal circumstances have changed in 2017 please indicate :";
+            this.label101.Text = "If your personal circumstances have changed in 2021 please indicate :";
             // 
             // chk_aremaintspouse
             // 
