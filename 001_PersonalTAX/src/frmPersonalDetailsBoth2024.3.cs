@@ -375,8 +375,9 @@ namespace Personal_TAX
 
                 return true;
             }
-            catch
+            catch (Exception exc)
             {
+                RelateMessage.ShowException("Update Client Name", exc.Message);
                 dbTrans.Rollback();
                 dbCmd.Dispose();
                 dbConnection.Close();
@@ -526,11 +527,12 @@ namespace Personal_TAX
         /// </summary>
         private bool UpdateNameMaster(bool boolSelf, int intNameID)
         {
-            // A failed read is reported but does not stop the update; the fields then hold the
+            // A failed read is reported and stops the update, so nothing is written from the
             // reset defaults.
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
 
             if (boolSelf)
