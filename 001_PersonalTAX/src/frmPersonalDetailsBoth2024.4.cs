@@ -93,7 +93,7 @@ namespace Personal_TAX
             }
             objConnection.Close();
             objConnection.Dispose();
-            objCommand.Dispose();
+            objCommand?.Dispose();
         }
 
         private void AddIntParameter(string strParameterName, int intValue)
@@ -362,6 +362,7 @@ namespace Personal_TAX
             {
                 Cursor.Current = Cursors.Default;
                 AddressstrErrMsg = SQLExc.Message;
+                AddressintID = 0;
                 objConn.Close();
                 objCmd.Dispose();
             }
@@ -783,9 +784,9 @@ namespace Personal_TAX
             catch (System.Data.SqlClient.SqlException SQLExc)
             {
                 AddressstrErrMsg = SQLExc.Message.ToString();
-                objTran.Rollback();
+                objTran?.Rollback();
                 objConn.Close();
-                objCmd.Dispose();
+                objCmd?.Dispose();
                 return false;
             }
         }
@@ -1005,11 +1006,12 @@ namespace Personal_TAX
                 objConn.Close();
                 objCmd.Dispose();
             }
-            catch
+            catch (Exception e1)
             {
-                objTran.Rollback();
-                objCmd.Dispose();
+                objTran?.Rollback();
+                objCmd?.Dispose();
                 objConn.Close();
+                RelateMessage.MsgError(e1.ToString());
             }
         }
 
