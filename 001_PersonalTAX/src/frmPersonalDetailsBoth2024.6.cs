@@ -502,7 +502,6 @@ namespace Personal_TAX
                     pnl_Body.Height = pnl_ChargeablePerson.Top + pnl_ChargeablePerson.Height;
                     return false;
                 }
-                return true;
             }
             else
             {
