@@ -1031,10 +1031,10 @@ namespace Personal_TAX
                 this.label130.Visible = true;
                 this.chk_reason_checkother.Visible = true;
             }
-            // The tax year is inserted into the regulation wording, so the date in both labels
-            // always shows the year being filed.
-            this.label177.Text = "9. I confirm that I have been granted only the following amount of aid under Commission Regulation (EU) 2023/2832 of 13 December " + BriteRel.TaxYear.ToString() + " (i.e. aid under the Services of General Economic Interest De Minimis Regulation) within the past three years. Exclude the aid in this return.";
-            this.label151.Text = "Where a claim is made under the following provisions, a declaration in respect of Commission Regulation (EU) 2023/2831 of 13 December " + BriteRel.TaxYear.ToString() + " (\"the General De Minimis Regulation\") is required-";
+            // The regulation wording carries the fixed adoption date of each regulation, whatever
+            // year is being filed.
+            this.label177.Text = "9. I confirm that I have been granted only the following amount of aid under Commission Regulation (EU) 2023/2832 of 13 December 2023 (i.e. aid under the Services of General Economic Interest De Minimis Regulation) within the past three years. Exclude the aid in this return.";
+            this.label151.Text = "Where a claim is made under the following provisions, a declaration in respect of Commission Regulation (EU) 2023/2831 of 13 December 2023 (\"the General De Minimis Regulation\") is required-";
         }
         private Address objAddress;
         private PT_BusinessLayer.clsPTaxResedentCountry objPTaxResidentCountry;
