@@ -43,7 +43,7 @@ namespace Personal_TAX {
             txt_seanodaysself_cy.Properties.EditFormat.FormatString = "{0:##0}";
             txt_seanodaysself_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             txt_seanodaysself_cy.Properties.Mask.EditMask = "##0";
-            txt_seanodaysself_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Regular;
+            txt_seanodaysself_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             txt_seanodaysself_cy.Properties.Mask.PlaceHolder = ' ';
             txt_seanodaysself_cy.Properties.Mask.ShowPlaceHolders = false;
             txt_seanodaysself_cy.Size = new System.Drawing.Size(112, 20);
