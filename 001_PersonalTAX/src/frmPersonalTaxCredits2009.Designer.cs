@@ -279,6 +279,8 @@ namespace Personal_TAX
             panel38.Visible = true;
             panel32.Visible = true;
             panel39.Visible = true;
+            panel33.Visible = true;
+            panel41.Visible = true;
             panel45.Visible = true;
             panel47.Visible = true;
             panel49.Visible = true;
@@ -289,6 +291,7 @@ namespace Personal_TAX
             panel64.Visible = true;
             panel66.Visible = true;
             panel68.Visible = true;
+            panel104.Visible = true;
         }
         private void DisabledLastYearDetails()
         {
