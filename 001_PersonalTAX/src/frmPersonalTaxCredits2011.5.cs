@@ -155,6 +155,8 @@ namespace Personal_TAX
             panel38.Visible = true;
             panel32.Visible = true;
             panel39.Visible = true;
+            panel33.Visible = true;
+            panel41.Visible = true;
             panel45.Visible = true;
             panel47.Visible = true;
             panel49.Visible = true;
@@ -163,6 +165,7 @@ namespace Personal_TAX
             panel55.Visible = true;
             panel62.Visible = true;
             panel64.Visible = true;
+            panel104.Visible = true;
         }
 
         /// <summary>
