@@ -320,6 +320,9 @@ namespace Personal_TAX
 			panel55.Visible = true;
 			panel62.Visible = true;
 			panel64.Visible = true;
+			panel33.Visible = true;
+			panel41.Visible = true;
+			panel104.Visible = true;
 		}
 		/// <summary>
 		/// Hides the prior-year column and moves the current-year fields and their captions into
