@@ -117,6 +117,10 @@ namespace Personal_TAX
             panel55.Visible = true;
             panel62.Visible = true;
             panel64.Visible = true;
+            panel33.Visible = true;
+            panel41.Visible = true;
+            panel68.Visible = true;
+            panel104.Visible = true;
         }
 
         #endregion EnabledLastYearDetails
