@@ -517,6 +517,7 @@ namespace Personal_TAX
 			this.txt_EiiCertamountself5.Size = new System.Drawing.Size(112, 20);
 			this.txt_EiiCertamountself5.TabIndex = 11;
 			this.txt_EiiCertamountself5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_amount_KeyPress);
+			this.txt_EiiCertamountself5.TextChanged += new System.EventHandler(this.txt_approvedbodies_cy_TextChanged);
 			this.txt_EiiCertamountself4.Location = new System.Drawing.Point(17, 105);
 			this.txt_EiiCertamountself4.Name = "txt_EiiCertamountself4";
 			this.txt_EiiCertamountself4.Properties.Appearance.Options.UseTextOptions = true;
