@@ -412,6 +412,7 @@ namespace Personal_TAX
 			txt_EiiCertamountself5.Properties.Mask.ShowPlaceHolders = false;
 			txt_EiiCertamountself5.Size = new Size(112, 20);
 			txt_EiiCertamountself5.TabIndex = 11;
+			txt_EiiCertamountself5.TextChanged += new EventHandler(txt_approvedbodies_cy_TextChanged);
 			txt_EiiCertamountself5.KeyPress += new KeyPressEventHandler(txt_amount_KeyPress);
 			txt_EiiCertamountself4.Location = new Point(17, 105);
 			txt_EiiCertamountself4.Name = "txt_EiiCertamountself4";
