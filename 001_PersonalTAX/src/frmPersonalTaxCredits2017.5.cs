@@ -620,7 +620,7 @@ namespace Personal_TAX
 
         /// <summary>
         /// Reverses SpouseDisabled for the spouse inputs. Panels 40, 69, 70, 71 and 72 and
-        /// medit_approvedsportsbodiesnameaddressspouse_cy are not re-enabled here.
+        /// medit_approvedsportsbodiesnameaddressspouse_cy are re-enabled here as well.
         /// </summary>
         private void SpouseEnabled()
         {
@@ -668,7 +668,13 @@ namespace Personal_TAX
             txt_EiiCertamountspouse8.Enabled = true;
             txt_EiiCertamountspouse9.Enabled = true;
             txt_EiiCertamountspouse10.Enabled = true;
+            medit_approvedsportsbodiesnameaddressspouse_cy.Enabled = true;
+            panel40.Enabled = true;
 
+            panel69.Enabled = true;
+            panel72.Enabled = true;
+            panel70.Enabled = true;
+            panel71.Enabled = true;
             panel87.Enabled = true;
             txt_livingCitySpouse.Enabled = true;
             panel74.Enabled = true;
