@@ -209,9 +209,10 @@ namespace Personal_TAX
                     LoadSinglePersonChildTaxCredit();
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 boolChildUnsaved = true;
+                RelateMessage.MsgInformation(ex.ToString());
             }
         }
 
