@@ -277,7 +277,7 @@ namespace Personal_TAX
             this.label229.Name = "label229";
             this.label229.Size = new System.Drawing.Size(148, 55);
             this.label229.TabIndex = 200;
-            this.label229.Text = "(v) Number of months in 2015 where the policy was active.";
+            this.label229.Text = "(v) Number of months in 2017 where the policy was active.";
             // 
             // label223
             // 
@@ -286,7 +286,7 @@ namespace Personal_TAX
             this.label223.Name = "label223";
             this.label223.Size = new System.Drawing.Size(148, 55);
             this.label223.TabIndex = 200;
-            this.label223.Text = "(v) Number of months in 2015 where the policy was active.";
+            this.label223.Text = "(v) Number of months in 2017 where the policy was active.";
             // 
             // label228
             // 
