@@ -921,9 +921,9 @@ namespace Personal_TAX
 			// The carried-forward balance (vii) must equal the amount subscribed (i) minus the sum
 			// of the six prior-year amounts (v) plus this year's deduction (vi). For example,
 			// subscribed 100,000, prior years 20,000 and 10,000, deduction 50,000: (vii) must be
-			// 100,000 - (30,000 + 50,000) = 20,000. The comparison is exact, with no rounding or
-			// tolerance, and it runs whether or not the taxpayer's details were entered.
-			if (SetDoubleValue(txt_SureAllowance_amttobecarriedfwself.Text) != (SetDoubleValue(txt_SureAllowance_amteliself.Text) - (value1 + SetDoubleValue(txt_SureAllowance_amttotaldeductself.Text))) )
+			// 100,000 - (30,000 + 50,000) = 20,000. The difference is rounded to cents before
+			// comparing, and it runs whether or not the taxpayer's details were entered.
+			if (Math.Round(SetDoubleValue(txt_SureAllowance_amttobecarriedfwself.Text) - (SetDoubleValue(txt_SureAllowance_amteliself.Text) - (value1 + SetDoubleValue(txt_SureAllowance_amttotaldeductself.Text))), 2) != 0)
 			{
 				BriteRel.Validate = true;
 				RelateMessage.MsgInformation("The amount entered in (vii) must equal to (i) - [(v) + (vi)].");
@@ -944,7 +944,7 @@ namespace Personal_TAX
 			// The spouse's balance follows the same rule as the taxpayer's. Unlike the taxpayer's
 			// check, it runs only when MaritalStatus returns nonzero, so spouse figures are not
 			// reconciled otherwise.
-			if(RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0 && SetDoubleValue(txt_SureAllowance_amttobecarriedfwspouse.Text) != (SetDoubleValue(txt_SureAllowance_amtelispouse.Text) - (value2 + SetDoubleValue(txt_SureAllowance_amttotaldeductspouse.Text)) ))
+			if(RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0 && Math.Round(SetDoubleValue(txt_SureAllowance_amttobecarriedfwspouse.Text) - (SetDoubleValue(txt_SureAllowance_amtelispouse.Text) - (value2 + SetDoubleValue(txt_SureAllowance_amttotaldeductspouse.Text))), 2) != 0)
 			{
 				BriteRel.Validate = true;
 				RelateMessage.MsgInformation("The amount entered in (vii) must equal to (i) - [(v) + (vi)].");
