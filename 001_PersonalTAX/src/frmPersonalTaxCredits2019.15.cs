@@ -312,10 +312,10 @@ namespace Personal_TAX
 
         private void btnCalculate_Click(object sender, EventArgs e)
         {
-            if ((SetDoubleValue(txt_amtinvestunder502aself.Text.Trim()) > 0) && (SetDoubleValue(txt_amtinvestunder502aspouse.Text.Trim()) > 0))
+            if ((SetDoubleValue(txt_amtinvestunder502aself.Text.Trim()) > 0) || (SetDoubleValue(txt_amtinvestunder502aspouse.Text.Trim()) > 0))
             {
-                // This button fills the deduction boxes only when both self and spouse investments
-                // are above zero, and it leaves the carried-forward boxes alone. There is no
+                // This button fills the deduction boxes when either the self or the spouse investment
+                // is above zero, and it leaves the carried-forward boxes alone. There is no
                 // Math.Floor here, so the format string rounds instead. For example, 1,001 gives
                 // 750.75, shown as 751, where the TextChanged path shows 750.
                 txt_amtdeductionunder502aself.Text = ((SetDoubleValue(txt_amtinvestunder502aself.Text.Trim()) / 40) * 30).ToString("#,###,###,##0");
