@@ -618,7 +618,7 @@ namespace Personal_TAX
             txt_seanodaysspouse_cy.Properties.EditFormat.FormatString = "{0:##0}";
             txt_seanodaysspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             txt_seanodaysspouse_cy.Properties.Mask.EditMask = "##0";
-            txt_seanodaysspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Regular;
+            txt_seanodaysspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             txt_seanodaysspouse_cy.Properties.Mask.PlaceHolder = ' ';
             txt_seanodaysspouse_cy.Properties.Mask.ShowPlaceHolders = false;
             txt_seanodaysspouse_cy.Size = new System.Drawing.Size(112, 20);

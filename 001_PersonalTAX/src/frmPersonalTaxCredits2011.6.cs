@@ -790,7 +790,7 @@ namespace Personal_TAX
             this.txt_seanodaysspouse_cy.Properties.EditFormat.FormatString = "{0:##0}";
             this.txt_seanodaysspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txt_seanodaysspouse_cy.Properties.Mask.EditMask = "##0";
-            this.txt_seanodaysspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Regular;
+            this.txt_seanodaysspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txt_seanodaysspouse_cy.Properties.Mask.PlaceHolder = ' ';
             this.txt_seanodaysspouse_cy.Properties.Mask.ShowPlaceHolders = false;
             this.txt_seanodaysspouse_cy.Size = new System.Drawing.Size(112, 20);
