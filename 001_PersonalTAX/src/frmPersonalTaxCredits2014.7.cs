@@ -110,6 +110,10 @@ namespace Personal_TAX
             panel55.Visible = true;
             panel62.Visible = true;
             panel64.Visible = true;
+            panel33.Visible = true;
+            panel41.Visible = true;
+            panel68.Visible = true;
+            panel104.Visible = true;
 
         }
 
@@ -140,9 +144,6 @@ namespace Personal_TAX
             // rather than a fixed offset; label87 must already be at its final position when this
             // runs.
             this.panel18.Location = new System.Drawing.Point(445, label87.Location.Y);
-            // panel68 is hidden here but is not made visible again by EnabledLastYearDetails,
-            // unlike the other previous-year panels; the same holds for panel33, panel41 and
-            // panel104.
             this.panel68.Visible = false;
             // Only the X coordinate changes here and for the other panels that reuse their own
             // Location.Y, so their vertical position stays whatever the designer set.
