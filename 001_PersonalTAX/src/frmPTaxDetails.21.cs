@@ -672,7 +672,7 @@ namespace Personal_TAX
                         }
                         catch { }
                     }
-                    strUKForeign1 += "/>";
+                    if (BriteRel.TaxYear > 2014) { strUKForeign1 += "/>"; }
                 }
                 else
                 {

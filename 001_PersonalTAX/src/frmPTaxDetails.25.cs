@@ -745,8 +745,7 @@ namespace Personal_TAX
                         strForeignIncome = strForeignIncome + " additionaldtrspouse=\"" + objForeignIncome.additionaldtrspouse.ToString() + "\"";
                     }
                     // Before 2015 the detail-source attributes are written and the tag is closed
-                    // here. The "/>" appended after the year blocks then adds a second closer on
-                    // this path.
+                    // here. The "/>" after the year blocks is only appended from 2015 on.
                     if (BriteRel.TaxYear < 2015)
                     {
                         string detailSrcOfIncome1 = objForeignIncome.detailsourcedtrself.Trim();
@@ -804,7 +803,10 @@ namespace Personal_TAX
                         {
                         }
                     }
-                    strForeignIncome += "/>";
+                    if (BriteRel.TaxYear > 2014)
+                    {
+                        strForeignIncome += "/>";
+                    }
                 }
                 else
                 {
