@@ -743,9 +743,9 @@ namespace Personal_TAX
                         }
                     }
 
-                    // Appended on every run of the joint branch, including the pre-2015 years
-                    // where the tag was already closed above.
-                    strForeignIncome += "/>";
+                    // Appended from 2015 on; the pre-2015 years closed the tag above.
+                    if (BriteRel.TaxYear > 2014)
+                        strForeignIncome += "/>";
 
                 }
                 else

@@ -713,8 +713,8 @@ namespace Personal_TAX
           if (clsPTaxForeignIncomeBL.additionaldtrspouse > 0)
             strForeignIncomeReturn += " additionaldtrspouse=\"" + clsPTaxForeignIncomeBL.additionaldtrspouse + "\"";
 
-          // Before 2015 the AdditionalDTR element is closed here, and line 729 then adds a second
-          // "/>". From 2015 on, the source-of-income attributes are added instead. An empty catch
+          // Before 2015 the AdditionalDTR element is closed here, and the final "/>" is left out
+          // then. From 2015 on, the source-of-income attributes are added instead. An empty catch
           // skips those attributes when the text fields are null.
           if (BriteRel.TaxYear < 2015)
           {
@@ -755,7 +755,8 @@ namespace Personal_TAX
 
             }
           }
-          strForeignIncomeReturn += "/>";
+          if (BriteRel.TaxYear > 2014)
+            strForeignIncomeReturn += "/>";
         }
         else
         {

@@ -856,8 +856,8 @@ namespace Personal_TAX
 
                     if (objForeignIncome.additionaldtrspouse > 0)
                         str2011 = str2011 + " additionaldtrspouse=\"" + objForeignIncome.additionaldtrspouse.ToString() + "\"";
-                    // Before 2015, the spouse check writes the closing "/>". The unconditional
-                    // close further down then adds a second one for these years.
+                    // Before 2015, the spouse check writes the closing "/>", and the close
+                    // further down is only for the later years.
                     if (BriteRel.TaxYear < 2015)
                     {
                         string strdetailsourcedtrself = objForeignIncome.detailsourcedtrself.Trim();
@@ -895,7 +895,8 @@ namespace Personal_TAX
                         {
                         }
                     }
-                    str2011 = str2011 + "/>";
+                    if (BriteRel.TaxYear > 2014)
+                        str2011 = str2011 + "/>";
                 }
                 else
                 {

@@ -729,7 +729,10 @@ namespace Personal_TAX
 						{
 						}
 					}
-					text22 += "/>";
+					if (BriteRel.TaxYear > 2014)
+					{
+						text22 += "/>";
+					}
 				}
 				else
 				{

@@ -853,7 +853,10 @@ namespace Personal_TAX
                     {
                     }
                 }
-                strUkForeign += "/>";
+                if (BriteRel.TaxYear > 2014)
+                {
+                    strUkForeign += "/>";
+                }
             }
             else
             {

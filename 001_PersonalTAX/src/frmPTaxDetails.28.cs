@@ -1018,7 +1018,7 @@ namespace Personal_TAX
 
                     // Before 2015 the DTR source details are written as attributes. The self text
                     // is added only when non-blank. The spouse branch closes the element, so the
-                    // later "/>" adds a second closing mark in that path.
+                    // later "/>" is only added from 2015 on.
                     if (BriteRel.TaxYear < 2015)
                     {
                         var srcDTRSelf = clsPTFI.detailsourcedtrself.Trim();
@@ -1085,7 +1085,10 @@ namespace Personal_TAX
                         }
                     }
 
-                    strForeign += "/>";
+                    if (BriteRel.TaxYear > 2014)
+                    {
+                        strForeign += "/>";
+                    }
                 }
                 else
                 {

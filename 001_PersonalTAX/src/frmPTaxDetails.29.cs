@@ -1365,8 +1365,7 @@ namespace Personal_TAX
                     }
 
                     // Before 2015 this branch closes AdditionalDTR itself with "/>", and the
-                    // unconditional "/>" further down then adds a second one. Only years after
-                    // 2014 rely on the final close alone.
+                    // "/>" further down is only added for years after 2014.
                     if (BriteRel.TaxYear < 2015)
                     {
                         string detailsourcedtrself = objForeignIncomeBL.detailsourcedtrself.Trim();
@@ -1430,7 +1429,10 @@ namespace Personal_TAX
                         }
                     }
 
-                    FinalForeignCase = FinalForeignCase + "/>";
+                    if (BriteRel.TaxYear > 2014)
+                    {
+                        FinalForeignCase = FinalForeignCase + "/>";
+                    }
 
                 }
                 else

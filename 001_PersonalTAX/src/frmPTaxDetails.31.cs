@@ -1015,8 +1015,7 @@ namespace Personal_TAX
                         strUKForeign += " additionaldtrspouse=\"" + objForeignIncome.additionaldtrspouse + "\"";
                     }
                     // Before 2015 the AdditionalDTR tag is closed inside this block. From 2015 it
-                    // is closed at line 965. For years before 2015 the joint branch therefore
-                    // appends "/>" twice.
+                    // is closed after the source-of-income attributes below.
                     if (BriteRel.TaxYear < 2015)
                     {
                         string taxselfreasons = objForeignIncome.detailsourcedtrself.Trim();
@@ -1060,7 +1059,8 @@ namespace Personal_TAX
                             }
                             catch{}
                     }
-                    strUKForeign = strUKForeign + "/>";
+                    if (BriteRel.TaxYear > 2014)
+                        strUKForeign = strUKForeign + "/>";
                 }
                 else
                 {
