@@ -80,5 +80,37 @@ namespace PersonalTax.Tests
             });
             Assert.Equal("1234567T", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT ppsnself FROM PTaxPersonalInfo WHERE ClientID = " + intClientID + " AND PTaxYearID = 1")).Trim());
         }
+
+        [Fact]
+        public void BackOnTheRestrictionOfReliefsOf2024GoesToTheSectionBefore()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            TestDatabase.Execute(strConnection, "INSERT INTO Name (Name) VALUES ('Una Daly')");
+            TestDatabase.Execute(strConnection, "INSERT INTO Client (Code, ClientType, PersonalName, FileAs, FirstName, LastName, PTAXClient, NameID) VALUES ('RR24', 'Client', 'Una Daly', 'Una Daly', 'Una', 'Daly', 'Yes', (SELECT MAX(ID) FROM Name))");
+            int intClientID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Client"));
+            TestDatabase.Execute(strConnection, "INSERT INTO PTAXAccountingYear (ClientID, PTaxYearID, PTAXDescription, PeriodFrom, PeriodTo, Status, Staff, StaffID, Password, CheckOut) VALUES ("
+                + intClientID + ", 1, 'Tax Year 2024', '2024-01-01', '2024-12-31', '', 'ADMIN', 1, '', 'No')");
+            // Personal details that the window's check lets pass on to another section.
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxPersonalInfo (ClientID, PTaxYearID, ppsnself, Status, assessment, prevstatus, residentself, ordinaryresidentself, domiciledself, reason_checkpayenetincome) VALUES (" + intClientID + ", 1, '1234567TA', 1, 0, 0, 'Yes', 'Yes', 'Yes', 'Yes')");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxResedentCountry (ClientID, PTaxYearID, OrderNo, countrynationalself, countrynationalspouse) VALUES (" + intClientID + ", 1, 1, 111, 0)");
+            BriteRel.ClientID = intClientID;
+            BriteRel.PTaxYearID = 1;
+            BriteRel.TaxYear = 2024;
+
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var details = new frmPTaxDetails(null, intClientID, 1, "Una Daly", "", "", "No"))
+                {
+                    details.Show();
+                    typeof(frmPTaxDetails).GetMethod("InvokeOption", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(details, new[] { Field(details, "navBarItem10") });
+                    object reliefs = Field(details, "frmRR2017");
+                    // Ring-Fenced is the section after Computations.
+                    typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field(reliefs, "linkLabel2"), new object[] { EventArgs.Empty });
+                    details.InvokeBack(null, null);
+                    Assert.True(Field<Panel>(reliefs, "pnl_ComputationLink").Visible);
+                }
+            });
+        }
     }
 }
