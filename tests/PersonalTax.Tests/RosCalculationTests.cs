@@ -63,5 +63,32 @@ namespace PersonalTax.Tests
             Assert.Equal(8120.0, Convert.ToDouble(TestDatabase.Scalar(strConnection, "SELECT PaidPAYEamount" + strWhere)));
             Assert.Equal(9675.0, Convert.ToDouble(TestDatabase.Scalar(strConnection, "SELECT RentalIncomeamount" + strWhere)));
         }
+
+        [Fact]
+        public void ACalculationWhoseBandsCarryClosingTagsKeepsEachBandInItsOwnSlot()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            Execute(strConnection, "INSERT INTO Client (Code, ClientType, PersonalName, FileAs, FirstName, LastName, PTAXClient) VALUES ('RC02', 'Client', 'Eoin Ryan', 'Eoin Ryan', 'Eoin', 'Ryan', 'Yes')");
+            int intClientID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Client"));
+            Execute(strConnection, "INSERT INTO PTAXAccountingYear (ClientID, PTaxYearID, PTAXDescription, PeriodFrom, PeriodTo, Status, Staff, StaffID, Password, CheckOut) VALUES (@p0, 1, 'Tax Year 2024', '2024-01-01', '2024-12-31', '', 'ADMIN', 1, '', 'No')", intClientID);
+            BriteRel.ClientID = intClientID;
+            BriteRel.PTaxYearID = 1;
+            BriteRel.TaxYear = 2024;
+            // The calculation as the service sends it back, each band written with its own closing tag.
+            string strFile = System.IO.Path.GetTempFileName();
+            System.IO.File.WriteAllText(strFile, "<?xml version=\"1.0\" encoding=\"utf-8\"?><SummaryCalculation ppsnself=\"1234567FA\" name=\"Eoin Ryan\"><TaxableIncome>"
+                + "<ChargedAs amount=\"44000\" band=\"20\" rate=\"20\" tax=\"8800\"></ChargedAs><ChargedAs amount=\"6000\" band=\"40\" rate=\"40\" tax=\"2400\"></ChargedAs>"
+                + "</TaxableIncome></SummaryCalculation>");
+
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var form = new frmPTaxDetails(null, intClientID, 1, "Eoin Ryan", "", "", "No"))
+                    typeof(frmPTaxDetails).GetMethod("processXmlFileToDatabase", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { strFile });
+            });
+            System.IO.File.Delete(strFile);
+
+            Assert.Equal(6000.0, Convert.ToDouble(TestDatabase.Scalar(strConnection, "SELECT ChargedAsamount2 FROM PTaxCalculations WHERE ClientID = " + intClientID)));
+        }
     }
 }
