@@ -159,6 +159,12 @@ namespace Personal_TAX
       this.txt_EiiCertamountspouse8.Enabled = true;
       this.txt_EiiCertamountspouse9.Enabled = true;
       this.txt_EiiCertamountspouse10.Enabled = true;
+      this.medit_approvedsportsbodiesnameaddressspouse_cy.Enabled = true;
+      this.panel40.Enabled = true;
+      this.panel69.Enabled = true;
+      this.panel72.Enabled = true;
+      this.panel70.Enabled = true;
+      this.panel71.Enabled = true;
       this.panel87.Enabled = true;
       this.txt_livingCitySpouse.Enabled = true;
       this.panel74.Enabled = true;

@@ -370,6 +370,12 @@ namespace Personal_TAX
             txt_EiiCertamountspouse8.Enabled = true;
             txt_EiiCertamountspouse9.Enabled = true;
             txt_EiiCertamountspouse10.Enabled = true;
+            medit_approvedsportsbodiesnameaddressspouse_cy.Enabled = true;
+            panel40.Enabled = true;
+            panel69.Enabled = true;
+            panel72.Enabled = true;
+            panel70.Enabled = true;
+            panel71.Enabled = true;
 
             // Enabling the panel lets its children respond again, except a child whose own Enabled
             // is false.
