@@ -403,11 +403,12 @@ namespace Personal_TAX
                     boolChildUnsaved = false;
                     objPTaxSinglePersonChildCredit.initialValue();
                 }
-                catch
+                catch (Exception ex)
                 {
                     // A failed save leaves the child marked as unsaved, so the entered data is
                     // offered for saving again. The grid is still reloaded in finally.
                     boolChildUnsaved = true;
+                    RelateMessage.MsgInformation(ex.ToString());
                 }
                 finally
                 {

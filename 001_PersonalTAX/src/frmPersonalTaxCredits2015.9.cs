@@ -382,11 +382,12 @@ namespace Personal_TAX
                     objPTaxSinglePersonChildCredit.initialValue();
                     
                 }
-                catch
+                catch (Exception ex)
                 {
                     // On failure the entry stays pending, so the next Add or Edit tries to save it
                     // again.
                     boolChildUnsaved = true;
+                    RelateMessage.MsgInformation(ex.ToString());
                 }
                 finally
                 {

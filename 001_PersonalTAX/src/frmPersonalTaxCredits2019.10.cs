@@ -577,9 +577,10 @@ namespace Personal_TAX {
                     LoadSinglePersonChildTaxCredit();
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 boolChildUnsaved = true;
+                RelateMessage.MsgInformation(ex.ToString());
             }
         }
 

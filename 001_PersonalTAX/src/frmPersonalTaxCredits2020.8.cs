@@ -582,11 +582,12 @@ namespace Personal_TAX
                     LoadSinglePersonChildTaxCredit();
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // On failure the entry stays marked unsaved so the next save attempt writes it
                 // again. IsChildDataSaved stays false, so the Add button keeps its Save state.
                 boolChildUnsaved = true;
+                RelateMessage.MsgInformation(ex.ToString());
             }
         }
         private void btn_ChildEdit_Click(object sender, EventArgs e)

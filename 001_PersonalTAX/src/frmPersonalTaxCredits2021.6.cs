@@ -481,6 +481,7 @@ namespace Personal_TAX
                 // On failure the flag stays true and IsChildDataSaved stays false, so the Add
                 // button keeps its Save label and the entry can be saved again.
                 boolChildUnsaved = true;
+                RelateMessage.MsgInformation(ex.ToString());
             }
         }
 

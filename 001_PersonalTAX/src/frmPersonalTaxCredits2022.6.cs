@@ -136,11 +136,12 @@ namespace Personal_TAX
                     LoadSinglePersonChildTaxCredit();
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // On any failure the entry stays pending and IsChildDataSaved keeps its earlier
                 // value, so the next Add click tries the write again.
                 boolChildUnsaved = true;
+                RelateMessage.MsgInformation(ex.ToString());
             }
 
         }

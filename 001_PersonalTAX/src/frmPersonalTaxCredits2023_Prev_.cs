@@ -241,11 +241,12 @@ namespace Personal_TAX
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
                 // Keeps the record pending so the next Save writes it again. IsChildDataSaved
                 // stays false.
                 boolChildUnsaved = true;
+                RelateMessage.MsgInformation(ex.ToString());
             }
 
         }     

@@ -593,11 +593,12 @@ namespace Personal_TAX
                     LoadSinglePersonChildTaxCredit();
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // On any failure the entry stays pending and IsChildDataSaved stays false, so
                 // btn_ChildAdd remains in Save mode.
                 boolChildUnsaved = true;
+                RelateMessage.MsgInformation(ex.ToString());
             }
 
         }
