@@ -480,14 +480,13 @@ namespace Personal_TAX
 
         private void btnCalculate_Click(object sender, EventArgs e)
         {
-            if (SetDoubleValue(txt_amtinvestunder502aself.Text.Trim()) > 0 &&
+            if (SetDoubleValue(txt_amtinvestunder502aself.Text.Trim()) > 0 ||
                 SetDoubleValue(txt_amtinvestunder502aspouse.Text.Trim()) > 0)
             {
                 // The deduction is three quarters of the amount invested: 40,000 gives 40,000 / 40
                 // * 30 = 30,000. The format rounds to a whole number with group separators, so
-                // 1,001 gives 750.75, shown as "751". Both deductions are recalculated only when
-                // self and spouse both have an amount above zero. Otherwise both boxes keep their
-                // current text.
+                // 1,001 gives 750.75, shown as "751". Both deductions are recalculated when self
+                // or spouse has an amount above zero. Otherwise both boxes keep their current text.
                 txt_amtdeductionunder502aself.Text = ((SetDoubleValue(txt_amtinvestunder502aself.Text.Trim()) / 40) * 30).ToString("#,###,###,##0");
                 txt_amtdeductionunder502aspouse.Text = ((SetDoubleValue(txt_amtinvestunder502aspouse.Text.Trim()) / 40) * 30).ToString("#,###,###,##0");
             }
