@@ -147,6 +147,23 @@ namespace PersonalTax.Tests
             }
         }
 
+        [Theory]
+        [InlineData(2015)]
+        [InlineData(2017)]
+        public void TheFifthEiiCertificateAmountIsSavedWhenItIsTheOnlyFigureTypedAfterASave(int intTaxYear)
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "EI" + intTaxYear, intTaxYear);
+            using (Form form = intTaxYear == 2015 ? (Form)new frmPersonalTaxCredits2015(null) : new frmPersonalTaxCredits2017(null))
+            {
+                MethodInfo save = form.GetType().GetMethod("SaveData");
+                save.Invoke(form, null);
+                Field<Control>(form, "txt_EiiCertamountself5").Text = "4000";
+                save.Invoke(form, null);
+            }
+            Assert.Equal("4000", new PTaxEiiCertDBL().FetchEiiCert2011Record(5, intClientID, 1, strConnection, intTaxYear).eiicertamtself);
+        }
+
         [Fact]
         public void SelfEmployedTradeOf2024KeepsItsRctAnswerAdjustmentsAndAdjustedProfitInTheReturn()
         {
