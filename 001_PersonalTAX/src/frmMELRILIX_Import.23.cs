@@ -201,11 +201,13 @@ namespace Personal_TAX
                 MELRILIXConn = new OleDbConnection(strMELRILIXConnectionString);
                 MELRILIXDataAdapter = new OleDbDataAdapter();
                 MELRILIXDataAdapter.SelectCommand = new OleDbCommand(strSql, MELRILIXConn);
-                // A failed read leaves the table empty, so no CGT row is written.
+                // A failed read is written to the import log, and no CGT row is written.
                 MELRILIXDataAdapter.Fill(MELRILIXDataTable);
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                WriteToLogFile("CGT-Self-Assessment read failed: " + e.Message);
+                return -1;
             }
             finally
             {
@@ -328,11 +330,13 @@ namespace Personal_TAX
                 MELRILIXConn = new OleDbConnection(strMELRILIXConnectionString);
                 MELRILIXDataAdapter = new OleDbDataAdapter();
                 MELRILIXDataAdapter.SelectCommand = new OleDbCommand(strSql, MELRILIXConn);
-                // A failed read leaves the table empty, so no payment rows are written.
+                // A failed read is written to the import log, and no payment rows are written.
                 MELRILIXDataAdapter.Fill(MELRILIXDataTable);
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                WriteToLogFile("Payment read failed: " + e.Message);
+                return -1;
             }
             finally
             {

@@ -224,7 +224,7 @@ namespace Personal_TAX
                 aMELRILIX.SelectCommand = new OleDbCommand(strSQL, cMELRILIX);
                 aMELRILIX.Fill(tmpMELRILIX);
             }
-            catch (Exception en) { }
+            catch (Exception en) { WriteToLogFile("USC read failed: " + en.Message); }
 
             finally
             {
@@ -362,7 +362,7 @@ namespace Personal_TAX
                 aMELRILIX.SelectCommand = new OleDbCommand(strSQL, cMELRILIX);
                 aMELRILIX.Fill(tmpMELRILIX);
             }
-            catch (Exception en) { }
+            catch (Exception en) { WriteToLogFile("Social Welfare read failed: " + en.Message); }
 
             finally
             {
@@ -503,6 +503,7 @@ namespace Personal_TAX
             catch (Exception ew)
             {
                 string err_message = ew.Message;
+                WriteToLogFile("Social Welfare import failed: " + err_message);
             }
 
             finally
@@ -809,7 +810,7 @@ namespace Personal_TAX
                 aMELRILIX.SelectCommand = new OleDbCommand(strSQL, cMELRILIX);
                 aMELRILIX.Fill(tmpMELRILIX);
             }
-            catch (Exception en) { }
+            catch (Exception en) { WriteToLogFile("Film Relief read failed: " + en.Message); }
 
             finally
             {
@@ -882,6 +883,7 @@ namespace Personal_TAX
             catch (Exception et)
             {
                 string err_message = et.Message;
+                WriteToLogFile("Film Relief import failed: " + err_message);
             }
 
             finally

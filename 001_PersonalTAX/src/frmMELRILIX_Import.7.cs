@@ -627,6 +627,7 @@ namespace Personal_TAX
             catch (Exception ex1)
             {
                 var m = ex1.Message;
+                WriteToLogFile("Self Employed Review of Income import failed: " + m);
             }
             finally
             {

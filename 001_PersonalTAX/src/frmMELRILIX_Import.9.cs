@@ -357,9 +357,10 @@ namespace Personal_TAX
 
             catch (Exception ex)
             {
-                // A failure stops the remaining rows without reporting. Rows already written
-                // remain, and the method returns 0.
+                // A failure stops the remaining rows and is written to the import log. Rows
+                // already written remain, and the method returns 0.
                 string strErr = ex.Message;
+                WriteToLogFile("Irish Rental Income Non-Resident import failed: " + strErr);
             }
             finally
             {
@@ -487,8 +488,9 @@ namespace Personal_TAX
 
             catch (Exception ex)
             {
-                // Errors end the loop silently; earlier writes stay, and the caller receives 0.
+                // Errors end the loop and are logged; earlier writes stay, and the caller receives 0.
                 string strErr = ex.Message;
+                WriteToLogFile("Share Option import failed: " + strErr);
             }
             finally
             {
@@ -611,8 +613,9 @@ namespace Personal_TAX
 
             catch (Exception ex)
             {
-                // A failure stops the import silently; the method still returns 0.
+                // A failure stops the import and is logged; the method still returns 0.
                 string strErr = ex.Message;
+                WriteToLogFile("Share Option Exercised import failed: " + strErr);
             }
             finally
             {
