@@ -25,7 +25,7 @@ namespace Personal_TAX
             string jetOleDbConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strMELRILIXConnection + ";" + "Jet OLEDB:Database Password=YOUR_DB_PASSWORD;User ID=Admin;Password=;";
 
             string strMELRILIXCommand = " SELECT TaxReturn.ClientId, TaxReturn.Taxyear, Trade.TradeId, TradeAccounts.TradeAccountsId, TradeAccountsDetail.TradeAccountsDetailId, TradeAccountsDetail.TradeAccountsId, TradeAccountsDetail.Collection, TradeAccountsDetail.Item, TradeAccountsDetail.Amount  ";
-            strMELRILIXCommand = strMELRILIXCommand + " FROM ((TaxReturn INNER JOIN Trade ON TaxReturn.TaxReturnId = Trade.TaxReturnId) INNER JOIN TradeAccounts ON Trade.TradeId = TradeAccounts.TradeId) INNER JOIN TradeAccountsDetail ON TradeAccounts.TradeAccountsId = TradeAccountsDetail.TradeAccountsId ";
+            strMELRILIXCommand = strMELRILIXCommand + " FROM ((TaxReturn INNER JOIN Trade ON TaxReturn.TaxReturnId = Trade.TaxReturnId) LEFT JOIN TradeAccounts ON Trade.TradeId = TradeAccounts.TradeId) LEFT JOIN TradeAccountsDetail ON TradeAccounts.TradeAccountsId = TradeAccountsDetail.TradeAccountsId ";
             // Jet ignores parameter names and binds by position, so the two values added below
             // must stay in this order: tax year first, then client id. The ORDER BY on TradeID is
             // what makes the trade numbering in the update loop work.
@@ -448,7 +448,7 @@ namespace Personal_TAX
             string jetOleDbConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strMELRILIXConnection + ";" + "Jet OLEDB:Database Password=YOUR_DB_PASSWORD;User ID=Admin;Password=;";
 
             string strMELRILIXCommand = " SELECT TaxReturn.ClientId, TaxReturn.Taxyear, Trade.TradeId, TradeAccountsAdjustment.Category, TradeAccountsAdjustment.Description, TradeAccountsAdjustment.Amount,  TradeAccountsAdjustment.Percentage   ";
-            strMELRILIXCommand = strMELRILIXCommand + " FROM ((TaxReturn INNER JOIN Trade ON TaxReturn.TaxReturnId = Trade.TaxReturnId) INNER JOIN TradeAccounts ON Trade.TradeId = TradeAccounts.TradeId) INNER JOIN TradeAccountsAdjustment ON TradeAccounts.TradeAccountsId = TradeAccountsAdjustment.TradeAccountsId  ";
+            strMELRILIXCommand = strMELRILIXCommand + " FROM ((TaxReturn INNER JOIN Trade ON TaxReturn.TaxReturnId = Trade.TaxReturnId) LEFT JOIN TradeAccounts ON Trade.TradeId = TradeAccounts.TradeId) LEFT JOIN TradeAccountsAdjustment ON TradeAccounts.TradeAccountsId = TradeAccountsAdjustment.TradeAccountsId  ";
             // As in the trade lines import, the ORDER BY TradeID keeps each trade's rows together.
             // Without it, the change-of-TradeId counter below would number the trades wrongly.
             strMELRILIXCommand = strMELRILIXCommand + " WHERE  TaxReturn.Taxyear = ?  AND TaxReturn.Clientid= ? order by Trade.TradeID ";

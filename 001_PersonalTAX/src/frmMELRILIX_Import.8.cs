@@ -21,8 +21,8 @@ namespace Personal_TAX
         {
             //MELRILIX Trade Table
             string strOLEDBConnString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strMELRILIXConnection + ";Jet OLEDB:Database Password=<MELRILIX_DB_PASSWORD>;User ID=Admin;Password=;";
-            string strOLEDBsql = " SELECT Trade.TradeId,TaxReturn.ClientId, TaxReturn.Taxyear, TradeAccountsNote.NoteType, TradeAccountsNote.NoteText  ";
-            strOLEDBsql += " FROM ((TaxReturn INNER JOIN Trade ON TaxReturn.TaxReturnId = Trade.TaxReturnId) INNER JOIN TradeAccounts ON Trade.TradeId = TradeAccounts.TradeId) INNER JOIN TradeAccountsNote ON TradeAccounts.TradeAccountsId = TradeAccountsNote.TradeAccountsId  ";
+            string strOLEDBsql = " SELECT Trade.TradeId,TaxReturn.ClientId, TaxReturn.Taxyear, TradeAccountsNote.NoteType, TradeAccountsNote.NoteText, TradeAccountsNote.TradeAccountsId AS NoteAccountsId  ";
+            strOLEDBsql += " FROM ((TaxReturn INNER JOIN Trade ON TaxReturn.TaxReturnId = Trade.TaxReturnId) LEFT JOIN TradeAccounts ON Trade.TradeId = TradeAccounts.TradeId) LEFT JOIN TradeAccountsNote ON TradeAccounts.TradeAccountsId = TradeAccountsNote.TradeAccountsId  ";
             // The ORDER BY on TradeID is what makes the Tradeno numbering work, because a new
             // number is issued only when TradeId changes from the row before. Without the
             // ordering, one trade's rows could be split and counted as several trades.
@@ -58,7 +58,7 @@ namespace Personal_TAX
             SqlConnection connection = null;
             SqlCommand myCommand = null;
             string strSQL = "";
-            int intTradeCounter = 0,intTradeID=0;
+            int intTradeCounter = 0,intTradeID=0,intNoteTradeID=0;
             try
             {
                 connection = new SqlConnection(BriteRel.ConnectionString);
@@ -74,12 +74,18 @@ namespace Personal_TAX
                     {
 
                         //-------- SelfEmployedIncome additional note 
-                        bool blnAppendNote = SetIntegerValue(myRow["TradeId"]) == intTradeID;
+                        bool blnAppendNote = SetIntegerValue(myRow["TradeId"]) == intNoteTradeID;
                         if (SetIntegerValue(myRow["TradeId"]) != intTradeID)
                         {
                             intTradeID = SetIntegerValue(myRow["TradeId"]);
                             intTradeCounter++;
                         }
+                        // A trade with no note still takes its number, but writes nothing.
+                        if (myRow["NoteAccountsId"] == DBNull.Value)
+                        {
+                            continue;
+                        }
+                        intNoteTradeID = intTradeID;
 
                         // This is an update only. If no PTaxSelfEmployedIncome row exists yet for
                         // that Tradeno, the note is not stored anywhere.
