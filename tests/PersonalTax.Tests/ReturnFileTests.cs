@@ -210,6 +210,27 @@ namespace PersonalTax.Tests
             Assert.Equal(15500, Rent(strConnection, intClientID));
         }
 
+        [Fact]
+        public void MelrilixImportWritesAnUnreadableReturnDatabaseToTheImportLog()
+        {
+            TestDatabase.Upgraded();
+            string strLog = Path.GetTempPath() + "\\TaxPackImportLog.txt";
+            File.Delete(strLog);
+            Run(() =>
+            {
+                using (var import = new frmMELRILIX_Import())
+                {
+                    const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic;
+                    // A return database that is not there, for a client and year already made.
+                    import.GetType().GetField("strMELRILIXConnection", All).SetValue(import, Path.Combine(Path.GetTempPath(), Code() + ".mdb"));
+                    import.GetType().GetField("intPTAXClientID", All).SetValue(import, 1);
+                    import.GetType().GetField("intPTAXYearID", All).SetValue(import, 1);
+                    import.GetType().GetMethod("ImportPTAXSelfAssessment", All).Invoke(import, new object[] { 1, 2013 });
+                }
+            });
+            Assert.Contains("IT-Self-Assessment read failed", File.ReadAllText(strLog));
+        }
+
         /// <summary>Fills a dialog of type T once the program opens it, as its user would.</summary>
         static Timer When<T>(Action<T> act) where T : Form
         {
