@@ -226,6 +226,20 @@ namespace Personal_TAX
                             BriteRel.Validate = true;
                             return;
                         }
+                        try
+                        {
+                            DataTable dtEmploymentCount = objEmploymentDBL.FetchPTaxEmployment(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
+                            if (dtEmploymentCount.Rows.Count >= 20)
+                            {
+                                RelateMessage.MsgInformation("Cannot Add more than 20 Employments.");
+                                ValidateAll = true;
+                                BriteRel.Validate = true;
+                                return;
+                            }
+                        }
+                        catch
+                        {
+                        }
                         // A new row is written only if a frequency or a PAYE number was entered.
                         // This stops a blank record being saved.
                         if (cmb_paymentfrequency.Text.Trim().Length > 0 || txt_empp1number.Text.Trim().Length > 0)

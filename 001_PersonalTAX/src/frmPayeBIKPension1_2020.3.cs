@@ -232,6 +232,20 @@ namespace Personal_TAX
                             BriteRel.Validate = true;
                             return;
                         }
+                        try
+                        {
+                            DataTable dtEmploymentCount = objEmploymentDBL.FetchPTaxEmployment(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
+                            if (dtEmploymentCount.Rows.Count >= 20)
+                            {
+                                RelateMessage.MsgInformation("Cannot Add more than 20 Employments.");
+                                ValidateAll = true;
+                                BriteRel.Validate = true;
+                                return;
+                            }
+                        }
+                        catch
+                        {
+                        }
 
                         // The PAYE number was already required just above, so this condition
                         // always holds at this point.
