@@ -538,12 +538,12 @@ namespace Personal_TAX
         /// <summary>
         /// Maps a payment-frequency label to its stored code by substring search over "Label=Code"
         /// pairs, so a part of a label also matches. Example: "Monthly" finds "Monthly=3" and
-        /// returns 3. An empty label matches the first pair, because IndexOf of an empty string is
-        /// 0, and so returns 1. A label found nowhere returns 0.
+        /// returns 3. An empty label or one found nowhere returns 0.
         /// </summary>
         private int GetpaymentFrequencyNo(string CountryName)
         {
             int intCountryNo = 0;
+            if (CountryName.Length == 0) return intCountryNo;
             string[] CountryList = { "Weekly=1", "Fortnightly=2", "Monthly=3", "Four Weeks=4", "Others=5" };
             foreach (string item in CountryList)
             {
@@ -585,11 +585,12 @@ namespace Personal_TAX
         /// <summary>
         /// Maps an income-source label to its code with the same first-substring-match rule as the
         /// payment frequency. Example: "I. Pension - Employment pension" finds the pair ending "=9"
-        /// and returns 9. An empty label returns 1 and an unknown one returns 0.
+        /// and returns 9. An empty or unknown label returns 0.
         /// </summary>
         private int GettypeincomeyNo(string CountryName)
         {
             int intCountryNo = 0;
+            if (CountryName.Length == 0) return intCountryNo;
             string[] CountryList = { "A. Employment=1","B. Directorship=2","C. Foreign Employment exercised in Ireland=3","D. Employment (SARP relief claimed)=4",
 "E. Public Sector employment - PRSI class B, C, or D=5","F. Public Sector Employment - Oireachtas, Judiciary, etc.=6","G. Income in lieu of Social Welfare Payments=7",
 "H. Pension - Early Farm Retirement=8","I. Pension - Employment pension=9","J. Pension - RAC or PRSA=10","K. Withdrawal of funds from AVC=11","L. Distribution from ARF=12",

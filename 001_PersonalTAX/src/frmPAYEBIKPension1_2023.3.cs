@@ -633,6 +633,7 @@ namespace Personal_TAX
         private int GettypeincomeyNo(string CountryName)
         {
             int func = 0;
+            if (CountryName.Length == 0) return func;
             // The entries must stay identical to the list in GettypeincomeName, or saved codes
             // will not map back to the same labels.
             string[] lstNames = { "A. Employment=1", "B. Directorship=2","C. Foreign Employment exercised in Ireland=3","D. Employment (SARP relief claimed)=4","E. Public Sector employment - PRSI class B, C, or D=5","F. Public Sector Employment - Oireachtas, Judiciary, etc.=6","G. Income in lieu of Social Welfare Payments=7" ,"H. Pension - Early Farm Retirement=8" ,"I. Pension - Employment pension=9" ,"J. Pension - RAC or PRSA=10" ,"K. Withdrawal of funds from AVC=11","L. Distribution from ARF=12","M. Distribution from AMRF=13"  ,  "N. Distribution from PRSA=14" };

@@ -668,12 +668,12 @@ namespace Personal_TAX
         }
         /// <summary>
         /// Maps a frequency name to its code by substring match, taking the first entry that
-        /// contains the text. An empty name matches "Weekly" and returns 1, because IndexOf with an
-        /// empty string returns 0. A name that matches nothing returns 0.
+        /// contains the text. An empty name or one that matches nothing returns 0.
         /// </summary>
         private int GetpaymentFrequencyNo(string CountryName)
         {
             int CountryNo = 0;
+            if (CountryName.Length == 0) return CountryNo;
             string[] Countriesnames = new string[] {
                 "Weekly="+1 ,
                 "Fortnightly="+2 ,
@@ -727,12 +727,13 @@ namespace Personal_TAX
 
         /// <summary>
         /// Same substring lookup as for payment frequency. For example, "B. Directorship" gives 2,
-        /// an empty name gives 1, and no match gives 0. The first letter in each name is part of
+        /// and an empty name or no match gives 0. The first letter in each name is part of
         /// the matched text, not the code.
         /// </summary>
         private int GettypeincomeyNo(string CountryName)
         {
             int CountryNo = 0;
+            if (CountryName.Length == 0) return CountryNo;
             string[] Countriesnames = new string[] {
                 "A. Employment="+1 ,
                 "B. Directorship="+2 ,
