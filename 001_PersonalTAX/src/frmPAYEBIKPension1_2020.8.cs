@@ -163,7 +163,7 @@ namespace Personal_TAX
             this.label71.Name = "label71";
             this.label71.Size = new System.Drawing.Size(355, 36);
             this.label71.TabIndex = 293;
-            this.label71.Text = "The amount of tax paid in respect of that amount of income brought back to 2020";
+            this.label71.Text = "The amount of USC paid in respect of that amount of income brought back to 2020";
             // 
             // label61
             // 
