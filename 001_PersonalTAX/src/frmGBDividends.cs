@@ -1422,7 +1422,7 @@ namespace Personal_TAX
 		{
 			if(gvw_CostCentre.ActiveEditor != null) 
 			{
-				gvw_CostCentre.HideEditor();
+				gvw_CostCentre.CloseEditor();
 			}
 
 			if(boolChanged) 

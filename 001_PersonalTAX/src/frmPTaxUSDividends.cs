@@ -1346,7 +1346,7 @@ namespace Personal_TAX
 		private void frmPTaxUSDividends_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			if (gvw_CostCentre.ActiveEditor != null)
-				this.gvw_CostCentre.HideEditor();
+				this.gvw_CostCentre.CloseEditor();
 			if (boolChanged == true)
 			{
 				DialogResult Result = RelateMessage.MsgSaveChanges();

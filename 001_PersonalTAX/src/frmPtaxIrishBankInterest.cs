@@ -741,7 +741,7 @@ namespace Personal_TAX
 		private void frmPtaxIrishDividends_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			if (gvw_CostCentre.ActiveEditor != null)
-				gvw_CostCentre.HideEditor();
+				gvw_CostCentre.CloseEditor();
 			if(boolChanged)
 			{
 				DialogResult result;

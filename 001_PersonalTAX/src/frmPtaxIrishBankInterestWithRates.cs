@@ -890,7 +890,7 @@ namespace Personal_TAX
 		private void frmPtaxIrishDividends_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			// THIS METHOD IS USED TO ASK THE USER TO SAVE THE CHANGES WHILE CLOSING THE FORM
-			if(gvw_CostCentre.ActiveEditor != null) gvw_CostCentre.HideEditor(); 
+			if(gvw_CostCentre.ActiveEditor != null) gvw_CostCentre.CloseEditor(); 
 
 			// Yes saves and closes, but a failed save keeps the form open. No closes without
 			// saving, and Cancel keeps the form open.

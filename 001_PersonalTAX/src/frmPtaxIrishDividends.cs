@@ -804,7 +804,7 @@ namespace Personal_TAX
         /// </summary>
         private void frmPtaxIrishDividends_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (gvw_CostCentre.ActiveEditor != null) gvw_CostCentre.HideEditor();
+            if (gvw_CostCentre.ActiveEditor != null) gvw_CostCentre.CloseEditor();
             if (boolChanged)
             {
                 System.Windows.Forms.DialogResult d = RelateMessage.MsgSaveChanges();

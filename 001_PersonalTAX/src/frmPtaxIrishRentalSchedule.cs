@@ -907,7 +907,7 @@ namespace Personal_TAX
         {
             if (this.gvw_CostCentre.ActiveEditor != null)
             {
-                this.gvw_CostCentre.HideEditor();
+                this.gvw_CostCentre.CloseEditor();
             }
             if (boolChanged)
             {

@@ -1603,7 +1603,7 @@ namespace Personal_TAX
         private void frmPtaxIrishRentalSchedule2017_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (gvw_CostCentre.ActiveEditor != null)
-                gvw_CostCentre.HideEditor();
+                gvw_CostCentre.CloseEditor();
 
             // On close with unsaved edits, Yes saves the rows and the form stays open if saving
             // fails. Cancel keeps the form open, and No closes it without saving.

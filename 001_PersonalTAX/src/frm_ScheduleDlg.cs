@@ -402,7 +402,7 @@ namespace Personal_TAX
         {
             if (gvw_CostCentre.ActiveEditor != null)
             {
-                gvw_CostCentre.HideEditor();
+                gvw_CostCentre.CloseEditor();
             }
             // Only answers of Yes and Cancel are acted on. Any other answer closes without saving.
             if (boolChanged == true)
