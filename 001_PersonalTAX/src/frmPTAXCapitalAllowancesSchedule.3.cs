@@ -29,8 +29,8 @@ namespace Personal_TAX
                 return true;
             }
 
-            // One transaction covers the delete and every insert for this trade. A failed insert
-            // rolls it back. Nothing else here closes or disposes this connection.
+            // One transaction covers the delete and every insert for this trade. A failed delete
+            // or insert rolls it back and closes the connection.
             objConnection = new SqlConnection(BriteRel.ConnectionString);
             objConnection.Open();
             objTransaction = objConnection.BeginTransaction();
@@ -48,7 +48,15 @@ namespace Personal_TAX
             AddIntParameter(objCommand, "@ClientID", BriteRel.ClientID);
             AddIntParameter(objCommand, "@PTaxYearID", BriteRel.PTaxYearID);
             AddIntParameter(objCommand, "@TradeNo", intTradeNo);
-            objCommand.ExecuteNonQuery();
+            try
+            {
+                objCommand.ExecuteNonQuery();
+            }
+            catch
+            {
+                objConnection.Close();
+                throw;
+            }
             objCommand.Parameters.Clear();
 
             strSQL = "INSERT INTO PTaxCapitalAllowancesSchedule ";
@@ -135,6 +143,7 @@ namespace Personal_TAX
             }
 
             objTransaction.Commit();
+            objConnection.Close();
             boolChanged = false;
 
             // The summary is saved in its own separate transaction after the asset rows are
@@ -171,7 +180,15 @@ namespace Personal_TAX
             AddIntParameter(objCommand, "@ClientID", BriteRel.ClientID);
             AddIntParameter(objCommand, "@PTaxYearID", BriteRel.PTaxYearID);
             AddIntParameter(objCommand, "@TradeNo", intTradeNo);
-            objCommand.ExecuteNonQuery();
+            try
+            {
+                objCommand.ExecuteNonQuery();
+            }
+            catch
+            {
+                objConnection.Close();
+                throw;
+            }
 
             strSQL = "INSERT INTO PTaxCapitalAllowancesScheduleDetail ";
             strSQL += "(ClientID, PTaxYearID, TradeNo, Apportionmentrate, PAddBackPlant, PAddBackBuilding, PAddBackOther, PAddBackTotal, ";
@@ -221,6 +238,7 @@ namespace Personal_TAX
             }
 
             objTransaction.Commit();
+            objConnection.Close();
             boolChanged = false;
         }
 
