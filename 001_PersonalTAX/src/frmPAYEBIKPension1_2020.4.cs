@@ -53,6 +53,12 @@ namespace Personal_TAX
                     return;
                 }
             }
+            if (cmb_typeincome.Text.Trim().Length == 0)
+            {
+                RelateMessage.MsgInformation("Source of income is required");
+                cmb_typeincome.Focus();
+                return;
+            }
 
             // Because of the check above, the PAYE number is never empty here, so this block
             // always runs once validation passes.
