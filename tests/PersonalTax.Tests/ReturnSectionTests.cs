@@ -352,6 +352,47 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void EmploymentsOf2019KeepTwentyWhenATwentyFirstIsLeftTypedOnSave()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "EM19", 2019);
+            for (int i = 1; i <= 20; i++)
+                TestDatabase.Execute(strConnection, "INSERT INTO PTAXEmployments (ClientID, PTaxYearID, OrderNo, indicatorselforspouse, employername, empp1number, typeincome, paymentfrequency) VALUES (" + intClientID + ", 1, " + i + ", 'No', 'Employer " + i + "', '7654321G', 1, 3)");
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No"))
+                using (var form = new frmPAYEBIKPension1_2016(details))
+                {
+                    Field<Control>(form, "txt_employername").Text = "Quay Stores";
+                    Field<Control>(form, "txt_empp1number").Text = "1234567T";
+                    form.SaveData();
+                }
+            });
+            Assert.Equal(20, Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT COUNT(*) FROM PTAXEmployments WHERE ClientID = " + intClientID)));
+        }
+
+        [Fact]
+        public void EmploymentOf2023AddedWithoutAPaymentFrequencyIsStoredWithNone()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "EF23", 2023);
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No"))
+                using (var form = new frmPAYEBIKPension1_2023(details))
+                {
+                    Field<Control>(form, "cmb_employername").Text = "Harbour Foods Ltd";
+                    Field<Control>(form, "txt_empp1number").Text = "7654321G";
+                    Field<Control>(form, "cmb_typeincome").Text = "A. Employment";
+                    Click(form, "btn_Week53EmploymentAdd");
+                }
+            });
+            Assert.Equal("0", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT paymentfrequency FROM PTAXEmployments WHERE ClientID = " + intClientID)));
+        }
+
+        [Fact]
         public void FlatRateListOpenedFromThe2024PagePutsItsTotalsInTheRow()
         {
             string strConnection = TestDatabase.Upgraded();
