@@ -313,6 +313,30 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void AMovedTaxYearIsLeftCurrentUnderItsNewNumber()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intFrom = NewClient(strConnection, Code(), "Mary Moran");
+            int intTo = NewClient(strConnection, Code(), "Peter Kelly");
+            NewYear(strConnection, intFrom, 1, 2024);
+            NewYear(strConnection, intTo, 1, 2023);
+            BriteRel.TaxYear = 2024;
+            Run(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var dlg = new frmMoveTaxYear(intFrom, 1))
+                {
+                    Type(dlg, "lookToClientID", intTo.ToString());
+                    Dialogs.Click(dlg, "btnMove");
+                    Assert.Equal(DialogResult.OK, dlg.DialogResult);
+                }
+            });
+            Assert.Equal("Tax Year 2024", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT PTAXDescription FROM PTAXAccountingYear WHERE ClientID = " + intTo + " AND PTaxYearID = 2")));
+            Assert.Equal(intTo, BriteRel.ClientID);
+            Assert.Equal(2, BriteRel.PTaxYearID);
+        }
+
+        [Fact]
         public void MovingATaxYearIsRefusedWhenTheOtherClientHasThatYearAlready()
         {
             string strConnection = TestDatabase.Upgraded();
