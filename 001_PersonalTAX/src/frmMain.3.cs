@@ -889,7 +889,8 @@ namespace Personal_TAX
                     {
                         RelateMessage.MsgInformation(ex.ToString());
                     }
-                    dsReader.Close();
+                    if (dsReader != null)
+                        dsReader.Close();
                     sqlComm.Parameters.Clear();
                 }
 
