@@ -449,6 +449,9 @@ namespace Personal_TAX
 				// user. The method then returns false.
 				objTransaction.Rollback();
 				RelateMessage.MsgInformation(ex.ToString());
+				objConnection.Close();
+				objConnection.Dispose();
+				return false;
 			}
 
 			objConnection.Close();
