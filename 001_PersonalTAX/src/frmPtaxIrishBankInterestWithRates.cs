@@ -747,6 +747,8 @@ namespace Personal_TAX
                                 catch (Exception except)
                                 {
                                     MessageBox.Show(except.ToString());
+                                    objTransaction.Rollback();
+                                    return false;
                                 }
                                 objCommand.Parameters.Clear();
 

@@ -703,13 +703,16 @@ namespace Personal_TAX
 
                     try
                     {
-                        // A failed insert is reported and the loop moves on to the next row, so
-                        // the other rows are still inserted.
+                        // A failed insert is reported and the whole save is rolled back, so the
+                        // stored rows stay as they were.
                         objCommand.ExecuteNonQuery();
                     }
                     catch (Exception exc)
                     {
                         System.Windows.Forms.MessageBox.Show(exc.ToString());
+                        objTransaction.Rollback();
+                        objConnection.Close();
+                        return false;
                     }
                     objCommand.Parameters.Clear();
                 }

@@ -1255,9 +1255,8 @@ namespace Personal_TAX
                         AddCharParameter(objCommand, "@IncomeType", strIncomeType);
                     else
                         objCommand.Parameters.AddWithValue("@IncomeType", DBNull.Value);
-                    // A failed insert shows the error and moves on to the next row. The
-                    // transaction is still committed afterwards, so the rows that did insert stay
-                    // saved.
+                    // A failed insert shows the error and rolls the whole save back, so the
+                    // stored rows stay as they were.
                     try
                     {
                         objCommand.ExecuteNonQuery();
@@ -1265,6 +1264,9 @@ namespace Personal_TAX
                     catch (Exception ex)
                     {
                         RelateMessage.MsgError(ex.ToString());
+                        objTransaction.Rollback();
+                        objConnection.Close();
+                        return false;
                     }
                     objCommand.Parameters.Clear();
                 }

@@ -330,6 +330,9 @@ namespace Personal_TAX
                     catch (Exception e)
                     {
                         MessageBox.Show(e.ToString());
+                        objTransaction.Rollback();
+                        objConnection.Close();
+                        return false;
                     }
                     objCommand.Parameters.Clear();
                 }
