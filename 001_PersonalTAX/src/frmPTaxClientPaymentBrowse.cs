@@ -429,6 +429,7 @@ namespace Personal_TAX
                 objCommand.Parameters.Clear();
             }
             objTransaction.Commit();
+            objConnection.Close();
             boolChanged = false;
         }
 

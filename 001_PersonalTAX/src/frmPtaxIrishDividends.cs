@@ -718,6 +718,7 @@ namespace Personal_TAX
                 }
             }
             objTransaction.Commit();
+            objConnection.Close();
 
             boolChanged = false;
             bool blnSaveData = true;

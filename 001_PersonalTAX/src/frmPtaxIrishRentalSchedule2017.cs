@@ -1273,6 +1273,7 @@ namespace Personal_TAX
 
             }
             objTransaction.Commit();
+            objConnection.Close();
             boolChanged = false;
             bool result = true;
             // The totals are read again after the commit, so the public total fields show the

@@ -338,6 +338,7 @@ namespace Personal_TAX
                 }
             }
             objTransaction.Commit();
+            objConnection.Close();
             boolChanged = false;
             return true;
         }
