@@ -116,12 +116,15 @@ namespace Personal_TAX
 
 		/// <summary>
 		/// Rereads the stored row so that only Name takes the form's value and every other column
-		/// is written back as read. A failed read is reported but does not stop the update.
+		/// is written back as read. A failed read is reported and stops the update.
 		/// </summary>
 		private bool UpdateNameMaster(bool boolSelf, int intNameID)
 		{
 			if (NameMasterFetchData(intNameID) == false)
+			{
 				RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+				return false;
+			}
 
 			// boolSelf picks the source box: true takes the taxpayer's name, false the spouse's.
 			if (boolSelf == true)
@@ -149,7 +152,10 @@ namespace Personal_TAX
 		private bool UpdateNameMasterNew(bool boolSelf, int intNameID)
 		{
 			if (NameMasterFetchData(intNameID) == false)
+			{
 				RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+				return false;
+			}
 
 			if (boolSelf == true)
 				NameMasterstrName = txt_Name.Text.Trim();
@@ -169,11 +175,12 @@ namespace Personal_TAX
 		}
 
 		/// <summary>
-		/// Resets every field except NameMasterintID, so the last fetched or inserted key survives
-		/// a reset.
+		/// Resets every field, NameMasterintID included, so a fetch that finds no row leaves no
+		/// earlier key behind.
 		/// </summary>
 		private void NameMasterInitDatabaseFields()
 		{
+			NameMasterintID = 0;
 			NameMasterstrName = "";
 			NameMasterintTitleID = 0;
 			NameMasterstrTitle = "";
@@ -723,6 +730,7 @@ namespace Personal_TAX
 			{
 				Cursor.Current = Cursors.Default;
 				AddressstrErrMsg = ex.Message;
+				AddressintID = 0;
 				AddressReadcn.Close();
 				AddressReadcmd.Dispose();
 			}

@@ -137,11 +137,11 @@ namespace Personal_TAX
 		/// <param name="intNameID">ID of the NameMaster row to update.</param>
 		private bool UpdateNameMaster(bool boolSelf, int intNameID)
 		{
-			// A failed read is reported but does not stop the update, which then runs with fields
-			// cleared by NameMasterInitDatabaseFields.
+			// A failed read is reported and stops the update.
 			if (!NameMasterFetchData(intNameID))
 			{
 				RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+				return false;
 			}
 
 			if (boolSelf)
@@ -176,6 +176,7 @@ namespace Personal_TAX
 			if (!NameMasterFetchData(intNameID))
 			{
 				RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+				return false;
 			}
 
 			if (boolSelf)
@@ -206,6 +207,7 @@ namespace Personal_TAX
 
 		private void NameMasterInitDatabaseFields()
 		{
+			NameMasterintID = 0;
 			NameMasterstrName = "";
 			NameMasterintTitleID = 0;
 			NameMasterstrTitle = "";
@@ -356,7 +358,7 @@ namespace Personal_TAX
 					"LastChangedOn = @LastChangedOn Where ID = @ID";
 
 				// The WHERE clause uses NameMasterintID, which is set by the preceding
-				// NameMasterFetchData; if no row was read, it holds whatever it held before.
+				// NameMasterFetchData; if no row was read, it is 0 and no row is changed.
 				NameMasterAddIntParameter(objCmd, "@ID", NameMasterintID);
 				NameMasterAddCharParameter(objCmd, "@Name", NameMasterstrName.Trim());
 				NameMasterAddIntParameter(objCmd, "@TitleID", NameMasterintTitleID);
@@ -826,10 +828,11 @@ namespace Personal_TAX
 			{
 				System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
 				AddressstrErrMsg = objErr.Message;
+				AddressintID = 0;
 				objConn.Close();
 				objCmd.Dispose();
 			}
-			// When a SqlException is caught, AddressintID keeps whatever value it held before and
+			// When a SqlException is caught, AddressintID is set to 0 and
 			// AddressstrErrMsg is set. GetAddressID reports the error only when the returned ID is
 			// 0 or less.
 			return AddressintID;
