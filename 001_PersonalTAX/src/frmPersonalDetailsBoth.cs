@@ -529,6 +529,7 @@ namespace Personal_TAX
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
 
             if (boolSelf)
@@ -557,6 +558,7 @@ namespace Personal_TAX
         /// </summary>
         private void NameMasterInitDatabaseFields()
         {
+            NameMasterintID = 0;
             NameMasterstrName = "";
             NameMasterintTitleID = 0;
             NameMasterstrTitle = "";

@@ -65,6 +65,7 @@ namespace Personal_TAX
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
             //Name
             if (boolSelf)

@@ -122,11 +122,11 @@ namespace Personal_TAX
         /// </summary>
         private bool UpdateNameMaster(bool boolSelf, int intNameID)
         {
-            // A failed fetch shows the message, but the update still runs with whatever the fields
-            // hold.
+            // A failed fetch shows the message and no update is made.
             if (! NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
 
             if (boolSelf == true)
@@ -167,6 +167,7 @@ namespace Personal_TAX
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
 
             if (boolSelf == true)

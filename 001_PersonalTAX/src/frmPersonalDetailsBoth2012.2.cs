@@ -169,6 +169,7 @@ namespace Personal_TAX
 
 		private void NameMasterInitDatabaseFields()								
 		{
+			NameMasterintID = 0;
 			NameMasterstrName = "";
 			NameMasterintTitleID = 0;
 			NameMasterstrTitle = "";
