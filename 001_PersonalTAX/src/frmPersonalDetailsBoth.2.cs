@@ -11,8 +11,7 @@ namespace Personal_TAX
         /// <summary>
         /// Finds an Address row whose eight text columns equal the current Address* fields and
         /// returns its ID, or 0 when none matches. The ID columns are not compared. On
-        /// SqlException, the message goes to AddressstrErrMsg and the previous AddressintID is
-        /// returned unchanged.
+        /// SqlException, the message goes to AddressstrErrMsg and 0 is returned.
         /// </summary>
         int GetDuplicateAddressID()
         {
@@ -186,6 +185,7 @@ namespace Personal_TAX
             {
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 AddressstrErrMsg = SQLexc.Message;
+                AddressintID = 0;
                 objCon.Close();
                 objCmd.Dispose();
                 return AddressintID;

@@ -911,6 +911,7 @@ namespace Personal_TAX
             {
                 Cursor.Current = Cursors.Default;
                 AddressstrErrMsg = SQLexc.Message;
+                AddressintID = 0;
                 objConnection.Close();
                 objCommand.Dispose();
             }
