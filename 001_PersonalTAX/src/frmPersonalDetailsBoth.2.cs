@@ -338,6 +338,9 @@ namespace Personal_TAX
                 if (AddressstrAddress11.Trim().Length == 0 && AddressstrAddress12.Trim().Length == 0 && AddressstrAddress13.Trim().Length == 0 && AddressstrAddress14.Trim().Length == 0 && AddressintCityID1 == 0 && AddressstrCity1.Trim().Length == 0 && AddressintCountyID1 == 0 && AddressstrCounty1.Trim().Length == 0 && AddressstrPostCode1.Trim().Length == 0 && AddressintCountryID1 == 0 && AddressstrCountry1.Trim().Length == 0)
                 {
                     AddressintID = 0;
+                    objtrans.Rollback();
+                    objCon.Close();
+                    objCmd.Dispose();
                     return true;
                 }
 

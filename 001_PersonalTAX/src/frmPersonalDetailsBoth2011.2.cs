@@ -870,6 +870,9 @@ namespace Personal_TAX
 					AddressintCountryID1 == 0 && AddressstrCountry1.Trim().Length == 0)
 				{
 					AddressintID = 0;
+					Addresstransaction.Rollback();
+					Addresscn.Close();
+					Addresscmd.Dispose();
 					return true;
 				}
 
