@@ -97,7 +97,7 @@ namespace Personal_TAX
 					objPTaxPersonalInfo.firstnamespouse = strName[0].Trim() + " " + strName[1].Trim();
 					objPTaxPersonalInfo.surnamespouse = "";
 					for(int intcount = 2;intcount < strName.Length;intcount++){
-						objPTaxPersonalInfo.surnamespouse += " " + strName[intcount].Trim();
+						objPTaxPersonalInfo.surnamespouse = (objPTaxPersonalInfo.surnamespouse + " " + strName[intcount].Trim()).Trim();
 					}
 					// The box is rewritten from the split parts so it shows what was stored.
 					txt_surnamespouse.Text = objPTaxPersonalInfo.firstnamespouse + " " + objPTaxPersonalInfo.surnamespouse;

@@ -120,15 +120,14 @@ namespace Personal_TAX
                 // those count toward the length test below.
                 string[] strParts = txt_surnamespouse.Text.Trim().Split(' ');
                 // With three or more parts, the first two become the first name and the rest
-                // become the surname. For example, "Mary Ann Jones" gives "Mary Ann" and " Jones";
-                // the surname keeps the space the loop puts before each part.
+                // become the surname. For example, "Mary Ann Jones" gives "Mary Ann" and "Jones".
                 if (strParts.Length > 2)
                 {
                     objPTaxPersonalInfo.firstnamespouse = strParts[0].Trim() + " " + strParts[1].Trim();
                     objPTaxPersonalInfo.surnamespouse = "";
                     for (int i = 2; i < strParts.Length; i++)
                     {
-                        objPTaxPersonalInfo.surnamespouse = objPTaxPersonalInfo.surnamespouse + " " + strParts[i].Trim();
+                        objPTaxPersonalInfo.surnamespouse = (objPTaxPersonalInfo.surnamespouse + " " + strParts[i].Trim()).Trim();
                     }
                     txt_surnamespouse.Text = objPTaxPersonalInfo.firstnamespouse + " " +  objPTaxPersonalInfo.surnamespouse;
                 }
