@@ -460,17 +460,22 @@ namespace Personal_TAX
             OpenCheckNameDialog(false); // Spouse
         }
 
+        private bool boolSpouseNameSplit = false;
+
         private void OpenCheckNameDialog(bool boolSelf)
         {
             string strName = "";
-            // boolNameChanged is one flag for both self and spouse. The split from the name text
-            // runs on the first open of either person, and again only after
-            // boolPersonalNameChanged is set. Otherwise the parts kept from the last OK are shown,
-            // so earlier edits in the dialog survive.
-            if (!boolNameChanged || boolPersonalNameChanged == true)
+            // boolNameChanged (self) and boolSpouseNameSplit (spouse) note each person's split.
+            // The split from the name text runs on the first open of that person, and again only
+            // after boolPersonalNameChanged is set. Otherwise the parts kept from the last OK are
+            // shown, so earlier edits in the dialog survive.
+            if (!(boolSelf ? boolNameChanged : boolSpouseNameSplit) || boolPersonalNameChanged == true)
             {
                 GenerateNameSplit(boolSelf);
-                boolNameChanged = true;
+                if (boolSelf)
+                    boolNameChanged = true;
+                else
+                    boolSpouseNameSplit = true;
                 boolPersonalNameChanged = false;
             }
             

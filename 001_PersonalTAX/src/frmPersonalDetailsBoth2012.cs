@@ -360,14 +360,19 @@ namespace Personal_TAX {
         }
         #endregion
         #region OpenNameDialog
+        private bool boolSpouseNameSplit = false;
         private void OpenCheckNameDialog(bool boolSelf) {
             string strAddress = "";
-            // The stored name parts are rebuilt from the name box only if the name has not been
-            // split yet or the personal name was edited since. Otherwise, earlier edits made in
-            // the dialog are kept.
-            if (!boolNameChanged || boolPersonalNameChanged) {
+            // The stored name parts are rebuilt from the name box only if this person's name has
+            // not been split yet or the personal name was edited since. Otherwise, earlier edits
+            // made in the dialog are kept.
+            if (!(boolSelf ? boolNameChanged : boolSpouseNameSplit) || boolPersonalNameChanged) {
                 GenerateNameSplit(boolSelf);
-                boolNameChanged = true;
+                if (boolSelf) {
+                    boolNameChanged = true;
+                } else {
+                    boolSpouseNameSplit = true;
+                }
                 boolPersonalNameChanged = false;
             }
             if (boolSelf) {
