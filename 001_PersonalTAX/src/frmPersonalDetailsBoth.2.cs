@@ -362,8 +362,8 @@ namespace Personal_TAX
             catch (System.Data.SqlClient.SqlException SQLexc)
             {
                 AddressstrErrMsg = SQLexc.Message.ToString();
-                objtrans.Rollback();
-                objCmd.Dispose();
+                if (objtrans != null) objtrans.Rollback();
+                if (objCmd != null) objCmd.Dispose();
                 objCon.Close();
                 return false;
             }
@@ -638,9 +638,9 @@ namespace Personal_TAX
             catch (System.Data.SqlClient.SqlException SQLexc)
             {
                 AddressstrErrMsg = SQLexc.Message.ToString();
-                objtrans.Rollback();
+                if (objtrans != null) objtrans.Rollback();
                 objCon.Close();
-                objCmd.Dispose();
+                if (objCmd != null) objCmd.Dispose();
                 return false;
             }
         }
@@ -834,8 +834,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objtrans.Rollback();
-                objCmd.Dispose();
+                if (objtrans != null) objtrans.Rollback();
+                if (objCmd != null) objCmd.Dispose();
                 objCon.Close();
             }
         }
@@ -1111,8 +1111,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objtrans.Rollback();
-                objCmd.Dispose();
+                if (objtrans != null) objtrans.Rollback();
+                if (objCmd != null) objCmd.Dispose();
                 objCon.Close();
                 return false;
             }

@@ -194,9 +194,9 @@ namespace Personal_TAX
             {
                 // On any failure the update is rolled back and false is returned. No message is
                 // shown here, and the shared connection is left closed.
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 //Cleanup
-                cmUpdate.Dispose();
+                if (cmUpdate != null) cmUpdate.Dispose();
                 cnUpdate.Close();
                 return false;
             }

@@ -842,7 +842,7 @@ namespace Personal_TAX
             catch (System.Data.SqlClient.SqlException SQLexc)
             {
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
-                myTrans.Rollback();
+                if (myTrans != null) myTrans.Rollback();
                 myCommand.Dispose();
                 myConnection.Close();
                 return false;

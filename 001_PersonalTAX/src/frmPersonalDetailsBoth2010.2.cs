@@ -104,7 +104,7 @@ namespace Personal_TAX
             catch (SqlException SQLexc)
             {
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
-                objTransaction.Rollback();
+                if (objTransaction != null) objTransaction.Rollback();
                 objCommand.Dispose();
                 objConnection.Close();
                 return false;
@@ -426,7 +426,7 @@ namespace Personal_TAX
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
                 // On failure the transaction is rolled back and the message is kept in
                 // NameMasterstrErrMsg for the caller to show.
-                objTransaction.Rollback();
+                if (objTransaction != null) objTransaction.Rollback();
                 objCommand.Dispose();
                 objConnection.Close();
                 return false;
@@ -506,7 +506,7 @@ namespace Personal_TAX
             catch (SqlException SQLexc)
             {
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
-                objTransaction.Rollback();
+                if (objTransaction != null) objTransaction.Rollback();
                 objCommand.Dispose();
                 objConnection.Close();
                 return false;
@@ -1110,8 +1110,8 @@ namespace Personal_TAX
             catch (SqlException SQLexc)
             {
                 AddressstrErrMsg = SQLexc.Message.ToString();
-                objTransaction.Rollback();
-                objCommand.Dispose();
+                if (objTransaction != null) objTransaction.Rollback();
+                if (objCommand != null) objCommand.Dispose();
                 objConnection.Close();
                 return false;
             }

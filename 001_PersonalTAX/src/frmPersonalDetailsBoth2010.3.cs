@@ -250,9 +250,9 @@ namespace Personal_TAX
             catch (SqlException e)
             {
                 AddressstrErrMsg = e.Message.ToString();
-                objTransaction.Rollback();
+                if (objTransaction != null) objTransaction.Rollback();
                 Conn.Close();
-                objCmd.Dispose();
+                if (objCmd != null) objCmd.Dispose();
                 return false;
             }
         }
@@ -433,8 +433,8 @@ namespace Personal_TAX
             {
                 // Errors are swallowed here: the update is rolled back, and the caller gets
                 // neither a result nor a message.
-                objTransaction.Rollback();
-                objCmd.Dispose();
+                if (objTransaction != null) objTransaction.Rollback();
+                if (objCmd != null) objCmd.Dispose();
                 Conn.Close();
             }
         }
@@ -726,8 +726,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objTransaction.Rollback();
-                objCmd.Dispose();
+                if (objTransaction != null) objTransaction.Rollback();
+                if (objCmd != null) objCmd.Dispose();
                 Conn.Close();
                 return false;
             }

@@ -106,7 +106,7 @@ namespace Personal_TAX
 			catch (SqlException ex)
 			{
 				NameMasterstrErrMsg = ex.Message.ToString();
-				NameMastertransaction.Rollback();
+				if (NameMastertransaction != null) NameMastertransaction.Rollback();
 				NameMastercmd.Dispose();
 				NameMastercn.Close();
 				return false;
@@ -355,7 +355,7 @@ namespace Personal_TAX
 			catch (SqlException ex)
 			{
 				NameMasterstrErrMsg = ex.Message.ToString();
-				NameMastertransaction.Rollback();
+				if (NameMastertransaction != null) NameMastertransaction.Rollback();
 				NameMastercmd.Dispose();
 				NameMastercn.Close();
 				return false;
@@ -420,7 +420,7 @@ namespace Personal_TAX
 			catch (SqlException ex)
 			{
 				NameMasterstrErrMsg = ex.Message.ToString();
-				NameMastertransaction.Rollback();
+				if (NameMastertransaction != null) NameMastertransaction.Rollback();
 				NameMastercmd.Dispose();
 				NameMastercn.Close();
 				return false;
@@ -894,8 +894,8 @@ namespace Personal_TAX
 			catch (SqlException ex)
 			{
 				AddressstrErrMsg = ex.Message.ToString();
-				Addresstransaction.Rollback();
-				Addresscmd.Dispose();
+				if (Addresstransaction != null) Addresstransaction.Rollback();
+				if (Addresscmd != null) Addresscmd.Dispose();
 				Addresscn.Close();
 				return false;
 			}

@@ -228,9 +228,9 @@ namespace Personal_TAX
             catch (System.Data.SqlClient.SqlException ex)
             {
                 AddressstrErrMsg = ex.Message.ToString();
-                objTrans.Rollback();
+                if (objTrans != null) objTrans.Rollback();
                 cnn.Close();
-                objCmd.Dispose();
+                if (objCmd != null) objCmd.Dispose();
                 return false;
             }
         }
@@ -399,8 +399,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objTrans.Rollback();
-                objCmd.Dispose();
+                if (objTrans != null) objTrans.Rollback();
+                if (objCmd != null) objCmd.Dispose();
                 cnn.Close();
             }
         }
@@ -673,8 +673,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objTrans.Rollback();
-                objCmd.Dispose();
+                if (objTrans != null) objTrans.Rollback();
+                if (objCmd != null) objCmd.Dispose();
                 cnn.Close();
                 return false;
             }

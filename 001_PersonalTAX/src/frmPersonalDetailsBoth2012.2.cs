@@ -89,7 +89,7 @@ namespace Personal_TAX
 			catch (SqlException SQLExc)
 			{
 				NameMasterstrErrMsg = SQLExc.Message.ToString();
-				objTran.Rollback();
+				if (objTran != null) objTran.Rollback();
 				objCmd.Dispose();
 				objConn.Close();
 				return false;
@@ -356,7 +356,7 @@ namespace Personal_TAX
 			catch (SqlException SQLExc)
 			{
 				NameMasterstrErrMsg = SQLExc.Message.ToString();
-				objTran.Rollback();
+				if (objTran != null) objTran.Rollback();
 				objCmd.Dispose();
 				objConn.Close();
 				return false;
@@ -419,7 +419,7 @@ namespace Personal_TAX
 			catch (SqlException SQLExc)
 			{
 				NameMasterstrErrMsg = SQLExc.Message.ToString();
-				objTran.Rollback();
+				if (objTran != null) objTran.Rollback();
 				objCmd.Dispose();
 				objConn.Close();
 				return false;
@@ -936,8 +936,8 @@ namespace Personal_TAX
 			catch (SqlException SQLExc)
 			{
 				AddressstrErrMsg = SQLExc.Message.ToString();
-				objTran.Rollback();
-				cmd.Dispose();
+				if (objTran != null) objTran.Rollback();
+				if (cmd != null) cmd.Dispose();
 				conn.Close();
 				return false;
 			}

@@ -266,9 +266,9 @@ namespace Personal_TAX
             catch (SqlException objSource)
             {
                 AddressstrErrMsg = objSource.Message.ToString();
-                objTran.Rollback();
+                if (objTran != null) objTran.Rollback();
                 objConn.Close();
-                objCmd.Dispose();
+                if (objCmd != null) objCmd.Dispose();
                 return false;
             }
         }
@@ -458,8 +458,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objTran.Rollback();
-                objCmd.Dispose();
+                if (objTran != null) objTran.Rollback();
+                if (objCmd != null) objCmd.Dispose();
                 objConn.Close();
             }
         }
@@ -748,8 +748,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objTran.Rollback();
-                objCmd.Dispose();
+                if (objTran != null) objTran.Rollback();
+                if (objCmd != null) objCmd.Dispose();
                 objConn.Close();
                 return false;
             }

@@ -121,7 +121,7 @@ namespace Personal_TAX
 			catch (SqlException objErr)
 			{
 				NameMasterstrErrMsg = objErr.Message.ToString();
-				objTrns.Rollback();
+				if (objTrns != null) objTrns.Rollback();
 				objCmd.Dispose();
 				objConn.Close();
 				return false;
@@ -388,7 +388,7 @@ namespace Personal_TAX
 			catch (SqlException ex)
 			{
 				NameMasterstrErrMsg = ex.Message.ToString();
-				objTrns.Rollback();
+				if (objTrns != null) objTrns.Rollback();
 				objCmd.Dispose();
 				objConn.Close();
 				return false;
@@ -453,7 +453,7 @@ namespace Personal_TAX
 			catch (SqlException ex)
 			{
 				NameMasterstrErrMsg = ex.Message.ToString();
-				objTrns.Rollback();
+				if (objTrns != null) objTrns.Rollback();
 				objCmd.Dispose();
 				objConn.Close();
 				return false;
@@ -1016,8 +1016,8 @@ namespace Personal_TAX
 			catch (SqlException objErr)
 			{
 				AddressstrErrMsg = objErr.Message.ToString();
-				objTrns.Rollback();
-				objCmd.Dispose();
+				if (objTrns != null) objTrns.Rollback();
+				if (objCmd != null) objCmd.Dispose();
 				objConn.Close();
 				return false;
 			}
