@@ -296,6 +296,25 @@ namespace PersonalTax.Tests
             });
         }
 
+        [Fact]
+        public void PersonalDetailsStoreASpouseNameOfThreeWordsAsTyped()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "SN12", 2012);
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxPersonalInfo (ClientID, PTaxYearID, Status, assessment, prevstatus, ppsnself) VALUES (" + intClientID + ", 1, 2, 1, 0, '1234567T')");
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No"))
+                {
+                    object page = Field(details, "frmPDB2012");
+                    Field<Control>(page, "txt_surnamespouse").Text = "Mary Anne Egan";
+                    page.GetType().GetMethod("SaveData").Invoke(page, null);
+                }
+            });
+            Assert.Equal("Mary Anne Egan", TestDatabase.Scalar(strConnection, "SELECT SpouseName FROM Client WHERE ID = " + intClientID));
+        }
+
         [Theory]
         [InlineData("+353 87 1234567")]
         [InlineData("+353 87 123 4567")]
