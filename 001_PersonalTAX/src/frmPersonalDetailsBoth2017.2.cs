@@ -137,8 +137,10 @@ namespace Personal_TAX
                     // This must run before UpdateClientNameNew. It sets NameMasterintID, either
                     // from the inserted row or from the fetched one, and the Client update depends
                     // on that ID.
-                    UpdateBusinessNameNew(boolSelf);
-                    UpdateClientNameNew();
+                    if (UpdateBusinessNameNew(boolSelf))
+                    {
+                        UpdateClientNameNew();
+                    }
                 }
                 // Clearing this flag means reopening the dialog reuses the confirmed parts instead
                 // of splitting again, as long as the name is not edited in between.
@@ -424,7 +426,10 @@ namespace Personal_TAX
             }
             else
             {
-                UpdateNameMasterNew(boolSelf, intNameID);
+                if (!UpdateNameMasterNew(boolSelf, intNameID))
+                {
+                    return false;
+                }
             }
             return true;
         }
@@ -540,11 +545,11 @@ namespace Personal_TAX
         #region UpdateNameMaster
         private bool UpdateNameMaster(bool boolSelf, int intNameID)
         {
-            // A fetch failure is shown to the user, but the update still goes ahead using the
-            // reset fields.
+            // A fetch failure is shown to the user, and the update does not go ahead.
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
             if (boolSelf == true)
             {
@@ -582,6 +587,7 @@ namespace Personal_TAX
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
             if (boolSelf == true)
             {
