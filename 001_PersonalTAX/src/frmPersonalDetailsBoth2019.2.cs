@@ -302,7 +302,10 @@ namespace Personal_TAX
             }
             else
             {
-                UpdateNameMasterNew(boolSelf, intNameID);
+                if (!UpdateNameMasterNew(boolSelf, intNameID))
+                {
+                    return false;
+                }
             }
             return true;
         }
@@ -448,7 +451,11 @@ namespace Personal_TAX
 
         private bool UpdateNameMasterNew(bool boolSelf, int intNameID)
         {
-            if (!NameMasterFetchData(intNameID)) RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+            if (!NameMasterFetchData(intNameID))
+            {
+                RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
+            }
 
             if (boolSelf)
             {

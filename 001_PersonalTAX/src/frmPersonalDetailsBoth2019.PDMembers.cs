@@ -356,8 +356,10 @@ namespace Personal_TAX
                     // The Name record is written before the Client row, because
                     // UpdateClientNameNew reads NameMasterintID and NameMasterstrName, which the
                     // insert or fetch inside this call sets.
-                    UpdateBusinessNameNew(true);
-                    UpdateClientNameNew();
+                    if (UpdateBusinessNameNew(true))
+                    {
+                        UpdateClientNameNew();
+                    }
                 }
 
                 // Cleared after a successful dialog so the next opening reuses the just-confirmed

@@ -129,8 +129,10 @@ namespace Personal_TAX
                     // The Name record must be written first. When it is added, its new ID is taken
                     // back into NameMasterintID, and UpdateClientNameNew then links the client row
                     // to that ID.
-                    UpdateBusinessNameNew(true);
-                    UpdateClientNameNew();
+                    if (UpdateBusinessNameNew(true))
+                    {
+                        UpdateClientNameNew();
+                    }
                 }
 
                 // The dialog was accepted, so the split now matches the text. The next open reuses
@@ -407,7 +409,10 @@ namespace Personal_TAX
             }
             else
             {
-                UpdateNameMasterNew(boolSelf, intNameID);
+                if (!UpdateNameMasterNew(boolSelf, intNameID))
+                {
+                    return false;
+                }
             }
             return true;
         }
@@ -520,8 +525,9 @@ namespace Personal_TAX
         {
             if (!NameMasterFetchData(intNameID))
             {
-                // The error is shown, but the update still goes ahead with the fields as they are.
+                // The error is shown, and the update does not go ahead.
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
             if (boolSelf)
             {
@@ -553,6 +559,7 @@ namespace Personal_TAX
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
             if (boolSelf)
             {

@@ -947,7 +947,10 @@ namespace Personal_TAX
             }
             else
             {
-                UpdateNameMasterNew(boolSelf, intNameID);
+                if (!UpdateNameMasterNew(boolSelf, intNameID))
+                {
+                    return false;
+                }
             }
             return true;
         }
@@ -1066,11 +1069,12 @@ namespace Personal_TAX
         /// </summary>
         private bool UpdateNameMaster(bool boolSelf, int intNameID)
         {
-            // A failed read is reported but does not stop the update; the fields then hold the
+            // A failed read is reported and stops the update, so nothing is written from the
             // reset defaults.
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
 
             if (boolSelf)
@@ -1105,6 +1109,7 @@ namespace Personal_TAX
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
 
             if (boolSelf)

@@ -136,8 +136,10 @@ namespace Personal_TAX
                     // The Name record is written before the Client row, because
                     // UpdateClientNameNew reads NameMasterintID and NameMasterstrName, which the
                     // insert or fetch inside this call sets.
-                    UpdateBusinessNameNew(true);
-                    UpdateClientNameNew();
+                    if (UpdateBusinessNameNew(true))
+                    {
+                        UpdateClientNameNew();
+                    }
                 }
 
                 // Cleared after a successful dialog so the next opening reuses the just-confirmed
@@ -411,7 +413,10 @@ namespace Personal_TAX
             }
             else
             {
-                UpdateNameMasterNew(boolSelf, intNameID);
+                if (!UpdateNameMasterNew(boolSelf, intNameID))
+                {
+                    return false;
+                }
             }
             return true;
         }
@@ -566,6 +571,7 @@ namespace Personal_TAX
             if (!NameMasterFetchData(intNameID))
             {
                 RelateMessage.ShowException("Read NameMaster", NameMasterstrErrMsg);
+                return false;
             }
 
             if (boolSelf)
