@@ -523,7 +523,7 @@ namespace Personal_TAX
                 if (RelateMessage.MsgConfirmation("Are you sure to Delete this Record?") == DialogResult.Yes)
                 {
                     PTaxMandatoryDisclosureDBL objPTaxMandatoryDisclosureDBL = new PTaxMandatoryDisclosureDBL();
-                    objPTaxMandatoryDisclosureDBL.DeletePTaxMandatoryDisclosure(SetIntegerValue(grdView_MandatoryDisclosure.GetRowCellValue(grdView_MandatoryDisclosure.FocusedRowHandle, col_OrderNo)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
+                    objPTaxMandatoryDisclosureDBL.DeletePTaxMandatoryDisclosure(SetIntegerValue(grdView_MandatoryDisclosure.GetRowCellValue(grdView_MandatoryDisclosure.FocusedRowHandle, col_MD_OrderNo)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                     FillMandatoryDisclosure();
 
                     txt_numberoftransactionsec817hbsf.Text = "";

@@ -22,7 +22,7 @@ namespace Personal_TAX
                 var objPTaxMandatoryDisclosure2DBL = new PTaxMandatoryDisclosure2DBL();
                 // The order number of the focused row selects the record. The fetched object
                 // replaces the one created just above, and Save later relies on it.
-                objPTaxMandatoryDisclosure2 = objPTaxMandatoryDisclosure2DBL.FetchPTaxMandatoryDisclosure2(SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, col_MD_OrderNo)), BriteRel.ClientID,
+                objPTaxMandatoryDisclosure2 = objPTaxMandatoryDisclosure2DBL.FetchPTaxMandatoryDisclosure2(SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, gridColumn3)), BriteRel.ClientID,
                     BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                 txt_crossborderrefnumbersf.Text = objPTaxMandatoryDisclosure2.crossborderrefnumbersf;
                 txt_crossborderrefnumbersp.Text = objPTaxMandatoryDisclosure2.crossborderrefnumbersp;

@@ -174,7 +174,7 @@ namespace Personal_TAX
                     PTaxMandatoryDisclosureDBL other = new PTaxMandatoryDisclosureDBL();
                     // The delete uses the order number of the focused row. Remaining rows keep
                     // their numbers.
-                    other.DeletePTaxMandatoryDisclosure(SetIntegerValue(grdView_MandatoryDisclosure.GetRowCellValue(grdView_MandatoryDisclosure.FocusedRowHandle, col_OrderNo)),
+                    other.DeletePTaxMandatoryDisclosure(SetIntegerValue(grdView_MandatoryDisclosure.GetRowCellValue(grdView_MandatoryDisclosure.FocusedRowHandle, col_MD_OrderNo)),
                     BriteRel.ClientID,
                     BriteRel.PTaxYearID,
                     BriteRel.ConnectionString,
@@ -304,7 +304,7 @@ namespace Personal_TAX
                 PTaxMandatoryDisclosure2DBL other = new PTaxMandatoryDisclosure2DBL();
 
                 objPTaxMandatoryDisclosure2 = other.FetchPTaxMandatoryDisclosure2(
-                    SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, col_MD_OrderNo)),
+                    SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, gridColumn3)),
                     BriteRel.ClientID,
                     BriteRel.PTaxYearID,
                     BriteRel.ConnectionString,
@@ -363,7 +363,7 @@ namespace Personal_TAX
                 {
                     PTaxMandatoryDisclosure2DBL other = new PTaxMandatoryDisclosure2DBL();
                     // The delete targets the order number of the focused row in this grid.
-                    other.DeletePTaxMandatoryDisclosure2(SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, col_OrderNo)),
+                    other.DeletePTaxMandatoryDisclosure2(SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, gridColumn3)),
                     BriteRel.ClientID,
                     BriteRel.PTaxYearID,
                     BriteRel.ConnectionString,

@@ -182,7 +182,7 @@ namespace Personal_TAX
                 {
                     PTaxMandatoryDisclosureDBL objPfdMisDBL = new PTaxMandatoryDisclosureDBL();
                     // The record to delete is chosen by the order number in the focused grid row.
-                    objPfdMisDBL.DeletePTaxMandatoryDisclosure(SetIntegerValue(grdView_MandatoryDisclosure.GetRowCellValue(grdView_MandatoryDisclosure.FocusedRowHandle, col_OrderNo)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
+                    objPfdMisDBL.DeletePTaxMandatoryDisclosure(SetIntegerValue(grdView_MandatoryDisclosure.GetRowCellValue(grdView_MandatoryDisclosure.FocusedRowHandle, col_MD_OrderNo)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                     FillMandatoryDisclosure();
                     txt_numberoftransactionsec817hbsf.Text = "";
                     txt_numberoftransactionsec817hbsp.Text = "";
@@ -300,7 +300,7 @@ namespace Personal_TAX
                 objPTaxMandatoryDisclosure2 = new clsPTaxMandatoryDisclosure2();
                 objPTaxMandatoryDisclosure2.initialValue();
                 PTaxMandatoryDisclosure2DBL objDBL = new PTaxMandatoryDisclosure2DBL();
-                objPTaxMandatoryDisclosure2 = objDBL.FetchPTaxMandatoryDisclosure2(SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, col_MD_OrderNo)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
+                objPTaxMandatoryDisclosure2 = objDBL.FetchPTaxMandatoryDisclosure2(SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, gridColumn3)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
 
                 txt_crossborderrefnumbersf.Text = objPTaxMandatoryDisclosure2.crossborderrefnumbersf;
                 txt_crossborderrefnumbersp.Text = objPTaxMandatoryDisclosure2.crossborderrefnumbersp;
@@ -352,7 +352,7 @@ namespace Personal_TAX
                 if (RelateMessage.MsgConfirmation("Are you sure to Delete this Record?") == DialogResult.Yes)
                 {
                     PTaxMandatoryDisclosure2DBL objPfdMisDBL = new PTaxMandatoryDisclosure2DBL();
-                    objPfdMisDBL.DeletePTaxMandatoryDisclosure2(SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, col_OrderNo)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
+                    objPfdMisDBL.DeletePTaxMandatoryDisclosure2(SetIntegerValue(gridView_MandatoryDisclosure2.GetRowCellValue(gridView_MandatoryDisclosure2.FocusedRowHandle, gridColumn3)), BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
                     FillMandatoryDisclosure2();
                     txt_crossborderrefnumbersf.Text = "";
                     txt_crossborderrefnumbersp.Text = "";
