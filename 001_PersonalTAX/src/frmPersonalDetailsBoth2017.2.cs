@@ -395,8 +395,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objTransaction.Rollback();
-                objCommand.Dispose();
+                objTransaction?.Rollback();
+                objCommand?.Dispose();
                 objConnection.Close();
                 return false;
             }
@@ -534,7 +534,7 @@ namespace Personal_TAX
             catch (SqlException objException)
             {
                 NameMasterstrErrMsg = objException.Message.ToString();
-                objTransaction.Rollback();
+                objTransaction?.Rollback();
                 objCommand.Dispose();
                 objConnection.Close();
                 return false;
@@ -800,7 +800,7 @@ namespace Personal_TAX
             catch (SqlException objException)
             {
                 NameMasterstrErrMsg = objException.Message.ToString();
-                objTransaction.Rollback();
+                objTransaction?.Rollback();
                 objCommand.Dispose();
                 objConnection.Close();
                 return false;
@@ -860,7 +860,7 @@ namespace Personal_TAX
             catch (SqlException objException)
             {
                 NameMasterstrErrMsg = objException.Message.ToString();
-                objTransaction.Rollback();
+                objTransaction?.Rollback();
                 objCommand.Dispose();
                 objConnection.Close();
                 return false;

@@ -329,8 +329,8 @@ namespace Personal_TAX
                 AddressstrErrMsg = er.Message.ToString();
                 // Rollback undoes the insert on this transaction; the message stays in
                 // AddressstrErrMsg for the caller to show.
-                objTrans.Rollback();
-                objCmd.Dispose();
+                objTrans?.Rollback();
+                objCmd?.Dispose();
                 objConnection.Close();
                 return false;
             }
@@ -538,9 +538,9 @@ namespace Personal_TAX
             {
                 AddressstrErrMsg = er.Message.ToString();
                 // The rollback undoes the update; the message stays in AddressstrErrMsg.
-                objTrans.Rollback();
+                objTrans?.Rollback();
                 objConnection.Close();
-                objCmd.Dispose();
+                objCmd?.Dispose();
                 return false;
             }
         }
@@ -729,8 +729,8 @@ namespace Personal_TAX
             catch
             {
                 // Any error is rolled back and then swallowed; the caller gets no result.
-                objTrans.Rollback();
-                objCmd.Dispose();
+                objTrans?.Rollback();
+                objCmd?.Dispose();
                 objConnection.Close();
             }
         }

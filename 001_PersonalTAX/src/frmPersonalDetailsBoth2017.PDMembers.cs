@@ -224,8 +224,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objTransaction.Rollback();
-                objCmd.Dispose();
+                objTransaction?.Rollback();
+                objCmd?.Dispose();
                 tmpConn.Close();
                 return false;
             }

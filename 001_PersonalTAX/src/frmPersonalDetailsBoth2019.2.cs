@@ -653,7 +653,7 @@ namespace Personal_TAX
             catch (SqlException sqlExc)
             {
                 NameMasterstrErrMsg = sqlExc.Message.ToString();
-                sqlTranCommit.Rollback();
+                sqlTranCommit?.Rollback();
                 objCmd.Dispose();
                 objConn.Close();
                 return false;
@@ -714,7 +714,7 @@ namespace Personal_TAX
             catch (SqlException sqlExc)
             {
                 NameMasterstrErrMsg = sqlExc.Message.ToString();
-                sqlTranCommit.Rollback();
+                sqlTranCommit?.Rollback();
                 objCmd.Dispose();
                 objConn.Close();
                 return false;

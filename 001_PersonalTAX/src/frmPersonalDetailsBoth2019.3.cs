@@ -328,10 +328,10 @@ namespace Personal_TAX
 			catch (System.Data.SqlClient.SqlException e)
 			{
 				AddressstrErrMsg = e.Message.ToString();
-				// Tx is still null if Open or BeginTransaction throws, so this rollback only works
-				// for failures that happen after the transaction has started.
-				Tx.Rollback();
-				objCommand.Dispose();
+				// Tx is still null if Open or BeginTransaction throws, so it is rolled back only
+				// when the transaction has started.
+				Tx?.Rollback();
+				objCommand?.Dispose();
 				objLocalConn.Close();
 				return false;
 			}
@@ -578,9 +578,9 @@ namespace Personal_TAX
 			catch (System.Data.SqlClient.SqlException e)
 			{
 				AddressstrErrMsg = e.Message.ToString();
-				Tx.Rollback();	
+				Tx?.Rollback();
 				objLocalConn.Close();
-				objCommand.Dispose();
+				objCommand?.Dispose();
 				return false;
 			}
 		}
@@ -766,8 +766,8 @@ namespace Personal_TAX
 			}
 			catch
 			{
-				Tx.Rollback();
-				objCommand.Dispose();
+				Tx?.Rollback();
+				objCommand?.Dispose();
 				objLocalConn.Close();
 			}
 		}

@@ -443,8 +443,8 @@ namespace Personal_TAX
                 AddressstrErrMsg = objErr.Message.ToString();
                 // Rollback undoes the insert, so no Address row is left behind when the identity
                 // read fails.
-                objTrans.Rollback();
-                objCommand.Dispose();
+                objTrans?.Rollback();
+                objCommand?.Dispose();
                 objConnection.Close();
                 return false;
             }
@@ -686,9 +686,9 @@ namespace Personal_TAX
             catch (SqlException objErr)
             {
                 AddressstrErrMsg = objErr.Message.ToString();
-                objTrans.Rollback();
+                objTrans?.Rollback();
                 objConnection.Close();
-                objCommand.Dispose();
+                objCommand?.Dispose();
                 return false;
             }
         }
@@ -886,8 +886,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objTrans.Rollback();
-                objCommand.Dispose();
+                objTrans?.Rollback();
+                objCommand?.Dispose();
                 objConnection.Close();
             }
         }

@@ -301,8 +301,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objTransaction.Rollback();
-                objCmd.Dispose();
+                objTransaction?.Rollback();
+                objCmd?.Dispose();
                 tmpConn.Close();
                 return false;
             }

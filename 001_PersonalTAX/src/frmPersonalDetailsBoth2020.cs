@@ -374,8 +374,8 @@ namespace Personal_TAX
             }
             catch
             {
-                dbTrans.Rollback();
-                objCmd.Dispose();
+                dbTrans?.Rollback();
+                objCmd?.Dispose();
                 objConn.Close();
                 return false;
             }
@@ -511,7 +511,7 @@ namespace Personal_TAX
             catch (SqlException errMsg)
             {
                 NameMasterstrErrMsg = errMsg.Message.ToString();
-                dbTrans.Rollback();
+                dbTrans?.Rollback();
                 objCmd.Dispose();
                 objConn.Close();
                 return false;
@@ -748,7 +748,7 @@ namespace Personal_TAX
             catch (SqlException errMsg)
             {
                 NameMasterstrErrMsg = errMsg.Message.ToString();
-                dbTrans.Rollback();
+                dbTrans?.Rollback();
                 objCmd.Dispose();
                 objConn.Close();
                 return false;
@@ -803,7 +803,7 @@ namespace Personal_TAX
             catch (SqlException errMsg)
             {
                 NameMasterstrErrMsg = errMsg.Message.ToString();
-                dbTrans.Rollback();
+                dbTrans?.Rollback();
                 objCmd.Dispose();
                 objConn.Close();
                 return false;

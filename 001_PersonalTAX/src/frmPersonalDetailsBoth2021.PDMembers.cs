@@ -303,8 +303,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objTransaction.Rollback();
-                objCmd.Dispose();
+                objTransaction?.Rollback();
+                objCmd?.Dispose();
                 tmpConn.Close();
                 return false;
             }

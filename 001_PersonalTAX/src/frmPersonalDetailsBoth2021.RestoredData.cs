@@ -913,8 +913,8 @@ namespace Personal_TAX
             }
             catch
             {
-                dbTrans.Rollback();
-                dbCmd.Dispose();
+                dbTrans?.Rollback();
+                dbCmd?.Dispose();
                 dbConnection.Close();
                 return false;
             }
@@ -1055,7 +1055,7 @@ namespace Personal_TAX
             catch (SqlException SQLexc)
             {
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
-                dbTrans.Rollback();
+                dbTrans?.Rollback();
                 dbCmd.Dispose();
                 dbConnection.Close();
                 return false;
@@ -1319,7 +1319,7 @@ namespace Personal_TAX
             catch (SqlException SQLexc)
             {
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
-                dbTrans.Rollback();
+                dbTrans?.Rollback();
                 dbCmd.Dispose();
                 dbConnection.Close();
                 return false;
@@ -1378,7 +1378,7 @@ namespace Personal_TAX
             catch (SqlException SQLexc)
             {
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
-                dbTrans.Rollback();
+                dbTrans?.Rollback();
                 dbCmd.Dispose();
                 dbConnection.Close();
                 return false;
@@ -1829,8 +1829,8 @@ namespace Personal_TAX
             catch (System.Data.SqlClient.SqlException SQLExc)
             {
                 AddressstrErrMsg = SQLExc.Message.ToString();
-                objTran.Rollback();
-                objCmd.Dispose();
+                objTran?.Rollback();
+                objCmd?.Dispose();
                 objConn.Close();
                 return false;
             }
@@ -2093,9 +2093,9 @@ namespace Personal_TAX
             catch (System.Data.SqlClient.SqlException SQLExc)
             {
                 AddressstrErrMsg = SQLExc.Message.ToString();
-                objTran.Rollback();
+                objTran?.Rollback();
                 objConn.Close();
-                objCmd.Dispose();
+                objCmd?.Dispose();
                 return false;
             }
         }
@@ -2310,8 +2310,8 @@ namespace Personal_TAX
             }
             catch
             {
-                objTran.Rollback();
-                objCmd.Dispose();
+                objTran?.Rollback();
+                objCmd?.Dispose();
                 objConn.Close();
             }
         }

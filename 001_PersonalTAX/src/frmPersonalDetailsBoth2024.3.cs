@@ -380,8 +380,8 @@ namespace Personal_TAX
             catch (Exception exc)
             {
                 RelateMessage.ShowException("Update Client Name", exc.Message);
-                dbTrans.Rollback();
-                dbCmd.Dispose();
+                dbTrans?.Rollback();
+                dbCmd?.Dispose();
                 dbConnection.Close();
                 return false;
             }
@@ -519,7 +519,7 @@ namespace Personal_TAX
             catch (SqlException SQLexc)
             {
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
-                dbTrans.Rollback();
+                dbTrans?.Rollback();
                 dbCmd.Dispose();
                 dbConnection.Close();
                 return false;
@@ -775,7 +775,7 @@ namespace Personal_TAX
             catch (SqlException SQLexc)
             {
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
-                dbTrans.Rollback();
+                dbTrans?.Rollback();
                 dbCmd.Dispose();
                 dbConnection.Close();
                 return false;
@@ -833,7 +833,7 @@ namespace Personal_TAX
             catch (SqlException SQLexc)
             {
                 NameMasterstrErrMsg = SQLexc.Message.ToString();
-                dbTrans.Rollback();
+                dbTrans?.Rollback();
                 dbCmd.Dispose();
                 dbConnection.Close();
                 return false;

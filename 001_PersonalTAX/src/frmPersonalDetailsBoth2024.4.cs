@@ -529,8 +529,8 @@ namespace Personal_TAX
             catch (System.Data.SqlClient.SqlException SQLExc)
             {
                 AddressstrErrMsg = SQLExc.Message.ToString();
-                objTran.Rollback();
-                objCmd.Dispose();
+                objTran?.Rollback();
+                objCmd?.Dispose();
                 objConn.Close();
                 return false;
             }
