@@ -940,7 +940,7 @@ namespace Personal_TAX
             // block.
             objConnection.Close();
             objConnection.Dispose();
-            objCommand.Dispose();
+            objCommand?.Dispose();
         }
         #endregion
 

@@ -181,11 +181,11 @@ namespace Personal_TAX
             {
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                 AddressstrErrMsg = er.Message;
+                AddressintID = 0;
                 objConnection.Close();
                 objCmd.Dispose();
             }
-            // On a SqlException, AddressintID is not changed here, so its earlier value is
-            // returned and the message is left in AddressstrErrMsg.
+            // On a SqlException, 0 is returned and the message is left in AddressstrErrMsg.
             return AddressintID;
         }
 

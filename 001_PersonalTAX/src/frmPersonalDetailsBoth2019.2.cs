@@ -854,7 +854,7 @@ namespace Personal_TAX
             // objConnection may still hold an earlier or null value here.
             objConnection.Close();
             objConnection.Dispose();
-            objCommand.Dispose();
+            objCommand?.Dispose();
         }
 
         private void AddIntParameter(string strParameterName, int intValue)

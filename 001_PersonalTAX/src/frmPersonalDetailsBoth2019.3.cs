@@ -165,6 +165,7 @@ namespace Personal_TAX
 			{
 				Cursor.Current = Cursors.Default;
 				AddressstrErrMsg = SQLexc.Message;
+				AddressintID = 0;
 				objLocalConn.Close();
 				objCmd.Dispose();
 			}

@@ -64,7 +64,7 @@ namespace Personal_TAX
             // update threw.
             objConnection.Close();
             objConnection.Dispose();
-            objCommand.Dispose();
+            objCommand?.Dispose();
 
             return;
         }
@@ -280,6 +280,7 @@ namespace Personal_TAX
             {
                 Cursor.Current = Cursors.Default;
                 AddressstrErrMsg = objErr.Message;
+                AddressintID = 0;
                 objConnection.Close();
                 objCommand.Dispose();
             }

@@ -1410,7 +1410,7 @@ namespace Personal_TAX
             }
             objConnection.Close();
             objConnection.Dispose();
-            objCommand.Dispose();
+            objCommand?.Dispose();
         }
 
         // Same as in frmPersonalDetailsBoth2024 (its sibling page).
@@ -1660,6 +1660,7 @@ namespace Personal_TAX
             {
                 Cursor.Current = Cursors.Default;
                 AddressstrErrMsg = SQLExc.Message;
+                AddressintID = 0;
                 objConn.Close();
                 objCmd.Dispose();
             }
