@@ -393,8 +393,9 @@ namespace Personal_TAX
 
                 return true;
             }
-            catch
+            catch (Exception exc)
             {
+                RelateMessage.ShowException("Update Client Name", exc.Message);
                 objTransaction?.Rollback();
                 objCommand?.Dispose();
                 objConnection.Close();

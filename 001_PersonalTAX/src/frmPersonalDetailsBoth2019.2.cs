@@ -267,8 +267,9 @@ namespace Personal_TAX
 
                 return true;
             }
-            catch
+            catch (Exception exc)
             {
+                RelateMessage.ShowException("Update Client Name", exc.Message);
                 // sqlTranCommit and objCmd are only assigned after Open succeeds, so they are
                 // checked for null before use.
                 if (sqlTranCommit != null)

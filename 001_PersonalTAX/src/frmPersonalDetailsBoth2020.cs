@@ -341,8 +341,8 @@ namespace Personal_TAX
                 }
 
                 objConn.Open();
-                // The single UPDATE runs in a transaction. Any exception rolls it back and returns
-                // false; no message is shown.
+                // The single UPDATE runs in a transaction. Any exception is reported, rolls it back
+                // and returns false.
                 dbTrans = objConn.BeginTransaction();
 
                 objCmd = new SqlCommand();
@@ -372,8 +372,9 @@ namespace Personal_TAX
                 objCmd.Dispose();
                 return true;
             }
-            catch
+            catch (Exception exc)
             {
+                RelateMessage.ShowException("Update Client Name", exc.Message);
                 dbTrans?.Rollback();
                 objCmd?.Dispose();
                 objConn.Close();

@@ -911,8 +911,9 @@ namespace Personal_TAX
 
                 return true;
             }
-            catch
+            catch (Exception exc)
             {
+                RelateMessage.ShowException("Update Client Name", exc.Message);
                 dbTrans?.Rollback();
                 dbCmd?.Dispose();
                 dbConnection.Close();
