@@ -31,7 +31,7 @@ namespace Personal_TAX
             this.txt_incomeireland_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
             this.txt_incomeireland_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeireland_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_incomeireland_ly.Properties.EditFormat.FormatString = "(0:#,###,##,#0}";
+            this.txt_incomeireland_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeireland_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txt_incomeireland_ly.Properties.Mask.EditMask = "#,###,##,#0";
             this.txt_incomeireland_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;

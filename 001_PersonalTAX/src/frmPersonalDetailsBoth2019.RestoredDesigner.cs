@@ -2867,9 +2867,9 @@ namespace Personal_TAX
             this.txt_incomeworld_cy.Name = "txt_incomeworld_cy";
             this.txt_incomeworld_cy.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_incomeworld_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_incomeworld_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0)";
+            this.txt_incomeworld_cy.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeworld_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_incomeworld_cy.Properties.EditFormat.FormatString = "(0:#,###,##,#0}";
+            this.txt_incomeworld_cy.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeworld_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txt_incomeworld_cy.Properties.Mask.EditMask = "#,###,##,#0";
             this.txt_incomeworld_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
@@ -2899,9 +2899,9 @@ namespace Personal_TAX
             this.txt_incomeireland_cy.Name = "txt_incomeireland_cy";
             this.txt_incomeireland_cy.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_incomeireland_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_incomeireland_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0)";
+            this.txt_incomeireland_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
             this.txt_incomeireland_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_incomeireland_cy.Properties.EditFormat.FormatString = "(0:#,###,###,##0}";
+            this.txt_incomeireland_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
             this.txt_incomeireland_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txt_incomeireland_cy.Properties.Mask.EditMask = "#,###,###,##0";
             this.txt_incomeireland_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
@@ -2935,9 +2935,9 @@ namespace Personal_TAX
             this.txt_incomeworld_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.txt_incomeworld_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
             this.txt_incomeworld_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_incomeworld_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0)";
+            this.txt_incomeworld_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeworld_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_incomeworld_ly.Properties.EditFormat.FormatString = "(0:#,###,##,#0}";
+            this.txt_incomeworld_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeworld_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txt_incomeworld_ly.Properties.Mask.EditMask = "#,###,##,#0";
             this.txt_incomeworld_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
@@ -2959,9 +2959,9 @@ namespace Personal_TAX
             this.txt_incomeireland_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.txt_incomeireland_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
             this.txt_incomeireland_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_incomeireland_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0)";
+            this.txt_incomeireland_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeireland_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_incomeireland_ly.Properties.EditFormat.FormatString = "(0:#,###,##,#0}";
+            this.txt_incomeireland_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeireland_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txt_incomeireland_ly.Properties.Mask.EditMask = "#,###,##,#0";
             this.txt_incomeireland_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;

@@ -1591,9 +1591,9 @@ namespace Personal_TAX
             this.txt_expressdoubttaxamount.Name = "txt_expressdoubttaxamount";
             this.txt_expressdoubttaxamount.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_expressdoubttaxamount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.txt_expressdoubttaxamount.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0)";
+            this.txt_expressdoubttaxamount.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
             this.txt_expressdoubttaxamount.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_expressdoubttaxamount.Properties.EditFormat.FormatString = "(0:#,###,###,##0}";
+            this.txt_expressdoubttaxamount.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
             this.txt_expressdoubttaxamount.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txt_expressdoubttaxamount.Properties.Mask.EditMask = "#,###,###,##0";
             this.txt_expressdoubttaxamount.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;

@@ -317,9 +317,9 @@ namespace Personal_TAX
             this.txt_incomeworld_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.txt_incomeworld_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
             this.txt_incomeworld_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_incomeworld_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0)";
+            this.txt_incomeworld_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeworld_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_incomeworld_ly.Properties.EditFormat.FormatString = "(0:#,###,##,#0}";
+            this.txt_incomeworld_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeworld_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txt_incomeworld_ly.Properties.Mask.EditMask = "#,###,##,#0";
             this.txt_incomeworld_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
@@ -341,9 +341,9 @@ namespace Personal_TAX
             this.txt_incomeireland_ly.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.txt_incomeireland_ly.Properties.AppearanceReadOnly.BackColor = System.Drawing.Color.Gainsboro;
             this.txt_incomeireland_ly.Properties.AppearanceReadOnly.Options.UseBackColor = true;
-            this.txt_incomeireland_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0)";
+            this.txt_incomeireland_ly.Properties.DisplayFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeireland_ly.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.txt_incomeireland_ly.Properties.EditFormat.FormatString = "(0:#,###,##,#0}";
+            this.txt_incomeireland_ly.Properties.EditFormat.FormatString = "{0:#,###,##,#0}";
             this.txt_incomeireland_ly.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txt_incomeireland_ly.Properties.Mask.EditMask = "#,###,##,#0";
             this.txt_incomeireland_ly.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
