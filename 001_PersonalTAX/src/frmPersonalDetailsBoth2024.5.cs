@@ -334,9 +334,8 @@ namespace Personal_TAX
                 }
                 // The start date must fall in BriteRel.TaxYear; with a tax year of 2024,
                 // 15/03/2023 fails and 01/01/2024 passes. When TaxYear is later than SchemaYear,
-                // this branch returns true at once, so every later check in the method, including
-                // all spouse COVID-19 checks, is skipped and the details pass.
-                if (this.chk_forcemajeureconcessionself.Checked && (Convert.ToDateTime(this.dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear))
+                // a start date outside it is accepted and the later checks still run.
+                if (this.chk_forcemajeureconcessionself.Checked && BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(this.dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear))
                 {
                     if (BriteRel.TaxYear > BriteRel.SchemaYear)
                     {
@@ -579,9 +578,9 @@ namespace Personal_TAX
                     return false;
                 }
                 // Same year rule as the joint-assessment branch: an out-of-year self start date
-                // returns true without further checks when TaxYear is later than SchemaYear,
-                // skipping the remaining spouse date checks.
-                if (this.chk_forcemajeureconcessionself.Checked && (Convert.ToDateTime(this.dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear))
+                // is accepted when TaxYear is later than SchemaYear, and the later checks still
+                // run.
+                if (this.chk_forcemajeureconcessionself.Checked && BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(this.dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear))
                 {
                     if (BriteRel.TaxYear > BriteRel.SchemaYear)
                     {
