@@ -315,6 +315,23 @@ namespace PersonalTax.Tests
             Assert.Equal("Mary Anne Egan", TestDatabase.Scalar(strConnection, "SELECT SpouseName FROM Client WHERE ID = " + intClientID));
         }
 
+        [Fact]
+        public void PersonalDetailsOf2024CiteTheDeMinimisRegulationsByTheirOwnDate()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "DM24", 2024);
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No"))
+                {
+                    object page = Field(details, "frmPDB2024");
+                    Assert.Contains("2023/2832 of 13 December 2023 ", Field<Label>(page, "label177").Text);
+                    Assert.Contains("2023/2831 of 13 December 2023 ", Field<Label>(page, "label151").Text);
+                }
+            });
+        }
+
         [Theory]
         [InlineData("+353 87 1234567")]
         [InlineData("+353 87 123 4567")]
