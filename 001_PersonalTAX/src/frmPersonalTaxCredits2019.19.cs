@@ -31,7 +31,7 @@ namespace Personal_TAX
                 // deduction field takes no part in this trigger.
                 if (SetDoubleValue(txt_SCI_amteligiblesharesself.Text.Trim()) > 0 || txt_SCI_companynameself.Text.Trim().Length > 0 || txt_SCI_taxreferenceself.Text.Trim().Length > 0 || dt_SCI_statequalydateself.Text.Trim().Length > 0 || SetDoubleValue(txt_SCI_amtinvestunder502aself.Text.Trim()) > 0 || SetDoubleValue(txt_SCI_amttobecarriedfwdself.Text.Trim()) > 0)
                 {
-                    if (SetDoubleValue(txt_SCI_amteligiblesharesself.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_SCI_amteligiblesharesself.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount subscribed is required.");
@@ -245,7 +245,7 @@ namespace Personal_TAX
                     // the self block, read from the spouse fields. Change both blocks together.
                     if (SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) > 0 || txt_SCI_companynamespouse.Text.Trim().Length > 0 || txt_SCI_taxreferencespouse.Text.Trim().Length > 0 || dt_SCI_statequalydatespouse.Text.Trim().Length > 0 || SetDoubleValue(txt_SCI_amtinvestunder502aspouse.Text.Trim()) > 0 || SetDoubleValue(txt_SCI_amttobecarriedfwdspouse.Text.Trim()) > 0)
                     {
-                        if (SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount subscribed is required.");
