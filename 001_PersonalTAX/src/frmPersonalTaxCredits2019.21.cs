@@ -242,7 +242,7 @@ namespace Personal_TAX
                 // carried-forward figure. An investment of 12,500.75 with a deduction of 10,000.40
                 // gives 12,500 - 10,000 = 2,500. A deduction at or above the investment gives 0,
                 // never a negative amount.
-                num = Math.Floor(Convert.ToDouble(this.txt_amtinvestunder502aself2.Text.Trim())) - Math.Floor(Convert.ToDouble(this.txt_amtdeductionunder502aself2.Text.Trim()));
+                num = Math.Floor(Convert.ToDouble(this.txt_amtinvestunder502aself2.Text.Trim())) - Math.Floor(SetDoubleValue(this.txt_amtdeductionunder502aself2.Text.Trim()));
                 if (num > 0.0)
                 {
                     this.txt_amttobecarriedfwdself2.Text = num.ToString("#,###,###,##0");
@@ -282,7 +282,7 @@ namespace Personal_TAX
                 double num = 0.0;
                 // Same rule as the self side: 8,000.90 invested with 5,000 deducted carries 3,000
                 // forward, and any over-deduction is clamped to 0.
-                num = Math.Floor(Convert.ToDouble(this.txt_amtinvestunder502aspouse2.Text.Trim())) - Math.Floor(Convert.ToDouble(this.txt_amtdeductionunder502aspouse2.Text.Trim()));
+                num = Math.Floor(Convert.ToDouble(this.txt_amtinvestunder502aspouse2.Text.Trim())) - Math.Floor(SetDoubleValue(this.txt_amtdeductionunder502aspouse2.Text.Trim()));
                 if (num > 0.0)
                 {
                     this.txt_amttobecarriedfwdspouse2.Text = num.ToString("#,###,###,##0");
