@@ -66,32 +66,31 @@ namespace Personal_TAX
                 // Cleared first so that when no death year matches, the field stays empty and no
                 // amount from another client or year is left in it.
                 this.txt_Widowedamount.Text = "";
-                // Tax years 2013 to 2015 use fixed death years 2010 to 2014 rather than counting
-                // back from the tax year. A return for 2012 or earlier enables the panel but sets
-                // no amount.
+                // Tax years 2013 to 2015 also count back from the tax year. A return for 2012 or
+                // earlier enables the panel but sets no amount.
                 if (BriteRel.TaxYear > 2012 && BriteRel.TaxYear < 2016)
                 {
-                    if (objPInfo.dateofdeath1.Year == 2014)
+                    if (objPInfo.dateofdeath1.Year == ((BriteRel.TaxYear) - 1))
                     {
                         this.txt_Widowedamount.EditValue = 3600;
                     }
 
-                    if (objPInfo.dateofdeath1.Year == 2013)
+                    if (objPInfo.dateofdeath1.Year == ((BriteRel.TaxYear) - 2))
                     {
                         this.txt_Widowedamount.EditValue = 3150;
                     }
 
-                    if (objPInfo.dateofdeath1.Year == 2012)
+                    if (objPInfo.dateofdeath1.Year == ((BriteRel.TaxYear) - 3))
                     {
                         this.txt_Widowedamount.EditValue = 2700;
                     }
 
-                    if (objPInfo.dateofdeath1.Year == 2011)
+                    if (objPInfo.dateofdeath1.Year == ((BriteRel.TaxYear) - 4))
                     {
                         this.txt_Widowedamount.EditValue = 2250;
                     }
 
-                    if (objPInfo.dateofdeath1.Year == 2010)
+                    if (objPInfo.dateofdeath1.Year == ((BriteRel.TaxYear) - 5))
                     {
                         this.txt_Widowedamount.EditValue = 1800;
                     }
@@ -136,27 +135,27 @@ namespace Personal_TAX
                 this.txt_Widowedamount.Text = "";
                 if (BriteRel.TaxYear > 2012 && BriteRel.TaxYear < 2016)
                 {
-                    if (objPInfo.dateofdeath1.Year == 2014)
+                    if (objPInfo.dateofdeath1.Year == ((BriteRel.TaxYear) - 1))
                     {
                         this.txt_Widowedamount.EditValue = 3600;
                     }
 
-                    if (objPInfo.dateofdeath1.Year == 2013)
+                    if (objPInfo.dateofdeath1.Year == ((BriteRel.TaxYear) - 2))
                     {
                         this.txt_Widowedamount.EditValue = 3150;
                     }
 
-                    if (objPInfo.dateofdeath1.Year == 2012)
+                    if (objPInfo.dateofdeath1.Year == ((BriteRel.TaxYear) - 3))
                     {
                         this.txt_Widowedamount.EditValue = 2700;
                     }
 
-                    if (objPInfo.dateofdeath1.Year == 2011)
+                    if (objPInfo.dateofdeath1.Year == ((BriteRel.TaxYear) - 4))
                     {
                         this.txt_Widowedamount.EditValue = 2250;
                     }
 
-                    if (objPInfo.dateofdeath1.Year == 2010)
+                    if (objPInfo.dateofdeath1.Year == ((BriteRel.TaxYear) - 5))
                     {
                         this.txt_Widowedamount.EditValue = 1800;
                     }
