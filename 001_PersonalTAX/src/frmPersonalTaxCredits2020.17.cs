@@ -29,7 +29,7 @@ namespace Personal_TAX
                 {
                     // The checks form a single else-if chain, so only the first failing field is
                     // reported and focused.
-                    if (SetDoubleValue(this.txt_SCI_amteligiblesharesself.Text.Trim()) < 0.0)
+                    if (SetDoubleValue(this.txt_SCI_amteligiblesharesself.Text.Trim()) <= 0.0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount subscribed is required.");
@@ -157,7 +157,7 @@ namespace Personal_TAX
                             }
                         }
                         // Reached only when the date is valid, since both date failures return.
-                        if (SetDoubleValue(this.txt_SCI_amtinvestunder502aself.Text.Trim()) < 0.0)
+                        if (SetDoubleValue(this.txt_SCI_amtinvestunder502aself.Text.Trim()) <= 0.0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");
