@@ -34,7 +34,7 @@ namespace Personal_TAX
                     // The checks run in field order: subscribed amount, company name, tax
                     // reference, date, investment, carried forward, the (v) - (vi) rule, then the
                     // cap. The field the user is sent to is always the first of these that fails.
-                    if (SetDoubleValue((txt_SCI_amteligiblesharesself.Text.Trim())) < 0)
+                    if (SetDoubleValue((txt_SCI_amteligiblesharesself.Text.Trim())) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount subscribed is required.");
@@ -198,7 +198,7 @@ namespace Personal_TAX
                     // example, 10,000 invested and 4,000 deducted requires exactly 6,000 carried
                     // forward. Blank fields enter the sum as whatever SetDoubleValue returns for
                     // empty text.
-                    if ((SetDoubleValue((txt_SCI_amttobecarriedfwdself.Text.Trim()))) != ((SetDoubleValue((txt_SCI_amtinvestunder502aself.Text.Trim())) - (SetDoubleValue((txt_SCI_amtdeductionunder502aself.Text.Trim()))))))
+                    if (Math.Round(SetDoubleValue((txt_SCI_amttobecarriedfwdself.Text.Trim())), 2) != Math.Round((SetDoubleValue((txt_SCI_amtinvestunder502aself.Text.Trim())) - (SetDoubleValue((txt_SCI_amtdeductionunder502aself.Text.Trim())))), 2))
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("The amount of (vii) must be equal the value of (v) - (vi).");
