@@ -309,7 +309,7 @@ namespace Personal_TAX
             if (SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) > 0)
             {
                 double dblamttobecarredfwdself = 0;
-                dblamttobecarredfwdself = ((Math.Floor(Convert.ToDouble(txt_amtinvestunder502aself2.Text.Trim()))) - (Math.Floor(Convert.ToDouble(txt_amtdeductionunder502aself2.Text.Trim()))));
+                dblamttobecarredfwdself = ((Math.Floor(Convert.ToDouble(txt_amtinvestunder502aself2.Text.Trim()))) - (Math.Floor(SetDoubleValue(txt_amtdeductionunder502aself2.Text.Trim()))));
 
                 // A deduction equal to or above the investment shows 0 rather than a negative
                 // amount to carry forward.
@@ -333,7 +333,7 @@ namespace Personal_TAX
                 double dblamttobecarredfwdself = 0;
                 // Same calculation as for self: for example, 8,000 invested and 5,000 deducted
                 // gives 3,000 carried forward.
-                dblamttobecarredfwdself = ((Math.Floor(Convert.ToDouble(txt_amtinvestunder502aspouse2.Text.Trim()))) - (Math.Floor(Convert.ToDouble(txt_amtdeductionunder502aspouse2.Text.Trim()))));
+                dblamttobecarredfwdself = ((Math.Floor(Convert.ToDouble(txt_amtinvestunder502aspouse2.Text.Trim()))) - (Math.Floor(SetDoubleValue(txt_amtdeductionunder502aspouse2.Text.Trim()))));
 
                 if (dblamttobecarredfwdself > 0)
                 {
