@@ -68,7 +68,7 @@ public partial class frmPersonalTaxCredits2022 : frm_Master
 			// something. A blank form skips straight to the spouse checks.
 			if (SetDoubleValue(txt_SCI_amteligiblesharesself.Text.Trim()) > 0.0 || txt_SCI_companynameself.Text.Trim().Length > 0 || txt_SCI_taxreferenceself.Text.Trim().Length > 0 || dt_SCI_statequalydateself.Text.Trim().Length > 0 || SetDoubleValue(txt_SCI_amtinvestunder502aself.Text.Trim()) > 0.0 || SetDoubleValue(txt_SCI_amttobecarriedfwdself.Text.Trim()) > 0.0)
 			{
-				if (SetDoubleValue(txt_SCI_amteligiblesharesself.Text.Trim()) < 0.0)
+				if (SetDoubleValue(txt_SCI_amteligiblesharesself.Text.Trim()) <= 0.0)
 				{
 					// Each failure branch repeats the same layout. It hides the other panels and
 					// the link panel, pins the SCI panel at Top 18 with the shares panel directly
@@ -284,7 +284,7 @@ public partial class frmPersonalTaxCredits2022 : frm_Master
 			// The spouse branches do not return. They are the last statements in the method, so
 			// only one message is shown. Any code added after this chain would also run after a
 			// spouse failure.
-			if (SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) < 0.0)
+			if (SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) <= 0.0)
 			{
 				BriteRel.Validate = true;
 				RelateMessage.MsgInformation("Amount subscribed is required.");
