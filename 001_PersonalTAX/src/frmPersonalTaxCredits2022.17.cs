@@ -448,7 +448,7 @@ namespace Personal_TAX
                 // 10,000 deducted gives 12,500 - 10,000 = 2,500, shown as "2,500". A deduction
                 // above the investment gives "0".
                 tocarryFwd = Math.Floor(Convert.ToDouble(txt_amtinvestunder502aself2.Text.Trim()))
-                                 - Math.Floor(Convert.ToDouble(txt_amtdeductionunder502aself2.Text.Trim()));
+                                 - Math.Floor(SetDoubleValue(txt_amtdeductionunder502aself2.Text.Trim()));
 
                 if (tocarryFwd > 0)
                     txt_amttobecarriedfwdself2.Text = tocarryFwd.ToString("#,###,###,##0");
@@ -465,7 +465,7 @@ namespace Personal_TAX
             {
                 double tocarryFwd = 0;
                 tocarryFwd = Math.Floor(Convert.ToDouble(txt_amtinvestunder502aspouse2.Text.Trim()))
-                                - Math.Floor(Convert.ToDouble(txt_amtdeductionunder502aspouse2.Text.Trim()));
+                                - Math.Floor(SetDoubleValue(txt_amtdeductionunder502aspouse2.Text.Trim()));
 
                 if (tocarryFwd > 0)
                     txt_amttobecarriedfwdspouse2.Text = tocarryFwd.ToString("#,###,###,##0");
