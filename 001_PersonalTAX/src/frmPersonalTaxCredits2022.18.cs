@@ -106,7 +106,7 @@ namespace Personal_TAX
             btn_EditSharesCurrentYears.Enabled = false;
             btn_DelSharesCurrentYears.Enabled = false;
             btn_SaveSharesCurrentYears.Enabled = true;
-            btn_CancelSCIinvestments.Enabled = true;
+            btn_CanSharesCurrentYears.Enabled = true;
             // boolChange is cleared when an entry is opened.
             boolChange = false;
             txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself.Focus();
