@@ -44,7 +44,7 @@ namespace Personal_TAX
                     // reference, qualification date (required, then format and range), investment,
                     // carried forward, the (ix) rule, then the cap. The message and focus always
                     // name the earliest failing field.
-                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself.Text.Trim()) < 0.0)
+                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself.Text.Trim()) <= 0.0)
                     {
                         // Validate and ValidateAll become true only on a failure path. With the
                         // reset at the top, true tells a caller that a message was shown and focus
@@ -406,7 +406,7 @@ namespace Personal_TAX
                     // invested and 15,000 deducted leave exactly 5,000; any other value fails and
                     // focus goes to the carried-forward field. The deduction field has no rule of
                     // its own other than this one.
-                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdself.Text.Trim()) != SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) - SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim()))
+                    if (Math.Round(SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdself.Text.Trim()), 2) != Math.Round(SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) - SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim()), 2))
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("The amount of (ix) must be equal the value of (vi) - (vii).");
@@ -509,7 +509,7 @@ namespace Personal_TAX
                         // The spouse checks copy the self checks, order and layout included. A
                         // change to the rules or panel stacking in one path must also be made in
                         // the other.
-                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Text.Trim()) < 0.0)
+                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Text.Trim()) <= 0.0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount Subscribed is required.");
