@@ -249,6 +249,7 @@ public partial class frmPersonalTaxCredits2022 : frm_Master
     else
     {
       this.txt_SCI_amteligiblesharesself.Focus();
+      this.pnl_SCIinvestments_Entry.Enabled = true;
       // With a record open, btnSCIinvestmentsAdd and the cancel button are the only actions left
       // enabled in this section.
       this.btn_SCIinvestments_Add.Enabled = false;
