@@ -37,7 +37,7 @@ namespace Personal_TAX
             // existing OrderNo and is never refused by the count.
             if (isEditSharescurrentyearsheldminsevenyearData == false)
             {
-                if (dt.Rows.Count > 10)
+                if (dt.Rows.Count >= 10)
                 {
                     RelateMessage.MsgInformation("Cannot Add more than 10 Shares.");
                     // Returning here leaves the object untouched, so a refused add changes nothing
@@ -266,7 +266,7 @@ boolSharesIssuedInCurrentYearSheldminsevenyearsChange = true;        }
                 double nMax = 0;
                 // Same rule as for self: floor(invested) minus floor(deduction), and never below
                 // 0.
-                nMax = Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim())) - Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aspouse.Text.Trim()));
+                nMax = Math.Floor(SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim())) - Math.Floor(SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aspouse.Text.Trim()));
 
                 if (nMax > 0)
                 {
@@ -366,6 +366,7 @@ boolSharesIssuedInCurrentYearSheldminsevenyearsChange = true;        }
             {
                 pnl_WidowedTaxCredit.Enabled = true;
                 linkLabel27.Enabled = true;
+                txt_Widowedamount.Enabled = dt_spousedeath.Enabled = true;
                 txt_Widowedamount.Text = "";
                 // For tax years 2013 to 2015 the amount depends on fixed death years from 2010 to
                 // 2014, not on how many years have passed since the death.
@@ -429,6 +430,7 @@ boolSharesIssuedInCurrentYearSheldminsevenyearsChange = true;        }
             {
                 pnl_WidowedTaxCredit.Enabled = true;
                 linkLabel27.Enabled = true;
+                txt_Widowedamount.Enabled = dt_spousedeath.Enabled = true;
                 // The amount is blanked before the checks, so a death year that matches no row
                 // leaves it empty instead of keeping an earlier figure.
                 txt_Widowedamount.Text = "";
@@ -486,6 +488,7 @@ boolSharesIssuedInCurrentYearSheldminsevenyearsChange = true;        }
             {
                 pnl_WidowedTaxCredit.Enabled = true;
                 linkLabel27.Enabled = true;
+                txt_Widowedamount.Enabled = dt_spousedeath.Enabled = true;
                 txt_Widowedamount.Text = "";
                 if (BriteRel.TaxYear > 2012 && BriteRel.TaxYear < 2016)
                 {
