@@ -286,6 +286,7 @@ namespace Personal_TAX
             }
             else
             {
+                pnl_SCIinvestments_Entry.Enabled = true;
                 txt_SCI_amteligiblesharesself.Focus();
 
                 btn_SCIinvestments_Add.Enabled = false;
