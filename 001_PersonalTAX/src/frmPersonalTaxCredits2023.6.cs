@@ -431,6 +431,7 @@ namespace Personal_TAX
 
             //Section 501
             op_indicatorselforSelfSpouse.ReadOnly = false;
+            txt_amteligiblesharesspouse.Enabled = true;
             txt_companynamespouse.Enabled = true;
             txt_taxreferencespouse.Enabled = true;
             dt_eii5datespouse.Enabled = true;
