@@ -310,7 +310,7 @@ namespace Personal_TAX
             if (SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) > 0)
             {
                 double _diff = 0;
-                _diff = Math.Floor(Convert.ToDouble(txt_amtinvestunder502aself2.Text.Trim())) - Math.Floor(Convert.ToDouble(txt_amtdeductionunder502aself2.Text.Trim()));
+                _diff = Math.Floor(Convert.ToDouble(txt_amtinvestunder502aself2.Text.Trim())) - Math.Floor(SetDoubleValue(txt_amtdeductionunder502aself2.Text.Trim()));
                 // A deduction equal to or above the investment gives no carry-forward, so negative
                 // results are shown as 0.
                 if (_diff > 0)
@@ -330,7 +330,7 @@ namespace Personal_TAX
             if (SetDoubleValue(txt_amtinvestunder502aspouse2.Text.Trim()) > 0)
             {
                 double _diff = 0;
-                _diff = Math.Floor(Convert.ToDouble(txt_amtinvestunder502aspouse2.Text.Trim())) - Math.Floor(Convert.ToDouble(txt_amtdeductionunder502aspouse2.Text.Trim()));
+                _diff = Math.Floor(Convert.ToDouble(txt_amtinvestunder502aspouse2.Text.Trim())) - Math.Floor(SetDoubleValue(txt_amtdeductionunder502aspouse2.Text.Trim()));
                 if (_diff > 0)
                 {
                     txt_amttobecarriedfwdspouse2.Text = _diff.ToString("#,###,###,##0"); ;
