@@ -267,6 +267,7 @@ namespace Personal_TAX {
                                             pnl_SeedCapitalBusinessScheme.Top = pnl_PermanentHealthBenefit.Top + pnl_PermanentHealthBenefit.Height + 2;
                                             pnl_SharesITMB.Visible = true;
                                             pnl_SharesITMB.Top = pnl_SeedCapitalBusinessScheme.Top + pnl_SeedCapitalBusinessScheme.Height + 2;
+                                            pnl_SharesIssuedAfterBudget.Visible = true;
                                             pnl_SharesIssuedAfterBudget.Top = pnl_SharesITMB.Top + pnl_SharesITMB.Height + 2;
                                             pnl_Sharesissuedincurrentyearsheldminsevenyears.Visible = true;
                                             pnl_Sharesissuedincurrentyearsheldminsevenyears.Top = pnl_SharesIssuedAfterBudget.Top + pnl_SharesIssuedAfterBudget.Height + 2;
