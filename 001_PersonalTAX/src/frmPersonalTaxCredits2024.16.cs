@@ -51,7 +51,7 @@ namespace Personal_TAX
                 {
                     // The checks run in the order of the fields on screen. If this order changes,
                     // a different field gets the focus when several are wrong.
-                    if (SetDoubleValue(txt_SCI_amteligiblesharesself.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_SCI_amteligiblesharesself.Text.Trim()) <= 0)
                     {
                         // Every failure branch has the same shape: set the flags, show the
                         // message, lay out the panels, clear boolHome, focus the field and return.
@@ -233,8 +233,8 @@ namespace Personal_TAX
 
                     // The carried-forward amount must equal the invested amount minus the
                     // deduction. For example, 10000 invested with 4000 deducted means 6000 must be
-                    // carried forward. The values are compared as doubles with no rounding step.
-                    if (SetDoubleValue(txt_SCI_amttobecarriedfwdself.Text.Trim()) != (SetDoubleValue(txt_SCI_amtinvestunder502aself.Text.Trim()) - SetDoubleValue(txt_SCI_amtdeductionunder502aself.Text.Trim())))
+                    // carried forward. The values are compared as decimals.
+                    if ((decimal)SetDoubleValue(txt_SCI_amttobecarriedfwdself.Text.Trim()) != ((decimal)SetDoubleValue(txt_SCI_amtinvestunder502aself.Text.Trim()) - (decimal)SetDoubleValue(txt_SCI_amtdeductionunder502aself.Text.Trim())))
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("The amount of (viii) must be equal the value of (v) - (vi).");
@@ -287,7 +287,7 @@ namespace Personal_TAX
                     // A change to one side needs the same change on the other.
                     if (SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) > 0 || txt_SCI_companynamespouse.Text.Trim().Length > 0 || txt_SCI_taxreferencespouse.Text.Trim().Length > 0 || dt_SCI_statequalydatespouse.Text.Trim().Length > 0 || SetDoubleValue(txt_SCI_amtinvestunder502aspouse.Text.Trim()) > 0 || SetDoubleValue(txt_SCI_amttobecarriedfwdspouse.Text.Trim()) > 0)
                     {
-                        if (SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount subscribed is required.");
@@ -450,7 +450,7 @@ namespace Personal_TAX
 
                         // The same rule applies as for the taxpayer: carried forward equals
                         // invested minus deducted, compared exactly.
-                        if (SetDoubleValue(txt_SCI_amttobecarriedfwdspouse.Text.Trim()) != (SetDoubleValue(txt_SCI_amtinvestunder502aspouse.Text.Trim()) - SetDoubleValue(txt_SCI_amtdeductionunder502aspouse.Text.Trim())))
+                        if ((decimal)SetDoubleValue(txt_SCI_amttobecarriedfwdspouse.Text.Trim()) != ((decimal)SetDoubleValue(txt_SCI_amtinvestunder502aspouse.Text.Trim()) - (decimal)SetDoubleValue(txt_SCI_amtdeductionunder502aspouse.Text.Trim())))
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("The amount of (viii) must be equal the value of (v) - (vi).");
