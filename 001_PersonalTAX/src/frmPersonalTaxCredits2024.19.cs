@@ -344,7 +344,7 @@ namespace Personal_TAX
             if (SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) > 0d)
             {
                 double result = 0;
-                result = Math.Floor(Convert.ToDouble(txt_amtinvestunder502aself2.Text.Trim())) - Math.Floor(Convert.ToDouble(txt_amtdeductionunder502aself2.Text.Trim()));
+                result = Math.Floor(Convert.ToDouble(txt_amtinvestunder502aself2.Text.Trim())) - Math.Floor(SetDoubleValue(txt_amtdeductionunder502aself2.Text.Trim()));
                 if (result > 0)
                 {
                     txt_amttobecarriedfwdself2.Text = result.ToString("#,###,###,##0");
@@ -363,7 +363,7 @@ namespace Personal_TAX
             if (SetDoubleValue(txt_amtinvestunder502aspouse2.Text.Trim()) > 0d)
             {
                 double result = 0;
-                result = Math.Floor(Convert.ToDouble(txt_amtinvestunder502aspouse2.Text.Trim())) - Math.Floor(Convert.ToDouble(txt_amtdeductionunder502aspouse2.Text.Trim()));
+                result = Math.Floor(Convert.ToDouble(txt_amtinvestunder502aspouse2.Text.Trim())) - Math.Floor(SetDoubleValue(txt_amtdeductionunder502aspouse2.Text.Trim()));
                 if (result > 0)
                 {
                     txt_amttobecarriedfwdspouse2.Text = result.ToString("#,###,###,##0");
