@@ -78,7 +78,7 @@ namespace Personal_TAX {
                 // Both amounts are floored before subtracting, so pence are dropped from each side
                 // first. For example, 12,500.75 invested and 10,000.40 deducted gives 12,500 -
                 // 10,000 = 2,500, shown as "2,500".
-                amttobecarriedfwdself = Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim())) - Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim()));
+                amttobecarriedfwdself = Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim())) - Math.Floor(SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim()));
                 // A zero or negative difference is written as "0". The custom format is not used
                 // here because it would render zero as an empty string.
                 if (amttobecarriedfwdself > 0) {
@@ -228,7 +228,7 @@ namespace Personal_TAX {
                 double amttobecarriedfwdspouse = 0;
                 // This uses the same floor-and-subtract rule as the self side. The result is only
                 // written when the spouse investment is above zero.
-                amttobecarriedfwdspouse = Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim())) - Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aspouse.Text.Trim()));
+                amttobecarriedfwdspouse = Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim())) - Math.Floor(SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aspouse.Text.Trim()));
                 if (amttobecarriedfwdspouse > 0) {
                     txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdspouse.Text = amttobecarriedfwdspouse.ToString("#,###,###,##0");
                 }
