@@ -302,6 +302,7 @@ namespace Personal_TAX
             }
             else
             {
+                pnl_SCIinvestments_Entry.Enabled = true;
                 txt_SCI_amteligiblesharesself.Focus();
                 btn_SCIinvestments_Add.Enabled = false;
                 btn_SCIinvestments_Edit.Enabled = false;
