@@ -1488,7 +1488,12 @@ namespace Personal_TAX
             // "#,###,###.##" keeps up to two decimals and drops trailing zeros, so 87.5 shows as
             // 87.5 and 50 as 50. SelectedIndex is read straight after Text is set, so the amount
             // shown depends on that text matching a combo item.
-            cmb_deductionAmountPercentSelf.Text = objPersonalTaxCredits.SureAllowance_deductionAmountPercentSelf.ToString("#,###,###.##").ToString();
+            if (objPersonalTaxCredits.SureAllowance_deductionAmountPercentSelf == 87)
+            {
+                cmb_deductionAmountPercentSelf.Text = "87.5";
+            }
+            else
+                cmb_deductionAmountPercentSelf.Text = objPersonalTaxCredits.SureAllowance_deductionAmountPercentSelf.ToString("#,###,###.##").ToString();
             // Index 1 shows the fifty-percent amount, 2 the eighty-seven amount, and 3 the
             // hundred-twenty-five amount. Any other index shows 0.00.
             if (cmb_deductionAmountPercentSelf.SelectedIndex == 1)
