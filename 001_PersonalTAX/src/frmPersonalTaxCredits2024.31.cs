@@ -590,7 +590,7 @@ namespace Personal_TAX
             this.label158.Name = "label158";
             this.label158.Size = new System.Drawing.Size(227, 29);
             this.label158.TabIndex = 200;
-            this.label158.Text = "Amount of spouses/civil partners income for 2017";
+            this.label158.Text = "Amount of spouses/civil partners income for 2024";
             //
             // panelControl21
             //
