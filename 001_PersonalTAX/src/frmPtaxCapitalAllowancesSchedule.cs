@@ -123,9 +123,10 @@ namespace Personal_TAX
                 if (gvw_CostCentre.FocusedColumn == col_OpeningTWDV)
                 {
                     // The stored cell value is checked before the editor text. When the saved
-                    // opening TWDV is null or blank, this block does nothing: no zero is written
-                    // and no recalculation happens.
-                    if (GetCellValue(gvw_CostCentre.FocusedRowHandle, col_OpeningTWDV) != null && GetCellValue(gvw_CostCentre.FocusedRowHandle, col_OpeningTWDV).Trim() != "")
+                    // opening TWDV is null or blank and the editor holds no text, this block does
+                    // nothing: no zero is written and no recalculation happens.
+                    if ((GetCellValue(gvw_CostCentre.FocusedRowHandle, col_OpeningTWDV) != null && GetCellValue(gvw_CostCentre.FocusedRowHandle, col_OpeningTWDV).Trim() != "")
+                        || (gvw_CostCentre.ActiveEditor != null && gvw_CostCentre.ActiveEditor.Text.ToString().Trim() != ""))
                     {
                         try
                         {
