@@ -1394,10 +1394,9 @@ namespace Personal_TAX
                 gvw_CostCentre.FocusedRowHandle = intFocusedRow - 1;
             }
 
-            // The grid row handle is used as the DataTable row index. This holds only while the
-            // grid is neither sorted nor grouped, and the columns do allow sorting, so sorting
-            // could delete the wrong row.
-            dtblNomLedger.Rows[intFocusedRow].Delete();
+            // The grid row handle is mapped to its DataRow, so sorting or grouping the grid still
+            // deletes the focused row.
+            gvw_CostCentre.GetDataRow(intFocusedRow).Delete();
             // AcceptChanges removes the deleted row from the table at once, and the padding then
             // tops the table back up to 250 rows. The database changes only when the form is
             // saved.
