@@ -258,11 +258,10 @@ namespace Personal_TAX
             txt_bamentalcareusedspouse_ly.Text = objRestrictionofReliefs.bamentalcareusedspouse.ToString("#,###,###,##0").ToString();
             txt_baholidaycampusedself_ly.Text = objRestrictionofReliefs.baholidaycampusedself.ToString("#,###,###,##0").ToString();
             txt_baholidaycampusedspouse_ly.Text = objRestrictionofReliefs.baholidaycampusedspouse.ToString("#,###,###,##0").ToString();
-            // These boxes are filled from the relintpdaqcompext fields, the same fields used for
-            // the relintpdaqcompext boxes earlier. The two pairs therefore always show matching
-            // values.
-            txt_relintpdaqcompself_ly.Text = objRestrictionofReliefs.relintpdaqcompextself.ToString("#,###,###,##0").ToString();
-            txt_relintpdaqcompspouse_ly.Text = objRestrictionofReliefs.relintpdaqcompextspouse.ToString("#,###,###,##0").ToString();
+            // These boxes are filled from the relintpdaqcomp fields, separate from the
+            // relintpdaqcompext fields used for the relintpdaqcompext boxes earlier.
+            txt_relintpdaqcompself_ly.Text = objRestrictionofReliefs.relintpdaqcompself.ToString("#,###,###,##0").ToString();
+            txt_relintpdaqcompspouse_ly.Text = objRestrictionofReliefs.relintpdaqcompspouse.ToString("#,###,###,##0").ToString();
 
 
             // Clears the record once its values are copied into the boxes, so the object no longer
