@@ -247,8 +247,8 @@ namespace Personal_TAX
             objRestrictionofReliefs.bamentalcareusedspouse = SetDoubleValue(txt_bamentalcareusedspouse_cy.Text.Trim());
             objRestrictionofReliefs.baholidaycampusedself = SetDoubleValue(txt_baholidaycampusedself_cy.Text.Trim());
             objRestrictionofReliefs.baholidaycampusedspouse = SetDoubleValue(txt_baholidaycampusedspouse_cy.Text.Trim());
-            objRestrictionofReliefs.relintpdaqcompextself = SetDoubleValue(txt_relintpdaqcompself_cy.Text.Trim());
-            objRestrictionofReliefs.relintpdaqcompextspouse = SetDoubleValue(txt_relintpdaqcompspouse_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompself = SetDoubleValue(txt_relintpdaqcompself_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompspouse = SetDoubleValue(txt_relintpdaqcompspouse_cy.Text.Trim());
             // The recalculated income pair is held separately from the recalculated taxable income
             // pair read earlier. The two come from different boxes and may differ.
             objRestrictionofReliefs.recalculatedincomeself = SetDoubleValue(txt_recalculatedincomeself_cy.Text.Trim());
