@@ -231,11 +231,10 @@ namespace Personal_TAX
             objRestrictionofReliefs.bamentalcareusedspouse = 0;
             objRestrictionofReliefs.baholidaycampusedself = SetDoubleValue(txt_baholidaycampusedself_cy.Text.Trim());
             objRestrictionofReliefs.baholidaycampusedspouse = 0;
-            // Runs after the earlier assignment of relintpdaqcompextself and
-            // relintpdaqcompextspouse, so these two values are the ones left on the object when it
-            // is saved. Moving this pair above the earlier lines changes what is stored.
-            objRestrictionofReliefs.relintpdaqcompextself = SetDoubleValue(txt_relintpdaqcompself_cy.Text.Trim());
-            objRestrictionofReliefs.relintpdaqcompextspouse = SetDoubleValue(txt_relintpdaqcompspouse_cy.Text.Trim());
+            // Sets the plain interest relief pair, which is kept separate from
+            // relintpdaqcompextself and relintpdaqcompextspouse assigned earlier.
+            objRestrictionofReliefs.relintpdaqcompself = SetDoubleValue(txt_relintpdaqcompself_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompspouse = 0;
            }
         //*****************************************SAVE RECORD**************************************************
 
