@@ -136,11 +136,11 @@ namespace Personal_TAX
                 // "0".
                 this.txt_recalctaxableincomeself_ly.Text = objRestrictionofReliefs.recalctaxableincomeself.ToString("#,###,###,###").ToString();
                 this.txt_recalctaxableincomespouse_ly.Text = objRestrictionofReliefs.recalctaxableincomespouse.ToString("#,###,###,###").ToString();
-                // Each box is filled from the property named in this statement, not from a
-                // property matching the box name. Check both sides before reordering or renaming
-                // anything in this group and in the matching pair further down.
-                this.txt_taxableincome2anotapplyself_ly.Text = objRestrictionofReliefs.recalculatedincomeself.ToString("#,###,###,###").ToString();
-                this.txt_taxableincome2anotapplyspouse_ly.Text = objRestrictionofReliefs.recalculatedincomespouse.ToString("#,###,###,###").ToString();
+                // Each box is filled from the property matching the box name. Check both sides
+                // before reordering or renaming anything in this group and in the matching pair
+                // further down.
+                this.txt_taxableincome2anotapplyself_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyself.ToString("#,###,###,###").ToString();
+                this.txt_taxableincome2anotapplyspouse_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyspouse.ToString("#,###,###,###").ToString();
                 this.txt_reliefcaseivlossself_ly.Text = objRestrictionofReliefs.reliefcaseivlossself.ToString("#,###,###,###").ToString();
                 this.txt_reliefcaseivlossspouse_ly.Text = objRestrictionofReliefs.reliefcaseivlossspouse.ToString("#,###,###,###").ToString();
                 this.txt_reliefcasevlossself_ly.Text = objRestrictionofReliefs.reliefcasevlossself.ToString("#,###,###,###").ToString();
@@ -175,10 +175,10 @@ namespace Personal_TAX
                 this.txt_sigbuildingspouse_ly.Text = objRestrictionofReliefs.sigbuildingspouse.ToString("#,###,###,###").ToString();
                 this.txt_stallionfeeusedself_ly.Text = objRestrictionofReliefs.stallionfeeusedself.ToString("#,###,###,###").ToString();
                 this.txt_stallionfeeusedspouse_ly.Text = objRestrictionofReliefs.stallionfeeusedspouse.ToString("#,###,###,###").ToString();
-                // As above, each box here takes its value from the property named in this
-                // statement, not from a property matching the box name.
-                this.txt_recalculatedincomeself_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyself.ToString("#,###,###,###").ToString();
-                this.txt_recalculatedincomespouse_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyspouse.ToString("#,###,###,###").ToString();
+                // As above, each box here takes its value from the property matching the box
+                // name.
+                this.txt_recalculatedincomeself_ly.Text = objRestrictionofReliefs.recalculatedincomeself.ToString("#,###,###,###").ToString();
+                this.txt_recalculatedincomespouse_ly.Text = objRestrictionofReliefs.recalculatedincomespouse.ToString("#,###,###,###").ToString();
                 this.txt_taxableincomeself_ly.Text = objRestrictionofReliefs.taxableincomeself.ToString("#,###,###,###").ToString();
                 this.txt_taxableincomespouse_ly.Text = objRestrictionofReliefs.taxableincomespouse.ToString("#,###,###,###").ToString();
                 this.txt_taxingtradeusedself_ly.Text = objRestrictionofReliefs.taxingtradeusedself.ToString("#,###,###,###").ToString();
