@@ -308,7 +308,10 @@ namespace Personal_TAX
             txt_qualruralcapallspouse_cy.Properties.Mask.ShowPlaceHolders = false;
             txt_qualruralcapallspouse_cy.Size = new System.Drawing.Size(112, 20);
             txt_qualruralcapallspouse_cy.TabIndex = 137;
+            txt_qualruralcapallspouse_cy.Leave += new System.EventHandler(txt_stallionfeeusedself_cy_Leave);
             txt_qualruralcapallspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txt_excessreliefself_KeyPress);
+            txt_qualruralcapallspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(txt_recalculatedincomeself_cy_Spin);
+            txt_qualruralcapallspouse_cy.TextChanged += new System.EventHandler(txt_recalculatedincomeself_cy_TextChanged);
             txt_qualruralacccapallspouse_cy.Location = new System.Drawing.Point(3, 331);
             txt_qualruralacccapallspouse_cy.Name = "txt_qualruralacccapallspouse_cy";
             txt_qualruralacccapallspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
