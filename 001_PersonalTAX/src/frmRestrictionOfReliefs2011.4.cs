@@ -243,7 +243,7 @@ namespace Personal_TAX
             objRestrictionofReliefs.taxableincome2anotapplyspouse = SetDoubleValue(txt_taxableincome2anotapplyspouse_cy.Text.Trim());
             // The employment investment relief figure is assigned here.
             objRestrictionofReliefs.empinvestrelself = SetDoubleValue(txt_empinvestrelself_cy.Text.Trim());
-            objRestrictionofReliefs.empinvestrelself = SetDoubleValue(txt_empinvestrelself_cy.Text.Trim());
+            objRestrictionofReliefs.empinvestrelspouse = SetDoubleValue(txt_empinvestrelspouse_cy.Text.Trim());
         }
     }
 }
