@@ -223,9 +223,8 @@ namespace Personal_TAX
 			objRestrictionofReliefs.baholidaycampusedself = SetDoubleValue(txt_baholidaycampusedself_cy.Text.Trim());
 			objRestrictionofReliefs.baholidaycampusedspouse = 0;
 			objRestrictionofReliefs.relintpdaqcompself = SetDoubleValue(txt_relintpdaqcompself_cy.Text.Trim());
-			// relintpdaqcompspouse is the only spouse figure taken from the form rather than
-			// forced to 0.
-			objRestrictionofReliefs.relintpdaqcompspouse = SetDoubleValue(txt_relintpdaqcompspouse_cy.Text.Trim());
+			// relintpdaqcompspouse is forced to 0 like the other spouse figures.
+			objRestrictionofReliefs.relintpdaqcompspouse = 0;
 			// empinvestrelself has no spouse line beside it, so this method leaves the spouse
 			// counterpart untouched.
 			objRestrictionofReliefs.empinvestrelself = SetDoubleValue(txt_empinvestrelself_cy.Text.Trim());
