@@ -180,7 +180,7 @@ namespace Personal_TAX
             objRestrictionofReliefs.recalctaxableincomeself = SetDoubleValue(txt_recalctaxableincomeself_cy.Text.Trim());
             objRestrictionofReliefs.recalctaxableincomespouse = 0;
 
-            objRestrictionofReliefs.recalculatedincomeself = SetDoubleValue(txt_taxableincome2anotapplyself_cy.Text.Trim());
+            objRestrictionofReliefs.recalculatedincomeself = SetDoubleValue(txt_recalculatedincomeself_cy.Text.Trim());
             objRestrictionofReliefs.recalculatedincomespouse = 0;
 
             objRestrictionofReliefs.reliefcaseivlossself = SetDoubleValue(txt_reliefcaseivlossself_cy.Text.Trim());
@@ -234,7 +234,7 @@ namespace Personal_TAX
             objRestrictionofReliefs.stallionfeeusedself = SetDoubleValue(txt_stallionfeeusedself_cy.Text.Trim());
             objRestrictionofReliefs.stallionfeeusedspouse = 0;
 
-            objRestrictionofReliefs.taxableincome2anotapplyself = SetDoubleValue(txt_recalculatedincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincome2anotapplyself = SetDoubleValue(txt_taxableincome2anotapplyself_cy.Text.Trim());
             objRestrictionofReliefs.taxableincome2anotapplyspouse = 0;
 
             objRestrictionofReliefs.taxableincomeself = SetDoubleValue(txt_taxableincomeself_cy.Text.Trim());
@@ -334,7 +334,7 @@ namespace Personal_TAX
             objRestrictionofReliefs.baholidaycampusedspouse = 0;
 
             objRestrictionofReliefs.relintpdaqcompself = SetDoubleValue(txt_relintpdaqcompself_cy.Text.Trim());
-            objRestrictionofReliefs.relintpdaqcompspouse = SetDoubleValue(txt_relintpdaqcompspouse_cy.Text.Trim());
+            objRestrictionofReliefs.relintpdaqcompspouse = 0;
 
             // This amount has no spouse counterpart here, so nothing is zeroed alongside it.
             objRestrictionofReliefs.empinvestrelself = SetDoubleValue(txt_empinvestrelself_cy.Text.Trim());
