@@ -389,7 +389,10 @@ namespace Personal_TAX
             txt_qualruralcapallspouse_cy.Properties.Mask.ShowPlaceHolders = false;
             txt_qualruralcapallspouse_cy.Size = new System.Drawing.Size(112, 20);
             txt_qualruralcapallspouse_cy.TabIndex = 139;
+            txt_qualruralcapallspouse_cy.Leave += new System.EventHandler(this.txt_stallionfeeusedself_cy_Leave);
             txt_qualruralcapallspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_excessreliefself_KeyPress);
+            txt_qualruralcapallspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_recalculatedincomeself_cy_Spin);
+            txt_qualruralcapallspouse_cy.TextChanged += new System.EventHandler(this.txt_recalculatedincomeself_cy_TextChanged);
             // 
             // txt_qualruralacccapallspouse_cy
             // 
