@@ -238,6 +238,7 @@ namespace Personal_TAX
             this.txt_qualruralcapallspouse_cy.Size = new System.Drawing.Size(112, 20);
             this.txt_qualruralcapallspouse_cy.TabIndex = 139;
             this.txt_qualruralcapallspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_recalculatedincomeself_cy_Spin);
+            this.txt_qualruralcapallspouse_cy.TextChanged += new System.EventHandler(this.txt_recalculatedincomeself_cy_TextChanged);
             this.txt_qualruralcapallspouse_cy.KeyPress += new KeyPressEventHandler(this.txt_excessreliefself_KeyPress);
             this.txt_qualruralcapallspouse_cy.Leave += new System.EventHandler(this.txt_stallionfeeusedself_cy_Leave);
             // 
