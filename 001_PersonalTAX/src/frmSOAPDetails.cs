@@ -24,9 +24,10 @@ namespace Personal_TAX
         {
             InitializeComponent(strSkinName);
             this.objPTaxDetails = objPTaxDetails;
-            // boolInternal on the calling form is true while this dialog is open. The Close button
+            // boolInternal on the calling form is true while this dialog is open. Closing the dialog
             // sets it back to false.
             this.objPTaxDetails.boolInternal = true;
+            this.FormClosed += delegate { this.objPTaxDetails.boolInternal = false; };
             this.medit_SOAPValue.Text = strValue;
 
             // Set after InitializeComponent, which resets Text to an empty string.
