@@ -130,7 +130,7 @@ namespace Personal_TAX
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.Size(279, 20);
             this.label2.TabIndex = 93;
-            this.label2.Text = "Self Assessment - Capital Gains Tax 2013";
+            this.label2.Text = "Self Assessment - Capital Gains Tax 2025";
             // 
             // pnl_ProfitAssessable2007
             // 
@@ -196,7 +196,7 @@ namespace Personal_TAX
             this.label52.Name = "label52";
             this.label52.Size = new System.Drawing.Size(636, 21);
             this.label52.TabIndex = 206;
-            this.label52.Text = "I declare the above to be my Self Assessment to Capital Gains Tax for the year 2013";
+            this.label52.Text = "I declare the above to be my Self Assessment to Capital Gains Tax for the year 2025";
             // 
             // label7
             // 

@@ -36,7 +36,7 @@ namespace Personal_TAX
             else
                 DisableEnableFields(true);
 
-            // Years before 2014 keep the designer captions, which name 2013. Years from 2019 on
+            // Years before 2014 keep the designer captions, which name 2025. Years from 2019 on
             // take the year from BriteRel.TaxYear.
             if (BriteRel.TaxYear == 2014)
             {
