@@ -427,8 +427,25 @@ namespace Personal_TAX
                     objSelfEmployedIncome3.unusedcap = SetDoubleValue(txt_unusedcap_cy.Text.Trim());
                     objSelfEmployedIncome3.additionalnotetext = medit_additionalnotetext.Text.Trim();
                     objSelfEmployedIncome3.tradedes = medit_tradedes.Text.Trim();
-                    // The yes/no options written for trade 3 begin with section644a and use the
-                    // same "Yes"/"No" strings.
+                    // The yes/no options written for trade 3 use the same "Yes"/"No" strings.
+                    if (chk_incomeforself.Checked == true)
+                    {
+                        objSelfEmployedIncome3.incomeforself = "Yes";
+                    }
+                    else
+                    {
+                        objSelfEmployedIncome3.incomeforself = "No";
+                    }
+
+                    if (chk_incomeforspouse.Checked == true)
+                    {
+                        objSelfEmployedIncome3.incomeforspouse = "Yes";
+                    }
+                    else
+                    {
+                        objSelfEmployedIncome3.incomeforspouse = "No";
+                    }
+
                     if (chk_section644a_cy.Checked == true)
                     {
                         objSelfEmployedIncome3.section644a = "Yes";
