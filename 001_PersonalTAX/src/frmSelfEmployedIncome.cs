@@ -409,9 +409,8 @@ namespace Personal_TAX
 			}
 			else if(intTradeNo == 3)
 			{
-				// Trade 3 loads the same amounts and dates as the other trades. It differs in two
-				// ways: the two income boxes are not set, and the two extra controls at the end
-				// are filled only here.
+				// Trade 3 loads the same amounts and dates as the other trades. It differs in one
+				// way: the two extra controls at the end are filled only here.
 				objSelfEmployedIncome3.InitDatabaseField();
                 // The fetch uses trade number 3 with the same client and tax year values, and the
                 // record it returns replaces the trade 3 field before any control is read.
@@ -484,9 +483,24 @@ namespace Personal_TAX
 				medit_additionalnotetext.Text = objSelfEmployedIncome3.additionalnotetext.ToString();						
 				medit_tradedes.Text = objSelfEmployedIncome3.tradedes.ToString();
 				
-                // The trade 3 branch sets neither the income-for-self box nor the
-                // income-for-spouse box. Both keep whatever state the previously loaded trade
-                // left, or their initial state if nothing has been loaded yet.
+                // Each box is set in both directions, so no tick survives from the trade
+                // loaded before.
+                if (objSelfEmployedIncome3.incomeforself.ToUpper() == "YES")
+                {
+                    chk_incomeforself.Checked = true;
+                }
+                else
+                {
+                    chk_incomeforself.Checked = false;
+                }
+                if (objSelfEmployedIncome3.incomeforspouse.ToUpper() == "YES")
+                {
+                    chk_incomeforspouse.Checked = true;
+                }
+                else
+                {
+                    chk_incomeforspouse.Checked = false;
+                }
                 if (objSelfEmployedIncome3.section644a.ToUpper() == "YES")
                 {
                     chk_section644a_cy.Checked = true;
