@@ -358,20 +358,20 @@ namespace Personal_TAX
 
                 if (frmCapitalAllowances.dblPlantTotal >= 0)
                 {
-                    txt_industrial_cy.EditValue = frmCapitalAllowances.dblPlantTotal;
+                    txt_machinery_cy.EditValue = frmCapitalAllowances.dblPlantTotal;
                 }
                 else
                 {
-                    txt_industrial_cy.EditValue = 0;
+                    txt_machinery_cy.EditValue = 0;
                 }
 
                 if (frmCapitalAllowances.dblBuildingTotal >= 0)
                 {
-                    txt_farmnitrates_cy.EditValue = frmCapitalAllowances.dblBuildingTotal;
+                    txt_industrial_cy.EditValue = frmCapitalAllowances.dblBuildingTotal;
                 }
                 else
                 {
-                    txt_farmnitrates_cy.EditValue = 0;
+                    txt_industrial_cy.EditValue = 0;
                 }
             }
             frmCapitalAllowances.Dispose();
