@@ -363,7 +363,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    this.objSelfEmployedIncome2.cease = this.dt_cease.DateTime.Date;
+                    this.objSelfEmployedIncome2.cease = Convert.ToDateTime(null);
                 }
 
                 // Written after the dates; the order does not matter, because no assignment reads
@@ -524,7 +524,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    this.objSelfEmployedIncome3.cease = this.dt_cease.DateTime.Date;
+                    this.objSelfEmployedIncome3.cease = Convert.ToDateTime(null);
                 }
 
                 // Fee amounts are converted the same way as every other amount in the branch.
@@ -681,7 +681,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    this.objSelfEmployedIncome4.cease = this.dt_cease.DateTime.Date;
+                    this.objSelfEmployedIncome4.cease = Convert.ToDateTime(null);
                 }
 
                 this.objSelfEmployedIncome4.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
@@ -837,7 +837,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    this.objSelfEmployedIncome5.cease = this.dt_cease.DateTime.Date;
+                    this.objSelfEmployedIncome5.cease = Convert.ToDateTime(null);
                 }
 
                 this.objSelfEmployedIncome5.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
@@ -992,7 +992,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    this.objSelfEmployedIncome6.cease = this.dt_cease.DateTime.Date;
+                    this.objSelfEmployedIncome6.cease = Convert.ToDateTime(null);
                 }
 
                 this.objSelfEmployedIncome6.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
@@ -1132,7 +1132,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    this.objSelfEmployedIncome7.cease = this.dt_cease.DateTime.Date;
+                    this.objSelfEmployedIncome7.cease = Convert.ToDateTime(null);
                 }
 
                 // Fee amounts are converted like every other amount in the branch.
@@ -1278,7 +1278,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    this.objSelfEmployedIncome8.cease = this.dt_cease.DateTime.Date;
+                    this.objSelfEmployedIncome8.cease = Convert.ToDateTime(null);
                 }
 
                 // Written after the dates; the order within the branch has no effect on the stored
