@@ -162,7 +162,7 @@ namespace Personal_TAX
 
                 objSelfEmployedIncome1.unusedcapnotded = this.SetDoubleValue((string)this.txt_unusedcapnotded_cy.Text.Trim());
 
-                objSelfEmployedIncome1.unusedcapnotded = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
+                objSelfEmployedIncome1.specreliefcap = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
                 objSelfEmployedIncome1.otherspecreliefcap = this.SetDoubleValue((string)this.txt_otherspecreliefcap_cy.Text.Trim());
 
                 if (chk_rctacctperiodchange.Checked == true)
@@ -332,7 +332,7 @@ namespace Personal_TAX
 
                     objSelfEmployedIncome2.unusedcapnotded = this.SetDoubleValue((string)this.txt_unusedcapnotded_cy.Text.Trim());
 
-                    objSelfEmployedIncome2.unusedcapnotded = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
+                    objSelfEmployedIncome2.specreliefcap = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
                     objSelfEmployedIncome2.otherspecreliefcap = this.SetDoubleValue((string)this.txt_otherspecreliefcap_cy.Text.Trim());
 
                     if (chk_rctacctperiodchange.Checked == true)
@@ -491,7 +491,7 @@ namespace Personal_TAX
 
                         objSelfEmployedIncome3.unusedcapnotded = this.SetDoubleValue((string)this.txt_unusedcapnotded_cy.Text.Trim());
 
-                        objSelfEmployedIncome3.unusedcapnotded = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
+                        objSelfEmployedIncome3.specreliefcap = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
                         objSelfEmployedIncome3.otherspecreliefcap = this.SetDoubleValue((string)this.txt_otherspecreliefcap_cy.Text.Trim());
 
                         if (chk_rctacctperiodchange.Checked == true)
@@ -650,7 +650,7 @@ namespace Personal_TAX
 
                             objSelfEmployedIncome4.unusedcapnotded = this.SetDoubleValue((string)this.txt_unusedcapnotded_cy.Text.Trim());
 
-                            objSelfEmployedIncome4.unusedcapnotded = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
+                            objSelfEmployedIncome4.specreliefcap = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
                             objSelfEmployedIncome4.otherspecreliefcap = this.SetDoubleValue((string)this.txt_otherspecreliefcap_cy.Text.Trim());
 
                             if (chk_rctacctperiodchange.Checked == true)
@@ -808,7 +808,7 @@ namespace Personal_TAX
 
                                 objSelfEmployedIncome5.unusedcapnotded = this.SetDoubleValue((string)this.txt_unusedcapnotded_cy.Text.Trim());
 
-                                objSelfEmployedIncome5.unusedcapnotded = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
+                                objSelfEmployedIncome5.specreliefcap = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
                                 objSelfEmployedIncome5.otherspecreliefcap = this.SetDoubleValue((string)this.txt_otherspecreliefcap_cy.Text.Trim());
 
                                 if (chk_rctacctperiodchange.Checked == true)
@@ -968,7 +968,7 @@ namespace Personal_TAX
 
                                     objSelfEmployedIncome6.unusedcapnotded = this.SetDoubleValue((string)this.txt_unusedcapnotded_cy.Text.Trim());
 
-                                    objSelfEmployedIncome6.unusedcapnotded = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
+                                    objSelfEmployedIncome6.specreliefcap = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
                                     objSelfEmployedIncome6.otherspecreliefcap = this.SetDoubleValue((string)this.txt_otherspecreliefcap_cy.Text.Trim());
 
                                     if (chk_rctacctperiodchange.Checked == true)
@@ -1126,7 +1126,7 @@ namespace Personal_TAX
 
                                         objSelfEmployedIncome7.unusedcapnotded = this.SetDoubleValue((string)this.txt_unusedcapnotded_cy.Text.Trim());
 
-                                        objSelfEmployedIncome7.unusedcapnotded = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
+                                        objSelfEmployedIncome7.specreliefcap = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
                                         objSelfEmployedIncome7.otherspecreliefcap = this.SetDoubleValue((string)this.txt_otherspecreliefcap_cy.Text.Trim());
 
                                         if (chk_rctacctperiodchange.Checked == true)
@@ -1283,7 +1283,7 @@ namespace Personal_TAX
 
                                             objSelfEmployedIncome8.unusedcapnotded = this.SetDoubleValue((string)this.txt_unusedcapnotded_cy.Text.Trim());
 
-                                            objSelfEmployedIncome8.unusedcapnotded = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
+                                            objSelfEmployedIncome8.specreliefcap = this.SetDoubleValue((string)this.txt_specreliefcap_cy.Text.Trim());
                                             objSelfEmployedIncome8.otherspecreliefcap = this.SetDoubleValue((string)this.txt_otherspecreliefcap_cy.Text.Trim());
 
                                             if (chk_rctacctperiodchange.Checked == true)
