@@ -315,9 +315,8 @@ namespace Personal_TAX
 	
 			System.Data.DataRow drow_cnsldFile = null;
 	
-			// A file that cannot be opened or read ends here with the rows gathered so far. The
-			// result is then an empty or partial table, not null, and the caller goes on to fill
-			// the form from it.
+			// A file that cannot be opened or read, or a line with too many values, ends here and
+			// null is returned, which the caller reports as an invalid format.
 			try
 			{
 				string strTemp ="";
@@ -382,6 +381,7 @@ namespace Personal_TAX
 			}
 			catch(System.Exception)
 			{
+				return null ;
 			}
 			return dtbl_cnsldFile ;
 		}
