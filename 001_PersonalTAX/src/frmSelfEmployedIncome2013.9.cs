@@ -44,8 +44,8 @@ namespace Personal_TAX
                 RelateMessage.MsgInformation("Select the CSV/TXT File To Extract the Accounts.");
                 return;
             }
-            // Null means only that a numeric field failed to parse. An unreadable file gives an
-            // empty or partial table, so no box is matched.
+            // Null means a numeric field failed to parse, a line had too many values or the file
+            // could not be read.
             DataTable dtbClassRecieved = loadMELRILIX_AccountsProduction(strFile);
 
             if (dtbClassRecieved == null)
@@ -337,7 +337,7 @@ namespace Personal_TAX
         /// <summary>
         /// Reads lines shaped "description = value,value". Example: "Motor Expenses = 120.50, 3400"
         /// gives Desc "motorexpenses", Balance " 120.50" and DisAllowed " 3400". If reading fails
-        /// partway, the rows collected up to then are returned.
+        /// partway, or a line has more than two values, null is returned.
         /// </summary>
         private DataTable loadMELRILIX_AccountsProduction(string strFile)
         {
@@ -413,7 +413,9 @@ namespace Personal_TAX
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                return null;
+            }
             return dtbDataReturned;
         }
         protected override void Dispose(bool disposing)
