@@ -342,7 +342,7 @@ namespace Personal_TAX
 				if(this.dt_cease.Text.Trim().Length > 0)
 					objSelfEmployedIncome2.cease = this.dt_cease.DateTime.Date;
 				else
-					objSelfEmployedIncome2.cease = this.dt_cease.DateTime.Date;
+					objSelfEmployedIncome2.cease = Convert.ToDateTime(null);
 
 				// Figures read through SetDoubleValue after trimming, as elsewhere in this branch.
 				objSelfEmployedIncome2.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
@@ -527,7 +527,7 @@ namespace Personal_TAX
 				if(this.dt_cease.Text.Trim().Length > 0)
 					objSelfEmployedIncome3.cease = this.dt_cease.DateTime.Date;
 				else
-					objSelfEmployedIncome3.cease = this.dt_cease.DateTime.Date;
+					objSelfEmployedIncome3.cease = Convert.ToDateTime(null);
 
 				// Trimmed and passed through SetDoubleValue like the other amounts.
 				objSelfEmployedIncome3.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
@@ -710,7 +710,7 @@ namespace Personal_TAX
 				if(this.dt_cease.Text.Trim().Length > 0)
 					objSelfEmployedIncome4.cease = this.dt_cease.DateTime.Date;
 				else
-					objSelfEmployedIncome4.cease = this.dt_cease.DateTime.Date;
+					objSelfEmployedIncome4.cease = Convert.ToDateTime(null);
 
 				// Trimmed and passed through SetDoubleValue.
 				objSelfEmployedIncome4.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
@@ -894,7 +894,7 @@ namespace Personal_TAX
 				if(this.dt_cease.Text.Trim().Length > 0)
 					objSelfEmployedIncome5.cease = this.dt_cease.DateTime.Date;
 				else
-					objSelfEmployedIncome5.cease = this.dt_cease.DateTime.Date;
+					objSelfEmployedIncome5.cease = Convert.ToDateTime(null);
 
 				// Trimmed and passed through SetDoubleValue.
 				objSelfEmployedIncome5.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
@@ -1077,7 +1077,7 @@ namespace Personal_TAX
 				if(this.dt_cease.Text.Trim().Length > 0)
 					objSelfEmployedIncome6.cease = this.dt_cease.DateTime.Date;
 				else
-					objSelfEmployedIncome6.cease = this.dt_cease.DateTime.Date;
+					objSelfEmployedIncome6.cease = Convert.ToDateTime(null);
 
 				// Trimmed and passed through SetDoubleValue.
 				objSelfEmployedIncome6.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
@@ -1252,7 +1252,7 @@ namespace Personal_TAX
 				if(this.dt_cease.Text.Trim().Length > 0)
 					objSelfEmployedIncome7.cease = this.dt_cease.DateTime.Date;
 				else
-					objSelfEmployedIncome7.cease = this.dt_cease.DateTime.Date;
+					objSelfEmployedIncome7.cease = Convert.ToDateTime(null);
 
 				// Trimmed and passed through SetDoubleValue.
 				objSelfEmployedIncome7.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
@@ -1432,7 +1432,7 @@ namespace Personal_TAX
 				if(this.dt_cease.Text.Trim().Length > 0)
 					objSelfEmployedIncome8.cease = this.dt_cease.DateTime.Date;
 				else
-					objSelfEmployedIncome8.cease = this.dt_cease.DateTime.Date;
+					objSelfEmployedIncome8.cease = Convert.ToDateTime(null);
 
 				// Trimmed and passed through SetDoubleValue.
 				objSelfEmployedIncome8.stallionfees = this.SetDoubleValue(this.txt_stallionfees_cy.Text.Trim());
