@@ -185,10 +185,10 @@ namespace Personal_TAX
             }
             catch (Exception ex)
             {
-                // Any exception is swallowed. The caller gets num1 as it stood, which is 0 if the
-                // failure came before a total was computed, with no sign of whether the write
-                // happened.
+                // The error is shown to the user. The caller still gets num1 as it stood, which is
+                // 0 if the failure came before a total was computed.
                 string str2 = ex.Message;
+                RelateMessage.MsgInformation(str2);
             }
             finally
             {
@@ -474,8 +474,7 @@ namespace Personal_TAX
 
         /// <summary>
         /// Reads "desc,group,balance" lines into a table of strings, skipping blank lines. A
-        /// malformed line returns null. An error opening or reading the file is swallowed, and the
-        /// rows read so far are returned, possibly none.
+        /// malformed line returns null. An error opening or reading the file also returns null.
         /// </summary>
         private DataTable loadCVS(string strFile)
         {
@@ -542,6 +541,7 @@ namespace Personal_TAX
             }
             catch (Exception)
             {
+                return (DataTable)null;
             }
             return dataTable;
         }
