@@ -459,12 +459,12 @@ namespace Personal_TAX
 			// also what the field is reset to on a bad entry.
 			if (SetDoubleValue(cmb_accountsyear.Text.ToString()) > 0)
 			{
-				// The accepted range is 2001 to 2007 inclusive. For example, 2008 or 2000 brings
-				// up the message and resets the field to "0".
-				if (SetDoubleValue(cmb_accountsyear.Text.ToString()) > 2007 || SetDoubleValue(cmb_accountsyear.Text.ToString()) < 2001)
+				// The accepted range is 2001 to the open tax year inclusive. For example, 2000 or
+				// a year after the tax year brings up the message and resets the field to "0".
+				if (SetDoubleValue(cmb_accountsyear.Text.ToString()) > SetDoubleValue(BriteRel.TaxYear.ToString()) || SetDoubleValue(cmb_accountsyear.Text.ToString()) < 2001)
 				{
 					BriteRel.Validate = true;
-					RelateMessage.MsgInformation("Value in this field must be between 2001 and 2007");
+					RelateMessage.MsgInformation("Value in this field must be between 2001 and " + BriteRel.TaxYear.ToString());
 					cmb_accountsyear.Text = "0";
 					cmb_accountsyear.Focus();
 				}
