@@ -471,7 +471,7 @@ namespace Personal_TAX
 					}
 					else
 					{
-						objSelfEmployedIncome2.cease = dt_cease.DateTime.Date;
+						objSelfEmployedIncome2.cease = Convert.ToDateTime(null);
 					}
 					objSelfEmployedIncome2.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
 					objSelfEmployedIncome2.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
