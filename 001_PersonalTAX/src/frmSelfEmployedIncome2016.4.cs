@@ -502,12 +502,12 @@ namespace Personal_TAX
             }
             if (this.SetDoubleValue(cmb_accountsyear.Text.ToString()) > 0.0)
             {
-                // The accepted range is 2001 to 2007 inclusive. For example, 2008 or 2000 is reset
-                // to "0" and gets focus back, while 2001 and 2007 pass.
-                if ((this.SetDoubleValue(cmb_accountsyear.Text.ToString()) > 2007) || (this.SetDoubleValue(cmb_accountsyear.Text.ToString()) < 2001))
+                // The accepted range is 2001 to 2016 inclusive. For example, 2017 or 2000 is reset
+                // to "0" and gets focus back, while 2001 and 2016 pass.
+                if ((this.SetDoubleValue(cmb_accountsyear.Text.ToString()) > 2016) || (this.SetDoubleValue(cmb_accountsyear.Text.ToString()) < 2001))
                 {
                     BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Value in this field must be between 2001 and 2007");
+                    RelateMessage.MsgInformation("Value in this field must be between 2001 and 2016");
                     cmb_accountsyear.Text = "0";
                     cmb_accountsyear.Focus();
                 }
