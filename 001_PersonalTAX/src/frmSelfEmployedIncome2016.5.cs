@@ -278,6 +278,7 @@ namespace Personal_TAX
             catch (Exception err)
             {
                 string strMsg = err.Message;
+                throw;
             }
             finally
             {
@@ -643,8 +644,8 @@ namespace Personal_TAX
             {
                 string strLine = "";
                 string[] strAccounts = new string[3];
-                // An exception while reading is swallowed, so the rows already read are returned
-                // as they stand.
+                // An exception while reading makes the method return null, so rows already read
+                // are not returned.
                 StreamReader objReader = new StreamReader(strFile);
                 int pos;
 
@@ -692,7 +693,7 @@ namespace Personal_TAX
                     }
                 }
             }
-            catch (Exception e) { }
+            catch (Exception e) { return null; }
             return dt;
         }
 
