@@ -99,7 +99,8 @@ namespace Personal_TAX
 
         /// <summary>
         /// Reads an accounts export into a table of DisAllowed, Balance and Desc text. Returns null
-        /// if any kept row has a non-numeric amount, so one bad figure rejects the whole file.
+        /// if any kept row has a non-numeric amount or more than two amounts, or the file cannot be
+        /// read, so one bad figure rejects the whole file.
         /// </summary>
         System.Data.DataTable loadMELRILIX_AccountsProduction(string strFile)
         {
@@ -184,7 +185,7 @@ namespace Personal_TAX
             }
             catch (System.Exception)
             {
-
+                return null;
             }
             return dtb;
         }
@@ -214,8 +215,8 @@ namespace Personal_TAX
                 return;
             }
 
-            // A null table means an amount failed to parse. In that case no field is touched,
-            // because nothing is cleared before this check.
+            // A null table means an amount failed to parse or the file could not be read. In that
+            // case no field is touched, because nothing is cleared before this check.
             System.Data.DataTable dtb = loadMELRILIX_AccountsProduction(strPath);
 
             if (dtb == null)
