@@ -355,12 +355,15 @@ namespace Personal_TAX
         public void SaveDataSelf()
         {
             SetDataSelf();
+            // The trade number is validated before the record is written.
+            ValidateTradeNo();
+            if (ValidateAll == true)
+            {
+                return;
+            }
             objSelfEmployedIncome1.ClientID = BriteRel.ClientID;
             objSelfEmployedIncome1.PTaxYearID = BriteRel.PTaxYearID;
             objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome1, BriteRel.ConnectionString, intTradeNo, BriteRel.TaxYear);
-
-            // The trade number is validated only after the record has already been written.
-            ValidateTradeNo();
         }
         #endregion
 
@@ -580,15 +583,15 @@ namespace Personal_TAX
             // to zero passes untouched.
             if (SetDoubleValue(cmb_accountsyear.Text.ToString()) > 0)
             {
-                // The accepted range is 2001 to 2007 inclusive. For example, 2000 and 2008 are
-                // both rejected and reset to "0".
+                // The accepted range is 2001 to the current tax year inclusive. For example, 2000
+                // and any year after the tax year are both rejected and reset to "0".
                 if (
-                    (SetDoubleValue(cmb_accountsyear.Text.ToString()) > 2007)
+                    (SetDoubleValue(cmb_accountsyear.Text.ToString()) > BriteRel.TaxYear)
                     || (SetDoubleValue(cmb_accountsyear.Text.ToString()) < 2001)
                 )
                 {
                     BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Value in this field must be between 2001 and 2007");
+                    RelateMessage.MsgInformation("Value in this field must be between 2001 and " + BriteRel.TaxYear);
                     cmb_accountsyear.Text = "0";
                     cmb_accountsyear.Focus();
                 }
