@@ -198,6 +198,7 @@ namespace Personal_TAX
             catch (Exception ex)
             {
                 string strErrorMessage = ex.Message;
+                throw;
             }
             finally
             {
@@ -467,12 +468,13 @@ namespace Personal_TAX
             dtReport.Columns.Add(new DataColumn("Desc", System.Type.GetType("System.String")));
 
             DataRow dr = null;
+            StreamReader wrValidation = null;
 
             try
             {
                 string strValue = "";
                 string[] strVals = new string[3];
-                StreamReader wrValidation = new StreamReader(strFile);
+                wrValidation = new StreamReader(strFile);
                 int i = 0;
                 while (!wrValidation.EndOfStream)
                 {
@@ -514,6 +516,12 @@ namespace Personal_TAX
             }
             catch (Exception ec)
             {
+                return null;
+            }
+            finally
+            {
+                if (wrValidation != null)
+                    wrValidation.Close();
             }
             return dtReport;
         }
