@@ -23,8 +23,8 @@ namespace Personal_TAX
 		/// Parses an exported trial balance into rows of DisAllowed, Balance and Desc strings. Each
 		/// non-blank line is expected as "description=balance,disallowed"; lines that do not split
 		/// into at least three parts are skipped. Returns null as soon as either numeric field is
-		/// not a decimal, so one bad figure rejects the whole file, but any I/O error is swallowed
-		/// and the rows read so far are returned.
+		/// not a decimal, so one bad figure rejects the whole file; any read error also returns
+		/// null.
 		/// </summary>
 		private DataTable loadMELRILIX_AccountsProduction(string strFile)
 		{
@@ -70,8 +70,8 @@ namespace Personal_TAX
 									// Walks the parts from last to first, so column 0 (DisAllowed)
 									// gets the last part, column 1 (Balance) the one before it,
 									// and column 2 (Desc) the first. A part beyond the third would
-									// index past the three columns and be swallowed by the outer
-									// catch, ending the parse.
+									// index past the three columns, and the outer catch then
+									// rejects the whole file with null.
 									for (int i = array.Length - 1; i >= 0; i += -1)
 									{
 										// Only the two rightmost parts must be numeric; the
@@ -101,6 +101,7 @@ namespace Personal_TAX
 			}
 			catch (Exception)
 			{
+				return null;
 			}
 			return dataTable;
 		}
@@ -630,15 +631,16 @@ namespace Personal_TAX
 			this.objPTaxDetails.btnEnabledFalse();
 		}
 		/// <summary>
-		/// Accepts a blank share, or a whole number from 0 to 100. Non-numeric text makes
-		/// Convert.ToInt32 throw rather than return false.
+		/// Accepts a blank share, or a whole number from 0 to 100. Non-numeric text fails
+		/// validation.
 		/// </summary>
 		public bool IsValidSuccessionFarm()
 		{
 			BriteRel.Validate = false;
 			this.ValidateAll = false;
 			bool result = true;
-			if (this.txt_profitsharepercentage.Text.Trim() != "" && (Convert.ToInt32(this.txt_profitsharepercentage.Text.Trim()) < 0 || Convert.ToInt32(this.txt_profitsharepercentage.Text.Trim()) > 100))
+			int intShare;
+			if (this.txt_profitsharepercentage.Text.Trim() != "" && (!int.TryParse(this.txt_profitsharepercentage.Text.Trim(), out intShare) || intShare < 0 || intShare > 100))
 			{
 				BriteRel.Validate = true;
 				this.ValidateAll = true;
