@@ -199,8 +199,7 @@ namespace Personal_TAX
 		/// Recomputes the adjusted profit or loss for one client, year and trade from the stored
 		/// schedule row plus the three add-backs passed in, then writes the row back. Result = all
 		/// add-backs - all deductions + net profit/loss; e.g. add-backs 1,500, deductions 400, net
-		/// loss -2,000 gives -900. Any exception is swallowed, so a database failure returns
-		/// whatever total had been reached, often 0.
+		/// loss -2,000 gives -900. Any exception is passed on to the caller.
 		/// </summary>
 		public double SaveDataSdjustedTotal(double dblNetProfitLoss, double dblAddBackMotorExp,double dblAddBackDonationEnt,double dblAddBackLightHeatPhone,int intTradeNo)
 		{
@@ -314,6 +313,7 @@ namespace Personal_TAX
 			{
 				string str;
 				str = exp.Message;
+				throw;
 			}
 			finally
 			{
@@ -622,8 +622,10 @@ namespace Personal_TAX
 					txt_adjustednetloss_cy.EditValue =0;
 				}
 			}
-			catch
+			catch (Exception exp)
 			{
+				RelateMessage.MsgInformation(exp.Message);
+				return;
 				
 			}
 			RelateMessage.MsgInformation("Accounts Imported From : " + strFile);
