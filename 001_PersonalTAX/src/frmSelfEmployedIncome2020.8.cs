@@ -360,15 +360,15 @@ namespace Personal_TAX
             }
             else
             {
-                // Same adjustments as the profit branch, applied to the loss field as entered. For
-                // example, loss 2000 with add-backs 300 and deductions 800 gives 1500.
-                douProfitLoss = SetDoubleValue(txt_loss_cy.Text.Trim()) +
+                // Same adjustments as the profit branch, applied to the loss field as a loss. For
+                // example, loss 2000 with add-backs 300 and deductions 800 gives 2500.
+                douProfitLoss = SetDoubleValue(txt_loss_cy.Text.Trim()) -
                 (SetDoubleValue(txt_motorexpenseless250_cy.Text.Trim()) +
                 SetDoubleValue(txt_donation_cy.Text.Trim()) +
                 SetDoubleValue(txt_lightheatphoneless250_cy.Text.Trim()) +
                 SetDoubleValue(txt_losssaleassets_cy.Text.Trim()) +
                 SetDoubleValue(txt_otheraddbacks_cy.Text.Trim()))
-                - (SetDoubleValue(txt_gainssaleassets_cy.Text.Trim()) +
+                + (SetDoubleValue(txt_gainssaleassets_cy.Text.Trim()) +
                 SetDoubleValue(txt_stockrelief666_cy.Text.Trim()) +
                 SetDoubleValue(txt_stockrelief667B_cy.Text.Trim()) +
                 SetDoubleValue(txt_deductionforincreasecarbontax_cy.Text.Trim()) +
