@@ -599,7 +599,7 @@ namespace Personal_TAX
 
                 txt_bankcredit_cy.Text = (-SetDoubleValue(dblBalanceAtBankCredit)).ToString("#,###,###,###").ToString();
                 txt_clientaccbalancedebit_cy.Text = (SetDoubleValue(dblClientAccountBalanceDebit)).ToString("#,###,###,###").ToString();
-                txt_clientaccbalancecredit_cy.Text = (SetDoubleValue(dblClientAccountBalanceCredit)).ToString("#,###,###,###").ToString();
+                txt_clientaccbalancecredit_cy.Text = (-SetDoubleValue(dblClientAccountBalanceCredit)).ToString("#,###,###,###").ToString();
                 txt_creditorsaccruals_cy.Text = (-SetDoubleValue(dblCreditorsandAccruals)).ToString("#,###,###,###").ToString();
                 txt_taxcreditors_cy.Text = (-SetDoubleValue(dblTaxCreditors)).ToString("#,###,###,###").ToString();
 
