@@ -93,7 +93,7 @@ namespace Personal_TAX
             this.dt_cease.Properties.EditFormat.FormatString = "dd/MM/yyyy";
             this.dt_cease.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.dt_cease.Properties.Mask.EditMask = "(0?[1-9]|[12]\\d|30|31)/(0?[1-9]|10|11|12)/\\d{2}\\d{2}?";
-            this.dt_cease.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
+            this.dt_cease.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.dt_cease.Properties.Mask.PlaceHolder = ' ';
             this.dt_cease.Properties.Mask.ShowPlaceHolders = false;
             this.dt_cease.Properties.MaxValue = new System.DateTime(9999, 12, 31, 0, 0, 0, 0);
