@@ -269,8 +269,8 @@ namespace Personal_TAX
             if (!((Control)pic16).Visible && (SetDoubleValue(((Control)txt_taxcredloss_ly).Text.Trim()) > 0 || SetDoubleValue(((Control)txt_taxpayloss_ly).Text.Trim()) > 0 || SetDoubleValue(((Control)txt_priorloss_ly).Text.Trim()) > 0))
             {
                 ((Control)pic160).Visible = true;
-                ((Control)pic160).Top = ((Control)pic15).Top;
-                ((Control)pic160).Left = ((Control)pic15).Left;
+                ((Control)pic160).Top = ((Control)pic16).Top;
+                ((Control)pic160).Left = ((Control)pic16).Left;
             }
         }
 
