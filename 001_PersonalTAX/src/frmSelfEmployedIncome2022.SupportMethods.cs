@@ -170,7 +170,7 @@ namespace Personal_TAX
                 }
                 catch
                 {
-                    this.chk_losssubsequentyrone_cy.Checked = false;
+                    this.chk_norequiredajusttoprofit_ly.Checked = false;
                 }
                 this.txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome1.deductionforincreasecarbontax.ToString("#,###,###,##0");
                 this.txt_otheraddbacks_ly.Text = objSelfEmployedIncome1.otheraddbacks.ToString("#,###,###,##0");
