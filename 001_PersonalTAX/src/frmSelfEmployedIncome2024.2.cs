@@ -323,8 +323,8 @@ namespace Personal_TAX
                 if (SetDoubleValue(txt_taxcredloss_ly.Text.Trim()) > 0 || SetDoubleValue(txt_taxpayloss_ly.Text.Trim()) > 0 || SetDoubleValue(txt_priorloss_ly.Text.Trim()) > 0)
                 {
                     pic160.Visible = true;
-                    pic160.Top = pic15.Top;
-                    pic160.Left = pic15.Left;
+                    pic160.Top = pic16.Top;
+                    pic160.Left = pic16.Left;
                 }
             }
         }
