@@ -229,7 +229,7 @@ namespace Personal_TAX
 				}
 				catch
 				{
-					chk_losssubsequentyrone_cy.Checked = false;
+					chk_norequiredajusttoprofit_ly.Checked = false;
 				}
 				// The adjustment and cost amounts that follow show "0" for zero.
 				txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome1.deductionforincreasecarbontax.ToString("#,###,###,##0").ToString();
@@ -408,7 +408,7 @@ namespace Personal_TAX
 				}
 				catch
 				{
-					chk_losssubsequentyrone_cy.Checked = false;
+					chk_norequiredajusttoprofit_ly.Checked = false;
 				}
 				txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome2.deductionforincreasecarbontax.ToString("#,###,###,##0").ToString();
 				txt_otheraddbacks_ly.Text = objSelfEmployedIncome2.otheraddbacks.ToString("#,###,###,##0").ToString();
@@ -582,7 +582,7 @@ namespace Personal_TAX
 				}
 				catch
 				{
-					chk_losssubsequentyrone_cy.Checked = false;
+					chk_norequiredajusttoprofit_ly.Checked = false;
 				}
 				txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome3.deductionforincreasecarbontax.ToString("#,###,###,##0").ToString();
 				txt_otheraddbacks_ly.Text = objSelfEmployedIncome3.otheraddbacks.ToString("#,###,###,##0").ToString();
@@ -752,7 +752,7 @@ namespace Personal_TAX
 				}
 				catch
 				{
-					chk_losssubsequentyrone_cy.Checked = false;
+					chk_norequiredajusttoprofit_ly.Checked = false;
 				}
 				txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome4.deductionforincreasecarbontax.ToString("#,###,###,##0").ToString();
 				txt_otheraddbacks_ly.Text = objSelfEmployedIncome4.otheraddbacks.ToString("#,###,###,##0").ToString();
@@ -922,7 +922,7 @@ namespace Personal_TAX
 				}
 				catch
 				{
-					chk_losssubsequentyrone_cy.Checked = false;
+					chk_norequiredajusttoprofit_ly.Checked = false;
 				}
 				txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome5.deductionforincreasecarbontax.ToString("#,###,###,##0").ToString();
 				txt_otheraddbacks_ly.Text = objSelfEmployedIncome5.otheraddbacks.ToString("#,###,###,##0").ToString();
@@ -1092,7 +1092,7 @@ namespace Personal_TAX
 				}
 				catch
 				{
-					chk_losssubsequentyrone_cy.Checked = false;
+					chk_norequiredajusttoprofit_ly.Checked = false;
 				}
 				txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome6.deductionforincreasecarbontax.ToString("#,###,###,##0").ToString();
 				txt_otheraddbacks_ly.Text = objSelfEmployedIncome6.otheraddbacks.ToString("#,###,###,##0").ToString();
@@ -1263,7 +1263,7 @@ namespace Personal_TAX
 				}
 				catch
 				{
-					chk_losssubsequentyrone_cy.Checked = false;
+					chk_norequiredajusttoprofit_ly.Checked = false;
 				}
 				txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome7.deductionforincreasecarbontax.ToString("#,###,###,##0").ToString();
 				txt_otheraddbacks_ly.Text = objSelfEmployedIncome7.otheraddbacks.ToString("#,###,###,##0").ToString();
@@ -1433,7 +1433,7 @@ namespace Personal_TAX
 				}
 				catch
 				{
-					chk_losssubsequentyrone_cy.Checked = false;
+					chk_norequiredajusttoprofit_ly.Checked = false;
 				}
 				txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome8.deductionforincreasecarbontax.ToString("#,###,###,##0").ToString();
 				txt_otheraddbacks_ly.Text = objSelfEmployedIncome8.otheraddbacks.ToString("#,###,###,##0").ToString();
