@@ -506,7 +506,7 @@ namespace Personal_TAX
                     txt_bankdebit_cy.Text = "0";
                 txt_bankcredit_cy.Text = (-SetDoubleValue(BankCredit)).ToString("#,###,###,###").ToString();
                 txt_clientaccbalancedebit_cy.Text = SetDoubleValue(ClientBank).ToString("#,###,###,###").ToString();
-                txt_clientaccbalancecredit_cy.Text = SetDoubleValue(ClientCred).ToString("#,###,###,###").ToString();
+                txt_clientaccbalancecredit_cy.Text = (-SetDoubleValue(ClientCred)).ToString("#,###,###,###").ToString();
                 txt_creditorsaccruals_cy.Text = (-SetDoubleValue(Creditors)).ToString("#,###,###,###").ToString();
                 txt_taxcreditors_cy.Text = (-SetDoubleValue(TaxandSocialSecurityComp)).ToString("#,###,###,###").ToString();
                 // Positive net assets go to the assets field. Zero or negative values, negated, go
