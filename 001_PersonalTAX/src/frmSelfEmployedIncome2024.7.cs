@@ -241,8 +241,7 @@ namespace Personal_TAX
         /// Reads this trade's adjusted profits schedule row and returns the adjusted net figure:
         /// add-backs minus deductions plus dblNetProfitLoss. The row's three add-back columns for
         /// motor, donation and light/heat/phone are replaced by the values passed in. If any step
-        /// throws, the exception is swallowed and the value computed so far is returned, which is 0
-        /// if the failure came before the calculation.
+        /// throws, the exception is passed on to the caller once the connection is closed.
         /// </summary>
         public double SaveDataSdjustedTotal(double dblNetProfitLoss, double dblAddBackMotorExp, double dblAddBackDonationEnt, double dblAddBackLightHeatPhone,int intTradeNo)
         {
@@ -353,6 +352,7 @@ namespace Personal_TAX
             catch (Exception ex)
             {
                 String str = ex.Message;
+                throw;
             }
             finally
             {
@@ -666,8 +666,9 @@ namespace Personal_TAX
                     txt_adjustednetloss_cy.EditValue = 0;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                RelateMessage.MsgInformation(ex.Message);
             }
             RelateMessage.MsgInformation("Accounts Imported From : " + strFilename);
         }
