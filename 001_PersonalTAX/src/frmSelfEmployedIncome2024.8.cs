@@ -223,7 +223,7 @@ namespace Personal_TAX
                                             // The loop writes to dr[intNo] for every field with no
                                             // cap. More than three fields after the rebuild would
                                             // index past the last column, and the outer catch then
-                                            // returns only the rows read so far.
+                                            // rejects the whole file with null.
                                             for (int i = strList.Length - 1; i >= 0; i--)
                                             {
                                                 // Both DisAllowed (index 0) and Balance (index 1)
@@ -257,6 +257,7 @@ namespace Personal_TAX
             }
             catch (System.Exception e)
             {
+                return null;
             }
             return dt;
         }
@@ -284,8 +285,9 @@ namespace Personal_TAX
                 return;
             }
             System.Data.DataTable dtStraight = loadMELRILIX_AccountsProduction(strFile);
-            // Null means a malformed numeric field. An empty table, from a file with no usable
-            // lines, still passes and clears every field.
+            // Null means a malformed numeric field, too many fields or a file that could not be
+            // read. An empty table, from a file with no usable lines, still passes and clears every
+            // field.
             if (dtStraight == null)
             {
                 RelateMessage.MsgInformation("Invalid Format");
@@ -805,11 +807,11 @@ namespace Personal_TAX
             BriteRel.Validate = false;
             ValidateAll = false;
             bool bolReturn = true;
-            // Blank text skips the range check. Non-integer text makes Convert.ToInt32 throw, and
-            // nothing here catches it.
+            // Blank text skips the range check. Non-integer text fails the range check.
+            int intPercent;
             if (txt_profitsharepercentage.Text.Trim() != "")
             {
-                if (System.Convert.ToInt32(txt_profitsharepercentage.Text.Trim()) < 0 || System.Convert.ToInt32(txt_profitsharepercentage.Text.Trim()) > 100)
+                if (!int.TryParse(txt_profitsharepercentage.Text.Trim(), out intPercent) || intPercent < 0 || intPercent > 100)
                 {
                     BriteRel.Validate = true;
                     ValidateAll = true;
@@ -903,9 +905,8 @@ namespace Personal_TAX
         }
         private void txt_profitsharepercentage_Leave(object sender, System.EventArgs e)
         {
-            // The negative check uses Convert.ToInt32, which throws on non-numeric text. The upper
-            // bound goes through SetIntegerValue.
-            if ((txt_profitsharepercentage.Text.Trim() != "" && System.Convert.ToInt32(txt_profitsharepercentage.Text.Trim()) < 0) || SetIntegerValue(txt_profitsharepercentage.Text) > 100)
+            // Both bounds go through SetIntegerValue.
+            if ((txt_profitsharepercentage.Text.Trim() != "" && SetIntegerValue(txt_profitsharepercentage.Text.Trim()) < 0) || SetIntegerValue(txt_profitsharepercentage.Text) > 100)
             {
                 RelateMessage.MsgInformation("Cannot have a value less than 0 or greater than 100 ");
                 txt_profitsharepercentage.Focus();
