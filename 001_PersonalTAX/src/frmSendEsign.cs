@@ -661,8 +661,10 @@ namespace Personal_TAX
         private void btn_OK_Click(object sender, System.EventArgs e)
         {
             
+            try
+            {
             // A super user has no staff identity of its own. The global staff fields are taken
-            // from the chosen staff name and restored to the support identity after sending.
+            // from the chosen staff name and restored to the support identity when this handler ends.
             if (BriteRel.SuperUser == true)
             {
                 if (txtStaff.Text.Trim().Length > 0)
@@ -815,6 +817,9 @@ namespace Personal_TAX
 
             //Calling Sending Document for Signing.
             sendingDoc();
+            }
+            finally
+            {
 
 
             // The support identity is restored whether or not the send succeeded.
@@ -832,6 +837,7 @@ namespace Personal_TAX
                 }
             }
 
+            }
             // The dialog closes only on success. After a failure it stays open with the entered
             // details so the user can try again.
             if (boolSucess)
