@@ -595,8 +595,8 @@ namespace Personal_TAX
             catch (SqlException ex)
             {
                 TaskstrErrMsg = ex.Message.ToString();
-                SqlTran.Rollback();
-                SqlCmd.Dispose();
+                if (SqlTran != null) SqlTran.Rollback();
+                if (SqlCmd != null) SqlCmd.Dispose();
 
                 SqlConn.Close();
 
@@ -698,8 +698,8 @@ namespace Personal_TAX
             catch (SqlException ex)
             {
                 TaskstrErrMsg = ex.Message.ToString();
-                SqlTran.Rollback();
-                SqlCmd.Dispose();
+                if (SqlTran != null) SqlTran.Rollback();
+                if (SqlCmd != null) SqlCmd.Dispose();
 
                 SqlConn.Close();
 
@@ -1012,6 +1012,7 @@ namespace Personal_TAX
 
         private void lkpedit_Staff_Enter(object sender, EventArgs e)
        {
+            bool boolWasChanged = boolChanged;
             if (strOperationMode == "Edit")
             {
                 LookUpEditPopulate();
@@ -1031,9 +1032,9 @@ namespace Personal_TAX
                     LookUpEditPopulate();
                 }
             }
-            // Selecting the staff row on entry raises TextChanged, which sets the flag; resetting
-            // it keeps merely entering the field from counting as a change.
-            boolChanged = false;
+            // Selecting the staff row on entry raises TextChanged, which sets the flag; restoring
+            // its earlier value keeps merely entering the field from counting as a change.
+            boolChanged = boolWasChanged;
         }
 
         private void lkpedit_Staff_Leave(object sender, EventArgs e)
