@@ -739,11 +739,11 @@ namespace Personal_TAX
                     else
                     {
                         bool boolCompleted = false;
-                        // Looks for a Completed row after this one, stopping before handle 10. Any
+                        // Looks for a Completed row after this one, up to the last row. Any
                         // later Completed row means this row cannot leave Completed. Example: with
-                        // 12 rows and the focused row at handle 2, only handles 3 to 9 are
+                        // 12 rows and the focused row at handle 2, handles 3 to 11 are
                         // checked.
-                        for (int i = grdView_TaskBrw.FocusedRowHandle + 1; i < 10; i++)
+                        for (int i = grdView_TaskBrw.FocusedRowHandle + 1; i < grdView_TaskBrw.RowCount; i++)
                         {
                             if (grdView_TaskBrw.GetRowCellValue(i, gridCol_Status).ToString() == "Completed")
                             {
