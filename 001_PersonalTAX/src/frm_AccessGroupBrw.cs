@@ -159,6 +159,9 @@ namespace Personal_TAX
 			string strSQLAccessGrp;
 			strSQLAccessGrp = "select Count(distinct GroupName) as Tot from PTaxAccessRight";
 			objConnection = new SqlConnection(BriteRel.ConnectionString);
+			objReader = null;
+			try
+			{
 			objCommand = new SqlCommand(strSQLAccessGrp, objConnection);
 			if(objConnection.State == ConnectionState.Closed)
 			{
@@ -181,6 +184,15 @@ namespace Personal_TAX
 				lst_AccessGroup.Items.Add(objReader["GroupName"].ToString());
 			}
 			objReader.Close();
+			}
+			finally
+			{
+				if(objReader != null)
+				{
+					objReader.Close();
+				}
+				objConnection.Dispose();
+			}
 			objCommand.Dispose();            
 		}
 
