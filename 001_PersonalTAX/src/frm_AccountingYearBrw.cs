@@ -361,6 +361,8 @@ namespace Personal_TAX
 
         private void gvw_Accounts_ShowGridMenu(object sender, GridMenuEventArgs e)
         {
+            if (e.Menu == null)
+                return;
             for (int i = 0; i < e.Menu.Items.Count; i++)
             {
                 string itemCaption = e.Menu.Items[i].Caption.ToString();
