@@ -244,8 +244,8 @@ namespace Personal_TAX
 		/// AddressstrErrMsg always names the first table found. strOption names the table the
 		/// caller is editing from. For most tables, one row in that table may still point at the
 		/// address, because that row is the one being changed; a count above one refuses. Settings,
-		/// PTAXPersonalInfo and CTaxCompanyDetails have no such exemption, so any reference there
-		/// refuses deletion. A value that matches no table name, such as "Address", gives no
+		/// PTAXPersonalInfo, CTaxCompanyDetails and Contact have no such exemption,
+		/// so any reference there refuses deletion. A value that matches no table name, such as "Address", gives no
 		/// exemption at all.
 		/// </summary>
 		private bool AddressIsAddressDeletable(string strOption)
@@ -445,6 +445,11 @@ namespace Personal_TAX
 					AddressstrErrMsg = "Address already exists for other Client Fund Contact, cannot delete";
 					return false;
 				}
+			}
+			if(this.AddressIsAddressExists("Contact"))
+			{
+				AddressstrErrMsg = "Address already exists for Contact, cannot delete";
+				return false;
 			}
 
 			return true;
