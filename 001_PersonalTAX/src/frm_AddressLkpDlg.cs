@@ -2492,6 +2492,7 @@ namespace Personal_TAX
 								RelateMessage.ShowException("Add New Address", AddressstrErrMsg);
 								return false;
 							}
+							ID = AddressintID;
 						}
 					}
 				}
