@@ -418,7 +418,7 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Returns false only when validation fails, which lets the Closing handler keep the form
+        /// Returns false when validation or saving fails, which lets the Closing handler keep the form
         /// open. In View mode nothing is checked or saved. Setting DialogResult closes the modal
         /// dialog, which runs the Closing handler again.
         /// </summary>
@@ -435,11 +435,15 @@ namespace Personal_TAX
                         // Clearing the flag here stops the Closing handler, run by the
                         // DialogResult below, from asking to save a record that was just saved.
                         boolChanged = false;
+                        // Callers read strSelText after the dialog returns OK to get the chosen town
+                        // name.
+                        strSelText = txt_City.Text.Trim();
+                        this.DialogResult = DialogResult.OK;
                     }
-                    // Callers read strSelText after the dialog returns OK to get the chosen town
-                    // name.
-                    strSelText = txt_City.Text.Trim();
-                    this.DialogResult = DialogResult.OK;
+                    else
+                    {
+                        boolSaved = false;
+                    }
                 }
                 else
                 {
