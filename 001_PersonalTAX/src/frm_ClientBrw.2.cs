@@ -485,10 +485,12 @@ namespace Personal_TAX
                                     intClientID = SetIntegerValue(dr["ID"]);
                                     // Header rows take submission and last-change details from
                                     // dtblMaxYearDetails, looked up by ClientID. If no row is
-                                    // found, the values left over from the previous record are
-                                    // kept, because these variables are only reset in the catch.
+                                    // found, these values are left blank.
                                     if (dr["RowType"].ToString().Trim() == "Header")
                                     {
+                                        strLastChangedOn = "";
+                                        strSubmissionDate = "";
+                                        strNotificationNO = "";
                                         try
                                         {
                                             DataRow[] arrFoundRows;
