@@ -859,7 +859,7 @@ namespace Personal_TAX
         /// </summary>
         private void grd_Client_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            if(System.Convert.ToByte(e.KeyChar) > 47 && System.Convert.ToByte(e.KeyChar) <255)
+            if((int)e.KeyChar > 47 && (int)e.KeyChar <255)
             {
                 pnl_FastSearch.Visible = true;
                 txt_FastSearch.Focus();
