@@ -266,6 +266,13 @@ namespace Personal_TAX
             catch
             {
             }
+            finally
+            {
+                if (objReader != null)
+                    objReader.Close();
+                objCommnad.Dispose();
+                objConnection.Close();
+            }
         }
 
         public void SaveStaffFilter(int intStaffID, CheckedListBoxControl objStatus, CheckEdit objWithDtaSet, CheckEdit objCurrentTaxYear, CheckEdit objClientWithoutDatSet, CheckEdit objTaxClient, CheckEdit objNonTaxClient)
@@ -331,7 +338,7 @@ namespace Personal_TAX
             objCommnad.Parameters.AddWithValue("@Filter", strFilter);
             objCommnad.Parameters.AddWithValue("@ID", intStaffID);
             // A failed update is swallowed, so the user gets no sign that the filter was not
-            // saved. The connection is opened here but never closed or disposed.
+            // saved. The connection and command are closed and disposed afterwards.
             try
             {
                 objConnection.Open();
@@ -339,6 +346,11 @@ namespace Personal_TAX
             }
             catch
             {
+            }
+            finally
+            {
+                objCommnad.Dispose();
+                objConnection.Close();
             }
         }
 
