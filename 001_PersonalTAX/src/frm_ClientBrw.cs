@@ -146,11 +146,11 @@ namespace Personal_TAX
                         }
                         else
                         {
-                            // The status string starts with "where". Changing it to "and" lets it
+                            // The status string starts with "where". Changing it to "and (...)" lets it
                             // follow the year condition inside the same subquery. Note that every
                             // occurrence of "where" is replaced, including any inside a status
                             // text.
-                            var strSQLORClientPD = strSQLORClient.Replace("where", "and");
+                            var strSQLORClientPD = strSQLORClient.Replace("where", "and (") + ")";
                             strSQL = strSQL + " and client.id in (select clientid from PTAXAccountingYear where year(periodfrom) = " + intYear + " " + strSQLORClientPD + @")";
                         }
                     }
@@ -262,9 +262,8 @@ namespace Personal_TAX
                     strSQL = strSQL + strSQLORClient.Trim();
                     strSQL = strSQL + ")";
                 }
-                // In this branch, with the current-year box ticked and statuses also selected, no
-                // year subquery is added to the header half. The headers then depend only on the
-                // status filter.
+                // In this branch, with the current-year box ticked and statuses also selected, the
+                // year and status conditions share one subquery in the header half.
                 if (objWithDataSet.Checked)
                 {
                     if (objCurrentTaxYear.Checked)
@@ -272,6 +271,11 @@ namespace Personal_TAX
                         if (strSQLORClient == "")
                         {
                             strSQL = strSQL + " and client.id in (select clientid from PTAXAccountingYear where year(periodfrom) = " + intYear + @")";
+                        }
+                        else
+                        {
+                            var strSQLORClientPD = strSQLORClient.Replace("where", "and (") + ")";
+                            strSQL = strSQL + " and client.id in (select clientid from PTAXAccountingYear where year(periodfrom) = " + intYear + " " + strSQLORClientPD + @")";
                         }
                     }
                     else
