@@ -17,6 +17,7 @@ namespace Personal_TAX
 		private string strEntryMode;
 		private string strCountyName;
 		private bool boolChanged;
+		private bool boolSaved;
 		private clsPTAXCounty objCounty;
     private DevExpress.XtraEditors.ComboBoxEdit cmb_Country;
     private DevExpress.XtraEditors.PanelControl panelControl1;
@@ -134,7 +135,7 @@ namespace Personal_TAX
 			{
 				UpdateRecord();
 			}
-			return boolProcessed;
+			return boolProcessed && boolSaved;
 		}
 
 		private void AddRecord()
@@ -142,7 +143,8 @@ namespace Personal_TAX
 			objCounty.Description = txt_County.Text;
       objCounty.CountryID = GetID("Country", cmb_Country.Text);
 			objCounty.UserID = BriteRel.StaffID;
-			if(!objCounty.InsertData())
+			boolSaved = objCounty.InsertData();
+			if(!boolSaved)
 				RelateMessage.MsgInformation("Data Insertion Failed");
 		}
 
@@ -154,7 +156,8 @@ namespace Personal_TAX
 			// renamed.
 			objCounty.OldDescription = strCountyName;
 			objCounty.UserID = BriteRel.StaffID;
-			if(!objCounty.UpdateData())
+			boolSaved = objCounty.UpdateData();
+			if(!boolSaved)
 				RelateMessage.MsgInformation("Data Updation Failed");
 		}
 
@@ -319,7 +322,7 @@ namespace Personal_TAX
 
 		/// <summary>
 		/// View mode skips validation and saving and just returns the trimmed county name. Returns
-		/// false only when validation fails, which lets the Closing handler keep the form open.
+		/// false when validation or saving fails, which lets the Closing handler keep the form open.
 		/// </summary>
 		private bool ProcessOK()
 		{
@@ -329,10 +332,14 @@ namespace Personal_TAX
         if (IsValidEntry())
         {
           if (SaveData())
+          {
             boolChanged = false;
-          // strSelText holds the trimmed county name for the caller once the dialog returns OK.
-          strSelText = txt_County.Text.Trim();
-          this.DialogResult = DialogResult.OK;
+            // strSelText holds the trimmed county name for the caller once the dialog returns OK.
+            strSelText = txt_County.Text.Trim();
+            this.DialogResult = DialogResult.OK;
+          }
+          else
+            boolProcessDone = false;
         }
         else
           boolProcessDone = false;
