@@ -149,7 +149,7 @@ namespace Personal_TAX
 					}
 
 					// Apostrophes are not in the separator list, so they are replaced here to keep
-					// the alias valid. The staff version does not do this.
+					// the alias valid. The staff version does the same.
 					strFieldDesc = strFieldDesc.Replace("\'", "_");
 					strOHFlds = strOHFlds + ", OTF." + reader["FieldName"].ToString() + " AS " + strFieldDesc;
 				}
@@ -247,6 +247,7 @@ namespace Personal_TAX
 						}
 						i++;
 					}
+					strFieldDesc = strFieldDesc.Replace("\'", "_");
 					strOHFlds = strOHFlds + ", OTF." + reader["FieldName"].ToString() + " AS " + strFieldDesc;
 				}
 				reader.Close();
@@ -519,7 +520,10 @@ namespace Personal_TAX
 						txt_LastRun.DateTime = Convert.ToDateTime(reader["LastRunDate"].ToString());
 					}
 					// The run-by value is a staff Id, shown as that staff member's Code.
-					txt_RunBy.Text = RelateFunctions.GetString("Staff", "Code", Convert.ToInt32(reader["LastRunBy"]));
+					if(!reader.IsDBNull(reader.GetOrdinal("LastRunBy"))) 
+					{
+						txt_RunBy.Text = RelateFunctions.GetString("Staff", "Code", Convert.ToInt32(reader["LastRunBy"]));
+					}
 					txt_OptionRun.Text = reader["OptionRun"].ToString();
 					if(!reader.IsDBNull(reader.GetOrdinal("RecordsAffected"))) 
 					{
@@ -533,7 +537,10 @@ namespace Personal_TAX
 			{
 				RelateMessage.ShowException("Open Data Mining Record", ex.Message);
 			}
-			reader.Close();
+			if (reader != null)
+			{
+				reader.Close();
+			}
 			sqlConn.Close();
 			command.Dispose();
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
