@@ -371,6 +371,7 @@ namespace Personal_TAX
                 }
 
                 grdVew_QryBuider.FocusedColumn = gridColum;
+                e.Handled = true;
             }
         }
 
