@@ -481,7 +481,7 @@ namespace Personal_TAX
                 j++;
 
                 //Foreign Income
-                arrFill[j, 1] = "Great_Britain_NI_Divi_Net_Amount";
+                arrFill[j, 0] = "Great_Britain_NI_Divi_Net_Amount";
                 arrFill[j, 1] = "Foreign Income";
                 j++;
                 arrFill[j, 0] = "UK_Pensions_Gross_Amount";
