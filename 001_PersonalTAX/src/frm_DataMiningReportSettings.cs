@@ -124,7 +124,7 @@ namespace Personal_TAX
                 // position, not searched by caption, so a value is only carried over when slot i
                 // still holds the same caption. tempReportStructSwap must be at least as long as
                 // ReportStructColumnSettings.
-                for (int i = 0; i < ReportStructColumnSettings.Length; i++)
+                for (int i = 0; ReportStructColumnSettings != null && i < ReportStructColumnSettings.Length; i++)
                 {
                     if (ReportStructColumnSettings[i].strCaption == frm_DataMiningViewDlg.tempReportStructSwap[i].strCaption)
                     {
@@ -192,8 +192,8 @@ namespace Personal_TAX
             // as it was before the click.
             if (fEdit.ShowDialog() == DialogResult.OK)
             {
-                // Once set, PreviewPrint no longer rebuilds tempReportStructSwap and arColumns, so
-                // the edited layout is kept for later previews.
+                // Once set, PreviewPrint no longer rebuilds tempReportStructSwap and arColumns until
+                // a column checkbox is toggled, so the edited layout is kept for later previews.
                 frm_DataMiningViewDlg.boolColumnSettings = true;
                 if (frm_DataMiningViewDlg.boolChange == true)
                 {                    
@@ -534,10 +534,10 @@ namespace Personal_TAX
 
                 for (int j = 0; j < columnCount; j++)
                 {
-                    // The type is taken from each value, not from the column. DBNull is none of
-                    // the three listed types, so a null in a decimal, int or date column falls to
-                    // the text branch and shifts the text slots for that row.
-                    if (Convert.ToString(ds.Tables[0].Rows[i][j].GetType()) == "System.Decimal")
+                    // The type is taken from the column, not from each value, so a null in a
+                    // decimal, int or date column keeps its own slot and does not shift the text
+                    // slots for that row.
+                    if (Convert.ToString(ds.Tables[0].Columns[j].DataType) == "System.Decimal")
                     {
                         // After the 15th decimal value in a row, further decimals are counted but
                         // dropped. The other three types behave the same way.
@@ -552,7 +552,7 @@ namespace Personal_TAX
                         }
 
                     }
-                    else if (Convert.ToString(ds.Tables[0].Rows[i][j].GetType()) == "System.Int32")
+                    else if (Convert.ToString(ds.Tables[0].Columns[j].DataType) == "System.Int32")
                     {
                         if (intIField > 44)
                         {
@@ -564,7 +564,7 @@ namespace Personal_TAX
                             intIField = intIField + 1;
                         }
                     }
-                    else if (Convert.ToString(ds.Tables[0].Rows[i][j].GetType()) == "System.DateTime")
+                    else if (Convert.ToString(ds.Tables[0].Columns[j].DataType) == "System.DateTime")
                     {   
                         if (intDField > 59)
                         {
@@ -602,7 +602,7 @@ namespace Personal_TAX
 
 
             // The layout arrays are rebuilt here only while the column editor has not been
-            // accepted. Once it has, the edited arrays are kept as they are.
+            // accepted since the last checkbox change. Once it has, the edited arrays are kept.
             if (frm_DataMiningViewDlg.boolColumnSettings == false)
             {
                 // This array has a different row layout from the one the column editor uses: [0]
@@ -1682,6 +1682,8 @@ namespace Personal_TAX
             {
                 // Switches PreviewPrint and the column editor over to tempReportStructSwap.
                 frm_DataMiningViewDlg.boolChange = true;
+                // A new selection makes PreviewPrint rebuild the layout arrays.
+                frm_DataMiningViewDlg.boolColumnSettings = false;
                 for (int i = 0; i < ReportStruct.Length; i++)
                 {
                     if (ReportStruct[i].strType == "ColumnSettings")
