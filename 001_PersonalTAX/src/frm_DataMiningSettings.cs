@@ -217,9 +217,12 @@ namespace Personal_TAX
 						command.Parameters["@ID"].Value = this.int_ClientID;
 					}
 
-					command.ExecuteNonQuery();
+					if(command != null)
+					{
+						command.ExecuteNonQuery();
+						command.Dispose();
+					}
 					sqlConn.Close();
-					command.Dispose();
 
 					Cursor.Current = Cursors.Default;
 				}
