@@ -1020,8 +1020,7 @@ namespace Personal_TAX
 					if (response == DialogResult.Yes)
 					{
 						btn_OK_Click(sender, e);
-                        boolStatus = true;
-						e.Cancel = false;
+						e.Cancel = !boolStatus;
 					}
 					else
 					{
