@@ -1942,9 +1942,9 @@ namespace Personal_TAX
 				catch
 				{
 					// If the failure happens before either command was created, cmd or cmd1 is
-					// still null here and Dispose throws from inside the catch.
-					cmd.Dispose();
-					cmd1.Dispose();
+					// still null here, so only a command that exists is disposed.
+					if(cmd!=null) cmd.Dispose();
+					if(cmd1!=null) cmd1.Dispose();
 					cmd=null;
 					cmd1=null;
                     blnRetValue = false;
@@ -2513,9 +2513,9 @@ namespace Personal_TAX
 				sqlData.Dispose();
 
 				strExecSql = "UPDATE PTAXEmployments " + " SET" + " OrderNo=@OrderNo " +
-					" Where ClientID=@ClientID and PTaxYearID=@PTaxYearID and indicatorselforspouse =@indicatorselforspouse and empp1number=@empp1number and amtit=@amtit and typeincome=@typeincome and s825cincome=@s825cincome and s825crelief=@s825crelief and s825cafterded=@s825cafterded and s825cindicatoryes=@s825cindicatoryes and " +
-					" s825cindicatorno=@s825cindicatorno and s825noofdays=@s825noofdays and rdcredit=@rdcredit and rdunused=@rdunused and empincomeforusc=@empincomeforusc and uscdeducted=@uscdeducted and bankbonusreceived=@bankbonusreceived and totalpayededisrefund=@totalpayededisrefund and " +
-					" uscdedisrefund=@uscdedisrefund and totalpayededucted=@totalpayededucted and paymentfrequency=@paymentfrequency and indicatorweek53=@indicatorweek53 and foreigntaxintreatystate=@foreigntaxintreatystate and nonrefundableforeigntax=@nonrefundableforeigntax  " ;
+					" Where ClientID=@ClientID and PTaxYearID=@PTaxYearID and (indicatorselforspouse =@indicatorselforspouse or (indicatorselforspouse is null and @indicatorselforspouse='')) and (empp1number=@empp1number or (empp1number is null and @empp1number='')) and (amtit=@amtit or (amtit is null and @amtit=0)) and (typeincome=@typeincome or (typeincome is null and @typeincome='')) and (s825cincome=@s825cincome or (s825cincome is null and @s825cincome=0)) and (s825crelief=@s825crelief or (s825crelief is null and @s825crelief=0)) and (s825cafterded=@s825cafterded or (s825cafterded is null and @s825cafterded=0)) and (s825cindicatoryes=@s825cindicatoryes or (s825cindicatoryes is null and @s825cindicatoryes='')) and " +
+					" (s825cindicatorno=@s825cindicatorno or (s825cindicatorno is null and @s825cindicatorno='')) and (s825noofdays=@s825noofdays or (s825noofdays is null and @s825noofdays=0)) and (rdcredit=@rdcredit or (rdcredit is null and @rdcredit=0)) and (rdunused=@rdunused or (rdunused is null and @rdunused=0)) and (empincomeforusc=@empincomeforusc or (empincomeforusc is null and @empincomeforusc=0)) and (uscdeducted=@uscdeducted or (uscdeducted is null and @uscdeducted=0)) and (bankbonusreceived=@bankbonusreceived or (bankbonusreceived is null and @bankbonusreceived='')) and (totalpayededisrefund=@totalpayededisrefund or (totalpayededisrefund is null and @totalpayededisrefund='')) and " +
+					" (uscdedisrefund=@uscdedisrefund or (uscdedisrefund is null and @uscdedisrefund='')) and (totalpayededucted=@totalpayededucted or (totalpayededucted is null and @totalpayededucted=0)) and (paymentfrequency=@paymentfrequency or (paymentfrequency is null and @paymentfrequency=0)) and (indicatorweek53=@indicatorweek53 or (indicatorweek53 is null and @indicatorweek53='')) and (foreigntaxintreatystate=@foreigntaxintreatystate or (foreigntaxintreatystate is null and @foreigntaxintreatystate=0)) and (nonrefundableforeigntax=@nonrefundableforeigntax or (nonrefundableforeigntax is null and @nonrefundableforeigntax=0))  " ;
 
 				sqlCmd = new SqlCommand();
 				sqlConnection.Open();
