@@ -773,9 +773,11 @@ namespace Personal_TAX
 
 						    System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                         }
-                        catch
+                        catch (Exception exc)
                         {
-
+                            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+                            RelateMessage.ShowException("Open Excel Sheet", exc.Message);
+                            return;
                         }
 
 					}
@@ -816,7 +818,7 @@ namespace Personal_TAX
 		{
 			// Codes 48 to 254 (digits, letters and most symbols) open the search box. Space,
 			// control keys and Backspace do not.
-			if (Convert.ToByte(e.KeyChar) > 47 && Convert.ToByte(e.KeyChar) < 255)
+			if (e.KeyChar > 47 && e.KeyChar < 255)
 			{
 				pnl_SpeedSearch.Visible = true;
 				ActiveControl = txt_SpeedSearch;
