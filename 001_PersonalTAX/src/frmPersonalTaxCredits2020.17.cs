@@ -238,7 +238,7 @@ namespace Personal_TAX
                 if (!this.ValidateAll && RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0 && (SetDoubleValue(this.txt_SCI_amteligiblesharesspouse.Text.Trim()) > 0.0 || this.txt_SCI_companynamespouse.Text.Trim().Length > 0 || this.txt_SCI_taxreferencespouse.Text.Trim().Length > 0 || this.dt_SCI_statequalydatespouse.Text.Trim().Length > 0 || SetDoubleValue(this.txt_SCI_amtinvestunder502aspouse.Text.Trim()) > 0.0 || SetDoubleValue(this.txt_SCI_amttobecarriedfwdspouse.Text.Trim()) > 0.0))
                 {
                     // Same order, rules and layout as the filer's checks; only the fields differ.
-                    if (SetDoubleValue(this.txt_SCI_amteligiblesharesspouse.Text.Trim()) < 0.0)
+                    if (SetDoubleValue(this.txt_SCI_amteligiblesharesspouse.Text.Trim()) <= 0.0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount subscribed is required.");
@@ -349,7 +349,7 @@ namespace Personal_TAX
                                 return;
                             }
                         }
-                        if (SetDoubleValue(this.txt_SCI_amtinvestunder502aspouse.Text.Trim()) < 0.0)
+                        if (SetDoubleValue(this.txt_SCI_amtinvestunder502aspouse.Text.Trim()) <= 0.0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");
