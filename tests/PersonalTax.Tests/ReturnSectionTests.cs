@@ -147,6 +147,34 @@ namespace PersonalTax.Tests
             }
         }
 
+        [Fact]
+        public void SharesIssuedAfterTheBudgetOf2019CarryTheWholeInvestmentForwardWhenTheDeductionIsCleared()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "SD19", 2019);
+            using (var form = new frmPersonalTaxCredits2019(null))
+            {
+                Field<Control>(form, "txt_amtinvestunder502aself2").Text = "5000";
+                Field<Control>(form, "txt_amtdeductionunder502aself2").Text = "";
+                Assert.Equal("5,000", Field<Control>(form, "txt_amttobecarriedfwdself2").Text);
+            }
+        }
+
+        [Fact]
+        public void StartUpCompanyInvestmentOf2019AsksForTheAmountSubscribedLeftBlank()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "SI19", 2019);
+            using (var dialogs = new Dialogs("OK"))
+            using (var form = new frmPersonalTaxCredits2019(null))
+            {
+                Field<Control>(form, "txt_SCI_companynameself").Text = "Egan Software Ltd";
+                form.ValidateSCI();
+                Assert.True(BriteRel.Validate);
+                Assert.Contains("Amount subscribed is required.", dialogs.Seen);
+            }
+        }
+
         [Theory]
         [InlineData(2015)]
         [InlineData(2017)]
