@@ -249,7 +249,7 @@ namespace Personal_TAX
                     {
                         // The checks from here on mirror the taxpayer's in the same order, and
                         // each one focuses the matching spouse control.
-                        if (SetDoubleValue((txt_SCI_amteligiblesharesspouse.Text.Trim())) < 0)
+                        if (SetDoubleValue((txt_SCI_amteligiblesharesspouse.Text.Trim())) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount subscribed is required.");

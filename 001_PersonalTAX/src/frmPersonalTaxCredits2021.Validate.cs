@@ -44,7 +44,7 @@ namespace Personal_TAX
 				{
 					// The order of this else-if chain decides which message the user sees when
 					// several fields are at fault at once.
-					if (this.SetDoubleValue(this.txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself.Text.Trim()) < 0.0)
+					if (this.SetDoubleValue(this.txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself.Text.Trim()) <= 0.0)
 					{
 						// Failure path shared by every check: raise both flags, show the message,
 						// rebuild the layout so this section is on screen, then move focus to the
@@ -376,7 +376,7 @@ namespace Personal_TAX
 					// The spouse checks mirror the taxpayer's, in the same order and with the same
 					// messages. The message alone does not say whose entry failed; moving focus to
 					// the spouse field does.
-					if (this.SetDoubleValue(this.txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Text.Trim()) < 0.0)
+					if (this.SetDoubleValue(this.txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Text.Trim()) <= 0.0)
 					{
 						BriteRel.Validate = true;
 						RelateMessage.MsgInformation("Amount Subscribed is required.");

@@ -44,7 +44,7 @@ namespace Personal_TAX
 
                     #region [Amt Of Shares Issued]
 
-                    if (SetDoubleValue(txt_SCI_Sh_amtSharesself.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_SCI_Sh_amtSharesself.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount subscribed is required.");
@@ -321,7 +321,7 @@ namespace Personal_TAX
 
                         #region [Amt Of Sharesspouse Issued]
 
-                        if (SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_SCI_Sh_amtSharesspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount subscribed is required.");
