@@ -25,7 +25,7 @@ namespace Personal_TAX
             // keeps the order number it was loaded with.
             if (!isEditSharescurrentyearsheldminsevenyearData)
             {
-                if (MyTbl.Rows.Count > 10)
+                if (MyTbl.Rows.Count >= 10)
                 {
                     RelateMessage.MsgInformation("Cannot Add more than 10 Shares.");
                     return;
