@@ -355,6 +355,8 @@ namespace Personal_TAX
         /// </summary>
         void CalculateWidowCredit()
         {
+            txt_Widowedamount.Enabled = true;
+            dt_spousedeath.Enabled = true;
             if (objPInfo.status == 3 && objPInfo.Nochildren > 0 && objPInfo.prevstatus <= 0)
             {
                 pnl_WidowedTaxCredit.Enabled = true;
