@@ -246,6 +246,7 @@ namespace Personal_TAX
             // Reverses the ReadOnly set in SpouseDisabled. This editor is switched by ReadOnly
             // rather than Enabled in both methods.
             op_indicatorselforSelfSpouse.ReadOnly = false;
+            txt_amteligiblesharesspouse.Enabled = true;
             txt_companynamespouse.Enabled = true;
             txt_taxreferencespouse.Enabled = true;
             dt_eii5datespouse.Enabled = true;

@@ -112,6 +112,7 @@ namespace Personal_TAX
             // This option group is unlocked through ReadOnly, not Enabled, so it must be locked
             // the same way.
             op_indicatorselforSelfSpouse.ReadOnly = false;
+            txt_amteligiblesharesspouse.Enabled = true;
             txt_companynamespouse.Enabled = true;
             txt_taxreferencespouse.Enabled = true;
             dt_eii5datespouse.Enabled = true;
