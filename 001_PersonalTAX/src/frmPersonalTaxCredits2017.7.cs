@@ -328,8 +328,9 @@ namespace Personal_TAX
                     boolChange = false;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                RelateMessage.MsgInformation(ex.ToString());
             }
 
         }

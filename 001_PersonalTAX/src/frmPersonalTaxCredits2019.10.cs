@@ -587,7 +587,7 @@ namespace Personal_TAX {
         /// <summary>
         /// The btn_ChildEdit caption is the mode. "Edit" loads the focused row's record into the
         /// form, and "Save" writes the form back under the same order number. Any exception is
-        /// swallowed and the form stays as it was at that point.
+        /// shown and the form stays as it was at that point.
         /// </summary>
         private void btn_ChildEdit_Click(object sender, EventArgs e)
         {
@@ -671,8 +671,9 @@ namespace Personal_TAX {
                     boolChange = false;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                RelateMessage.MsgInformation(ex.ToString());
             }
         }
 

@@ -565,7 +565,9 @@ namespace Personal_TAX
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                RelateMessage.MsgInformation(ex.ToString());
+            }
         }
 
         /// <summary>

@@ -357,8 +357,9 @@ namespace Personal_TAX
                     boolChange = false;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                RelateMessage.MsgInformation(ex.ToString());
             }
         }
 

@@ -694,9 +694,9 @@ namespace Personal_TAX
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                RelateMessage.MsgInformation(ex.ToString());
             }
 
         }
