@@ -132,6 +132,21 @@ namespace PersonalTax.Tests
             Assert.Equal(new[] { "Aoife", "Brian" }, children.Rows.Cast<DataRow>().Select(row => row["childfirstname"].ToString()));
         }
 
+        [Theory]
+        [InlineData(2021)]
+        [InlineData(2022)]
+        public void SharesIssuedAfterTheBudgetCarryTheWholeInvestmentForwardWhenTheDeductionIsCleared(int intTaxYear)
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "SB" + intTaxYear, intTaxYear);
+            using (Form form = intTaxYear == 2021 ? (Form)new frmPersonalTaxCredits2021(null) : new frmPersonalTaxCredits2022(null))
+            {
+                Field<Control>(form, "txt_amtinvestunder502aself2").Text = "10000";
+                Field<Control>(form, "txt_amtdeductionunder502aself2").Text = "";
+                Assert.Equal("10,000", Field<Control>(form, "txt_amttobecarriedfwdself2").Text);
+            }
+        }
+
         [Fact]
         public void ApprovedSportsBodiesOf2017AskForTheNameOfADonationOfThousands()
         {
