@@ -194,7 +194,7 @@ namespace Personal_TAX
                 // Same flooring as for self. For example, invest 10,000.9 and deduct 7,500 gives
                 // 10000 - 7500 = 2,500 carried forward.
                 amt = Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim())) -
-                        Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aspouse.Text.Trim()));
+                        Math.Floor(SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aspouse.Text.Trim()));
                 if (amt > 0)
                     txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdspouse.Text = amt.ToString("#,###,###,##0");
                 else
@@ -236,7 +236,7 @@ namespace Personal_TAX
                 // 1500 - 1200 = 300. The format adds thousands separators, so 12345 shows as
                 // "12,345".
                 amt = Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim())) -
-                        Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim()));
+                        Math.Floor(SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim()));
                 // A zero or negative difference shows "0", so the carry-forward is never negative
                 // on screen.
                 if (amt > 0)
