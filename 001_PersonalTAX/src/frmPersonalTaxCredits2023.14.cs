@@ -40,7 +40,7 @@ namespace Personal_TAX
                 // deduction entered on its own does not start the checks.
                 if ((SetDoubleValue(txt_SCI_amteligiblesharesself.Text.Trim()) > 0 || txt_SCI_companynameself.Text.Trim().Length > 0 || txt_SCI_taxreferenceself.Text.Trim().Length > 0 || dt_SCI_statequalydateself.Text.Trim().Length > 0 || SetDoubleValue(txt_SCI_amtinvestunder502aself.Text.Trim()) > 0 || SetDoubleValue(txt_SCI_amttobecarriedfwdself.Text.Trim()) > 0))
                 {
-                    if (SetDoubleValue(txt_SCI_amteligiblesharesself.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_SCI_amteligiblesharesself.Text.Trim()) <= 0)
                     {
                         // Every failing branch follows the same pattern. It raises the flags,
                         // shows the message, hides the other panels and stacks the shares panel
@@ -288,7 +288,7 @@ namespace Personal_TAX
                     // panel layout is restored.
                     if ((SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) > 0 || txt_SCI_companynamespouse.Text.Trim().Length > 0 || txt_SCI_taxreferencespouse.Text.Trim().Length > 0 || dt_SCI_statequalydatespouse.Text.Trim().Length > 0 || SetDoubleValue(txt_SCI_amtinvestunder502aspouse.Text.Trim()) > 0 || SetDoubleValue(txt_SCI_amttobecarriedfwdspouse.Text.Trim()) > 0))
                     {
-                        if (SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_SCI_amteligiblesharesspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount subscribed is required.");
