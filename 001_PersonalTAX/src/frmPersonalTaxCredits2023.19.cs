@@ -88,7 +88,7 @@ namespace Personal_TAX
                 double nMax = 0;
                 // Carry-forward is the whole-unit invested amount minus the whole-unit deduction.
                 // For example, invested 10,500.75 and deducted 8,000 gives 10,500 - 8,000 = 2,500.
-                nMax = Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim())) - Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim()));
+                nMax = Math.Floor(Convert.ToDouble(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim())) - Math.Floor(SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim()));
 
                 // A deduction equal to or above the investment leaves nothing to carry, so the
                 // figure never goes below 0.
