@@ -304,6 +304,8 @@ namespace Personal_TAX {
         /// and disables both the amount and the death date.
         /// </summary>
         private void CalculateWidowCredit() {
+            txt_Widowedamount.Enabled = true;
+            dt_spousedeath.Enabled = true;
             if ((objPInfo.status == 3) && (objPInfo.Nochildren > 0) && (objPInfo.prevstatus <= 0)) {
                 pnl_WidowedTaxCredit.Enabled = true;
                 linkLabel27.Enabled = true;
