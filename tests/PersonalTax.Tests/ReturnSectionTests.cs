@@ -114,6 +114,25 @@ namespace PersonalTax.Tests
             Assert.Equal(12000.0, Convert.ToDouble(row["grossRentPaidSelf"]));
         }
 
+        [Theory]
+        [InlineData(2023)]
+        [InlineData(2024)]
+        public void SharesHeldSevenYearsCarryTheWholeInvestmentForwardWhenItsDeductionIsCleared(int intTaxYear)
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "SH" + intTaxYear, intTaxYear);
+            using (new Dialogs("OK"))
+            using (Form form = intTaxYear == 2023 ? (Form)new frmPersonalTaxCredits2023(null) : new frmPersonalTaxCredits2024(null))
+            {
+                foreach (string strSide in new[] { "self", "spouse" })
+                {
+                    Field<Control>(form, "txt_Sharescurrentyearsheldminsevenyearamtinvestunder502a" + strSide).Text = "10000";
+                    Field<Control>(form, "txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502a" + strSide).Text = "";
+                    Assert.Equal("10,000", Field<Control>(form, "txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwd" + strSide).Text);
+                }
+            }
+        }
+
         [Fact]
         public void SinglePersonChildCarerOf2014KeepsAChildAddedAndTheNextLeftPendingOnSave()
         {
