@@ -210,6 +210,23 @@ namespace PersonalTax.Tests
         }
 
         [Theory]
+        [InlineData(2023)]
+        [InlineData(2024)]
+        public void IncapacitatedChildAllowanceAsksForTheNumberOfChildren(int intTaxYear)
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "IC" + intTaxYear, intTaxYear);
+            using (var dialogs = new Dialogs("OK"))
+            using (Form form = intTaxYear == 2023 ? (Form)new frmPersonalTaxCredits2023(null) : new frmPersonalTaxCredits2024(null))
+            {
+                Field<Control>(form, "txt_incapchildallowamt_cy").Text = "3500";
+                form.GetType().GetMethod("ValidateIncapChildAmount").Invoke(form, null);
+                Assert.True(BriteRel.Validate);
+                Assert.Contains(dialogs.Seen, strText => strText.Contains("Number of Incapacited Child Tax Credit"));
+            }
+        }
+
+        [Theory]
         [InlineData(2015)]
         [InlineData(2017)]
         public void TheFifthEiiCertificateAmountIsSavedWhenItIsTheOnlyFigureTypedAfterASave(int intTaxYear)
