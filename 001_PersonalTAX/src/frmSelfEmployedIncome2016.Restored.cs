@@ -2815,6 +2815,7 @@ namespace Personal_TAX
         // from frmSelfEmployedIncome
         private void EnabledLastyearDetails()
         {
+            panel1.Visible = true;
             panel2.Visible = true;
             panel3.Visible = true;
             panel4.Visible = true;
