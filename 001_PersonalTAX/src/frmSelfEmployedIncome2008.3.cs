@@ -614,7 +614,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome2.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome2.cease = Convert.ToDateTime(null);
                 }
                 
 
@@ -892,7 +892,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome3.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome3.cease = Convert.ToDateTime(null);
                 }
                 
 
@@ -1170,7 +1170,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome4.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome4.cease = Convert.ToDateTime(null);
                 }
                 
 
@@ -1448,7 +1448,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome5.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome5.cease = Convert.ToDateTime(null);
                 }
                 
 
@@ -1727,7 +1727,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome6.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome6.cease = Convert.ToDateTime(null);
                 }
                 
 
@@ -1994,7 +1994,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome7.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome7.cease = Convert.ToDateTime(null);
                 }
                 
 
@@ -2265,7 +2265,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome8.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome8.cease = Convert.ToDateTime(null);
                 }
                 
 

@@ -343,7 +343,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome2.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome2.cease = Convert.ToDateTime(null);
                 }
                 // The fee amounts go through SetDoubleValue, like the other amounts.
                 objSelfEmployedIncome2.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -502,7 +502,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome3.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome3.cease = Convert.ToDateTime(null);
                 }
                 // Fee amounts for trade 3, converted like the other amounts.
                 objSelfEmployedIncome3.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -662,7 +662,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome4.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome4.cease = Convert.ToDateTime(null);
                 }
                 // Fee amounts for trade 4.
                 objSelfEmployedIncome4.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -821,7 +821,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome5.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome5.cease = Convert.ToDateTime(null);
                 }
                 // Fee amounts for trade 5.
                 objSelfEmployedIncome5.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -980,7 +980,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome6.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome6.cease = Convert.ToDateTime(null);
                 }
                 // Fee amounts for trade 6.
                 objSelfEmployedIncome6.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -1126,7 +1126,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome7.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome7.cease = Convert.ToDateTime(null);
                 }
                 // Fee amounts for trade 7.
                 objSelfEmployedIncome7.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -1279,7 +1279,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome8.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome8.cease = Convert.ToDateTime(null);
                 }
                 // Fee amounts for trade 8.
                 objSelfEmployedIncome8.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());

@@ -320,7 +320,7 @@ namespace Personal_TAX
                     if (dt_cease.Text.Trim().Length > 0)
                         objSelfEmployedIncome2.cease = dt_cease.DateTime.Date;
                     else
-                        objSelfEmployedIncome2.cease = dt_cease.DateTime.Date;
+                        objSelfEmployedIncome2.cease = Convert.ToDateTime(null);
 
                     objSelfEmployedIncome2.stallionfees = this.SetDoubleValue((string)this.txt_stallionfees_cy.Text.Trim());
                     objSelfEmployedIncome2.greyhoundfees = this.SetDoubleValue((string)this.txt_greyhoundfees_cy.Text.Trim());
@@ -479,7 +479,7 @@ namespace Personal_TAX
                         if (dt_cease.Text.Trim().Length > 0)
                             objSelfEmployedIncome3.cease = dt_cease.DateTime.Date;
                         else
-                            objSelfEmployedIncome3.cease = dt_cease.DateTime.Date;
+                            objSelfEmployedIncome3.cease = Convert.ToDateTime(null);
 
                         objSelfEmployedIncome3.stallionfees = this.SetDoubleValue((string)this.txt_stallionfees_cy.Text.Trim());
                         objSelfEmployedIncome3.greyhoundfees = this.SetDoubleValue((string)this.txt_greyhoundfees_cy.Text.Trim());
@@ -638,7 +638,7 @@ namespace Personal_TAX
                             if (dt_cease.Text.Trim().Length > 0)
                                 objSelfEmployedIncome4.cease = dt_cease.DateTime.Date;
                             else
-                                objSelfEmployedIncome4.cease = dt_cease.DateTime.Date;
+                                objSelfEmployedIncome4.cease = Convert.ToDateTime(null);
 
                             objSelfEmployedIncome4.stallionfees = this.SetDoubleValue((string)this.txt_stallionfees_cy.Text.Trim());
                             objSelfEmployedIncome4.greyhoundfees = this.SetDoubleValue((string)this.txt_greyhoundfees_cy.Text.Trim());
@@ -796,7 +796,7 @@ namespace Personal_TAX
                                 if (dt_cease.Text.Trim().Length > 0)
                                     objSelfEmployedIncome5.cease = dt_cease.DateTime.Date;
                                 else
-                                    objSelfEmployedIncome5.cease = dt_cease.DateTime.Date;
+                                    objSelfEmployedIncome5.cease = Convert.ToDateTime(null);
 
                                 objSelfEmployedIncome5.stallionfees = this.SetDoubleValue((string)this.txt_stallionfees_cy.Text.Trim());
                                 objSelfEmployedIncome5.greyhoundfees = this.SetDoubleValue((string)this.txt_greyhoundfees_cy.Text.Trim());
@@ -956,7 +956,7 @@ namespace Personal_TAX
                                     if (dt_cease.Text.Trim().Length > 0)
                                         objSelfEmployedIncome6.cease = dt_cease.DateTime.Date;
                                     else
-                                        objSelfEmployedIncome6.cease = dt_cease.DateTime.Date;
+                                        objSelfEmployedIncome6.cease = Convert.ToDateTime(null);
 
                                     objSelfEmployedIncome6.stallionfees = this.SetDoubleValue((string)this.txt_stallionfees_cy.Text.Trim());
                                     objSelfEmployedIncome6.greyhoundfees = this.SetDoubleValue((string)this.txt_greyhoundfees_cy.Text.Trim());
@@ -1108,7 +1108,7 @@ namespace Personal_TAX
                                         if (dt_cease.Text.Trim().Length > 0)
                                             objSelfEmployedIncome7.cease = dt_cease.DateTime.Date;
                                         else
-                                            objSelfEmployedIncome7.cease = dt_cease.DateTime.Date;
+                                            objSelfEmployedIncome7.cease = Convert.ToDateTime(null);
 
                                         objSelfEmployedIncome7.stallionfees = this.SetDoubleValue((string)this.txt_stallionfees_cy.Text.Trim());
                                         objSelfEmployedIncome7.greyhoundfees = this.SetDoubleValue((string)this.txt_greyhoundfees_cy.Text.Trim());
@@ -1266,7 +1266,7 @@ namespace Personal_TAX
                                             if (dt_cease.Text.Trim().Length > 0)
                                                 objSelfEmployedIncome8.cease = dt_cease.DateTime.Date;
                                             else
-                                                objSelfEmployedIncome8.cease = dt_cease.DateTime.Date;
+                                                objSelfEmployedIncome8.cease = Convert.ToDateTime(null);
 
                                             objSelfEmployedIncome8.stallionfees = this.SetDoubleValue((string)this.txt_stallionfees_cy.Text.Trim());
                                             objSelfEmployedIncome8.greyhoundfees = this.SetDoubleValue((string)this.txt_greyhoundfees_cy.Text.Trim());

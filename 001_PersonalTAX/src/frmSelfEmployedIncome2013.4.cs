@@ -398,7 +398,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome2.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome2.cease = Convert.ToDateTime(null);
                 }
 
                 objSelfEmployedIncome2.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -613,7 +613,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome3.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome3.cease = Convert.ToDateTime(null);
                 }
 
                 objSelfEmployedIncome3.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -827,7 +827,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome4.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome4.cease = Convert.ToDateTime(null);
                 }
 
                 objSelfEmployedIncome4.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -1042,7 +1042,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome5.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome5.cease = Convert.ToDateTime(null);
                 }
 
                 objSelfEmployedIncome5.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -1256,7 +1256,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome6.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome6.cease = Convert.ToDateTime(null);
                 }
 
                 objSelfEmployedIncome6.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -1457,7 +1457,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome7.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome7.cease = Convert.ToDateTime(null);
                 }
 
                 objSelfEmployedIncome7.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -1662,7 +1662,7 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    objSelfEmployedIncome8.cease = dt_cease.DateTime.Date;
+                    objSelfEmployedIncome8.cease = Convert.ToDateTime(null);
                 }
 
                 objSelfEmployedIncome8.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());

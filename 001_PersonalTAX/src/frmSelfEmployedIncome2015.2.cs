@@ -522,7 +522,7 @@ namespace Personal_TAX
 				}
 				else
 				{
-					objSelfEmployedIncome2.cease = dt_cease.DateTime.Date;
+					objSelfEmployedIncome2.cease = Convert.ToDateTime(null);
 				}
 																		
 				objSelfEmployedIncome2.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -820,7 +820,7 @@ namespace Personal_TAX
 				}
 				else
 				{
-					objSelfEmployedIncome3.cease = dt_cease.DateTime.Date;
+					objSelfEmployedIncome3.cease = Convert.ToDateTime(null);
 				}
 																		
 				objSelfEmployedIncome3.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -1117,7 +1117,7 @@ namespace Personal_TAX
 				}
 				else
 				{
-					objSelfEmployedIncome4.cease = dt_cease.DateTime.Date;
+					objSelfEmployedIncome4.cease = Convert.ToDateTime(null);
 				}
 																		
 				objSelfEmployedIncome4.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -1415,7 +1415,7 @@ namespace Personal_TAX
 				}
 				else
 				{
-					objSelfEmployedIncome5.cease = dt_cease.DateTime.Date;
+					objSelfEmployedIncome5.cease = Convert.ToDateTime(null);
 				}
 
 				objSelfEmployedIncome5.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -1710,7 +1710,7 @@ namespace Personal_TAX
 				}
 				else
 				{
-					objSelfEmployedIncome6.cease = dt_cease.DateTime.Date;
+					objSelfEmployedIncome6.cease = Convert.ToDateTime(null);
 				}
 																		
 				objSelfEmployedIncome6.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -1993,7 +1993,7 @@ namespace Personal_TAX
 				}
 				else
 				{
-					objSelfEmployedIncome7.cease = dt_cease.DateTime.Date;
+					objSelfEmployedIncome7.cease = Convert.ToDateTime(null);
 				}
 																	
 				objSelfEmployedIncome7.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
@@ -2279,7 +2279,7 @@ namespace Personal_TAX
 				}
 				else
 				{
-					objSelfEmployedIncome8.cease = dt_cease.DateTime.Date;
+					objSelfEmployedIncome8.cease = Convert.ToDateTime(null);
 				}
 																	
 				objSelfEmployedIncome8.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());

@@ -500,7 +500,7 @@ namespace Personal_TAX
         }
         else
         {
-          objSelfEmployedIncome2.cease = dt_cease.DateTime.Date;
+          objSelfEmployedIncome2.cease = Convert.ToDateTime(null);
         }
         objSelfEmployedIncome2.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
         objSelfEmployedIncome2.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -816,7 +816,7 @@ namespace Personal_TAX
         }
         else
         {
-          objSelfEmployedIncome3.cease = dt_cease.DateTime.Date;
+          objSelfEmployedIncome3.cease = Convert.ToDateTime(null);
         }
         objSelfEmployedIncome3.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
         objSelfEmployedIncome3.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -1130,7 +1130,7 @@ namespace Personal_TAX
         }
         else
         {
-          objSelfEmployedIncome4.cease = dt_cease.DateTime.Date;
+          objSelfEmployedIncome4.cease = Convert.ToDateTime(null);
         }
         objSelfEmployedIncome4.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
         objSelfEmployedIncome4.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -1445,7 +1445,7 @@ namespace Personal_TAX
         }
         else
         {
-          objSelfEmployedIncome5.cease = dt_cease.DateTime.Date;
+          objSelfEmployedIncome5.cease = Convert.ToDateTime(null);
         }
         objSelfEmployedIncome5.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
         objSelfEmployedIncome5.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -1759,7 +1759,7 @@ namespace Personal_TAX
         }
         else
         {
-          objSelfEmployedIncome6.cease = dt_cease.DateTime.Date;
+          objSelfEmployedIncome6.cease = Convert.ToDateTime(null);
         }
         objSelfEmployedIncome6.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
         objSelfEmployedIncome6.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -2061,7 +2061,7 @@ namespace Personal_TAX
         }
         else
         {
-          objSelfEmployedIncome7.cease = dt_cease.DateTime.Date;
+          objSelfEmployedIncome7.cease = Convert.ToDateTime(null);
         }
         objSelfEmployedIncome7.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
         objSelfEmployedIncome7.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -2368,7 +2368,7 @@ namespace Personal_TAX
         }
         else
         {
-          objSelfEmployedIncome8.cease = dt_cease.DateTime.Date;
+          objSelfEmployedIncome8.cease = Convert.ToDateTime(null);
         }
         objSelfEmployedIncome8.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
         objSelfEmployedIncome8.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());

@@ -493,7 +493,7 @@ public void SetData() {
                                 if (dt_cease.Text.Trim().Length > 0) {
                                     objSelfEmployedIncome2.cease = dt_cease.DateTime.Date;
                                 } else {
-                                    objSelfEmployedIncome2.cease = dt_cease.DateTime.Date;
+                                    objSelfEmployedIncome2.cease = Convert.ToDateTime(null);
                                 }
                                 objSelfEmployedIncome2.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
                                 objSelfEmployedIncome2.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -807,7 +807,7 @@ public void SetData() {
                                 if (dt_cease.Text.Trim().Length > 0) {
                                     objSelfEmployedIncome3.cease = dt_cease.DateTime.Date;
                                 } else {
-                                    objSelfEmployedIncome3.cease = dt_cease.DateTime.Date;
+                                    objSelfEmployedIncome3.cease = Convert.ToDateTime(null);
                                 }
                                 objSelfEmployedIncome3.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
                                 objSelfEmployedIncome3.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -1121,7 +1121,7 @@ public void SetData() {
                                 if (dt_cease.Text.Trim().Length > 0) {
                                     objSelfEmployedIncome4.cease = dt_cease.DateTime.Date;
                                 } else {
-                                    objSelfEmployedIncome4.cease = dt_cease.DateTime.Date;
+                                    objSelfEmployedIncome4.cease = Convert.ToDateTime(null);
                                 }
                                 objSelfEmployedIncome4.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
                                 objSelfEmployedIncome4.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -1434,7 +1434,7 @@ public void SetData() {
                                 if (dt_cease.Text.Trim().Length > 0) {
                                     objSelfEmployedIncome5.cease = dt_cease.DateTime.Date;
                                 } else {
-                                    objSelfEmployedIncome5.cease = dt_cease.DateTime.Date;
+                                    objSelfEmployedIncome5.cease = Convert.ToDateTime(null);
                                 }
                                 objSelfEmployedIncome5.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
                                 objSelfEmployedIncome5.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -1748,7 +1748,7 @@ public void SetData() {
                                 if (dt_cease.Text.Trim().Length > 0) {
                                     objSelfEmployedIncome6.cease = dt_cease.DateTime.Date;
                                 } else {
-                                    objSelfEmployedIncome6.cease = dt_cease.DateTime.Date;
+                                    objSelfEmployedIncome6.cease = Convert.ToDateTime(null);
                                 }
                                 objSelfEmployedIncome6.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
                                 objSelfEmployedIncome6.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -2055,7 +2055,7 @@ public void SetData() {
                                 if (dt_cease.Text.Trim().Length > 0) {
                                     objSelfEmployedIncome7.cease = dt_cease.DateTime.Date;
                                 } else {
-                                    objSelfEmployedIncome7.cease = dt_cease.DateTime.Date;
+                                    objSelfEmployedIncome7.cease = Convert.ToDateTime(null);
                                 }
                                 objSelfEmployedIncome7.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
                                 objSelfEmployedIncome7.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -2366,7 +2366,7 @@ public void SetData() {
                                 if (dt_cease.Text.Trim().Length > 0) {
                                     objSelfEmployedIncome8.cease = dt_cease.DateTime.Date;
                                 } else {
-                                    objSelfEmployedIncome8.cease = dt_cease.DateTime.Date;
+                                    objSelfEmployedIncome8.cease = Convert.ToDateTime(null);
                                 }
                                 objSelfEmployedIncome8.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
                                 objSelfEmployedIncome8.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
