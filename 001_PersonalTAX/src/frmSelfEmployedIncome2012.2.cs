@@ -190,7 +190,7 @@ namespace Personal_TAX
                 // Whole-number format. The amount is rounded to units and grouped by the current
                 // culture.
                 txt_unusedcapnotded_cy.Text = objSelfEmployedIncome1.unusedcapnotded.ToString("#,###,###,##0").ToString();
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome1.unusedcapnotded.ToString("#,###,###,##0").ToString();
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome1.specreliefcap.ToString("#,###,###,##0").ToString();
                 txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome1.otherspecreliefcap.ToString("#,###,###,##0").ToString();
 
                 // Only a stored "YES", in any case, ticks this box; an empty or other value clears
@@ -376,7 +376,7 @@ namespace Personal_TAX
 
                 // Rounded to whole units and grouped by the current culture.
                 txt_unusedcapnotded_cy.Text = objSelfEmployedIncome2.unusedcapnotded.ToString("#,###,###,##0").ToString();
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome1.unusedcapnotded.ToString("#,###,###,##0").ToString();
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome1.specreliefcap.ToString("#,###,###,##0").ToString();
                 txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome1.otherspecreliefcap.ToString("#,###,###,##0").ToString();
 
                 if (objSelfEmployedIncome1.rctacctperiodchange.ToUpper() == "YES")
@@ -384,7 +384,7 @@ namespace Personal_TAX
                 else
                     chk_rctacctperiodchange.Checked = false;
 
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome2.unusedcapnotded.ToString("#,###,###,##0").ToString();
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome2.specreliefcap.ToString("#,###,###,##0").ToString();
                 txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome2.otherspecreliefcap.ToString("#,###,###,##0").ToString();
 
                 if (objSelfEmployedIncome2.rctacctperiodchange.ToUpper() == "YES")
@@ -556,7 +556,7 @@ namespace Personal_TAX
 
                 // Whole-number format, rounded and grouped.
                 txt_unusedcapnotded_cy.Text = objSelfEmployedIncome3.unusedcapnotded.ToString("#,###,###,##0").ToString();
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome3.unusedcapnotded.ToString("#,###,###,##0").ToString();
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome3.specreliefcap.ToString("#,###,###,##0").ToString();
                 txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome3.otherspecreliefcap.ToString("#,###,###,##0").ToString();
 
                 // Only "YES" in any case ticks this box.
@@ -728,7 +728,7 @@ namespace Personal_TAX
 
                 // Rounded to whole units, with culture grouping.
                 txt_unusedcapnotded_cy.Text = objSelfEmployedIncome4.unusedcapnotded.ToString("#,###,###,##0").ToString();
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome4.unusedcapnotded.ToString("#,###,###,##0").ToString();
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome4.specreliefcap.ToString("#,###,###,##0").ToString();
                 txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome4.otherspecreliefcap.ToString("#,###,###,##0").ToString();
 
                 // Only "YES" in any case ticks this box.
@@ -899,7 +899,7 @@ namespace Personal_TAX
 
                 // Whole-number format.
                 txt_unusedcapnotded_cy.Text = objSelfEmployedIncome5.unusedcapnotded.ToString("#,###,###,##0").ToString();
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome5.unusedcapnotded.ToString("#,###,###,##0").ToString();
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome5.specreliefcap.ToString("#,###,###,##0").ToString();
                 txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome5.otherspecreliefcap.ToString("#,###,###,##0").ToString();
 
                 // Only "YES" in any case ticks this box.
@@ -1069,7 +1069,7 @@ namespace Personal_TAX
 
                 // Whole-number format.
                 txt_unusedcapnotded_cy.Text = objSelfEmployedIncome6.unusedcapnotded.ToString("#,###,###,##0").ToString();
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome6.unusedcapnotded.ToString("#,###,###,##0").ToString();
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome6.specreliefcap.ToString("#,###,###,##0").ToString();
                 txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome6.otherspecreliefcap.ToString("#,###,###,##0").ToString();
 
                 // Only "YES" in any case ticks this box.
@@ -1235,7 +1235,7 @@ namespace Personal_TAX
 
                 // Whole-number format.
                 txt_unusedcapnotded_cy.Text = objSelfEmployedIncome7.unusedcapnotded.ToString("#,###,###,##0").ToString();
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome7.unusedcapnotded.ToString("#,###,###,##0").ToString();
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome7.specreliefcap.ToString("#,###,###,##0").ToString();
                 txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome7.otherspecreliefcap.ToString("#,###,###,##0").ToString();
 
                 // Only "YES" in any case ticks this box.
@@ -1401,7 +1401,7 @@ namespace Personal_TAX
 
                 // Whole-number format.
                 txt_unusedcapnotded_cy.Text = objSelfEmployedIncome8.unusedcapnotded.ToString("#,###,###,##0").ToString();
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome8.unusedcapnotded.ToString("#,###,###,##0").ToString();
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome8.specreliefcap.ToString("#,###,###,##0").ToString();
                 txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome8.otherspecreliefcap.ToString("#,###,###,##0").ToString();
 
                 // Only "YES" in any case ticks this box.
