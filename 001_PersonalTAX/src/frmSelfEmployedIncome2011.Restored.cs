@@ -1304,7 +1304,7 @@ namespace Personal_TAX
                     txt_bankdebit_cy.Text = "0";
                 txt_bankcredit_cy.Text = (-SetDoubleValue(bankc)).ToString("#,###,###,###");
                 txt_clientaccbalancedebit_cy.Text = SetDoubleValue(clientaccd).ToString("#,###,###,###");
-                txt_clientaccbalancecredit_cy.Text = SetDoubleValue(clientaccc).ToString("#,###,###,###");
+                txt_clientaccbalancecredit_cy.Text = (-SetDoubleValue(clientaccc)).ToString("#,###,###,###");
                 txt_creditorsaccruals_cy.Text = (-SetDoubleValue(credaccc)).ToString("#,###,###,###");
                 txt_taxcreditors_cy.Text = (-SetDoubleValue(taxcredit)).ToString("#,###,###,###");
                 // Positive net assets fill the assets box. Zero or negative is negated into the

@@ -3338,7 +3338,7 @@ namespace Personal_TAX
 
                 txt_bankcredit_cy.Text = (-SetDoubleValue(dblLnsOdBankAccs)).ToString("#,###,###,###").ToString();
                 txt_clientaccbalancedebit_cy.Text = SetDoubleValue(dblClientBank).ToString("#,###,###,###").ToString();
-                txt_clientaccbalancecredit_cy.Text = SetDoubleValue(dblClientCred).ToString("#,###,###,###").ToString();
+                txt_clientaccbalancecredit_cy.Text = (-SetDoubleValue(dblClientCred)).ToString("#,###,###,###").ToString();
                 txt_creditorsaccruals_cy.Text = (-SetDoubleValue(dblCreditorsTaxRoI)).ToString("#,###,###,###").ToString();
                 txt_taxcreditors_cy.Text = (-SetDoubleValue(dblTaxSocSecCr)).ToString("#,###,###,###").ToString();
 

@@ -3434,7 +3434,7 @@ namespace Personal_TAX
                 }
                 txt_bankcredit_cy.Text = (-1 * SetDoubleValue(balancebalancecredit)).ToString("#,###,###,###").ToString();
                 txt_clientaccbalancedebit_cy.Text = (1 * SetDoubleValue(balanceclientaccbalancedebit)).ToString("#,###,###,###").ToString();
-                txt_clientaccbalancecredit_cy.Text = (1 * SetDoubleValue(balanceclientaccbalancecredit)).ToString("#,###,###,###").ToString();
+                txt_clientaccbalancecredit_cy.Text = (-1 * SetDoubleValue(balanceclientaccbalancecredit)).ToString("#,###,###,###").ToString();
                 txt_creditorsaccruals_cy.Text = (-1 * SetDoubleValue(balancecreditors)).ToString("#,###,###,###").ToString();
 
 

@@ -520,7 +520,7 @@ namespace Personal_TAX
                         txt_bankdebit_cy.Text = "0";
                     txt_bankcredit_cy.Text = (-SetDoubleValue(dbLnsOdBankAccsCode)).ToString("#,###,###,###").ToString();
                     txt_clientaccbalancedebit_cy.Text = SetDoubleValue(dbClientBankCode).ToString("#,###,###,###").ToString();
-                    txt_clientaccbalancecredit_cy.Text = SetDoubleValue(dbClientCredCode).ToString("#,###,###,###").ToString();
+                    txt_clientaccbalancecredit_cy.Text = (-SetDoubleValue(dbClientCredCode)).ToString("#,###,###,###").ToString();
                     txt_creditorsaccruals_cy.Text = (-SetDoubleValue(dbCreditorsTaxRoICode)).ToString("#,###,###,###").ToString();
                     txt_taxcreditors_cy.Text = (-SetDoubleValue(dbTaxSocSecCrCode)).ToString("#,###,###,###").ToString();
                     if (dbNetAssCode > 0)

@@ -606,7 +606,7 @@ namespace Personal_TAX
 				}
 				txt_bankcredit_cy.Text = (-SetDoubleValue(dblBankCredit)).ToString("#,###,###,###").ToString();
 				txt_clientaccbalancedebit_cy.Text = (SetDoubleValue(dblClientAccDebit)).ToString("#,###,###,###").ToString();
-				txt_clientaccbalancecredit_cy.Text = (SetDoubleValue(dblClientAccCredit)).ToString("#,###,###,###").ToString();
+				txt_clientaccbalancecredit_cy.Text = (-SetDoubleValue(dblClientAccCredit)).ToString("#,###,###,###").ToString();
 				txt_creditorsaccruals_cy.Text = (-SetDoubleValue(dblCreditorsDebit)).ToString("#,###,###,###").ToString();
 				txt_taxcreditors_cy.Text = (-SetDoubleValue(dblTaxCredit)).ToString("#,###,###,###").ToString();
 				if (dblAssetsBalance > 0)
