@@ -1146,6 +1146,7 @@ namespace Personal_TAX
 					txt_profit_cy.Text = (-SetDoubleValue(dblRetPr)).ToString("#,###,###,###").ToString();
 				} else {
 					txt_loss_cy.Text = (SetDoubleValue(dblRetPr)).ToString("#,###,###,###").ToString();
+					txt_profit_cy.EditValue = 0;
 				}
 
 				txt_motorexpenseless250_cy.Text = (SetDoubleValue(dblMotExTax)).ToString("#,###,###,###").ToString();

@@ -566,7 +566,10 @@ namespace Personal_TAX
                 if(bfwd4 < 0)
                     txt_profit_cy.Text = (-SetDoubleValue(bfwd4)).ToString("#,###,###,###");
                 else
+                {
                     txt_loss_cy.Text = SetDoubleValue(bfwd4).ToString("#,###,###,###");
+                    txt_profit_cy.EditValue = 0;
+                }
 
                 txt_motorexpenseless250_cy.Text = SetDoubleValue(machex).ToString("#,###,###,###");
                 txt_donation_cy.Text = SetDoubleValue(donations).ToString("#,###,###,###");

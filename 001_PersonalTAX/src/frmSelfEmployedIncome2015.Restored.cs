@@ -2241,6 +2241,7 @@ namespace Personal_TAX
                 else
                 {
                     txt_loss_cy.Text = SetDoubleValue(dblRetPr).ToString("#,###,###,###").ToString();
+                    txt_profit_cy.EditValue = 0;
                 }
 
                 txt_motorexpenseless250_cy.Text = SetDoubleValue(dblMotorTax).ToString("#,###,###,###").ToString();
