@@ -2287,9 +2287,10 @@ namespace Personal_TAX
 			}
 			catch (Exception ex)
 			{
-				// Errors are swallowed. A failed read returns 0. A failed write still returns the
+				// The error is shown. A failed read returns 0. A failed write still returns the
 				// total already worked out, although nothing was saved.
 				string strError = ex.Message;
+				RelateMessage.MsgInformation(strError);
 			}
 
 			finally

@@ -2116,10 +2116,10 @@ namespace Personal_TAX
             }
             catch (Exception ex)
             {
-                // Any exception is swallowed. The caller gets num1 as it stood, which is 0 if the
-                // failure came before a total was computed, with no sign of whether the write
-                // happened.
+                // The error is shown to the user. The caller still gets num1 as it stood, which is
+                // 0 if the failure came before a total was computed.
                 string str2 = ex.Message;
+                RelateMessage.MsgInformation(str2);
             }
             finally
             {

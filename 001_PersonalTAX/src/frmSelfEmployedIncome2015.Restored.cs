@@ -3226,6 +3226,7 @@ namespace Personal_TAX
             catch (Exception err)
             {
                 string strMsg = err.Message;
+                RelateMessage.MsgInformation(strMsg);
             }
             finally
             {
