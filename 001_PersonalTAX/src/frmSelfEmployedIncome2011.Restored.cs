@@ -2676,10 +2676,10 @@ namespace Personal_TAX
 								dr = objDataTable.NewRow();
 
 								// Fields are read from the right. The last field is Balance and
-								// the one before it is Group. All earlier fields are joined into
-								// Desc without their commas, so "Consultancy, Professional
+								// the one before it is Group. All earlier fields are joined back
+								// into Desc with their commas, so "Consultancy, Professional
 								// fees,CONSPROFFEES,1200" gives Balance "1200", Group
-								// "CONSPROFFEES" and Desc "Consultancy Professional fees".
+								// "CONSPROFFEES" and Desc "Consultancy, Professional fees".
 								for (int i = (objValues.Length - 1); i >= 0; i--)
 								{
 
@@ -2709,8 +2709,8 @@ namespace Personal_TAX
 									{
 										// Prepending while walking backwards keeps the words in
 										// their original order. On the first pass dr[2] is DBNull,
-										// which concatenates as an empty string.
-										dr[count] = objValues[i] + dr[count];
+										// so no comma is put back before it.
+										dr[count] = objValues[i] + (dr[count] == DBNull.Value ? "" : "," + dr[count]);
 									}
 
 									// count stops at 2, so every field left of Group lands in
@@ -2731,12 +2731,12 @@ namespace Personal_TAX
 			}
 			catch (Exception)
 			{
-
+				return null;
 			}
 
 
-			// A read error partway through is swallowed and the rows parsed so far are returned,
-			// so the import can go ahead on part of a file.
+			// A read error is treated like an unusable line, so nothing is imported from part
+			// of a file.
 			return objDataTable;
 
 
@@ -2752,9 +2752,8 @@ namespace Personal_TAX
 	
 			System.Data.DataRow drow_cnsldFile = null;
 	
-			// A file that cannot be opened or read ends here with the rows gathered so far. The
-			// result is then an empty or partial table, not null, and the caller goes on to fill
-			// the form from it.
+			// A file that cannot be opened or read, or a line with too many values, ends here and
+			// null is returned, which the caller reports as an invalid format.
 			try
 			{
 				string strTemp ="";
@@ -2819,6 +2818,7 @@ namespace Personal_TAX
 			}
 			catch(System.Exception)
 			{
+				return null;
 			}
 			return dtbl_cnsldFile ;
 		}

@@ -2641,8 +2641,7 @@ namespace Personal_TAX
         // from frmSelfEmployedIncome2014
         /// <summary>
         /// Reads "desc,group,balance" lines into a table of strings, skipping blank lines. A
-        /// malformed line returns null. An error opening or reading the file is swallowed, and the
-        /// rows read so far are returned, possibly none.
+        /// malformed line returns null. An error opening or reading the file also returns null.
         /// </summary>
         private DataTable loadCVS(string strFile)
         {
@@ -2673,9 +2672,8 @@ namespace Personal_TAX
                             row = dataTable.NewRow();
                             // Fields are read from the right. The last becomes Balance and the one
                             // before it Group, and every earlier field is prepended onto Desc
-                            // without its comma. So "Salaries / Wages, Staff
-                            // costs,STAFFCOSTS,1200" gives Desc "Salaries / Wages Staff costs",
-                            // and that row can then only match by Group.
+                            // with its comma. So "Salaries / Wages, Staff
+                            // costs,STAFFCOSTS,1200" gives Desc "Salaries / Wages, Staff costs".
                             for (int index = strArray.Length - 1; index >= 0; --index)
                             {
                                 if (num == 0)
@@ -2693,12 +2691,11 @@ namespace Personal_TAX
                                     }
                                 }
                                 // num stops at 2, so every field left of Group lands in column 2.
-                                // row[2] starts as DBNull, whose ToString is empty, so the first
-                                // prepend starts from nothing.
+                                // row[2] starts as DBNull, so the first prepend puts no comma back.
                                 if (num <= 1)
                                     row[num] = (object)strArray[index];
                                 else
-                                    row[num] = (object)(strArray[index] + row[num].ToString());
+                                    row[num] = (object)(strArray[index] + (row[num] == DBNull.Value ? "" : "," + row[num].ToString()));
                                 if (num <= 1)
                                     ++num;
                             }
@@ -2709,6 +2706,7 @@ namespace Personal_TAX
             }
             catch (Exception)
             {
+                return null;
             }
             return dataTable;
         }

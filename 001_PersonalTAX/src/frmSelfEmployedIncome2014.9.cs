@@ -505,9 +505,8 @@ namespace Personal_TAX
                             row = dataTable.NewRow();
                             // Fields are read from the right. The last becomes Balance and the one
                             // before it Group, and every earlier field is prepended onto Desc
-                            // without its comma. So "Salaries / Wages, Staff
-                            // costs,STAFFCOSTS,1200" gives Desc "Salaries / Wages Staff costs",
-                            // and that row can then only match by Group.
+                            // with its comma. So "Salaries / Wages, Staff
+                            // costs,STAFFCOSTS,1200" gives Desc "Salaries / Wages, Staff costs".
                             for (int index = strArray.Length - 1; index >= 0; --index)
                             {
                                 if (num == 0)
@@ -525,12 +524,11 @@ namespace Personal_TAX
                                     }
                                 }
                                 // num stops at 2, so every field left of Group lands in column 2.
-                                // row[2] starts as DBNull, whose ToString is empty, so the first
-                                // prepend starts from nothing.
+                                // row[2] starts as DBNull, so the first prepend puts no comma back.
                                 if (num <= 1)
                                     row[num] = (object)strArray[index];
                                 else
-                                    row[num] = (object)(strArray[index] + row[num].ToString());
+                                    row[num] = (object)(strArray[index] + (row[num] == DBNull.Value ? "" : "," + row[num].ToString()));
                                 if (num <= 1)
                                     ++num;
                             }
@@ -619,8 +617,7 @@ namespace Personal_TAX
                                         row[num1] = (object)strArray1[index].Replace(" ", "").ToLower();
                                         // Only three columns exist, so a line is taken only with
                                         // exactly two comma-separated values after '='. With more,
-                                        // row[3] throws, and the outer catch ends the read with
-                                        // the rows gathered so far.
+                                        // row[3] throws, and the outer catch returns null.
                                         ++num1;
                                     }
                                     dataTable.Rows.Add(row);
@@ -632,6 +629,7 @@ namespace Personal_TAX
             }
             catch (Exception)
             {
+                return (DataTable)null;
             }
             return dataTable;
         }

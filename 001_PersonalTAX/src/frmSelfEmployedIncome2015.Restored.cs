@@ -2334,8 +2334,8 @@ namespace Personal_TAX
                 return;
             }
 
-            // A null table means an amount failed to parse. In that case no field is touched,
-            // because nothing is cleared before this check.
+            // A null table means an amount failed to parse or the file could not be read. In that
+            // case no field is touched, because nothing is cleared before this check.
             System.Data.DataTable dtb = loadMELRILIX_AccountsProduction(strPath);
 
             if (dtb == null)
@@ -2672,9 +2672,7 @@ namespace Personal_TAX
             ClearAccounts();
 
             // A row matches on its exact description, or on its Group code in any letter case.
-            // When two rows match the same field, the later row wins. loadCVS drops the commas
-            // inside a description, so a description that contains a comma, such as "Consultancy,
-            // Professional fees", can only match on its Group code.
+            // When two rows match the same field, the later row wins.
             foreach (DataRow dr in dt.Rows)
             {
                 //Sales
@@ -3737,7 +3735,7 @@ namespace Personal_TAX
         /// <summary>
         /// Reads each non-blank line as comma-separated fields, working from the right. The last
         /// field becomes Balance, the one before it becomes Group, and all earlier fields are
-        /// joined into Desc without their commas. For example, "Sales / Receipts /
+        /// joined into Desc with their commas. For example, "Sales / Receipts /
         /// Turnover,SALES,1000" gives Balance "1000", Group "SALES" and the full description as
         /// Desc. The method returns null when any line has fewer than 3 fields or has a last field
         /// that is not a decimal number.
@@ -3757,8 +3755,8 @@ namespace Personal_TAX
             {
                 string strLine = "";
                 string[] strAccounts = new string[3];
-                // An exception while reading is swallowed, so the rows already read are returned
-                // as they stand.
+                // An exception while reading returns null, so nothing is imported from part of a
+                // file.
                 StreamReader objReader = new StreamReader(strFile);
                 int pos;
 
@@ -3779,8 +3777,8 @@ namespace Personal_TAX
                             dr = dt.NewRow();
 
                             // pos stops rising at 2, so every field left of the Group field is put
-                            // in front of Desc. This keeps the order of the fields but drops the
-                            // commas between them.
+                            // in front of Desc. This keeps the order of the fields and the commas
+                            // between them.
                             for (int i = strAccounts.Length - 1; i >= 0; i--)
                             {
                                 if (pos == 0)
@@ -3797,7 +3795,7 @@ namespace Personal_TAX
                                 if (pos <= 1)
                                     dr[pos] = strAccounts[i];
                                 else
-                                    dr[pos] = (strAccounts[i] + dr[pos]);
+                                    dr[pos] = (strAccounts[i] + (dr[pos] == DBNull.Value ? "" : "," + dr[pos]));
                                 if (pos <= 1)
                                     pos++;
                             }
@@ -3806,7 +3804,7 @@ namespace Personal_TAX
                     }
                 }
             }
-            catch (Exception e) { }
+            catch (Exception e) { return null; }
             return dt;
         }
 
@@ -3898,7 +3896,7 @@ namespace Personal_TAX
             }
             catch (System.Exception)
             {
-
+                return null;
             }
             return dtb;
         }

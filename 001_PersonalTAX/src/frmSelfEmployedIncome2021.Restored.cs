@@ -4771,7 +4771,7 @@ namespace Personal_TAX
             }
             catch (Exception er)
             {
-
+                return null;
             }
 
             return dt;
@@ -4864,7 +4864,7 @@ namespace Personal_TAX
                                         // Here intRow grows on every cell. A line that still
                                         // yields more than three cells after the '/' step would
                                         // index past Desc and throw; the outer catch would then
-                                        // end the load and return the rows read so far.
+                                        // end the load and return null.
                                         intRow++;
                                     }
                                     dt.Rows.Add(myNewRow);
@@ -4876,6 +4876,7 @@ namespace Personal_TAX
             }
             catch (Exception er)
             {
+                return null;
             }
 
             return dt;

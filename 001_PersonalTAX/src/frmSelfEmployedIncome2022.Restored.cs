@@ -2291,7 +2291,7 @@ namespace Personal_TAX
                 return;
             }
             System.Data.DataTable dtStraight = loadMELRILIX_AccountsProduction(strFile);
-            // Null means a malformed numeric field. An empty table, from a file with no usable
+            // Null means a malformed numeric field or an unreadable file. An empty table, from a file with no usable
             // lines, still passes and clears every field.
             if (dtStraight == null)
             {
@@ -4093,11 +4093,10 @@ namespace Personal_TAX
                                 }
                                 else
                                 {
-                                    // Fields to the left of the group are prepended with no
-                                    // separator. A description that held commas comes back with
-                                    // them removed: "Repairs, Renewals,Admin,5" gives Desc
-                                    // "Repairs Renewals".
-                                    dr[intNo] = strList[i] + dr[intNo].ToString();
+                                    // Fields to the left of the group are prepended with their
+                                    // commas: "Repairs, Renewals,Admin,5" gives Desc
+                                    // "Repairs, Renewals".
+                                    dr[intNo] = strList[i] + (dr[intNo] == DBNull.Value ? "" : "," + dr[intNo].ToString());
                                 }
                                 // The column index stops at 2, so every remaining field keeps
                                 // going into Desc.
@@ -4113,6 +4112,7 @@ namespace Personal_TAX
             }
             catch (System.Exception e)
             {
+                return null;
             }
             return dt;
         }
@@ -4167,7 +4167,7 @@ namespace Personal_TAX
                                             // The loop writes to dr[intNo] for every field with no
                                             // cap. More than three fields after the rebuild would
                                             // index past the last column, and the outer catch then
-                                            // returns only the rows read so far.
+                                            // returns null.
                                             for (int i = strList.Length - 1; i >= 0; i--)
                                             {
                                                 // Both DisAllowed (index 0) and Balance (index 1)
@@ -4201,6 +4201,7 @@ namespace Personal_TAX
             }
             catch (System.Exception e)
             {
+                return null;
             }
             return dt;
         }
