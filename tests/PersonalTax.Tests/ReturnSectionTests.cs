@@ -549,6 +549,25 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void SelfEmployedTradeOf2012KeepsUnusedCapitalAllowancesAndSpecialReliefApart()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "SE12", 2012);
+            using (var form = new frmSelfEmployedIncome2012(null))
+            {
+                Field<Control>(form, "medit_tradedes").Text = "Carpentry";
+                Field<Control>(form, "txt_unusedcapnotded_cy").Text = "1500";
+                Field<Control>(form, "txt_specreliefcap_cy").Text = "800";
+                form.SaveData();
+            }
+            clsPTaxSelfEmployedIncome trade = new PTaxSelfEmployedIncomeDBL().FetchSelfEmployedIncomeRecord(strConnection, intClientID, 1, 1, 2012);
+            Assert.Equal(1500, trade.unusedcapnotded);
+            Assert.Equal(800, trade.specreliefcap);
+            using (var again = new frmSelfEmployedIncome2012(null))
+                Assert.Equal(800.0, Convert.ToDouble(Field<Control>(again, "txt_specreliefcap_cy").Text.Replace(",", "")));
+        }
+
+        [Fact]
         public void SelfEmployedLinksOfTheTradeOverviewEachOpenTheirOwnPage()
         {
             string strConnection = TestDatabase.Upgraded();
