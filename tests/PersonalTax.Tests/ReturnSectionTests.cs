@@ -568,6 +568,31 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void CapitalAllowancesButtonOf2010PutsPlantAndBuildingTotalsInTheirOwnBoxes()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "CA10", 2010);
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxCapitalAllowancesScheduleDetail (ClientID, PTaxYearID, TradeNo, Apportionmentrate, ApportionmentPlant, ApportionmentBuilding, ApportionmentOther) VALUES (" + intClientID + ", 1, 1, 100, 6000, 2500, 300)");
+            Dialogs.OnOwnThread(() =>
+            {
+                frmPTaxDetails details;
+                using (new Dialogs("OK"))
+                    details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No");
+                using (details)
+                using (var form = new frmSelfEmployedIncome2010(details))
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    // The schedule opens as a dialog and is left with OK.
+                    timer.Tick += (s, e) => { foreach (var schedule in Application.OpenForms.OfType<frmPtaxCapitalAllowancesSchedule>().Where(f => f.Visible).ToList()) schedule.DialogResult = DialogResult.OK; };
+                    timer.Start();
+                    Click(form, "btnCapitalAllowances");
+                    Assert.Equal(6000.0, Convert.ToDouble(Field<Control>(form, "txt_machinery_cy").Text.Replace(",", "")));
+                    Assert.Equal(2500.0, Convert.ToDouble(Field<Control>(form, "txt_industrial_cy").Text.Replace(",", "")));
+                }
+            });
+        }
+
+        [Fact]
         public void SelfEmployedLinksOfTheTradeOverviewEachOpenTheirOwnPage()
         {
             string strConnection = TestDatabase.Upgraded();
