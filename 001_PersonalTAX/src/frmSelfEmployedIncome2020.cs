@@ -315,10 +315,8 @@ namespace Personal_TAX
                 if (SetDoubleValue(txt_taxcredloss_ly.Text.Trim()) > 0 || SetDoubleValue(txt_taxpayloss_ly.Text.Trim()) > 0 ||  SetDoubleValue(txt_priorloss_ly.Text.Trim()) > 0)
                 {
                     pic160.Visible = true;
-                    // pic160 takes the position of pic15, not pic16, so the prior-year marker for
-                    // this section appears where the loss marker of the section before it sits.
-                    pic160.Top = pic15.Top;
-                    pic160.Left = pic15.Left;
+                    pic160.Top = pic16.Top;
+                    pic160.Left = pic16.Left;
                 }
             }
         }

@@ -352,8 +352,8 @@ namespace Personal_TAX
 					SetDoubleValue(this.txt_priorloss_ly.Text.Trim()) > 0)
 				{
 					this.pic160.Visible = true;
-					this.pic160.Top = this.pic15.Top;
-					this.pic160.Left = this.pic15.Left;
+					this.pic160.Top = this.pic16.Top;
+					this.pic160.Left = this.pic16.Left;
 				}
 			}
 		}
