@@ -310,7 +310,7 @@ namespace Personal_TAX
                 }
                 catch
                 {
-                    this.chk_losssubsequentyrone_cy.Checked = false;
+                    this.chk_norequiredajusttoprofit_ly.Checked = false;
                 }
                 this.txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome2.deductionforincreasecarbontax.ToString("#,###,###,##0");
                 this.txt_otheraddbacks_ly.Text = objSelfEmployedIncome2.otheraddbacks.ToString("#,###,###,##0");
@@ -447,7 +447,7 @@ namespace Personal_TAX
                 }
                 catch
                 {
-                    this.chk_losssubsequentyrone_cy.Checked = false;
+                    this.chk_norequiredajusttoprofit_ly.Checked = false;
                 }
                 this.txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome3.deductionforincreasecarbontax.ToString("#,###,###,##0");
                 this.txt_otheraddbacks_ly.Text = objSelfEmployedIncome3.otheraddbacks.ToString("#,###,###,##0");
@@ -582,7 +582,7 @@ namespace Personal_TAX
                 }
                 catch
                 {
-                    this.chk_losssubsequentyrone_cy.Checked = false;
+                    this.chk_norequiredajusttoprofit_ly.Checked = false;
                 }
                 this.txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome4.deductionforincreasecarbontax.ToString("#,###,###,##0");
                 this.txt_otheraddbacks_ly.Text = objSelfEmployedIncome4.otheraddbacks.ToString("#,###,###,##0");
@@ -718,7 +718,7 @@ namespace Personal_TAX
                 catch
                 {
 
-                    this.chk_losssubsequentyrone_cy.Checked = false;
+                    this.chk_norequiredajusttoprofit_ly.Checked = false;
                 }
                 this.txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome5.deductionforincreasecarbontax.ToString("#,###,###,##0");
                 this.txt_otheraddbacks_ly.Text = objSelfEmployedIncome5.otheraddbacks.ToString("#,###,###,##0");
@@ -853,7 +853,7 @@ namespace Personal_TAX
                 }
                 catch
                 {
-                    this.chk_losssubsequentyrone_cy.Checked = false;
+                    this.chk_norequiredajusttoprofit_ly.Checked = false;
                 }
                 this.txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome6.deductionforincreasecarbontax.ToString("#,###,###,##0");
                 this.txt_otheraddbacks_ly.Text = objSelfEmployedIncome6.otheraddbacks.ToString("#,###,###,##0");
@@ -988,7 +988,7 @@ namespace Personal_TAX
                 }
                 catch
                 {
-                    this.chk_losssubsequentyrone_cy.Checked = false;
+                    this.chk_norequiredajusttoprofit_ly.Checked = false;
 
                 }
                 this.txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome7.deductionforincreasecarbontax.ToString("#,###,###,##0");
@@ -1124,7 +1124,7 @@ namespace Personal_TAX
                 }
                 catch
                 {
-                    this.chk_losssubsequentyrone_cy.Checked = false;
+                    this.chk_norequiredajusttoprofit_ly.Checked = false;
                 }
 
                 this.txt_deductionforincreasecarbontax_ly.Text = objSelfEmployedIncome8.deductionforincreasecarbontax.ToString("#,###,###,##0");
