@@ -617,7 +617,7 @@ namespace Personal_TAX
                 txt_bankcredit_cy.Text = (SetDoubleValue(LnsOdBankAccs) * (-1)).ToString("#,###,###,###").ToString();
 
                 txt_clientaccbalancedebit_cy.Text = SetDoubleValue(ClientBankTaxRoI).ToString("#,###,###,###").ToString();
-                txt_clientaccbalancecredit_cy.Text = SetDoubleValue(ClientCredTaxRoI).ToString("#,###,###,###").ToString();
+                txt_clientaccbalancecredit_cy.Text = (SetDoubleValue(ClientCredTaxRoI) * (-1)).ToString("#,###,###,###").ToString();
 
 
                 txt_creditorsaccruals_cy.Text = (SetDoubleValue(CreditorsTaxRoI) * (-1)).ToString("#,###,###,###").ToString();
