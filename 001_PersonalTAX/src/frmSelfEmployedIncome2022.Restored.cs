@@ -3678,7 +3678,7 @@ namespace Personal_TAX
                     txt_certnumber.Text = "";
                     btnEditQualifyingCert.Text = "Edit";
                     btnDelQualifyingCert.Text = "Delete";
-                    btnAddQualifyingCert.Enabled = true;
+                    FillQualifyingCert();
                     objQualifingCert.initialValue();
                 }
                 else
