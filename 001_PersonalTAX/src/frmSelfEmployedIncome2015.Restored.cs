@@ -3224,7 +3224,7 @@ namespace Personal_TAX
             catch (Exception err)
             {
                 string strMsg = err.Message;
-                RelateMessage.MsgInformation(strMsg);
+                throw;
             }
             finally
             {

@@ -3811,8 +3811,7 @@ namespace Personal_TAX
 		/// Recomputes the adjusted profit or loss for one client, year and trade from the stored
 		/// schedule row plus the three add-backs passed in, then writes the row back. Result = all
 		/// add-backs - all deductions + net profit/loss; e.g. add-backs 1,500, deductions 400, net
-		/// loss -2,000 gives -900. Any exception is shown, and a database failure returns
-		/// whatever total had been reached, often 0.
+		/// loss -2,000 gives -900. Any exception is passed on to the caller.
 		/// </summary>
 		public double SaveDataSdjustedTotal(double dblNetProfitLoss, double dblAddBackMotorExp,double dblAddBackDonationEnt,double dblAddBackLightHeatPhone,int intTradeNo)
 		{
@@ -3926,7 +3925,7 @@ namespace Personal_TAX
 			{
 				string str;
 				str = exp.Message;
-				RelateMessage.MsgInformation(str);
+				throw;
 			}
 			finally
 			{

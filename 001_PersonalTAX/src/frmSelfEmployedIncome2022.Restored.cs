@@ -3253,8 +3253,7 @@ namespace Personal_TAX
         /// Reads this trade's adjusted profits schedule row and returns the adjusted net figure:
         /// add-backs minus deductions plus dblNetProfitLoss. The row's three add-back columns for
         /// motor, donation and light/heat/phone are replaced by the values passed in. If any step
-        /// throws, the exception is shown and the value computed so far is returned, which is 0
-        /// if the failure came before the calculation.
+        /// throws, the exception is passed on to the caller once the connection is closed.
         /// </summary>
         public double SaveDataSdjustedTotal(double dblNetProfitLoss, double dblAddBackMotorExp, double dblAddBackDonationEnt, double dblAddBackLightHeatPhone,int intTradeNo)
         {
@@ -3365,7 +3364,7 @@ namespace Personal_TAX
             catch (Exception ex)
             {
                 String str = ex.Message;
-                RelateMessage.MsgInformation(str);
+                throw;
             }
             finally
             {
