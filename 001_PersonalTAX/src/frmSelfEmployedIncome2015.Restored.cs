@@ -3811,7 +3811,8 @@ namespace Personal_TAX
         // from frmSelfEmployedIncome2016
         /// <summary>
         /// Reads an accounts export into a table of DisAllowed, Balance and Desc text. Returns null
-        /// if any kept row has a non-numeric amount, so one bad figure rejects the whole file.
+        /// if any kept row has a non-numeric amount or more than two amounts, or the file cannot be
+        /// read, so one bad figure rejects the whole file.
         /// </summary>
         System.Data.DataTable loadMELRILIX_AccountsProduction(string strFile)
         {

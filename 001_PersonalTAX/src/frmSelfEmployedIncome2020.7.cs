@@ -86,7 +86,7 @@ namespace Personal_TAX
             }
             catch (Exception er)
             {
-
+                return null;
             }
 
             return dt;

@@ -2291,8 +2291,9 @@ namespace Personal_TAX
                 return;
             }
             System.Data.DataTable dtStraight = loadMELRILIX_AccountsProduction(strFile);
-            // Null means a malformed numeric field or an unreadable file. An empty table, from a file with no usable
-            // lines, still passes and clears every field.
+            // Null means a malformed numeric field, too many fields or a file that could not be
+            // read. An empty table, from a file with no usable lines, still passes and clears every
+            // field.
             if (dtStraight == null)
             {
                 RelateMessage.MsgInformation("Invalid Format");

@@ -81,6 +81,7 @@ namespace Personal_TAX
             }
             catch (System.Exception e)
             {
+                return null;
             }
             return dt;
         }
