@@ -3638,10 +3638,9 @@ namespace Personal_TAX
 
             if (txt_profitsharepercentage.Text.Trim() != "")
             {
-                // Convert.ToInt32 throws on text that is not a whole number, such as "12.5" or
-                // "abc", so that input reaches the caller as an exception and not as a failed
-                // check.
-                if (Convert.ToInt32(txt_profitsharepercentage.Text.Trim()) < 0 || Convert.ToInt32(txt_profitsharepercentage.Text.Trim()) > 100)
+                // Text that is not a whole number, such as "12.5" or "abc", fails the check.
+                int intShare;
+                if (!int.TryParse(txt_profitsharepercentage.Text.Trim(), out intShare) || intShare < 0 || intShare > 100)
                 {
                     BriteRel.Validate = true;
                     ValidateAll = true;
@@ -5173,9 +5172,9 @@ namespace Personal_TAX
         private void txt_profitsharepercentage_Leave(object sender, EventArgs e)
         {
             // && binds tighter than ||, so the check over 100 runs even when the box is blank.
-            // Only the check below 0 goes through Convert.ToInt32, which throws on text that is
-            // not a whole number.
-            if(txt_profitsharepercentage.Text.Trim() != "" && Convert.ToInt32(txt_profitsharepercentage.Text.Trim()) < 0 || SetIntegerValue(txt_profitsharepercentage.Text) > 100)
+            // Text that is not a whole number fails the check below 0.
+            int intShare;
+            if(txt_profitsharepercentage.Text.Trim() != "" && (!int.TryParse(txt_profitsharepercentage.Text.Trim(), out intShare) || intShare < 0) || SetIntegerValue(txt_profitsharepercentage.Text) > 100)
             {
                 RelateMessage.MsgInformation("Cannot have a value less than 0 or greater than 100 ");
                 txt_profitsharepercentage.Focus();

@@ -3071,11 +3071,11 @@ namespace Personal_TAX
             BriteRel.Validate = false;
             ValidateAll = false;
             bool bolReturn = true;
-            // Blank text skips the range check. Non-integer text makes Convert.ToInt32 throw, and
-            // nothing here catches it.
+            // Blank text skips the range check. Non-integer text fails the range check.
+            int intPercent;
             if (txt_profitsharepercentage.Text.Trim() != "")
             {
-                if (System.Convert.ToInt32(txt_profitsharepercentage.Text.Trim()) < 0 || System.Convert.ToInt32(txt_profitsharepercentage.Text.Trim()) > 100)
+                if (!int.TryParse(txt_profitsharepercentage.Text.Trim(), out intPercent) || intPercent < 0 || intPercent > 100)
                 {
                     BriteRel.Validate = true;
                     ValidateAll = true;
@@ -4499,9 +4499,8 @@ namespace Personal_TAX
         // from frmSelfEmployedIncome2024
         private void txt_profitsharepercentage_Leave(object sender, System.EventArgs e)
         {
-            // The negative check uses Convert.ToInt32, which throws on non-numeric text. The upper
-            // bound goes through SetIntegerValue.
-            if ((txt_profitsharepercentage.Text.Trim() != "" && System.Convert.ToInt32(txt_profitsharepercentage.Text.Trim()) < 0) || SetIntegerValue(txt_profitsharepercentage.Text) > 100)
+            // Both bounds go through SetIntegerValue.
+            if ((txt_profitsharepercentage.Text.Trim() != "" && SetIntegerValue(txt_profitsharepercentage.Text.Trim()) < 0) || SetIntegerValue(txt_profitsharepercentage.Text) > 100)
             {
                 RelateMessage.MsgInformation("Cannot have a value less than 0 or greater than 100 ");
                 txt_profitsharepercentage.Focus();
