@@ -2872,11 +2872,6 @@ namespace Personal_TAX
             // at the end is shown instead.
             if (intRAPID > 0)
             {
-                // The form is cleared only after the user confirms, so cancelling keeps the
-                // existing figures. Clearing first matters because several values below are
-                // written to only one box of a positive/negative pair.
-                ClearAccounts();
-
                 DataTable dtNominalCodeBalance = null;
                 DataTable dtDisallowedSubCodeBalance = null;
 
@@ -2885,8 +2880,8 @@ namespace Personal_TAX
                 {
                     ds = RelateFunctions.UpdateNominalCodeBalanceForSubCode(BriteRel.ClientID, intRAPID);
                     dtDisallowedSubCodeBalance = RelateFunctions.GetDisallowedforTax(BriteRel.ClientID, intRAPID);
-                    // The result must hold at least two tables. With fewer, the method returns
-                    // silently after ClearAccounts has already run.
+                    // The result must hold at least two tables. With fewer, a message is shown
+                    // and the method returns before ClearAccounts runs.
                     if (ds.Tables.Count > 1) //have two tables for incomes and deductions
                     {
                         dtNominalCodeBalance = ds.Tables[0];
@@ -2894,6 +2889,7 @@ namespace Personal_TAX
                     }
                     else
                     {
+                        RelateMessage.MsgInformation("Unable to retrieve data from Accounts Production.");
                         return;
                     }
                 }
@@ -2902,11 +2898,16 @@ namespace Personal_TAX
                 }
 
                 // Any exception in the loading block above leaves this table null, and the method
-                // then ends without filling the form.
+                // then shows a message and ends without clearing or filling the form.
                 if (dtNominalCodeBalance == null)
                 {
+                    RelateMessage.MsgInformation("Unable to retrieve data from Accounts Production.");
                     return;
                 }
+                // The form is cleared only after the user confirms and the data has loaded, so
+                // cancelling keeps the existing figures. Clearing first matters because several
+                // values below are written to only one box of a positive/negative pair.
+                ClearAccounts();
                 DataRow[] row;
 
                 row = dtNominalCodeBalance.Select("Code='TurnTaxRoI'");

@@ -2379,8 +2379,6 @@ namespace Personal_TAX
             if (rapaccyearid > 0)
             {
 
-                // clear the existing data
-                ClearAccounts();
                 DataTable dtNCDetails = null;
                 DataTable dtNCNEDetails = null;
                 DataSet dsNCDetails = null;
@@ -2403,16 +2401,19 @@ namespace Personal_TAX
                         dtNCDetails = dsNCDetails.Tables[0];
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    RelateMessage.MsgInformation("Extract Accounts could not retrieve Accounts Production data.\n" + ex.Message);
                 }
 
                 // The table stays null when the fetch threw or returned too few tables, and the
-                // method then ends quietly.
+                // method then ends before the existing figures are cleared.
                 if (dtNCDetails == null)
                 {
                     return;
                 }
+                // clear the existing data
+                ClearAccounts();
                 // SCHEDULE D - CASE 1 (SELF EMPLOYED)
 
                 DataRow[] rows = dtNCDetails.Select("Code='TurnTaxRoI'");

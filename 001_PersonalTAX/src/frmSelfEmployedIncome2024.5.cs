@@ -75,9 +75,6 @@ namespace Personal_TAX
             // date-mismatch message in the else branch is shown.
             if (intRAPAccountsYearId > 0)
             {
-                // Fields are cleared before any balance is read. If the extract then stops early
-                // because fewer than two tables come back, the form is left empty.
-                ClearAccounts();
                 DataTable dtNominalCodeBalance = null;
                 DataTable dtDisallowed = null;
                 DataSet dsAccountRecords = null;
@@ -97,15 +94,19 @@ namespace Personal_TAX
                         return;
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    RelateMessage.MsgInformation("Extract Accounts could not retrieve Accounts Production data.\n" + ex.Message);
                 }
                 // Reached with null when the load threw inside the try above, so the extract stops
-                // quietly without a message.
+                // after that message.
                 if (dtNominalCodeBalance == null)
                 {
                     return;
                 }
+                // Fields are cleared only once the balances have loaded, so an extract that stops
+                // early leaves the form as it was.
+                ClearAccounts();
                 DataRow[] rows = null;
                 rows = dtNominalCodeBalance.Select("Code='TurnTaxRoI'");
                 if (rows.Length >= 1)
