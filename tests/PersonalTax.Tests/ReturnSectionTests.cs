@@ -279,6 +279,42 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void SelfEmployedProfitShareOf2024ThatIsNoWholeNumberFailsItsCheck()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "PS24", 2024);
+            using (new Dialogs("OK"))
+            using (var form = new frmSelfEmployedIncome2024(null))
+            {
+                // Typed into the editor's own box, as a user types it.
+                Field<Control>(form, "txt_profitsharepercentage").Controls[0].Text = "12.5";
+                Assert.False(form.IsValidSuccessionFarm());
+            }
+        }
+
+        [Fact]
+        public void SelfEmployedTradeOf2024WithFiveQualifyingCertificatesOffersNoSixthAfterAnEdit()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "QC24", 2024);
+            using (new Dialogs("Yes"))
+            using (var form = new frmSelfEmployedIncome2024(null))
+            {
+                for (int i = 1; i <= 5; i++)
+                {
+                    Field<Control>(form, "txt_amountclaimed").Text = "100";
+                    Field<Control>(form, "txt_certnumber").Text = "QC" + i;
+                    Click(form, "btnAddQualifyingCert");
+                }
+                Assert.False(Field<Control>(form, "btnAddQualifyingCert").Enabled);
+                Click(form, "btnEditQualifyingCert");
+                Field<Control>(form, "txt_amountclaimed").Text = "150";
+                Click(form, "btnEditQualifyingCert");
+                Assert.False(Field<Control>(form, "btnAddQualifyingCert").Enabled);
+            }
+        }
+
+        [Fact]
         public void TradeListsOf2017To2022HoldTheirGridAndButtons()
         {
             string strConnection = TestDatabase.Upgraded();
