@@ -9,6 +9,7 @@ namespace Personal_TAX
 	public partial class frmPtaxIrishBankInterestWithRates : Personal_TAX.frm_Master
 	{
 		private string strRate;
+		private bool boolNoRateLoaded;
 
 
 		public frmPtaxIrishBankInterestWithRates(string strTax, string strRate) :
@@ -42,7 +43,7 @@ namespace Personal_TAX
 			CreateDataTable();
 			// Loads the rows for this with-tax flag and rate. If none exist at this rate, it also
 			// loads rows with no rate. Those rows are saved under the current rate on the next
-			// save, because the delete and insert both use strRate.
+			// save, which also deletes the stored rows with no rate.
 			SelectData(strRate); // TO SELECT ALL DATA
 			// The per-rate gross totals are zeroed before summing. SelectSUMDataWithRate sets only
 			// the bucket for the current rate and leaves the rest untouched, and on a null sum it
@@ -328,6 +329,7 @@ namespace Personal_TAX
 				strSelect = "select * from PTaxSecheduleBankInterest where clientid  = "+BriteRel.ClientID.ToString();
 				strSelect = strSelect + "  and PTaxYearID = "+BriteRel.PTaxYearID.ToString()+" and WithTax=@WithTax";
 				strSelect = strSelect +" And (Rate is null or Rate = '') ";
+				boolNoRateLoaded = true;
 				strSelect = strSelect + " order by ID";
 				objCommand.CommandText = strSelect;			
 				dataadapter.Fill(dtblNomLedger);
@@ -689,10 +691,10 @@ namespace Personal_TAX
                     #region Creating command
                     var strBuilder = new System.Text.StringBuilder();
                     // Saving replaces every stored row for this client, year, with-tax flag and
-                    // rate. The delete and the inserts share one transaction, so stored IDs are
-                    // new after each save.
+                    // rate, and the rows with no rate when those were loaded. The delete and the
+                    // inserts share one transaction, so stored IDs are new after each save.
                     strBuilder.AppendFormat("Delete from PTaxSecheduleBankInterest Where ClientID ={0}", BriteRel.ClientID);
-                    strBuilder.AppendFormat(" and PTaxYearID ={0} and WithTax=@WithTax And Rate = @Rate", BriteRel.PTaxYearID);
+                    strBuilder.AppendFormat(" and PTaxYearID ={0} and WithTax=@WithTax And (Rate = @Rate{1})", BriteRel.PTaxYearID, boolNoRateLoaded ? " or Rate is null or Rate = ''" : "");
                     var strDelete = strBuilder.ToString();
                     strBuilder.Clear();
                     strBuilder.Append("INSERT INTO PTaxSecheduleBankInterest ");
