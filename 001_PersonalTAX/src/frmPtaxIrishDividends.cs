@@ -976,6 +976,7 @@ namespace Personal_TAX
         {
             // The data is saved before previewing so the report reads the current edits. No
             // preview is shown if the save fails.
+            gvw_CostCentre.PostEditor();
             if (SaveData())
             {
                 RptFunc.PrintToPrinter = false;
