@@ -849,6 +849,7 @@ namespace Personal_TAX
 		{
 			// Saving first makes sure the report, which reads from the database, shows the rows
 			// currently in the grid.
+			gvw_CostCentre.PostEditor();
 			if(SaveData())
 			{
 				RptFunc.PrintToPrinter = false;

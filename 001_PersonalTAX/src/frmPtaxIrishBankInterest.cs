@@ -901,6 +901,7 @@ namespace Personal_TAX
 		/// </summary>
 		private void btnPrint_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
+			gvw_CostCentre.PostEditor();
 			if(!SaveData())
 				return;
 			RptFunc.PrintToPrinter = false;

@@ -1070,6 +1070,7 @@ namespace Personal_TAX
 		{
 			// The data is saved before preview, because the report reads stored rows and not the
 			// grid.
+			gvw_CostCentre.PostEditor();
 			if(SaveData() == true)
 			{
 				RptFunc.PrintToPrinter = false;

@@ -1311,6 +1311,7 @@ namespace Personal_TAX
         {
             // Print goes ahead only when the save succeeds, so the report reads the same rows the
             // grid shows.
+            gvw_CostCentre.PostEditor();
             if (SaveData())
             {
                 RptFunc.PrintToPrinter = false;
