@@ -1319,7 +1319,7 @@ namespace Personal_TAX
 			{
 				gvw_CostCentre.FocusedRowHandle = rowhandle - 1;
 			}
-			dtblNomLedger.Rows[rowhandle].Delete();
+			gvw_CostCentre.GetDataRow(rowhandle).Delete();
 			// AcceptChanges removes the deleted row from the table outright. Otherwise it would
 			// stay behind as a deleted row, and the save loop reads every row in the table.
 			dtblNomLedger.AcceptChanges();
