@@ -388,6 +388,30 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void IrishRentalScheduleSortedByPropertyDeletesTheFocusedProperty()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "IR19", 2019);
+            foreach (string strProperty in new[] { "Abbey Road", "Main Street" })
+                TestDatabase.Execute(strConnection, "INSERT INTO PTaxIrishRentalSchedule (ClientID, PTaxYearID, CatType, Description, Income, IncomeType) VALUES (" + intClientID + ", 1, 'Self', '" + strProperty + "', 9000, 'RES')");
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("Yes"))
+                using (var form = new frmPtaxIrishRentalSchedule2017("RES"))
+                {
+                    form.Show();
+                    // Sorted by property, last first: Main Street is the first row, though second in the table.
+                    Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colDescription").SortOrder = DevExpress.Data.ColumnSortOrder.Descending;
+                    Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvw_CostCentre").FocusedRowHandle = 0;
+                    form.GetType().GetMethod("btnDelete_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                    form.GetType().GetMethod("btnSave_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+                }
+            });
+            Assert.Equal(1, Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT COUNT(*) FROM PTaxIrishRentalSchedule WHERE ClientID = " + intClientID)));
+            Assert.Equal("Abbey Road", TestDatabase.Scalar(strConnection, "SELECT Description FROM PTaxIrishRentalSchedule WHERE ClientID = " + intClientID));
+        }
+
+        [Fact]
         public void PersonalDetailsOpenTheBasisOfAssessmentToAMarriedClientOnly()
         {
             string strConnection = TestDatabase.Upgraded();
