@@ -412,6 +412,23 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void IrishBankInterestOfOneRateSavesTheRowsWithNoRateOnlyUnderIt()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "BI24", 2024);
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxSecheduleBankInterest (ClientID, PTaxYearID, CatType, Description, AccountNo, Gross, Tax, Net, WithTax) VALUES (" + intClientID + ", 1, 'Self', 'Bank of Ireland', '', 500, 165, 335, 'Yes')");
+            using (var form = new frmPtaxIrishBankInterestWithRates("Yes", "33"))
+            {
+                form.Show();
+                // The row with no rate opens under 33%; an account number typed in it is saved.
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvw_CostCentre").SetRowCellValue(0, Field<DevExpress.XtraGrid.Columns.GridColumn>(form, "colAccountNo"), "12345678");
+                form.GetType().GetMethod("btnSave_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+            }
+            Assert.Equal(1, Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT COUNT(*) FROM PTaxSecheduleBankInterest WHERE ClientID = " + intClientID)));
+            Assert.Equal("33", TestDatabase.Scalar(strConnection, "SELECT Rate FROM PTaxSecheduleBankInterest WHERE ClientID = " + intClientID));
+        }
+
+        [Fact]
         public void PersonalDetailsOpenTheBasisOfAssessmentToAMarriedClientOnly()
         {
             string strConnection = TestDatabase.Upgraded();
