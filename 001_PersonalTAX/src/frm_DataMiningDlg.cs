@@ -789,11 +789,11 @@ namespace Personal_TAX
 				}
 				else if (grdVew_QryBuider.GetRowCellDisplayText(intCnt, grdcol_Condition).ToString().Trim() == "Containing")
 				{
-					strCondition = "Containing";
+					strCondition = "Like";
 				}
                 else if (grdVew_QryBuider.GetRowCellDisplayText(intCnt, grdcol_Condition).ToString().Trim() == "Not Containing")
                 {
-                    strCondition = "Not Containing";
+                    strCondition = "Not Like";
                 }
                 else if (grdVew_QryBuider.GetRowCellDisplayText(intCnt, grdcol_Condition).ToString().Trim() == "In The List")
                 {
@@ -827,15 +827,15 @@ namespace Personal_TAX
                 if (strFieldDataType == "DATETIME")
                 {
 					strMemoText = strMemoText + strField + " ";
-					strMemoText1 = strMemoText1 + strField + " ";
+					strMemoText1 = strMemoText1 + ((strCondition == "=" && strFldValue.Replace("/", "").Trim() == "") ? "(" : "") + strField + " ";
                     strMemoText = strMemoText + grdVew_QryBuider.GetRowCellDisplayText(intCnt, grdcol_Condition).ToString().Trim() + " ";
 
                     // Example for a DATETIME column named DOB with "=" and an empty value: the SQL
-                    // becomes DOB is null or DOB = ''.
+                    // becomes (DOB is null or DOB = '').
                     if (strCondition == "=" && strFldValue.Replace("/", "").Trim() == "")
                     {
                         strMemoText = strMemoText + "Null ";
-						strMemoText1 = strMemoText1 + "is null or " + strField + " " + strCondition + " '' ";
+						strMemoText1 = strMemoText1 + "is null or " + strField + " " + strCondition + " '') ";
                     }
                     else if (strCondition == "<>" && strFldValue.Replace("/", "").Trim() == "")
                     {
@@ -877,7 +877,8 @@ namespace Personal_TAX
                         // Text values are quoted. Only the SQL copy has its apostrophes doubled;
                         // the description shows the value as typed.
                         strMemoText = strMemoText + "'" + strFldValue + "' ";
-                        strMemoText1 = strMemoText1 + "'" + strFldValue.Replace("'", "''") + "' ";
+                        string strWild = (strCondition == "Like" || strCondition == "Not Like") ? "%" : "";
+                        strMemoText1 = strMemoText1 + "'" + strWild + strFldValue.Replace("'", "''") + strWild + "' ";
                     }
                 }
 
