@@ -1152,7 +1152,7 @@ namespace Personal_TAX
             }
             else
             {
-                if (Convert.ToByte(e.KeyChar) > 47 && Convert.ToByte(e.KeyChar) < 255)
+                if ((int)e.KeyChar > 47 && (int)e.KeyChar < 255)
                 {
                     // Fast Search here
                     pnl_FastSearch.Visible = true;
