@@ -130,6 +130,25 @@ namespace PersonalTax.Tests
             Assert.True(Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT RecordsAffected FROM PTaxDataMining WHERE QryDesc = '" + strSource + " list'")) > 0);
         }
 
+        [Fact]
+        public void ADataMiningQueryContainingAWordFindsTheClientsWhoseCodeHoldsIt()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewClientWithYear(strConnection, "CNT-KX9");
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var query = new frm_DataMiningDlg(0))
+                {
+                    Field<Control>(query, "txt_QryDescription").Text = "Codes with KX9";
+                    Field<Control>(query, "cmb_SourceInfo").Text = "Client";
+                    Field<DataTable>(query, "dtbl").Rows.Add("VARCHAR", "", "", "Code", "Containing", "KX9", "", "");
+                    Handler(query, "tbn_Run_ItemClick", null);
+                }
+            });
+            Assert.Equal("1", TestDatabase.Scalar(strConnection, "SELECT RecordsAffected FROM PTaxDataMining WHERE QryDesc = 'Codes with KX9'").ToString());
+        }
+
         [Theory]
         [InlineData("MM01", true)]
         [InlineData("MM02", false)]
