@@ -149,6 +149,31 @@ namespace PersonalTax.Tests
             Assert.Equal("1", TestDatabase.Scalar(strConnection, "SELECT RecordsAffected FROM PTaxDataMining WHERE QryDesc = 'Codes with KX9'").ToString());
         }
 
+        [Fact]
+        public void AnAddressOfAContactIsKeptAndAnUnusedOneIsDeleted()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            TestDatabase.Execute(strConnection, "INSERT INTO Address (Addr11, Addr12, Addr13, Addr14, City1, County1, PostCode1, Country1) VALUES ('1 Contact Row', '', '', '', 'Cork', '', '', '')");
+            int intContactAddr = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Address"));
+            TestDatabase.Execute(strConnection, "INSERT INTO Contact (FileAs, AddrID1) VALUES ('Con Tact', " + intContactAddr + ")");
+            TestDatabase.Execute(strConnection, "INSERT INTO Address (Addr11, Addr12, Addr13, Addr14, City1, County1, PostCode1, Country1) VALUES ('2 Unused Row', '', '', '', 'Cork', '', '', '')");
+            int intUnusedAddr = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Address"));
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("Yes"))
+                using (var addresses = new frm_AddressLkpBrw())
+                {
+                    foreach (int intID in new[] { intContactAddr, intUnusedAddr })
+                    {
+                        addresses.GetType().GetMethod("SelectRow", All).Invoke(addresses, new object[] { intID });
+                        Dialogs.Click(addresses, "btn_Delete");
+                    }
+                }
+            });
+            Assert.Equal(1, Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT COUNT(*) FROM Address WHERE ID = " + intContactAddr)));
+            Assert.Equal(0, Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT COUNT(*) FROM Address WHERE ID = " + intUnusedAddr)));
+        }
+
         [Theory]
         [InlineData("MM01", true)]
         [InlineData("MM02", false)]
