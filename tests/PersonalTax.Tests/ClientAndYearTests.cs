@@ -148,6 +148,24 @@ namespace PersonalTax.Tests
 
         static int[] Listed(frm_ClientBrw brw) => brw.grd_Client.Nodes.Cast<TreeListNode>().Select(n => Convert.ToInt32(n.GetValue(brw.col_ClientID))).ToArray();
 
+        [Fact]
+        public void AEuroSignTypedInTheClientOrStaffListIsTakenWithoutAnError()
+        {
+            TestDatabase.Upgraded();
+            MethodInfo keyPress = typeof(Control).GetMethod("OnKeyPress", All);
+            Run(() =>
+            {
+                for (int i = 0; i < 5; i++) frmMain.clientopen[i, 0] = frmMain.clientopen[i, 1] = "0";
+                using (new Dialogs("OK"))
+                using (var clients = new frm_ClientBrw(null, ""))
+                using (var staff = new frm_StaffBrw(""))
+                {
+                    keyPress.Invoke(clients.grd_Client, new object[] { new KeyPressEventArgs('€') });
+                    keyPress.Invoke(staff.grd_Staff, new object[] { new KeyPressEventArgs('€') });
+                }
+            });
+        }
+
         /// <summary>The staff list's data object, which it hands to the staff dialog.</summary>
         static Staff StaffOf(frm_StaffBrw brw) => (Staff)brw.GetType().GetField("objStaffData", All).GetValue(brw);
 
