@@ -496,9 +496,9 @@ namespace Personal_TAX
 			TextEdit textEdit205 = txt_baholidaycampusedspouse_cy;
 			textEdit205.Text = objRestrictionofReliefs.baholidaycampusedspouse.ToString("#,###,###,##0").ToString();
 			TextEdit textEdit206 = txt_relintpdaqcompself_cy;
-			textEdit206.Text = objRestrictionofReliefs.relintpdaqcompextself.ToString("#,###,###,##0").ToString();
+			textEdit206.Text = objRestrictionofReliefs.relintpdaqcompself.ToString("#,###,###,##0").ToString();
 			TextEdit textEdit207 = txt_relintpdaqcompspouse_cy;
-			textEdit207.Text = objRestrictionofReliefs.relintpdaqcompextspouse.ToString("#,###,###,##0").ToString();
+			textEdit207.Text = objRestrictionofReliefs.relintpdaqcompspouse.ToString("#,###,###,##0").ToString();
 			// The taxable income "2a not apply" figures are shown as loaded, with the same
 			// whole-number rounding as every other box.
 			TextEdit textEdit208 = txt_taxableincome2anotapplyself_cy;
