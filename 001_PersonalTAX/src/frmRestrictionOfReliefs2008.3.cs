@@ -140,11 +140,8 @@ namespace Personal_TAX
             txt_qualruralcapallspouse_ly.Text = objRestrictionofReliefs.qualruralcapallspouse.ToString("#,###,###,##0").ToString();
             txt_recalctaxableincomeself_ly.Text = objRestrictionofReliefs.recalctaxableincomeself.ToString("#,###,###,##0").ToString();
             txt_recalctaxableincomespouse_ly.Text = objRestrictionofReliefs.recalctaxableincomespouse.ToString("#,###,###,##0").ToString();
-            // These two boxes and the pair at the recalculatedincome boxes are filled crosswise:
-            // each box named after one field receives the other field's value. Any change to
-            // either pair has to keep that pairing in mind.
-            txt_taxableincome2anotapplyself_ly.Text = objRestrictionofReliefs.recalculatedincomeself.ToString("#,###,###,##0").ToString();
-            txt_taxableincome2anotapplyspouse_ly.Text = objRestrictionofReliefs.recalculatedincomespouse.ToString("#,###,###,##0").ToString();
+            txt_taxableincome2anotapplyself_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyself.ToString("#,###,###,##0").ToString();
+            txt_taxableincome2anotapplyspouse_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyspouse.ToString("#,###,###,##0").ToString();
             txt_reliefcaseivlossself_ly.Text = objRestrictionofReliefs.reliefcaseivlossself.ToString("#,###,###,##0").ToString();
             txt_reliefcaseivlossspouse_ly.Text = objRestrictionofReliefs.reliefcaseivlossspouse.ToString("#,###,###,##0").ToString();
             txt_reliefcasevlossself_ly.Text = objRestrictionofReliefs.reliefcasevlossself.ToString("#,###,###,##0").ToString();
@@ -179,10 +176,8 @@ namespace Personal_TAX
             txt_sigbuildingspouse_ly.Text = objRestrictionofReliefs.sigbuildingspouse.ToString("#,###,###,##0").ToString();
             txt_stallionfeeusedself_ly.Text = objRestrictionofReliefs.stallionfeeusedself.ToString("#,###,###,##0").ToString();
             txt_stallionfeeusedspouse_ly.Text = objRestrictionofReliefs.stallionfeeusedspouse.ToString("#,###,###,##0").ToString();
-            // This box takes its value from taxableincome2anotapply rather than
-            // recalculatedincome; see the pair filled from recalculatedincome above.
-            txt_recalculatedincomeself_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyself.ToString("#,###,###,##0").ToString();
-            txt_recalculatedincomespouse_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyspouse.ToString("#,###,###,##0").ToString();
+            txt_recalculatedincomeself_ly.Text = objRestrictionofReliefs.recalculatedincomeself.ToString("#,###,###,##0").ToString();
+            txt_recalculatedincomespouse_ly.Text = objRestrictionofReliefs.recalculatedincomespouse.ToString("#,###,###,##0").ToString();
             txt_taxableincomeself_ly.Text = objRestrictionofReliefs.taxableincomeself.ToString("#,###,###,##0").ToString();
             txt_taxableincomespouse_ly.Text = objRestrictionofReliefs.taxableincomespouse.ToString("#,###,###,##0").ToString();
             txt_taxingtradeusedself_ly.Text = objRestrictionofReliefs.taxingtradeusedself.ToString("#,###,###,##0").ToString();

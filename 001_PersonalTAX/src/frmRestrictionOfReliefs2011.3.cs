@@ -138,10 +138,8 @@ namespace Personal_TAX
             txt_qualruralcapallspouse_ly.Text = objRestrictionofReliefs.qualruralcapallspouse.ToString("#,###,###,###").ToString();
             txt_recalctaxableincomeself_ly.Text = objRestrictionofReliefs.recalctaxableincomeself.ToString("#,###,###,###").ToString();
             txt_recalctaxableincomespouse_ly.Text = objRestrictionofReliefs.recalctaxableincomespouse.ToString("#,###,###,###").ToString();
-            // This box is named for taxableincome2anotapply but is filled from recalculatedincome.
-            // Changing either side needs the matching pair below checked too.
-            txt_taxableincome2anotapplyself_ly.Text = objRestrictionofReliefs.recalculatedincomeself.ToString("#,###,###,###").ToString();
-            txt_taxableincome2anotapplyspouse_ly.Text = objRestrictionofReliefs.recalculatedincomespouse.ToString("#,###,###,###").ToString();
+            txt_taxableincome2anotapplyself_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyself.ToString("#,###,###,###").ToString();
+            txt_taxableincome2anotapplyspouse_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyspouse.ToString("#,###,###,###").ToString();
             txt_reliefcaseivlossself_ly.Text = objRestrictionofReliefs.reliefcaseivlossself.ToString("#,###,###,###").ToString();
             txt_reliefcaseivlossspouse_ly.Text = objRestrictionofReliefs.reliefcaseivlossspouse.ToString("#,###,###,###").ToString();
             txt_reliefcasevlossself_ly.Text = objRestrictionofReliefs.reliefcasevlossself.ToString("#,###,###,###").ToString();
@@ -176,10 +174,8 @@ namespace Personal_TAX
             txt_sigbuildingspouse_ly.Text = objRestrictionofReliefs.sigbuildingspouse.ToString("#,###,###,###").ToString();
             txt_stallionfeeusedself_ly.Text = objRestrictionofReliefs.stallionfeeusedself.ToString("#,###,###,###").ToString();
             txt_stallionfeeusedspouse_ly.Text = objRestrictionofReliefs.stallionfeeusedspouse.ToString("#,###,###,###").ToString();
-            // This box is named for recalculatedincome but is filled from taxableincome2anotapply,
-            // the other half of the cross-over above.
-            txt_recalculatedincomeself_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyself.ToString("#,###,###,###").ToString();
-            txt_recalculatedincomespouse_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyspouse.ToString("#,###,###,###").ToString();
+            txt_recalculatedincomeself_ly.Text = objRestrictionofReliefs.recalculatedincomeself.ToString("#,###,###,###").ToString();
+            txt_recalculatedincomespouse_ly.Text = objRestrictionofReliefs.recalculatedincomespouse.ToString("#,###,###,###").ToString();
             txt_taxableincomeself_ly.Text = objRestrictionofReliefs.taxableincomeself.ToString("#,###,###,###").ToString();
             txt_taxableincomespouse_ly.Text = objRestrictionofReliefs.taxableincomespouse.ToString("#,###,###,###").ToString();
             txt_taxingtradeusedself_ly.Text = objRestrictionofReliefs.taxingtradeusedself.ToString("#,###,###,###").ToString();

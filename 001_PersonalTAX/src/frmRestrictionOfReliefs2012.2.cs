@@ -127,11 +127,8 @@ namespace Personal_TAX
             this.txt_qualruralcapallspouse_ly.Text = objRestrictionofReliefs.qualruralcapallspouse.ToString("#,###,###,###").ToString();
             this.txt_recalctaxableincomeself_ly.Text = objRestrictionofReliefs.recalctaxableincomeself.ToString("#,###,###,###").ToString();
             this.txt_recalctaxableincomespouse_ly.Text = objRestrictionofReliefs.recalctaxableincomespouse.ToString("#,###,###,###").ToString();
-            // These two boxes are named taxableincome2anotapply but are filled from the
-            // recalculatedincome fields. The matching pair further down does the reverse. Keep
-            // both pairs in step when renaming either the boxes or the properties.
-            this.txt_taxableincome2anotapplyself_ly.Text = objRestrictionofReliefs.recalculatedincomeself.ToString("#,###,###,###").ToString();
-            this.txt_taxableincome2anotapplyspouse_ly.Text = objRestrictionofReliefs.recalculatedincomespouse.ToString("#,###,###,###").ToString();
+            this.txt_taxableincome2anotapplyself_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyself.ToString("#,###,###,###").ToString();
+            this.txt_taxableincome2anotapplyspouse_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyspouse.ToString("#,###,###,###").ToString();
             this.txt_reliefcaseivlossself_ly.Text = objRestrictionofReliefs.reliefcaseivlossself.ToString("#,###,###,###").ToString();
             this.txt_reliefcaseivlossspouse_ly.Text = objRestrictionofReliefs.reliefcaseivlossspouse.ToString("#,###,###,###").ToString();
             this.txt_reliefcasevlossself_ly.Text = objRestrictionofReliefs.reliefcasevlossself.ToString("#,###,###,###").ToString();
@@ -166,10 +163,8 @@ namespace Personal_TAX
             this.txt_sigbuildingspouse_ly.Text = objRestrictionofReliefs.sigbuildingspouse.ToString("#,###,###,###").ToString();
             this.txt_stallionfeeusedself_ly.Text = objRestrictionofReliefs.stallionfeeusedself.ToString("#,###,###,###").ToString();
             this.txt_stallionfeeusedspouse_ly.Text = objRestrictionofReliefs.stallionfeeusedspouse.ToString("#,###,###,###").ToString();
-            // These two boxes are named recalculatedincome but are filled from the
-            // taxableincome2anotapply fields. This mirrors the crossed pair above.
-            this.txt_recalculatedincomeself_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyself.ToString("#,###,###,###").ToString();
-            this.txt_recalculatedincomespouse_ly.Text = objRestrictionofReliefs.taxableincome2anotapplyspouse.ToString("#,###,###,###").ToString();
+            this.txt_recalculatedincomeself_ly.Text = objRestrictionofReliefs.recalculatedincomeself.ToString("#,###,###,###").ToString();
+            this.txt_recalculatedincomespouse_ly.Text = objRestrictionofReliefs.recalculatedincomespouse.ToString("#,###,###,###").ToString();
             this.txt_taxableincomeself_ly.Text = objRestrictionofReliefs.taxableincomeself.ToString("#,###,###,###").ToString();
             this.txt_taxableincomespouse_ly.Text = objRestrictionofReliefs.taxableincomespouse.ToString("#,###,###,###").ToString();
             this.txt_taxingtradeusedself_ly.Text = objRestrictionofReliefs.taxingtradeusedself.ToString("#,###,###,###").ToString();
