@@ -126,7 +126,7 @@ namespace Personal_TAX
             objRestrictionofReliefs.qualruralcapallspouse = 0;
             objRestrictionofReliefs.recalctaxableincomeself = SetDoubleValue(txt_recalctaxableincomeself_cy.Text.Trim());
             objRestrictionofReliefs.recalctaxableincomespouse = 0;
-            objRestrictionofReliefs.recalculatedincomeself = SetDoubleValue(txt_taxableincome2anotapplyself_cy.Text.Trim());
+            objRestrictionofReliefs.recalculatedincomeself = SetDoubleValue(txt_recalculatedincomeself_cy.Text.Trim());
             objRestrictionofReliefs.recalculatedincomespouse = 0;
             objRestrictionofReliefs.reliefcaseivlossself = SetDoubleValue(txt_reliefcaseivlossself_cy.Text.Trim());
             objRestrictionofReliefs.reliefcaseivlossspouse = 0;
@@ -162,9 +162,7 @@ namespace Personal_TAX
             objRestrictionofReliefs.sigbuildingspouse = 0;
             objRestrictionofReliefs.stallionfeeusedself = SetDoubleValue(txt_stallionfeeusedself_cy.Text.Trim());
             objRestrictionofReliefs.stallionfeeusedspouse = 0;
-            // The property and text box names differ here and in the recalculatedincomeself
-            // assignment above. Each property takes its value from the box named on its own line.
-            objRestrictionofReliefs.taxableincome2anotapplyself = SetDoubleValue(txt_recalculatedincomeself_cy.Text.Trim());
+            objRestrictionofReliefs.taxableincome2anotapplyself = SetDoubleValue(txt_taxableincome2anotapplyself_cy.Text.Trim());
             objRestrictionofReliefs.taxableincome2anotapplyspouse = 0;
             objRestrictionofReliefs.taxableincomeself = SetDoubleValue(txt_taxableincomeself_cy.Text.Trim());
             objRestrictionofReliefs.taxableincomespouse = 0;
