@@ -407,11 +407,10 @@ namespace Personal_TAX
 			// (100,000 + 50,000) = 2, giving 250,000. Math.Round rounds halves to the even number,
 			// so a ratio of 2.5 gives 2 and 3.5 gives 4.
 			iThresholdamountself = 125000 * (Math.Round(iAdjIncself / (iTaxableincself + iAggspecifiedreliefself)));
-			// The field is written only when the result is above zero. A zero or negative result
-			// leaves the previous threshold showing. If the denominator is zero, a zero numerator
-			// gives NaN and the field is kept, while a positive numerator gives infinity and the
-			// field is written.
-			if(iThresholdamountself>0)
+			// The field is written only when the result is above zero and finite. A zero or
+			// negative result leaves the previous threshold showing. If the denominator is zero, a
+			// zero numerator gives NaN and a positive one infinity, and the field is kept.
+			if(iThresholdamountself>0 && !double.IsInfinity(iThresholdamountself))
 			{
 			txt_thresholdamtringfenceself_cy.EditValue =iThresholdamountself ;
 			}
@@ -422,7 +421,7 @@ namespace Personal_TAX
 			// Same rule as for the applicant, using the spouse's own adjusted income, taxable
 			// income and aggregate reliefs.
 			iThresholdamountspouse = 125000 * (Math.Round(iAdjIncspouse / (iTaxableincspouse + iAggspecifiedreliefspouse)));
-			if(iThresholdamountspouse>0)
+			if(iThresholdamountspouse>0 && !double.IsInfinity(iThresholdamountspouse))
 			{
 			txt_thresholdamtringfencespouse_cy.EditValue =iThresholdamountspouse ;
 			}

@@ -818,7 +818,7 @@ namespace Personal_TAX
             AggReliefSelf = SetDoubleValue(txt_aggspecifiedreliefself_cy.EditValue);
             ThresHoldSelf = System.Math.Round(125000 * (IncomeSelf / (TaxableSelf + AggReliefSelf)));
         
-            if (ThresHoldSelf > 0)
+            if (ThresHoldSelf > 0 && !double.IsInfinity(ThresHoldSelf))
                 txt_thresholdamtringfenceself_cy.EditValue = ThresHoldSelf;
         
             Incomespouse = SetDoubleValue(txt_adjustedincomespouse_cy.EditValue);
@@ -826,7 +826,7 @@ namespace Personal_TAX
             Aggreliefspouse = SetDoubleValue(txt_aggspecifiedreliefspouse_cy.EditValue);
             Thresholdspouse = System.Math.Round(125000 * (Incomespouse / (Taxablespouse + Aggreliefspouse)));
         
-            if (Thresholdspouse > 0)
+            if (Thresholdspouse > 0 && !double.IsInfinity(Thresholdspouse))
                 txt_thresholdamtringfencespouse_cy.EditValue = Thresholdspouse;
         
             CalculateadjustedincomeSelf();

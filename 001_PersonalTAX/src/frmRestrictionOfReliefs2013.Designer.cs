@@ -171,13 +171,13 @@ namespace Personal_TAX
             aggspecifiedreliefself = SetDoubleValue(txt_aggspecifiedreliefself_cy.EditValue);
             thresholdself = Math.Round(125000 * (adjustedincomeself / (taxableincomeself + aggspecifiedreliefself)),1);
             thresholdself = Math.Round(thresholdself);
-            if (thresholdself > 0)
+            if (thresholdself > 0 && !double.IsInfinity(thresholdself))
                 this.txt_thresholdamtringfenceself_cy.EditValue = thresholdself;
             adjustedincomespouse = SetDoubleValue(txt_adjustedincomespouse_cy.EditValue);
             taxableincomespouse = SetDoubleValue(txt_taxableincomespouse_cy.EditValue);
             aggspecifiedreliefspouse = SetDoubleValue(txt_aggspecifiedreliefspouse_cy.EditValue);
             thresholdspouse = Math.Round(125000 * (adjustedincomespouse / (taxableincomespouse + aggspecifiedreliefspouse)));
-            if (thresholdspouse > 0)
+            if (thresholdspouse > 0 && !double.IsInfinity(thresholdspouse))
                 this.txt_thresholdamtringfencespouse_cy.EditValue = thresholdspouse;
             CalculateadjustedincomeSelf();
             CalculateadjustedincomeSpouse();
