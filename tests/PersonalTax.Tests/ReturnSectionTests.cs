@@ -244,6 +244,40 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void RestrictionOfReliefsSavedForOnePersonKeepsEachFigureInItsOwnField()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "RR08", 2008);
+            // Personal details save this section through this form (frmRestrictionOfReliefs) for one person.
+            using (var form = new frmRestrictionOfReliefs2008())
+            {
+                Field<Control>(form, "txt_relintpdaqcompextself_cy").Text = "800";
+                Field<Control>(form, "txt_relintpdaqcompself_cy").Text = "1200";
+                Field<Control>(form, "txt_recalculatedincomeself_cy").Text = "50000";
+                Field<Control>(form, "txt_taxableincome2anotapplyself_cy").Text = "30000";
+                form.SaveDataSelf();
+            }
+            clsPTaxRestrictionofReliefs record = new PTaxRestrictionofReliefsDBL().FetchRestrictionofReliefsRecord(intClientID, 1, strConnection, 2008);
+            Assert.Equal(new double[] { 800, 1200, 50000, 30000 }, new[] { record.relintpdaqcompextself, record.relintpdaqcompself, record.recalculatedincomeself, record.taxableincome2anotapplyself });
+        }
+
+        [Fact]
+        public void RestrictionOfReliefsOf2011SavesTheSpouseEmploymentInvestmentRelief()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "RR11", 2011);
+            using (var form = new frmRestrictionOfReliefs2011())
+            {
+                Field<Control>(form, "txt_empinvestrelself_cy").Text = "1000";
+                Field<Control>(form, "txt_empinvestrelspouse_cy").Text = "2500";
+                form.SaveData();
+            }
+            clsPTaxRestrictionofReliefs record = new PTaxRestrictionofReliefsDBL().FetchRestrictionofReliefsRecord(intClientID, 1, strConnection, 2011);
+            Assert.Equal(1000, record.empinvestrelself);
+            Assert.Equal(2500, record.empinvestrelspouse);
+        }
+
+        [Fact]
         public void SelfEmployedTradeOf2024KeepsItsRctAnswerAdjustmentsAndAdjustedProfitInTheReturn()
         {
             string strConnection = TestDatabase.Upgraded();
