@@ -278,6 +278,21 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void RestrictionOfReliefsOf2012SavesNoInfiniteThresholdWhileTaxableIncomeAndReliefsAreNil()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "RR12", 2012);
+            using (var form = new frmRestrictionOfReliefs2012())
+            {
+                Field<Control>(form, "txt_adjustedincomeself_cy").Text = "200000";
+                form.SaveData();
+                Field<Control>(form, "txt_adjustedincomeself_cy").Text = "210000";
+                form.SaveData();
+            }
+            Assert.Equal(0, new PTaxRestrictionofReliefsDBL().FetchRestrictionofReliefsRecord(intClientID, 1, strConnection, 2012).thresholdamtringfenceself);
+        }
+
+        [Fact]
         public void SelfEmployedTradeOf2024KeepsItsRctAnswerAdjustmentsAndAdjustedProfitInTheReturn()
         {
             string strConnection = TestDatabase.Upgraded();
