@@ -233,8 +233,8 @@ namespace Personal_TAX
 
                     // The carried-forward amount must equal the invested amount minus the
                     // deduction. For example, 10000 invested with 4000 deducted means 6000 must be
-                    // carried forward. The values are compared as decimals.
-                    if ((decimal)SetDoubleValue(txt_SCI_amttobecarriedfwdself.Text.Trim()) != ((decimal)SetDoubleValue(txt_SCI_amtinvestunder502aself.Text.Trim()) - (decimal)SetDoubleValue(txt_SCI_amtdeductionunder502aself.Text.Trim())))
+                    // carried forward. The values are compared as doubles with no rounding step.
+                    if (SetDoubleValue(txt_SCI_amttobecarriedfwdself.Text.Trim()) != (SetDoubleValue(txt_SCI_amtinvestunder502aself.Text.Trim()) - SetDoubleValue(txt_SCI_amtdeductionunder502aself.Text.Trim())))
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("The amount of (viii) must be equal the value of (v) - (vi).");
@@ -450,7 +450,7 @@ namespace Personal_TAX
 
                         // The same rule applies as for the taxpayer: carried forward equals
                         // invested minus deducted, compared exactly.
-                        if ((decimal)SetDoubleValue(txt_SCI_amttobecarriedfwdspouse.Text.Trim()) != ((decimal)SetDoubleValue(txt_SCI_amtinvestunder502aspouse.Text.Trim()) - (decimal)SetDoubleValue(txt_SCI_amtdeductionunder502aspouse.Text.Trim())))
+                        if (SetDoubleValue(txt_SCI_amttobecarriedfwdspouse.Text.Trim()) != (SetDoubleValue(txt_SCI_amtinvestunder502aspouse.Text.Trim()) - SetDoubleValue(txt_SCI_amtdeductionunder502aspouse.Text.Trim())))
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("The amount of (viii) must be equal the value of (v) - (vi).");
