@@ -406,7 +406,7 @@ namespace Personal_TAX
                     // invested and 15,000 deducted leave exactly 5,000; any other value fails and
                     // focus goes to the carried-forward field. The deduction field has no rule of
                     // its own other than this one.
-                    if (Math.Round(SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdself.Text.Trim()), 2) != Math.Round(SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) - SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim()), 2))
+                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdself.Text.Trim()) != SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) - SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim()))
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("The amount of (ix) must be equal the value of (vi) - (vii).");
