@@ -198,7 +198,7 @@ namespace Personal_TAX
                     // example, 10,000 invested and 4,000 deducted requires exactly 6,000 carried
                     // forward. Blank fields enter the sum as whatever SetDoubleValue returns for
                     // empty text.
-                    if (Math.Round(SetDoubleValue((txt_SCI_amttobecarriedfwdself.Text.Trim())), 2) != Math.Round((SetDoubleValue((txt_SCI_amtinvestunder502aself.Text.Trim())) - (SetDoubleValue((txt_SCI_amtdeductionunder502aself.Text.Trim())))), 2))
+                    if ((SetDoubleValue((txt_SCI_amttobecarriedfwdself.Text.Trim()))) != ((SetDoubleValue((txt_SCI_amtinvestunder502aself.Text.Trim())) - (SetDoubleValue((txt_SCI_amtdeductionunder502aself.Text.Trim()))))))
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("The amount of (vii) must be equal the value of (v) - (vi).");
