@@ -49,8 +49,8 @@ namespace Personal_TAX
                     // Order of checks for each person: amount subscribed, company name, tax
                     // reference, qualification date present, date format and range, investment
                     // amount, carried-forward sign, the (vi) - (vii) arithmetic, and last the
-                    // 500,000 cap. This test rejects only a value below zero, so zero passes.
-                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself.Text.Trim()) < 0)
+                    // 500,000 cap. This test rejects a blank or zero amount.
+                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -275,7 +275,7 @@ namespace Personal_TAX
                         }
                     }
 
-                    // Like the amount subscribed test, this rejects only a negative value.
+                    // Unlike the amount subscribed test, this rejects only a negative value.
                     if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) < 0)
                     {
                         BriteRel.Validate = true;
@@ -438,7 +438,7 @@ namespace Personal_TAX
                         // The spouse checks repeat the taxpayer's checks in the same order and
                         // with the same messages. Only the focused control shows the user which
                         // person the error belongs to.
-                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount Subscribed is required.");

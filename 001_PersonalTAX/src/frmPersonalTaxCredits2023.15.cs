@@ -72,7 +72,7 @@ namespace Personal_TAX
                 {
                     // The checks run in screen order and the first failure wins. Reordering them
                     // changes which message and field the user sees first.
-                    if (SetDoubleValue(txt_SCI_Sh_amtSharesself.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_SCI_Sh_amtSharesself.Text.Trim()) <= 0)
                     {
                         // Every failure branch repeats the same steps: set both flags, show the
                         // message, rebuild the section layout, clear boolHome and focus the
@@ -296,7 +296,7 @@ namespace Personal_TAX
                     {
                         // The spouse checks follow the taxpayer's order, and each failure focuses
                         // the spouse field it names.
-                        if (SetDoubleValue(txt_SCI_Sh_amtSharesspouse.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_SCI_Sh_amtSharesspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount subscribed is required.");

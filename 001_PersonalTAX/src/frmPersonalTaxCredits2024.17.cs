@@ -27,7 +27,7 @@ namespace Personal_TAX
                     // The checks run in a fixed order and stop at the first failure. One call
                     // reports one message and focuses one field, so reordering them changes which
                     // error the user meets first.
-                    if (SetDoubleValue(this.txt_SCI_Sh_amtSharesself.Text.Trim()) < 0.0)
+                    if (SetDoubleValue(this.txt_SCI_Sh_amtSharesself.Text.Trim()) <= 0.0)
                     {
                         // Every failure repeats the same layout. It hides the panels and pins the
                         // investments panel at Top 18 (0x12). It puts the shares panel 2 pixels
@@ -250,7 +250,7 @@ namespace Personal_TAX
                     // its own is enough to make the spouse checks run.
                     if (((SetDoubleValue(this.txt_SCI_Sh_amtSharesspouse.Text.Trim()) > 0.0) || (this.txt_SCI_Sh_companynamespouse.Text.Trim().Length > 0)) || (((this.txt_SCI_Sh_taxnumberspouse.Text.Trim().Length > 0) || (this.dt_SCI_Sh_dateofqualificationspouse.Text.Trim().Length > 0)) || ((SetDoubleValue(this.txt_SCI_Sh_amtinvestunder502aspouse.Text.Trim()) > 0.0) || (SetDoubleValue(this.txt_SCI_Sh_amttobecarriedfwdspouse.Text.Trim()) > 0.0))))
                     {
-                        if (SetDoubleValue(this.txt_SCI_amteligiblesharesspouse.Text.Trim()) < 0.0)
+                        if (SetDoubleValue(this.txt_SCI_Sh_amtSharesspouse.Text.Trim()) <= 0.0)
                         {
                             // The spouse chain is the last statement in the method, so these
                             // branches end the call by reaching the end of the method. The spouse

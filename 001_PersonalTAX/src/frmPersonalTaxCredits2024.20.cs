@@ -40,8 +40,8 @@ namespace Personal_TAX
                 // rule below tests either of them on its own.
                 if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself.Text.Trim()) > 0 || txt_Sharescurrentyearsheldminsevenyearcompanynameself.Text.Trim().Length > 0 || txt_Sharescurrentyearsheldminsevenyeartaxreferenceself.Text.Trim().Length > 0 || dt_Sharescurrentyearsheldminsevenyearstatequalydateself.Text.Trim().Length > 0 || dt_Sharescurrentyearsheldminsevenyeareii5dateself.Text.Trim().Length > 0 || SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) > 0 || SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself.Text.Trim()) > 0 || SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestedprevself.Text.Trim()) > 0 || SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdself.Text.Trim()) > 0)
                 {
-                    // This rule fires only when the parsed amount is below zero.
-                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself.Text.Trim()) < 0)
+                    // This rule fires when the parsed amount is zero or below.
+                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself.Text.Trim()) <= 0)
                     {
                         // Validate is raised before the message box shows, and ValidateAll after
                         // it. Both are true by the time the method returns.
@@ -433,8 +433,8 @@ namespace Personal_TAX
                     if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Text.Trim()) > 0 || txt_Sharescurrentyearsheldminsevenyearcompanynamespouse.Text.Trim().Length > 0 || txt_Sharescurrentyearsheldminsevenyeartaxreferencespouse.Text.Trim().Length > 0 || dt_Sharescurrentyearsheldminsevenyearstatequalydatespouse.Text.Trim().Length > 0 || dt_Sharescurrentyearsheldminsevenyeareii5datespouse.Text.Trim().Length > 0 || SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim()) > 0 || SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aspouse.Text.Trim()) > 0 || SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdspouse.Text.Trim()) > 0)
                     {
                         // This is the same rule as the taxpayer's amount subscribed, applied to
-                        // the spouse field. It fires only below zero.
-                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Text.Trim()) < 0)
+                        // the spouse field. It fires at zero or below.
+                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount Subscribed is required.");
