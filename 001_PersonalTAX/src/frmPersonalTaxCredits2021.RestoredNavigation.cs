@@ -772,9 +772,11 @@ namespace Personal_TAX
             } catch (Exception) {
                 
             } finally {
-                // ValidateChild runs even after a failed check or an exception, and the flags it
+                // ValidateChild runs unless the required-field check failed, and the flags it
                 // sets are the ones left in place.
-                ValidateChild();
+                if (!BriteRel.Validate) {
+                    ValidateChild();
+                }
             }
         }
 
