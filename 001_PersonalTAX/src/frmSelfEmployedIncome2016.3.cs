@@ -743,7 +743,7 @@ namespace Personal_TAX
 						}
 						else
 						{
-							objSelfEmployedIncome3.cease = dt_cease.DateTime.Date;
+							objSelfEmployedIncome3.cease = Convert.ToDateTime(null);
 						}
 						objSelfEmployedIncome3.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
 						objSelfEmployedIncome3.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -1014,7 +1014,7 @@ namespace Personal_TAX
 							}
 							else
 							{
-								objSelfEmployedIncome4.cease = dt_cease.DateTime.Date;
+								objSelfEmployedIncome4.cease = Convert.ToDateTime(null);
 							}
 							objSelfEmployedIncome4.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
 							objSelfEmployedIncome4.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -1286,7 +1286,7 @@ namespace Personal_TAX
 								}
 								else
 								{
-									objSelfEmployedIncome5.cease = dt_cease.DateTime.Date;
+									objSelfEmployedIncome5.cease = Convert.ToDateTime(null);
 								}
 								objSelfEmployedIncome5.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
 								objSelfEmployedIncome5.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -1560,7 +1560,7 @@ namespace Personal_TAX
 									}
 									else
 									{
-										objSelfEmployedIncome6.cease = dt_cease.DateTime.Date;
+										objSelfEmployedIncome6.cease = Convert.ToDateTime(null);
 									}
 									objSelfEmployedIncome6.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
 									objSelfEmployedIncome6.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -1821,7 +1821,7 @@ namespace Personal_TAX
 										}
 										else
 										{
-											objSelfEmployedIncome7.cease = dt_cease.DateTime.Date;
+											objSelfEmployedIncome7.cease = Convert.ToDateTime(null);
 										}
 										objSelfEmployedIncome7.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
 										objSelfEmployedIncome7.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
@@ -2091,7 +2091,7 @@ namespace Personal_TAX
 											}
 											else
 											{
-												objSelfEmployedIncome8.cease = dt_cease.DateTime.Date;
+												objSelfEmployedIncome8.cease = Convert.ToDateTime(null);
 											}
 											objSelfEmployedIncome8.stallionfees = SetDoubleValue(txt_stallionfees_cy.Text.Trim());
 											objSelfEmployedIncome8.greyhoundfees = SetDoubleValue(txt_greyhoundfees_cy.Text.Trim());
