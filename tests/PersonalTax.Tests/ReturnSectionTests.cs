@@ -152,13 +152,14 @@ namespace PersonalTax.Tests
         }
 
         [Theory]
+        [InlineData(2019)]
         [InlineData(2021)]
         [InlineData(2022)]
         public void SharesIssuedAfterTheBudgetCarryTheWholeInvestmentForwardWhenTheDeductionIsCleared(int intTaxYear)
         {
             string strConnection = TestDatabase.Upgraded();
             NewReturn(strConnection, "SB" + intTaxYear, intTaxYear);
-            using (Form form = intTaxYear == 2021 ? (Form)new frmPersonalTaxCredits2021(null) : new frmPersonalTaxCredits2022(null))
+            using (Form form = intTaxYear == 2019 ? (Form)new frmPersonalTaxCredits2019(null) : intTaxYear == 2021 ? (Form)new frmPersonalTaxCredits2021(null) : new frmPersonalTaxCredits2022(null))
             {
                 Field<Control>(form, "txt_amtinvestunder502aself2").Text = "10000";
                 Field<Control>(form, "txt_amtdeductionunder502aself2").Text = "";
@@ -178,19 +179,6 @@ namespace PersonalTax.Tests
                 form.ValidateApprovedSportsBodies();
                 Assert.True(BriteRel.Validate);
                 Assert.Contains("Name & Address is required.", dialogs.Seen);
-            }
-        }
-
-        [Fact]
-        public void SharesIssuedAfterTheBudgetOf2019CarryTheWholeInvestmentForwardWhenTheDeductionIsCleared()
-        {
-            string strConnection = TestDatabase.Upgraded();
-            NewReturn(strConnection, "SD19", 2019);
-            using (var form = new frmPersonalTaxCredits2019(null))
-            {
-                Field<Control>(form, "txt_amtinvestunder502aself2").Text = "5000";
-                Field<Control>(form, "txt_amtdeductionunder502aself2").Text = "";
-                Assert.Equal("5,000", Field<Control>(form, "txt_amttobecarriedfwdself2").Text);
             }
         }
 
