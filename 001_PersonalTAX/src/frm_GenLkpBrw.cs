@@ -369,7 +369,7 @@ namespace Personal_TAX
 				}
 				else
 				{
-					txt_AddItem.Enabled = true;
+					txt_AddItem.Enabled = BriteRel.CheckOut != "Yes" && RelateFunctions.GetDRIVEAccessRight("Access Functions", "Other", "Access Lookups");
 				}
 			}
 		}
@@ -476,6 +476,7 @@ namespace Personal_TAX
 			this.btn_OK.Size = new System.Drawing.Size(75, 25);
 			this.btn_OK.TabIndex = 8;
 			this.btn_OK.Text = "&OK";
+			this.btn_OK.Click += new System.EventHandler(this.btn_OK_Click);
 			// 
 			// btn_Cancel
 			// 
@@ -2658,7 +2659,10 @@ namespace Personal_TAX
 			catch (SqlException objSQLErr)
 			{
 				strStandardLookupErrMsg = objSQLErr.Message;
-				StandardLookupsqlTran.Rollback();
+				if (StandardLookupsqlTran != null && StandardLookupsqlTran.Connection != null)
+				{
+					StandardLookupsqlTran.Rollback();
+				}
 				StandardLookupsqlComm.Dispose();
 				return false;
 			}
@@ -2790,6 +2794,10 @@ namespace Personal_TAX
 					CountysqlConn.Close();
 				}
 				strSQL = "SELECT * FROM County";
+				if (intCountyCountryID > 0)
+				{
+					strSQL += " WHERE CountryID = @ID";
+				}
 				strSQL += " Order By Description";
 				CountyobjSQlComm=new SqlCommand(strSQL,CountysqlConn);
 				if (intCountyCountryID > 0)
