@@ -380,10 +380,11 @@ namespace Personal_TAX
 			// default folder.
 			openFileDialog.InitialDirectory = "";
 			openFileDialog.Multiselect = false; 
-			openFileDialog.ShowDialog(this);
-			// If the dialog is cancelled, FileName is whatever it was before, which may be empty,
-			// and that value replaces the text box.
-			txt_Document.Text = openFileDialog.FileName;
+			if(openFileDialog.ShowDialog(this) == DialogResult.OK)
+			{
+				// The text box changes only when a file is chosen; a cancelled dialog leaves it as it was.
+				txt_Document.Text = openFileDialog.FileName;
+			}
 		}
 
 		private void PupulateCategoryCombo()
