@@ -146,15 +146,15 @@ namespace Personal_TAX
                 RelateMessage.MsgInformation("Update Settings Record " + oExcep.ToString());
                 // If the failure comes before BeginTransaction, for example when Open throws,
                 // transUpdate is still null here.
-                transUpdate.Rollback();
-                cmdUpdate.Dispose();
+                if (transUpdate != null) transUpdate.Rollback();
+                if (cmdUpdate != null) cmdUpdate.Dispose();
                 return false;
             }
             finally
             {
                 // The command is disposed in both the catch and the finally blocks on failure.
-                cmdUpdate.Dispose();
-                transUpdate.Dispose();
+                if (cmdUpdate != null) cmdUpdate.Dispose();
+                if (transUpdate != null) transUpdate.Dispose();
                 Cursor.Current = Cursors.Default;
             }
 
@@ -291,14 +291,14 @@ namespace Personal_TAX
             catch (SqlException oExcep)
             {
                 RelateMessage.MsgInformation("Update Settings Record " + oExcep.ToString());
-                transUpdate.Rollback();
-                cmdUpdate.Dispose();
+                if (transUpdate != null) transUpdate.Rollback();
+                if (cmdUpdate != null) cmdUpdate.Dispose();
                 return false;
             }
             finally
             {
-                cmdUpdate.Dispose();
-                transUpdate.Dispose();
+                if (cmdUpdate != null) cmdUpdate.Dispose();
+                if (transUpdate != null) transUpdate.Dispose();
                 Cursor.Current = Cursors.Default;
             }
             return true;
