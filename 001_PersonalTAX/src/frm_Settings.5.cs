@@ -588,19 +588,19 @@ namespace Personal_TAX
                 BriteRel.ClientSystemNoChars = SetIntegerValue(spn_SystemNoChars.Text);
                 BriteRel.ClientSystemDesc = cmb_SystemDesc.Text;
 
-                // These values are parsed from the spin box text with int.Parse, so the text must
-                // hold a whole number when this runs.
-                objCLI.ClientChar = int.Parse(spn_ClientNoChars.Text);
-                objCLI.OfficeChar = int.Parse(spn_OfficeNoChars.Text);
-                objCLI.PartnerChar = int.Parse(spn_PartnerNoChars.Text);
-                objCLI.DepartmentChar = int.Parse(spn_DeptNoChars.Text);
-                objCLI.ManagerChar = int.Parse(spn_ManagerNoChars.Text);
-                objCLI.ClientPos = int.Parse(spn_ClientPos.Text);
-                objCLI.OfficePos = int.Parse(spn_OfficePos.Text);
-                objCLI.PartnerPos = int.Parse(spn_PartnerPos.Text);
-                objCLI.DepartmentPos = int.Parse(spn_DeptPos.Text);
-                objCLI.ManagerPos = int.Parse(spn_ManagerPos.Text);
-                objCLI.UniquePosition = int.Parse(spn_SystemNoChars.Text);
+                // These values are parsed from the spin box text, and text that is not a whole
+                // number counts as 0.
+                objCLI.ClientChar = SetIntegerValue(spn_ClientNoChars.Text);
+                objCLI.OfficeChar = SetIntegerValue(spn_OfficeNoChars.Text);
+                objCLI.PartnerChar = SetIntegerValue(spn_PartnerNoChars.Text);
+                objCLI.DepartmentChar = SetIntegerValue(spn_DeptNoChars.Text);
+                objCLI.ManagerChar = SetIntegerValue(spn_ManagerNoChars.Text);
+                objCLI.ClientPos = SetIntegerValue(spn_ClientPos.Text);
+                objCLI.OfficePos = SetIntegerValue(spn_OfficePos.Text);
+                objCLI.PartnerPos = SetIntegerValue(spn_PartnerPos.Text);
+                objCLI.DepartmentPos = SetIntegerValue(spn_DeptPos.Text);
+                objCLI.ManagerPos = SetIntegerValue(spn_ManagerPos.Text);
+                objCLI.UniquePosition = SetIntegerValue(spn_SystemNoChars.Text);
                 // The generated part code comes first and the unique number is appended to it.
                 // GetFullCode explains the suffix.
                 string strPartCode = objCLI.Generate();
@@ -661,13 +661,15 @@ namespace Personal_TAX
             // Returns true while Cancel has focus, so moving toward Cancel is not treated as an
             // invalid entry.
             if (btn_Cancel.Focused) return true;
-            int Id1 = int.Parse(strspn1);
-            int Id2 = int.Parse(strspn2);
-            int Id3 = int.Parse(strspn3);
-            int Id4 = int.Parse(strspn4);
-            int Id5 = int.Parse(strspn5);
-            int Id6 = int.Parse(strspn6);
-            int Id7 = int.Parse(strspn7);
+            int Id1, Id2, Id3, Id4, Id5, Id6, Id7;
+            if (!int.TryParse(strspn1, out Id1) || !int.TryParse(strspn2, out Id2) ||
+                !int.TryParse(strspn3, out Id3) || !int.TryParse(strspn4, out Id4) ||
+                !int.TryParse(strspn5, out Id5) || !int.TryParse(strspn6, out Id6) ||
+                !int.TryParse(strspn7, out Id7))
+                {
+                this.boolSuccess = false;
+                return false;
+                }
 
             int spnSum = Id1 + Id2 + Id3 + Id4 + Id5 + Id6 + Id7;
             // The limit is inclusive: a total of exactly 10 passes.
