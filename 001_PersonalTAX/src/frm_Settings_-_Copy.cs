@@ -336,13 +336,14 @@ namespace Personal_TAX
             Cursor.Current = Cursors.WaitCursor;
 
             SqlCommand cm = null;
+            SqlConnection conn = null;
 
             try
             {
                 // A new connection is created instead of using the shared one, so open readers on
                 // BriteRel.Conn are not disturbed. A new connection is never open, so the
                 // state check below does nothing.
-                SqlConnection conn = new SqlConnection(BriteRel.ConnectionString);
+                conn = new SqlConnection(BriteRel.ConnectionString);
                 if (conn.State == ConnectionState.Open)
                     conn.Close();
                 conn.Open();
@@ -470,6 +471,8 @@ namespace Personal_TAX
                 // always restored here.
                 if (cm != null)
                     cm.Dispose();
+                if (conn != null)
+                    conn.Dispose();
                 Cursor.Current = Cursors.Default;
 
             }
@@ -487,12 +490,13 @@ namespace Personal_TAX
             Cursor.Current = Cursors.WaitCursor;
 
             SqlCommand cm = null;
+            SqlConnection conn = null;
 
             try
             {
                 // Uses its own new connection, as in InsertData, leaving the shared connection
                 // untouched.
-                SqlConnection conn = new SqlConnection(BriteRel.ConnectionString);
+                conn = new SqlConnection(BriteRel.ConnectionString);
                 if (conn.State == ConnectionState.Open)
                     conn.Close();
                 conn.Open();
@@ -610,6 +614,8 @@ namespace Personal_TAX
 
                 if (cm != null)
                     cm.Dispose();
+                if (conn != null)
+                    conn.Dispose();
                 Cursor.Current = Cursors.Default;
 
             }
