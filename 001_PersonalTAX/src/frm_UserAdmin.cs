@@ -210,6 +210,7 @@ namespace Personal_TAX
             {
                 if (RelateMessage.MsgDelete("All User Lock"))
                 {
+                    SqlTransaction objTransaction = null;
                     try
                     {
                         if (objConnection.State != ConnectionState.Closed)
@@ -217,11 +218,13 @@ namespace Personal_TAX
                             objConnection.Close();
                         }
 
-                        // These three statements run one after another on one open connection with
-                        // no transaction. If a later one fails, the earlier changes stay in place.
+                        // These three statements run one after another on one open connection in
+                        // one transaction. If a later one fails, the earlier changes are rolled back.
                         strSQL = "DELETE FROM PTAXUSERLOCK ";
                         objCommand = new SqlCommand(strSQL, objConnection);
                         objCommand.Connection.Open();
+                        objTransaction = objConnection.BeginTransaction();
+                        objCommand.Transaction = objTransaction;
                         objCommand.ExecuteNonQuery();
                         objCommand.Parameters.Clear();
 
@@ -236,6 +239,7 @@ namespace Personal_TAX
                         objCommand.CommandText = "UPDATE STAFF set TaxLogMachine = ''";
                         objCommand.ExecuteNonQuery();
                         objCommand.Parameters.Clear();
+                        objTransaction.Commit();
 
                         objCommand.Dispose();
 
@@ -243,14 +247,27 @@ namespace Personal_TAX
 
                         ShowGridData();
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        if (objTransaction != null && objTransaction.Connection != null)
+                        {
+                            try
+                            {
+                                objTransaction.Rollback();
+                            }
+                            catch
+                            {
+                            }
+                        }
+
                         objCommand.Dispose();
 
                         if (objConnection.State == ConnectionState.Open)
                         {
                             objConnection.Close();
                         }
+
+                        RelateMessage.ShowException("Delete All User Locks", ex.Message);
                     }
                 }
             }
