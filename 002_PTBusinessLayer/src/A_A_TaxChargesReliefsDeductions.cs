@@ -601,7 +601,7 @@ string ConnectionString, DataTable dtblSinglePersonChildCredit, clsPTaxMedicalIn
                     // The length test is made before Trim, so a value of only spaces still writes
                     // the attribute, with an empty value.
                     if (GlobalFunction.SetString(var["taxdeductioncountryself"]).Length > 0)
-                        strReturn = strReturn + " <InterestPaidTaxDeduction taxdeductioncountryself=\"" + GlobalFunction.SetString(var["taxdeductioncountryself"]).Trim() + "\"";
+                        strReturn = strReturn + " <InterestPaidTaxDeduction taxdeductioncountryself=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(var["taxdeductioncountryself"]).Trim()) + "\"";
                     else
                         strReturn += " <InterestPaidTaxDeduction";
                     // Amounts are written only when SetDoubleValue gives more than zero. Zero and
@@ -611,7 +611,7 @@ string ConnectionString, DataTable dtblSinglePersonChildCredit, clsPTaxMedicalIn
                     if (GlobalFunction.SetDoubleValue(var["incometaxdeductedself"]) > 0)
                         strReturn = strReturn + " incometaxdeductedself=\"" + GlobalFunction.SetDoubleValue(var["incometaxdeductedself"]).ToString() + "\"";
                     if (GlobalFunction.SetString(var["notaxdeductioncountryself"]).Length > 0)
-                        strReturn = strReturn + " notaxdeductioncountryself=\"" + GlobalFunction.SetString(var["notaxdeductioncountryself"]).Trim() + "\"";
+                        strReturn = strReturn + " notaxdeductioncountryself=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(var["notaxdeductioncountryself"]).Trim()) + "\"";
                     if (GlobalFunction.SetDoubleValue(var["nodeductioninterestpaidself"]) > 0)
                         strReturn = strReturn + " nodeductioninterestpaidself=\"" + GlobalFunction.SetDoubleValue(var["nodeductioninterestpaidself"]).ToString() + "\"";
                 }
@@ -620,12 +620,12 @@ string ConnectionString, DataTable dtblSinglePersonChildCredit, clsPTaxMedicalIn
                     // The spouse path writes the self country first and then the spouse country,
                     // and it uses the same pairing for each later attribute.
                     if (GlobalFunction.SetString(var["taxdeductioncountryself"]).Length > 0)
-                        strReturn = strReturn + " <InterestPaidTaxDeduction taxdeductioncountryself=\"" + GlobalFunction.SetString(var["taxdeductioncountryself"]).Trim() + "\"";
+                        strReturn = strReturn + " <InterestPaidTaxDeduction taxdeductioncountryself=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(var["taxdeductioncountryself"]).Trim()) + "\"";
                     else
                         strReturn += " <InterestPaidTaxDeduction";
 
                     if (GlobalFunction.SetString(var["taxdeductioncountryspouse"]).Length > 0)
-                        strReturn = strReturn + " taxdeductioncountryspouse=\"" + GlobalFunction.SetString(var["taxdeductioncountryspouse"]).Trim() + "\"";
+                        strReturn = strReturn + " taxdeductioncountryspouse=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(var["taxdeductioncountryspouse"]).Trim()) + "\"";
 
                     if (GlobalFunction.SetDoubleValue(var["interestamountpaidself"]) > 0)
                         strReturn = strReturn + " interestamountpaidself=\"" + GlobalFunction.SetDoubleValue(var["interestamountpaidself"]).ToString() + "\"";
@@ -636,9 +636,9 @@ string ConnectionString, DataTable dtblSinglePersonChildCredit, clsPTaxMedicalIn
                     if (GlobalFunction.SetDoubleValue(var["incometaxdeductedspouse"]) > 0)
                         strReturn = strReturn + " incometaxdeductedspouse=\"" + GlobalFunction.SetDoubleValue(var["incometaxdeductedspouse"]).ToString() + "\"";
                     if (GlobalFunction.SetString(var["notaxdeductioncountryself"]).Length > 0)
-                        strReturn = strReturn + " notaxdeductioncountryself=\"" + GlobalFunction.SetString(var["notaxdeductioncountryself"]).Trim() + "\"";
+                        strReturn = strReturn + " notaxdeductioncountryself=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(var["notaxdeductioncountryself"]).Trim()) + "\"";
                     if (GlobalFunction.SetString(var["notaxdeductioncountryspouse"]).Length > 0)
-                        strReturn = strReturn + " notaxdeductioncountryspouse=\"" + GlobalFunction.SetString(var["notaxdeductioncountryspouse"]).Trim() + "\"";
+                        strReturn = strReturn + " notaxdeductioncountryspouse=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(var["notaxdeductioncountryspouse"]).Trim()) + "\"";
                     if (GlobalFunction.SetDoubleValue(var["nodeductioninterestpaidself"]) > 0)
                         strReturn = strReturn + " nodeductioninterestpaidself=\"" + GlobalFunction.SetDoubleValue(var["nodeductioninterestpaidself"]).ToString() + "\"";
                     if (GlobalFunction.SetDoubleValue(var["nodeductioninterestpaidspouse"]) > 0)
