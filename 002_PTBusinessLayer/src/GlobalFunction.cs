@@ -229,7 +229,7 @@ public class GlobalFunction
                                          "Ghana=88","Gibraltar=89","Greece=90","Greenland=91","Grenada=92","Guadeloupe=93","Guam=94","Guatemala=95","Guernsey=96","Guinea=97","Guinea-Bissau=98",
                                          "Guyana=99","Haiti=100","Heardand McDonald Islands=101","Heliogoland=102","Honduras=103","HongKong=104","Hungary=105","Iceland=106","India=107",
                                          "Indonesia=108","Iran(Islamic Republic of)=109","Iraq=110","Ireland=111","Israel=112","Isle of Man=257","Italy=113","Jamaica=114","Japan=115","Jersey=116",
-                                         "Jordan=117","Kazakhstan=118","Kenya=119","Kiribati=120","Korea,Democratic Peoples Republicof=121","Korea,Republicof=122","Kosovo=258","Kuwait=123",
+                                         "Jordan=117","Kazakhstan=118","Kenya=119","Kiribati=120","Korea,Democratic Peoples Republicof=121","Korea,Republic of=122","Kosovo=258","Kuwait=123",
                                          "Kyrgyzstan=124","LakeLugano=125","LaoPeoples Democratic Republic=126","Latvia=127","Lebanon=128","Lesotho=129","Liberia=130","Libyan Arab Jamahiriya=131",
                                          "Liechtenstein=132","Lithuania=133","Livigno=134","Luxembourg=135","Macau=136","Macedonia,The Former Yugoslav Republicof=137","Madagascar=138",
                                          "Malawi=139","Malaysia=140","Maldives=141","Mali=142","Malta=143","Marshall Islands=144","Martinique=145","Mauritania=146","Mauritius=147",
