@@ -881,14 +881,14 @@ namespace PT_BusinessLayer
             {
                 foreach (DataRow DTRW in DTBLCapitalGainsTaxation.Rows)
                 {
-                        // Country values are written as read through GlobalFunction.SetString.
-                        // Unlike otherspecify, they are not passed through ChangeText.
+                        // Country values are read through GlobalFunction.SetString and, like otherspecify,
+                        // passed through ChangeText.
                         if (GlobalFunction.SetString(DTRW["countryself"]).Length > 0)
-                            strreturn = strreturn + " <DoubleTaxationRelief countryself=\"" + GlobalFunction.SetString(DTRW["countryself"]) + "\"";
+                            strreturn = strreturn + " <DoubleTaxationRelief countryself=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(DTRW["countryself"])) + "\"";
                         else
                             strreturn = strreturn + " <DoubleTaxationRelief ";
                         if (GlobalFunction.SetString(DTRW["countryspouse"]).Length > 0)
-                            strreturn = strreturn + " countryspouse=\"" + GlobalFunction.SetString(DTRW["countryspouse"]) + "\"";
+                            strreturn = strreturn + " countryspouse=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(DTRW["countryspouse"])) + "\"";
                         if (GlobalFunction.SetDoubleValue(DTRW["amountofgainself"]) > 0)
                             strreturn = strreturn + " amountofgainself=\"" + GlobalFunction.SetDoubleValue(DTRW["amountofgainself"]).ToString() + "\"";
                         if (GlobalFunction.SetDoubleValue(DTRW["amountofgainspouse"]) > 0)
