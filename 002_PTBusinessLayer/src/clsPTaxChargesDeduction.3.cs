@@ -1256,9 +1256,8 @@ namespace PT_BusinessLayer
             {
                 strReturnValues = strReturnValues + " amtracpaidprior=\"" + dblamtracpaidpriorspouse.ToString() + "\"";
             }
-            // The spouse RACPaid onceoffpayment reads stronceoffpaymentself, not
-            // stronceoffpaymentspouse.
-            if (stronceoffpaymentself.Trim().ToUpper() == "YES")
+            // The spouse RACPaid onceoffpayment uses the spouse flag.
+            if (stronceoffpaymentspouse.Trim().ToUpper() == "YES")
             {
                 strReturnValues = strReturnValues + " onceoffpayment=\"true\"";
             }
