@@ -1154,9 +1154,9 @@ namespace PT_BusinessLayer
                 strXml = strXml + " amtracpaidprior=\"" + dblamtracpaidpriorspouse.ToString() + "\"";
             }
 
-            // The once-off flag in the spouse RACPaid is read from stronceoffpaymentself, the same
-            // field the self block uses.
-            if (stronceoffpaymentself.Trim().ToUpper() == "YES")
+            // The once-off flag in the spouse RACPaid is read from stronceoffpaymentspouse, the same
+            // field used for onceoffpaymentspouse on the parent element.
+            if (stronceoffpaymentspouse.Trim().ToUpper() == "YES")
             {
                 strXml += " onceoffpayment=\"true\"";
             }
