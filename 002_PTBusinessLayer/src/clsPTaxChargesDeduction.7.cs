@@ -85,7 +85,7 @@ namespace PT_BusinessLayer
                 // initialValue runs before the child credit call so the object starts from its
                 // reset state.
                 objCredit.initialValue();
-                objCredit.SinglePersonTaxCreditChildReturn(dtblSinglePersonChildCredit, TaxYear);
+                elm1 += objCredit.SinglePersonTaxCreditChildReturn(dtblSinglePersonChildCredit, TaxYear);
             }
             // str1 and str2 are written as they are, with no character replacement, so they must
             // already be valid attribute text.
