@@ -83,7 +83,7 @@ namespace PT_BusinessLayer
                         strReturn = strReturn + objPTaxMedicalInsuranceReliefnew.MedicalInsuranceReliefReturn(TaxYear);
                         clsPTaxSinglePersonChildCredit objPTaxSinglePersonChildCredit = new clsPTaxSinglePersonChildCredit();
                         objPTaxSinglePersonChildCredit.initialValue();
-                        objPTaxSinglePersonChildCredit.SinglePersonTaxCreditChildReturn(dtblSinglePersonChildCredit, TaxYear);
+                        strReturn = strReturn + objPTaxSinglePersonChildCredit.SinglePersonTaxCreditChildReturn(dtblSinglePersonChildCredit, TaxYear);
                     }
 
                     // str1 and str2 are inserted as they stand, so the caller has to pass text
