@@ -596,7 +596,7 @@ namespace PT_BusinessLayer
         /// Returns the concatenated Employments elements for every row of DTBLEmployment, or an
         /// empty string when the table has no rows. Each row becomes one self-closing element; the
         /// attributes that are written depend on TaxYear and on the row values. Text values are
-        /// written as they are, trimmed but not XML-escaped.
+        /// trimmed; employername is also passed through ChangeText and the others are written as they are.
         /// </summary>
         public string ReturnPTaxEmployment(int TaxYear, DataTable DTBLEmployment)
         {
@@ -623,7 +623,7 @@ namespace PT_BusinessLayer
                     {
                         if (GlobalFunction.SetString(dr["employername"]).Trim().Length > 0)
                         {
-                            strEmployment += " employername=\"" + GlobalFunction.SetString(dr["employername"]).Trim() + "\"";
+                            strEmployment += " employername=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(dr["employername"]).Trim()) + "\"";
                         }
                     }
                   
@@ -856,7 +856,7 @@ namespace PT_BusinessLayer
                     {
                         if (GlobalFunction.SetString(dr["employername"]).Trim().Length > 0)
                         {
-                            strEmployment += " employername=\"" + GlobalFunction.SetString(dr["employername"]).Trim() + "\"";
+                            strEmployment += " employername=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(dr["employername"]).Trim()) + "\"";
                         }
                     }
             
