@@ -719,8 +719,10 @@ namespace PT_BusinessLayer
                 {
                     strlifepolicies = strlifepolicies + " namecommencer=\"" + GlobalFunction.SetString(dr["namecommencerspouse"]).Trim() + "\"";
                 }
-                // Unlike the other names, this value is written without being passed through
-                // ChangeText first.
+                // Like the other names, this value is cleaned and written back into the row
+                // before the empty test.
+                if (GlobalFunction.SetString(dr["nameintermediaryspouse"]) == null) { dr["nameintermediaryspouse"] = ""; }
+                dr["nameintermediaryspouse"] = GlobalFunction.ChangeText(GlobalFunction.SetString(dr["nameintermediaryspouse"]).Trim());
                 if (GlobalFunction.SetString(dr["nameintermediaryspouse"]) != "")
                 {
                     strlifepolicies = strlifepolicies + " nameintermediary=\"" + GlobalFunction.SetString(dr["nameintermediaryspouse"]).Trim() + "\"";
