@@ -642,11 +642,11 @@ namespace PT_BusinessLayer
                 // whitespace-only input is left out.
                 if (strqualPremisesAddress.Trim().Length > 0)
                 {
-                    StrRentalIncome += " qualPremisesAddress=\"" + strqualPremisesAddress.Trim() + "\"";
+                    StrRentalIncome += " qualPremisesAddress=\"" + GlobalFunction.ChangeText(strqualPremisesAddress.Trim()) + "\"";
                 }
                 if (straggQualExpendDetail.Trim().Length > 0)
                 {
-                    StrRentalIncome += " aggQualExpendDetail=\"" + straggQualExpendDetail.Trim() + "\"";
+                    StrRentalIncome += " aggQualExpendDetail=\"" + GlobalFunction.ChangeText(straggQualExpendDetail.Trim()) + "\"";
                 }
                 // serviceDescription is an integer and is written only when positive. A zero value
                 // means nothing is chosen.
@@ -665,11 +665,11 @@ namespace PT_BusinessLayer
                 if (TaxYear >= 2016)
                 {
                    
-                    // This address is tested and written without trimming, unlike the other text
-                    // fields. Padding is kept, and a whitespace-only value is still written.
+                    // This address is tested without trimming, unlike the other text fields, so a
+                    // whitespace-only value is still written (ChangeText trims it to empty).
                     if (straddressbuildingstruc.Length > 0)
                     {
-                        StrRentalIncome += " addressbuildingstruc=\"" + straddressbuildingstruc + "\"";
+                        StrRentalIncome += " addressbuildingstruc=\"" + GlobalFunction.ChangeText(straddressbuildingstruc) + "\"";
                     }
                     if (dblaggamountspeccapital > 0)
                     {
@@ -690,19 +690,19 @@ namespace PT_BusinessLayer
                     }
                     if (strpremisesaddress.Trim().Length > 0)
                     {
-                        StrRentalIncome += " premisesaddress=\"" + strpremisesaddress.Trim() + "\"";
+                        StrRentalIncome += " premisesaddress=\"" + GlobalFunction.ChangeText(strpremisesaddress.Trim()) + "\"";
                     }
                     if (straggregatedetails.Trim().Length > 0)
                     {
-                        StrRentalIncome += " aggregatedetails=\"" + straggregatedetails.Trim() + "\"";
+                        StrRentalIncome += " aggregatedetails=\"" + GlobalFunction.ChangeText(straggregatedetails.Trim()) + "\"";
                     }
                     if (strlocalauthorityreferencenumber.Trim().Length > 0)
                     {
-                        StrRentalIncome += " localauthorityreferencenumber=\"" + strlocalauthorityreferencenumber.Trim() + "\"";
+                        StrRentalIncome += " localauthorityreferencenumber=\"" + GlobalFunction.ChangeText(strlocalauthorityreferencenumber.Trim()) + "\"";
                     }
                     if (this.struniqueidnumber.Trim().Length > 0)
                     {
-                        StrRentalIncome += " uniqueidnumber=\"" + struniqueidnumber.Trim() + "\"";
+                        StrRentalIncome += " uniqueidnumber=\"" + GlobalFunction.ChangeText(struniqueidnumber.Trim()) + "\"";
                     }
                 }
                 StrRentalIncome += "/>";
@@ -723,11 +723,11 @@ namespace PT_BusinessLayer
                 }
                 if (strqualPremisesAddress_spouse.Trim().Length > 0)
                 {
-                    StrRentalIncome += " qualPremisesAddress=\"" + strqualPremisesAddress_spouse.Trim() + "\"";
+                    StrRentalIncome += " qualPremisesAddress=\"" + GlobalFunction.ChangeText(strqualPremisesAddress_spouse.Trim()) + "\"";
                 }
                 if (straggQualExpendDetail_spouse.Trim().Length > 0)
                 {
-                    StrRentalIncome += " aggQualExpendDetail=\"" + straggQualExpendDetail_spouse.Trim() + "\"";
+                    StrRentalIncome += " aggQualExpendDetail=\"" + GlobalFunction.ChangeText(straggQualExpendDetail_spouse.Trim()) + "\"";
                 }
                 if (this.intserviceDescription_spouse > 0)
                 {
@@ -743,10 +743,10 @@ namespace PT_BusinessLayer
                 }
                 if (TaxYear >= 2016)
                 {                   
-                    // The value is not trimmed here, as with the self address above.
+                    // The value is tested untrimmed here, as with the self address above.
                     if (straddressbuildingstruc_spouse.Length > 0)
                     {
-                        StrRentalIncome += " addressbuildingstruc=\"" + straddressbuildingstruc_spouse + "\"";
+                        StrRentalIncome += " addressbuildingstruc=\"" + GlobalFunction.ChangeText(straddressbuildingstruc_spouse) + "\"";
                     }
                     if (dblaggamountspeccapital_spouse > 0)
                     {
@@ -765,19 +765,19 @@ namespace PT_BusinessLayer
                     }
                     if (strpremisesaddress_spouse.Trim().Length > 0)
                     {
-                        StrRentalIncome += " premisesaddress=\"" + strpremisesaddress_spouse.Trim() + "\"";
+                        StrRentalIncome += " premisesaddress=\"" + GlobalFunction.ChangeText(strpremisesaddress_spouse.Trim()) + "\"";
                     }
                     if (straggregatedetails_spouse.Trim().Length > 0)
                     {
-                        StrRentalIncome += " aggregatedetails=\"" + straggregatedetails_spouse.Trim() + "\"";
+                        StrRentalIncome += " aggregatedetails=\"" + GlobalFunction.ChangeText(straggregatedetails_spouse.Trim()) + "\"";
                     }
                     if (strlocalauthorityreferencenumber_spouse.Trim().Length > 0)
                     {
-                        StrRentalIncome += " localauthorityreferencenumber=\"" + strlocalauthorityreferencenumber_spouse.Trim() + "\"";
+                        StrRentalIncome += " localauthorityreferencenumber=\"" + GlobalFunction.ChangeText(strlocalauthorityreferencenumber_spouse.Trim()) + "\"";
                     }
                     if (this.struniqueidnumber_spouse.Trim().Length > 0)
                     {
-                        StrRentalIncome += " uniqueidnumber=\"" + struniqueidnumber_spouse.Trim() + "\"";
+                        StrRentalIncome += " uniqueidnumber=\"" + GlobalFunction.ChangeText(struniqueidnumber_spouse.Trim()) + "\"";
                     }
                 }
                 StrRentalIncome += "/>";
@@ -1026,8 +1026,8 @@ namespace PT_BusinessLayer
                 }
             }
             #endregion
-            // The result is built by plain concatenation with no escaping. Values are inserted
-            // into the attributes as they are.
+            // The result is built by plain concatenation. Address and detail text goes through ChangeText;
+            // other values are inserted into the attributes as they are.
             return StrRentalIncome;
         }
 
