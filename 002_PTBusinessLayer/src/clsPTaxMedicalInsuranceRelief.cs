@@ -2336,6 +2336,16 @@ namespace PT_BusinessLayer
 	message = message + " months =\"" + dblmonthsself15.ToString() + "\"";
 	message = message + " name =\"" + SecurityElement.Escape(strnameself15.ToString().Trim()) + "\"/>";
 	}
+	if(dblamtgrosspremiumself16 >0 || dblamtpaidself16 >0 || dblmonthsself16 >0 || strnameself16.Trim().Length > 0)
+	{
+	intflag =1;
+	message = message + "<MedicalInsurance ";
+	message = message + " amtgrosspremium =\"" + dblamtgrosspremiumself16.ToString() + "\"";
+	message = message + " amtpaid =\"" + dblamtpaidself16.ToString() + "\"";
+	if(strischildself16.Trim().ToUpper()=="YES"){message = message + " ischild=\"true\"";}else{message = message + " ischild=\"false\"";}
+	message = message + " months =\"" + dblmonthsself16.ToString() + "\"";
+	message = message + " name =\"" + SecurityElement.Escape(strnameself16.ToString().Trim()) + "\"/>";
+	}
 
 		// With at least one slot, the entries are wrapped in an opening and closing
 		// MedicalInsuranceSelf tag, followed by a trailing space. With none, the empty element
@@ -2510,6 +2520,16 @@ namespace PT_BusinessLayer
 	if(strischildspouse15.Trim().ToUpper()=="YES"){message1 = message1 + " ischild=\"true\"";}else{message1 = message1 + " ischild=\"false\"";}
 	message1 = message1 + " months =\"" + dblmonthsspouse15.ToString() + "\"";
 	message1 = message1 + " name =\"" + SecurityElement.Escape(strnamespouse15.ToString().Trim()) + "\"/>";
+	}
+	if(dblamtgrosspremiumspouse16 >0 || dblamtpaidspouse16 >0 || dblmonthsspouse16 >0 || strnamespouse16.Trim().Length > 0)
+	{
+	intflag1 =1;
+	message1 = message1 + "<MedicalInsurance ";
+	message1 = message1 + " amtgrosspremium =\"" + dblamtgrosspremiumspouse16.ToString() + "\"";
+	message1 = message1 + " amtpaid =\"" + dblamtpaidspouse16.ToString() + "\"";
+	if(strischildspouse16.Trim().ToUpper()=="YES"){message1 = message1 + " ischild=\"true\"";}else{message1 = message1 + " ischild=\"false\"";}
+	message1 = message1 + " months =\"" + dblmonthsspouse16.ToString() + "\"";
+	message1 = message1 + " name =\"" + SecurityElement.Escape(strnamespouse16.ToString().Trim()) + "\"/>";
 	}
 
 		// With no qualifying spouse slot, <MedicalInsuranceSpouse/> is still appended, so the
@@ -2696,6 +2716,16 @@ namespace PT_BusinessLayer
 		if(strischildself15.Trim().ToUpper()=="YES"){message = message + " ischild=\"true\"";}else{message = message + " ischild=\"false\"";}
 		message = message + " months =\"" + dblmonthsself15.ToString() + "\"";
 		message = message + " name =\"" + SecurityElement.Escape(strnameself15.ToString().Trim()) + "\"/>";
+		}
+		if (dblamtgrosspremiumself16 > 0 || dblamtpaidself16 > 0 || dblmonthsself16 > 0 || strnameself16.Trim().Length > 0)
+		{
+		intflag = 1;
+		message = message + "<MedicalInsurance ";
+		message = message + " amtgrosspremium =\"" + dblamtgrosspremiumself16.ToString() + "\"";
+		message = message + " amtpaid =\"" + dblamtpaidself16.ToString() + "\"";
+		if(strischildself16.Trim().ToUpper()=="YES"){message = message + " ischild=\"true\"";}else{message = message + " ischild=\"false\"";}
+		message = message + " months =\"" + dblmonthsself16.ToString() + "\"";
+		message = message + " name =\"" + SecurityElement.Escape(strnameself16.ToString().Trim()) + "\"/>";
 		}
 
 
