@@ -335,11 +335,11 @@ namespace PT_BusinessLayer
                 strValue += " amtchargeabletaxself=\"" + dblEmploymentPen_amtchargeabletaxself.ToString() + "\"";
             if (dblEmploymentPen_amtchargeabletaxspouse > 0)
                 strValue += " amtchargeabletaxspouse=\"" + dblEmploymentPen_amtchargeabletaxspouse.ToString() + "\"";
-            // Nature of payment is written as stored, with no trimming or ChangeText applied.
+            // Nature of payment is trimmed and passed through ChangeText.
             if (strEmploymentPen_natureofpaymentself.Trim().Length > 0)
-                strValue += " natureofpaymentself=\"" + strEmploymentPen_natureofpaymentself + "\"";
+                strValue += " natureofpaymentself=\"" + GlobalFunction.ChangeText(strEmploymentPen_natureofpaymentself.Trim()) + "\"";
             if (strEmploymentPen_natureofpaymentspouse.Trim().Length > 0)
-                strValue += " natureofpaymentspouse=\"" + strEmploymentPen_natureofpaymentspouse + "\"";
+                strValue += " natureofpaymentspouse=\"" + GlobalFunction.ChangeText(strEmploymentPen_natureofpaymentspouse.Trim()) + "\"";
             if (dblEmploymentPen_nonpayepensionincomeself > 0)
                 strValue += " nonpayepensionincomeself=\"" + dblEmploymentPen_nonpayepensionincomeself.ToString() + "\"";
             if (dblEmploymentPen_nonpayepensionincomespouse > 0)
@@ -349,21 +349,21 @@ namespace PT_BusinessLayer
             if (dblEmploymentPen_uscrefundedspouse > 0)
                 strValue += " uscrefundedspouse=\"" + dblEmploymentPen_uscrefundedspouse.ToString() + "\"";
             // The employer name, tax reference and address are written only for years after 2022,
-            // that is from 2023. They are trimmed but not passed through ChangeText.
+            // that is from 2023. They are trimmed and passed through ChangeText.
             if (TaxYear > 2022)
             {
                 if (strnameofemployerself.Trim().Length > 0)
-                    strValue += " nameofemployerself=\"" + strnameofemployerself.Trim() + "\"";
+                    strValue += " nameofemployerself=\"" + GlobalFunction.ChangeText(strnameofemployerself.Trim()) + "\"";
                 if (strnameofemployerspouse.Trim().Length > 0)
-                    strValue += " nameofemployerspouse=\"" + strnameofemployerspouse.Trim() + "\"";
+                    strValue += " nameofemployerspouse=\"" + GlobalFunction.ChangeText(strnameofemployerspouse.Trim()) + "\"";
                 if (strtaxrefemployerself.Trim().Length > 0)
-                    strValue += " taxrefemployerself=\"" + strtaxrefemployerself.Trim() + "\"";
+                    strValue += " taxrefemployerself=\"" + GlobalFunction.ChangeText(strtaxrefemployerself.Trim()) + "\"";
                 if (strtaxrefemployerspouse.Trim().Length > 0)
-                    strValue += " taxrefemployerspouse=\"" + strtaxrefemployerspouse.Trim() + "\"";
+                    strValue += " taxrefemployerspouse=\"" + GlobalFunction.ChangeText(strtaxrefemployerspouse.Trim()) + "\"";
                 if (straddressofemployerself.Trim().Length > 0)
-                    strValue += " addressofemployerself=\"" + straddressofemployerself.Trim() + "\"";
+                    strValue += " addressofemployerself=\"" + GlobalFunction.ChangeText(straddressofemployerself.Trim()) + "\"";
                 if (straddressofemployerspouse.Trim().Length > 0)
-                    strValue += " addressofemployerspouse=\"" + straddressofemployerspouse.Trim() + "\"";
+                    strValue += " addressofemployerspouse=\"" + GlobalFunction.ChangeText(straddressofemployerspouse.Trim()) + "\"";
             }
             strValue += "/>";
 
@@ -601,7 +601,7 @@ namespace PT_BusinessLayer
             if (dblEmploymentPen_amtchargeabletaxself > 0)
                 strValue += " amtchargeabletaxself=\"" + dblEmploymentPen_amtchargeabletaxself.ToString() + "\"";
             if (strEmploymentPen_natureofpaymentself.Trim().Length > 0)
-                strValue += " natureofpaymentself=\"" + strEmploymentPen_natureofpaymentself + "\"";
+                strValue += " natureofpaymentself=\"" + GlobalFunction.ChangeText(strEmploymentPen_natureofpaymentself.Trim()) + "\"";
             if (dblEmploymentPen_nonpayepensionincomeself > 0)
                 strValue += " nonpayepensionincomeself=\"" + dblEmploymentPen_nonpayepensionincomeself.ToString() + "\"";
             if (dblEmploymentPen_uscrefundedself > 0)
@@ -610,13 +610,13 @@ namespace PT_BusinessLayer
             if (TaxYear > 2022)
             {
                 if (strnameofemployerself.Trim().Length > 0)
-                    strValue += " nameofemployerself=\"" + strnameofemployerself.Trim() + "\"";
+                    strValue += " nameofemployerself=\"" + GlobalFunction.ChangeText(strnameofemployerself.Trim()) + "\"";
 
                 if (strtaxrefemployerself.Trim().Length > 0)
-                    strValue += " taxrefemployerself=\"" + strtaxrefemployerself.Trim() + "\"";
+                    strValue += " taxrefemployerself=\"" + GlobalFunction.ChangeText(strtaxrefemployerself.Trim()) + "\"";
 
                 if (straddressofemployerself.Trim().Length > 0)
-                    strValue += " addressofemployerself=\"" + straddressofemployerself.Trim() + "\"";
+                    strValue += " addressofemployerself=\"" + GlobalFunction.ChangeText(straddressofemployerself.Trim()) + "\"";
 
             }
             strValue += "/>";
