@@ -311,7 +311,7 @@ namespace PT_BusinessLayer
                 }
                 if (strEmploymentPen_natureofpaymentself.Trim().Length > 0)
                 {
-                    str = str + " natureofpaymentself=\"" + strEmploymentPen_natureofpaymentself + "\"";
+                    str = str + " natureofpaymentself=\"" + GlobalFunction.ChangeText(strEmploymentPen_natureofpaymentself.Trim()) + "\"";
                 }
                 if (dblEmploymentPen_nonpayepensionincomeself > 0)
                 {
@@ -324,13 +324,13 @@ namespace PT_BusinessLayer
                 if (TaxYear > 2022)
                 {
                     if (strnameofemployerself.Trim().Length > 0) {
-                        str = str + " nameofemployerself=\"" + strnameofemployerself.Trim() + "\"";
+                        str = str + " nameofemployerself=\"" + GlobalFunction.ChangeText(strnameofemployerself.Trim()) + "\"";
                     }
                     if (strtaxrefemployerself.Trim().Length > 0) {
                         str = str + " taxrefemployerself=\"" + strtaxrefemployerself.Trim() + "\"";
                     }
                     if (straddressofemployerself.Trim().Length > 0) {
-                        str = str + " addressofemployerself=\"" + straddressofemployerself.Trim() + "\"";
+                        str = str + " addressofemployerself=\"" + GlobalFunction.ChangeText(straddressofemployerself.Trim()) + "\"";
                     }
                 }
 
