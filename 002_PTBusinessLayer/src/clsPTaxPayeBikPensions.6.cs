@@ -1177,7 +1177,7 @@ namespace PT_BusinessLayer
             {
                 if (namesofemployerself.Length > 0)
                 {
-                    strTextDataToBuildDoc = strTextDataToBuildDoc + " <RNDRelief namesofemployerself=\"" + strnamesofemployerself + "\"";
+                    strTextDataToBuildDoc = strTextDataToBuildDoc + " <RNDRelief namesofemployerself=\"" + GlobalFunction.ChangeText(strnamesofemployerself) + "\"";
                 }
                 else
                 {
@@ -1185,7 +1185,7 @@ namespace PT_BusinessLayer
                 }
                 if (strnamesofemployerspouse.Length > 0)
                 {
-                    strTextDataToBuildDoc = strTextDataToBuildDoc + " namesofemployerspouse=\"" + strnamesofemployerspouse + "\"";
+                    strTextDataToBuildDoc = strTextDataToBuildDoc + " namesofemployerspouse=\"" + GlobalFunction.ChangeText(strnamesofemployerspouse) + "\"";
                 }
                 // Registration numbers are trimmed before being written, and whitespace-only
                 // values are skipped.
