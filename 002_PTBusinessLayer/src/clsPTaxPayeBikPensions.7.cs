@@ -502,12 +502,12 @@ namespace PT_BusinessLayer {
             // which case it is an empty element.
             if (TaxYear >= 2013) {
                 if (namesofemployerself.Length > 0)
-                    strEmployment = strEmployment + " <RNDRelief namesofemployerself=\"" + strnamesofemployerself + "\"";
+                    strEmployment = strEmployment + " <RNDRelief namesofemployerself=\"" + GlobalFunction.ChangeText(strnamesofemployerself) + "\"";
                 else
                     strEmployment = strEmployment + " <RNDRelief ";
 
                 if (strnamesofemployerspouse.Length > 0)
-                    strEmployment = strEmployment + " namesofemployerspouse=\"" + strnamesofemployerspouse + "\"";
+                    strEmployment = strEmployment + " namesofemployerspouse=\"" + GlobalFunction.ChangeText(strnamesofemployerspouse) + "\"";
 
                 // Registration numbers are trimmed before both the length test and the output, so
                 // whitespace-only input writes nothing.
