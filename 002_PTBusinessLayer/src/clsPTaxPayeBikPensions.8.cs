@@ -691,7 +691,7 @@ namespace PT_BusinessLayer
             {
                 if (namesofemployerself.Length > 0)
                 {
-                    strXMLEmployment = strXMLEmployment + " <RNDRelief namesofemployerself=\"" + strnamesofemployerself + "\"";
+                    strXMLEmployment = strXMLEmployment + " <RNDRelief namesofemployerself=\"" + GlobalFunction.ChangeText(strnamesofemployerself) + "\"";
                 }
                 else
                 {
@@ -699,10 +699,10 @@ namespace PT_BusinessLayer
                 }
                 if (strnamesofemployerspouse.Length > 0)
                 {
-                    strXMLEmployment = strXMLEmployment + " namesofemployerspouse=\"" + strnamesofemployerspouse + "\"";
+                    strXMLEmployment = strXMLEmployment + " namesofemployerspouse=\"" + GlobalFunction.ChangeText(strnamesofemployerspouse) + "\"";
                 }
                 // The registration numbers are trimmed for both the test and the output. The
-                // employer names are written as they stand, without trimming or ChangeText.
+                // employer names are converted with ChangeText, which also trims them.
                 if (strregnumberofemployerself.Trim().Length > 0)
                 {
                     strXMLEmployment = strXMLEmployment + " regnumberofemployerself=\"" + strregnumberofemployerself.Trim() + "\"";
