@@ -210,7 +210,7 @@ namespace PT_BusinessLayer
             // replaced by separate name and address attributes.
             if ((TaxYear >= 2013) && (TaxYear <= 2020) && (strpersonalrepresentative.Trim().Length > 0))
             {
-                CompletePersonalInfo = CompletePersonalInfo + " personalrepresentative=\"" + strpersonalrepresentative.Trim() + "\"";
+                CompletePersonalInfo = CompletePersonalInfo + " personalrepresentative=\"" + GlobalFunction.ChangeText(strpersonalrepresentative.Trim()) + "\"";
             }
             if (TaxYear >= 2021)
             {
@@ -932,12 +932,12 @@ namespace PT_BusinessLayer
             }
 
             // From 2013, when expressdoubt is "YES", the basis, document list and guidelines are
-            // written without ChangeText. The tax amount uses the current culture's number format.
+            // escaped through ChangeText. The tax amount uses the current culture's number format.
             if ((TaxYear >= 2013) && (strexpressdoubt.Trim().ToUpper() == "YES"))
             {
-                CompletePersonalInfo = CompletePersonalInfo + " expressdoubtbasis=\"" + strexpressdoubtbasis.Trim() + "\"";
-                CompletePersonalInfo = CompletePersonalInfo + " expressdoubtdocumentlist=\"" + strexpressdoubtdocumentlist.Trim() + "\"";
-                CompletePersonalInfo = CompletePersonalInfo + " expressdoubtguidelines=\"" + strexpressdoubtguidelines.Trim() + "\"";
+                CompletePersonalInfo = CompletePersonalInfo + " expressdoubtbasis=\"" + GlobalFunction.ChangeText(strexpressdoubtbasis.Trim()) + "\"";
+                CompletePersonalInfo = CompletePersonalInfo + " expressdoubtdocumentlist=\"" + GlobalFunction.ChangeText(strexpressdoubtdocumentlist.Trim()) + "\"";
+                CompletePersonalInfo = CompletePersonalInfo + " expressdoubtguidelines=\"" + GlobalFunction.ChangeText(strexpressdoubtguidelines.Trim()) + "\"";
                 CompletePersonalInfo = CompletePersonalInfo + " expressdoubttaxamount=\"" + dblexpressdoubttaxamount.ToString() + "\"";
             }
 
