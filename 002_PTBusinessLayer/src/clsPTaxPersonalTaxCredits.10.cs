@@ -762,11 +762,11 @@ namespace PT_BusinessLayer
                             else
                                 strPrevResult = strPrevResult + "  <IncapacitatedChilds incapacitatedchilddob=\"" + GlobalFunction.SetDateTimeValue(drow["incapacitatedchilddob"]).ToShortDateString() + "\"/>";
                         }
+                        blnIncapacitatedChilds = true;
                     }
-                    blnIncapacitatedChilds = true;
                 }
-                // The closing tag is written whenever the table had at least one row, because the
-                // flag is set after every row.
+                // The closing tag is written whenever at least one child was written, because the
+                // flag is set only after a child is written.
                 if (blnIncapacitatedChilds)
                     strPrevResult = strPrevResult + " </IncapacitatedChildAllow>";
                 else
