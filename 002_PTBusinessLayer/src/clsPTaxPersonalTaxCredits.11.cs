@@ -13,8 +13,8 @@ namespace PT_BusinessLayer
 			DataTable dtblTutionFees, DataTable dtblPersonalTaxCreditsChild)
 		{
 			// The section is built by string concatenation, so element order here is the order in
-			// the output. Values are not XML-escaped, so a quote or '<' in any string field ends
-			// up in the markup. Numbers and dates use ToString and ToShortDateString with the
+			// the output. Most values are not XML-escaped, so a quote or '<' in such a string field
+			// ends up in the markup. Numbers and dates use ToString and ToShortDateString with the
 			// current culture.
 			string strQueryFinal = "";
             //person_nursingexpenses_nursingexpense
@@ -740,7 +740,7 @@ namespace PT_BusinessLayer
             {
                 if (strlandlord != "")
                 {
-                    strQueryFinal = strQueryFinal + " <RentAllowance landlord=\"" + strlandlord.Trim() + "\"";
+                    strQueryFinal = strQueryFinal + " <RentAllowance landlord=\"" + GlobalFunction.ChangeText(strlandlord.Trim()) + "\"";
                 }
                 else
                 {
@@ -1369,8 +1369,8 @@ namespace PT_BusinessLayer
                     int intorderno = GlobalFunction.SetIntegerValue(dr["OrderNo"]);
 
                     // A row whose dob converts to DateTime.MinValue (Convert.ToDateTime(null))
-                    // writes no child element, but blnlooparr is still set below, so the flag
-                    // tracks "any row seen", not "any child written".
+                    // writes no child element and leaves blnlooparr unset, so the flag
+                    // tracks "any child written", not "any row seen".
                     if (GlobalFunction.SetDateTimeValue(dr["incapacitatedchilddob"]) != Convert.ToDateTime(null))
                     {
 
@@ -1420,11 +1420,10 @@ namespace PT_BusinessLayer
                                 strQueryFinal = strQueryFinal + "  <IncapacitatedChilds incapacitatedchilddob=\"" + GlobalFunction.SetDateTimeValue(dr["incapacitatedchilddob"]).ToShortDateString() + "\"/>";
                             }
                         }
+                        // Set only once a child element has been written; with none, the
+                        // self-closing "/>" is written instead.
+                        blnlooparr = true;
                     }
-                    // Set for every row, dated or not. If every row lacks a date, the close tag is
-                    // still written without any " >" before it, so the XML is malformed; an empty
-                    // table gives the self-closing "/>" instead.
-                    blnlooparr = true;
                 }
 
 
