@@ -872,7 +872,7 @@ namespace PT_BusinessLayer
                     {
                         strOut = strOut + " <GiftsDonations approvedsportbodies=\"" + intapprovedsportbodies.ToString() + "\"";
                         if (TaxYear > 2013)
-                            strOut = strOut + " approvedsportsbodiesnameaddress=\"" + strapprovedsportsbodiesnameaddress + "\"";
+                            strOut = strOut + " approvedsportsbodiesnameaddress=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(strapprovedsportsbodiesnameaddress)) + "\"";
                     }
                     else
                         strOut = strOut + " <GiftsDonations ";
@@ -882,7 +882,7 @@ namespace PT_BusinessLayer
                         if (TaxYear > 2013)
                         {
                             strOut = strOut + " approvedsportbodiesspouse=\"" + intapprovedsportbodiesspouse.ToString() + "\"";
-                            strOut = strOut + " approvedsportsbodiesnameaddressspouse=\"" + strapprovedsportsbodiesnameaddressspouse + "\"/>";
+                            strOut = strOut + " approvedsportsbodiesnameaddressspouse=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(strapprovedsportsbodiesnameaddressspouse)) + "\"/>";
                         }
                         else
                             strOut = strOut + " approvedsportbodiesspouse=\"" + intapprovedsportbodiesspouse.ToString() + "\"/>";
@@ -1077,10 +1077,10 @@ namespace PT_BusinessLayer
 
                             }
 
+                            // The flag is set only after a row is written. From then on, later
+                            // rows no longer add the closing ">".
+                            IsRccordExist = true;
                         }
-                        // The flag is set after every row, including a row whose date of birth is
-                        // unset. From then on, later rows no longer add the closing ">".
-                        IsRccordExist = true;
 
                     }
                     // With child rows the element needs an explicit closing tag. With no rows the
