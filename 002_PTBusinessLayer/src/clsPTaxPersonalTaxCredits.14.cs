@@ -722,7 +722,15 @@ namespace PT_BusinessLayer
                 {
                     if (SureAllowance_deductionAmountPercentSelf > 0)
                     {
-                        strPersonalTaxCredits += " deductionAmountPercentSelf=\"" + SureAllowance_deductionAmountPercentSelf.ToString() + "\"";
+                        // 87.5 percent is reported as 87
+                        if (SureAllowance_deductionAmountPercentSelf == 87.5)
+                        {
+                            strPersonalTaxCredits += " deductionAmountPercentSelf=\"87\"";
+                        }
+                        else
+                        {
+                            strPersonalTaxCredits += " deductionAmountPercentSelf=\"" + SureAllowance_deductionAmountPercentSelf.ToString() + "\"";
+                        }
                         if (SureAllowance_deductionFiftyPercentSelf > 0)
                         {
                             strPersonalTaxCredits += " deductionFiftyPercentSelf=\"" + SureAllowance_deductionFiftyPercentSelf.ToString() + "\"";
