@@ -216,7 +216,7 @@ namespace PT_BusinessLayer
             {
                 if (strlandlord != "")
                 {
-                    strreturn = strreturn + " <RentAllowance landlord=\"" + strlandlord.Trim() + "\"";
+                    strreturn = strreturn + " <RentAllowance landlord=\"" + GlobalFunction.ChangeText(strlandlord.Trim()) + "\"";
                 }
                 else
                 {
@@ -227,8 +227,8 @@ namespace PT_BusinessLayer
                 {
                     strlandlordppsn = "";
                 }
-                // The landlord PPSN and the address lines pass through GlobalFunction.ChangeText
-                // after trimming. The landlord name does not.
+                // The landlord name, the landlord PPSN and the address lines pass through
+                // GlobalFunction.ChangeText after trimming.
                 strlandlordppsn = GlobalFunction.ChangeText(strlandlordppsn.Trim());
 
                 if (strlandlordppsn != "")
