@@ -481,7 +481,7 @@ namespace PT_BusinessLayer
                     strXML = strXML + " <GiftsDonations approvedsportbodies=\"" + intapprovedsportbodies.ToString() + "\"";
 
                     if (TaxYear > 2013)
-                        strXML = strXML + " approvedsportsbodiesnameaddress=\"" + strapprovedsportsbodiesnameaddress + "\"";
+                        strXML = strXML + " approvedsportsbodiesnameaddress=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(strapprovedsportsbodiesnameaddress)) + "\"";
                 }
                 else
                     strXML = strXML + " <GiftsDonations ";
@@ -491,7 +491,7 @@ namespace PT_BusinessLayer
                     if (TaxYear > 2013)
                     {
                         strXML = strXML + " approvedsportbodiesspouse=\"" + intapprovedsportbodiesspouse.ToString() + "\"";
-                        strXML = strXML + " approvedsportsbodiesnameaddressspouse=\"" + strapprovedsportsbodiesnameaddressspouse + "\"/>";
+                        strXML = strXML + " approvedsportsbodiesnameaddressspouse=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(strapprovedsportsbodiesnameaddressspouse)) + "\"/>";
                     }
                     else
                         strXML = strXML + " approvedsportbodiesspouse=\"" + intapprovedsportbodiesspouse.ToString() + "\"/>";
@@ -560,13 +560,13 @@ namespace PT_BusinessLayer
                 else
                     strXML = strXML + " <LivingCityInitiative ";
                 if (straddressQualPremisesSelf.Trim().Length > 0)
-                    strXML = strXML + " addressQualPremisesSelf=\"" + straddressQualPremisesSelf + "\"";
+                    strXML = strXML + " addressQualPremisesSelf=\"" + GlobalFunction.ChangeText(straddressQualPremisesSelf) + "\"";
                 if (stridentifierSelf.Trim().Length > 0)
-                    strXML = strXML + " identifierSelf=\"" + stridentifierSelf + "\"";
+                    strXML = strXML + " identifierSelf=\"" + GlobalFunction.ChangeText(stridentifierSelf) + "\"";
                 if (straggQualExpendDetailsSelf.Trim().Length > 0)
-                    strXML = strXML + " aggQualExpendDetailsSelf=\"" + straggQualExpendDetailsSelf + "\"";
+                    strXML = strXML + " aggQualExpendDetailsSelf=\"" + GlobalFunction.ChangeText(straggQualExpendDetailsSelf) + "\"";
                 if (strrefNumberSelf.Trim().Length > 0)
-                    strXML = strXML + " refNumberSelf=\"" + strrefNumberSelf + "\"";
+                    strXML = strXML + " refNumberSelf=\"" + GlobalFunction.ChangeText(strrefNumberSelf) + "\"";
                 if (dblmarketValueSelf > 0)
                     strXML = strXML + " marketValueSelf=\"" + dblmarketValueSelf.ToString() + "\"";
                 strXML = strXML + "/>";
