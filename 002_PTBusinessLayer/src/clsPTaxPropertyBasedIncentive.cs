@@ -5102,11 +5102,21 @@ namespace PT_BusinessLayer
 				strBuilder = strBuilder + " psychospinvestorself=\"" + dblpsychospinvestorself + "\"";
 			}
 
-			// The psychospinvestorspouse check carries the closing "/>" for <Industrial. The else
-			// branch closes the element when that amount is absent.
 			if (dblpsychospinvestorspouse > 0)
 			{
-				strBuilder = strBuilder + " psychospinvestorspouse=\"" + dblpsychospinvestorspouse + "\"/>";
+				strBuilder = strBuilder + " psychospinvestorspouse=\"" + dblpsychospinvestorspouse + "\"";
+			}
+
+			if (dblpsychospownerself > 0)
+			{
+				strBuilder = strBuilder + " psychospownerself=\"" + dblpsychospownerself + "\"";
+			}
+
+			// The psychospownerspouse check carries the closing "/>" for <Industrial. The else
+			// branch closes the element when that amount is absent.
+			if (dblpsychospownerspouse > 0)
+			{
+				strBuilder = strBuilder + " psychospownerspouse=\"" + dblpsychospownerspouse + "\"/>";
 			}
 			else
 			{
@@ -5525,11 +5535,16 @@ namespace PT_BusinessLayer
 				strBuilder = strBuilder + " psyccentownerself=\"" + dblpsyccentownerself + "\"";
 			}
 
-			// The psychospinvestorself check carries the closing "/>" for <Industrial. The else
-			// branch closes the element when that amount is absent.
 			if (dblpsychospinvestorself > 0)
 			{
-				strBuilder = strBuilder + " psychospinvestorself=\"" + dblpsychospinvestorself + "\"/>";
+				strBuilder = strBuilder + " psychospinvestorself=\"" + dblpsychospinvestorself + "\"";
+			}
+
+			// The psychospownerself check carries the closing "/>" for <Industrial. The else
+			// branch closes the element when that amount is absent.
+			if (dblpsychospownerself > 0)
+			{
+				strBuilder = strBuilder + " psychospownerself=\"" + dblpsychospownerself + "\"/>";
 			}
 			else
 			{
