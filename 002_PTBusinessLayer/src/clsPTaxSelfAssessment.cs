@@ -485,9 +485,9 @@ namespace PT_BusinessLayer
             string strDeclareSelfAssessment = (strdeclareselfassessment.ToUpper() == "YES") ? "true" : "false";
             RetVal = RetVal + " declareselfassessment=\"" + strDeclareSelfAssessment + "\"";
 
-            // The reason is inserted without XML escaping, so a quote, "<" or "&" in the text ends
-            // up in the output as-is.
-            RetVal = RetVal + " reasonfordisagreeing=\"" + strreasonfordisagreeing + "\"";
+            // The reason is passed through ChangeText, so a quote or angle bracket in the text is
+            // written as an entity.
+            RetVal = RetVal + " reasonfordisagreeing=\"" + GlobalFunction.ChangeText(strreasonfordisagreeing) + "\"";
 
             // Repaid credits appear only when strictly positive. Unlike the calculated overload,
             // this one never writes amttaxpaiddirect.
