@@ -729,11 +729,11 @@ namespace PT_BusinessLayer
                 }
                 if (strqualPremisesAddress.Trim().Length > 0)
                 {
-                    strElement = strElement + " qualPremisesAddress=\"" + strqualPremisesAddress + "\"";
+                    strElement = strElement + " qualPremisesAddress=\"" + GlobalFunction.ChangeText(strqualPremisesAddress) + "\"";
                 }
                 if (straggQualExpendDetail.Trim().Length > 0)
                 {
-                    strElement = strElement + " aggQualExpendDetail=\"" + straggQualExpendDetail + "\"";
+                    strElement = strElement + " aggQualExpendDetail=\"" + GlobalFunction.ChangeText(straggQualExpendDetail) + "\"";
                 }
                 if (intserviceDescription > 0)
                 {
