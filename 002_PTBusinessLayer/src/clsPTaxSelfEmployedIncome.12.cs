@@ -927,13 +927,15 @@ namespace PT_BusinessLayer
            //Review End
            //AccountChoices Start
            strSEXML = strSEXML + "<AccountChoices>";
-           // AccountChoice is opened only when there is an accounts-from date, and is closed only
-           // by the partnershipppsn attribute under the same test. Without that date, the
-           // attributes for accountsto and the other fields are written as loose text inside
-           // AccountChoices.
+           // AccountChoices always holds exactly one AccountChoice; accountsfrom is written only
+           // when there is an accounts-from date.
            if (dtaccountsfrom != System.Convert.ToDateTime(null))
            {
                strSEXML = strSEXML + "    <AccountChoice accountsfrom=\"" + dtaccountsfrom.ToShortDateString() + "\"";
+           }
+           else
+           {
+               strSEXML = strSEXML + "    <AccountChoice ";
            }
            if (dtaccountsto != System.Convert.ToDateTime(null))
            {
@@ -993,12 +995,9 @@ namespace PT_BusinessLayer
                    strSEXML = strSEXML + " spousepartnertradenum=\"" + intspousepartnertradenum.ToString() + "\"";
                }
            }
-           // partnershipppsn is escaped and always written when AccountChoice was opened, even if
-           // it is empty. Trim() below throws if it is null.
-           if (dtaccountsfrom != System.Convert.ToDateTime(null))
-           {
-               strSEXML = strSEXML + " partnershipppsn=\"" + SecurityElement.Escape(strpartnershipppsn) + "\"/>";
-           }
+           // partnershipppsn is escaped and always written, even if it is empty, and closes
+           // AccountChoice. Trim() below throws if it is null.
+           strSEXML = strSEXML + " partnershipppsn=\"" + SecurityElement.Escape(strpartnershipppsn) + "\"/>";
            strSEXML = strSEXML + "</AccountChoices>";
            //AccountChoices End
            if (strpartnershipppsn.Trim().Length == 0 && dblaccountsyear == 0)
@@ -1026,11 +1025,10 @@ namespace PT_BusinessLayer
                strSEXML = strSEXML + "<AdjProfitLess250>";
                //Adjustments Start
 
-               if (dblstockrelief666 > 0 || dblstockrelief667B > 0 || dblstockrelief667C > 0)
+               if (dblstockrelief666 > 0 || dblstockrelief667B > 0 || dblstockrelief667C > 0 || (TaxYear > 2019 && (dbldeductionforincreasecarbontax > 0 || dblotheraddbacks > 0 || dblotherdeductions > 0 || strnorequiredajusttoprofit.Trim().ToUpper() == "YES")))
                {
                    // Adjustments opens only for positive stock relief in years up to 2019. From
-                   // 2020, the other attributes can be written without an opening tag, although
-                   // the closing test includes them.
+                   // 2020, the other attributes also open it, matching the closing test.
                    strSEXML = strSEXML + "  <Adjustments ";
                }
                if (dblstockrelief666 > 0)
