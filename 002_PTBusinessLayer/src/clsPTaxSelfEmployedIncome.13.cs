@@ -624,10 +624,12 @@ namespace PT_BusinessLayer
             //**START OF AccountChoices
             //*********************************
             strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + "<AccountChoices>";
-            // The AccountChoice element is opened only when an accounts-from date is set. All the
-            // attributes after it are appended to that element.
+            // The AccountChoice element is always opened; accountsfrom is written only when an
+            // accounts-from date is set. All the attributes after it are appended to that element.
             if (dtaccountsfrom != System.Convert.ToDateTime((string)null))
                 strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + "    <AccountChoice accountsfrom=\"" + dtaccountsfrom.ToShortDateString() + "\"";
+            else
+                strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + "    <AccountChoice";
             if (dtaccountsto != System.Convert.ToDateTime((string)null))
                 strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " accountsto=\"" + dtaccountsto.ToShortDateString() + "\"";
             if (dblaccountsyear > 0)
@@ -672,8 +674,7 @@ namespace PT_BusinessLayer
                 strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " spousepartnertradenum=\"" + intspousepartnertradenum.ToString() + "\"";
 
 
-            if (dtaccountsfrom != System.Convert.ToDateTime((string)null))
-                strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " partnershipppsn=\"" + strpartnershipppsn + "\"/>";
+            strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " partnershipppsn=\"" + strpartnershipppsn + "\"/>";
 
             strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + "</AccountChoices>";
 
@@ -696,7 +697,8 @@ namespace PT_BusinessLayer
                 //*********************************************0
                 //*START OF AdjProfitLess250 / Adjustments
                 //*********************************************0
-                if (dblstockrelief666 > 0 || dblstockrelief667B > 0 || dblstockrelief667C > 0)
+                if (dblstockrelief666 > 0 || dblstockrelief667B > 0 || dblstockrelief667C > 0 ||
+                    (TaxYear > 2019 && (dbldeductionforincreasecarbontax > 0 || dblotheraddbacks > 0 || dblotherdeductions > 0 || strnorequiredajusttoprofit.Trim().ToUpper() == "YES")))
                     strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + "  <Adjustments ";
 
                 if (dblstockrelief666 > 0)
