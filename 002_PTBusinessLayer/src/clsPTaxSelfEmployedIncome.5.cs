@@ -143,16 +143,18 @@ namespace PT_BusinessLayer
 					strResult = strResult +"/>";
 				strResult = strResult +"<AccountChoices>";
 
-				// The same MinValue check is used here. The partnershipppsn attribute and the
-				// closing "/>" below depend on this same test.
+				// The same MinValue check is used here, for the accountsfrom attribute only.
+				// AccountChoice is always opened, and the partnershipppsn attribute below, always
+				// written, closes it.
 				if(dtaccountsfrom !=	Convert.ToDateTime((string)null))
 					strResult = strResult +"    <AccountChoice accountsfrom=\""+dtaccountsfrom.ToShortDateString()+"\"";
+				else
+					strResult = strResult +"    <AccountChoice ";
                 if (dtaccountsto != Convert.ToDateTime((string)null))
                     strResult = strResult + " accountsto=\"" + dtaccountsto.ToShortDateString() + "\"";
 				if(dblaccountsyear>0)
 					strResult = strResult +" accountsyear=\""+dblaccountsyear.ToString()+"\"";
-				if(dtaccountsfrom !=	Convert.ToDateTime((string)null))
-					strResult = strResult+" partnershipppsn=\""+strpartnershipppsn+"\"/>";
+				strResult = strResult+" partnershipppsn=\""+strpartnershipppsn+"\"/>";
 				strResult = strResult +"</AccountChoices>";
 				// The notes, profit adjustment and summary accounts blocks are written only when
 				// there is no partnership PPSN and the accounts year is exactly 0.
