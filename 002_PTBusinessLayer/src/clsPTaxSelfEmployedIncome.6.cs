@@ -614,11 +614,11 @@ namespace PT_BusinessLayer
                 {
                     strReturn = strReturn + " livingCitySpecReliefCap=" + "\"" + (dbllivingCitySpecReliefCap) + "\"";
                 }
-                // The address and detail strings are written exactly as stored, without the
-                // ChangeText step used for the trade description.
+                // The address strings go through the ChangeText step used for the trade
+                // description. The detail string is written exactly as stored.
                 if (strqualPremisesAddress.Trim().Length > 0)
                 {
-                    strReturn = strReturn + " qualPremisesAddress=\"" + (strqualPremisesAddress) + "\"";
+                    strReturn = strReturn + " qualPremisesAddress=\"" + (GlobalFunction.ChangeText(strqualPremisesAddress)) + "\"";
                 }
                 if (straggQualExpendDetail.Trim().Length > 0)
                 {
@@ -648,7 +648,7 @@ namespace PT_BusinessLayer
                     }
                     if (straddressbuildingstruc.Trim() != "")
                     {
-                        strReturn = strReturn + " addressbuildingstruc=\"" + (straddressbuildingstruc) + "\"";
+                        strReturn = strReturn + " addressbuildingstruc=\"" + (GlobalFunction.ChangeText(straddressbuildingstruc)) + "\"";
                     }
                 }
                 // This is written under the name otherSpecReliefCap but comes from the _Spec
