@@ -625,13 +625,13 @@ namespace PT_BusinessLayer
                 if (dbllivingCitySpecReliefCap > 0)
                     strXMLString = strXMLString + " livingCitySpecReliefCap=\"" + dbllivingCitySpecReliefCap + "\"";
 
-                // Address and detail text go into the attributes as entered, without the
-                // ChangeText step used for tradedes.
+                // Address and detail text go into the attributes through the ChangeText step
+                // used for tradedes.
                 if (strqualPremisesAddress.Trim().Length > 0)
-                    strXMLString = strXMLString + " qualPremisesAddress=\"" + strqualPremisesAddress + "\"";
+                    strXMLString = strXMLString + " qualPremisesAddress=\"" + GlobalFunction.ChangeText(strqualPremisesAddress) + "\"";
 
                 if (straggQualExpendDetail.Trim().Length > 0)
-                    strXMLString = strXMLString + " aggQualExpendDetail=\"" + straggQualExpendDetail + "\"";
+                    strXMLString = strXMLString + " aggQualExpendDetail=\"" + GlobalFunction.ChangeText(straggQualExpendDetail) + "\"";
 
                 if (intserviceDescription > 0)
                     strXMLString = strXMLString + " serviceDescription=\"" + intserviceDescription + "\"";
@@ -653,7 +653,7 @@ namespace PT_BusinessLayer
                         strXMLString = strXMLString + " aggamountspeccapital=\"" + dblaggamountspeccapital + "\"";//--Available from 2016 onwards
 
                     if (straddressbuildingstruc.Trim() != "")
-                        strXMLString = strXMLString + " addressbuildingstruc=\"" + straddressbuildingstruc + "\"";//--Available from 2016 onwards
+                        strXMLString = strXMLString + " addressbuildingstruc=\"" + GlobalFunction.ChangeText(straddressbuildingstruc) + "\"";//--Available from 2016 onwards
                 }
 
                 if (dblotherSpecReliefCap_Spec > 0)
