@@ -847,13 +847,17 @@ namespace PT_BusinessLayer
                     else { source += "/>"; }
                 }
 
-                // AccountChoices is always written. The AccountChoice child appears only when an
-                // accounts-from date is set.
+                // AccountChoices always holds exactly one AccountChoice; accountsfrom is written
+                // only when an accounts-from date is set.
                 source += "<AccountChoices>";
 
                 if (dtaccountsfrom != System.Convert.ToDateTime(null))
                 {
                     source = source + "    <AccountChoice accountsfrom=\"" + dtaccountsfrom.ToShortDateString() + "\"";
+                }
+                else
+                {
+                    source = source + "    <AccountChoice ";
                 }
 
                 if (dtaccountsto != System.Convert.ToDateTime(null))
@@ -900,12 +904,9 @@ namespace PT_BusinessLayer
                     source = source + " spousepartnertradenum=\"" + intspousepartnertradenum.ToString() + "\"";
                 }
 
-                // The partnership PPSN attribute also closes the AccountChoice element. Both
-                // depend on the same accounts-from date test as the opening tag.
-                if (dtaccountsfrom != System.Convert.ToDateTime(null))
-                {
-                    source = source + " partnershipppsn=\"" + GlobalFunction.ChangeText(strpartnershipppsn) + "\"/>";
-                    }
+                // The partnership PPSN attribute is always written, even when empty, and closes
+                // the AccountChoice element.
+                source = source + " partnershipppsn=\"" + GlobalFunction.ChangeText(strpartnershipppsn) + "\"/>";
 
                 source += "</AccountChoices>";
 
