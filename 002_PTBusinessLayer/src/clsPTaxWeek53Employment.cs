@@ -105,8 +105,8 @@ namespace PT_BusinessLayer
                         GlobalFunction.SetString(drow["indicator53SelfOrSpouse"]).Trim().Length == 0)
                     {
                         // The element is opened only when a registration number or a frequency is
-                        // present. Without either, the attributes below are still appended as bare
-                        // text, with no opening tag before them and no closing " />" after them.
+                        // present. Without either, no element and no attributes are written for
+                        // the row.
                         if (GlobalFunction.SetString(drow["paymentRegNumber"]).Trim().Length > 0 || GlobalFunction.SetString(drow["paymentFrequency"]).Trim().Length > 0)
                         {
                             strPTaxWeek53Employment += "<Week53Employment ";
@@ -125,6 +125,8 @@ namespace PT_BusinessLayer
                         }
                         // Only "YES", in any case and ignoring surrounding spaces, gives true;
                         // blank or any other text gives false.
+                        if (GlobalFunction.SetString(drow["paymentRegNumber"]).Trim().Length > 0 || GlobalFunction.SetString(drow["paymentFrequency"]).Trim().Length > 0)
+                        {
                         if (GlobalFunction.SetString(drow["indicator53PayDay"]).Trim().ToUpper() == "YES")
                         {
                             strPTaxWeek53Employment += " indicator53PayDay=\"true\"";
@@ -134,6 +136,7 @@ namespace PT_BusinessLayer
                             strPTaxWeek53Employment += " indicator53PayDay=\"false\"";
                         }
                             strPTaxWeek53Employment += " indicator53SelfOrSpouse=\"false\"";
+                        }
 
                         // This test must match the one that opened the element, so every opening
                         // tag gets exactly one closing " />".
@@ -158,6 +161,8 @@ namespace PT_BusinessLayer
                         {
                             strPTaxWeek53Employment = strPTaxWeek53Employment + " paymentFrequency=\"" + GlobalFunction.SetString(drow["paymentFrequency"]).Trim() + "\"";
                         }
+                        if (GlobalFunction.SetString(drow["paymentRegNumber"]).Trim().Length > 0 || GlobalFunction.SetString(drow["paymentFrequency"]).Trim().Length > 0)
+                        {
                         if (GlobalFunction.SetString(drow["indicator53PayDay"]).Trim().ToUpper() == "YES")
                         {
                             strPTaxWeek53Employment += " indicator53PayDay=\"true\"";
@@ -167,6 +172,7 @@ namespace PT_BusinessLayer
                             strPTaxWeek53Employment += " indicator53PayDay=\"false\"";
                         }
                         strPTaxWeek53Employment += " indicator53SelfOrSpouse=\"true\"";
+                        }
 
                         if (GlobalFunction.SetString(drow["paymentRegNumber"]).Trim().Length > 0 || GlobalFunction.SetString(drow["paymentFrequency"]).Trim().Length > 0)
                         {
