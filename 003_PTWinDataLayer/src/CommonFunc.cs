@@ -397,9 +397,12 @@ namespace PT_WinDataLayer
             }
             catch
             {
-                objCmd.Dispose();
-                objConn.Close();
-                objConn.Dispose();
+                if (objCmd != null) { objCmd.Dispose(); }
+                if (objConn != null)
+                {
+                    objConn.Close();
+                    objConn.Dispose();
+                }
             }
         }
         public static void UpdateSelfAssessmentByPayment(int intClientID, int intYearID, double dblPaid, string ConnectionString)
@@ -834,7 +837,7 @@ namespace PT_WinDataLayer
             double tempStr = dblVal + Convert.ToDouble(strConv);
             retStr = Convert.ToInt32(Math.Floor(tempStr));
             retStrMod = tempStr - retStr;
-            strMod = retStrMod.ToString();
+            strMod = Convert.ToDecimal(retStrMod).ToString();
 
             // A zero fraction appends nothing and yields the integer part alone. Padding with
             // "000" ensures Substring has enough characters when the fraction text is short, e.g.
