@@ -486,8 +486,8 @@ namespace PT_WinDataLayer
 				}
 
 				// Each of the 30 slots produces one row, blank slots included, in order 1 to 30.
-				// The blank check that follows the save is what later removes a set whose first
-				// row is empty.
+				// The blank check that follows the save is what later removes a set in which
+				// every row is empty.
 				for (int index = 1; index <= 30; index++)
 				{
 					switch (index)
@@ -1226,8 +1226,8 @@ namespace PT_WinDataLayer
                 if (sqlCmd != null) sqlCmd.Dispose();
             }
             // This runs after the finally block. It still runs when the save threw part way
-            // through, because that exception was swallowed. It deletes the whole set if the first
-            // row left in the table is blank.
+            // through, because that exception was swallowed. It deletes the whole set if no row
+            // left in the table holds a value.
             IsBlankData(_objPTaxDirectorships.ClientID, _objPTaxDirectorships.PTaxYearID, SQLConnectionString, TaxYear);
         }
 
@@ -1286,7 +1286,7 @@ namespace PT_WinDataLayer
 				if (sqlConn != null) sqlConn.Close();
 				if (sqlCmd != null) sqlCmd.Dispose();
 			}
-			// Runs after finally, even when the insert failed. If the first row it reads is blank,
+			// Runs after finally, even when the insert failed. If no row it reads holds a value,
 			// the whole set for the client and year is deleted.
 			IsBlankData(_objPTaxDirectorships.ClientID, _objPTaxDirectorships.PTaxYearID, SQLConnectionString, TaxYear);
 		}
@@ -2057,8 +2057,8 @@ namespace PT_WinDataLayer
 		}
 
 		/// <summary>
-		/// Removes the whole directorship set for a client and year when the first row returned has
-		/// nothing but zero, "no" or empty text in its non-key columns. Both save paths that call
+		/// Removes the whole directorship set for a client and year when no row returned has
+		/// anything but zero, "no" or empty text in its non-key columns. Both save paths that call
 		/// this rely on it to drop sets where nothing was entered. Any database error is swallowed,
 		/// and deletion stops wherever the error happened. TaxYear is only passed on to the delete.
 		/// </summary>
@@ -2080,10 +2080,10 @@ namespace PT_WinDataLayer
                 sqlConn.Open();
                 sqlCmd = new SqlCommand(strSQL, sqlConn);
                 sqlReader = sqlCmd.ExecuteReader();
-                // Only the first row the reader returns is examined, even when the client has
-                // several directorships for the year. With no rows at all, bIsRecValue stays false
-                // and the delete below runs and simply finds nothing to remove.
-                if (sqlReader.Read())
+                // Rows are examined in turn until one is found that holds a value. With no rows
+                // at all, bIsRecValue stays false and the delete below runs and simply finds
+                // nothing to remove.
+                while (!bIsRecValue && sqlReader.Read())
                 {
                     // Every column of the row is tested apart from the three keys. A column added
                     // to the table later joins the blank test unless it is also listed in the
@@ -2121,8 +2121,8 @@ namespace PT_WinDataLayer
                 sqlReader.Close();
                 sqlConn.Close();
                 sqlCmd.Dispose();
-                // When the examined row holds no value, every row for this client and tax year is
-                // deleted, not just that one row.
+                // When no row holds a value, every row for this client and tax year is
+                // deleted.
                 if (bIsRecValue == false)
                 {
                     DeleteDirectorshipsRecords(intClientID, intPTaxYearID, SQLConnectionString, TaxYear);
