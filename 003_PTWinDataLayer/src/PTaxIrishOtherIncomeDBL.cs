@@ -64,6 +64,8 @@ namespace PT_WinDataLayer
                     _objPTaxIrishOtherIncome.dividendsspouse = GlobalFunction.SetDoubleValue(objSQLDataReader["dividendsspouse"].ToString());
                     _objPTaxIrishOtherIncome.otherself = GlobalFunction.SetDoubleValue(objSQLDataReader["otherself"].ToString());
                     _objPTaxIrishOtherIncome.otherspouse = GlobalFunction.SetDoubleValue(objSQLDataReader["otherspouse"].ToString());
+                    _objPTaxIrishOtherIncome.untaxotherself = GlobalFunction.SetDoubleValue(objSQLDataReader["untaxotherself"].ToString());
+                    _objPTaxIrishOtherIncome.untaxotherspouse = GlobalFunction.SetDoubleValue(objSQLDataReader["untaxotherspouse"].ToString());
 
                     _objPTaxIrishOtherIncome.totalself = GlobalFunction.SetDoubleValue(objSQLDataReader["totalself"].ToString());
                     _objPTaxIrishOtherIncome.totalspouse = GlobalFunction.SetDoubleValue(objSQLDataReader["totalspouse"].ToString());
