@@ -126,6 +126,7 @@ namespace PT_WinDataLayer
 					objPTaxPersonalTaxCredits.payemanualself = GlobalFunction.SetDoubleValue(dataReader["payemanualself"].ToString());
 					objPTaxPersonalTaxCredits.payemanualspouse = GlobalFunction.SetDoubleValue(dataReader["payemanualspouse"].ToString());
 					objPTaxPersonalTaxCredits.filmcertamountself = GlobalFunction.SetDoubleValue(dataReader["filmcertamountself"].ToString());
+					objPTaxPersonalTaxCredits.filmcertamountspouse = GlobalFunction.SetDoubleValue(dataReader["filmcertamountspouse"].ToString());
 					objPTaxPersonalTaxCredits.servicecertamountself = GlobalFunction.SetString(dataReader["servicecertamountself"]);
 					objPTaxPersonalTaxCredits.servicecertamountspouse = GlobalFunction.SetString(dataReader["servicecertamountspouse"]);
 					objPTaxPersonalTaxCredits.amtwidowedparentcredit = GlobalFunction.SetDoubleValue(dataReader["amtwidowedparentcredit"].ToString());
@@ -394,6 +395,7 @@ namespace PT_WinDataLayer
 					objPTaxPersonalTaxCredits.payemanualself = GlobalFunction.SetDoubleValue(dataReader["payemanualself"].ToString());
 					objPTaxPersonalTaxCredits.payemanualspouse = GlobalFunction.SetDoubleValue(dataReader["payemanualspouse"].ToString());
 					objPTaxPersonalTaxCredits.filmcertamountself = GlobalFunction.SetDoubleValue(dataReader["filmcertamountself"].ToString());
+					objPTaxPersonalTaxCredits.filmcertamountspouse = GlobalFunction.SetDoubleValue(dataReader["filmcertamountspouse"].ToString());
 					objPTaxPersonalTaxCredits.servicecertamountself = dataReader["servicecertamountself"].ToString();
 					objPTaxPersonalTaxCredits.servicecertamountspouse = dataReader["servicecertamountspouse"].ToString();
 					objPTaxPersonalTaxCredits.amtwidowedparentcredit = GlobalFunction.SetDoubleValue(dataReader["amtwidowedparentcredit"].ToString());
