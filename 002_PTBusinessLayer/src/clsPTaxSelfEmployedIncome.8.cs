@@ -903,16 +903,18 @@ namespace PT_BusinessLayer
 
             #region AccountChoices
 
-            // AccountChoices always appears as a wrapper, even when no AccountChoice element is
-            // written inside it.
+            // AccountChoices always holds exactly one AccountChoice.
             strSelfEmployIncome = strSelfEmployIncome + "<AccountChoices>";
 
-            // The AccountChoice tag opens only when accountsfrom is set. The later attributes
-            // assume that, and the tag closes only in the matching partnershipppsn step. This uses
-            // the date after any shift made at the start.
+            // accountsfrom is written only when it is set. This uses the date after any shift made
+            // at the start.
             if (dtaccountsfrom != System.Convert.ToDateTime(null))
             {
                 strSelfEmployIncome = strSelfEmployIncome + "    <AccountChoice accountsfrom=\"" + dtaccountsfrom.ToShortDateString() + "\"";
+            }
+            else
+            {
+                strSelfEmployIncome = strSelfEmployIncome + "    <AccountChoice ";
             }
             if (dtaccountsto != Convert.ToDateTime(null))
             {
@@ -973,12 +975,8 @@ namespace PT_BusinessLayer
                     strSelfEmployIncome = strSelfEmployIncome + " spousepartnertradenum=\"" + intspousepartnertradenum.ToString() + "\"";
                 }
             }
-            // Closes AccountChoice under the same accountsfrom condition that opened it, carrying
-            // the partnership PPSN after ChangeText.
-            if (dtaccountsfrom != Convert.ToDateTime(null))
-            {
-                strSelfEmployIncome = strSelfEmployIncome + " partnershipppsn=\"" + GlobalFunction.ChangeText(strpartnershipppsn) + "\"/>";
-            }
+            // Always closes AccountChoice, carrying the partnership PPSN after ChangeText.
+            strSelfEmployIncome = strSelfEmployIncome + " partnershipppsn=\"" + GlobalFunction.ChangeText(strpartnershipppsn) + "\"/>";
 
             strSelfEmployIncome = strSelfEmployIncome + "</AccountChoices>";
             #endregion
