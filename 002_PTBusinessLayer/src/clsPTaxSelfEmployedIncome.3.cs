@@ -598,12 +598,15 @@ namespace PT_BusinessLayer
                 SelfEmployedIncomeReturn = SelfEmployedIncomeReturn + "/>";
             }
             SelfEmployedIncomeReturn = SelfEmployedIncomeReturn + "<AccountChoices>";
-            // The AccountChoice element is opened only when accountsfrom is set. accountsto and
-            // accountsyear are appended after this point whether or not the element was opened,
-            // and the close at the end of this block depends on the same accountsfrom test.
+            // The AccountChoice element is always opened, with accountsfrom only when it is set,
+            // and always closed by the partnershipppsn step at the end of this block.
             if (dtaccountsfrom != Convert.ToDateTime(null))
             {
                 SelfEmployedIncomeReturn = SelfEmployedIncomeReturn + "    " + "<AccountChoice" + ' ' + "accountsfrom=\"" + dtaccountsfrom.ToShortDateString() + "\"";
+            }
+            else
+            {
+                SelfEmployedIncomeReturn = SelfEmployedIncomeReturn + "    " + "<AccountChoice ";
             }
             if (dtaccountsto != Convert.ToDateTime(null))
             {
@@ -615,10 +618,7 @@ namespace PT_BusinessLayer
             }
             // partnershipppsn is written as given without going through ChangeText, unlike
             // tradedes and the note text.
-            if (dtaccountsfrom != Convert.ToDateTime(null))
-            {
-                SelfEmployedIncomeReturn = SelfEmployedIncomeReturn + ' ' + "partnershipppsn=\"" + strpartnershipppsn + "\"/>";
-            }
+            SelfEmployedIncomeReturn = SelfEmployedIncomeReturn + ' ' + "partnershipppsn=\"" + strpartnershipppsn + "\"/>";
             SelfEmployedIncomeReturn = SelfEmployedIncomeReturn + "</AccountChoices>";
             // The simplified-accounts blocks (notes, adjusted profit and the accounts screen) are
             // emitted only when there is no partnership number and accountsyear is zero. A number
@@ -865,7 +865,7 @@ namespace PT_BusinessLayer
         /// Builds the 2008 layout of the same fragment. It follows the 2007 flow, with these
         /// differences: trade numbers 7 and 8 trigger the flag recomputation; greyhoundfees,
         /// stallionfees, moretradnospouse and closingbalanceneg are added; TradeInfo is closed by
-        /// the unusedcap step; and AccountChoice and AdditionalNote are always written.
+        /// the unusedcap step; and AdditionalNote is always written.
         /// wereassessspouse must be non-null, because it is trimmed when the spouse condition is
         /// reached. The same string fields as in the 2007 method must be non-null.
         /// </summary>
@@ -1127,7 +1127,7 @@ namespace PT_BusinessLayer
             }
             SelfEmployedIncomeReturn = SelfEmployedIncomeReturn + "<AccountChoices>";
 
-            // Unlike the 2007 layout, AccountChoice is always opened here and always closed by the
+            // As in the 2007 layout, AccountChoice is always opened here and always closed by the
             // partnershipppsn step below, even when no date is set. A null strpartnershipppsn is
             // written as an empty attribute value, but the Trim on the next test requires it to be
             // non-null.

@@ -246,10 +246,14 @@ namespace PT_BusinessLayer
             //Account Choices
             strSelfEmployedIncomeNL = strSelfEmployedIncomeNL + "<AccountChoices>";
             // An accountsfrom of DateTime.MinValue counts as not given. The AccountChoice element
-            // opens only when this date is set.
+            // is always opened, with accountsfrom only when this date is set.
             if (dtaccountsfrom != Convert.ToDateTime(null))
             {
                 strSelfEmployedIncomeNL = strSelfEmployedIncomeNL + "    <AccountChoice accountsfrom=\"" + dtaccountsfrom.ToShortDateString() + "\"";
+            }
+            else
+            {
+                strSelfEmployedIncomeNL = strSelfEmployedIncomeNL + "    <AccountChoice ";
             }
             if (dtaccountsto != Convert.ToDateTime(null))
             {
@@ -261,12 +265,8 @@ namespace PT_BusinessLayer
             {
                 strSelfEmployedIncomeNL = strSelfEmployedIncomeNL + " accountsyear=\"" + dblaccountsyear.ToString() + "\"";
             }
-            // The partnership number and the closing "/>" are tied to accountsfrom being set,
-            // which is the same condition that opened AccountChoice above.
-            if (dtaccountsfrom != Convert.ToDateTime(null))
-            {
-                strSelfEmployedIncomeNL = strSelfEmployedIncomeNL + " partnershipppsn=\"" + strpartnershipppsn + "\"/>";
-            }
+            // The partnership number is always written, even when empty, and closes AccountChoice.
+            strSelfEmployedIncomeNL = strSelfEmployedIncomeNL + " partnershipppsn=\"" + strpartnershipppsn + "\"/>";
 
 
             strSelfEmployedIncomeNL = strSelfEmployedIncomeNL + "</AccountChoices>";
@@ -812,7 +812,7 @@ namespace PT_BusinessLayer
 
             //Account Choices
             strSelfEmployedIncomeNL = strSelfEmployedIncomeNL + "<AccountChoices>";
-            // Unlike the trade details above, AccountChoice is always opened here, with
+            // As in the trade details above, AccountChoice is always opened here, with
             // accountsfrom added only when the date is set.
             if (dtaccountsfrom != Convert.ToDateTime(null))
             {
