@@ -734,15 +734,15 @@ namespace PT_BusinessLayer
                 {
                     stri = stri + " livingCitySpecReliefCap=\"" + dbllivingCitySpecReliefCap + "\"";
                 }
-                // The address and detail strings are inserted as they stand, without the
-                // ChangeText step applied to tradedes and the note text.
+                // The address and detail strings go through the ChangeText step applied to
+                // tradedes and the note text.
                 if (strqualPremisesAddress.Trim().Length > 0)
                 {
-                    stri = stri + " qualPremisesAddress=\"" + strqualPremisesAddress + "\"";
+                    stri = stri + " qualPremisesAddress=\"" + GlobalFunction.ChangeText(strqualPremisesAddress) + "\"";
                 }
                 if (straggQualExpendDetail.Trim().Length > 0)
                 {
-                    stri = stri + " aggQualExpendDetail=\"" + straggQualExpendDetail + "\"";
+                    stri = stri + " aggQualExpendDetail=\"" + GlobalFunction.ChangeText(straggQualExpendDetail) + "\"";
                 }
                 if (intserviceDescription > 0)
                 {
@@ -766,7 +766,7 @@ namespace PT_BusinessLayer
                     }
                     if (straddressbuildingstruc.Trim() != "")
                     {
-                        stri = stri + " addressbuildingstruc=\"" + straddressbuildingstruc + "\"";
+                        stri = stri + " addressbuildingstruc=\"" + GlobalFunction.ChangeText(straddressbuildingstruc) + "\"";
                     }
                 }
                 if (dblotherSpecReliefCap_Spec > 0)

@@ -760,7 +760,7 @@ namespace PT_BusinessLayer
                     }
                     if (straddressbuildingstruc.Trim() != "")
                     {
-                        strElement = strElement + " addressbuildingstruc=\"" + straddressbuildingstruc + "\"";
+                        strElement = strElement + " addressbuildingstruc=\"" + GlobalFunction.ChangeText(straddressbuildingstruc) + "\"";
                     }
                 }
 

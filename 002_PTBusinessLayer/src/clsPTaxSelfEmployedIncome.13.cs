@@ -454,10 +454,10 @@ namespace PT_BusinessLayer
                 if (dbllivingCitySpecReliefCap > 0)
                     strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " livingCitySpecReliefCap=\"" + dbllivingCitySpecReliefCap.ToString() + "\"";
                 if (strqualPremisesAddress.Trim().Length > 0)
-                    strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " qualPremisesAddress=\"" + strqualPremisesAddress + "\"";
+                    strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " qualPremisesAddress=\"" + GlobalFunction.ChangeText(strqualPremisesAddress) + "\"";
 
                 if (straggQualExpendDetail.Trim().Length > 0)
-                    strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " aggQualExpendDetail=\"" + straggQualExpendDetail + "\"";
+                    strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " aggQualExpendDetail=\"" + GlobalFunction.ChangeText(straggQualExpendDetail) + "\"";
 
                 if (intserviceDescription > 0)
                     strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " serviceDescription=\"" + intserviceDescription.ToString() + "\"";
@@ -472,7 +472,7 @@ namespace PT_BusinessLayer
                     if (dblaggamountspeccapital > 0)
                         strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " aggamountspeccapital=\"" + dblaggamountspeccapital.ToString() + "\"";
                     if (straddressbuildingstruc.Trim() != "")
-                        strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " addressbuildingstruc=\"" + straddressbuildingstruc + "\"";                    
+                        strSelfEmployedIncomeReturn = strSelfEmployedIncomeReturn + " addressbuildingstruc=\"" + GlobalFunction.ChangeText(straddressbuildingstruc) + "\"";                    
                 }
 
                 if (dblotherSpecReliefCap_Spec > 0)

@@ -614,15 +614,15 @@ namespace PT_BusinessLayer
                 {
                     strReturn = strReturn + " livingCitySpecReliefCap=" + "\"" + (dbllivingCitySpecReliefCap) + "\"";
                 }
-                // The address strings go through the ChangeText step used for the trade
-                // description. The detail string is written exactly as stored.
+                // The address and detail strings go through the ChangeText step used for the
+                // trade description.
                 if (strqualPremisesAddress.Trim().Length > 0)
                 {
                     strReturn = strReturn + " qualPremisesAddress=\"" + (GlobalFunction.ChangeText(strqualPremisesAddress)) + "\"";
                 }
                 if (straggQualExpendDetail.Trim().Length > 0)
                 {
-                    strReturn = strReturn + " aggQualExpendDetail=\"" + (straggQualExpendDetail) + "\"";
+                    strReturn = strReturn + " aggQualExpendDetail=\"" + (GlobalFunction.ChangeText(straggQualExpendDetail)) + "\"";
                 }
                 if (intserviceDescription > 0)
                 {
