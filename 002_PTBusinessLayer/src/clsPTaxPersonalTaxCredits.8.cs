@@ -1000,10 +1000,10 @@ namespace PT_BusinessLayer
                                 strInput = strInput + "  <IncapacitatedChilds incapacitatedchilddob=\"" + GlobalFunction.SetDateTimeValue(dr["incapacitatedchilddob"]).ToShortDateString() + "\"/>";
                             }
                         }
+                        isOne = true;
                     }
-                    isOne = true;
                 }
-                // With rows, the element gets a close tag; with none, it self-closes.
+                // With a child written, the element gets a close tag; with none, it self-closes.
                 if (isOne == true)
                 {
                     strInput = strInput + " </IncapacitatedChildAllow>";
