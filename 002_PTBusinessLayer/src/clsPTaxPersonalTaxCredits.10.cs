@@ -220,7 +220,11 @@ namespace PT_BusinessLayer
                     {
                         if (SureAllowance_deductionAmountPercentSelf > 0)
                         {
-                            strPrevResult = strPrevResult + " deductionAmountPercentSelf=\"" + SureAllowance_deductionAmountPercentSelf.ToString() + "\"";
+                            // 87.5 percent is reported as 87
+                            if (SureAllowance_deductionAmountPercentSelf == 87.5)
+                                strPrevResult = strPrevResult + " deductionAmountPercentSelf=\"87\"";
+                            else
+                                strPrevResult = strPrevResult + " deductionAmountPercentSelf=\"" + SureAllowance_deductionAmountPercentSelf.ToString() + "\"";
                             if (SureAllowance_deductionFiftyPercentSelf > 0)
                                 strPrevResult = strPrevResult + " deductionFiftyPercentSelf=\"" + SureAllowance_deductionFiftyPercentSelf.ToString() + "\"";
                             if (SureAllowance_deductionEightySevenPercentSelf > 0)
@@ -289,7 +293,11 @@ namespace PT_BusinessLayer
                     {
                         if (SureAllowance_deductionAmountPercentSelf > 0)
                         {
-                            strPrevResult = strPrevResult + " deductionAmountPercentSelf=\"" + SureAllowance_deductionAmountPercentSelf.ToString() + "\"";
+                            // 87.5 percent is reported as 87
+                            if (SureAllowance_deductionAmountPercentSelf == 87.5)
+                                strPrevResult = strPrevResult + " deductionAmountPercentSelf=\"87\"";
+                            else
+                                strPrevResult = strPrevResult + " deductionAmountPercentSelf=\"" + SureAllowance_deductionAmountPercentSelf.ToString() + "\"";
                             if (SureAllowance_deductionFiftyPercentSelf > 0)
                                 strPrevResult = strPrevResult + " deductionFiftyPercentSelf=\"" + SureAllowance_deductionFiftyPercentSelf.ToString() + "\"";
                             if (SureAllowance_deductionEightySevenPercentSelf > 0)
