@@ -761,7 +761,7 @@ namespace PT_BusinessLayer
                 }
                 if (strlordaddress1 != "")
                 {
-                    strQueryFinal = strQueryFinal + " lordaddress1=\"" + strlordaddress1.Trim() + "\"";
+                    strQueryFinal = strQueryFinal + " lordaddress1=\"" + GlobalFunction.ChangeText(strlordaddress1.Trim()) + "\"";
                 }
 
                 if (strlordaddress2 == null)
@@ -770,7 +770,7 @@ namespace PT_BusinessLayer
                 }
                 if (strlordaddress2 != "")
                 {
-                    strQueryFinal = strQueryFinal + " lordaddress2=\"" + strlordaddress2.Trim() + "\"";
+                    strQueryFinal = strQueryFinal + " lordaddress2=\"" + GlobalFunction.ChangeText(strlordaddress2.Trim()) + "\"";
                 }
 
                 if (strrentaddress1 == null)
@@ -779,7 +779,7 @@ namespace PT_BusinessLayer
                 }
                 if (strrentaddress1 != "")
                 {
-                    strQueryFinal = strQueryFinal + " rentaddress1=\"" + strrentaddress1.Trim() + "\"";
+                    strQueryFinal = strQueryFinal + " rentaddress1=\"" + GlobalFunction.ChangeText(strrentaddress1.Trim()) + "\"";
                 }
 
                 if (strrentaddress2 == null)
@@ -788,7 +788,7 @@ namespace PT_BusinessLayer
                 }
                 if (strrentaddress2 != "")
                 {
-                    strQueryFinal = strQueryFinal + " rentaddress2=\"" + strrentaddress2.Trim() + "\"";
+                    strQueryFinal = strQueryFinal + " rentaddress2=\"" + GlobalFunction.ChangeText(strrentaddress2.Trim()) + "\"";
                 }
 
                 if (strrentaddress3 == null)
@@ -797,7 +797,7 @@ namespace PT_BusinessLayer
                 }
                 if (strrentaddress3 != "")
                 {
-                    strQueryFinal = strQueryFinal + " rentaddress3=\"" + strrentaddress3.Trim() + "\"";
+                    strQueryFinal = strQueryFinal + " rentaddress3=\"" + GlobalFunction.ChangeText(strrentaddress3.Trim()) + "\"";
                 }
 
                 if (TaxYear >= 2012)

@@ -288,7 +288,7 @@ namespace PT_BusinessLayer
             if (TaxYear < 2018)
             {
                 if (strlandlord != "")
-                    strXML = strXML + " <RentAllowance landlord=\"" + strlandlord.Trim() + "\"";
+                    strXML = strXML + " <RentAllowance landlord=\"" + GlobalFunction.ChangeText(strlandlord.Trim()) + "\"";
                 else
                     strXML = strXML + " <RentAllowance ";
 
