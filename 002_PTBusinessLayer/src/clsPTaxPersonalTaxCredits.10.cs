@@ -609,7 +609,7 @@ namespace PT_BusinessLayer
                 {
                     strPrevResult = strPrevResult + " <GiftsDonations approvedsportbodies=\"" + intapprovedsportbodies.ToString() + "\"";
                     if (TaxYear > 2013)
-                        strPrevResult = strPrevResult + " approvedsportsbodiesnameaddress=\"" + strapprovedsportsbodiesnameaddress + "\"";
+                        strPrevResult = strPrevResult + " approvedsportsbodiesnameaddress=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(strapprovedsportsbodiesnameaddress)) + "\"";
 
                 }
                 else
@@ -620,7 +620,7 @@ namespace PT_BusinessLayer
                     if (TaxYear > 2013)
                     {
                         strPrevResult = strPrevResult + " approvedsportbodiesspouse=\"" + intapprovedsportbodiesspouse.ToString() + "\"";
-                        strPrevResult = strPrevResult + " approvedsportsbodiesnameaddressspouse=\"" + strapprovedsportsbodiesnameaddressspouse + "\"/>";
+                        strPrevResult = strPrevResult + " approvedsportsbodiesnameaddressspouse=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(strapprovedsportsbodiesnameaddressspouse)) + "\"/>";
                     }
                     else
                         strPrevResult = strPrevResult + " approvedsportbodiesspouse=\"" + intapprovedsportbodiesspouse.ToString() + "\"/>";

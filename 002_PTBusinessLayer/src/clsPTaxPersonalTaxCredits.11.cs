@@ -1060,8 +1060,8 @@ namespace PT_BusinessLayer
             }
 
             // Before 2013 all donation types are written. From 2013 only sports bodies are
-            // written, and from 2014 their name and address strings are written as well, unescaped
-            // and with no null check.
+            // written, and from 2014 their name and address strings are written as well, through
+            // GlobalFunction.ChangeText.
             if (TaxYear < 2013)
             {
                 if (intapprovedbodies > 0)
@@ -1106,7 +1106,7 @@ namespace PT_BusinessLayer
                     // The self name/address is written only together with a positive self amount.
                     if (TaxYear > 2013)
                     {
-                        strQueryFinal = strQueryFinal + " approvedsportsbodiesnameaddress=\"" + strapprovedsportsbodiesnameaddress + "\"";
+                        strQueryFinal = strQueryFinal + " approvedsportsbodiesnameaddress=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(strapprovedsportsbodiesnameaddress)) + "\"";
                     }
 
                 }
@@ -1119,7 +1119,7 @@ namespace PT_BusinessLayer
                     if (TaxYear > 2013)
                     {
                         strQueryFinal = strQueryFinal + " approvedsportbodiesspouse=\"" + intapprovedsportbodiesspouse.ToString() + "\"";
-                        strQueryFinal = strQueryFinal + " approvedsportsbodiesnameaddressspouse=\"" + strapprovedsportsbodiesnameaddressspouse + "\"/>";
+                        strQueryFinal = strQueryFinal + " approvedsportsbodiesnameaddressspouse=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(strapprovedsportsbodiesnameaddressspouse)) + "\"/>";
                     }
                     else
                     {
