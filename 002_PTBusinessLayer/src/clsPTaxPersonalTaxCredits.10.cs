@@ -186,7 +186,7 @@ namespace PT_BusinessLayer
                     else
                         strPrevResult = strPrevResult + " <SureAllowance ";
                     if (strSureAllowance_companyself.Trim().Length > 0)
-                        strPrevResult = strPrevResult + " companyself=\"" + strSureAllowance_companyself + "\"";
+                        strPrevResult = strPrevResult + " companyself=\"" + GlobalFunction.ChangeText(strSureAllowance_companyself) + "\"";
                     if (strSureAllowance_taxnumberself.Trim().Length > 0)
                         strPrevResult = strPrevResult + " taxnumberself=\"" + strSureAllowance_taxnumberself + "\"";
                     if (dtSureAllowance_suredateself != Convert.ToDateTime(null))
@@ -262,7 +262,7 @@ namespace PT_BusinessLayer
                     else
                         strPrevResult = strPrevResult + " <SureAllowance ";
                     if (strSureAllowance_companyself.Trim().Length > 0)
-                        strPrevResult = strPrevResult + " companyself=\"" + strSureAllowance_companyself + "\"";
+                        strPrevResult = strPrevResult + " companyself=\"" + GlobalFunction.ChangeText(strSureAllowance_companyself) + "\"";
                     if (strSureAllowance_taxnumberself.Trim().Length > 0)
                         strPrevResult = strPrevResult + " taxnumberself=\"" + strSureAllowance_taxnumberself + "\"";
                     if (dtSureAllowance_suredateself != Convert.ToDateTime(null))

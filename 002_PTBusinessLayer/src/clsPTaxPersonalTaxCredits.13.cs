@@ -248,7 +248,7 @@ namespace PT_BusinessLayer
                         strOut = strOut + " amtelispouse=\"" + dblSureAllowance_amtelispouse.ToString() + "\"";
                 }
                 if (strSureAllowance_companyself.Trim().Length > 0)
-                    strOut = strOut + " companyself=\"" + strSureAllowance_companyself + "\"";
+                    strOut = strOut + " companyself=\"" + GlobalFunction.ChangeText(strSureAllowance_companyself) + "\"";
                 if (strSureAllowance_companyspouse.Trim().Length > 0)
                     strOut = strOut + " companyspouse=\"" + strSureAllowance_companyspouse + "\"";
                 if (strSureAllowance_taxnumberself.Trim().Length > 0)
