@@ -684,13 +684,13 @@ namespace PT_BusinessLayer
                 else
                     strPrevResult = strPrevResult + " <LivingCityInitiative ";
                 if (straddressQualPremisesSelf.Trim().Length > 0)
-                    strPrevResult = strPrevResult + " addressQualPremisesSelf=\"" + straddressQualPremisesSelf + "\"";
+                    strPrevResult = strPrevResult + " addressQualPremisesSelf=\"" + GlobalFunction.ChangeText(straddressQualPremisesSelf) + "\"";
                 if (stridentifierSelf.Trim().Length > 0)
-                    strPrevResult = strPrevResult + " identifierSelf=\"" + stridentifierSelf + "\"";
+                    strPrevResult = strPrevResult + " identifierSelf=\"" + GlobalFunction.ChangeText(stridentifierSelf) + "\"";
                 if (straggQualExpendDetailsSelf.Trim().Length > 0)
-                    strPrevResult = strPrevResult + " aggQualExpendDetailsSelf=\"" + straggQualExpendDetailsSelf + "\"";
+                    strPrevResult = strPrevResult + " aggQualExpendDetailsSelf=\"" + GlobalFunction.ChangeText(straggQualExpendDetailsSelf) + "\"";
                 if (strrefNumberSelf.Trim().Length > 0)
-                    strPrevResult = strPrevResult + " refNumberSelf=\"" + strrefNumberSelf + "\"";
+                    strPrevResult = strPrevResult + " refNumberSelf=\"" + GlobalFunction.ChangeText(strrefNumberSelf) + "\"";
                 if (dblmarketValueSelf > 0)
                     strPrevResult = strPrevResult + " marketValueSelf=\"" + dblmarketValueSelf.ToString() + "\"";
 

@@ -1263,7 +1263,7 @@ namespace PT_BusinessLayer
                 }
                 if (straddressQualPremisesSelf.Trim().Length > 0)
                 {
-                    strQueryFinal = strQueryFinal + " addressQualPremisesSelf=\"" + straddressQualPremisesSelf + "\"";
+                    strQueryFinal = strQueryFinal + " addressQualPremisesSelf=\"" + GlobalFunction.ChangeText(straddressQualPremisesSelf) + "\"";
                 }
                 if (straddressQualPremisesSpouse.Trim().Length > 0)
                 {
@@ -1271,7 +1271,7 @@ namespace PT_BusinessLayer
                 }
                 if (stridentifierSelf.Trim().Length > 0)
                 {
-                    strQueryFinal = strQueryFinal + " identifierSelf=\"" + stridentifierSelf + "\"";
+                    strQueryFinal = strQueryFinal + " identifierSelf=\"" + GlobalFunction.ChangeText(stridentifierSelf) + "\"";
                 }
                 if (stridentifierSpouse.Trim().Length > 0)
                 {
@@ -1279,7 +1279,7 @@ namespace PT_BusinessLayer
                 }
                 if (straggQualExpendDetailsSelf.Trim().Length > 0)
                 {
-                    strQueryFinal = strQueryFinal + " aggQualExpendDetailsSelf=\"" + straggQualExpendDetailsSelf + "\"";
+                    strQueryFinal = strQueryFinal + " aggQualExpendDetailsSelf=\"" + GlobalFunction.ChangeText(straggQualExpendDetailsSelf) + "\"";
                 }
                 if (straggQualExpendDetailsSpouse.Trim().Length > 0)
                 {
@@ -1287,7 +1287,7 @@ namespace PT_BusinessLayer
                 }
                 if (strrefNumberSelf.Trim().Length > 0)
                 {
-                    strQueryFinal = strQueryFinal + " refNumberSelf=\"" + strrefNumberSelf + "\"";
+                    strQueryFinal = strQueryFinal + " refNumberSelf=\"" + GlobalFunction.ChangeText(strrefNumberSelf) + "\"";
                 }
                 if (strrefNumberSpouse.Trim().Length > 0)
                 {

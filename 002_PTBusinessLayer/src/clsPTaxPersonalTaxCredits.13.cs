@@ -974,25 +974,25 @@ namespace PT_BusinessLayer
                         strOut = strOut + " amountDueCurrYearSpouse=\"" + dblamountDueCurrYearSpouse.ToString() + "\"";
 
                     if (straddressQualPremisesSelf.Trim().Length > 0)
-                        strOut = strOut + " addressQualPremisesSelf=\"" + straddressQualPremisesSelf + "\"";
+                        strOut = strOut + " addressQualPremisesSelf=\"" + GlobalFunction.ChangeText(straddressQualPremisesSelf) + "\"";
 
                     if (straddressQualPremisesSpouse.Trim().Length > 0)
                         strOut = strOut + " addressQualPremisesSpouse=\"" + straddressQualPremisesSpouse + "\"";
 
                     if (stridentifierSelf.Trim().Length > 0)
-                        strOut = strOut + " identifierSelf=\"" + stridentifierSelf + "\"";
+                        strOut = strOut + " identifierSelf=\"" + GlobalFunction.ChangeText(stridentifierSelf) + "\"";
 
                     if (stridentifierSpouse.Trim().Length > 0)
                         strOut = strOut + " identifierSpouse=\"" + stridentifierSpouse + "\"";
 
                     if (straggQualExpendDetailsSelf.Trim().Length > 0)
-                        strOut = strOut + " aggQualExpendDetailsSelf=\"" + straggQualExpendDetailsSelf + "\"";
+                        strOut = strOut + " aggQualExpendDetailsSelf=\"" + GlobalFunction.ChangeText(straggQualExpendDetailsSelf) + "\"";
 
                     if (straggQualExpendDetailsSpouse.Trim().Length > 0)
                         strOut = strOut + " aggQualExpendDetailsSpouse=\"" + straggQualExpendDetailsSpouse + "\"";
 
                     if (strrefNumberSelf.Trim().Length > 0)
-                        strOut = strOut + " refNumberSelf=\"" + strrefNumberSelf + "\"";
+                        strOut = strOut + " refNumberSelf=\"" + GlobalFunction.ChangeText(strrefNumberSelf) + "\"";
 
                     if (strrefNumberSpouse.Trim().Length > 0)
                         strOut = strOut + " refNumberSpouse=\"" + strrefNumberSpouse + "\"";
