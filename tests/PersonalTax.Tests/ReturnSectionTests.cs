@@ -466,6 +466,21 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void IrishOtherIncomeOf2023KeepsItsOtherUntaxedIncomeWhenAnotherFigureIsSaved()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "IO23", 2023);
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxIrishOtherIncome (ClientID, PTaxYearID, untaxotherself) VALUES (" + intClientID + ", 1, 1500)");
+            using (var form = new frmIrishOtherIncome2023())
+            {
+                var editors = (Dictionary<string, Control>)typeof(frmFigureSection).GetField("dicEditors", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                editors["dividendsself"].Text = "200";
+                form.SaveData();
+            }
+            Assert.Equal(1500.0, Convert.ToDouble(TestDatabase.Scalar(strConnection, "SELECT untaxotherself FROM PTaxIrishOtherIncome WHERE ClientID = " + intClientID)));
+        }
+
+        [Fact]
         public void PersonalDetailsOpenTheBasisOfAssessmentToAMarriedClientOnly()
         {
             string strConnection = TestDatabase.Upgraded();
