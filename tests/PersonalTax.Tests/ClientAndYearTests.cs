@@ -247,6 +247,19 @@ namespace PersonalTax.Tests
             Assert.Equal("7654321KA", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT ppsnself FROM PTaxPersonalInfo WHERE ClientID = " + intClientID + " AND PTaxYearID = 2")));
         }
 
+        [Fact]
+        public void RolloverCarriesADirectorshipThatFollowsABlankOne()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewClient(strConnection, Code(), "Mary Moran");
+            NewYear(strConnection, intClientID, 1, 2024);
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxPersonalInfo (ClientID, PTaxYearID, ppsnself, Status, assessment, prevstatus) VALUES (" + intClientID + ", 1, '7654321KA', 1, 0, 0)");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxDirectorships (ClientID, PTaxYearID, directorshipregistration, directorshippercent, directorshipspouse) VALUES (" + intClientID + ", 1, '', 0, 'No')");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxDirectorships (ClientID, PTaxYearID, directorshipregistration, directorshippercent, directorshipspouse) VALUES (" + intClientID + ", 1, '123456', 25, 'No')");
+            Rollover(intClientID);
+            Assert.Equal(1, Int(strConnection, "SELECT COUNT(*) FROM PTaxDirectorships WHERE ClientID = " + intClientID + " AND PTaxYearID = 2 AND directorshipregistration = '123456'"));
+        }
+
         /// <summary>Rolls the client's 2024 return over to 2025 through the rollover dialog, confirmed.</summary>
         static void Rollover(int intClientID)
         {
