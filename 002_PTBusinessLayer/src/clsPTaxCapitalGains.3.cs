@@ -517,11 +517,11 @@ namespace PT_BusinessLayer
                 foreach (System.Data.DataRow DTRW in DTBLCapitalGainsTaxation.Rows)
                 {
                     if (GlobalFunction.SetString(DTRW["countryself"]).Length > 0)
-                        strCapitalGainsReturn1 = strCapitalGainsReturn1 + " <DoubleTaxationRelief countryself=\"" + GlobalFunction.SetString(DTRW["countryself"]) + "\"";
+                        strCapitalGainsReturn1 = strCapitalGainsReturn1 + " <DoubleTaxationRelief countryself=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(DTRW["countryself"])) + "\"";
                     else
                         strCapitalGainsReturn1 = strCapitalGainsReturn1 + " <DoubleTaxationRelief ";
                     if (GlobalFunction.SetString(DTRW["countryspouse"]).Length > 0)
-                        strCapitalGainsReturn1 = strCapitalGainsReturn1 + " countryspouse=\"" + GlobalFunction.SetString(DTRW["countryspouse"]) + "\"";
+                        strCapitalGainsReturn1 = strCapitalGainsReturn1 + " countryspouse=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(DTRW["countryspouse"])) + "\"";
 
                     if (GlobalFunction.SetDoubleValue(DTRW["amountofgainself"]) > 0)
                         strCapitalGainsReturn1 = strCapitalGainsReturn1 + " amountofgainself=\"" + GlobalFunction.SetDoubleValue(DTRW["amountofgainself"]).ToString() + "\"";

@@ -397,9 +397,9 @@ namespace PT_BusinessLayer
                 {
                     str = str + " <DoubleTaxationRelief TaxationNo=\"" + GlobalFunction.SetIntegerValue(row["TaxationNo"]).ToString() + "\"";
                     if (GlobalFunction.SetString(row["countryself"]).Length > 0)
-                        str = str + " countryself=\"" + GlobalFunction.SetString(row["countryself"]) + "\"";
+                        str = str + " countryself=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(row["countryself"])) + "\"";
                     if (GlobalFunction.SetString(row["countryspouse"]).Length > 0)
-                        str = str + " countryspouse=\"" + GlobalFunction.SetString(row["countryspouse"]) + "\"";
+                        str = str + " countryspouse=\"" + GlobalFunction.ChangeText(GlobalFunction.SetString(row["countryspouse"])) + "\"";
                     if (GlobalFunction.SetDoubleValue(row["amountofgainself"]) > 0.0)
                         str = str + " amountofgainself=\"" + GlobalFunction.SetDoubleValue(row["amountofgainself"]).ToString() + "\"";
                     if (GlobalFunction.SetDoubleValue(row["amountofgainspouse"]) > 0.0)
