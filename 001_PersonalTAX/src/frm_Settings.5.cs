@@ -689,12 +689,12 @@ namespace Personal_TAX
         /// </summary>
         private bool IsNumPosDuplicate(string strspn1, string strspn2, string strspn3, string strspn4, string strspn5, string strspn6)
             {
-            int Id1 = int.Parse(strspn1);
-            int Id2 = int.Parse(strspn2);
-            int Id3 = int.Parse(strspn3);
-            int Id4 = int.Parse(strspn4);
-            int Id5 = int.Parse(strspn5);
-            int Id6 = int.Parse(strspn6);
+            int Id1 = SetIntegerValue(strspn1);
+            int Id2 = SetIntegerValue(strspn2);
+            int Id3 = SetIntegerValue(strspn3);
+            int Id4 = SetIntegerValue(strspn4);
+            int Id5 = SetIntegerValue(strspn5);
+            int Id6 = SetIntegerValue(strspn6);
 
             if (btn_Cancel.Focused) return true;
             int[] intArray = new int[6];
