@@ -18,12 +18,13 @@ namespace Personal_TAX
             Cursor.Current = Cursors.WaitCursor;
             SqlCommand cmdUpdate = null;
             SqlTransaction transUpdate = null;
+            SqlConnection conUpdate = null;
 
             try
             {
                 // A fresh connection is never open, so the State check below never closes
-                // anything. The connection is not closed or disposed in this method.
-                SqlConnection conUpdate = new SqlConnection(BriteRel.ConnectionString);
+                // anything. The connection is disposed in the finally block.
+                conUpdate = new SqlConnection(BriteRel.ConnectionString);
                 //  Start Transaction
                 if (conUpdate.State == ConnectionState.Open)
                     conUpdate.Close();
@@ -155,6 +156,7 @@ namespace Personal_TAX
                 // The command is disposed in both the catch and the finally blocks on failure.
                 if (cmdUpdate != null) cmdUpdate.Dispose();
                 if (transUpdate != null) transUpdate.Dispose();
+                if (conUpdate != null) conUpdate.Dispose();
                 Cursor.Current = Cursors.Default;
             }
 
@@ -167,10 +169,11 @@ namespace Personal_TAX
             Cursor.Current = Cursors.WaitCursor;
             SqlCommand cmdUpdate = null;
             SqlTransaction transUpdate = null;
+            SqlConnection conUpdate = null;
 
             try
             {
-                SqlConnection conUpdate = new SqlConnection(BriteRel.ConnectionString);
+                conUpdate = new SqlConnection(BriteRel.ConnectionString);
                 //  Start Transaction
                 if (conUpdate.State == ConnectionState.Open)
                     conUpdate.Close();
@@ -299,6 +302,7 @@ namespace Personal_TAX
             {
                 if (cmdUpdate != null) cmdUpdate.Dispose();
                 if (transUpdate != null) transUpdate.Dispose();
+                if (conUpdate != null) conUpdate.Dispose();
                 Cursor.Current = Cursors.Default;
             }
             return true;
@@ -342,6 +346,10 @@ namespace Personal_TAX
                 oCmd.Dispose();
                 return boolReturnValue;
 
+            }
+            finally
+            {
+                oConn.Dispose();
             }
         }
 
