@@ -462,14 +462,15 @@ namespace PTAXAdministrationTool
 
         private void btn_DeleteAll_Click(object sender, EventArgs e)
         {
-            // The three statements below run one after another on one open connection, with no
-            // transaction. If a later one fails, the earlier ones stay applied, and the catch
-            // block only releases the command and the connection.
+            // The three statements below run one after another on one open connection in one
+            // transaction. If a later one fails, the earlier ones are rolled back and the user is
+            // told.
             if(gridViewSettings.RowCount <= 0 || !RelateMessage.MsgDelete("All User Lock"))
             {
                 return;
             }
 
+            SqlTransaction objTransaction = null;
             try
             {
                 if (objConnection.State != ConnectionState.Closed)
@@ -479,6 +480,8 @@ namespace PTAXAdministrationTool
 
                 objCommand = new SqlCommand(strSQL, objConnection);
                 objCommand.Connection.Open();
+                objTransaction = objConnection.BeginTransaction();
+                objCommand.Transaction = objTransaction;
                 objCommand.ExecuteNonQuery();
                 objCommand.Parameters.Clear();
 
@@ -493,6 +496,7 @@ namespace PTAXAdministrationTool
                 objCommand.CommandText = "UPDATE STAFF set TaxLogMachine = ''";
                 objCommand.ExecuteNonQuery();
                 objCommand.Parameters.Clear();
+                objTransaction.Commit();
 
 
                 objCommand.Dispose();
@@ -504,9 +508,12 @@ namespace PTAXAdministrationTool
             }
             catch (Exception Ex)
             {
+                if (objTransaction != null && objTransaction.Connection != null)
+                    objTransaction.Rollback();
                 objCommand.Dispose();
                 if (objConnection.State == ConnectionState.Open)
                     objConnection.Close();
+                RelateMessage.ShowException("Delete All User Locks", Ex.Message);
             }
 
         }
