@@ -110,6 +110,31 @@ namespace PersonalTax.Tests
             Assert.Equal(0, Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT COUNT(*) FROM " + strTable + " WHERE Description = 'Farming'")));
         }
 
+        [Fact]
+        public void ALookupsOkButtonAnswersTheChosenEntry()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            TestDatabase.Execute(strConnection, "INSERT INTO Department (Description) VALUES ('Payroll Desk')");
+            int intChosen = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Department WHERE Description = 'Payroll Desk'"));
+            int intID = -1;
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var lookup = new frm_GenLkpBrw("Department", "Department", true))
+                {
+                    lookup.Shown += (s, e) =>
+                    {
+                        var list = Field<ListBox>(lookup, "lbx_ListItems");
+                        list.SelectedIndex = list.Items.IndexOf("Payroll Desk");
+                        Dialogs.Click(lookup, "btn_OK");
+                    };
+                    lookup.ShowDialog();
+                    intID = lookup.ID;
+                }
+            });
+            Assert.Equal(intChosen, intID);
+        }
+
         [Theory]
         [InlineData("Client", "DM01")]
         [InlineData("Staff", "ADMIN")]
