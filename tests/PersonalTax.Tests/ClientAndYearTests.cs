@@ -416,6 +416,24 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void ClearingACodeWidthBoxInSettingsThrowsNothing()
+        {
+            TestDatabase.Upgraded();
+            Exception failure = null;
+            Run(() =>
+            {
+                using (var dlg = new frm_Settings(0, 0, ""))
+                    Shown(dlg, "OK", () =>
+                    {
+                        try { ((DevExpress.XtraEditors.SpinEdit)Field(dlg, "spn_ClientNoChars")).MaskBox.Text = ""; }
+                        catch (Exception e) { failure = e; }
+                        dlg.GetType().GetField("boolChanged", All).SetValue(dlg, false); // close without the save prompt
+                    });
+            });
+            Assert.Null(failure);
+        }
+
+        [Fact]
         public void SqlQueryShowsTheRowsOfAQuery()
         {
             string strConnection = TestDatabase.Upgraded();
