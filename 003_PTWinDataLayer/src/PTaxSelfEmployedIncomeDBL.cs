@@ -1251,9 +1251,9 @@ namespace PT_WinDataLayer
                 CommonFunc.AddCharParameter(myCommand, "@incomeforspouse", _objPTaxSelfEmployedIncome.incomeforspouse);
                 CommonFunc.AddCharParameter(myCommand, "@tradedes", _objPTaxSelfEmployedIncome.tradedes);
                 CommonFunc.AddCharParameter(myCommand, "@section644a", _objPTaxSelfEmployedIncome.section644a);
-                // Unlike the full save, this key comes from the object's tradeno, while the
-                // schedule lookups below use intTradeNo.
-                CommonFunc.AddIntParameter(myCommand, "@tradeno", _objPTaxSelfEmployedIncome.tradeno);
+                // As in the full save, this key uses intTradeNo, matching the existence check
+                // above and the schedule lookups below.
+                CommonFunc.AddIntParameter(myCommand, "@tradeno", intTradeNo);
                 // SetDateTimeValue(null) supplies the same "no date" value the fetch methods
                 // produce for empty dates.
                 CommonFunc.AddDateParameter(myCommand, "@cease", GlobalFunction.SetDateTimeValue(null));
