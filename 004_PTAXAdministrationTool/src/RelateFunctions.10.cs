@@ -50,6 +50,15 @@ namespace PTAXAdministrationTool
                 }
                 return false;
             }
+            finally
+            {
+                if (cmd != null)
+                {
+                    cmd.Dispose();
+                }
+                conDJobAllocator.Close();
+                conDJobAllocator.Dispose();
+            }
 
         }
 
@@ -390,7 +399,16 @@ namespace PTAXAdministrationTool
 
             SqlCommand cmd = new SqlCommand(strSql, conn);
             cmd.Parameters.AddWithValue("@Password", strPassword.Trim());
-            cmd.ExecuteNonQuery();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                cmd.Dispose();
+                conn.Close();
+                conn.Dispose();
+            }
         }
 
         /// <summary>
@@ -1093,15 +1111,14 @@ namespace PTAXAdministrationTool
             if (blCompleted)
             {
                 strSql = "select ClientID,PTaxYearID,Status,Password from ptaxaccountingyear where clientid not in (select clientid from ptaxaccountingyear ";
-                // The PTAXClient = 'Yes' test sits inside the entity-type subquery, next to the
-                // copyofid condition. It therefore applies through that subquery rather than as a
-                // separate filter on the outer client list.
-                strSql = strSql + "where year(periodto) = 2015) and year(periodto) in (2014) And (Status = 'Submitted' OR Status = 'Assessment Received') And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in  (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by clientid ";
+                // The PTAXClient = 'Yes' test sits outside the entity-type subquery, as a
+                // separate filter on the client list.
+                strSql = strSql + "where year(periodto) = 2015) and year(periodto) in (2014) And (Status = 'Submitted' OR Status = 'Assessment Received') And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in  (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by clientid ";
             }
             else
             {
                 strSql = "select ClientID,PTaxYearID,Status,Password from ptaxaccountingyear where clientid not in (select clientid from ptaxaccountingyear ";
-                strSql = strSql + "where year(periodto) = 2015) and year(periodto) in (2014) And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in  (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by clientid ";
+                strSql = strSql + "where year(periodto) = 2015) and year(periodto) in (2014) And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in  (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by clientid ";
             }
 
             SqlDataAdapter dataAdapter = new SqlDataAdapter(strSql, conn);
