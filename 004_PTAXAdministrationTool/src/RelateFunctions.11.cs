@@ -28,9 +28,9 @@ namespace PTAXAdministrationTool
                 //Checking Client has only PTAXclient status yes and Entity Type as "Individual,Sole proprietor and also related copy of entity type"
                 strSQL = strSQL + "ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And ";
                 strSQL = strSQL + "Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in  (select description from entitytype where description in ('Individual','Sole Trader') ";
-                // Because AND binds tighter than OR, the PTAXClient='Yes' test applies only inside
-                // the copyofid branch of the subquery, not to the description match.
-                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by clientid ";
+                // The PTAXClient='Yes' test sits outside the entity-type subquery, so it applies to
+                // both the description match and the copyofid branch.
+                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by clientid ";
 
             }
             else
@@ -62,7 +62,7 @@ namespace PTAXAdministrationTool
                 //Checking Client has only PTAXclient status yes and Entity Type as "Individual,Sole proprietor and also related copy of entity type"
                 strSQL = strSQL + "ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And ";
                 strSQL = strSQL + "Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in  (select description from entitytype where description in ('Individual','Sole Trader') ";
-                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes')))) group by clientid ";
+                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes'))) group by clientid ";
 
 
             }
@@ -137,6 +137,7 @@ namespace PTAXAdministrationTool
             }
             SqlCommand oSqlCommand = new SqlCommand(strSQL, oSqlConn);
             oSqlCommand.ExecuteNonQuery();
+            oSqlConn.Close();
         }
 
         /// <summary>
@@ -154,6 +155,7 @@ namespace PTAXAdministrationTool
                 dblCal.ToString() + " Where ClientID = " + intClientID.ToString() + " And PTaxYearID = " + PTaxYearID.ToString() + " And TaxYear = " + Year.ToString();
             SqlCommand oSqlCommand = new SqlCommand(strSQL, oSqlConn);
             oSqlCommand.ExecuteNonQuery();
+            oSqlConn.Close();
         }
         /// <summary>
         /// Sets BalPaid to dblCal for one client, year and TaxYear. dblPmt is not used.
@@ -169,6 +171,7 @@ namespace PTAXAdministrationTool
                 dblCal.ToString() + " Where ClientID = " + intClientID.ToString() + " And PTaxYearID = " + PTaxYearID.ToString() + " And TaxYear = " + Year.ToString();
             SqlCommand oSqlCommand = new SqlCommand(strSQL, oSqlConn);
             oSqlCommand.ExecuteNonQuery();
+            oSqlConn.Close();
         }
 
         /// <summary>
@@ -184,6 +187,7 @@ namespace PTAXAdministrationTool
                 dblCal.ToString() + " Where ClientID = " + intClientID.ToString() + " And PTaxYearID = " + PTaxYearID.ToString();
             SqlCommand oSqlCommand = new SqlCommand(strSQL, oSqlConn);
             oSqlCommand.ExecuteNonQuery();
+            oSqlConn.Close();
         }
 
         /// <summary>
@@ -222,6 +226,7 @@ namespace PTAXAdministrationTool
                 AddDblParameter(oSQLCmd, "@spouseempincome", Math.Round(dblAdjustedNetLoss));
             }
             oSQLCmd.ExecuteNonQuery();
+            oSqlConn.Close();
         }
        
 
@@ -352,6 +357,10 @@ namespace PTAXAdministrationTool
             {
 
             }
+            finally
+            {
+                oSqlConn.Close();
+            }
 
             return dt;
         }
@@ -398,6 +407,7 @@ namespace PTAXAdministrationTool
             oSqlCommand.Connection = oSqlConn;
             oSqlCommand.CommandText = strSQLQuery;
             oSqlCommand.ExecuteNonQuery();
+            oSqlConn.Close();
 
             String strTMPNGTable = "TMPNGRAPPTAX";
             intRand = oRand.Next();
@@ -412,6 +422,7 @@ namespace PTAXAdministrationTool
             oSqlCommandGrou.Connection = oSqlConnGroup;
             oSqlCommandGrou.CommandText = strSQLQueryGroup;
             oSqlCommandGrou.ExecuteNonQuery();
+            oSqlConnGroup.Close();
 
             SqlConnection oSQLConnT = new SqlConnection(BriteRel.ConnectionString);
             oSQLConnT.Open();
@@ -838,6 +849,7 @@ namespace PTAXAdministrationTool
             catch (Exception ex)
             {
                 String strErr = ex.Message;
+                RelateMessage.MsgError("Error in updating Self Assessment " + strErr);
                 return;
 
             }
