@@ -79,19 +79,19 @@ namespace PTAXAdministrationTool
                     // total liability as BalPaid, replacing the dblPmt passed in.
                     if (blnRecordExists == false)
                     {
-                        // The insert path keys on the BriteRel client and year, not on the
-                        // arguments, while the existence check and update use the arguments.
-                        dblPmt = SummaryCalculationtotalliability(BriteRel.ClientID, BriteRel.PTaxYearID);
-                        AddIntParameter(objCmd, "@ClientID", BriteRel.ClientID);
-                        AddIntParameter(objCmd, "@PTaxYearID", BriteRel.PTaxYearID);
+                        // The insert path keys on the arguments, as do the existence check and
+                        // update.
+                        dblPmt = SummaryCalculationtotalliability(intClientID, PTaxYearID);
+                        AddIntParameter(objCmd, "@ClientID", intClientID);
+                        AddIntParameter(objCmd, "@PTaxYearID", PTaxYearID);
                         AddDoubleParameter(objCmd, "@TaxYear", Year);
                         AddDoubleParameter(objCmd, "@PrelimTaxPaid", dblCal);
                         AddDoubleParameter(objCmd, "@BalPaid", dblPmt);
                         objCmd.ExecuteNonQuery();
                         objCmd.Parameters.Clear();
                         objCmd.CommandText = query;
-                        AddIntParameter(objCmd, "@ClientID", BriteRel.ClientID);
-                        AddIntParameter(objCmd, "@PTaxYearID", BriteRel.PTaxYearID);
+                        AddIntParameter(objCmd, "@ClientID", intClientID);
+                        AddIntParameter(objCmd, "@PTaxYearID", PTaxYearID);
                         AddDoubleParameter(objCmd, "@TaxYear", Year + 1);
                         AddDoubleParameter(objCmd, "@PrelimTaxPaid", 0);
                         AddDoubleParameter(objCmd, "@BalPaid", dblPmt);
