@@ -1086,7 +1086,7 @@ namespace PTAXAdministrationTool
                         ((DateEdit)ctrl).Enabled = false;
                         DateEdit de = ctrl as DateEdit;
                         // The editor buttons are removed as well as disabling the control.
-                        // MakeEnable does not put them back.
+                        // MakeEnable puts the default buttons back.
                         de.Properties.Buttons.Clear();
                         ctrl = de;
                     }
@@ -1222,9 +1222,9 @@ namespace PTAXAdministrationTool
                     {
                         ((DateEdit)ctrl).Enabled = true;
                         DateEdit de = ctrl as DateEdit;
-                        // The buttons are cleared here too, so a DateEdit, CalcEdit or SpinEdit
-                        // handled by either method ends up without buttons.
-                        de.Properties.Buttons.Clear();
+                        // The default buttons are restored when MakeReadOnly removed them, so a
+                        // DateEdit, CalcEdit or SpinEdit gets its buttons back.
+                        if (de.Properties.Buttons.Count == 0) de.Properties.CreateDefaultButton();
                         ctrl = de;
                     }
 
@@ -1261,7 +1261,7 @@ namespace PTAXAdministrationTool
                     {
                         ((CalcEdit)ctrl).Enabled = true;
                         CalcEdit ce = ctrl as CalcEdit;
-                        ce.Properties.Buttons.Clear();
+                        if (ce.Properties.Buttons.Count == 0) ce.Properties.CreateDefaultButton();
                         ctrl = ce;
                     }
 
@@ -1269,7 +1269,7 @@ namespace PTAXAdministrationTool
                     {
                         ((SpinEdit)ctrl).Enabled = true;
                         SpinEdit se = ctrl as SpinEdit;
-                        se.Properties.Buttons.Clear();
+                        if (se.Properties.Buttons.Count == 0) se.Properties.CreateDefaultButton();
                         ctrl = se;
                     }
 

@@ -128,10 +128,12 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) { ButtonClick?.Invoke(sender, e); }
         internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) { ButtonPressed?.Invoke(sender, e); }
         public override BaseEdit CreateEditor() { var e = new ButtonEdit(); e.UseRepositoryItem(this); return e; }
+        public virtual void CreateDefaultButton() { Buttons.Add(new EditorButton()); }
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
+        public override void CreateDefaultButton() { Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
         public KeyShortcut CloseUpKey { get; set; } = KeyShortcut.Empty;
         public Size PopupFormMinSize { get; set; }
         public event CancelEventHandler QueryPopUp;
