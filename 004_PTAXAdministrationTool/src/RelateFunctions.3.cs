@@ -1268,7 +1268,7 @@ namespace PTAXAdministrationTool
         {
             try
             {
-                FileStream fs = new FileStream(strXMLFileName, FileMode.OpenOrCreate, FileAccess.ReadWrite);
+                FileStream fs = new FileStream(strXMLFileName, FileMode.Create, FileAccess.ReadWrite);
                 StreamWriter sw = new StreamWriter(fs);
                 sw.BaseStream.Seek(0, SeekOrigin.Begin);
                 sw.NewLine = string.Empty;
