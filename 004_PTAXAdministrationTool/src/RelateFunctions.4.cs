@@ -183,7 +183,9 @@ namespace PTAXAdministrationTool
                     }
                 }
 
+                sqlReader.Close();
                 sqlComm.Dispose();
+                conn.Close();
                 return result;
             }
 
@@ -192,6 +194,7 @@ namespace PTAXAdministrationTool
                 RelateMessage.MsgInformation(SQLexc.Message);
 
                 sqlComm.Dispose();
+                conn.Close();
                 return result;
 
             }
@@ -237,7 +240,9 @@ namespace PTAXAdministrationTool
                     }
                 }
 
+                sqlReader.Close();
                 sqlComm.Dispose();
+                conn.Close();
                 return result;
             }
 
@@ -246,6 +251,7 @@ namespace PTAXAdministrationTool
                 RelateMessage.MsgInformation(SQLexc.Message);
 
                 sqlComm.Dispose();
+                conn.Close();
                 return result;
 
             }
@@ -1401,7 +1407,7 @@ namespace PTAXAdministrationTool
                 SqlConn.Dispose();
                 SqlComm.Dispose();
 
-                return true;
+                return DT != DateTime.MinValue;
 
             }
             catch 
@@ -1445,7 +1451,7 @@ namespace PTAXAdministrationTool
                 SqlConn.Dispose();
                 SqlComm.Dispose();
 
-                return true;
+                return DT != DateTime.MinValue;
             }
             catch
             {
