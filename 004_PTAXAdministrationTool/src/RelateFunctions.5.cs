@@ -101,10 +101,9 @@ namespace PTAXAdministrationTool
                     intRetValue = 0;
                 }
                 // dtCD is replaced by the birthday falling in BriteRel.TaxYear. For a 29
-                // February birth date and a non-leap TaxYear, this constructor throws, and the
-                // catch returns the rough value from line 78. With no birth date read, Month and
-                // Day are both 1, so the constructor succeeds.
-                dtCD = new DateTime(BriteRel.TaxYear,dtDOB.Month, dtDOB.Day);
+                // February birth date and a non-leap TaxYear, 28 February is used. With no birth
+                // date read, Month and Day are both 1, so the constructor succeeds.
+                dtCD = new DateTime(BriteRel.TaxYear,dtDOB.Month, Math.Min(dtDOB.Day, DateTime.DaysInMonth(BriteRel.TaxYear, dtDOB.Month)));
                 if (intRetValue != 0)
                 {
                     TimeSpan dtCDValue = dtCD.Date.Subtract(dtDOB.Date);
@@ -177,9 +176,8 @@ namespace PTAXAdministrationTool
                 {
                     intRetValue = 0;
                 }
-                // A 29 February spouse birth date in a non-leap TaxYear throws here, and the rough
-                // age from line 139 is returned instead.
-                dtCD = new DateTime(BriteRel.TaxYear, dtDOB.Month, dtDOB.Day);
+                // A 29 February spouse birth date in a non-leap TaxYear uses 28 February here.
+                dtCD = new DateTime(BriteRel.TaxYear, dtDOB.Month, Math.Min(dtDOB.Day, DateTime.DaysInMonth(BriteRel.TaxYear, dtDOB.Month)));
                 if (intRetValue != 0)
                 {
                     TimeSpan dtCDValue = dtCD.Date.Subtract(dtDOB.Date);
