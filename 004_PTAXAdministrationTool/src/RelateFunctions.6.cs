@@ -1065,6 +1065,11 @@ namespace PTAXAdministrationTool
             catch (SqlException)
             {
             }
+            finally
+            {
+                dbConn.Close();
+                dbConn.Dispose();
+            }
 
             return gridData;
 
