@@ -126,13 +126,14 @@ namespace PTAXAdministrationTool
 				cnn1.Dispose();
 
 			}
-			catch
+			catch (Exception ex)
 			{
 				cnn.Close();
 				cnn.Dispose();
 				cmd.Dispose();
 				cnn1.Close();
 				cnn1.Dispose();
+				RelateMessage.ShowException("Rollover", ex.Message);
 			}
 
 
@@ -238,13 +239,14 @@ namespace PTAXAdministrationTool
 				cnn1.Dispose();
 
 			}
-			catch
+			catch (Exception ex)
 			{
 				cnn.Close();
 				cnn.Dispose();
 				cmd.Dispose();
 				cnn1.Close();
 				cnn1.Dispose();
+				RelateMessage.ShowException("Rollover", ex.Message);
 			}
 
 
@@ -488,13 +490,14 @@ namespace PTAXAdministrationTool
 				cnn1.Dispose();
 
 			}
-			catch
+			catch (Exception ex)
 			{
 				cnn.Close();
 				cnn.Dispose();
 				cmd.Dispose();
 				cnn1.Close();
 				cnn1.Dispose();
+				RelateMessage.ShowException("Rollover", ex.Message);
 			}
 
 
@@ -760,13 +763,14 @@ namespace PTAXAdministrationTool
 				cnn1.Dispose();
 
 			}
-			catch
+			catch (Exception ex)
 			{
 				cnn.Close();
 				cnn.Dispose();
 				cmd.Dispose();
 				cnn1.Close();
 				cnn1.Dispose();
+				RelateMessage.ShowException("Rollover", ex.Message);
 			}
 		}
 
@@ -851,13 +855,14 @@ namespace PTAXAdministrationTool
 				cnn1.Dispose();
 
 			}
-			catch
+			catch (Exception ex)
 			{
 				cnn.Close();
 				cnn.Dispose();
 				cmd.Dispose();
 				cnn1.Close();
 				cnn1.Dispose();
+				RelateMessage.ShowException("Rollover", ex.Message);
 			}
 		}
 
