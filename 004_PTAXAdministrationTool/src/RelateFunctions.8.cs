@@ -351,6 +351,9 @@ namespace PTAXAdministrationTool
             cmdTMP1.Connection = connTMP1;
             cmdTMP1.CommandText = sqlArryTbl1;
             cmdTMP1.ExecuteNonQuery();
+            cmdTMP1.Dispose();
+            connTMP1.Close();
+            connTMP1.Dispose();
 
             string prefixTableName2 = "TMPNGRAPPTAX";
             int nextTableID2 = rnRandom.Next();
@@ -364,6 +367,9 @@ namespace PTAXAdministrationTool
             cmdTMP2.Connection = connTMP2;
             cmdTMP2.CommandText = sqlArryTbl2;
             cmdTMP2.ExecuteNonQuery();
+            cmdTMP2.Dispose();
+            connTMP2.Close();
+            connTMP2.Dispose();
 
             SqlConnection conn = new SqlConnection(BriteRel.ConnectionString);
             conn.Open();
