@@ -766,11 +766,12 @@ namespace PTAXAdministrationTool
                  cn.Dispose();
                  cmd.Dispose();
             }
-            catch 
+            catch (Exception ex)
             {
                  cn.Close();
                  cn.Dispose();
                  cmd.Dispose();
+                 RelateMessage.ShowException("Add Tax Year", ex.Message);
             }
         }
 
