@@ -345,6 +345,9 @@ namespace PTAXAdministrationTool
             string strSQL = "Update PTAXAccountingYear set VersionUpdated = 'Yes' where clientid=" + ClientID.ToString() + " and PTaxYearID=" + PTaxYearID.ToString();
             SqlCommand sqlComm = new SqlCommand(strSQL, sqlConn);
             sqlComm.ExecuteNonQuery();
+            sqlComm.Dispose();
+            sqlConn.Close();
+            sqlConn.Dispose();
         }
 
         /// <summary>
@@ -362,6 +365,9 @@ namespace PTAXAdministrationTool
             SqlCommand sqlComm = new SqlCommand(strSQL, sqlConn);
             AddCharParameter(sqlComm, "@CheckOut", strCheckOutStatus);
             sqlComm.ExecuteNonQuery();
+            sqlComm.Dispose();
+            sqlConn.Close();
+            sqlConn.Dispose();
         }
 
       
@@ -842,9 +848,8 @@ namespace PTAXAdministrationTool
                             strStaffName = RelateFunctions.GetStringFieldValue("Staff", "Name", " where ID=" + intDefaultStaff.ToString());
                             if (RelateMessage.MsgConfirmation("This Tax Year is currently opened by " + strStaffName.Trim() + " ,\ndo you want to open in read-only mode?") == DialogResult.Yes)
                             {
-                                BriteRel.CheckOutStatus = "Yes";                                
                                 boolIsOpened = true;
-                                BriteRel.CheckOutStatus = "No";
+                                BriteRel.CheckOutStatus = "Yes";
                             }
                             else
                             {
