@@ -294,13 +294,13 @@ namespace PTAXAdministrationTool
 
             try
             {
-                //try sql authentication with username = sa and no password
+                //try sql authentication with the stored user name and password
                 string strConnectiontring;
                 try
                 {
                     strConnectiontring = "data source = " + BriteRel.DatabaseServerName + "; initial catalog=" + BriteRel.DatabaseName;
                     strConnectiontring += ";persist security info=False;";
-                    strConnectiontring += "user id=sa";
+                    strConnectiontring += "user id=" + BriteRel.DatabaseUserName + ";password=" + BriteRel.DatabasePassword;
 
                     BriteRel.Conn = new System.Data.SqlClient.SqlConnection(strConnectiontring);
                     BriteRel.Conn.Open();
@@ -308,7 +308,7 @@ namespace PTAXAdministrationTool
                 }
                 catch
                 {
-                    // Second attempt, reached only when the sa login fails: Windows integrated
+                    // Second attempt, reached only when that login fails: Windows integrated
                     // security against the same server and catalog.
                     try
                     {
@@ -442,7 +442,8 @@ namespace PTAXAdministrationTool
                 }
                 return;
             }
-            ConnectToDatabase();
+            if (!ConnectToDatabase())
+                return;
             frm_PasswordDlg passwordDlg = new frm_PasswordDlg(BriteRel.ConnectionString);
             if (passwordDlg.ShowDialog() == DialogResult.Cancel)
             {
