@@ -37,7 +37,7 @@ namespace PTAXAdministrationTool
             {
                 strSQL = "select ClientID,PTaxYearID,Status,Password from ptaxaccountingyear where clientid not in (select clientid from ptaxaccountingyear ";
                 strSQL = strSQL + "where year(periodto) = 2016) and year(periodto) in (2015) And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in  (select description from entitytype where description in ('Individual','Sole Trader') ";
-                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by clientid ";
+                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by clientid ";
 
             }
             SqlDataAdapter oSqlAdap = new SqlDataAdapter(strSQL, oSqlConn);
@@ -70,7 +70,7 @@ namespace PTAXAdministrationTool
             {
                 strSQL = "select clientid,max(ptaxyearid) As MaxYearID  from ptaxaccountingyear where clientid in (select clientid from ptaxaccountingyear where clientid not in ";
                 strSQL = strSQL + " (select clientid from ptaxaccountingyear where year(periodto) = 2015) and year(periodto) in (2014) And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in  (select description from entitytype where description in ('Individual','Sole Trader') ";
-                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes')))) group by clientid ";
+                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes'))) group by clientid ";
 
             }
             SqlDataAdapter oSqlAdap = new SqlDataAdapter(strSQL, oSqlConn);
@@ -94,14 +94,14 @@ namespace PTAXAdministrationTool
                 //Checking Client has only PTAXclient status yes and Entity Type as "Individual,Sole proprietor and also related copy of entity type"
                 strSQL = strSQL + "ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And ";
                 strSQL = strSQL + "Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in  (select description from entitytype where description in ('Individual','Sole Trader') ";
-                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes')))) group by clientid ";
+                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes'))) group by clientid ";
 
             }
             else
             {
                 strSQL = "select clientid,max(ptaxyearid) As MaxYearID  from ptaxaccountingyear where clientid in (select clientid from ptaxaccountingyear where clientid not in ";
                 strSQL = strSQL + " (select clientid from ptaxaccountingyear where year(periodto) = 2016) and year(periodto) in (2015) And ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in  (select description from entitytype where description in ('Individual','Sole Trader') ";
-                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader')) and (Client.PTAXClient='Yes')))) group by clientid ";
+                strSQL = strSQL + "or copyofid in (select id from entitytype where description in ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes'))) group by clientid ";
             }
             SqlDataAdapter oSqlAdap = new SqlDataAdapter(strSQL, oSqlConn);
             oSqlAdap.Fill(dtTaxYear);

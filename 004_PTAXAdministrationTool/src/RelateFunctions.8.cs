@@ -882,7 +882,7 @@ namespace PTAXAdministrationTool
             strSqlSub = strSqlSub + " Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ";
             // GROUP BY reduces the workflow rows to one per client and year, so a pair counts once
             // for each matching accounting-year row.
-            strSqlSub = strSqlSub + " ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) group by clientid,ptaxyearid order by ptaxworkflow.clientid";
+            strSqlSub = strSqlSub + " ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) group by clientid,ptaxyearid order by ptaxworkflow.clientid";
 
 
             // On version 1.48 and later, the accounting years are those ending in the configured
@@ -892,7 +892,7 @@ namespace PTAXAdministrationTool
             {
                 strSqlTotal = "Select clientid,ptaxyearid from ptaxaccountingyear where year(periodto) = " + BriteRel.CSTaxYear.ToString() + " and (status='Submitted' or status='Assessment Received') and ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And ";
                 strSqlTotal = strSqlTotal + " Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ";
-                strSqlTotal = strSqlTotal + " ('Individual','Sole Trader')) and (Client.PTAXClient='Yes')))  order by clientid ";
+                strSqlTotal = strSqlTotal + " ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes'))  order by clientid ";
             }
             else
             {
@@ -955,7 +955,7 @@ namespace PTAXAdministrationTool
             strSqlSub = strSqlSub + " Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ";
             // There is no GROUP BY here, so two open Submitted tasks for the same client and year
             // count twice.
-            strSqlSub = strSqlSub + " ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by ptaxworkflow.clientid";
+            strSqlSub = strSqlSub + " ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by ptaxworkflow.clientid";
 
             // This is the same version split as CountSubmittedCompleted: the configured tax year
             // from 1.48 on, and the latest year on file before that.
@@ -963,7 +963,7 @@ namespace PTAXAdministrationTool
             {
                 strSqlTotal = "Select clientid,ptaxyearid from ptaxaccountingyear where year(periodto) = " + BriteRel.CSTaxYear.ToString() + "  and status='Submitted' and ClientID in (Select Client.ID FROM Client, EntityType where Client.ID in (Select Clientid from PTAXAccountingYear) And ";
                 strSqlTotal = strSqlTotal + " Client.EntityTypeID=EntityType.ID and Client.ClientType='Client' and EntityType.Description in (select description from entitytype where description in ('Individual','Sole Trader') or copyofid in (select id from entitytype where description in ";
-                strSqlTotal = strSqlTotal + " ('Individual','Sole Trader')) and (Client.PTAXClient='Yes'))) order by clientid ";
+                strSqlTotal = strSqlTotal + " ('Individual','Sole Trader'))) and (Client.PTAXClient='Yes')) order by clientid ";
             }
             else
             {
