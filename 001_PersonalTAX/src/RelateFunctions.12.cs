@@ -290,6 +290,7 @@ namespace Personal_TAX
 
             SqlCommand SqlCommand4 = new SqlCommand(strSql, conn);
             SqlCommand4.ExecuteNonQuery();
+            conn.Close();
 
 
         }
@@ -326,6 +327,7 @@ namespace Personal_TAX
             strSql = "Update PTaxClientPayment set BalPaid = " + dblCal.ToString() + " Where ClientID = " + intClientID.ToString() + " And PTaxYearID = " + PTaxYearID.ToString() + " And TaxYear = " + Year.ToString();
             SqlCommand SqlCommand4 = new SqlCommand(strSql, conn);
             SqlCommand4.ExecuteNonQuery();
+            conn.Close();
 
 
         }
@@ -343,6 +345,7 @@ namespace Personal_TAX
             strSql = "Update PTaxCalculations set SummaryCalculationprelimtaxliability = " + dblCal.ToString() +  " Where ClientID = " + intClientID.ToString() + " And PTaxYearID = " + PTaxYearID.ToString();
             SqlCommand SqlCommand4 = new SqlCommand(strSql, conn);
             SqlCommand4.ExecuteNonQuery();
+            conn.Close();
             
 
         }
@@ -381,6 +384,7 @@ namespace Personal_TAX
                     AddDblParameter(SqlCommand4, "@spouseempincome", Math.Round(dblAdjustedNetLoss));
 
                 SqlCommand4.ExecuteNonQuery();
+                conn.Close();
 
 
 
@@ -506,6 +510,10 @@ namespace Personal_TAX
             catch (SqlException)
             {
             }
+            finally
+            {
+                conn.Close();
+            }
 
 
             return _Tbl;
@@ -542,9 +550,9 @@ namespace Personal_TAX
             SqlConnection tmpConn1 = new SqlConnection(BriteRel.ConnectionString);
             tmpConn1.Open();
             SqlCommand cmdTmp1 = new SqlCommand() { Connection = tmpConn1, CommandText = tempTbl };
-            // This connection stays open and undisposed; the temp table is built on it before the
-            // transaction below starts.
+            // The temp table is built on this connection before the transaction below starts.
             cmdTmp1.ExecuteNonQuery();
+            tmpConn1.Close();
 
             string tempNomGrp = "TMPNGRAPPTAX"; //name prefix of the temp table of nominal groups
             ranInt = ran.Next().ToString();
@@ -555,6 +563,7 @@ namespace Personal_TAX
             tmpConn2.Open();
             SqlCommand cmdTmp2 = new SqlCommand() { Connection = tmpConn2, CommandText = tempGrpTbl };
             cmdTmp2.ExecuteNonQuery();
+            tmpConn2.Close();
 
             SqlConnection conn = new SqlConnection(BriteRel.ConnectionString);
             conn.Open();
