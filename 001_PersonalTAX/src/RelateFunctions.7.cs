@@ -527,13 +527,14 @@ namespace Personal_TAX
                 sqlDestinationConnection.Close();
                 sqlDestinationConnection.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
                 sqlSourceConnection.Close();
                 sqlSourceConnection.Dispose();
                 sqlSourceCommand.Dispose();
                 sqlDestinationConnection.Close();
                 sqlDestinationConnection.Dispose();
+                RelateMessage.ShowException("Rollover", ex.Message);
             }
         }
 
@@ -640,13 +641,14 @@ namespace Personal_TAX
                 sqlDestinationConnection.Close();
                 sqlDestinationConnection.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
                 sqlSourceConnection.Close();
                 sqlSourceConnection.Dispose();
                 sqlSourceCommand.Dispose();
                 sqlDestinationConnection.Close();
                 sqlDestinationConnection.Dispose();
+                RelateMessage.ShowException("Rollover", ex.Message);
             }
         }
 
