@@ -689,7 +689,7 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Errors are swallowed, so the caller cannot tell whether the row was added.
+        /// An error is shown to the user; the caller is not told whether the row was added.
         /// </summary>
         public static void AddPTaxAccountingYear(int intClientID, int intYearID, string strDescription, DateTime dtPeriodTo, DateTime dtPeriodFrom, string strStaffCode)
         {
@@ -717,11 +717,12 @@ namespace Personal_TAX
                 cnxn.Dispose();
                 dbcomm.Dispose();
             }
-            catch
+            catch (Exception ex)
             {
                 cnxn.Close();
                 cnxn.Dispose();
                 dbcomm.Dispose();
+                RelateMessage.ShowException("Add Tax Year", ex.Message);
             }
         }
 
