@@ -118,7 +118,7 @@ namespace Personal_TAX
             }
             catch (Exception Ex)
             {
-                string Msg = Ex.Message;
+                RelateMessage.MsgError("Error in updating Self Assessment " + Ex.Message);
             }
             finally
             {
