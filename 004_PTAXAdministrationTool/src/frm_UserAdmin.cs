@@ -562,6 +562,7 @@ namespace PTAXAdministrationTool
                     objCommand.Dispose();
                     if (objConnection.State == ConnectionState.Open)
                         objConnection.Close();
+                    RelateMessage.ShowException("Reset Access Group", Ex.Message);
                 }
             }
         }
@@ -597,6 +598,7 @@ namespace PTAXAdministrationTool
                     objCommand.Dispose();
                     if (objConnection.State == ConnectionState.Open)
                         objConnection.Close();
+                    RelateMessage.ShowException("Reset All Access Groups", Ex.Message);
                 }
             }
         }
