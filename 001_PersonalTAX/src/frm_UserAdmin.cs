@@ -307,7 +307,7 @@ namespace Personal_TAX
 
                     objConnection.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     objCommand.Parameters.Clear();
                     objCommand.Dispose();
@@ -316,6 +316,7 @@ namespace Personal_TAX
                     {
                         objConnection.Close();
                     }
+                    RelateMessage.ShowException("Reset Access Group", ex.Message);
                 }
             }
         }
@@ -343,7 +344,7 @@ namespace Personal_TAX
 
                     objConnection.Close();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     objCommand.Parameters.Clear();
                     objCommand.Dispose();
@@ -352,6 +353,7 @@ namespace Personal_TAX
                     {
                         objConnection.Close();
                     }
+                    RelateMessage.ShowException("Reset All Access Groups", ex.Message);
                 }
             }
         }
