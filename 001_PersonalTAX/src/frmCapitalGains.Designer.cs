@@ -1,322 +1,817 @@
 using System;
-using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using System.Windows.Forms;
-
-using DevExpress.XtraEditors;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 
 namespace Personal_TAX
 {
-	public partial class frmCapitalGains : frm_Master
-	{
-		public void ChangeThemeLilian()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(239, 252, 255);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
+    // Designer code of frmCapitalGains that no piece holds any more, rebuilt from the sibling years (frmCapitalGains2009, frmCapitalGains2010, frmCapitalGains2011, frmCapitalGains2012, frmCapitalGains2013).
+    public partial class frmCapitalGains
+    {
+        private DevExpress.XtraEditors.CheckEdit chk_disposalconnectpartiesself;
+        private DevExpress.XtraEditors.CheckEdit chk_disposalconnectpartiesspouse;
+        private DevExpress.XtraEditors.CheckEdit chk_mktacqself;
+        private DevExpress.XtraEditors.CheckEdit chk_mktacqspouse;
+        private DevExpress.XtraEditors.CheckEdit chk_orgacqself;
+        private DevExpress.XtraEditors.CheckEdit chk_orgacqspouse;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.Label label138;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.Label label141;
+        private System.Windows.Forms.Label label142;
+        private System.Windows.Forms.Label label143;
+        private System.Windows.Forms.Label label144;
+        private System.Windows.Forms.Label label145;
+        private System.Windows.Forms.Label label146;
+        private System.Windows.Forms.Label label147;
+        private System.Windows.Forms.Label label148;
+        private System.Windows.Forms.Label label149;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label150;
+        private System.Windows.Forms.Label label151;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.Label label153;
+        private System.Windows.Forms.Label label154;
+        private System.Windows.Forms.Label label155;
+        private System.Windows.Forms.Label label156;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label223;
+        private System.Windows.Forms.Label label224;
+        private System.Windows.Forms.Label label225;
+        private System.Windows.Forms.Label label226;
+        private System.Windows.Forms.Label label227;
+        private System.Windows.Forms.Label label228;
+        private System.Windows.Forms.Label label229;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label230;
+        private System.Windows.Forms.Label label231;
+        private System.Windows.Forms.Label label232;
+        private System.Windows.Forms.Label label239;
+        private System.Windows.Forms.Label label240;
+        private System.Windows.Forms.Label label241;
+        private System.Windows.Forms.Label label242;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkLabel3;
+        private System.Windows.Forms.LinkLabel linkLabel4;
+        private DevExpress.XtraEditors.MemoEdit medit_otherspecify_cy;
+        private DevExpress.XtraEditors.MemoEdit medit_otherspecifyly;
+        private DevExpress.XtraEditors.MemoEdit medit_otherspecifyspouse_cy;
+        private DevExpress.XtraEditors.MemoEdit medit_otherspecifyspouse_ly;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.Panel panel16;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.Panel panel18;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel20;
+        private System.Windows.Forms.Panel panel21;
+        private System.Windows.Forms.Panel panel22;
+        private System.Windows.Forms.Panel panel23;
+        private System.Windows.Forms.Panel panel24;
+        private System.Windows.Forms.Panel panel25;
+        private System.Windows.Forms.Panel panel26;
+        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.Panel panel28;
+        private System.Windows.Forms.Panel panel29;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel30;
+        private System.Windows.Forms.Panel panel31;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Panel panel9;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.PanelControl panelControl3;
+        private DevExpress.XtraEditors.PanelControl panelControl4;
+        private DevExpress.XtraEditors.PanelControl panelControl5;
+        private DevExpress.XtraEditors.PictureEdit pic1;
+        private DevExpress.XtraEditors.PictureEdit pic11;
+        private DevExpress.XtraEditors.PictureEdit pic3;
+        private DevExpress.XtraEditors.PictureEdit pic33;
+        private DevExpress.XtraEditors.PictureEdit pic4;
+        private DevExpress.XtraEditors.PictureEdit pic44;
+        private DevExpress.XtraEditors.PictureEdit pic5;
+        private DevExpress.XtraEditors.PictureEdit pic55;
+        public System.Windows.Forms.Panel pnl_Body;
+        private System.Windows.Forms.Panel pnl_ClaimReliefSpouse;
+        private System.Windows.Forms.Panel pnl_DetailsofAssets;
+        public System.Windows.Forms.Panel pnl_Link;
+        private System.Windows.Forms.Panel pnl_NetChargeableGain1stJan;
+        private System.Windows.Forms.Panel pnl_NetChargeableGain1stOct;
+        private DevExpress.XtraEditors.TextEdit txt_agriaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_agriaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_agricultural_cy;
+        private DevExpress.XtraEditors.TextEdit txt_agricultural_ly;
+        private DevExpress.XtraEditors.TextEdit txt_agriculturalacreage_cy;
+        private DevExpress.XtraEditors.TextEdit txt_agriculturalacreage_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountconsiderationself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountconsiderationself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountconsiderationspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountconsiderationspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainahighrtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainahighrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainahighrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainahighrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainalowrtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainalowrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainalowrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainalowrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbhighrtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbhighrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbhighrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbhighrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowrtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowt22self_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowt22self_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowt22spouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowt22spouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_commercial_cy;
+        private DevExpress.XtraEditors.TextEdit txt_commercial_ly;
+        private DevExpress.XtraEditors.TextEdit txt_commercialaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_commercialaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_devaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_devaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_developmentland_cy;
+        private DevExpress.XtraEditors.TextEdit txt_developmentland_ly;
+        private DevExpress.XtraEditors.TextEdit txt_developmentlandacreage_cy;
+        private DevExpress.XtraEditors.TextEdit txt_developmentlandacreage_ly;
+        private DevExpress.XtraEditors.TextEdit txt_disposalsitechildself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_disposalsitechildself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_disposalsitechildspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_disposalsitechildspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_exemptionself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_exemptionself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_exemptionspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_exemptionspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlife_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlife_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifebself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifebself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifebspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifebspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifehighrt_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifehighrt_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifehighrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifehighrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_gainself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_gainself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_gainspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_gainspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_losscarriedforwardself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_losscarriedforwardself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_losscarriedforwardspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_losscarriedforwardspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossforwardself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lossforwardself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossforwardspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lossforwardspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lossself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lossspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_offshorefundshighrt_cy;
+        private DevExpress.XtraEditors.TextEdit txt_offshorefundshighrt_ly;
+        private DevExpress.XtraEditors.TextEdit txt_offshorefundshighrtaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_offshorefundshighrtaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherassets_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherassets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherassetsaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherassetsaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_previousgainsrolledoverself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_previousgainsrolledoverself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_previousgainsrolledoverspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_previousgainsrolledoverspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residential_cy;
+        private DevExpress.XtraEditors.TextEdit txt_residential_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residentialaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_residentialaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residentreliefamount_cy;
+        private DevExpress.XtraEditors.TextEdit txt_residentreliefamount_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residentreliefamountspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_residentreliefamountspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementrelieffamilyamount_cy;
+        private DevExpress.XtraEditors.TextEdit txt_retirementrelieffamilyamount_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementrelieffamilyamountspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_retirementrelieffamilyamountspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementreliefotheramount_cy;
+        private DevExpress.XtraEditors.TextEdit txt_retirementreliefotheramount_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementreliefotheramountspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_retirementreliefotheramountspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesexchanged_cy;
+        private DevExpress.XtraEditors.TextEdit txt_sharesexchanged_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesexchangedaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_sharesexchangedaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesquotedaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_sharesquotedaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesunquotedaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_sharesunquotedaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_totalconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_totalconsid_ly;
 
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(239, 252, 255);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(239, 252, 255);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(239, 252, 255);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(185, 223, 248);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-		}
-
-		public void ChangeThemeLiquidSky()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(234, 252, 255);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(234, 252, 255);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(234, 252, 255);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(234, 252, 255);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(154, 213, 248);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-		}
-
-		public void ChangeThemeLondonLiquidSky()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(237, 240, 253);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(166, 181, 201);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(237, 240, 253);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(166, 181, 201);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(237, 240, 253);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(166, 181, 201);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(237, 240, 253);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(166, 181, 201);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-		}
-
-		public void ChangeThemeMoneyTwins()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(155, 193, 236);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(184, 212, 242);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(155, 193, 236);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(184, 212, 242);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(155, 193, 236);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(184, 212, 242);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(155, 193, 236);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(184, 212, 242);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-		}
-
-		public void ChangeThemeOffice2003()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-		}
-
-		public void ChangeThemeOffice2007Black()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(237, 238, 239);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(237, 238, 239);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(237, 238, 239);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(237, 238, 239);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(195, 200, 206);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-		}
-
-		public void ChangeThemeOffice2007Blue()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(224, 237, 255);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(178, 212, 255);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(224, 237, 255);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(178, 212, 255);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(224, 237, 255);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(178, 212, 255);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(224, 237, 255);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(178, 212, 255);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-		}
-
-		public void ChangeThemeOffice2007Silver()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(244, 247, 247);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(221, 226, 233);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(244, 247, 247);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(221, 226, 233);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(244, 247, 247);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(221, 226, 233);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(244, 247, 247);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(221, 226, 233);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-		}
-
-		public void ChangeThemeStardust()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(154, 170, 212);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(251, 252, 253);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(154, 170, 212);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(251, 252, 253);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(154, 170, 212);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(251, 252, 253);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(154, 170, 212);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(251, 252, 253);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-		}
-
-		public void ChangeThemeStyle3D()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-		}
-
-		public void ChangeThemeUltraFlat()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(90, 132, 204);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(24, 58, 141);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-		}
-
-		public void ChangeThemeXmas2008Blue()
-		{
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor = Color.FromArgb(224, 237, 255);
-			((XtraScrollableControl)this.panelControl5).Appearance.BackColor2 = Color.FromArgb(181, 213, 255);
-			((XtraScrollableControl)this.panelControl5).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl5).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor = Color.FromArgb(224, 237, 255);
-			((XtraScrollableControl)this.panelControl2).Appearance.BackColor2 = Color.FromArgb(181, 213, 255);
-			((XtraScrollableControl)this.panelControl2).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl2).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor = Color.FromArgb(224, 237, 255);
-			((XtraScrollableControl)this.panelControl4).Appearance.BackColor2 = Color.FromArgb(181, 213, 255);
-			((XtraScrollableControl)this.panelControl4).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl4).Appearance.Options.UseBackColor = true;
-
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor = Color.FromArgb(224, 237, 255);
-			((XtraScrollableControl)this.panelControl3).Appearance.BackColor2 = Color.FromArgb(181, 213, 255);
-			((XtraScrollableControl)this.panelControl3).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-			((XtraScrollableControl)this.panelControl3).Appearance.Options.UseBackColor = true;
-		}
-
-		private void DisabledCurrentYearDetails()
-		{
-			pnl_ClaimReliefSpouse.Enabled = false;
-			pnl_DetailsofAssets.Enabled = false;
-			pnl_NetChargeableGain1stJan.Enabled = false;
-			pnl_NetChargeableGain1stOct.Enabled = false;
-		}
-
-		private void txt_agricultural_cy_KeyPress(object sender, KeyPressEventArgs e)
-		{
-			if (e.KeyChar.ToString() == "-")
-			{
-				e.Handled = true;
-			}
-		}
-
-		private void medit_otherspecify_cy_KeyDown(object sender, KeyEventArgs e)
-		{
-		}
-
-		private void medit_otherspecifyspouse_cy_KeyDown(object sender, KeyEventArgs e)
-		{
-		}
-
-		private void medit_otherspecify_cy_KeyPress(object sender, KeyPressEventArgs e)
-		{
-		}
-
-		private void medit_otherspecify_cy_Enter(object sender, EventArgs e)
-		{
-			medit_otherspecify_cy.DeselectAll();
-			medit_otherspecify_cy.SelectionStart = medit_otherspecify_cy.Text.Length + 1;
-		}
-	}
+        private void InitializeComponent()
+        {
+            this.chk_disposalconnectpartiesself = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_disposalconnectpartiesspouse = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_mktacqself = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_mktacqspouse = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_orgacqself = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_orgacqspouse = new DevExpress.XtraEditors.CheckEdit();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label100 = new System.Windows.Forms.Label();
+            this.label101 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
+            this.label113 = new System.Windows.Forms.Label();
+            this.label114 = new System.Windows.Forms.Label();
+            this.label115 = new System.Windows.Forms.Label();
+            this.label116 = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.label118 = new System.Windows.Forms.Label();
+            this.label119 = new System.Windows.Forms.Label();
+            this.label120 = new System.Windows.Forms.Label();
+            this.label121 = new System.Windows.Forms.Label();
+            this.label122 = new System.Windows.Forms.Label();
+            this.label123 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
+            this.label125 = new System.Windows.Forms.Label();
+            this.label126 = new System.Windows.Forms.Label();
+            this.label127 = new System.Windows.Forms.Label();
+            this.label128 = new System.Windows.Forms.Label();
+            this.label129 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label130 = new System.Windows.Forms.Label();
+            this.label131 = new System.Windows.Forms.Label();
+            this.label132 = new System.Windows.Forms.Label();
+            this.label133 = new System.Windows.Forms.Label();
+            this.label134 = new System.Windows.Forms.Label();
+            this.label135 = new System.Windows.Forms.Label();
+            this.label136 = new System.Windows.Forms.Label();
+            this.label137 = new System.Windows.Forms.Label();
+            this.label138 = new System.Windows.Forms.Label();
+            this.label139 = new System.Windows.Forms.Label();
+            this.label140 = new System.Windows.Forms.Label();
+            this.label141 = new System.Windows.Forms.Label();
+            this.label142 = new System.Windows.Forms.Label();
+            this.label143 = new System.Windows.Forms.Label();
+            this.label144 = new System.Windows.Forms.Label();
+            this.label145 = new System.Windows.Forms.Label();
+            this.label146 = new System.Windows.Forms.Label();
+            this.label147 = new System.Windows.Forms.Label();
+            this.label148 = new System.Windows.Forms.Label();
+            this.label149 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label150 = new System.Windows.Forms.Label();
+            this.label151 = new System.Windows.Forms.Label();
+            this.label152 = new System.Windows.Forms.Label();
+            this.label153 = new System.Windows.Forms.Label();
+            this.label154 = new System.Windows.Forms.Label();
+            this.label155 = new System.Windows.Forms.Label();
+            this.label156 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label223 = new System.Windows.Forms.Label();
+            this.label224 = new System.Windows.Forms.Label();
+            this.label225 = new System.Windows.Forms.Label();
+            this.label226 = new System.Windows.Forms.Label();
+            this.label227 = new System.Windows.Forms.Label();
+            this.label228 = new System.Windows.Forms.Label();
+            this.label229 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label230 = new System.Windows.Forms.Label();
+            this.label231 = new System.Windows.Forms.Label();
+            this.label232 = new System.Windows.Forms.Label();
+            this.label239 = new System.Windows.Forms.Label();
+            this.label240 = new System.Windows.Forms.Label();
+            this.label241 = new System.Windows.Forms.Label();
+            this.label242 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.label81 = new System.Windows.Forms.Label();
+            this.label84 = new System.Windows.Forms.Label();
+            this.label85 = new System.Windows.Forms.Label();
+            this.label86 = new System.Windows.Forms.Label();
+            this.label87 = new System.Windows.Forms.Label();
+            this.label88 = new System.Windows.Forms.Label();
+            this.label89 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label97 = new System.Windows.Forms.Label();
+            this.label98 = new System.Windows.Forms.Label();
+            this.label99 = new System.Windows.Forms.Label();
+            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel3 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel4 = new System.Windows.Forms.LinkLabel();
+            this.medit_otherspecify_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.medit_otherspecifyly = new DevExpress.XtraEditors.MemoEdit();
+            this.medit_otherspecifyspouse_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.medit_otherspecifyspouse_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.panel14 = new System.Windows.Forms.Panel();
+            this.panel15 = new System.Windows.Forms.Panel();
+            this.panel16 = new System.Windows.Forms.Panel();
+            this.panel17 = new System.Windows.Forms.Panel();
+            this.panel18 = new System.Windows.Forms.Panel();
+            this.panel19 = new System.Windows.Forms.Panel();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.panel20 = new System.Windows.Forms.Panel();
+            this.panel21 = new System.Windows.Forms.Panel();
+            this.panel22 = new System.Windows.Forms.Panel();
+            this.panel23 = new System.Windows.Forms.Panel();
+            this.panel24 = new System.Windows.Forms.Panel();
+            this.panel25 = new System.Windows.Forms.Panel();
+            this.panel26 = new System.Windows.Forms.Panel();
+            this.panel27 = new System.Windows.Forms.Panel();
+            this.panel28 = new System.Windows.Forms.Panel();
+            this.panel29 = new System.Windows.Forms.Panel();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.panel30 = new System.Windows.Forms.Panel();
+            this.panel31 = new System.Windows.Forms.Panel();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl5 = new DevExpress.XtraEditors.PanelControl();
+            this.pic1 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic11 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic3 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic33 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic4 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic44 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic5 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic55 = new DevExpress.XtraEditors.PictureEdit();
+            this.pnl_Body = new System.Windows.Forms.Panel();
+            this.pnl_ClaimReliefSpouse = new System.Windows.Forms.Panel();
+            this.pnl_DetailsofAssets = new System.Windows.Forms.Panel();
+            this.pnl_Link = new System.Windows.Forms.Panel();
+            this.pnl_NetChargeableGain1stJan = new System.Windows.Forms.Panel();
+            this.pnl_NetChargeableGain1stOct = new System.Windows.Forms.Panel();
+            this.txt_agriaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_agriaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_agricultural_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_agricultural_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_agriculturalacreage_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_agriculturalacreage_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountconsiderationself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountconsiderationself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountconsiderationspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountconsiderationspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainahighrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainahighrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainahighrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainahighrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainalowrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainalowrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainalowrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainalowrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbhighrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbhighrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbhighrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbhighrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowt22self_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowt22self_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowt22spouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowt22spouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_commercial_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_commercial_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_commercialaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_commercialaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_devaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_devaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_developmentland_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_developmentland_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_developmentlandacreage_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_developmentlandacreage_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_disposalsitechildself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_disposalsitechildself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_disposalsitechildspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_disposalsitechildspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_exemptionself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_exemptionself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_exemptionspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_exemptionspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlife_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlife_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifebself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifebself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifebspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifebspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifehighrt_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifehighrt_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifehighrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifehighrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losscarriedforwardself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losscarriedforwardself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losscarriedforwardspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losscarriedforwardspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossforwardself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossforwardself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossforwardspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossforwardspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_offshorefundshighrt_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_offshorefundshighrt_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_offshorefundshighrtaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_offshorefundshighrtaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_otherassets_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_otherassets_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_otherassetsaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_otherassetsaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_previousgainsrolledoverself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_previousgainsrolledoverself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_previousgainsrolledoverspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_previousgainsrolledoverspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residential_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residential_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentialaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentialaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentreliefamount_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentreliefamount_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentreliefamountspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentreliefamountspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementrelieffamilyamount_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementrelieffamilyamount_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementrelieffamilyamountspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementrelieffamilyamountspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementreliefotheramount_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementreliefotheramount_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementreliefotheramountspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementreliefotheramountspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesexchanged_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesexchanged_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesexchangedaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesexchangedaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesquotedaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesquotedaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesunquotedaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesunquotedaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.linkLabel1.AutoSize = true;
+            this.linkLabel1.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.linkLabel1.LinkColor = System.Drawing.Color.Blue;
+            this.linkLabel1.Location = new System.Drawing.Point(5, 5);
+            this.linkLabel1.Name = "linkLabel1";
+            this.linkLabel1.Size = new System.Drawing.Size(102, 16);
+            this.linkLabel1.TabIndex = 0;
+            this.linkLabel1.TabStop = true;
+            this.linkLabel1.Tag = "1";
+            this.linkLabel1.Text = "Details of Assets";
+            this.linkLabel1.Click += new System.EventHandler(linkLabel1_Click);
+            this.linkLabel3.AutoSize = true;
+            this.linkLabel3.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.linkLabel3.LinkColor = System.Drawing.Color.Blue;
+            this.linkLabel3.Location = new System.Drawing.Point(5, 29);
+            this.linkLabel3.Name = "linkLabel3";
+            this.linkLabel3.Size = new System.Drawing.Size(97, 16);
+            this.linkLabel3.TabIndex = 0;
+            this.linkLabel3.TabStop = true;
+            this.linkLabel3.Tag = "2";
+            this.linkLabel3.Text = "Claim to Reliefs";
+            this.linkLabel3.Click += new System.EventHandler(linkLabel3_Click);
+            this.linkLabel4.AutoSize = true;
+            this.linkLabel4.Font = new System.Drawing.Font("Tahoma", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.linkLabel4.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.linkLabel4.LinkColor = System.Drawing.Color.Blue;
+            this.linkLabel4.Location = new System.Drawing.Point(371, 5);
+            this.linkLabel4.Name = "linkLabel4";
+            this.linkLabel4.Size = new System.Drawing.Size(260, 16);
+            this.linkLabel4.TabIndex = 0;
+            this.linkLabel4.TabStop = true;
+            this.linkLabel4.Tag = "3";
+            this.linkLabel4.Text = "Net Chargeable Gain From 1st January 2009";
+            this.linkLabel4.Click += new System.EventHandler(linkLabel4_Click);
+            this.panel15.Location = new System.Drawing.Point(643, 43);
+            this.panel15.Name = "panel15";
+            this.panel15.Size = new System.Drawing.Size(119, 159);
+            this.panel15.TabIndex = 201;
+            this.panel19.Location = new System.Drawing.Point(235, 66);
+            this.panel19.Name = "panel19";
+            this.panel19.Size = new System.Drawing.Size(15, 132);
+            this.panel19.TabIndex = 202;
+            this.panel26.Location = new System.Drawing.Point(503, 65);
+            this.panel26.Name = "panel26";
+            this.panel26.Size = new System.Drawing.Size(17, 136);
+            this.panel26.TabIndex = 202;
+            this.pic1.Properties.BeginInit();
+            this.pic1.Location = new System.Drawing.Point(209, 5);
+            this.pic1.Name = "pic1";
+            this.pic1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic1.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic1.Size = new System.Drawing.Size(16, 16);
+            this.pic1.TabIndex = 205;
+            this.pic1.Visible = false;
+            this.pic11.Properties.BeginInit();
+            this.pic11.Location = new System.Drawing.Point(230, 5);
+            this.pic11.Name = "pic11";
+            this.pic11.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic11.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic11.Size = new System.Drawing.Size(16, 16);
+            this.pic11.TabIndex = 204;
+            this.pic11.Visible = false;
+            this.pic3.Properties.BeginInit();
+            this.pic3.Location = new System.Drawing.Point(209, 29);
+            this.pic3.Name = "pic3";
+            this.pic3.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic3.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic3.Size = new System.Drawing.Size(16, 16);
+            this.pic3.TabIndex = 205;
+            this.pic3.Visible = false;
+            this.pic33.Properties.BeginInit();
+            this.pic33.Location = new System.Drawing.Point(230, 29);
+            this.pic33.Name = "pic33";
+            this.pic33.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic33.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic33.Size = new System.Drawing.Size(16, 16);
+            this.pic33.TabIndex = 204;
+            this.pic33.Visible = false;
+            this.pic4.Properties.BeginInit();
+            this.pic4.Location = new System.Drawing.Point(678, 5);
+            this.pic4.Name = "pic4";
+            this.pic4.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic4.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic4.Size = new System.Drawing.Size(16, 16);
+            this.pic4.TabIndex = 205;
+            this.pic4.Visible = false;
+            this.pic44.Properties.BeginInit();
+            this.pic44.Location = new System.Drawing.Point(699, 5);
+            this.pic44.Name = "pic44";
+            this.pic44.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic44.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic44.Size = new System.Drawing.Size(16, 16);
+            this.pic44.TabIndex = 204;
+            this.pic44.Visible = false;
+            this.pic5.Properties.BeginInit();
+            this.pic5.Location = new System.Drawing.Point(678, 29);
+            this.pic5.Name = "pic5";
+            this.pic5.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic5.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic5.Size = new System.Drawing.Size(16, 16);
+            this.pic5.TabIndex = 205;
+            this.pic5.Visible = false;
+            this.pic55.Properties.BeginInit();
+            this.pic55.Location = new System.Drawing.Point(699, 29);
+            this.pic55.Name = "pic55";
+            this.pic55.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.pic55.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
+            this.pic55.Size = new System.Drawing.Size(16, 16);
+            this.pic55.TabIndex = 204;
+            this.pic55.Visible = false;
+            this.pnl_Body.BackColor = System.Drawing.Color.White;
+            this.pnl_Body.Location = new System.Drawing.Point(3, 3);
+            this.pnl_Body.Name = "pnl_Body";
+            this.pnl_Body.Size = new System.Drawing.Size(788, 2172);
+            this.pnl_Body.TabIndex = 0;
+            this.pnl_Link.Location = new System.Drawing.Point(3, 17);
+            this.pnl_Link.Name = "pnl_Link";
+            this.pnl_Link.Size = new System.Drawing.Size(737, 50);
+            this.pnl_Link.TabIndex = 205;
+            this.pnl_NetChargeableGain1stOct.Location = new System.Drawing.Point(6, 1622);
+            this.pnl_NetChargeableGain1stOct.Name = "pnl_NetChargeableGain1stOct";
+            this.pnl_NetChargeableGain1stOct.Size = new System.Drawing.Size(763, 216);
+            this.pnl_NetChargeableGain1stOct.TabIndex = 204;
+            this.pnl_NetChargeableGain1stOct.Visible = false;
+            this.txt_chargegainblowt22spouse_cy.Location = new System.Drawing.Point(5, 57);
+            this.txt_chargegainblowt22spouse_cy.Name = "txt_chargegainblowt22spouse_cy";
+            this.txt_chargegainblowt22spouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainblowt22spouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainbhighrtspouse_cy.Location = new System.Drawing.Point(5, 91);
+            this.txt_chargegainbhighrtspouse_cy.Name = "txt_chargegainbhighrtspouse_cy";
+            this.txt_chargegainbhighrtspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_chargegainbhighrtspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_chargegainbhighrtspouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_chargegainbhighrtspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_chargegainbhighrtspouse_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_chargegainbhighrtspouse_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_chargegainbhighrtspouse_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_chargegainbhighrtspouse_cy.TabIndex = 16;
+            this.txt_chargegainbhighrtspouse_cy.Leave += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_Leave);
+            this.txt_chargegainbhighrtspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+            this.txt_chargegainbhighrtspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_chargegainbhighrtspouse_cy.TextChanged += new System.EventHandler(this.txt_chargegainbhighrtspouse_cy_TextChanged);
+            this.txt_chargegainbhighrtspouse_cy.Properties.BeginInit();
+            this.txt_foreignlifebspouse_cy.Properties.BeginInit();
+            this.txt_foreignlifebspouse_cy.Location = new System.Drawing.Point(5, 129);
+            this.txt_foreignlifebspouse_cy.Name = "txt_foreignlifebspouse_cy";
+            this.txt_foreignlifebspouse_cy.Properties.Appearance.Options.UseTextOptions = true;
+            this.txt_foreignlifebspouse_cy.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.txt_foreignlifebspouse_cy.Properties.DisplayFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_foreignlifebspouse_cy.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_foreignlifebspouse_cy.Properties.EditFormat.FormatString = "{0:#,###,###,##0}";
+            this.txt_foreignlifebspouse_cy.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+            this.txt_foreignlifebspouse_cy.Properties.Mask.EditMask = "#,###,###,##0";
+            this.txt_foreignlifebspouse_cy.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.txt_foreignlifebspouse_cy.Properties.Mask.PlaceHolder = ' ';
+            this.txt_foreignlifebspouse_cy.Properties.Mask.ShowPlaceHolders = false;
+            this.txt_foreignlifebspouse_cy.Size = new System.Drawing.Size(112, 20);
+            this.txt_foreignlifebspouse_cy.TabIndex = 17;
+            this.txt_foreignlifebspouse_cy.Leave += new System.EventHandler(txt_sharesquotedaggconsid_cy_Leave);
+            this.txt_foreignlifebspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txt_agricultural_cy_KeyPress);
+            this.txt_foreignlifebspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(txt_sharesquotedaggconsid_cy_Spin);
+            this.txt_foreignlifebspouse_cy.TextChanged += new System.EventHandler(txt_foreignlifebspouse_cy_TextChanged);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.label100);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.label101);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.label16);
+            this.panel15.Controls.Add(this.label242);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.label97);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.label98);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.label99);
+            this.pnl_Link.Controls.Add(this.linkLabel1);
+            this.pnl_Link.Controls.Add(this.linkLabel3);
+            this.pnl_Link.Controls.Add(this.linkLabel4);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.panel12);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.panel13);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.panel14);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.panel15);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.panel19);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.panel26);
+            this.pnl_NetChargeableGain1stOct.Controls.Add(this.panelControl4);
+            this.pnl_Link.Controls.Add(this.pic1);
+            this.pnl_Link.Controls.Add(this.pic11);
+            this.pnl_Link.Controls.Add(this.pic3);
+            this.pnl_Link.Controls.Add(this.pic33);
+            this.pnl_Link.Controls.Add(this.pic4);
+            this.pnl_Link.Controls.Add(this.pic44);
+            this.pnl_Link.Controls.Add(this.pic5);
+            this.pnl_Link.Controls.Add(this.pic55);
+            this.pnl_Body.Controls.Add(this.pnl_ClaimReliefSpouse);
+            this.pnl_Body.Controls.Add(this.pnl_DetailsofAssets);
+            this.pnl_Body.Controls.Add(this.pnl_Link);
+            this.pnl_Body.Controls.Add(this.pnl_NetChargeableGain1stJan);
+            this.pnl_Body.Controls.Add(this.pnl_NetChargeableGain1stOct);
+            this.panel15.Controls.Add(this.txt_chargegainbhighrtspouse_cy);
+            this.panel15.Controls.Add(this.txt_chargegainblowrtspouse_cy);
+            this.panel15.Controls.Add(this.txt_chargegainblowt22spouse_cy);
+            this.panel15.Controls.Add(this.txt_foreignlifebspouse_cy);
+            this.panel2.Controls.Add(this.txt_sharesexchanged_cy);
+        }
+    }
 }

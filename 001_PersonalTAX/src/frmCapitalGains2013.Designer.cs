@@ -1,263 +1,1226 @@
-using PT_BusinessLayer;
-using PT_WinDataLayer;
 using System;
+using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Skins;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 namespace Personal_TAX
 {
-    public partial class frmCapitalGains2013 : Personal_TAX.frm_Master
+    public partial class frmCapitalGains2013 : frm_Master
     {
-        public void GetData(int intTaxation)
+        private void InitializeComponent()
         {
-            objCapitalGains.InitDatabaseField();
-            objCapitalGains = objCapitalGainsDBL.FetchCapitalGainsRecord(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-
-            txt_agriaggconsid_cy.Text = objCapitalGains.agriaggconsid.ToString("#,###,###,##0").ToString();
-
-            txt_agricultural_cy.Text = objCapitalGains.agricultural.ToString("####0").ToString();
-            txt_agriculturalacreage_cy.Text = objCapitalGains.agriculturalacreage.ToString("#######0.00").ToString();
-
-            txt_amountconsiderationself_cy.Text = objCapitalGains.amountconsiderationself.ToString("#,###,###,##0").ToString();
-            txt_amountconsiderationspouse_cy.Text = objCapitalGains.amountconsiderationspouse.ToString("#,###,###,##0").ToString();
-            txt_chargeablegainspouse_cy.Text = objCapitalGains.chargeablegainspouse.ToString("#,###,###,##0").ToString();
-
-            txt_chargegainahighrtself_cy.Text = objCapitalGains.chargegainahighrtself.ToString("#,###,###,##0").ToString();
-            txt_chargegainahighrtspouse_cy.Text = objCapitalGains.chargegainahighrtspouse.ToString("#,###,###,##0").ToString();
-
-            txt_chargegainalowrtself_cy.Text = objCapitalGains.chargegainalowrtself.ToString("#,###,###,##0").ToString();
-            txt_chargegainalowrtspouse_cy.Text = objCapitalGains.chargegainalowrtspouse.ToString("#,###,###,##0").ToString();
-
-            txt_chargegainbhighrtself_cy.Text = objCapitalGains.chargegainbhighrtself.ToString("#,###,###,##0").ToString(); 
-            txt_chargegainbhighrtspouse_cy.Text = objCapitalGains.chargegainbhighrtspouse.ToString("#,###,###,##0").ToString();
-
-            txt_chargegainblowrtself_cy.Text = objCapitalGains.chargegainblowrtself.ToString("#,###,###,##0").ToString();
-            txt_chargegainblowrtspouse_cy.Text = objCapitalGains.chargegainblowrtspouse.ToString("#,###,###,##0").ToString();
-            
-            txt_commercial_cy.Text = objCapitalGains.commercial.ToString("####0").ToString();
-            txt_commercialaggconsid_cy.Text = objCapitalGains.commercialaggconsid.ToString("#,###,###,##0").ToString();
-
-            txt_devaggconsid_cy.Text = objCapitalGains.devaggconsid.ToString("#,###,###,##0").ToString();
-            txt_developmentland_cy.Text = objCapitalGains.developmentland.ToString("####0").ToString();
-
-            txt_developmentlandacreage_cy.Text = objCapitalGains.developmentlandacreage.ToString("#######0.00").ToString();
-
-            if (objCapitalGains.disposalconnectpartiesself.ToString().Trim().ToUpper() == "YES")
-            {
-                chk_disposalconnectpartiesself.Checked = true;
-            }
-            else
-            {
-                chk_disposalconnectpartiesself.Checked = false;
-            }
-
-            if (objCapitalGains.disposalconnectpartiesspouse.ToString().Trim().ToUpper() == "YES")
-            {
-                chk_disposalconnectpartiesspouse.Checked = true;
-            }
-            else
-            {
-                chk_disposalconnectpartiesspouse.Checked = false;
-            }
-
-            txt_disposalsitechildself_cy.Text = objCapitalGains.disposalsitechildself.ToString("#,###,###,##0").ToString();
-            txt_disposalsitechildspouse_cy.Text = objCapitalGains.disposalsitechildspouse.ToString("#,###,###,##0").ToString();
-
-            txt_exemptionspouse_cy.Text = objCapitalGains.exemptionspouse.ToString("#,###,###,##0").ToString();
-
-            txt_foreignlife_cy.Text = objCapitalGains.foreignlife.ToString("####0").ToString();
-            txt_foreignlifeaggconsid_cy.Text = objCapitalGains.foreignlifeaggconsid.ToString("#,###,###,##0").ToString();
-
-            txt_foreignlifeaself_cy.Text = objCapitalGains.foreignlifeaself.ToString("#,###,###,##0").ToString();
-            txt_foreignlifeaspouse_cy.Text = objCapitalGains.foreignlifeaspouse.ToString("#,###,###,##0").ToString();
-
-            txt_foreignlifebself_cy.Text = objCapitalGains.foreignlifebself.ToString("#,###,###,##0").ToString();
-            txt_foreignlifebspouse_cy.Text = objCapitalGains.foreignlifebspouse.ToString("#,###,###,##0").ToString();
-
-            txt_foreignlifehighrtspouse_cy.Text = objCapitalGains.foreignlifehighrtspouse.ToString("#,###,###,##0").ToString();
-
-            txt_gainspouse_cy.Text = objCapitalGains.gainspouse.ToString("#,###,###,##0").ToString();
-
-            txt_losscarriedforwardspouse_cy.Text = objCapitalGains.losscarriedforwardspouse.ToString("#,###,###,##0").ToString();
-            txt_lossforwardspouse_cy.Text = objCapitalGains.lossforwardspouse.ToString("#,###,###,##0").ToString();
-            txt_lossspouse_cy.Text = objCapitalGains.lossspouse.ToString("#,###,###,##0").ToString();
-
-            if (objCapitalGains.mktacqself.ToString().Trim().ToUpper() == "YES")
-            {
-                chk_mktacqself.Checked = true;
-            }
-            else
-            {
-                chk_mktacqself.Checked = false;
-            }
-
-            if (objCapitalGains.mktacqspouse.ToString().Trim().ToUpper() == "YES")
-            {
-                chk_mktacqspouse.Checked = true;
-            }
-            else
-            {
-                chk_mktacqspouse.Checked = false;
-            }
-
-            txt_offshorefundshighrt_cy.Text = objCapitalGains.offshorefundshighrt.ToString("####0").ToString();
-            txt_offshorefundshighrtaggconsid_cy.Text = objCapitalGains.offshorefundshighrtaggconsid.ToString("#,###,###,##0").ToString();
-            
-            if (objCapitalGains.orgacqself.ToString().Trim().ToUpper() == "YES")
-            {
-                chk_orgacqself.Checked = true;
-            }
-            else
-            {
-                chk_orgacqself.Checked = false;
-            }
-
-            if (objCapitalGains.orgacqspouse.ToString().Trim().ToUpper() == "YES")
-            {
-                chk_orgacqspouse.Checked = true;
-            }
-            else
-            {
-                chk_orgacqspouse.Checked = false;
-            }
-
-            txt_otherassets_cy.Text = objCapitalGains.otherassets.ToString("####0").ToString();
-            txt_otherassetsaggconsid_cy.Text = objCapitalGains.otherassetsaggconsid.ToString("#,###,###,##0").ToString();
-            medit_otherspecify_cy.Text = objCapitalGains.otherspecify;
-            medit_otherspecifyspouse_cy.Text = objCapitalGains.otherspecifyspouse;
-
-            txt_previousgainsrolledoverspouse_cy.Text = objCapitalGains.previousgainsrolledoverspouse.ToString("#,###,###,##0").ToString();
-
-            txt_residential_cy.Text = objCapitalGains.residential.ToString("####0").ToString();
-            txt_residentialaggconsid_cy.Text = objCapitalGains.residentialaggconsid.ToString("#,###,###,##0").ToString();
-
-            txt_residentreliefamount_cy.Text = objCapitalGains.residentreliefamount.ToString("#,###,###,##0").ToString();
-            txt_residentreliefamountspouse_cy.Text = objCapitalGains.residentreliefspouse.ToString("#,###,###,##0").ToString();
-
-            txt_retirementrelieffamilyamount_cy.Text = objCapitalGains.retirementrelieffamilyamount.ToString("#,###,###,##0").ToString();
-            txt_retirementrelieffamilyamountspouse_cy.Text = objCapitalGains.retirementrelieffamilyamountspouse.ToString("#,###,###,##0").ToString();
-
-            txt_retirementreliefotheramount_cy.Text = objCapitalGains.retirementreliefotheramount.ToString("#,###,###,##0").ToString();
-            txt_retirementreliefotheramountspouse_cy.Text = objCapitalGains.retirementreliefotheramountspouse.ToString("#,###,###,##0").ToString();
-
-            txt_sharesexchanged_cy.Text = objCapitalGains.sharesexchanged.ToString("####0").ToString();
-            txt_sharesexchangedaggconsid_cy.Text = objCapitalGains.sharesexchangedaggconsid.ToString("#,###,###,##0").ToString();
-
-            txt_sharesquotedaggconsid_cy.Text = objCapitalGains.sharesquotedaggconsid.ToString("#,###,###,##0").ToString();
-            txt_sharesunquotedaggconsid_cy.Text = objCapitalGains.sharesunquotedaggconsid.ToString("#,###,###,##0").ToString();
-
-            txt_totalconsid_cy.Text = objCapitalGains.totalconsid.ToString("#,###,###,##0").ToString();
-
-            txt_chargeablegainself_cy.Text = objCapitalGains.chargeablegainself.ToString("#,###,###,##0").ToString();
-            txt_exemptionself_cy.Text = objCapitalGains.exemptionself.ToString("#,###,###,##0").ToString();
-            txt_foreignlifehighrt_cy.Text = objCapitalGains.foreignlifehighrt.ToString("#,###,###,##0").ToString();
-            txt_gainself_cy.Text = objCapitalGains.gainself.ToString("#,###,###,##0").ToString();
-
-            txt_losscarriedforwardself_cy.Text = objCapitalGains.losscarriedforwardself.ToString("#,###,###,##0").ToString();
-            txt_lossforwardself_cy.Text = objCapitalGains.lossforwardself.ToString("#,###,###,##0").ToString();
-            txt_lossself_cy.Text = objCapitalGains.lossself.ToString("#,###,###,##0").ToString();
-
-            txt_previousgainsrolledoverself_cy.Text = objCapitalGains.previousgainsrolledoverself.ToString("#,###,###,##0").ToString();
-
-            txt_venturefuncapaggconsid_cy.Text = objCapitalGains.venturefuncapaggconsid.ToString("#,###,###,##0").ToString();
-
-            txt_chargegainamidrtself_cy.Text = objCapitalGains.chargegainamidrtself.ToString("#,###,###,##0").ToString();
-            txt_chargegainamidrtspouse_cy.Text = objCapitalGains.chargegainamidrtspouse.ToString("#,###,###,##0").ToString();
-
-            txt_chargegainbmidrtself_cy.Text = objCapitalGains.chargegainbmidrtself.ToString("#,###,###,##0").ToString();
-            txt_chargegainbmidrtspouse_cy.Text = objCapitalGains.chargegainbmidrtspouse.ToString("#,###,###,##0").ToString();
-            
-            txt_chargegainbmediumrtself_cy.Text = objCapitalGains.chargegainbmediumrtself.ToString("#,###,###,##0").ToString();
-            txt_chargegainbmediumrtspouse_cy.Text = objCapitalGains.chargegainbmediumrtspouse.ToString("#,###,###,##0").ToString();
-
-            txt_chargeacpoself_cy.Text = objCapitalGains.chargeacpoself.ToString("#,###,###,##0").ToString();
-            txt_chargeacpospouse_cy.Text = objCapitalGains.chargeacpospouse.ToString("#,###,###,##0").ToString();
-
-            txt_chargearezoneself_cy.Text = objCapitalGains.chargearezoneself.ToString("#,###,###,##0").ToString();
-            txt_chargearezonespouse_cy.Text = objCapitalGains.chargearezonespouse.ToString("#,###,###,##0").ToString();
-
-            txt_chargebcpoself_cy.Text = objCapitalGains.chargebcpoself.ToString("#,###,###,##0").ToString();
-            txt_chargebcpospouse_cy.Text = objCapitalGains.chargebcpospouse.ToString("#,###,###,##0").ToString();
-
-            txt_chargebrezoneself_cy.Text = objCapitalGains.chargebrezoneself.ToString("#,###,###,##0").ToString();
-            txt_chargebrezonespouse_cy.Text = objCapitalGains.chargebrezonespouse.ToString("#,###,###,##0").ToString();
-
-            if (objCapitalGains.chargeacpodatedisposalself != Convert.ToDateTime(null))
-            {
-                dt_chargeacpodatedisposalself_cy.Text = objCapitalGains.chargeacpodatedisposalself.Date.ToShortDateString();
-            }
-            else
-            {
-                dt_chargeacpodatedisposalself_cy.Text = "";
-            }
-
-            if (objCapitalGains.chargeacpodatedisposalspouse != Convert.ToDateTime(null))
-            {
-                dt_chargeacpodatedisposalspouse_cy.Text = objCapitalGains.chargeacpodatedisposalspouse.Date.ToShortDateString();
-            }
-            else
-            {
-                dt_chargeacpodatedisposalspouse_cy.Text = "";
-            }
-
-            if (objCapitalGains.chargebcpodatedisposalself != Convert.ToDateTime(null))
-            {
-                dt_chargebcpodatedisposalself_cy.Text = objCapitalGains.chargebcpodatedisposalself.Date.ToShortDateString();
-            }
-            else
-            {
-                dt_chargebcpodatedisposalself_cy.Text = "";
-            }
-             
-            if (objCapitalGains.chargebcpodatedisposalspouse != Convert.ToDateTime(null))
-            {
-                dt_chargebcpodatedisposalspouse_cy.Text = objCapitalGains.chargebcpodatedisposalspouse.Date.ToShortDateString();
-            }
-            else
-            {
-                dt_chargebcpodatedisposalspouse_cy.Text = "";
-            }
-
-            if (BriteRel.TaxYear > 2014)
-            {
-                if (objCapitalGains.eleccgtself.ToString().Trim().ToUpper() == "YES")
-                {
-                    chk_eleccgtself.Checked = true;
-                }
-                else
-                {
-                    chk_eleccgtself.Checked = false;
-                }
-
-                if (objCapitalGains.eleccgtspouse.ToString().Trim().ToUpper() == "YES")
-                {
-                    chk_eleccgtspouse.Checked = true;
-                }
-                else
-                {
-                    chk_eleccgtspouse.Checked = false;
-                }
-            }
-            
-            txt_chargeadisposalbusinessassetself_cy.Text = objCapitalGains.chargeadisposalbusinessassetself.ToString("#,###,###,##0").ToString();
-            txt_chargeadisposalbusinessassetspouse_cy.Text = objCapitalGains.chargeadisposalbusinessassetspouse.ToString("#,###,###,##0").ToString();
-                
-            txt_chargebdisposalbusinessassetself_cy.Text = objCapitalGains.chargebdisposalbusinessassetself.ToString("#,###,###,##0").ToString();
-            txt_chargebdisposalbusinessassetspouse_cy.Text = objCapitalGains.chargebdisposalbusinessassetspouse.ToString("#,###,###,##0").ToString();
-
-            //Get Taxation
-            objCapitalGainsTaxation = new clsPTaxCapitalGainsTaxation();
-            objCapitalGainsTaxation = objCapitalGainsTaxationDBL.FetchCapitalGainsRecord(intTaxation, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-
-            txt_countryself_cy.Text = objCapitalGainsTaxation.countryself.ToString();
-            txt_countryspouse_cy.Text = objCapitalGainsTaxation.countryspouse.ToString();
-
-            txt_amountofgainself_cy.Text = objCapitalGainsTaxation.amountofgainself.ToString("#,###,###,##0").ToString();
-            txt_amountofgainspouse_cy.Text = objCapitalGainsTaxation.amountofgainspouse.ToString("#,###,###,##0").ToString();
-
-            txt_amountforeigntaxreliefself_cy.Text = objCapitalGainsTaxation.amountforeigntaxreliefself.ToString("#,###,###,##0").ToString();
-            txt_amountforeigntaxreliefspouse_cy.Text = objCapitalGainsTaxation.amountforeigntaxreliefspouse.ToString("#,###,###,##0").ToString();
+            pnl_Body = new System.Windows.Forms.Panel();
+            pnl_DoubleTaxationBrw = new DevExpress.XtraEditors.PanelControl();
+            panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            label69 = new System.Windows.Forms.Label();
+            grdTaxation = new DevExpress.XtraGrid.GridControl();
+            grdTaxationView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            col_countryself = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_amountofgainself = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_amountforeigntaxreliefself = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_FromDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_TaxationNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            pnl_Buttons = new DevExpress.XtraEditors.PanelControl();
+            btnDelete = new DevExpress.XtraEditors.SimpleButton();
+            btnEdit = new DevExpress.XtraEditors.SimpleButton();
+            btnAdd = new DevExpress.XtraEditors.SimpleButton();
+            pnl_DoubleTaxation = new System.Windows.Forms.Panel();
+            panel32 = new System.Windows.Forms.Panel();
+            label64 = new System.Windows.Forms.Label();
+            label67 = new System.Windows.Forms.Label();
+            label287 = new System.Windows.Forms.Label();
+            panel72 = new System.Windows.Forms.Panel();
+            label293 = new System.Windows.Forms.Label();
+            label294 = new System.Windows.Forms.Label();
+            panel90 = new System.Windows.Forms.Panel();
+            txt_countryspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_amountforeigntaxreliefspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_amountofgainspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            label295 = new System.Windows.Forms.Label();
+            panel91 = new System.Windows.Forms.Panel();
+            txt_amountforeigntaxreliefspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_countryspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_amountofgainspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            label296 = new System.Windows.Forms.Label();
+            panel92 = new System.Windows.Forms.Panel();
+            txt_countryself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_amountforeigntaxreliefself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_amountofgainself_cy = new DevExpress.XtraEditors.TextEdit();
+            label297 = new System.Windows.Forms.Label();
+            panel93 = new System.Windows.Forms.Panel();
+            txt_amountforeigntaxreliefself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_amountofgainself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_countryself_ly = new DevExpress.XtraEditors.TextEdit();
+            label298 = new System.Windows.Forms.Label();
+            label299 = new System.Windows.Forms.Label();
+            label300 = new System.Windows.Forms.Label();
+            label301 = new System.Windows.Forms.Label();
+            lblCountry = new System.Windows.Forms.Label();
+            label304 = new System.Windows.Forms.Label();
+            panelControl17 = new DevExpress.XtraEditors.PanelControl();
+            label305 = new System.Windows.Forms.Label();
+            pnl_Link = new System.Windows.Forms.Panel();
+            pic6 = new DevExpress.XtraEditors.PictureEdit();
+            pic66 = new DevExpress.XtraEditors.PictureEdit();
+            linkLabel2 = new System.Windows.Forms.LinkLabel();
+            pic5 = new DevExpress.XtraEditors.PictureEdit();
+            pic4 = new DevExpress.XtraEditors.PictureEdit();
+            pic3 = new DevExpress.XtraEditors.PictureEdit();
+            pic55 = new DevExpress.XtraEditors.PictureEdit();
+            pic44 = new DevExpress.XtraEditors.PictureEdit();
+            pic33 = new DevExpress.XtraEditors.PictureEdit();
+            pic1 = new DevExpress.XtraEditors.PictureEdit();
+            pic11 = new DevExpress.XtraEditors.PictureEdit();
+            linkLabel5 = new System.Windows.Forms.LinkLabel();
+            linkLabel3 = new System.Windows.Forms.LinkLabel();
+            linkLabel4 = new System.Windows.Forms.LinkLabel();
+            linkLabel1 = new System.Windows.Forms.LinkLabel();
+            pnl_NetChargeableGain1stOct = new System.Windows.Forms.Panel();
+            label76 = new System.Windows.Forms.Label();
+            panel19 = new System.Windows.Forms.Panel();
+            label77 = new System.Windows.Forms.Label();
+            label238 = new System.Windows.Forms.Label();
+            label63 = new System.Windows.Forms.Label();
+            label16 = new System.Windows.Forms.Label();
+            label237 = new System.Windows.Forms.Label();
+            label57 = new System.Windows.Forms.Label();
+            label51 = new System.Windows.Forms.Label();
+            label236 = new System.Windows.Forms.Label();
+            panel26 = new System.Windows.Forms.Panel();
+            label79 = new System.Windows.Forms.Label();
+            label6 = new System.Windows.Forms.Label();
+            label61 = new System.Windows.Forms.Label();
+            label14 = new System.Windows.Forms.Label();
+            label8 = new System.Windows.Forms.Label();
+            label58 = new System.Windows.Forms.Label();
+            label52 = new System.Windows.Forms.Label();
+            label10 = new System.Windows.Forms.Label();
+            panel15 = new System.Windows.Forms.Panel();
+            txt_chargebdisposalbusinessassetspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            dt_chargebcpodatedisposalspouse_cy = new DevExpress.XtraEditors.DateEdit();
+            txt_foreignlifebspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbmediumrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbmidrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbhighrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargebrezonespouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargebcpospouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainblowrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            label242 = new System.Windows.Forms.Label();
+            panel14 = new System.Windows.Forms.Panel();
+            txt_chargebdisposalbusinessassetspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            dt_chargebcpodatedisposalspouse_ly = new DevExpress.XtraEditors.DateEdit();
+            txt_foreignlifebspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbmediumrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbmidrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbhighrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargebrezonespouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargebcpospouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainblowrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            label241 = new System.Windows.Forms.Label();
+            panel13 = new System.Windows.Forms.Panel();
+            txt_chargebdisposalbusinessassetself_cy = new DevExpress.XtraEditors.TextEdit();
+            dt_chargebcpodatedisposalself_cy = new DevExpress.XtraEditors.DateEdit();
+            txt_foreignlifebself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbmediumrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbmidrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbhighrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargebrezoneself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargebcpoself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainblowrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            label240 = new System.Windows.Forms.Label();
+            panel12 = new System.Windows.Forms.Panel();
+            txt_chargebdisposalbusinessassetself_ly = new DevExpress.XtraEditors.TextEdit();
+            dt_chargebcpodatedisposalself_ly = new DevExpress.XtraEditors.DateEdit();
+            txt_foreignlifebself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbmediumrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbmidrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainbhighrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargebrezoneself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargebcpoself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainblowrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            label239 = new System.Windows.Forms.Label();
+            panelControl4 = new DevExpress.XtraEditors.PanelControl();
+            label96 = new System.Windows.Forms.Label();
+            label101 = new System.Windows.Forms.Label();
+            label59 = new System.Windows.Forms.Label();
+            label12 = new System.Windows.Forms.Label();
+            label100 = new System.Windows.Forms.Label();
+            label53 = new System.Windows.Forms.Label();
+            label54 = new System.Windows.Forms.Label();
+            label43 = new System.Windows.Forms.Label();
+            label99 = new System.Windows.Forms.Label();
+            label98 = new System.Windows.Forms.Label();
+            label97 = new System.Windows.Forms.Label();
+            pnl_NetChargeableGain1stJan = new System.Windows.Forms.Panel();
+            label80 = new System.Windows.Forms.Label();
+            panel18 = new System.Windows.Forms.Panel();
+            label82 = new System.Windows.Forms.Label();
+            label34 = new System.Windows.Forms.Label();
+            label41 = new System.Windows.Forms.Label();
+            label227 = new System.Windows.Forms.Label();
+            label39 = new System.Windows.Forms.Label();
+            label26 = new System.Windows.Forms.Label();
+            label226 = new System.Windows.Forms.Label();
+            panel11 = new System.Windows.Forms.Panel();
+            label83 = new System.Windows.Forms.Label();
+            label35 = new System.Windows.Forms.Label();
+            label42 = new System.Windows.Forms.Label();
+            label224 = new System.Windows.Forms.Label();
+            label40 = new System.Windows.Forms.Label();
+            label24 = new System.Windows.Forms.Label();
+            label223 = new System.Windows.Forms.Label();
+            panel10 = new System.Windows.Forms.Panel();
+            txt_chargeadisposalbusinessassetspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            dt_chargeacpodatedisposalspouse_cy = new DevExpress.XtraEditors.DateEdit();
+            txt_chargegainamidrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlifeaspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainahighrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargearezonespouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargeacpospouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainalowrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            label230 = new System.Windows.Forms.Label();
+            panel9 = new System.Windows.Forms.Panel();
+            txt_chargeadisposalbusinessassetspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            dt_chargeacpodatedisposalspouse_ly = new DevExpress.XtraEditors.DateEdit();
+            txt_chargegainamidrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlifeaspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainahighrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargearezonespouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargeacpospouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainalowrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            label229 = new System.Windows.Forms.Label();
+            panel8 = new System.Windows.Forms.Panel();
+            txt_chargeadisposalbusinessassetself_cy = new DevExpress.XtraEditors.TextEdit();
+            dt_chargeacpodatedisposalself_cy = new DevExpress.XtraEditors.DateEdit();
+            txt_chargegainamidrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlifeaself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainahighrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargearezoneself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargeacpoself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainalowrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            label232 = new System.Windows.Forms.Label();
+            panel7 = new System.Windows.Forms.Panel();
+            txt_chargeadisposalbusinessassetself_ly = new DevExpress.XtraEditors.TextEdit();
+            dt_chargeacpodatedisposalself_ly = new DevExpress.XtraEditors.DateEdit();
+            txt_chargegainamidrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlifeaself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainahighrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargearezoneself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargeacpoself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargegainalowrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            label231 = new System.Windows.Forms.Label();
+            panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            label84 = new System.Windows.Forms.Label();
+            label33 = new System.Windows.Forms.Label();
+            label37 = new System.Windows.Forms.Label();
+            label88 = new System.Windows.Forms.Label();
+            label36 = new System.Windows.Forms.Label();
+            label22 = new System.Windows.Forms.Label();
+            label38 = new System.Windows.Forms.Label();
+            label87 = new System.Windows.Forms.Label();
+            label86 = new System.Windows.Forms.Label();
+            label85 = new System.Windows.Forms.Label();
+            pnl_ClaimReliefSpouse = new System.Windows.Forms.Panel();
+            panel30 = new System.Windows.Forms.Panel();
+            label148 = new System.Windows.Forms.Label();
+            label147 = new System.Windows.Forms.Label();
+            label146 = new System.Windows.Forms.Label();
+            label145 = new System.Windows.Forms.Label();
+            label144 = new System.Windows.Forms.Label();
+            label143 = new System.Windows.Forms.Label();
+            label142 = new System.Windows.Forms.Label();
+            label141 = new System.Windows.Forms.Label();
+            panel29 = new System.Windows.Forms.Panel();
+            label138 = new System.Windows.Forms.Label();
+            label137 = new System.Windows.Forms.Label();
+            label136 = new System.Windows.Forms.Label();
+            label135 = new System.Windows.Forms.Label();
+            label134 = new System.Windows.Forms.Label();
+            panel28 = new System.Windows.Forms.Panel();
+            label156 = new System.Windows.Forms.Label();
+            label155 = new System.Windows.Forms.Label();
+            label154 = new System.Windows.Forms.Label();
+            label153 = new System.Windows.Forms.Label();
+            label152 = new System.Windows.Forms.Label();
+            label151 = new System.Windows.Forms.Label();
+            label150 = new System.Windows.Forms.Label();
+            label149 = new System.Windows.Forms.Label();
+            panel27 = new System.Windows.Forms.Panel();
+            label131 = new System.Windows.Forms.Label();
+            label130 = new System.Windows.Forms.Label();
+            label129 = new System.Windows.Forms.Label();
+            label128 = new System.Windows.Forms.Label();
+            label127 = new System.Windows.Forms.Label();
+            label55 = new System.Windows.Forms.Label();
+            label60 = new System.Windows.Forms.Label();
+            panel17 = new System.Windows.Forms.Panel();
+            medit_otherspecify_cy = new DevExpress.XtraEditors.MemoEdit();
+            txt_amountconsiderationself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_disposalsitechildself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_retirementreliefotheramount_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_retirementrelieffamilyamount_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_residentreliefamount_cy = new DevExpress.XtraEditors.TextEdit();
+            panel16 = new System.Windows.Forms.Panel();
+            medit_otherspecifyly = new DevExpress.XtraEditors.MemoEdit();
+            txt_amountconsiderationself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_disposalsitechildself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_retirementreliefotheramount_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_retirementrelieffamilyamount_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_residentreliefamount_ly = new DevExpress.XtraEditors.TextEdit();
+            label132 = new System.Windows.Forms.Label();
+            label133 = new System.Windows.Forms.Label();
+            panel25 = new System.Windows.Forms.Panel();
+            txt_exemptionspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_losscarriedforwardspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlifehighrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargeablegainspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_lossforwardspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_lossspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_previousgainsrolledoverspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_gainspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            panel24 = new System.Windows.Forms.Panel();
+            txt_exemptionspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_losscarriedforwardspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlifehighrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargeablegainspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_lossforwardspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_lossspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_previousgainsrolledoverspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_gainspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            panel23 = new System.Windows.Forms.Panel();
+            txt_exemptionself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_losscarriedforwardself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlifehighrt_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_chargeablegainself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_lossforwardself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_lossself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_previousgainsrolledoverself_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_gainself_cy = new DevExpress.XtraEditors.TextEdit();
+            panel22 = new System.Windows.Forms.Panel();
+            txt_exemptionself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_losscarriedforwardself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlifehighrt_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_chargeablegainself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_lossforwardself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_lossself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_previousgainsrolledoverself_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_gainself_ly = new DevExpress.XtraEditors.TextEdit();
+            panel21 = new System.Windows.Forms.Panel();
+            medit_otherspecifyspouse_cy = new DevExpress.XtraEditors.MemoEdit();
+            txt_amountconsiderationspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_disposalsitechildspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_retirementreliefotheramountspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_retirementrelieffamilyamountspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_residentreliefamountspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            panel20 = new System.Windows.Forms.Panel();
+            medit_otherspecifyspouse_ly = new DevExpress.XtraEditors.MemoEdit();
+            txt_amountconsiderationspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_disposalsitechildspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_retirementreliefotheramountspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_retirementrelieffamilyamountspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_residentreliefamountspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            label140 = new System.Windows.Forms.Label();
+            label139 = new System.Windows.Forms.Label();
+            panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            label44 = new System.Windows.Forms.Label();
+            label81 = new System.Windows.Forms.Label();
+            label74 = new System.Windows.Forms.Label();
+            label78 = new System.Windows.Forms.Label();
+            label71 = new System.Windows.Forms.Label();
+            label75 = new System.Windows.Forms.Label();
+            label68 = new System.Windows.Forms.Label();
+            label65 = new System.Windows.Forms.Label();
+            label50 = new System.Windows.Forms.Label();
+            label62 = new System.Windows.Forms.Label();
+            label56 = new System.Windows.Forms.Label();
+            label49 = new System.Windows.Forms.Label();
+            label48 = new System.Windows.Forms.Label();
+            label47 = new System.Windows.Forms.Label();
+            label46 = new System.Windows.Forms.Label();
+            label45 = new System.Windows.Forms.Label();
+            pnl_DetailsofAssets = new System.Windows.Forms.Panel();
+            label73 = new System.Windows.Forms.Label();
+            chk_eleccgtspouse = new DevExpress.XtraEditors.CheckEdit();
+            chk_eleccgtself = new DevExpress.XtraEditors.CheckEdit();
+            label72 = new System.Windows.Forms.Label();
+            panel31 = new System.Windows.Forms.Panel();
+            label120 = new System.Windows.Forms.Label();
+            label119 = new System.Windows.Forms.Label();
+            label20 = new System.Windows.Forms.Label();
+            label118 = new System.Windows.Forms.Label();
+            label117 = new System.Windows.Forms.Label();
+            label116 = new System.Windows.Forms.Label();
+            label115 = new System.Windows.Forms.Label();
+            label114 = new System.Windows.Forms.Label();
+            label113 = new System.Windows.Forms.Label();
+            label112 = new System.Windows.Forms.Label();
+            label70 = new System.Windows.Forms.Label();
+            label66 = new System.Windows.Forms.Label();
+            panel6 = new System.Windows.Forms.Panel();
+            txt_venturefuncapaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_sharesexchangedaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_offshorefundshighrtaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_totalconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_otherassetsaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_residentialaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_commercialaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlifeaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_devaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_agriaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_sharesunquotedaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_sharesquotedaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            label122 = new System.Windows.Forms.Label();
+            panel5 = new System.Windows.Forms.Panel();
+            txt_venturefuncapaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_sharesexchangedaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_offshorefundshighrtaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_totalconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_otherassetsaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_residentialaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_commercialaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlifeaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_devaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_agriaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_sharesunquotedaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_sharesquotedaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            label121 = new System.Windows.Forms.Label();
+            panel4 = new System.Windows.Forms.Panel();
+            txt_developmentlandacreage_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_agriculturalacreage_cy = new DevExpress.XtraEditors.TextEdit();
+            panel3 = new System.Windows.Forms.Panel();
+            txt_developmentlandacreage_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_agriculturalacreage_ly = new DevExpress.XtraEditors.TextEdit();
+            panel2 = new System.Windows.Forms.Panel();
+            txt_sharesexchanged_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_offshorefundshighrt_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_otherassets_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_residential_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_commercial_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlife_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_developmentland_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_agricultural_cy = new DevExpress.XtraEditors.TextEdit();
+            panel1 = new System.Windows.Forms.Panel();
+            txt_sharesexchanged_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_offshorefundshighrt_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_otherassets_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_residential_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_commercial_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_foreignlife_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_developmentland_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_agricultural_ly = new DevExpress.XtraEditors.TextEdit();
+            panelControl5 = new DevExpress.XtraEditors.PanelControl();
+            label108 = new System.Windows.Forms.Label();
+            label23 = new System.Windows.Forms.Label();
+            chk_mktacqspouse = new DevExpress.XtraEditors.CheckEdit();
+            chk_orgacqspouse = new DevExpress.XtraEditors.CheckEdit();
+            chk_disposalconnectpartiesspouse = new DevExpress.XtraEditors.CheckEdit();
+            chk_mktacqself = new DevExpress.XtraEditors.CheckEdit();
+            chk_orgacqself = new DevExpress.XtraEditors.CheckEdit();
+            chk_disposalconnectpartiesself = new DevExpress.XtraEditors.CheckEdit();
+            label29 = new System.Windows.Forms.Label();
+            label28 = new System.Windows.Forms.Label();
+            label32 = new System.Windows.Forms.Label();
+            label31 = new System.Windows.Forms.Label();
+            label30 = new System.Windows.Forms.Label();
+            label27 = new System.Windows.Forms.Label();
+            label25 = new System.Windows.Forms.Label();
+            label2 = new System.Windows.Forms.Label();
+            label18 = new System.Windows.Forms.Label();
+            label21 = new System.Windows.Forms.Label();
+            label19 = new System.Windows.Forms.Label();
+            label15 = new System.Windows.Forms.Label();
+            label17 = new System.Windows.Forms.Label();
+            label13 = new System.Windows.Forms.Label();
+            label126 = new System.Windows.Forms.Label();
+            label124 = new System.Windows.Forms.Label();
+            label125 = new System.Windows.Forms.Label();
+            label123 = new System.Windows.Forms.Label();
+            label4 = new System.Windows.Forms.Label();
+            label11 = new System.Windows.Forms.Label();
+            label9 = new System.Windows.Forms.Label();
+            label3 = new System.Windows.Forms.Label();
+            label7 = new System.Windows.Forms.Label();
+            label5 = new System.Windows.Forms.Label();
+            label1 = new System.Windows.Forms.Label();
+            pnl_Body.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)pnl_DoubleTaxationBrw).BeginInit();
+            pnl_DoubleTaxationBrw.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)panelControl1).BeginInit();
+            panelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)grdTaxation).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)grdTaxationView).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pnl_Buttons).BeginInit();
+            pnl_Buttons.SuspendLayout();
+            pnl_DoubleTaxation.SuspendLayout();
+            panel32.SuspendLayout();
+            panel72.SuspendLayout();
+            panel90.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_countryspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_amountforeigntaxreliefspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_amountofgainspouse_cy.Properties).BeginInit();
+            panel91.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_amountforeigntaxreliefspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_countryspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_amountofgainspouse_ly.Properties).BeginInit();
+            panel92.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_countryself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_amountforeigntaxreliefself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_amountofgainself_cy.Properties).BeginInit();
+            panel93.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_amountforeigntaxreliefself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_amountofgainself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_countryself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl17).BeginInit();
+            panelControl17.SuspendLayout();
+            pnl_Link.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)pic6.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic66.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic5.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic4.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic3.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic55.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic44.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic33.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic1.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic11.Properties).BeginInit();
+            pnl_NetChargeableGain1stOct.SuspendLayout();
+            panel19.SuspendLayout();
+            panel26.SuspendLayout();
+            panel15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebdisposalbusinessassetspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargebcpodatedisposalspouse_cy.Properties.VistaTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargebcpodatedisposalspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifebspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbmediumrtspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbmidrtspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbhighrtspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebrezonespouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebcpospouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainblowrtspouse_cy.Properties).BeginInit();
+            panel14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebdisposalbusinessassetspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargebcpodatedisposalspouse_ly.Properties.VistaTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargebcpodatedisposalspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifebspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbmediumrtspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbmidrtspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbhighrtspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebrezonespouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebcpospouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainblowrtspouse_ly.Properties).BeginInit();
+            panel13.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebdisposalbusinessassetself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargebcpodatedisposalself_cy.Properties.VistaTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargebcpodatedisposalself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifebself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbmediumrtself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbmidrtself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbhighrtself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebrezoneself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebcpoself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainblowrtself_cy.Properties).BeginInit();
+            panel12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebdisposalbusinessassetself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargebcpodatedisposalself_ly.Properties.VistaTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargebcpodatedisposalself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifebself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbmediumrtself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbmidrtself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainbhighrtself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebrezoneself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargebcpoself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainblowrtself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl4).BeginInit();
+            panelControl4.SuspendLayout();
+            pnl_NetChargeableGain1stJan.SuspendLayout();
+            panel18.SuspendLayout();
+            panel11.SuspendLayout();
+            panel10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeadisposalbusinessassetspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargeacpodatedisposalspouse_cy.Properties.VistaTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargeacpodatedisposalspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainamidrtspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifeaspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainahighrtspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargearezonespouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeacpospouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainalowrtspouse_cy.Properties).BeginInit();
+            panel9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeadisposalbusinessassetspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargeacpodatedisposalspouse_ly.Properties.VistaTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargeacpodatedisposalspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainamidrtspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifeaspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainahighrtspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargearezonespouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeacpospouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainalowrtspouse_ly.Properties).BeginInit();
+            panel8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeadisposalbusinessassetself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargeacpodatedisposalself_cy.Properties.VistaTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargeacpodatedisposalself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainamidrtself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifeaself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainahighrtself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargearezoneself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeacpoself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainalowrtself_cy.Properties).BeginInit();
+            panel7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeadisposalbusinessassetself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargeacpodatedisposalself_ly.Properties.VistaTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_chargeacpodatedisposalself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainamidrtself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifeaself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainahighrtself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargearezoneself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeacpoself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargegainalowrtself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl3).BeginInit();
+            panelControl3.SuspendLayout();
+            pnl_ClaimReliefSpouse.SuspendLayout();
+            panel30.SuspendLayout();
+            panel29.SuspendLayout();
+            panel28.SuspendLayout();
+            panel27.SuspendLayout();
+            panel17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)medit_otherspecify_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_amountconsiderationself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_disposalsitechildself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_retirementreliefotheramount_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_retirementrelieffamilyamount_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_residentreliefamount_cy.Properties).BeginInit();
+            panel16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)medit_otherspecifyly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_amountconsiderationself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_disposalsitechildself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_retirementreliefotheramount_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_retirementrelieffamilyamount_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_residentreliefamount_ly.Properties).BeginInit();
+            panel25.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_exemptionspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_losscarriedforwardspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifehighrtspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeablegainspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_lossforwardspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_lossspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_previousgainsrolledoverspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_gainspouse_cy.Properties).BeginInit();
+            panel24.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_exemptionspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_losscarriedforwardspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifehighrtspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeablegainspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_lossforwardspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_lossspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_previousgainsrolledoverspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_gainspouse_ly.Properties).BeginInit();
+            panel23.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_exemptionself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_losscarriedforwardself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifehighrt_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeablegainself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_lossforwardself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_lossself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_previousgainsrolledoverself_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_gainself_cy.Properties).BeginInit();
+            panel22.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_exemptionself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_losscarriedforwardself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifehighrt_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_chargeablegainself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_lossforwardself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_lossself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_previousgainsrolledoverself_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_gainself_ly.Properties).BeginInit();
+            panel21.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)medit_otherspecifyspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_amountconsiderationspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_disposalsitechildspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_retirementreliefotheramountspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_retirementrelieffamilyamountspouse_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_residentreliefamountspouse_cy.Properties).BeginInit();
+            panel20.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)medit_otherspecifyspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_amountconsiderationspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_disposalsitechildspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_retirementreliefotheramountspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_retirementrelieffamilyamountspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_residentreliefamountspouse_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl2).BeginInit();
+            panelControl2.SuspendLayout();
+            pnl_DetailsofAssets.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)chk_eleccgtspouse.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)chk_eleccgtself.Properties).BeginInit();
+            panel31.SuspendLayout();
+            panel6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_venturefuncapaggconsid_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_sharesexchangedaggconsid_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_offshorefundshighrtaggconsid_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_totalconsid_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_otherassetsaggconsid_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_residentialaggconsid_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_commercialaggconsid_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifeaggconsid_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_devaggconsid_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_agriaggconsid_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_sharesunquotedaggconsid_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_sharesquotedaggconsid_cy.Properties).BeginInit();
+            panel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_venturefuncapaggconsid_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_sharesexchangedaggconsid_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_offshorefundshighrtaggconsid_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_totalconsid_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_otherassetsaggconsid_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_residentialaggconsid_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_commercialaggconsid_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlifeaggconsid_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_devaggconsid_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_agriaggconsid_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_sharesunquotedaggconsid_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_sharesquotedaggconsid_ly.Properties).BeginInit();
+            panel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_developmentlandacreage_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_agriculturalacreage_cy.Properties).BeginInit();
+            panel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_developmentlandacreage_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_agriculturalacreage_ly.Properties).BeginInit();
+            panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_sharesexchanged_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_offshorefundshighrt_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_otherassets_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_residential_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_commercial_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlife_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_developmentland_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_agricultural_cy.Properties).BeginInit();
+            panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_sharesexchanged_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_offshorefundshighrt_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_otherassets_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_residential_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_commercial_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_foreignlife_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_developmentland_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_agricultural_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl5).BeginInit();
+            panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)chk_mktacqspouse.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)chk_orgacqspouse.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)chk_disposalconnectpartiesspouse.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)chk_mktacqself.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)chk_orgacqself.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)chk_disposalconnectpartiesself.Properties).BeginInit();
+            this.SuspendLayout();
+            // pnl_Body
+            pnl_Body.BackColor = System.Drawing.Color.White;
+            pnl_Body.Controls.Add(pnl_DoubleTaxationBrw);
+            pnl_Body.Controls.Add(pnl_DoubleTaxation);
+            pnl_Body.Controls.Add(pnl_Link);
+            pnl_Body.Controls.Add(pnl_NetChargeableGain1stOct);
+            pnl_Body.Controls.Add(pnl_NetChargeableGain1stJan);
+            pnl_Body.Controls.Add(pnl_ClaimReliefSpouse);
+            pnl_Body.Controls.Add(pnl_DetailsofAssets);
+            pnl_Body.Dock = System.Windows.Forms.DockStyle.Top;
+            pnl_Body.Location = new System.Drawing.Point(0, 0);
+            pnl_Body.Name = "pnl_Body";
+            pnl_Body.Size = new System.Drawing.Size(1092, 2817);
+            pnl_Body.TabIndex = 0;
+            // pnl_DoubleTaxationBrw
+            ((DevExpress.XtraEditors.XtraScrollableControl)pnl_DoubleTaxationBrw).Appearance.BackColor = System.Drawing.Color.Transparent;
+            ((DevExpress.XtraEditors.XtraScrollableControl)pnl_DoubleTaxationBrw).Appearance.Options.UseBackColor = true;
+            pnl_DoubleTaxationBrw.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            pnl_DoubleTaxationBrw.Controls.Add(panelControl1);
+            pnl_DoubleTaxationBrw.Controls.Add(grdTaxation);
+            pnl_DoubleTaxationBrw.Controls.Add(pnl_Buttons);
+            pnl_DoubleTaxationBrw.Location = new System.Drawing.Point(10, 2538);
+            pnl_DoubleTaxationBrw.Name = "pnl_DoubleTaxationBrw";
+            pnl_DoubleTaxationBrw.Size = new System.Drawing.Size(765, 247);
+            pnl_DoubleTaxationBrw.TabIndex = 216;
+            // panelControl1
+            ((DevExpress.XtraEditors.XtraScrollableControl)panelControl1).Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
+            ((DevExpress.XtraEditors.XtraScrollableControl)panelControl1).Appearance.BackColor2 = System.Drawing.Color.Navy;
+            ((DevExpress.XtraEditors.XtraScrollableControl)panelControl1).Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            ((DevExpress.XtraEditors.XtraScrollableControl)panelControl1).Appearance.Options.UseBackColor = true;
+            panelControl1.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            panelControl1.Controls.Add(label69);
+            panelControl1.Location = new System.Drawing.Point(5, 4);
+            ((DevExpress.XtraEditors.XtraScrollableControl)panelControl1).LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
+            ((DevExpress.XtraEditors.XtraScrollableControl)panelControl1).LookAndFeel.UseDefaultLookAndFeel = false;
+            panelControl1.Name = "panelControl1";
+            panelControl1.Size = new System.Drawing.Size(760, 24);
+            panelControl1.TabIndex = 197;
+            panelControl1.VisibleChanged += new System.EventHandler(panelControl5_VisibleChanged);
+            // label69
+            label69.AutoSize = true;
+            label69.BackColor = System.Drawing.Color.Transparent;
+            label69.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, (byte)0);
+            label69.ForeColor = System.Drawing.Color.White;
+            label69.Location = new System.Drawing.Point(3, 3);
+            label69.Name = "label69";
+            label69.Size = new System.Drawing.Size(153, 16);
+            label69.TabIndex = 0;
+            label69.Text = "Double Taxation Relief";
+            // grdTaxation
+            grdTaxation.EmbeddedNavigator.Name = "";
+            grdTaxation.Location = new System.Drawing.Point(0, 72);
+            grdTaxation.MainView = grdTaxationView;
+            grdTaxation.Name = "grdTaxation";
+            grdTaxation.Size = new System.Drawing.Size(765, 172);
+            grdTaxation.TabIndex = 1;
+            grdTaxation.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[]{grdTaxationView});
+            // grdTaxationView
+            grdTaxationView.Appearance.EvenRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            grdTaxationView.Appearance.HeaderPanel.Options.UseTextOptions = true;
+            grdTaxationView.Appearance.HeaderPanel.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            grdTaxationView.Appearance.OddRow.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            grdTaxationView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[]{col_countryself, col_amountofgainself, col_amountforeigntaxreliefself, col_FromDate, col_TaxationNo});
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+            InitializeComponentPart7();
+            InitializeComponentPart8();
+            InitializeComponentPart9();
+            InitializeComponentPart10();
+            InitializeComponentPart11();
         }
+        private DevExpress.XtraEditors.SimpleButton btnAdd;
+        private DevExpress.XtraEditors.SimpleButton btnDelete;
+        private DevExpress.XtraEditors.SimpleButton btnEdit;
+        private DevExpress.XtraEditors.CheckEdit chk_disposalconnectpartiesself;
+        private DevExpress.XtraEditors.CheckEdit chk_disposalconnectpartiesspouse;
+        private DevExpress.XtraEditors.CheckEdit chk_eleccgtself;
+        private DevExpress.XtraEditors.CheckEdit chk_eleccgtspouse;
+        private DevExpress.XtraEditors.CheckEdit chk_mktacqself;
+        private DevExpress.XtraEditors.CheckEdit chk_mktacqspouse;
+        private DevExpress.XtraEditors.CheckEdit chk_orgacqself;
+        private DevExpress.XtraEditors.CheckEdit chk_orgacqspouse;
+        private DevExpress.XtraGrid.Columns.GridColumn col_amountforeigntaxreliefself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_amountofgainself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_countryself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_FromDate;
+        private DevExpress.XtraGrid.Columns.GridColumn col_TaxationNo;
+        private DevExpress.XtraEditors.DateEdit dt_chargeacpodatedisposalself_cy;
+        private DevExpress.XtraEditors.DateEdit dt_chargeacpodatedisposalself_ly;
+        private DevExpress.XtraEditors.DateEdit dt_chargeacpodatedisposalspouse_cy;
+        private DevExpress.XtraEditors.DateEdit dt_chargeacpodatedisposalspouse_ly;
+        private DevExpress.XtraEditors.DateEdit dt_chargebcpodatedisposalself_cy;
+        private DevExpress.XtraEditors.DateEdit dt_chargebcpodatedisposalself_ly;
+        private DevExpress.XtraEditors.DateEdit dt_chargebcpodatedisposalspouse_cy;
+        private DevExpress.XtraEditors.DateEdit dt_chargebcpodatedisposalspouse_ly;
+        private DevExpress.XtraGrid.GridControl grdTaxation;
+        private DevExpress.XtraGrid.Views.Grid.GridView grdTaxationView;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.Label label138;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.Label label141;
+        private System.Windows.Forms.Label label142;
+        private System.Windows.Forms.Label label143;
+        private System.Windows.Forms.Label label144;
+        private System.Windows.Forms.Label label145;
+        private System.Windows.Forms.Label label146;
+        private System.Windows.Forms.Label label147;
+        private System.Windows.Forms.Label label148;
+        private System.Windows.Forms.Label label149;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label150;
+        private System.Windows.Forms.Label label151;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.Label label153;
+        private System.Windows.Forms.Label label154;
+        private System.Windows.Forms.Label label155;
+        private System.Windows.Forms.Label label156;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label223;
+        private System.Windows.Forms.Label label224;
+        private System.Windows.Forms.Label label226;
+        private System.Windows.Forms.Label label227;
+        private System.Windows.Forms.Label label229;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label230;
+        private System.Windows.Forms.Label label231;
+        private System.Windows.Forms.Label label232;
+        private System.Windows.Forms.Label label236;
+        private System.Windows.Forms.Label label237;
+        private System.Windows.Forms.Label label238;
+        private System.Windows.Forms.Label label239;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label240;
+        private System.Windows.Forms.Label label241;
+        private System.Windows.Forms.Label label242;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label287;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label293;
+        private System.Windows.Forms.Label label294;
+        private System.Windows.Forms.Label label295;
+        private System.Windows.Forms.Label label296;
+        private System.Windows.Forms.Label label297;
+        private System.Windows.Forms.Label label298;
+        private System.Windows.Forms.Label label299;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label300;
+        private System.Windows.Forms.Label label301;
+        private System.Windows.Forms.Label label304;
+        private System.Windows.Forms.Label label305;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label lblCountry;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.LinkLabel linkLabel3;
+        private System.Windows.Forms.LinkLabel linkLabel4;
+        private System.Windows.Forms.LinkLabel linkLabel5;
+        private DevExpress.XtraEditors.MemoEdit medit_otherspecify_cy;
+        private DevExpress.XtraEditors.MemoEdit medit_otherspecifyly;
+        private DevExpress.XtraEditors.MemoEdit medit_otherspecifyspouse_cy;
+        private DevExpress.XtraEditors.MemoEdit medit_otherspecifyspouse_ly;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.Panel panel16;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.Panel panel18;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel20;
+        private System.Windows.Forms.Panel panel21;
+        private System.Windows.Forms.Panel panel22;
+        private System.Windows.Forms.Panel panel23;
+        private System.Windows.Forms.Panel panel24;
+        private System.Windows.Forms.Panel panel25;
+        private System.Windows.Forms.Panel panel26;
+        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.Panel panel28;
+        private System.Windows.Forms.Panel panel29;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel30;
+        private System.Windows.Forms.Panel panel31;
+        private System.Windows.Forms.Panel panel32;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Panel panel72;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Panel panel9;
+        private System.Windows.Forms.Panel panel90;
+        private System.Windows.Forms.Panel panel91;
+        private System.Windows.Forms.Panel panel92;
+        private System.Windows.Forms.Panel panel93;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.PanelControl panelControl17;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.PanelControl panelControl3;
+        private DevExpress.XtraEditors.PanelControl panelControl4;
+        private DevExpress.XtraEditors.PanelControl panelControl5;
+        private DevExpress.XtraEditors.PictureEdit pic1;
+        private DevExpress.XtraEditors.PictureEdit pic11;
+        private DevExpress.XtraEditors.PictureEdit pic3;
+        private DevExpress.XtraEditors.PictureEdit pic33;
+        private DevExpress.XtraEditors.PictureEdit pic4;
+        private DevExpress.XtraEditors.PictureEdit pic44;
+        private DevExpress.XtraEditors.PictureEdit pic5;
+        private DevExpress.XtraEditors.PictureEdit pic55;
+        private DevExpress.XtraEditors.PictureEdit pic6;
+        private DevExpress.XtraEditors.PictureEdit pic66;
+        public System.Windows.Forms.Panel pnl_Body;
+        private DevExpress.XtraEditors.PanelControl pnl_Buttons;
+        private System.Windows.Forms.Panel pnl_ClaimReliefSpouse;
+        private System.Windows.Forms.Panel pnl_DetailsofAssets;
+        private System.Windows.Forms.Panel pnl_DoubleTaxation;
+        private DevExpress.XtraEditors.PanelControl pnl_DoubleTaxationBrw;
+        public System.Windows.Forms.Panel pnl_Link;
+        private System.Windows.Forms.Panel pnl_NetChargeableGain1stJan;
+        private System.Windows.Forms.Panel pnl_NetChargeableGain1stOct;
+        private DevExpress.XtraEditors.TextEdit txt_agriaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_agriaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_agricultural_cy;
+        private DevExpress.XtraEditors.TextEdit txt_agricultural_ly;
+        private DevExpress.XtraEditors.TextEdit txt_agriculturalacreage_cy;
+        private DevExpress.XtraEditors.TextEdit txt_agriculturalacreage_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountconsiderationself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountconsiderationself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountconsiderationspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountconsiderationspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountforeigntaxreliefself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountforeigntaxreliefself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountforeigntaxreliefspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountforeigntaxreliefspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountofgainself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountofgainself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountofgainspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountofgainspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeacpoself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargeacpoself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeacpospouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargeacpospouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeadisposalbusinessassetself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargeadisposalbusinessassetself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeadisposalbusinessassetspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargeadisposalbusinessassetspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargearezoneself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargearezoneself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargearezonespouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargearezonespouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebcpoself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargebcpoself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebcpospouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargebcpospouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebdisposalbusinessassetself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargebdisposalbusinessassetself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebdisposalbusinessassetspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargebdisposalbusinessassetspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebrezoneself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargebrezoneself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebrezonespouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargebrezonespouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainahighrtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainahighrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainahighrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainahighrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainalowrtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainalowrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainalowrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainalowrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainamidrtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainamidrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainamidrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainamidrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbhighrtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbhighrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbhighrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbhighrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowrtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmediumrtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmediumrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmediumrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmediumrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmidrtself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmidrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmidrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmidrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_commercial_cy;
+        private DevExpress.XtraEditors.TextEdit txt_commercial_ly;
+        private DevExpress.XtraEditors.TextEdit txt_commercialaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_commercialaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_countryself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_countryself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_countryspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_countryspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_devaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_devaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_developmentland_cy;
+        private DevExpress.XtraEditors.TextEdit txt_developmentland_ly;
+        private DevExpress.XtraEditors.TextEdit txt_developmentlandacreage_cy;
+        private DevExpress.XtraEditors.TextEdit txt_developmentlandacreage_ly;
+        private DevExpress.XtraEditors.TextEdit txt_disposalsitechildself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_disposalsitechildself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_disposalsitechildspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_disposalsitechildspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_exemptionself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_exemptionself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_exemptionspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_exemptionspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlife_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlife_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifebself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifebself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifebspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifebspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifehighrt_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifehighrt_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifehighrtspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifehighrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_gainself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_gainself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_gainspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_gainspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_losscarriedforwardself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_losscarriedforwardself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_losscarriedforwardspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_losscarriedforwardspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossforwardself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lossforwardself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossforwardspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lossforwardspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lossself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lossspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_offshorefundshighrt_cy;
+        private DevExpress.XtraEditors.TextEdit txt_offshorefundshighrt_ly;
+        private DevExpress.XtraEditors.TextEdit txt_offshorefundshighrtaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_offshorefundshighrtaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherassets_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherassets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherassetsaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherassetsaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_previousgainsrolledoverself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_previousgainsrolledoverself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_previousgainsrolledoverspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_previousgainsrolledoverspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residential_cy;
+        private DevExpress.XtraEditors.TextEdit txt_residential_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residentialaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_residentialaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residentreliefamount_cy;
+        private DevExpress.XtraEditors.TextEdit txt_residentreliefamount_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residentreliefamountspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_residentreliefamountspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementrelieffamilyamount_cy;
+        private DevExpress.XtraEditors.TextEdit txt_retirementrelieffamilyamount_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementrelieffamilyamountspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_retirementrelieffamilyamountspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementreliefotheramount_cy;
+        private DevExpress.XtraEditors.TextEdit txt_retirementreliefotheramount_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementreliefotheramountspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_retirementreliefotheramountspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesexchanged_cy;
+        private DevExpress.XtraEditors.TextEdit txt_sharesexchanged_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesexchangedaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_sharesexchangedaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesquotedaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_sharesquotedaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesunquotedaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_sharesunquotedaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_totalconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_totalconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_venturefuncapaggconsid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_venturefuncapaggconsid_ly;
     }
 }

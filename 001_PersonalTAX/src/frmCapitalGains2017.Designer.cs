@@ -1,656 +1,1221 @@
 namespace Personal_TAX
 {
-    partial class frmCapitalGains2017
+    public partial class frmCapitalGains2017 : frm_Master
     {
-        private void SpouseEnabled()
+        #region Windows Form Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
         {
-            txt_amountconsiderationspouse_cy.Enabled = true;
-          
-            txt_chargeablegainspouse_cy.Enabled = true;
-            
-            txt_chargegainahighrtspouse_cy.Enabled = true;
-
-            txt_chargegainalowrtspouse_cy.Enabled = true;
-
-            txt_chargegainbhighrtspouse_cy.Enabled = true;
-          
-            txt_chargegainblowrtspouse_cy.Enabled = true;
-            
-            chk_disposalconnectpartiesspouse.Enabled=true;
-            
-            txt_disposalsitechildspouse_cy.Enabled = true;
-         
-            txt_exemptionspouse_cy.Enabled = true;
-            
-            txt_foreignlifeaspouse_cy.Enabled = true;
-
-            txt_foreignlifebspouse_cy.Enabled = true;
-            
-            txt_foreignlifehighrtspouse_cy.Enabled = true;
-           
-            txt_gainspouse_cy.Enabled = true;
-          
-            txt_losscarriedforwardspouse_cy.Enabled = true;
-           
-            txt_lossforwardspouse_cy.Enabled = true;
-            
-            txt_lossspouse_cy.Enabled = true;
-           
-            chk_mktacqspouse.Enabled = true;
-
-            chk_orgacqspouse.Enabled = true;
-
-            medit_otherspecifyspouse_cy.Enabled = true;
-            
-            txt_previousgainsrolledoverspouse_cy.Enabled = true;
-
-            txt_residentreliefamountspouse_cy.Enabled = true;
-            
-            txt_retirementrelieffamilyamountspouse_cy.Enabled = true;
-           
-            txt_retirementreliefotheramountspouse_cy.Enabled = true;
-            
-            txt_chargeadisposalbusinessassetspouse_cy.Enabled = true;
-            
-            txt_chargebdisposalbusinessassetspouse_cy.Enabled = true;
-
-
-            txt_gainself_cy.Enabled = true;
-
-
-            txt_previousgainsrolledoverself_cy.Enabled = true;
-
-            txt_lossself_cy.Enabled = true;
-
-            txt_lossforwardself_cy.Enabled = true;
-
-
-            txt_exemptionself_cy.Enabled = true;
-
-            txt_chargeablegainself_cy.Enabled = true;
-
-            txt_foreignlifehighrt_cy.Enabled = true;
-
-            txt_losscarriedforwardself_cy.Enabled = true;
-            txt_chargegainamidrtspouse_cy.Enabled = true;
-            txt_chargegainbmidrtspouse_cy.Enabled = true;
-
-            txt_chargeacpospouse_cy.Enabled = true;
-            dt_chargeacpodatedisposalspouse_cy.Enabled = true;
-            txt_chargearezonespouse_cy.Enabled = true;
-            txt_chargebcpospouse_cy.Enabled = true;
-            dt_chargebcpodatedisposalspouse_cy.Enabled = true;
-            txt_chargebrezonespouse_cy.Enabled = true;
-            chk_eleccgtspouse.Enabled = true;
-
-
-
-            txt_chargeablegainsyearspouse_cy.Enabled = true;
-            txt_lossesinyearspouse_cy.Enabled = true;
-
-
-            txt_connectedpersonnamespouse_cy.Enabled = true;
-            txt_connectedpersontaxreferencespouse_cy.Enabled = true;
-            txt_connectedpersonlossspouse_cy.Enabled = true;
-
-
+            this.pnl_Body = new System.Windows.Forms.Panel();
+            this.pnl_ConnectedPerson = new System.Windows.Forms.Panel();
+            this.label158 = new System.Windows.Forms.Label();
+            this.label111 = new System.Windows.Forms.Label();
+            this.panel40 = new System.Windows.Forms.Panel();
+            this.label107 = new System.Windows.Forms.Label();
+            this.btn_delConnectedPerson = new DevExpress.XtraEditors.SimpleButton();
+            this.panel41 = new System.Windows.Forms.Panel();
+            this.label157 = new System.Windows.Forms.Label();
+            this.btn_CancelConnectedPerson = new DevExpress.XtraEditors.SimpleButton();
+            this.panel42 = new System.Windows.Forms.Panel();
+            this.txt_connectedpersontaxreferencespouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_connectedpersonnamespouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_connectedpersonlossspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.btn_EditConnectedPerson = new DevExpress.XtraEditors.SimpleButton();
+            this.panel43 = new System.Windows.Forms.Panel();
+            this.txt_connectedpersontaxreferencespouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_connectedpersonnamespouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_connectedpersonlossspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.btnAdd_ConnectedPerson = new DevExpress.XtraEditors.SimpleButton();
+            this.panel44 = new System.Windows.Forms.Panel();
+            this.txt_connectedpersontaxreference_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_connectedpersonname_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_connectedpersonloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.grdView_ConnectedPerson = new DevExpress.XtraGrid.GridControl();
+            this.grd_ConnectedPerson = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_OrderNO = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.panel45 = new System.Windows.Forms.Panel();
+            this.txt_connectedpersontaxreference_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_connectedpersonname_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_connectedpersonloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label163 = new System.Windows.Forms.Label();
+            this.panel30 = new System.Windows.Forms.Panel();
+            this.label148 = new System.Windows.Forms.Label();
+            this.label147 = new System.Windows.Forms.Label();
+            this.label146 = new System.Windows.Forms.Label();
+            this.label145 = new System.Windows.Forms.Label();
+            this.label144 = new System.Windows.Forms.Label();
+            this.label143 = new System.Windows.Forms.Label();
+            this.label142 = new System.Windows.Forms.Label();
+            this.label141 = new System.Windows.Forms.Label();
+            this.label164 = new System.Windows.Forms.Label();
+            this.label91 = new System.Windows.Forms.Label();
+            this.panel34 = new System.Windows.Forms.Panel();
+            this.label89 = new System.Windows.Forms.Label();
+            this.label90 = new System.Windows.Forms.Label();
+            this.label166 = new System.Windows.Forms.Label();
+            this.panel28 = new System.Windows.Forms.Panel();
+            this.label156 = new System.Windows.Forms.Label();
+            this.label155 = new System.Windows.Forms.Label();
+            this.label154 = new System.Windows.Forms.Label();
+            this.label153 = new System.Windows.Forms.Label();
+            this.label152 = new System.Windows.Forms.Label();
+            this.label151 = new System.Windows.Forms.Label();
+            this.label150 = new System.Windows.Forms.Label();
+            this.label149 = new System.Windows.Forms.Label();
+            this.panel35 = new System.Windows.Forms.Panel();
+            this.label92 = new System.Windows.Forms.Label();
+            this.label93 = new System.Windows.Forms.Label();
+            this.panel36 = new System.Windows.Forms.Panel();
+            this.txt_lossesinyearspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainsyearspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label94 = new System.Windows.Forms.Label();
+            this.panel37 = new System.Windows.Forms.Panel();
+            this.txt_lossesinyearspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainsyearspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label95 = new System.Windows.Forms.Label();
+            this.panel38 = new System.Windows.Forms.Panel();
+            this.txt_lossesinyear_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainsyear_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label102 = new System.Windows.Forms.Label();
+            this.panel39 = new System.Windows.Forms.Panel();
+            this.txt_lossesinyear_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainsyear_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label103 = new System.Windows.Forms.Label();
+            this.label104 = new System.Windows.Forms.Label();
+            this.label105 = new System.Windows.Forms.Label();
+            this.label106 = new System.Windows.Forms.Label();
+            this.panel25 = new System.Windows.Forms.Panel();
+            this.label170 = new System.Windows.Forms.Label();
+            this.txt_exemptionspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losscarriedforwardspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifehighrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossforwardspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_previousgainsrolledoverspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label109 = new System.Windows.Forms.Label();
+            this.panel24 = new System.Windows.Forms.Panel();
+            this.label169 = new System.Windows.Forms.Label();
+            this.txt_exemptionspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losscarriedforwardspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifehighrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossforwardspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_previousgainsrolledoverspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl6 = new DevExpress.XtraEditors.PanelControl();
+            this.label110 = new System.Windows.Forms.Label();
+            this.panel23 = new System.Windows.Forms.Panel();
+            this.label168 = new System.Windows.Forms.Label();
+            this.txt_exemptionself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losscarriedforwardself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifehighrt_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossforwardself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_previousgainsrolledoverself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel22 = new System.Windows.Forms.Panel();
+            this.label167 = new System.Windows.Forms.Label();
+            this.txt_exemptionself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losscarriedforwardself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifehighrt_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeablegainself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossforwardself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lossself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_previousgainsrolledoverself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.label81 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
+            this.pnl_DoubleTaxationBrw = new DevExpress.XtraEditors.PanelControl();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.label69 = new System.Windows.Forms.Label();
+            this.grdTaxation = new DevExpress.XtraGrid.GridControl();
+            this.grdTaxationView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.col_countryself = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_amountofgainself = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_amountforeigntaxreliefself = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_FromDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_TaxationNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.pnl_Buttons = new DevExpress.XtraEditors.PanelControl();
+            this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
+            this.btnEdit = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAdd = new DevExpress.XtraEditors.SimpleButton();
+            this.pnl_DoubleTaxation = new System.Windows.Forms.Panel();
+            this.panel32 = new System.Windows.Forms.Panel();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.label287 = new System.Windows.Forms.Label();
+            this.panel72 = new System.Windows.Forms.Panel();
+            this.label293 = new System.Windows.Forms.Label();
+            this.label294 = new System.Windows.Forms.Label();
+            this.panel90 = new System.Windows.Forms.Panel();
+            this.txt_countryspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountforeigntaxreliefspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountofgainspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label295 = new System.Windows.Forms.Label();
+            this.panel91 = new System.Windows.Forms.Panel();
+            this.txt_amountforeigntaxreliefspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_countryspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountofgainspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label296 = new System.Windows.Forms.Label();
+            this.panel92 = new System.Windows.Forms.Panel();
+            this.txt_countryself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountforeigntaxreliefself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountofgainself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label297 = new System.Windows.Forms.Label();
+            this.panel93 = new System.Windows.Forms.Panel();
+            this.txt_amountforeigntaxreliefself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountofgainself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_countryself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label298 = new System.Windows.Forms.Label();
+            this.label299 = new System.Windows.Forms.Label();
+            this.label300 = new System.Windows.Forms.Label();
+            this.label301 = new System.Windows.Forms.Label();
+            this.lblCountry = new System.Windows.Forms.Label();
+            this.label304 = new System.Windows.Forms.Label();
+            this.panelControl17 = new DevExpress.XtraEditors.PanelControl();
+            this.label305 = new System.Windows.Forms.Label();
+            this.pnl_Link = new System.Windows.Forms.Panel();
+            this.pic22 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic2 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel6 = new System.Windows.Forms.LinkLabel();
+            this.pic6 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic66 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel2 = new System.Windows.Forms.LinkLabel();
+            this.pic5 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic4 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic3 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic55 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic44 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic33 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic1 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic11 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel5 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel3 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel4 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.pnl_NetChargeableGain1stOct = new System.Windows.Forms.Panel();
+            this.label76 = new System.Windows.Forms.Label();
+            this.panel19 = new System.Windows.Forms.Panel();
+            this.label77 = new System.Windows.Forms.Label();
+            this.label238 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label237 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label236 = new System.Windows.Forms.Label();
+            this.panel26 = new System.Windows.Forms.Panel();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.panel15 = new System.Windows.Forms.Panel();
+            this.txt_chargebdisposalbusinessassetspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.dt_chargebcpodatedisposalspouse_cy = new DevExpress.XtraEditors.DateEdit();
+            this.txt_foreignlifebspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbmediumrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbmidrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbhighrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargebrezonespouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargebcpospouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label242 = new System.Windows.Forms.Label();
+            this.panel14 = new System.Windows.Forms.Panel();
+            this.txt_chargebdisposalbusinessassetspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.dt_chargebcpodatedisposalspouse_ly = new DevExpress.XtraEditors.DateEdit();
+            this.txt_foreignlifebspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbmediumrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbmidrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbhighrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargebrezonespouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargebcpospouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label241 = new System.Windows.Forms.Label();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.txt_chargebdisposalbusinessassetself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.dt_chargebcpodatedisposalself_cy = new DevExpress.XtraEditors.DateEdit();
+            this.txt_foreignlifebself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbmediumrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbmidrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbhighrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargebrezoneself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargebcpoself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label240 = new System.Windows.Forms.Label();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.txt_chargebdisposalbusinessassetself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.dt_chargebcpodatedisposalself_ly = new DevExpress.XtraEditors.DateEdit();
+            this.txt_foreignlifebself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbmediumrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbmidrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainbhighrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargebrezoneself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargebcpoself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainblowrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label239 = new System.Windows.Forms.Label();
+            this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label101 = new System.Windows.Forms.Label();
+            this.label59 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label100 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label99 = new System.Windows.Forms.Label();
+            this.label98 = new System.Windows.Forms.Label();
+            this.label97 = new System.Windows.Forms.Label();
+            this.pnl_NetChargeableGain1stJan = new System.Windows.Forms.Panel();
+            this.label80 = new System.Windows.Forms.Label();
+            this.panel18 = new System.Windows.Forms.Panel();
+            this.label82 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
+            this.label227 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.label226 = new System.Windows.Forms.Label();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.label83 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label224 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label223 = new System.Windows.Forms.Label();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.txt_chargeadisposalbusinessassetspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.dt_chargeacpodatedisposalspouse_cy = new DevExpress.XtraEditors.DateEdit();
+            this.txt_chargegainamidrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainahighrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargearezonespouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeacpospouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainalowrtspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label230 = new System.Windows.Forms.Label();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.txt_chargeadisposalbusinessassetspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.dt_chargeacpodatedisposalspouse_ly = new DevExpress.XtraEditors.DateEdit();
+            this.txt_chargegainamidrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainahighrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargearezonespouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeacpospouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainalowrtspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label229 = new System.Windows.Forms.Label();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.txt_chargeadisposalbusinessassetself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.dt_chargeacpodatedisposalself_cy = new DevExpress.XtraEditors.DateEdit();
+            this.txt_chargegainamidrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainahighrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargearezoneself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeacpoself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainalowrtself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label232 = new System.Windows.Forms.Label();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.txt_chargeadisposalbusinessassetself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.dt_chargeacpodatedisposalself_ly = new DevExpress.XtraEditors.DateEdit();
+            this.txt_chargegainamidrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainahighrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargearezoneself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargeacpoself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_chargegainalowrtself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label231 = new System.Windows.Forms.Label();
+            this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            this.label84 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.label88 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label87 = new System.Windows.Forms.Label();
+            this.label86 = new System.Windows.Forms.Label();
+            this.label85 = new System.Windows.Forms.Label();
+            this.pnl_ClaimReliefSpouse = new System.Windows.Forms.Panel();
+            this.panel29 = new System.Windows.Forms.Panel();
+            this.label138 = new System.Windows.Forms.Label();
+            this.label137 = new System.Windows.Forms.Label();
+            this.label136 = new System.Windows.Forms.Label();
+            this.label135 = new System.Windows.Forms.Label();
+            this.label134 = new System.Windows.Forms.Label();
+            this.panel27 = new System.Windows.Forms.Panel();
+            this.label131 = new System.Windows.Forms.Label();
+            this.label130 = new System.Windows.Forms.Label();
+            this.label129 = new System.Windows.Forms.Label();
+            this.label128 = new System.Windows.Forms.Label();
+            this.label127 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.panel17 = new System.Windows.Forms.Panel();
+            this.medit_otherspecify_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_amountconsiderationself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_disposalsitechildself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementreliefotheramount_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementrelieffamilyamount_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentreliefamount_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel16 = new System.Windows.Forms.Panel();
+            this.medit_otherspecifyly = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_amountconsiderationself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_disposalsitechildself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementreliefotheramount_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementrelieffamilyamount_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentreliefamount_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label132 = new System.Windows.Forms.Label();
+            this.label133 = new System.Windows.Forms.Label();
+            this.panel21 = new System.Windows.Forms.Panel();
+            this.medit_otherspecifyspouse_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_amountconsiderationspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_disposalsitechildspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementreliefotheramountspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementrelieffamilyamountspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentreliefamountspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel20 = new System.Windows.Forms.Panel();
+            this.medit_otherspecifyspouse_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_amountconsiderationspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_disposalsitechildspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementreliefotheramountspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_retirementrelieffamilyamountspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentreliefamountspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label140 = new System.Windows.Forms.Label();
+            this.label139 = new System.Windows.Forms.Label();
+            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            this.label44 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.pnl_DetailsofAssets = new System.Windows.Forms.Panel();
+            this.label73 = new System.Windows.Forms.Label();
+            this.chk_eleccgtspouse = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_eleccgtself = new DevExpress.XtraEditors.CheckEdit();
+            this.label72 = new System.Windows.Forms.Label();
+            this.panel31 = new System.Windows.Forms.Panel();
+            this.label120 = new System.Windows.Forms.Label();
+            this.label119 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label118 = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.label116 = new System.Windows.Forms.Label();
+            this.label115 = new System.Windows.Forms.Label();
+            this.label114 = new System.Windows.Forms.Label();
+            this.label113 = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.txt_venturefuncapaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesexchangedaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_offshorefundshighrtaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_otherassetsaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentialaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_commercialaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_devaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_agriaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesunquotedaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesquotedaggconsid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label122 = new System.Windows.Forms.Label();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.txt_venturefuncapaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesexchangedaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_offshorefundshighrtaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_otherassetsaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residentialaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_commercialaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlifeaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_devaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_agriaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesunquotedaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sharesquotedaggconsid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label121 = new System.Windows.Forms.Label();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.txt_developmentlandacreage_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_agriculturalacreage_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.txt_developmentlandacreage_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_agriculturalacreage_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.txt_sharesexchanged_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_offshorefundshighrt_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_otherassets_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residential_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_commercial_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlife_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_developmentland_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_agricultural_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.txt_sharesexchanged_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_offshorefundshighrt_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_otherassets_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_residential_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_commercial_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_foreignlife_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_developmentland_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_agricultural_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl5 = new DevExpress.XtraEditors.PanelControl();
+            this.label108 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.chk_mktacqspouse = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_orgacqspouse = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_disposalconnectpartiesspouse = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_mktacqself = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_orgacqself = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_disposalconnectpartiesself = new DevExpress.XtraEditors.CheckEdit();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label126 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
+            this.label125 = new System.Windows.Forms.Label();
+            this.label123 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.pnl_Body.SuspendLayout();
+            this.pnl_ConnectedPerson.SuspendLayout();
+            this.panel40.SuspendLayout();
+            this.panel41.SuspendLayout();
+            this.panel42.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersontaxreferencespouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersonnamespouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersonlossspouse_cy.Properties)).BeginInit();
+            this.panel43.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersontaxreferencespouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersonnamespouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersonlossspouse_ly.Properties)).BeginInit();
+            this.panel44.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersontaxreference_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersonname_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersonloss_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdView_ConnectedPerson)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grd_ConnectedPerson)).BeginInit();
+            this.panel45.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersontaxreference_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersonname_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_connectedpersonloss_ly.Properties)).BeginInit();
+            this.panel30.SuspendLayout();
+            this.panel34.SuspendLayout();
+            this.panel28.SuspendLayout();
+            this.panel35.SuspendLayout();
+            this.panel36.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossesinyearspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainsyearspouse_cy.Properties)).BeginInit();
+            this.panel37.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossesinyearspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainsyearspouse_ly.Properties)).BeginInit();
+            this.panel38.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossesinyear_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainsyear_cy.Properties)).BeginInit();
+            this.panel39.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossesinyear_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainsyear_ly.Properties)).BeginInit();
+            this.panel25.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_exemptionspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_losscarriedforwardspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifehighrtspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossforwardspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_previousgainsrolledoverspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainspouse_cy.Properties)).BeginInit();
+            this.panel24.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_exemptionspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_losscarriedforwardspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifehighrtspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossforwardspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_previousgainsrolledoverspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl6)).BeginInit();
+            this.panelControl6.SuspendLayout();
+            this.panel23.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_exemptionself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_losscarriedforwardself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifehighrt_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossforwardself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_previousgainsrolledoverself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainself_cy.Properties)).BeginInit();
+            this.panel22.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_exemptionself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_losscarriedforwardself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifehighrt_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeablegainself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossforwardself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lossself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_previousgainsrolledoverself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnl_DoubleTaxationBrw)).BeginInit();
+            this.pnl_DoubleTaxationBrw.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
+            this.panelControl1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.grdTaxation)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grdTaxationView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnl_Buttons)).BeginInit();
+            this.pnl_Buttons.SuspendLayout();
+            this.pnl_DoubleTaxation.SuspendLayout();
+            this.panel32.SuspendLayout();
+            this.panel72.SuspendLayout();
+            this.panel90.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_countryspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountforeigntaxreliefspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountofgainspouse_cy.Properties)).BeginInit();
+            this.panel91.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountforeigntaxreliefspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_countryspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountofgainspouse_ly.Properties)).BeginInit();
+            this.panel92.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_countryself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountforeigntaxreliefself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountofgainself_cy.Properties)).BeginInit();
+            this.panel93.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountforeigntaxreliefself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountofgainself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_countryself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl17)).BeginInit();
+            this.panelControl17.SuspendLayout();
+            this.pnl_Link.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pic22.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic6.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic66.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic5.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic4.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic55.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic44.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic33.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic11.Properties)).BeginInit();
+            this.pnl_NetChargeableGain1stOct.SuspendLayout();
+            this.panel19.SuspendLayout();
+            this.panel26.SuspendLayout();
+            this.panel15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebdisposalbusinessassetspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalspouse_cy.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifebspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmediumrtspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmidrtspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbhighrtspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebrezonespouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebcpospouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainblowrtspouse_cy.Properties)).BeginInit();
+            this.panel14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebdisposalbusinessassetspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalspouse_ly.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifebspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmediumrtspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmidrtspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbhighrtspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebrezonespouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebcpospouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainblowrtspouse_ly.Properties)).BeginInit();
+            this.panel13.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebdisposalbusinessassetself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalself_cy.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifebself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmediumrtself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmidrtself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbhighrtself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebrezoneself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebcpoself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainblowrtself_cy.Properties)).BeginInit();
+            this.panel12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebdisposalbusinessassetself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalself_ly.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargebcpodatedisposalself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifebself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmediumrtself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbmidrtself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainbhighrtself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebrezoneself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargebcpoself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainblowrtself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl4)).BeginInit();
+            this.panelControl4.SuspendLayout();
+            this.pnl_NetChargeableGain1stJan.SuspendLayout();
+            this.panel18.SuspendLayout();
+            this.panel11.SuspendLayout();
+            this.panel10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeadisposalbusinessassetspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalspouse_cy.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainamidrtspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainahighrtspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargearezonespouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeacpospouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainalowrtspouse_cy.Properties)).BeginInit();
+            this.panel9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeadisposalbusinessassetspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalspouse_ly.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainamidrtspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainahighrtspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargearezonespouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeacpospouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainalowrtspouse_ly.Properties)).BeginInit();
+            this.panel8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeadisposalbusinessassetself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalself_cy.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainamidrtself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainahighrtself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargearezoneself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeacpoself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainalowrtself_cy.Properties)).BeginInit();
+            this.panel7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeadisposalbusinessassetself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalself_ly.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_chargeacpodatedisposalself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainamidrtself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainahighrtself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargearezoneself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargeacpoself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_chargegainalowrtself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl3)).BeginInit();
+            this.panelControl3.SuspendLayout();
+            this.pnl_ClaimReliefSpouse.SuspendLayout();
+            this.panel29.SuspendLayout();
+            this.panel27.SuspendLayout();
+            this.panel17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.medit_otherspecify_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountconsiderationself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_disposalsitechildself_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementreliefotheramount_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementrelieffamilyamount_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentreliefamount_cy.Properties)).BeginInit();
+            this.panel16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.medit_otherspecifyly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountconsiderationself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_disposalsitechildself_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementreliefotheramount_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementrelieffamilyamount_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentreliefamount_ly.Properties)).BeginInit();
+            this.panel21.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.medit_otherspecifyspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountconsiderationspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_disposalsitechildspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementreliefotheramountspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementrelieffamilyamountspouse_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentreliefamountspouse_cy.Properties)).BeginInit();
+            this.panel20.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.medit_otherspecifyspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountconsiderationspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_disposalsitechildspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementreliefotheramountspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_retirementrelieffamilyamountspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentreliefamountspouse_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
+            this.panelControl2.SuspendLayout();
+            this.pnl_DetailsofAssets.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_eleccgtspouse.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_eleccgtself.Properties)).BeginInit();
+            this.panel31.SuspendLayout();
+            this.panel6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_venturefuncapaggconsid_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesexchangedaggconsid_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_offshorefundshighrtaggconsid_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_totalconsid_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherassetsaggconsid_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentialaggconsid_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_commercialaggconsid_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaggconsid_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_devaggconsid_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_agriaggconsid_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesunquotedaggconsid_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesquotedaggconsid_cy.Properties)).BeginInit();
+            this.panel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_venturefuncapaggconsid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesexchangedaggconsid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_offshorefundshighrtaggconsid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_totalconsid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherassetsaggconsid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_residentialaggconsid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_commercialaggconsid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_foreignlifeaggconsid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_devaggconsid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_agriaggconsid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesunquotedaggconsid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sharesquotedaggconsid_ly.Properties)).BeginInit();
+            this.panel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_developmentlandacreage_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_agriculturalacreage_cy.Properties)).BeginInit();
+            this.panel3.SuspendLayout();
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+            this.InitializeComponentPart10();
+            this.InitializeComponentPart11();
+            this.InitializeComponentPart12();
         }
 
-        private void EnabledLastYearDetails()
-        {
-            panel1.Visible = true;
-            panel3.Visible = true;
-            panel5.Visible = true;
-            label125.Visible = true;
-            label123.Visible = true;
-            panel7.Visible = true;
-            panel9.Visible = true;
-            panel12.Visible = true;
-            panel14.Visible = true;
-            panel93.Visible = true;
-            panel91.Visible = true;
-            panel39.Visible = true;
-            panel37.Visible = true;
-            panel45.Visible = true;
-            panel43.Visible = true;
-        }
-
-
-        private void DisabledLastYearDetails()
-        {
-            panel1.Visible = false;
-            panel3.Visible = false;
-            panel5.Visible = false;
-            label125.Visible = false;
-            label123.Visible = false;
-
-            panel2.Location = new System.Drawing.Point(195, 106);
-            panel4.Location = new System.Drawing.Point(338, 107);
-            panel6.Location = new System.Drawing.Point(624, 49);
-            label126.Location = label125.Location;
-            label124.Location = label123.Location;
-            label4.Location = new System.Drawing.Point(624, 35);
-
-            panel7.Visible = false;
-            panel9.Visible = false;
-            panel11.Location = new System.Drawing.Point(627, 66);
-            panel26.Location = new System.Drawing.Point(627, 65);
-            panel8.Location = new System.Drawing.Point(450, 46);
-            label85.Location = new System.Drawing.Point(450, 30);
-            label86.Location = new System.Drawing.Point(643, 30);
-
-            panel12.Visible = false;
-            panel14.Visible = false;
-            panel13.Location = new System.Drawing.Point(450, 43);
-            label97.Location = new System.Drawing.Point(450, 29);
-            label98.Location = new System.Drawing.Point(643, 29);
-
-            panel16.Visible = false;
-            panel17.Location = new System.Drawing.Point(450, 62);
-            label133.Visible = false;
-            label132.Location = new System.Drawing.Point(450, 45);
-
-            panel20.Visible = false;
-            panel22.Visible = false;
-            panel24.Visible = false;
-            panel23.Location = new System.Drawing.Point(355, 571);
-            panel25.Location = new System.Drawing.Point(600, 571);
-            label139.Visible = false;
-            label60.Location = new System.Drawing.Point(450, 27);
-            label55.Location = new System.Drawing.Point(643, 27);
-
-            panel18.Location = new System.Drawing.Point(435, 67);
-            panel19.Location = new System.Drawing.Point(435, 66);
-            panel27.Location = new System.Drawing.Point(435, 65);
-            panel28.Location = new System.Drawing.Point(334, 601);
-            panel29.Location = new System.Drawing.Point(627, 66);
-            panel30.Location = new System.Drawing.Point(585, 601);
-            panel31.Location = new System.Drawing.Point(610, 68);
-
-            panel93.Visible = false;
-            panel91.Visible = false;
-            panel92.Location = new System.Drawing.Point(panel93.Location.X, panel93.Location.Y);
-            panel90.Location = new System.Drawing.Point(panel91.Location.X, panel91.Location.Y);
-
-            label304.Location = new System.Drawing.Point(label304.Location.X - 50, label304.Location.Y);
-            label299.Location = new System.Drawing.Point(label299.Location.X - 20, label299.Location.Y);
-
-            panel39.Visible = false;
-            panel37.Visible = false;
-            panel45.Visible = false;
-            panel43.Visible = false;
-
-            panel38.Location = new System.Drawing.Point(panel39.Location.X, panel39.Location.Y);
-            panel36.Location = new System.Drawing.Point(panel37.Location.X, panel37.Location.Y);
-
-            panel44.Location = new System.Drawing.Point(350, 384);
-            panel42.Location = new System.Drawing.Point(620, 384);
-
-            panel41.Location = new System.Drawing.Point(330, 403);
-            panel40.Location = new System.Drawing.Point(600, 403);
-        }
-
-        private void CheckTheme(DevExpress.XtraEditors.PanelControl pnl)
-        {
-            switch (BriteRel.ThemeSkinName)
-            {
-                case "The Asphalt World":
-                    RelateFunctions.ChangeThemeAsphaltWorld(pnl);
-                    break;
-                case "Black":
-                    RelateFunctions.ChangeThemeBlack(pnl);
-                    break;
-                case "Blue":
-                    RelateFunctions.ChangeThemeBlue(pnl);
-                    break;
-                case "Caramel":
-                    RelateFunctions.ChangeThemeCaramel(pnl);
-                    break;
-                case "Coffee":
-                    RelateFunctions.ChangeThemeCoffie(pnl);
-                    break;
-                case "Flat":
-                    RelateFunctions.ChangeThemeFlat(pnl);
-                    break;
-                case "Glass Oceans":
-                    RelateFunctions.ChangeThemeGlassOceans(pnl);
-                    break;
-                case "iMaginary":
-                    RelateFunctions.ChangeThemeiMaginary(pnl);
-                    break;
-                case "Lilian":
-                    RelateFunctions.ChangeThemeLilian(pnl);
-                    break;
-                case "Liquid Sky":
-                    RelateFunctions.ChangeThemeLiquidSky(pnl);
-                    break;
-                case "London Liquid Sky":
-                    RelateFunctions.ChangeThemeLondonLiquidSky(pnl);
-                    break;
-                case "Money Twins":
-                    RelateFunctions.ChangeThemeMoneyTwins(pnl);
-                    break;
-                case "Office2003":
-                    RelateFunctions.ChangeThemeOffice2003(pnl);
-                    break;
-                case "Office 2007 Black":
-                    RelateFunctions.ChangeThemeOffice2007Black(pnl);
-                    break;
-                case "Office 2007 Blue":
-                    RelateFunctions.ChangeThemeOffice2007Blue(pnl);
-                    break;
-                case "Office 2007 Silver":
-                    RelateFunctions.ChangeThemeOffice2007Silver(pnl);
-                    break;
-                case "Stardust":
-                    RelateFunctions.ChangeThemeStardust(pnl);
-                    break;
-                case "Xmas 2008 Blue":
-                    RelateFunctions.ChangeThemeXmas2008Blue(pnl);
-                    break;
-                case "Style3D":
-                    RelateFunctions.ChangeThemeStyle3D(pnl);
-                    break;
-                case "UltraFlat":
-                    RelateFunctions.ChangeThemeUltraFlat(pnl);
-                    break;
-            }
-        }
-
-        private void DisabledCurrentYearDetails()
-        {
-            pnl_ClaimReliefSpouse.Enabled = false;
-            pnl_DetailsofAssets.Enabled = false;
-            pnl_NetChargeableGain1stJan.Enabled = false;
-            pnl_NetChargeableGain1stOct.Enabled = false;
-            pnl_DoubleTaxationBrw.Enabled = false;
-            pnl_DoubleTaxation.Enabled = false;
-            txt_chargeablegainsyear_cy.Enabled = false;
-            txt_lossesinyear_cy.Enabled = false;
-            txt_chargeablegainsyearspouse_cy.Enabled = false;
-            txt_lossesinyearspouse_cy.Enabled = false;
-
-
-            txt_connectedpersonname_cy.Enabled = false;
-            txt_connectedpersontaxreference_cy.Enabled = false;
-            txt_connectedpersonloss_cy.Enabled = false;
-            txt_connectedpersonnamespouse_cy.Enabled = false;
-            txt_connectedpersontaxreferencespouse_cy.Enabled = false;
-            txt_connectedpersonlossspouse_cy.Enabled = false;
-            btnAdd_ConnectedPerson.Enabled = false;
-            btn_EditConnectedPerson.Enabled = false;
-            btn_delConnectedPerson.Enabled = false;
-            btn_CancelConnectedPerson.Enabled = false;
-            txt_gainself_cy.Enabled = false;
-            txt_previousgainsrolledoverself_cy.Enabled = false;
-            txt_lossself_cy.Enabled = false;
-            txt_lossforwardself_cy.Enabled = false;
-            txt_exemptionself_cy.Enabled = false;
-            txt_chargeablegainself_cy.Enabled = false;
-            txt_foreignlifehighrt_cy.Enabled = false;
-            txt_losscarriedforwardself_cy.Enabled = false;
-            txt_gainspouse_cy.Enabled = false;
-            txt_previousgainsrolledoverspouse_cy.Enabled = false;
-            txt_lossspouse_cy.Enabled = false;
-            txt_lossforwardspouse_cy.Enabled = false;
-            txt_exemptionspouse_cy.Enabled = false;
-            txt_chargeablegainspouse_cy.Enabled = false;
-            txt_foreignlifehighrtspouse_cy.Enabled = false;
-            txt_losscarriedforwardspouse_cy.Enabled = false;
-            btnAdd_ConnectedPerson.Enabled = false;
-            btn_EditConnectedPerson.Enabled = false;
-            btn_delConnectedPerson.Enabled = false;
-            btn_CancelConnectedPerson.Enabled = false;
-
-        }
-
-        private void txt_agricultural_cy_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            if (e.KeyChar.ToString() == "-")
-            {
-                e.Handled = true;
-            }
-        }
-
-
-
-        private void medit_otherspecify_cy_Enter(object sender, System.EventArgs e)
-        {
-            this.medit_otherspecify_cy.DeselectAll();
-            medit_otherspecify_cy.SelectionStart = this.medit_otherspecify_cy.Text.Length + 1;
-  
-        }
-
-        private void medit_otherspecifyspouse_cy_Enter(object sender, System.EventArgs e)
-        {
-            this.medit_otherspecifyspouse_cy.DeselectAll();
-            medit_otherspecifyspouse_cy.SelectionStart = this.medit_otherspecifyspouse_cy.Text.Length + 1;
-       
-        }
-
-        private void SumNetChargeableGainSelf()
-        {
-            double dblchargeAmh = SetDoubleValue(txt_chargegainamidrtself_cy.Text.Trim());
-            double dblchargeAhr = SetDoubleValue(txt_chargegainahighrtself_cy.Text.Trim());
-            double dblchargeAlr = SetDoubleValue(txt_chargegainalowrtself_cy.Text.Trim());
-            double dblchargeAcpo = SetDoubleValue(txt_chargeacpoself_cy.Text.Trim());
-            double dblchargeArezone = SetDoubleValue(txt_chargearezoneself_cy.Text.Trim());
-            double dblchargeAda = SetDoubleValue(txt_chargeadisposalbusinessassetself_cy.Text.Trim());
-            double dblchargeBmh = SetDoubleValue(txt_chargegainbmidrtself_cy.Text.Trim());
-            double dblchargeBmr = SetDoubleValue(txt_chargegainbmediumrtself_cy.Text.Trim());
-            double dblchargeBhr = SetDoubleValue(txt_chargegainbhighrtself_cy.Text.Trim());
-            double dblchargeBlr = SetDoubleValue(txt_chargegainblowrtself_cy.Text.Trim());
-            double dblchargeBcpo = SetDoubleValue(txt_chargebcpoself_cy.Text.Trim());
-            double dblchargeBrezone = SetDoubleValue(txt_chargebrezoneself_cy.Text.Trim());
-            double dblchargeBda = SetDoubleValue(txt_chargebdisposalbusinessassetself_cy.Text.Trim());
-        }
-
-        private void SumNetChargeableGainSpouse()
-        {
-            double dblchargeAmh = SetDoubleValue(txt_chargegainamidrtspouse_cy.Text.Trim());
-            double dblchargeAhr = SetDoubleValue(txt_chargegainahighrtspouse_cy.Text.Trim());
-            double dblchargeAlr = SetDoubleValue(txt_chargegainalowrtspouse_cy.Text.Trim());
-            double dblchargeAcpo = SetDoubleValue(txt_chargeacpospouse_cy.Text.Trim());
-            double dblchargeArezone = SetDoubleValue(txt_chargearezonespouse_cy.Text.Trim());
-            double dblchargeBmh = SetDoubleValue(txt_chargegainbmidrtspouse_cy.Text.Trim());
-            double dblchargeBhr = SetDoubleValue(txt_chargegainbhighrtspouse_cy.Text.Trim());
-            double dblchargeBlr = SetDoubleValue(txt_chargegainblowrtspouse_cy.Text.Trim());
-            double dblchargeBcpo = SetDoubleValue(txt_chargebcpospouse_cy.Text.Trim());
-            double dblchargeBrezone = SetDoubleValue(txt_chargebrezonespouse_cy.Text.Trim());
-            double dblchargeBda = SetDoubleValue(txt_chargeadisposalbusinessassetspouse_cy.Text.Trim());
-            double dblchargeBdaOther = SetDoubleValue(txt_chargebdisposalbusinessassetspouse_cy.Text.Trim());
-        }
-
-        private void txt_chargegainalowrtself_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSelf();
-        }
-
-        private void txt_chargegainahighrtself_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSelf();
-        }
-
-        private void txt_chargegainblowrtself_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSelf();
-        }
-
-        private void txt_chargegainbhighrtself_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSelf();
-        }
-
-        private void txt_chargegainalowrtspouse_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSpouse();
-        }
-
-        private void txt_chargegainahighrtspouse_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSpouse();
-        }
-
-        private void txt_chargegainblowrtspouse_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSpouse();
-        }
-
-        private void txt_chargegainbhighrtspouse_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSpouse();
-        }
-
-        private void linkLabel5_Click(object sender, System.EventArgs e)
-        {
-            count = SetValue(linkLabel5.Tag);
-            pnl_Link.Visible = false;
-            PanelVisibleFalse();
-            pnl_NetChargeableGain1stOct.Visible = true;
-            pnl_NetChargeableGain1stOct.Top = 18;
-            pnl_Body.Width = pnl_NetChargeableGain1stOct.Width + pnl_NetChargeableGain1stOct.Left;
-            pnl_Body.Height = pnl_NetChargeableGain1stOct.Top + pnl_NetChargeableGain1stOct.Height;
-
-            if (sender.ToString().EndsWith("Net Chargeable Gain From 1st October 2010"))
-            {
-                txt_chargegainblowrtself_cy.Focus();
-            }
-            boolHome = false;
-            objPTaxDetails.btnEnabledTrue();
-        }
-
-        private void txt_chargegainamidrtself_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSelf();
-        }
-
-        private void txt_chargegainamidrtspouse_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSpouse();
-        }
-
-        private void btnAdd_Click(object sender, System.EventArgs e)
-        {
-            BriteRel.Validate = false;
-            intTaxationNo = objCapitalGainsTaxationDBL.FetchCapitalGainsMaxTaxationNO(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-            intTaxationNo = intTaxationNo + 1;
-            GetData(intTaxationNo);
-            pnl_Link.Visible = false;
-            PanelVisibleFalse();
-            pnl_DoubleTaxationBrw.Visible = false;
-            pnl_DoubleTaxation.Visible = true;
-            pnl_DoubleTaxation.Top = 18;
-            pnl_Body.Width = pnl_DoubleTaxation.Width + pnl_DoubleTaxation.Left;
-            pnl_Body.Height = pnl_DoubleTaxation.Top + pnl_DoubleTaxation.Height;
-            boolHome = false;
-            objPTaxDetails.btnEnabledTrue();
-        }
-
-        private void linkLabel2_Click(object sender, System.EventArgs e)
-        {
-            count = SetValue(linkLabel2.Tag);
-            pnl_Link.Visible = false;
-            PanelVisibleFalse();
-            pnl_DoubleTaxationBrw.Visible = true;
-            pnl_DoubleTaxation.Visible = false;
-            pnl_DoubleTaxationBrw.Top = 18;
-            pnl_Body.Width = pnl_DoubleTaxationBrw.Width + pnl_DoubleTaxationBrw.Left;
-            pnl_Body.Height = pnl_DoubleTaxationBrw.Top + pnl_DoubleTaxationBrw.Height;
-            boolHome = false;
-            objPTaxDetails.btnEnabledTrue();
-        }
-
-        private void linkLabel2_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
-        {
-
-        }
-
-        public void LoadTradeDetails()
-        {
-            System.Data.DataTable dtbl = new System.Data.DataTable();
-            dtbl = objCapitalGainsTaxationDBL.FetchGridData( BriteRel.ClientID,BriteRel.PTaxYearID,BriteRel.ConnectionString,BriteRel.TaxYear);
-            grdTaxation.DataSource = dtbl;
-            this.grdTaxationView.SelectCell(0, col_countryself);
-
-            if (this.grdTaxationView.RowCount == 0)
-            {
-                btnEdit.Enabled = false;
-                btnDelete.Enabled = false;
-            }
-            else
-            {
-                btnEdit.Enabled = true;
-                btnDelete.Enabled = true;
-            }
-
-            arCapitalGainsTaxation.Clear();
-
-            PT_BusinessLayer.clsPTaxCapitalGainsTaxation objPTaxCapitalGains = null;
-
-            foreach (System.Data.DataRow dr in dtbl.Rows)
-            {
-
-                objPTaxCapitalGains = new PT_BusinessLayer.clsPTaxCapitalGainsTaxation();
-                objPTaxCapitalGains.ClientID = BriteRel.ClientID;
-                objPTaxCapitalGains.PTaxYearID = BriteRel.PTaxYearID;
-                objPTaxCapitalGains.countryself = dr["countryself"].ToString();
-                objPTaxCapitalGains.countryspouse = dr["countryspouse"].ToString();
-                objPTaxCapitalGains.amountofgainself = SetDoubleValue(dr["amountofgainself"]);
-                objPTaxCapitalGains.amountofgainspouse = SetDoubleValue(dr["amountofgainspouse"]);
-                objPTaxCapitalGains.amountforeigntaxreliefself = SetDoubleValue(dr["amountforeigntaxreliefself"]);
-                objPTaxCapitalGains.amountforeigntaxreliefspouse = SetDoubleValue(dr["amountforeigntaxreliefspouse"]);
-                objPTaxCapitalGains.TaxationNo = SetIntegerValue(dr["TaxationNo"]);
-                arCapitalGainsTaxation.Add(objPTaxCapitalGains);
-                objPTaxCapitalGains = null;
-                
-            }
-
-            intTaxationNo = objCapitalGainsTaxationDBL.FetchCapitalGainsMaxTaxationNO(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-
-        }
-
-        private static int SetIntegerValue(object Val)
-        {
-            int intval = 0;
-            try
-            {
-                intval = System.Convert.ToInt32(Val);
-            }
-            catch
-            {
-            }
-            return intval;
-        }
-
-        private void btnEdit_Click(object sender, System.EventArgs e)
-        {
-            if (this.grdTaxationView.RowCount == 0)
-            {
-                return;
-            }
-            intTaxationNo = System.Convert.ToInt32(this.grdTaxationView.GetRowCellValue(this.grdTaxationView.FocusedRowHandle, col_TaxationNo).ToString());
-            GetData(intTaxationNo);
-            pnl_Link.Visible = false;
-            PanelVisibleFalse();
-            pnl_DoubleTaxationBrw.Visible = false;
-            pnl_DoubleTaxation.Visible = true;
-            pnl_DoubleTaxation.Top = 18;
-            pnl_Body.Width = pnl_DoubleTaxation.Width + pnl_DoubleTaxation.Left;
-            pnl_Body.Height = pnl_DoubleTaxation.Top + pnl_DoubleTaxation.Height;
-            boolHome = false;
-            objPTaxDetails.btnEnabledTrue();
-        }
-
-        private void btnDelete_Click(object sender, System.EventArgs e)
-        {
-            if (this.grdTaxationView.RowCount == 0)
-            {
-                return;
-            }
-            BriteRel.Validate = true;
-            intTaxationNo = System.Convert.ToInt32(this.grdTaxationView.GetRowCellValue(this.grdTaxationView.FocusedRowHandle, col_TaxationNo).ToString());
-            if (System.Windows.Forms.DialogResult.Yes == System.Windows.Forms.MessageBox.Show("Do you want to delete the Taxation Relief for this Country ?", "Information", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Information))
-            {
-                objCapitalGainsTaxation = new PT_BusinessLayer.clsPTaxCapitalGainsTaxation();
-                objCapitalGainsTaxationDBL.DeleteCapitalGainsRecords(intTaxationNo, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-                LoadTradeDetails();
-                boolChange = false;
-                GetData(intTaxationNo);
-                CallCheckStatus();
-            }
-            BriteRel.Validate = false;
-            pnl_Link.Visible = false;
-            PanelVisibleFalse();
-            pnl_DoubleTaxationBrw.Visible = true;
-            pnl_DoubleTaxation.Visible = false;
-            pnl_DoubleTaxationBrw.Top = 18;
-            pnl_Body.Width = pnl_DoubleTaxationBrw.Width + pnl_DoubleTaxationBrw.Left;
-            pnl_Body.Height = pnl_DoubleTaxationBrw.Top + pnl_DoubleTaxationBrw.Height;
-            boolHome = false;
-            objPTaxDetails.btnEnabledTrue();
-        }
-
-
-
-        private void txt_countryself_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-        }
-
-        private void panelControl17_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
-        {
-
-        }
-
-        private void txt_countryself_cy_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            try
-            {
-                System.Convert.ToInt32(e.KeyChar.ToString());
-                e.Handled = true;
-            }
-            catch { }
-        }
-
-        private void txt_countryspouse_cy_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
-        {
-            try
-            {
-                System.Convert.ToInt32(e.KeyChar.ToString());
-                e.Handled = true;
-            }
-            catch { }
-        }
-
-        private void chk_eleccgtself_CheckedChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-        }
-
-        private void chk_eleccgtspouse_CheckedChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-        }
-
-        private void txt_chargeadisposalbusinessassetself_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSelf();
-        }
-
-        private void txt_chargeadisposalbusinessassetspouse_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSpouse();
-        }
-
-        private void txt_chargebdisposalbusinessassetself_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSelf();
-        }
-
-        private void txt_chargebdisposalbusinessassetspouse_cy_TextChanged(object sender, System.EventArgs e)
-        {
-            boolChange = true;
-            SumNetChargeableGainSpouse();
-        }
-
-        private void panelControl5_VisibleChanged(object sender, System.EventArgs e)
-        {
-            CheckTheme((DevExpress.XtraEditors.PanelControl)sender);
-        }
-
-     
+        #endregion
+        private DevExpress.XtraEditors.SimpleButton btn_CancelConnectedPerson;
+        private DevExpress.XtraEditors.SimpleButton btn_delConnectedPerson;
+        private DevExpress.XtraEditors.SimpleButton btn_EditConnectedPerson;
+        private DevExpress.XtraEditors.SimpleButton btnAdd;
+        private DevExpress.XtraEditors.SimpleButton btnAdd_ConnectedPerson;
+        private DevExpress.XtraEditors.SimpleButton btnDelete;
+        private DevExpress.XtraEditors.SimpleButton btnEdit;
+        private DevExpress.XtraGrid.Columns.GridColumn col_amountforeigntaxreliefself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_amountofgainself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_countryself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_FromDate;
+        private DevExpress.XtraGrid.Columns.GridColumn col_OrderNO;
+        private DevExpress.XtraGrid.Columns.GridColumn col_TaxationNo;
+        private DevExpress.XtraEditors.DateEdit dt_chargeacpodatedisposalself_ly;
+        private DevExpress.XtraEditors.DateEdit dt_chargeacpodatedisposalspouse_ly;
+        private DevExpress.XtraEditors.DateEdit dt_chargebcpodatedisposalself_ly;
+        private DevExpress.XtraEditors.DateEdit dt_chargebcpodatedisposalspouse_ly;
+        private DevExpress.XtraGrid.Views.Grid.GridView grd_ConnectedPerson;
+        private DevExpress.XtraGrid.GridControl grdTaxation;
+        private DevExpress.XtraGrid.Views.Grid.GridView grdTaxationView;
+        private DevExpress.XtraGrid.GridControl grdView_ConnectedPerson;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.Label label138;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.Label label141;
+        private System.Windows.Forms.Label label142;
+        private System.Windows.Forms.Label label143;
+        private System.Windows.Forms.Label label144;
+        private System.Windows.Forms.Label label145;
+        private System.Windows.Forms.Label label146;
+        private System.Windows.Forms.Label label147;
+        private System.Windows.Forms.Label label148;
+        private System.Windows.Forms.Label label149;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label150;
+        private System.Windows.Forms.Label label151;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.Label label153;
+        private System.Windows.Forms.Label label154;
+        private System.Windows.Forms.Label label155;
+        private System.Windows.Forms.Label label156;
+        private System.Windows.Forms.Label label157;
+        private System.Windows.Forms.Label label158;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label163;
+        private System.Windows.Forms.Label label164;
+        private System.Windows.Forms.Label label166;
+        private System.Windows.Forms.Label label167;
+        private System.Windows.Forms.Label label168;
+        private System.Windows.Forms.Label label169;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label170;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label223;
+        private System.Windows.Forms.Label label224;
+        private System.Windows.Forms.Label label226;
+        private System.Windows.Forms.Label label227;
+        private System.Windows.Forms.Label label229;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label230;
+        private System.Windows.Forms.Label label231;
+        private System.Windows.Forms.Label label232;
+        private System.Windows.Forms.Label label236;
+        private System.Windows.Forms.Label label237;
+        private System.Windows.Forms.Label label238;
+        private System.Windows.Forms.Label label239;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label240;
+        private System.Windows.Forms.Label label241;
+        private System.Windows.Forms.Label label242;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label287;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label293;
+        private System.Windows.Forms.Label label294;
+        private System.Windows.Forms.Label label295;
+        private System.Windows.Forms.Label label296;
+        private System.Windows.Forms.Label label297;
+        private System.Windows.Forms.Label label298;
+        private System.Windows.Forms.Label label299;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label300;
+        private System.Windows.Forms.Label label301;
+        private System.Windows.Forms.Label label304;
+        private System.Windows.Forms.Label label305;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label lblCountry;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.LinkLabel linkLabel3;
+        private System.Windows.Forms.LinkLabel linkLabel4;
+        private System.Windows.Forms.LinkLabel linkLabel5;
+        private System.Windows.Forms.LinkLabel linkLabel6;
+        private DevExpress.XtraEditors.MemoEdit medit_otherspecifyly;
+        private DevExpress.XtraEditors.MemoEdit medit_otherspecifyspouse_ly;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.Panel panel16;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.Panel panel18;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel20;
+        private System.Windows.Forms.Panel panel21;
+        private System.Windows.Forms.Panel panel22;
+        private System.Windows.Forms.Panel panel23;
+        private System.Windows.Forms.Panel panel24;
+        private System.Windows.Forms.Panel panel25;
+        private System.Windows.Forms.Panel panel26;
+        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.Panel panel28;
+        private System.Windows.Forms.Panel panel29;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel30;
+        private System.Windows.Forms.Panel panel31;
+        private System.Windows.Forms.Panel panel32;
+        private System.Windows.Forms.Panel panel34;
+        private System.Windows.Forms.Panel panel35;
+        private System.Windows.Forms.Panel panel36;
+        private System.Windows.Forms.Panel panel37;
+        private System.Windows.Forms.Panel panel38;
+        private System.Windows.Forms.Panel panel39;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel panel40;
+        private System.Windows.Forms.Panel panel41;
+        private System.Windows.Forms.Panel panel42;
+        private System.Windows.Forms.Panel panel43;
+        private System.Windows.Forms.Panel panel44;
+        private System.Windows.Forms.Panel panel45;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Panel panel72;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Panel panel9;
+        private System.Windows.Forms.Panel panel90;
+        private System.Windows.Forms.Panel panel91;
+        private System.Windows.Forms.Panel panel92;
+        private System.Windows.Forms.Panel panel93;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.PanelControl panelControl17;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.PanelControl panelControl3;
+        private DevExpress.XtraEditors.PanelControl panelControl4;
+        private DevExpress.XtraEditors.PanelControl panelControl5;
+        private DevExpress.XtraEditors.PanelControl panelControl6;
+        private DevExpress.XtraEditors.PictureEdit pic1;
+        private DevExpress.XtraEditors.PictureEdit pic11;
+        private DevExpress.XtraEditors.PictureEdit pic2;
+        private DevExpress.XtraEditors.PictureEdit pic22;
+        private DevExpress.XtraEditors.PictureEdit pic3;
+        private DevExpress.XtraEditors.PictureEdit pic33;
+        private DevExpress.XtraEditors.PictureEdit pic4;
+        private DevExpress.XtraEditors.PictureEdit pic44;
+        private DevExpress.XtraEditors.PictureEdit pic5;
+        private DevExpress.XtraEditors.PictureEdit pic55;
+        private DevExpress.XtraEditors.PictureEdit pic6;
+        private DevExpress.XtraEditors.PictureEdit pic66;
+        public System.Windows.Forms.Panel pnl_Body;
+        private DevExpress.XtraEditors.PanelControl pnl_Buttons;
+        private System.Windows.Forms.Panel pnl_ClaimReliefSpouse;
+        private System.Windows.Forms.Panel pnl_ConnectedPerson;
+        private System.Windows.Forms.Panel pnl_DetailsofAssets;
+        private System.Windows.Forms.Panel pnl_DoubleTaxation;
+        private DevExpress.XtraEditors.PanelControl pnl_DoubleTaxationBrw;
+        public System.Windows.Forms.Panel pnl_Link;
+        private System.Windows.Forms.Panel pnl_NetChargeableGain1stJan;
+        private System.Windows.Forms.Panel pnl_NetChargeableGain1stOct;
+        private DevExpress.XtraEditors.TextEdit txt_agriaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_agricultural_ly;
+        private DevExpress.XtraEditors.TextEdit txt_agriculturalacreage_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountconsiderationself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountconsiderationspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountforeigntaxreliefself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountforeigntaxreliefspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountofgainself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountofgainspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainsyear_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeablegainsyearspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeacpoself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeacpospouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeadisposalbusinessassetself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargeadisposalbusinessassetspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargearezoneself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargearezonespouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebcpoself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebcpospouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebdisposalbusinessassetself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebdisposalbusinessassetspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebrezoneself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargebrezonespouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainahighrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainahighrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainalowrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainalowrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainamidrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainamidrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbhighrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbhighrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainblowrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmediumrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmediumrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmidrtself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_chargegainbmidrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_commercial_ly;
+        private DevExpress.XtraEditors.TextEdit txt_commercialaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersonloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersonloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersonlossspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersonlossspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersonname_cy;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersonname_ly;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersonnamespouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersonnamespouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersontaxreference_cy;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersontaxreference_ly;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersontaxreferencespouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_connectedpersontaxreferencespouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_countryself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_countryspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_devaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_developmentland_ly;
+        private DevExpress.XtraEditors.TextEdit txt_developmentlandacreage_ly;
+        private DevExpress.XtraEditors.TextEdit txt_disposalsitechildself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_disposalsitechildspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_exemptionself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_exemptionspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlife_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifeaspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifebself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifebspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifehighrt_ly;
+        private DevExpress.XtraEditors.TextEdit txt_foreignlifehighrtspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_gainself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_gainspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_losscarriedforwardself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_losscarriedforwardspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossesinyear_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossesinyearspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossforwardself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossforwardspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_offshorefundshighrt_ly;
+        private DevExpress.XtraEditors.TextEdit txt_offshorefundshighrtaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherassets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherassetsaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_previousgainsrolledoverself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_previousgainsrolledoverspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residential_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residentialaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residentreliefamount_ly;
+        private DevExpress.XtraEditors.TextEdit txt_residentreliefamountspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementrelieffamilyamount_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementrelieffamilyamountspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementreliefotheramount_ly;
+        private DevExpress.XtraEditors.TextEdit txt_retirementreliefotheramountspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesexchanged_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesexchangedaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesquotedaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sharesunquotedaggconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_totalconsid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_venturefuncapaggconsid_ly;
     }
 }
