@@ -7,7 +7,7 @@ namespace Personal_TAX
 {
     /// <summary>
     /// The main window's theme menu items and the handlers its designer code wires that no piece
-    /// held. Each ChangeTheme method does what ChangeThemeCaramel does (frmMain.6.cs) with its own
+    /// held. Each ChangeTheme method does what ChangeThemeCaramel does (frmMain.navBarStaff_LinkClicked.cs) with its own
     /// skin and colours (the colours of RelateFunctions.ChangeTheme* and of the return window).
     /// </summary>
     public partial class frmMain : frm_Master
