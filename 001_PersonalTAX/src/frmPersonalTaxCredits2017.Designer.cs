@@ -1,1160 +1,1851 @@
-using System;
-
 namespace Personal_TAX
 {
-    using System.Windows.Forms;
-    using DevExpress.XtraEditors;
-
-    public partial class frmPersonalTaxCredits2017 : frm_Master
+    partial class frmPersonalTaxCredits2017
     {
-        public void GetData()
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
         {
-            boolFromGetData = true;
-            objPersonalTaxCredits = objPersonalTaxCreditsDBL.FetchPersonalTaxCreditsRecord(BriteRel.ClientID,
-                BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-
-            objPTaxMedicalInsuranceRelief =
-                objMedicalInsuranceReliefDBL.FetchPTaxMedicalInsuranceRelief(BriteRel.ClientID,
-                    BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-
-            if (BriteRel.TaxYear >= 2011)
-            {
-                if (objPInfo.status == 1)
-                {
-                    txt_amount.EditValue = 1650;
-                }
-
-                if (objPInfo.status == 8)
-                {
-                    if ((objPInfo.prevstatus == 2 || objPInfo.prevstatus == 7) &&
-                        objPInfo.previousassessment == 1 &&
-                        objPInfo.wereassessspouse.Trim().ToUpper() ==
-                        "YES")
-                    {
-                        txt_amount.EditValue = 3300;
-                    }
-                    else
-                    {
-                        txt_amount.EditValue = 1650;
-                    }
-                }
-
-                if (objPInfo.status == 9)
-                {
-                    if ((objPInfo.prevstatus == 2 || objPInfo.prevstatus == 7) &&
-                        objPInfo.previousassessment == 1 &&
-                        objPInfo.wereassessspouse.Trim().ToUpper() ==
-                        "YES")
-                    {
-                        txt_amount.EditValue = 3300;
-                    }
-                    else
-                    {
-                        txt_amount.EditValue = 1650;
-                    }
-                }
-
-                if (objPInfo.status == 10 && objPInfo.Nochildren == 0)
-                {
-                    // Every assessment option with 1, 2 or 3 ppls serviced and 
-                    // who have no children entitled to the incapacitated
-                    //child allowance.
-                    txt_amount.EditValue = 2190;
-                }
-                else if (objPInfo.status == 10 && objPInfo.Nochildren > 0 &&
-                         objPInfo.prevstatus <= 0)
-                {
-                    // Parent only where in receipt of the incapacitated
-                    // child allowance
-                    // BUT where the previous status is NOT 7
-                    txt_amount.EditValue = 1650;
-                }
-                else if (objPInfo.status == 10 && objPInfo.Nochildren > 0 &&
-                         objPInfo.prevstatus == 7)
-                {
-                    // Parent only where in receipt of the incapacitated
-                    // child allowance
-                    // AND where the previous status IS 7
-                    txt_amount.EditValue = 3300;
-                }
-
-                if (objPInfo.status == 2 && objPInfo.assessment == 1)
-                {
-                    //Married  Jointly and only one person serviced
-                    txt_amount.EditValue = 3300;
-                }
-
-                if (objPInfo.status == 2 && objPInfo.assessment == 1 && objPInfo.prevstatus == 5)
-                {
-                    // De facto - same remuneration
-                    txt_amount.EditValue = 1650;
-                }
-
-                if (objPInfo.status == 2 && objPInfo.assessment == 1 && objPInfo.prevstatus == 4 &&
-                    objPInfo.Nochildren == 0)
-                {
-                    txt_amount.EditValue = 2190;
-                }
-
-                if (objPInfo.status == 2 && objPInfo.assessment == 1 && objPInfo.prevstatus == 4 &&
-                    objPInfo.Nochildren > 0)
-                {
-                    txt_amount.EditValue = 1650;
-                }
-
-                if (objPInfo.status == 2 && objPInfo.assessment == 1 && objPInfo.prevstatus == 1)
-                {
-                    //Not married  and single - same remuneration
-                    txt_amount.EditValue = 1650;
-                }
-
-                if (objPInfo.status == 2 && objPInfo.assessment != 1)
-                {
-                    //Married + same remuneration and not being assessed for joint married.
-                    txt_amount.EditValue = 1650;
-                }
-
-                if (objPInfo.status == 2 && objPInfo.assessment == 1 && objPInfo.prevstatus == 7 &&
-                    objPInfo.previousassessment > 1 && objPInfo.wereassessspouse.Trim().ToUpper() == "NO")
-                {
-                    // parent only where already in receipt of widowed qualifying person
-                    // and yet to be assessed spouse
-                    txt_amount.EditValue = 1650;
-                }
-
-                if (objPInfo.status == 7 && objPInfo.assessment == 1)
-                {
-                    // Widowed same remuneration + first assessed
-                    //widowed with assessment 1 then widowed parent = 3300
-                    txt_amount.EditValue = 3300;
-                }
-
-                if (objPInfo.status == 7 && objPInfo.assessment == 1 && objPInfo.prevstatus == 4 &&
-                    objPInfo.Nochildren == 0)
-                {
-                    // To do with widowed only and no child incap
-                    txt_amount.EditValue = 2190;
-                }
-
-                if (objPInfo.status == 2)
-                {
-                    if (objPInfo.assessment == 2 || objPInfo.assessment == 3)
-                    {
-                        if (objPInfo.prevstatus == 4 || objPInfo.prevstatus == 10)
-                        {
-                            // Single parent both absent from State - no child incap amt
-                            if (objPInfo.Nochildren == 0)
-                            {
-                                txt_amount.EditValue = 2190;
-                            }
-                        }
-                    }
-                }
-
-                if (objPInfo.status == 7 && objPInfo.assessment == 1 && objPInfo.prevstatus == 4 &&
-                    objPInfo.Nochildren > 0)
-                {
-                    // Widowed + first assessed
-                    txt_amount.EditValue = 1650;
-                }
-
-                if (objPInfo.status == 7 && objPInfo.assessment == 1 && objPInfo.prevstatus == 1)
-                {
-                    // Widowed person in year of death with children + first assessed
-                    //widowed under status  7  with assessment 1 = widowed qualifying person = 1650
-                    txt_amount.EditValue = 1650;
-                }
-
-                if (objPInfo.status == 7 && objPInfo.assessment != 1)
-                {
-                    //Widowed  same remuneration+ first assessed
-                    //Widowed person in year of death with assessment 1  and 2  = 1650
-                    txt_amount.EditValue = 1650;
-                }
-
-
-                if (objPInfo.status == 3)
-                {
-                    if (objPInfo.Nochildren == 0)
-                    {
-                        if (objPInfo.prevstatus == 2)
-                        {
-                            // Single parent with prev status being 2 and 
-                            // has no children which already qualify for inc allo
-                            txt_amount.EditValue = 3300;
-                        }
-
-                        if (objPInfo.prevstatus == 0 || objPInfo.prevstatus == -1)
-                        {
-                            // Single parent and has no children which already qualify for inc allo
-                            txt_amount.EditValue = 2190;
-                        }
-                    }
-
-                    if (objPInfo.Nochildren > 0)
-                    {
-                        if (objPInfo.prevstatus == 2)
-                        {
-                            // Single parent with prev status being 2 and 
-                            // has children which qualify for inc allo
-                            txt_amount.EditValue = 3300;
-                        }
-
-                        if (objPInfo.prevstatus == 0 || objPInfo.prevstatus == -1)
-                        {
-                            // Single parent and has children which qualify for inc allo
-                            txt_amount.EditValue = 1650;
-                        }
-                    }
-                }
-
-                if (objPInfo.status == 5)
-                {
-                    // De facto
-                    if (objPInfo.prevstatus == 2 && objPInfo.previousassessment == 1 && objPInfo.wereassessspouse.Trim().ToUpper() == "YES")
-                    {
-                        // De facto - single assessed
-                        txt_amount.EditValue = 3300;
-                    }
-                    else
-                    {
-                        txt_amount.EditValue = 1650;
-                    }
-                }
-
-                if (objPInfo.status == 4)
-                {
-                    // Absent from the state
-                    
-                    if (objPInfo.prevstatus == 2 && objPInfo.previousassessment == 1 &&
-                        objPInfo.wereassessspouse.Trim().ToUpper() == "YES")
-                    {
-                        // Absent married lived with each other full year 
-                        // were assessed spouse - absent spouse made the election for 3300
-                        txt_amount.EditValue = 3300;
-                    }
-                    else if (objPInfo.wereassessspouse.Trim().ToUpper() == "YES" ||
-                             objPInfo.aremaintspouse.Trim().ToUpper() == "YES")
-                    {
-                        // Absent spouse - working and assessed spouse - 3300 amount
-                        txt_amount.EditValue = 3300;
-                    }
-                    else
-                    {
-                        txt_amount.EditValue = 1650;
-                    }
-                }
-
-                #region Status of on married jointly but only one spouse serviced
-
-                if (objPInfo.status == 2 && objPInfo.assessment == 1)
-                {
-                    if (objPInfo.prevstatus > 2) // e.g previous status of 3,4 or 5
-                    {
-                        if (objPInfo.wereassessspouse.Trim().ToUpper() != "YES")
-                        {
-                            txt_amount.EditValue = 1650;
-                        }
-                    }
-
-                    if (objPInfo.status == 2 && objPInfo.assessment == 1 && objPInfo.prevstatus == 4 &&
-                        objPInfo.Nochildren == 0)
-                    {
-                        txt_amount.EditValue = 2190;
-                    }
-                }
-
-                #endregion
-
-                #region Prev status restriction
-
-                if (objPInfo.status == 2)
-                {
-                    if (objPInfo.prevstatus == 2 || objPInfo.prevstatus == 7)
-                    {
-                        if (objPInfo.previousassessment == 1 &&
-                            objPInfo.wereassessspouse.Trim().ToUpper() ==
-                            "YES")
-                        {
-                            txt_amount.EditValue = 3300;
-                        }
-                    }
-                }
-
-                #endregion
-            }
-
-            #region Age Allowance
-
-            if ((objPInfo.dobself.Year > 1 && objPInfo.dobself.Year <= BriteRel.TaxYear - 65) ||
-                (objPInfo.dobspouse.Year > 1 && objPInfo.dobspouse.Year <= BriteRel.TaxYear - 65))
-            {
-                if (objPInfo.status == 2 &&
-                    (objPInfo.assessment == 1 || objPInfo.assessment == 2) &&
-                    objPInfo.prevstatus == 7 &&
-                    objPInfo.wereassessspouse.Trim().ToUpper() != "NO")
-                {
-                    // Status of on married jointly but only one spouse serviced
-                    txt_amtagetaxcredit.EditValue = 490;
-                }
-                else if ((objPInfo.status == 3 || objPInfo.status == 4 || objPInfo.status == 5) &&
-                         objPInfo.prevstatus == 2 &&
-                         objPInfo.wereassessspouse.Trim().ToUpper() != "NO")
-                {
-                    // Prev status restriction
-                    txt_amtagetaxcredit.EditValue = 490;
-                }
-                else if (objPInfo.status == 6 && objPInfo.assessment == 1)
-                {
-                    // Widowed
-                    txt_amtagetaxcredit.EditValue = 490;
-                }
-                else if ((objPInfo.status == 6 || objPInfo.status == 7 || objPInfo.status == 8 || objPInfo.status == 9) &&
-                         objPInfo.prevstatus == 7 &&
-                         objPInfo.wereassessspouse.Trim().ToUpper() != "NO")
-                {
-                    txt_amtagetaxcredit.EditValue = 490;
-                }
-                else if ((objPInfo.status == 2 || objPInfo.status == 7) &&
-                         objPInfo.assessment == 1 &&
-                         objPInfo.wereassessspouse.Trim().ToUpper() != "YES" &&
-                         objPInfo.previousassessment == 0 && objPInfo.prevstatus == 0)
-                {
-                    /*
-                            * This should be for;
-                            * status 2 single assess not married.
-                            * status 2 single parent of widowed person
-                            * status 7 widowed qualifying person
-                            */
-                    txt_amtagetaxcredit.EditValue = 490;
-                }
-                else if (objPInfo.status == 2 && objPInfo.assessment == 3 && objPInfo.prevstatus == 7 &&
-                         objPInfo.wereassessspouse.Trim().ToUpper() != "NO" &&
-                         objPInfo.previousassessment == 1)
-                {
-                    // Status 7 with previous assessment = 1
-                    // New claim of widowed(first Status 7 claim)
-                    txt_amtagetaxcredit.EditValue = 490;
-                }
-                else if (objPInfo.status == 2 && objPInfo.assessment == 1 && objPInfo.prevstatus == 0 &&
-                         objPInfo.wereassessspouse.Trim().ToUpper() == "NO")
-                {
-                    txt_amtagetaxcredit.EditValue = 490;
-                }
-                else if ((objPInfo.status == 7 || objPInfo.status == 2) &&
-                         objPInfo.assessment == 2 &&
-                         objPInfo.prevstatus == 0 && objPInfo.wereassessspouse.Trim().ToUpper() == "NO" &&
-                         (objPInfo.previousassessment == 0 || objPInfo.previousassessment == 1))
-                {
-                    // Married + dep child + to be assessed for joint married or widowed
-                    if (objPInfo.dobself.Year > 1 && objPInfo.dobself.Year <= BriteRel.TaxYear - 65)
-                    {
-                        txt_amtagetaxcredit.EditValue = 245;
-                    }
-                    else
-                    {
-                        txt_amtagetaxcredit.EditValue = 0;
-                    }
-                }
-                else if ((objPInfo.status == 7 || objPInfo.status == 2) &&
-                         objPInfo.assessment == 3 &&
-                         objPInfo.prevstatus == 0 && objPInfo.wereassessspouse.Trim().ToUpper() == "NO" &&
-                         (objPInfo.previousassessment == 0 || objPInfo.previousassessment == 1))
-                {
-                    // Single Parent to be assessed for joint married or widowed
-                    if (objPInfo.dobself.Year > 1 && objPInfo.dobself.Year <= BriteRel.TaxYear - 65)
-                    {
-                        txt_amtagetaxcredit.EditValue = 245;
-                    }
-                    else
-                    {
-                        txt_amtagetaxcredit.EditValue = 0;
-                    }
-                }
-                else
-                {
-                    txt_amtagetaxcredit.EditValue = 245;
-                }
-            }
-
-            #endregion
-
-            txt_amtfilmself_cy.Text = objPersonalTaxCredits.amtfilmself.ToString("#,###,###,###0").ToString();
-            txt_amtfilmspouse_cy.Text = objPersonalTaxCredits.amtfilmspouse.ToString("#,###,###,###0").ToString();
-            txt_amthealthself_cy.Text = objPersonalTaxCredits.amthealthself.ToString("#,###,###,###0").ToString();
-            txt_amthealthspouse_cy.Text = objPersonalTaxCredits.amthealthspouse.ToString("#,###,###,###0").ToString();
-            txt_amtjobclaimself_cy.Text = objPersonalTaxCredits.amtjobclaimself.ToString("#,###,###,###0").ToString();
-            txt_amtjobclaimspouse_cy.Text = objPersonalTaxCredits.amtjobclaimspouse.ToString("#,###,###,###0").ToString();
-            txt_amtmedexpenses_cy.Text = objPersonalTaxCredits.amtmedexpenses.ToString("#,###,###,###0").ToString();
-            txt_mednameself1_cy.Text = objPersonalTaxCredits.amtmedinsuranceself.ToString("#,###,###,###0").ToString();
-            txt_amtrepaymentclaimedself_cy.Text =
-                objPersonalTaxCredits.amtrepaymentclaimedself.ToString("#,###,###,###0").ToString();
-            txt_amtrepaymentclaimedspouse_cy.Text =
-                objPersonalTaxCredits.amtrepaymentclaimedspouse.ToString("#,###,###,###0").ToString();
-            txt_amtspouseincome_cy.Text = objPersonalTaxCredits.amtspouseincome.ToString("#,###,###,###0").ToString();
-            txt_approvedsportbodies_cy.Text =
-                objPersonalTaxCredits.approvedsportbodies.ToString("#,###,###,###0").ToString();
-            txt_approvedsportbodiesspouse_cy.Text =
-                objPersonalTaxCredits.approvedsportbodiesspouse.ToString("#,###,###,###0").ToString();
-            txt_claim.Text = objPersonalTaxCredits.claim.ToString("#,###,###,###0").ToString();
-            txt_compensation_cy.Text = objPersonalTaxCredits.compensation.ToString("#,###,###,###0").ToString();
-            txt_insdeductionO_cy.Text = objPersonalTaxCredits.diagnosticexpenses.ToString("#,###,###,###0").ToString();
-            txt_publicdeductionO_cy.Text = objPersonalTaxCredits.drugsexpenses.ToString("#,###,###,###0").ToString();
-            txt_incappersonallow_cy.Text = objPersonalTaxCredits.incappersonallow.ToString("#,###,###,###0").ToString();
-            txt_incappersonallowspouse_cy.Text =
-                objPersonalTaxCredits.incappersonallowspouse.ToString("#,###,###,###0").ToString();
-            txt_insdeduction_cy.Text = objPersonalTaxCredits.insdeduction.ToString("#,###,###,###0").ToString();
-            txt_landlord.Text = objPersonalTaxCredits.landlord.ToString();
-            txt_landlordppsn.Text = objPersonalTaxCredits.landlordppsn.ToString();
-            txt_lordaddress1.Text = objPersonalTaxCredits.lordaddress1.ToString();
-            txt_lordaddress2.Text = objPersonalTaxCredits.lordaddress2.ToString();
-            txt_norelative_cy.Text = objPersonalTaxCredits.norelative.ToString("#0").ToString();
-            txt_norelativespouse_cy.Text = objPersonalTaxCredits.norelativespouse.ToString("#0").ToString();
-            boolFromGetData = false; // This has to be here for setvalues to work else between is invalid
-            txt_numincapchild_cy.Text = objPersonalTaxCredits.numincapchild.ToString("#0").ToString();
-            txt_incapchildallowamt_cy.Text =
-                objPersonalTaxCredits.incapchildallowamt.ToString("#,###,###,###0").ToString();
-            txt_nursinghomeexpenses_cy.Text =
-                objPersonalTaxCredits.nursinghomeexpenses.ToString("#,###,###,###0").ToString();
-            txt_occupierreliefself_cy.Text =
-                objPersonalTaxCredits.occupierreliefself.ToString("#,###,###,###0").ToString();
-            txt_occupierreliefspouse_cy.Text =
-                objPersonalTaxCredits.occupierreliefspouse.ToString("#,###,###,###0").ToString();
-            txt_compensationO_cy.Text = objPersonalTaxCredits.orthopticexpenses.ToString("#,###,###,###0").ToString();
-            txt_totaldeductionsO_cy.Text = objPersonalTaxCredits.physioexpenses.ToString("#,###,###,###0").ToString();
-            txt_publicdeduction_cy.Text = objPersonalTaxCredits.publicdeduction.ToString("#,###,###,###0").ToString();
-            txt_relativeallow_cy.Text = objPersonalTaxCredits.relativeallow.ToString("#,###,###,###0").ToString();
-            txt_relativeallowspouse_cy.Text =
-                objPersonalTaxCredits.relativeallowspouse.ToString("#,###,###,###0").ToString();
-            txt_rentaddress1.Text = objPersonalTaxCredits.rentaddress1.ToString();
-            txt_rentaddress2.Text = objPersonalTaxCredits.rentaddress2.ToString();
-            txt_rentaddress3.Text = objPersonalTaxCredits.rentaddress3.ToString();
-            txt_rentpaid_cy.Text = objPersonalTaxCredits.rentpaid.ToString("#,###,###,###0").ToString();
-            txt_rentpaids55_cy.Text = objPersonalTaxCredits.rentpaids55.ToString("#,###,###,###0").ToString();
-            txt_rentpaids55spouse_cy.Text = objPersonalTaxCredits.rentpaids55spouse.ToString("#,###,###,###0").ToString();
-            txt_rentpaidspouse_cy.Text = objPersonalTaxCredits.rentpaidspouse.ToString("#,###,###,###0").ToString();
-            txt_seaclaimself_cy.Text = objPersonalTaxCredits.seaclaimself.ToString("#,###,###,###0").ToString();
-            txt_seaclaimspouse_cy.Text = objPersonalTaxCredits.seaclaimspouse.ToString("#,###,###,###0").ToString();
-            txt_seanodaysself_cy.Text = objPersonalTaxCredits.seanodaysself.ToString("##0").ToString();
-            txt_seanodaysspouse_cy.Text = objPersonalTaxCredits.seanodaysspouse.ToString("##0").ToString();
-            txt_seasalaryself_cy.Text = objPersonalTaxCredits.seasalaryself.ToString("#,###,###,###0").ToString();
-            txt_seasalaryspouse_cy.Text = objPersonalTaxCredits.seasalaryspouse.ToString("#,###,###,###0").ToString();
-            txt_seedcapitalself.Text = objPersonalTaxCredits.seedcapitalself.ToString("#,###,###,###0").ToString();
-            txt_seedcapitalspouse.Text = objPersonalTaxCredits.seedcapitalspouse.ToString("#,###,###,###0").ToString();
-            txt_totalexpenses_cy.Text = objPersonalTaxCredits.totalexpenses.ToString("#,###,###,###0").ToString();
-            txt_totaldeductions_cy.Text = objPersonalTaxCredits.totaldeductions.ToString("#,###,###,###0").ToString();
-            txt_amtnursingexpenses_cy.Text =
-                objPersonalTaxCredits.amtnursingexpenses.ToString("#,###,###,###0").ToString();
-            txt_totaldeductionsO_cy.Text = objPersonalTaxCredits.totaldeductionsO.ToString("#,###,###,###0").ToString();
-            txt_compensationO_cy.Text = objPersonalTaxCredits.compensationO.ToString("#,###,###,###0").ToString();
-            txt_insdeductionO_cy.Text = objPersonalTaxCredits.insdeductionO.ToString("#,###,###,###0").ToString();
-            txt_publicdeductionO_cy.Text = objPersonalTaxCredits.publicdeductionO.ToString("#,###,###,###0").ToString();
-            txt_eiiamtself_cy.Text = objPersonalTaxCredits.eiiamtself.ToString("#,###,###,###0").ToString();
-            txt_eiiamtspouse_cy.Text = objPersonalTaxCredits.eiiamtspouse.ToString("#,###,###,###0").ToString();
-            medit_nursinghome1_cy.Text = objPersonalTaxCredits.nursinghome1.ToString();
-
-            if (objPersonalTaxCredits.blindallowself.ToUpper() == "YES")
-            {
-                chk_blindallowself.Checked = true;
-            }
-            else
-            {
-                chk_blindallowself.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.blindallowspouse.ToUpper() == "YES")
-            {
-                chk_blindallowspouse.Checked = true;
-            }
-            else
-            {
-                chk_blindallowspouse.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.dogallowself.ToUpper() == "YES")
-            {
-                chk_dogallowself.Checked = true;
-            }
-            else
-            {
-                chk_dogallowself.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.dogallowspouse.ToUpper() == "YES")
-            {
-                chk_dogallowspouse.Checked = true;
-            }
-            else
-            {
-                chk_dogallowspouse.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.indicatepropincentiveself.ToUpper() == "YES")
-            {
-                chk_indicatepropincentiveself.Checked = true;
-            }
-            else
-            {
-                chk_indicatepropincentiveself.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.indicatepropincentivespouse.ToUpper() == "YES")
-            {
-                chk_indicatepropincentivespouse.Checked = true;
-            }
-            else
-            {
-                chk_indicatepropincentivespouse.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.lookback.ToUpper() == "YES")
-            {
-                chk_lookback.Checked = true;
-            }
-            else
-            {
-                chk_lookback.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.payeself.ToUpper() == "YES")
-            {
-                chk_payeself.Checked = true;
-            }
-            else
-            {
-                chk_payeself.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.payespouse.ToUpper() == "YES")
-            {
-                chk_payespouse.Checked = true;
-            }
-            else
-            {
-                chk_payespouse.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.yomrelief.ToUpper() == "YES")
-            {
-                chk_yomrelief_cy.Checked = true;
-            }
-            else
-            {
-                chk_yomrelief_cy.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.claimfamilytaxcredit.ToUpper() == "YES")
-            {
-                chk_claimfamilytaxcredit_cy.Checked = true;
-            }
-            else
-            {
-                chk_claimfamilytaxcredit_cy.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.rentconfirmationself.ToUpper() == "YES")
-            {
-                chk_rentconfirmationself_cy.Checked = true;
-            }
-            else
-            {
-                chk_rentconfirmationself_cy.Checked = false;
-            }
-
-            if (objPersonalTaxCredits.rentconfirmationspouse.ToUpper() == "YES")
-            {
-                chk_rentconfirmationspouse_cy.Checked = true;
-            }
-            else
-            {
-                chk_rentconfirmationspouse_cy.Checked = false;
-            }
-
-            medit_approvedsportsbodiesnameaddress_cy.Text =
-                objPersonalTaxCredits.approvedsportsbodiesnameaddress.ToString();
-            medit_approvedsportsbodiesnameaddressspouse_cy.Text = objPersonalTaxCredits.approvedsportsbodiesnameaddressspouse.ToString();
-
-            double numincapchildallow = 0;
-            numincapchildallow = SetValue(txt_numincapchild_cy.Text) * 3300;
-            txt_incapchildallowamt_cy.EditValue = numincapchildallow;
-
-            #region Medical
-
-            txt_mednameself1_cy.Text = objPTaxMedicalInsuranceRelief.nameself1.ToString();
-            txt_mednamespouse1_cy.Text = objPTaxMedicalInsuranceRelief.namespouse1.ToString();
-            txt_medamtgrosspremiumself1_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself1.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse1_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse1.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself1.ToUpper() == "YES")
-            {
-                chk_medischildself1_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself1_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse1.ToUpper() == "YES")
-            {
-                chk_medischildspouse1_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse1_cy.Checked = false;
-            }
-
-            txt_medamtpaidself1_cy.Text = objPTaxMedicalInsuranceRelief.amtpaidself1.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse1_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse1.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself1_cy.Text = objPTaxMedicalInsuranceRelief.monthsself1.ToString("#,##0").ToString();
-            txt_medmonthsspouse1_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse1.ToString("#,##0").ToString();
-            txt_mednameself2_cy.Text = objPTaxMedicalInsuranceRelief.nameself2.ToString();
-            txt_mednamespouse2_cy.Text = objPTaxMedicalInsuranceRelief.namespouse2.ToString();
-            txt_medamtgrosspremiumself2_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself2.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse2_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse2.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself2.ToUpper() == "YES")
-            {
-                chk_medischildself2_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself2_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse2.ToUpper() == "YES")
-            {
-                chk_medischildspouse2_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse2_cy.Checked = false;
-            }
-
-            txt_medamtpaidself2_cy.Text = objPTaxMedicalInsuranceRelief.amtpaidself2.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse2_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse2.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself2_cy.Text = objPTaxMedicalInsuranceRelief.monthsself2.ToString("#,##0").ToString();
-            txt_medmonthsspouse2_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse2.ToString("#,##0").ToString();
-            txt_mednameself3_cy.Text = objPTaxMedicalInsuranceRelief.nameself3.ToString();
-            txt_mednamespouse3_cy.Text = objPTaxMedicalInsuranceRelief.namespouse3.ToString();
-            txt_medamtgrosspremiumself3_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself3.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse3_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse3.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself3.ToUpper() == "YES")
-            {
-                chk_medischildself3_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself3_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse3.ToUpper() == "YES")
-            {
-                chk_medischildspouse3_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse3_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself3_cy.Text = objPTaxMedicalInsuranceRelief.amtpaidself3.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse3_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse3.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself3_cy.Text = objPTaxMedicalInsuranceRelief.monthsself3.ToString("#,##0").ToString();
-            txt_medmonthsspouse3_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse3.ToString("#,##0").ToString();
-            txt_mednameself4_cy.Text = objPTaxMedicalInsuranceRelief.nameself4.ToString();
-            txt_mednamespouse4_cy.Text = objPTaxMedicalInsuranceRelief.namespouse4.ToString();
-            txt_medamtgrosspremiumself4_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself4.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse4_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse4.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself4.ToUpper() == "YES")
-            {
-                chk_medischildself4_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself4_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse4.ToUpper() == "YES")
-            {
-                chk_medischildspouse4_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse4_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself4_cy.Text = objPTaxMedicalInsuranceRelief.amtpaidself4.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse4_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse4.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself4_cy.Text = objPTaxMedicalInsuranceRelief.monthsself4.ToString("#,##0").ToString();
-            txt_medmonthsspouse4_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse4.ToString("#,##0").ToString();
-            txt_mednameself5_cy.Text = objPTaxMedicalInsuranceRelief.nameself5.ToString();
-            txt_mednamespouse5_cy.Text = objPTaxMedicalInsuranceRelief.namespouse5.ToString();
-            txt_medamtgrosspremiumself5_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself5.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse5_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse5.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself5.ToUpper() == "YES")
-            {
-                chk_medischildself5_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself5_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse5.ToUpper() == "YES")
-            {
-                chk_medischildspouse5_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse5_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself5_cy.Text = objPTaxMedicalInsuranceRelief.amtpaidself5.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse5_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse5.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself5_cy.Text = objPTaxMedicalInsuranceRelief.monthsself5.ToString("#,##0").ToString();
-            txt_medmonthsspouse5_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse5.ToString("#,##0").ToString();
-            txt_mednameself6_cy.Text = objPTaxMedicalInsuranceRelief.nameself6.ToString();
-            txt_mednamespouse6_cy.Text = objPTaxMedicalInsuranceRelief.namespouse6.ToString();
-            txt_medamtgrosspremiumself6_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself6.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse6_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse6.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself6.ToUpper() == "YES")
-            {
-                chk_medischildself6_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself6_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse6.ToUpper() == "YES")
-            {
-                chk_medischildspouse6_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse6_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself6_cy.Text = objPTaxMedicalInsuranceRelief.amtpaidself6.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse6_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse6.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself6_cy.Text = objPTaxMedicalInsuranceRelief.monthsself6.ToString("#,##0").ToString();
-            txt_medmonthsspouse6_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse6.ToString("#,##0").ToString();
-            txt_mednameself7_cy.Text = objPTaxMedicalInsuranceRelief.nameself7.ToString();
-            txt_mednamespouse7_cy.Text = objPTaxMedicalInsuranceRelief.namespouse7.ToString();
-            txt_medamtgrosspremiumself7_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself7.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse7_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse7.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself7.ToUpper() == "YES")
-            {
-                chk_medischildself7_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself7_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse7.ToUpper() == "YES")
-            {
-                chk_medischildspouse7_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse7_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself7_cy.Text = objPTaxMedicalInsuranceRelief.amtpaidself7.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse7_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse7.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself7_cy.Text = objPTaxMedicalInsuranceRelief.monthsself7.ToString("#,##0").ToString();
-            txt_medmonthsspouse7_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse7.ToString("#,##0").ToString();
-            txt_mednameself8_cy.Text = objPTaxMedicalInsuranceRelief.nameself8.ToString();
-            txt_mednamespouse8_cy.Text = objPTaxMedicalInsuranceRelief.namespouse8.ToString();
-            txt_medamtgrosspremiumself8_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself8.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse8_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse8.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself8.ToUpper() == "YES")
-            {
-                chk_medischildself8_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself8_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse8.ToUpper() == "YES")
-            {
-                chk_medischildspouse8_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse8_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself8_cy.Text = objPTaxMedicalInsuranceRelief.amtpaidself8.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse8_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse8.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself8_cy.Text = objPTaxMedicalInsuranceRelief.monthsself8.ToString("#,##0").ToString();
-            txt_medmonthsspouse8_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse8.ToString("#,##0").ToString();
-            txt_mednameself9_cy.Text = objPTaxMedicalInsuranceRelief.nameself9.ToString();
-            txt_mednamespouse9_cy.Text = objPTaxMedicalInsuranceRelief.namespouse9.ToString();
-            txt_medamtgrosspremiumself9_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself9.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse9_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse9.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself9.ToUpper() == "YES")
-            {
-                chk_medischildself9_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself9_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse9.ToUpper() == "YES")
-            {
-                chk_medischildspouse9_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse9_cy.Checked = false;
-            }
-
-            txt_medamtpaidself9_cy.Text = objPTaxMedicalInsuranceRelief.amtpaidself9.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse9_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse9.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself9_cy.Text = objPTaxMedicalInsuranceRelief.monthsself9.ToString("#,##0").ToString();
-            txt_medmonthsspouse9_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse9.ToString("#,##0").ToString();
-            txt_mednameself10_cy.Text = objPTaxMedicalInsuranceRelief.nameself10.ToString();
-            txt_mednamespouse10_cy.Text = objPTaxMedicalInsuranceRelief.namespouse10.ToString();
-            txt_medamtgrosspremiumself10_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself10.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse10_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse10.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself10.ToUpper() == "YES")
-            {
-                chk_medischildself10_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself10_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse10.ToUpper() == "YES")
-            {
-                chk_medischildspouse10_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse10_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself10_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidself10.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse10_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse10.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself10_cy.Text = objPTaxMedicalInsuranceRelief.monthsself10.ToString("#,##0").ToString();
-            txt_medmonthsspouse10_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse10.ToString("#,##0").ToString();
-            txt_mednameself11_cy.Text = objPTaxMedicalInsuranceRelief.nameself11.ToString();
-            txt_mednamespouse11_cy.Text = objPTaxMedicalInsuranceRelief.namespouse11.ToString();
-            txt_medamtgrosspremiumself11_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself11.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse11_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse11.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself11.ToUpper() == "YES")
-            {
-                chk_medischildself11_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself11_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse11.ToUpper() == "YES")
-            {
-                chk_medischildspouse11_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse11_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself11_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidself11.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse11_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse11.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself11_cy.Text = objPTaxMedicalInsuranceRelief.monthsself11.ToString("#,##0").ToString();
-            txt_medmonthsspouse11_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse11.ToString("#,##0").ToString();
-            txt_mednameself12_cy.Text = objPTaxMedicalInsuranceRelief.nameself12.ToString();
-            txt_mednamespouse12_cy.Text = objPTaxMedicalInsuranceRelief.namespouse12.ToString();
-            txt_medamtgrosspremiumself12_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself12.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse12_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse12.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself12.ToUpper() == "YES")
-            {
-                chk_medischildself12_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself12_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse12.ToUpper() == "YES")
-            {
-                chk_medischildspouse12_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse12_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself12_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidself12.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse12_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse12.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself12_cy.Text = objPTaxMedicalInsuranceRelief.monthsself12.ToString("#,##0").ToString();
-            txt_medmonthsspouse12_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse12.ToString("#,##0").ToString();
-            txt_mednameself13_cy.Text = objPTaxMedicalInsuranceRelief.nameself13.ToString();
-            txt_mednamespouse13_cy.Text = objPTaxMedicalInsuranceRelief.namespouse13.ToString();
-            txt_medamtgrosspremiumself13_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself13.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse13_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse13.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself13.ToUpper() == "YES")
-            {
-                chk_medischildself13_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself13_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse13.ToUpper() == "YES")
-            {
-                chk_medischildspouse13_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse13_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself13_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidself13.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse13_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse13.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself13_cy.Text = objPTaxMedicalInsuranceRelief.monthsself13.ToString("#,##0").ToString();
-            txt_medmonthsspouse13_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse13.ToString("#,##0").ToString();
-            txt_mednameself14_cy.Text = objPTaxMedicalInsuranceRelief.nameself14.ToString();
-            txt_mednamespouse14_cy.Text = objPTaxMedicalInsuranceRelief.namespouse14.ToString();
-            txt_medamtgrosspremiumself14_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself14.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse14_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse14.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself14.ToUpper() == "YES")
-            {
-                chk_medischildself14_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself14_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse14.ToUpper() == "YES")
-            {
-                chk_medischildspouse14_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse14_cy.Checked = false;
-            }
-
-            txt_medamtpaidself14_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidself14.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse14_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse14.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself14_cy.Text = objPTaxMedicalInsuranceRelief.monthsself14.ToString("#,##0").ToString();
-            txt_medmonthsspouse14_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse14.ToString("#,##0").ToString();
-            txt_mednameself15_cy.Text = objPTaxMedicalInsuranceRelief.nameself15.ToString();
-            txt_mednamespouse15_cy.Text = objPTaxMedicalInsuranceRelief.namespouse15.ToString();
-            txt_medamtgrosspremiumself15_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself15.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse15_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse15.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself15.ToUpper() == "YES")
-            {
-                chk_medischildself15_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself15_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse15.ToUpper() == "YES")
-            {
-                chk_medischildspouse15_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse15_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself15_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidself15.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse15_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse15.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself15_cy.Text = objPTaxMedicalInsuranceRelief.monthsself15.ToString("#,##0").ToString();
-            txt_medmonthsspouse15_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse15.ToString("#,##0").ToString();
-            txt_mednameself16_cy.Text = objPTaxMedicalInsuranceRelief.nameself16.ToString();
-            txt_mednamespouse16_cy.Text = objPTaxMedicalInsuranceRelief.namespouse16.ToString();
-            txt_medamtgrosspremiumself16_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumself16.ToString("#,###,###,###0").ToString();
-            txt_medamtgrosspremiumspouse16_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtgrosspremiumspouse16.ToString("#,###,###,###0").ToString();
-
-            if (objPTaxMedicalInsuranceRelief.ischildself16.ToUpper() == "YES")
-            {
-                chk_medischildself16_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildself16_cy.Checked = false;
-            }
-
-            if (objPTaxMedicalInsuranceRelief.ischildspouse16.ToUpper() == "YES")
-            {
-                chk_medischildspouse16_cy.Checked = true;
-            }
-            else
-            {
-                chk_medischildspouse16_cy.Checked = false;
-            }
-
-
-            txt_medamtpaidself16_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidself16.ToString("#,###,###,###0").ToString();
-            txt_medamtpaidspouse16_cy.Text =
-                objPTaxMedicalInsuranceRelief.amtpaidspouse16.ToString("#,###,###,###0").ToString();
-            txt_medmonthsself16_cy.Text = objPTaxMedicalInsuranceRelief.monthsself16.ToString("#,##0").ToString();
-            txt_medmonthsspouse16_cy.Text = objPTaxMedicalInsuranceRelief.monthsspouse16.ToString("#,##0").ToString();
-
-            #endregion
-
-            #region EII
-
-            txt_eiiaddtnlamtself.Text = objPersonalTaxCredits.eiiaddtnlamtself.ToString("#,###,###,###0").ToString();
-            txt_eiiaddtnlamtspouse.Text =
-                objPersonalTaxCredits.eiiaddtnlamtspouse.ToString("#,###,###,###0").ToString();
-
-            txt_livingCitySelf.Text = objPersonalTaxCredits.livingCitySelf.ToString("#,###,###,###0").ToString();
-            txt_livingCitySpouse.Text = objPersonalTaxCredits.livingCitySpouse.ToString("#,###,###,###0").ToString();
-            txt_amountDueCurrYearSelf.Text =
-                objPersonalTaxCredits.amountDueCurrYearSelf.ToString("#,###,###,###0").ToString();
-            txt_amountDueCurrYearSpouse.Text =
-                objPersonalTaxCredits.amountDueCurrYearSpouse.ToString("#,###,###,###0").ToString();
-            mem_addressQualPremisesSelf.Text = objPersonalTaxCredits.addressQualPremisesSelf;
-            mem_addressQualPremisesSpouse.Text = objPersonalTaxCredits.addressQualPremisesSpouse;
-            txt_identifierSelf.Text = objPersonalTaxCredits.identifierSelf;
-            txt_identifierSpouse.Text = objPersonalTaxCredits.identifierSpouse;
-            mem_aggQualExpendDetailsSelf.Text = objPersonalTaxCredits.aggQualExpendDetailsSelf;
-            mem_aggQualExpendDetailsSpouse.Text = objPersonalTaxCredits.aggQualExpendDetailsSpouse;
-            mem_refNumberSelf.Text = objPersonalTaxCredits.refNumberSelf;
-            mem_refNumberSpouse.Text = objPersonalTaxCredits.refNumberSpouse;
-            txt_marketValueSelf.Text = objPersonalTaxCredits.marketValueSelf.ToString("#,###,###,###0").ToString();
-            txt_marketValueSpouse.Text = objPersonalTaxCredits.marketValueSpouse.ToString("#,###,###,###0").ToString();
-            #endregion
-
-            #region Home Renters Tax Credit
-
-            txt_hriOnlineClaimSelf.Text = objPersonalTaxCredits.hriOnlineClaimSelf.ToString("#,###,###,###0").ToString();
-
-            #endregion
-
-            if (BriteRel.TaxYear >= 2016)
-            {
-                #region Earned income credit
-
-                if (objPersonalTaxCredits.earnedincomecreditself.ToUpper() == "YES")
-                {
-                    chk_earnedincomecreditself.Checked = true;
-                }
-                else
-                {
-                    chk_earnedincomecreditself.Checked = false;
-                }
-
-                if (objPersonalTaxCredits.earnedincomecreditspouse.ToUpper() == "YES")
-                {
-                    chk_earnedincomecreditspouse.Checked = true;
-                }
-                else
-                {
-                    chk_earnedincomecreditspouse.Checked = false;
-                }
-
-                #endregion
-
-                #region Home Renters Tax Credit
-
-                txt_hriCarriedForwardSelf.Text = objPersonalTaxCredits.hriCarriedForwardSelf.ToString("#,###,###,###0").ToString();
-                txt_hriOnlineClaimSpouse.Text = objPersonalTaxCredits.hriOnlineClaimSpouse.ToString("#,###,###,###0").ToString();
-
-                #endregion
-            }
-            
-            txt_ftcdaysatseaself_cy.Text = objPersonalTaxCredits.ftcdaysatseaself.ToString();
-            txt_ftcdaysatseaspouse_cy.Text = objPersonalTaxCredits.ftcdaysatseaspouse.ToString();
-            
-            
-            GetFilmCert();
-            GetEiiCert();
-            GetTutionFees();
-            GetChildDOB();
-            GetEii3ACert();
-
-            boolFromGetData = false; // from setvalues as it's late
+            this.pnl_Body = new System.Windows.Forms.Panel();
+            this.pnl_FisherTaxCredits = new System.Windows.Forms.Panel();
+            this.label369 = new System.Windows.Forms.Label();
+            this.panel93 = new System.Windows.Forms.Panel();
+            this.txt_ftcdaysatseaspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label371 = new System.Windows.Forms.Label();
+            this.label372 = new System.Windows.Forms.Label();
+            this.panel95 = new System.Windows.Forms.Panel();
+            this.txt_ftcdaysatseaself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label374 = new System.Windows.Forms.Label();
+            this.label375 = new System.Windows.Forms.Label();
+            this.panelControl32 = new DevExpress.XtraEditors.PanelControl();
+            this.label376 = new System.Windows.Forms.Label();
+            this.label377 = new System.Windows.Forms.Label();
+            this.pnl_EarnedIncomeCredit = new System.Windows.Forms.Panel();
+            this.chk_earnedincomecreditspouse = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_earnedincomecreditself = new DevExpress.XtraEditors.CheckEdit();
+            this.label341 = new System.Windows.Forms.Label();
+            this.label349 = new System.Windows.Forms.Label();
+            this.label351 = new System.Windows.Forms.Label();
+            this.panelControl31 = new DevExpress.XtraEditors.PanelControl();
+            this.label359 = new System.Windows.Forms.Label();
+            this.pnl_HomeIncentive = new System.Windows.Forms.Panel();
+            this.label367 = new System.Windows.Forms.Label();
+            this.txt_hriCarriedForwardSelf = new DevExpress.XtraEditors.TextEdit();
+            this.label366 = new System.Windows.Forms.Label();
+            this.label360 = new System.Windows.Forms.Label();
+            this.panel90 = new System.Windows.Forms.Panel();
+            this.txt_hriOnlineClaimSpouse = new DevExpress.XtraEditors.TextEdit();
+            this.label364 = new System.Windows.Forms.Label();
+            this.label365 = new System.Windows.Forms.Label();
+            this.label346 = new System.Windows.Forms.Label();
+            this.panel97 = new System.Windows.Forms.Panel();
+            this.txt_hriOnlineClaimSelf = new DevExpress.XtraEditors.TextEdit();
+            this.label358 = new System.Windows.Forms.Label();
+            this.label361 = new System.Windows.Forms.Label();
+            this.panelControl30 = new DevExpress.XtraEditors.PanelControl();
+            this.label362 = new System.Windows.Forms.Label();
+            this.label363 = new System.Windows.Forms.Label();
+            this.pnl_SpecReliefCap = new System.Windows.Forms.Panel();
+            this.label343 = new System.Windows.Forms.Label();
+            this.label338 = new System.Windows.Forms.Label();
+            this.label339 = new System.Windows.Forms.Label();
+            this.panel87 = new System.Windows.Forms.Panel();
+            this.mem_refNumberSpouse = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_identifierSpouse = new DevExpress.XtraEditors.TextEdit();
+            this.label340 = new System.Windows.Forms.Label();
+            this.txt_marketValueSpouse = new DevExpress.XtraEditors.TextEdit();
+            this.mem_aggQualExpendDetailsSpouse = new DevExpress.XtraEditors.MemoEdit();
+            this.mem_addressQualPremisesSpouse = new DevExpress.XtraEditors.MemoEdit();
+            this.label342 = new System.Windows.Forms.Label();
+            this.label344 = new System.Windows.Forms.Label();
+            this.txt_amountDueCurrYearSpouse = new DevExpress.XtraEditors.TextEdit();
+            this.btnSpecRelief = new DevExpress.XtraEditors.SimpleButton();
+            this.label345 = new System.Windows.Forms.Label();
+            this.label347 = new System.Windows.Forms.Label();
+            this.panel88 = new System.Windows.Forms.Panel();
+            this.mem_refNumberSelf = new DevExpress.XtraEditors.MemoEdit();
+            this.label348 = new System.Windows.Forms.Label();
+            this.txt_identifierSelf = new DevExpress.XtraEditors.TextEdit();
+            this.txt_marketValueSelf = new DevExpress.XtraEditors.TextEdit();
+            this.mem_aggQualExpendDetailsSelf = new DevExpress.XtraEditors.MemoEdit();
+            this.mem_addressQualPremisesSelf = new DevExpress.XtraEditors.MemoEdit();
+            this.label350 = new System.Windows.Forms.Label();
+            this.label352 = new System.Windows.Forms.Label();
+            this.txt_amountDueCurrYearSelf = new DevExpress.XtraEditors.TextEdit();
+            this.label353 = new System.Windows.Forms.Label();
+            this.label354 = new System.Windows.Forms.Label();
+            this.label355 = new System.Windows.Forms.Label();
+            this.panelControl29 = new DevExpress.XtraEditors.PanelControl();
+            this.label356 = new System.Windows.Forms.Label();
+            this.label357 = new System.Windows.Forms.Label();
+            this.pnl_SinglePersonGrid = new System.Windows.Forms.Panel();
+            this.btn_ChildCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.grd_SinglePerson = new DevExpress.XtraGrid.GridControl();
+            this.gridViewSinglePerson = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.col_name = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_childsurname = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_Claim = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_ChildNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btn_ChildDelete = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_ChildEdit = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_ChildAdd = new DevExpress.XtraEditors.SimpleButton();
+            this.label190 = new System.Windows.Forms.Label();
+            this.label189 = new System.Windows.Forms.Label();
+            this.panelControl28 = new DevExpress.XtraEditors.PanelControl();
+            this.label205 = new System.Windows.Forms.Label();
+            this.pnl_ClaimSinglePerson = new System.Windows.Forms.Panel();
+            this.label188 = new System.Windows.Forms.Label();
+            this.txt_relinquishernameaddress = new DevExpress.XtraEditors.MemoEdit();
+            this.label182 = new System.Windows.Forms.Label();
+            this.txt_relinquisherppsn = new DevExpress.XtraEditors.TextEdit();
+            this.dt_relinquisherdob = new DevExpress.XtraEditors.DateEdit();
+            this.label185 = new System.Windows.Forms.Label();
+            this.label187 = new System.Windows.Forms.Label();
+            this.opt_nonresidentchildsecondaryclaim = new DevExpress.XtraEditors.RadioGroup();
+            this.opt_waslivingwithanothersecondary = new DevExpress.XtraEditors.RadioGroup();
+            this.opt_wasresidentwithsecondaryclaimant = new DevExpress.XtraEditors.RadioGroup();
+            this.label164 = new System.Windows.Forms.Label();
+            this.label175 = new System.Windows.Forms.Label();
+            this.label176 = new System.Windows.Forms.Label();
+            this.label180 = new System.Windows.Forms.Label();
+            this.panelControl27 = new DevExpress.XtraEditors.PanelControl();
+            this.label181 = new System.Windows.Forms.Label();
+            this.pnl_Relinquishing = new System.Windows.Forms.Panel();
+            this.txt_relinquisheenameaddress = new DevExpress.XtraEditors.MemoEdit();
+            this.label100 = new System.Windows.Forms.Label();
+            this.txt_relinquisheeppsn = new DevExpress.XtraEditors.TextEdit();
+            this.dt_relinquisheedob = new DevExpress.XtraEditors.DateEdit();
+            this.label152 = new System.Windows.Forms.Label();
+            this.label168 = new System.Windows.Forms.Label();
+            this.label169 = new System.Windows.Forms.Label();
+            this.label172 = new System.Windows.Forms.Label();
+            this.panelControl26 = new DevExpress.XtraEditors.PanelControl();
+            this.label174 = new System.Windows.Forms.Label();
+            this.pnl_PrimaryClaimant = new System.Windows.Forms.Panel();
+            this.opt_nonresidentchildclaim = new DevExpress.XtraEditors.RadioGroup();
+            this.opt_waslivingwithanother = new DevExpress.XtraEditors.RadioGroup();
+            this.opt_wasresidentwithclaimant = new DevExpress.XtraEditors.RadioGroup();
+            this.label105 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
+            this.label151 = new System.Windows.Forms.Label();
+            this.label160 = new System.Windows.Forms.Label();
+            this.panelControl16 = new DevExpress.XtraEditors.PanelControl();
+            this.label163 = new System.Windows.Forms.Label();
+            this.pnl_SinglePersonChildDetails = new System.Windows.Forms.Panel();
+            this.txt_placeofinstruction = new DevExpress.XtraEditors.MemoEdit();
+            this.label91 = new System.Windows.Forms.Label();
+            this.txt_childppsn = new DevExpress.XtraEditors.TextEdit();
+            this.dt_childdob = new DevExpress.XtraEditors.DateEdit();
+            this.label89 = new System.Windows.Forms.Label();
+            this.txt_childsurname = new DevExpress.XtraEditors.TextEdit();
+            this.label88 = new System.Windows.Forms.Label();
+            this.txt_childfirstname = new DevExpress.XtraEditors.TextEdit();
+            this.label53 = new System.Windows.Forms.Label();
+            this.txt_natureofrelationship = new DevExpress.XtraEditors.TextEdit();
+            this.label165 = new System.Windows.Forms.Label();
+            this.label170 = new System.Windows.Forms.Label();
+            this.panelControl15 = new DevExpress.XtraEditors.PanelControl();
+            this.label171 = new System.Windows.Forms.Label();
+            this.pnl_OneParenFamilyTaxCredit = new System.Windows.Forms.Panel();
+            this.label116 = new System.Windows.Forms.Label();
+            this.panel67 = new System.Windows.Forms.Panel();
+            this.chk_claimfamilytaxcredit_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.label92 = new System.Windows.Forms.Label();
+            this.panel68 = new System.Windows.Forms.Panel();
+            this.chk_claimfamilytaxcredit_ly = new DevExpress.XtraEditors.CheckEdit();
+            this.label93 = new System.Windows.Forms.Label();
+            this.panelControl13 = new DevExpress.XtraEditors.PanelControl();
+            this.label109 = new System.Windows.Forms.Label();
+            this.pnl_Link = new System.Windows.Forms.Panel();
+            this.pic35 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel17 = new System.Windows.Forms.LinkLabel();
+            this.pic31 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel31 = new System.Windows.Forms.LinkLabel();
+            this.pic990 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic99 = new DevExpress.XtraEditors.PictureEdit();
+            this.linklabelHomeRenv = new System.Windows.Forms.LinkLabel();
+            this.pic301 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic280 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic29 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic30 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic28 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic270 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic27 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic260 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic26 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic250 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic25 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic240 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic24 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic230 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic23 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic210 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic21 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic220 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic20 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic199 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic19 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic166 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic16 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic144 = new DevExpress.XtraEditors.PictureEdit();
+            this.picSingle = new DevExpress.XtraEditors.PictureEdit();
+            this.pic14 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic133 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic13 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic122 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic12 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic10 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic9 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic88 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic8 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic77 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic7 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic66 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic6 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic5 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic4 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic40 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic1 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic2 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic3 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel25 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel24 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel4 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel10 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel6 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel7 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel11 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel5 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel23 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel18 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel3 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel8 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel29 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel12 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel21 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel27 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel28 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel26 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel20 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel2 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel9 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel14 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel13 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel19 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel22 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel15 = new System.Windows.Forms.LinkLabel();
+            this.pnl_OwnerOccupierRelief = new System.Windows.Forms.Panel();
+            this.label337 = new System.Windows.Forms.Label();
+            this.linkLabel16 = new System.Windows.Forms.LinkLabel();
+            this.label336 = new System.Windows.Forms.Label();
+            this.panel94 = new System.Windows.Forms.Panel();
+            this.label271 = new System.Windows.Forms.Label();
+            this.panel92 = new System.Windows.Forms.Panel();
+            this.label272 = new System.Windows.Forms.Label();
+            this.panel42 = new System.Windows.Forms.Panel();
+            this.txt_livingCitySpouse = new DevExpress.XtraEditors.TextEdit();
+            this.chk_indicatepropincentivespouse = new DevExpress.XtraEditors.CheckEdit();
+            this.label276 = new System.Windows.Forms.Label();
+            this.txt_occupierreliefspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel41 = new System.Windows.Forms.Panel();
+            this.txt_occupierreliefspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label275 = new System.Windows.Forms.Label();
+            this.panel34 = new System.Windows.Forms.Panel();
+            this.txt_livingCitySelf = new DevExpress.XtraEditors.TextEdit();
+            this.chk_indicatepropincentiveself = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_occupierreliefself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label274 = new System.Windows.Forms.Label();
+            this.panel33 = new System.Windows.Forms.Panel();
+            this.txt_occupierreliefself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label273 = new System.Windows.Forms.Label();
+            this.label113 = new System.Windows.Forms.Label();
+            this.label121 = new System.Windows.Forms.Label();
+            this.label114 = new System.Windows.Forms.Label();
+            this.panelControl17 = new DevExpress.XtraEditors.PanelControl();
+            this.label118 = new System.Windows.Forms.Label();
+            this.label119 = new System.Windows.Forms.Label();
+            this.pnl_YearOfMarriageCredit = new System.Windows.Forms.Panel();
+            this.panel15 = new System.Windows.Forms.Panel();
+            this.label246 = new System.Windows.Forms.Label();
+            this.label245 = new System.Windows.Forms.Label();
+            this.label244 = new System.Windows.Forms.Label();
+            this.panel14 = new System.Windows.Forms.Panel();
+            this.chk_yomrelief_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_amtrepaymentclaimedspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtrepaymentclaimedself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtspouseincome_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label248 = new System.Windows.Forms.Label();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.chk_yomrelief_ly = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_amtrepaymentclaimedspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtrepaymentclaimedself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtspouseincome_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label247 = new System.Windows.Forms.Label();
+            this.label155 = new System.Windows.Forms.Label();
+            this.label156 = new System.Windows.Forms.Label();
+            this.label157 = new System.Windows.Forms.Label();
+            this.label153 = new System.Windows.Forms.Label();
+            this.label158 = new System.Windows.Forms.Label();
+            this.panelControl21 = new DevExpress.XtraEditors.PanelControl();
+            this.label161 = new System.Windows.Forms.Label();
+            this.pnl_RentTaxCredit = new System.Windows.Forms.Panel();
+            this.panel81 = new System.Windows.Forms.Panel();
+            this.label250 = new System.Windows.Forms.Label();
+            this.label249 = new System.Windows.Forms.Label();
+            this.panel80 = new System.Windows.Forms.Panel();
+            this.label252 = new System.Windows.Forms.Label();
+            this.label251 = new System.Windows.Forms.Label();
+            this.panel22 = new System.Windows.Forms.Panel();
+            this.chk_rentconfirmationspouse_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.label256 = new System.Windows.Forms.Label();
+            this.txt_rentpaids55spouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaidspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel21 = new System.Windows.Forms.Panel();
+            this.label255 = new System.Windows.Forms.Label();
+            this.txt_rentpaids55spouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaidspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panel20 = new System.Windows.Forms.Panel();
+            this.chk_rentconfirmationself_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_rentaddress3 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentaddress2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lordaddress2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lordaddress1 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_landlordppsn = new DevExpress.XtraEditors.TextEdit();
+            this.label254 = new System.Windows.Forms.Label();
+            this.txt_landlord = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentaddress1 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaids55_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel19 = new System.Windows.Forms.Panel();
+            this.textEdit36 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit35 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit34 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit33 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit32 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit31 = new DevExpress.XtraEditors.TextEdit();
+            this.label253 = new System.Windows.Forms.Label();
+            this.textEdit30 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaids55_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label141 = new System.Windows.Forms.Label();
+            this.label148 = new System.Windows.Forms.Label();
+            this.label145 = new System.Windows.Forms.Label();
+            this.label142 = new System.Windows.Forms.Label();
+            this.label143 = new System.Windows.Forms.Label();
+            this.label139 = new System.Windows.Forms.Label();
+            this.label149 = new System.Windows.Forms.Label();
+            this.label144 = new System.Windows.Forms.Label();
+            this.panelControl20 = new DevExpress.XtraEditors.PanelControl();
+            this.label147 = new System.Windows.Forms.Label();
+            this.label150 = new System.Windows.Forms.Label();
+            this.pnl_SeafarerAllowance = new System.Windows.Forms.Panel();
+            this.panel79 = new System.Windows.Forms.Panel();
+            this.label258 = new System.Windows.Forms.Label();
+            this.label257 = new System.Windows.Forms.Label();
+            this.panel78 = new System.Windows.Forms.Panel();
+            this.label260 = new System.Windows.Forms.Label();
+            this.label259 = new System.Windows.Forms.Label();
+            this.panel26 = new System.Windows.Forms.Panel();
+            this.txt_seaclaimspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seasalaryspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label264 = new System.Windows.Forms.Label();
+            this.txt_seanodaysspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel25 = new System.Windows.Forms.Panel();
+            this.txt_seaclaimspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seasalaryspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label263 = new System.Windows.Forms.Label();
+            this.txt_seanodaysspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panel24 = new System.Windows.Forms.Panel();
+            this.txt_seaclaimself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seasalaryself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seanodaysself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label262 = new System.Windows.Forms.Label();
+            this.panel23 = new System.Windows.Forms.Panel();
+            this.txt_seaclaimself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seasalaryself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seanodaysself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label261 = new System.Windows.Forms.Label();
+            this.label127 = new System.Windows.Forms.Label();
+            this.label140 = new System.Windows.Forms.Label();
+            this.label133 = new System.Windows.Forms.Label();
+            this.label132 = new System.Windows.Forms.Label();
+            this.panelControl19 = new DevExpress.XtraEditors.PanelControl();
+            this.label135 = new System.Windows.Forms.Label();
+            this.label136 = new System.Windows.Forms.Label();
+            this.pnl_TutionFees = new System.Windows.Forms.Panel();
+            this.panel44 = new System.Windows.Forms.Panel();
+            this.chk_trainingcourse10 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse9 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse8 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse7 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse6 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse5 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse4 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse3 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse2 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse1 = new DevExpress.XtraEditors.CheckEdit();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.chk_parttimecourse10 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse9 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse8 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse7 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse6 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse5 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse4 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse3 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse2 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse1 = new DevExpress.XtraEditors.CheckEdit();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.txt_amountpercourse10 = new DevExpress.XtraEditors.TextEdit();
+            this.label112 = new System.Windows.Forms.Label();
+            this.txt_amountpercourse9 = new DevExpress.XtraEditors.TextEdit();
+            this.label110 = new System.Windows.Forms.Label();
+            this.txt_amountpercourse8 = new DevExpress.XtraEditors.TextEdit();
+            this.label106 = new System.Windows.Forms.Label();
+            this.txt_amountpercourse7 = new DevExpress.XtraEditors.TextEdit();
+            this.label104 = new System.Windows.Forms.Label();
+            this.txt_amountpercourse6 = new DevExpress.XtraEditors.TextEdit();
+            this.label103 = new System.Windows.Forms.Label();
+            this.txt_amountpercourse5 = new DevExpress.XtraEditors.TextEdit();
+            this.label98 = new System.Windows.Forms.Label();
+            this.txt_amountpercourse4 = new DevExpress.XtraEditors.TextEdit();
+            this.label97 = new System.Windows.Forms.Label();
+            this.txt_amountpercourse3 = new DevExpress.XtraEditors.TextEdit();
+            this.label95 = new System.Windows.Forms.Label();
+            this.txt_amountpercourse2 = new DevExpress.XtraEditors.TextEdit();
+            this.label90 = new System.Windows.Forms.Label();
+            this.txt_amountpercourse1 = new DevExpress.XtraEditors.TextEdit();
+            this.label86 = new System.Windows.Forms.Label();
+            this.label137 = new System.Windows.Forms.Label();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.txt_nameofstudent10 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent9 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent8 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent7 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent6 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent5 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent4 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent3 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent1 = new DevExpress.XtraEditors.TextEdit();
+            this.label131 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label134 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label73 = new System.Windows.Forms.Label();
+            this.panelControl11 = new DevExpress.XtraEditors.PanelControl();
+            this.label74 = new System.Windows.Forms.Label();
+            this.pnl_NursingHomeExpenses = new System.Windows.Forms.Panel();
+            this.panel98 = new System.Windows.Forms.Panel();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.panel103 = new System.Windows.Forms.Panel();
+            this.txt_amtnursingexpenses_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totaldeductions_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_compensation_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_insdeduction_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_publicdeduction_cy = new DevExpress.XtraEditors.TextEdit();
+            this.medit_nursinghome1_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.label102 = new System.Windows.Forms.Label();
+            this.txt_nursinghomeexpenses_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel104 = new System.Windows.Forms.Panel();
+            this.txt_amtnursingexpenses_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totaldeductions_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_compensation_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_insdeduction_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_publicdeduction_ly = new DevExpress.XtraEditors.TextEdit();
+            this.medit_nursinghome1_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.label107 = new System.Windows.Forms.Label();
+            this.txt_nursinghomeexpenses_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label111 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.label120 = new System.Windows.Forms.Label();
+            this.label122 = new System.Windows.Forms.Label();
+            this.label123 = new System.Windows.Forms.Label();
+            this.label128 = new System.Windows.Forms.Label();
+            this.label159 = new System.Windows.Forms.Label();
+            this.panelControl24 = new DevExpress.XtraEditors.PanelControl();
+            this.label162 = new System.Windows.Forms.Label();
+            this.pnl_OtherHealthExpenses = new System.Windows.Forms.Panel();
+            this.panel73 = new System.Windows.Forms.Panel();
+            this.label69 = new System.Windows.Forms.Label();
+            this.label220 = new System.Windows.Forms.Label();
+            this.label219 = new System.Windows.Forms.Label();
+            this.label218 = new System.Windows.Forms.Label();
+            this.label217 = new System.Windows.Forms.Label();
+            this.label216 = new System.Windows.Forms.Label();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.txt_amtmedexpenses_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label235 = new System.Windows.Forms.Label();
+            this.txt_totaldeductionsO_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_compensationO_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_insdeductionO_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_publicdeductionO_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalexpenses_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.txt_amtmedexpenses_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label234 = new System.Windows.Forms.Label();
+            this.txt_totaldeductionsO_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_compensationO_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_insdeductionO_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_publicdeductionO_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalexpenses_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label186 = new System.Windows.Forms.Label();
+            this.label183 = new System.Windows.Forms.Label();
+            this.label177 = new System.Windows.Forms.Label();
+            this.label178 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label179 = new System.Windows.Forms.Label();
+            this.panelControl23 = new DevExpress.XtraEditors.PanelControl();
+            this.label184 = new System.Windows.Forms.Label();
+            this.pnl_ApprovedBodies = new System.Windows.Forms.Panel();
+            this.label76 = new System.Windows.Forms.Label();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.medit_approvedsportsbodiesnameaddressspouse_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.label243 = new System.Windows.Forms.Label();
+            this.txt_approvedsportbodiesspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.label237 = new System.Windows.Forms.Label();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.medit_approvedsportsbodiesnameaddressspouse_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.label242 = new System.Windows.Forms.Label();
+            this.txt_approvedsportbodiesspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.medit_approvedsportsbodiesnameaddress_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_approvedsportbodies_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label241 = new System.Windows.Forms.Label();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.label239 = new System.Windows.Forms.Label();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.medit_approvedsportsbodiesnameaddress_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_approvedsportbodies_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label240 = new System.Windows.Forms.Label();
+            this.label154 = new System.Windows.Forms.Label();
+            this.label173 = new System.Windows.Forms.Label();
+            this.panelControl22 = new DevExpress.XtraEditors.PanelControl();
+            this.label166 = new System.Windows.Forms.Label();
+            this.label167 = new System.Windows.Forms.Label();
+            this.pnl_JobAssistAllowance = new System.Windows.Forms.Panel();
+            this.panel77 = new System.Windows.Forms.Panel();
+            this.label265 = new System.Windows.Forms.Label();
+            this.panel76 = new System.Windows.Forms.Panel();
+            this.label266 = new System.Windows.Forms.Label();
+            this.panel30 = new System.Windows.Forms.Panel();
+            this.txt_amtjobclaimspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label270 = new System.Windows.Forms.Label();
+            this.panel29 = new System.Windows.Forms.Panel();
+            this.txt_amtjobclaimspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label269 = new System.Windows.Forms.Label();
+            this.panel28 = new System.Windows.Forms.Panel();
+            this.txt_amtjobclaimself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label268 = new System.Windows.Forms.Label();
+            this.panel27 = new System.Windows.Forms.Panel();
+            this.txt_amtjobclaimself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label267 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
+            this.label125 = new System.Windows.Forms.Label();
+            this.panelControl18 = new DevExpress.XtraEditors.PanelControl();
+            this.label129 = new System.Windows.Forms.Label();
+            this.label130 = new System.Windows.Forms.Label();
+            this.pnl_MedicalInsurance = new System.Windows.Forms.Panel();
+            this.panel72 = new System.Windows.Forms.Panel();
+            this.chk_medischildspouse16_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse15_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse14_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse13_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse12_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse11_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse10_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse9_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse8_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse7_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse6_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse5_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse4_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse3_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse2_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse1_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.panel32 = new System.Windows.Forms.Panel();
+            this.chk_medischildself16_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself15_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself14_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself13_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself12_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself11_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself10_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself9_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself8_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself7_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself6_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself5_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself4_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself3_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself2_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildself1_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.panel71 = new System.Windows.Forms.Panel();
+            this.txt_medmonthsspouse16_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse15_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse14_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse13_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse12_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse11_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse10_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse9_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse8_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse7_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse6_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse5_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse4_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse3_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse2_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsspouse1_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel39 = new System.Windows.Forms.Panel();
+            this.txt_medmonthsself16_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself15_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself14_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself13_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself12_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself11_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself10_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself9_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself8_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself7_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself6_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself5_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself4_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself3_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself2_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medmonthsself1_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel70 = new System.Windows.Forms.Panel();
+            this.txt_medamtpaidspouse16_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse15_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse14_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse13_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse12_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse11_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse10_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse9_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse8_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse7_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse6_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse5_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse4_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse3_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse2_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidspouse1_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel38 = new System.Windows.Forms.Panel();
+            this.txt_medamtpaidself16_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself15_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself14_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself13_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself12_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself11_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself10_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself9_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself8_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself7_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself6_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself5_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself4_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself3_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself2_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtpaidself1_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel69 = new System.Windows.Forms.Panel();
+            this.txt_medamtgrosspremiumspouse16_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse15_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse14_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse13_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse12_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse11_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse10_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse9_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse8_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse7_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse6_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse5_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse4_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse3_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse2_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumspouse1_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel31 = new System.Windows.Forms.Panel();
+            this.txt_medamtgrosspremiumself16_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself15_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself14_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself13_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself12_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself11_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself10_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself9_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself8_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself7_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself6_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself5_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself4_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself3_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself2_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_medamtgrosspremiumself1_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel66 = new System.Windows.Forms.Panel();
+            this.label292 = new System.Windows.Forms.Label();
+            this.label293 = new System.Windows.Forms.Label();
+            this.label294 = new System.Windows.Forms.Label();
+            this.label295 = new System.Windows.Forms.Label();
+            this.label296 = new System.Windows.Forms.Label();
+            this.label297 = new System.Windows.Forms.Label();
+            this.label322 = new System.Windows.Forms.Label();
+            this.label323 = new System.Windows.Forms.Label();
+            this.label324 = new System.Windows.Forms.Label();
+            this.label325 = new System.Windows.Forms.Label();
+            this.label326 = new System.Windows.Forms.Label();
+            this.label327 = new System.Windows.Forms.Label();
+            this.label328 = new System.Windows.Forms.Label();
+            this.label329 = new System.Windows.Forms.Label();
+            this.label330 = new System.Windows.Forms.Label();
+            this.label331 = new System.Windows.Forms.Label();
+            this.panel35 = new System.Windows.Forms.Panel();
+            this.label201 = new System.Windows.Forms.Label();
+            this.label202 = new System.Windows.Forms.Label();
+            this.label203 = new System.Windows.Forms.Label();
+            this.label204 = new System.Windows.Forms.Label();
+            this.label206 = new System.Windows.Forms.Label();
+            this.label207 = new System.Windows.Forms.Label();
+            this.label208 = new System.Windows.Forms.Label();
+            this.label209 = new System.Windows.Forms.Label();
+            this.label210 = new System.Windows.Forms.Label();
+            this.label211 = new System.Windows.Forms.Label();
+            this.label212 = new System.Windows.Forms.Label();
+            this.label213 = new System.Windows.Forms.Label();
+            this.label214 = new System.Windows.Forms.Label();
+            this.label215 = new System.Windows.Forms.Label();
+            this.label221 = new System.Windows.Forms.Label();
+            this.label222 = new System.Windows.Forms.Label();
+            this.panel43 = new System.Windows.Forms.Panel();
+            this.label231 = new System.Windows.Forms.Label();
+            this.label232 = new System.Windows.Forms.Label();
+            this.label233 = new System.Windows.Forms.Label();
+            this.label236 = new System.Windows.Forms.Label();
+            this.label238 = new System.Windows.Forms.Label();
+            this.label277 = new System.Windows.Forms.Label();
+            this.label278 = new System.Windows.Forms.Label();
+            this.label279 = new System.Windows.Forms.Label();
+            this.label280 = new System.Windows.Forms.Label();
+            this.label281 = new System.Windows.Forms.Label();
+            this.label282 = new System.Windows.Forms.Label();
+            this.label286 = new System.Windows.Forms.Label();
+            this.label288 = new System.Windows.Forms.Label();
+            this.label289 = new System.Windows.Forms.Label();
+            this.label290 = new System.Windows.Forms.Label();
+            this.label291 = new System.Windows.Forms.Label();
+            this.panel89 = new System.Windows.Forms.Panel();
+            this.label197 = new System.Windows.Forms.Label();
+            this.label196 = new System.Windows.Forms.Label();
+            this.label195 = new System.Windows.Forms.Label();
+            this.label194 = new System.Windows.Forms.Label();
+            this.label193 = new System.Windows.Forms.Label();
+            this.label192 = new System.Windows.Forms.Label();
+            this.label191 = new System.Windows.Forms.Label();
+            this.label101 = new System.Windows.Forms.Label();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label41 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label287 = new System.Windows.Forms.Label();
+            this.panel40 = new System.Windows.Forms.Panel();
+            this.txt_mednamespouse16_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse15_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse14_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse13_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse12_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse11_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse10_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse9_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse8_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse7_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse6_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse5_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse4_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse3_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse2_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednamespouse1_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel37 = new System.Windows.Forms.Panel();
+            this.txt_mednameself16_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself15_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself14_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself13_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself12_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself11_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself10_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself9_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself8_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself7_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself6_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself5_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself4_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself3_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself2_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_mednameself1_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label230 = new System.Windows.Forms.Label();
+            this.label199 = new System.Windows.Forms.Label();
+            this.label229 = new System.Windows.Forms.Label();
+            this.label223 = new System.Windows.Forms.Label();
+            this.label228 = new System.Windows.Forms.Label();
+            this.label200 = new System.Windows.Forms.Label();
+            this.label227 = new System.Windows.Forms.Label();
+            this.label198 = new System.Windows.Forms.Label();
+            this.label226 = new System.Windows.Forms.Label();
+            this.label94 = new System.Windows.Forms.Label();
+            this.label225 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label224 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
+            this.panelControl14 = new DevExpress.XtraEditors.PanelControl();
+            this.label99 = new System.Windows.Forms.Label();
+            this.pnl_IncapacitatedChildTaxCredit = new System.Windows.Forms.Panel();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.pnl_dob = new System.Windows.Forms.Panel();
+            this.txt_incapacitatedchildppsn10 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_incapacitatedchildppsn9 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_incapacitatedchildppsn8 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_incapacitatedchildppsn7 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_incapacitatedchildppsn6 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_incapacitatedchildppsn5 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_incapacitatedchildppsn4 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_incapacitatedchildppsn3 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_incapacitatedchildppsn2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_incapacitatedchildppsn1 = new DevExpress.XtraEditors.TextEdit();
+            this.dt_childdate10 = new DevExpress.XtraEditors.DateEdit();
+            this.dt_childdate9 = new DevExpress.XtraEditors.DateEdit();
+            this.dt_childdate8 = new DevExpress.XtraEditors.DateEdit();
+            this.dt_childdate7 = new DevExpress.XtraEditors.DateEdit();
+            this.dt_childdate6 = new DevExpress.XtraEditors.DateEdit();
+            this.dt_childdate5 = new DevExpress.XtraEditors.DateEdit();
+            this.dt_childdate4 = new DevExpress.XtraEditors.DateEdit();
+            this.dt_childdate3 = new DevExpress.XtraEditors.DateEdit();
+            this.dt_childdate2 = new DevExpress.XtraEditors.DateEdit();
+            this.dt_childdate1 = new DevExpress.XtraEditors.DateEdit();
+            this.label8 = new System.Windows.Forms.Label();
+            this.panel18 = new System.Windows.Forms.Panel();
+            this.label283 = new System.Windows.Forms.Label();
+            this.panel17 = new System.Windows.Forms.Panel();
+            this.label284 = new System.Windows.Forms.Label();
+            this.txt_incapchildallowamt_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_numincapchild_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel16 = new System.Windows.Forms.Panel();
+            this.label285 = new System.Windows.Forms.Label();
+            this.txt_incapchildallowamt_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_numincapchild_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label87 = new System.Windows.Forms.Label();
+            this.label85 = new System.Windows.Forms.Label();
+            this.panelControl12 = new DevExpress.XtraEditors.PanelControl();
+            this.label84 = new System.Windows.Forms.Label();
+            this.pnl_FilmRelief = new System.Windows.Forms.Panel();
+            this.panel86 = new System.Windows.Forms.Panel();
+            this.label299 = new System.Windows.Forms.Label();
+            this.panel85 = new System.Windows.Forms.Panel();
+            this.label298 = new System.Windows.Forms.Label();
+            this.panel65 = new System.Windows.Forms.Panel();
+            this.label303 = new System.Windows.Forms.Label();
+            this.txt_FilmCertamountspouse10 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountspouse9 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountspouse8 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountspouse7 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountspouse6 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountspouse5 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountspouse4 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountspouse3 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountspouse2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountspouse1 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtfilmspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel64 = new System.Windows.Forms.Panel();
+            this.label302 = new System.Windows.Forms.Label();
+            this.txt_amtfilmspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panel63 = new System.Windows.Forms.Panel();
+            this.label301 = new System.Windows.Forms.Label();
+            this.txt_FilmCertamountself10 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountself9 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountself8 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountself7 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountself6 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountself5 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountself4 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountself3 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountself2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_FilmCertamountself1 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtfilmself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel62 = new System.Windows.Forms.Panel();
+            this.label300 = new System.Windows.Forms.Label();
+            this.txt_amtfilmself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
+            this.panelControl10 = new DevExpress.XtraEditors.PanelControl();
+            this.label78 = new System.Windows.Forms.Label();
+            this.pnl_SeedCapitalBusinessScheme = new System.Windows.Forms.Panel();
+            this.panel74 = new System.Windows.Forms.Panel();
+            this.txt_Eii3ACertamountspouse10 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountspouse9 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountspouse8 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountspouse7 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountspouse6 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountspouse5 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountspouse4 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountspouse3 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountspouse2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountspouse1 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_eiiaddtnlamtspouse = new DevExpress.XtraEditors.TextEdit();
+            this.label332 = new System.Windows.Forms.Label();
+            this.panel75 = new System.Windows.Forms.Panel();
+            this.txt_Eii3ACertamountself10 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountself9 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountself8 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountself7 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountself6 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountself5 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Eii3ACertamountself4 = new DevExpress.XtraEditors.TextEdit();
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+            this.InitializeComponentPart10();
+            this.InitializeComponentPart11();
+            this.InitializeComponentPart12();
+            this.InitializeComponentPart13();
+            this.InitializeComponentPart14();
+            this.InitializeComponentPart15();
+            this.InitializeComponentPart16();
+            this.InitializeComponentPart17();
+            this.InitializeComponentPart18();
+            this.InitializeComponentPart19();
+            this.InitializeComponentPart20();
+            this.InitializeComponentPart21();
+            this.InitializeComponentPart22();
         }
+        #endregion
+        private DevExpress.XtraEditors.SimpleButton btn_ChildAdd;
+        private DevExpress.XtraEditors.SimpleButton btn_ChildCancel;
+        private DevExpress.XtraEditors.SimpleButton btn_ChildDelete;
+        private DevExpress.XtraEditors.SimpleButton btn_ChildEdit;
+        private DevExpress.XtraEditors.SimpleButton btnSpecRelief;
+        private DevExpress.XtraEditors.CheckEdit chk_claimfamilytaxcredit_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_claimfamilytaxcredit_ly;
+        private DevExpress.XtraEditors.CheckEdit chk_earnedincomecreditself;
+        private DevExpress.XtraEditors.CheckEdit chk_earnedincomecreditspouse;
+        private DevExpress.XtraEditors.CheckEdit chk_indicatepropincentiveself;
+        private DevExpress.XtraEditors.CheckEdit chk_indicatepropincentivespouse;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself1_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself10_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself11_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself12_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself13_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself14_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself15_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself16_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself2_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself3_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself4_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself5_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself6_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself7_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself8_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildself9_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse1_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse10_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse11_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse12_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse13_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse14_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse15_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse16_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse2_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse3_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse4_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse5_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse6_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse7_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse8_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse9_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_parttimecourse1;
+        private DevExpress.XtraEditors.CheckEdit chk_parttimecourse10;
+        private DevExpress.XtraEditors.CheckEdit chk_parttimecourse2;
+        private DevExpress.XtraEditors.CheckEdit chk_parttimecourse3;
+        private DevExpress.XtraEditors.CheckEdit chk_parttimecourse4;
+        private DevExpress.XtraEditors.CheckEdit chk_parttimecourse5;
+        private DevExpress.XtraEditors.CheckEdit chk_parttimecourse6;
+        private DevExpress.XtraEditors.CheckEdit chk_parttimecourse7;
+        private DevExpress.XtraEditors.CheckEdit chk_parttimecourse8;
+        private DevExpress.XtraEditors.CheckEdit chk_parttimecourse9;
+        private DevExpress.XtraEditors.CheckEdit chk_rentconfirmationself_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_rentconfirmationspouse_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_trainingcourse1;
+        private DevExpress.XtraEditors.CheckEdit chk_trainingcourse10;
+        private DevExpress.XtraEditors.CheckEdit chk_trainingcourse2;
+        private DevExpress.XtraEditors.CheckEdit chk_trainingcourse3;
+        private DevExpress.XtraEditors.CheckEdit chk_trainingcourse4;
+        private DevExpress.XtraEditors.CheckEdit chk_trainingcourse5;
+        private DevExpress.XtraEditors.CheckEdit chk_trainingcourse6;
+        private DevExpress.XtraEditors.CheckEdit chk_trainingcourse7;
+        private DevExpress.XtraEditors.CheckEdit chk_trainingcourse8;
+        private DevExpress.XtraEditors.CheckEdit chk_trainingcourse9;
+        private DevExpress.XtraEditors.CheckEdit chk_yomrelief_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_yomrelief_ly;
+        private DevExpress.XtraGrid.Columns.GridColumn col_ChildNo;
+        private DevExpress.XtraGrid.Columns.GridColumn col_childsurname;
+        private DevExpress.XtraGrid.Columns.GridColumn col_Claim;
+        private DevExpress.XtraGrid.Columns.GridColumn col_name;
+        private DevExpress.XtraEditors.DateEdit dt_childdate1;
+        private DevExpress.XtraEditors.DateEdit dt_childdate10;
+        private DevExpress.XtraEditors.DateEdit dt_childdate2;
+        private DevExpress.XtraEditors.DateEdit dt_childdate3;
+        private DevExpress.XtraEditors.DateEdit dt_childdate4;
+        private DevExpress.XtraEditors.DateEdit dt_childdate5;
+        private DevExpress.XtraEditors.DateEdit dt_childdate6;
+        private DevExpress.XtraEditors.DateEdit dt_childdate7;
+        private DevExpress.XtraEditors.DateEdit dt_childdate8;
+        private DevExpress.XtraEditors.DateEdit dt_childdate9;
+        private DevExpress.XtraEditors.DateEdit dt_childdob;
+        private DevExpress.XtraEditors.DateEdit dt_relinquisheedob;
+        private DevExpress.XtraEditors.DateEdit dt_relinquisherdob;
+        private DevExpress.XtraGrid.GridControl grd_SinglePerson;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewSinglePerson;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.Label label141;
+        private System.Windows.Forms.Label label142;
+        private System.Windows.Forms.Label label143;
+        private System.Windows.Forms.Label label144;
+        private System.Windows.Forms.Label label145;
+        private System.Windows.Forms.Label label147;
+        private System.Windows.Forms.Label label148;
+        private System.Windows.Forms.Label label149;
+        private System.Windows.Forms.Label label150;
+        private System.Windows.Forms.Label label151;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.Label label153;
+        private System.Windows.Forms.Label label154;
+        private System.Windows.Forms.Label label155;
+        private System.Windows.Forms.Label label156;
+        private System.Windows.Forms.Label label157;
+        private System.Windows.Forms.Label label158;
+        private System.Windows.Forms.Label label159;
+        private System.Windows.Forms.Label label160;
+        private System.Windows.Forms.Label label161;
+        private System.Windows.Forms.Label label162;
+        private System.Windows.Forms.Label label163;
+        private System.Windows.Forms.Label label164;
+        private System.Windows.Forms.Label label165;
+        private System.Windows.Forms.Label label166;
+        private System.Windows.Forms.Label label167;
+        private System.Windows.Forms.Label label168;
+        private System.Windows.Forms.Label label169;
+        private System.Windows.Forms.Label label170;
+        private System.Windows.Forms.Label label171;
+        private System.Windows.Forms.Label label172;
+        private System.Windows.Forms.Label label173;
+        private System.Windows.Forms.Label label174;
+        private System.Windows.Forms.Label label175;
+        private System.Windows.Forms.Label label176;
+        private System.Windows.Forms.Label label177;
+        private System.Windows.Forms.Label label178;
+        private System.Windows.Forms.Label label179;
+        private System.Windows.Forms.Label label180;
+        private System.Windows.Forms.Label label181;
+        private System.Windows.Forms.Label label182;
+        private System.Windows.Forms.Label label183;
+        private System.Windows.Forms.Label label184;
+        private System.Windows.Forms.Label label185;
+        private System.Windows.Forms.Label label186;
+        private System.Windows.Forms.Label label187;
+        private System.Windows.Forms.Label label188;
+        private System.Windows.Forms.Label label189;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label190;
+        private System.Windows.Forms.Label label191;
+        private System.Windows.Forms.Label label192;
+        private System.Windows.Forms.Label label193;
+        private System.Windows.Forms.Label label194;
+        private System.Windows.Forms.Label label195;
+        private System.Windows.Forms.Label label196;
+        private System.Windows.Forms.Label label197;
+        private System.Windows.Forms.Label label198;
+        private System.Windows.Forms.Label label199;
+        private System.Windows.Forms.Label label200;
+        private System.Windows.Forms.Label label201;
+        private System.Windows.Forms.Label label202;
+        private System.Windows.Forms.Label label203;
+        private System.Windows.Forms.Label label204;
+        private System.Windows.Forms.Label label205;
+        private System.Windows.Forms.Label label206;
+        private System.Windows.Forms.Label label207;
+        private System.Windows.Forms.Label label208;
+        private System.Windows.Forms.Label label209;
+        private System.Windows.Forms.Label label210;
+        private System.Windows.Forms.Label label211;
+        private System.Windows.Forms.Label label212;
+        private System.Windows.Forms.Label label213;
+        private System.Windows.Forms.Label label214;
+        private System.Windows.Forms.Label label215;
+        private System.Windows.Forms.Label label216;
+        private System.Windows.Forms.Label label217;
+        private System.Windows.Forms.Label label218;
+        private System.Windows.Forms.Label label219;
+        private System.Windows.Forms.Label label220;
+        private System.Windows.Forms.Label label221;
+        private System.Windows.Forms.Label label222;
+        private System.Windows.Forms.Label label223;
+        private System.Windows.Forms.Label label224;
+        private System.Windows.Forms.Label label225;
+        private System.Windows.Forms.Label label226;
+        private System.Windows.Forms.Label label227;
+        private System.Windows.Forms.Label label228;
+        private System.Windows.Forms.Label label229;
+        private System.Windows.Forms.Label label230;
+        private System.Windows.Forms.Label label231;
+        private System.Windows.Forms.Label label232;
+        private System.Windows.Forms.Label label233;
+        private System.Windows.Forms.Label label234;
+        private System.Windows.Forms.Label label235;
+        private System.Windows.Forms.Label label236;
+        private System.Windows.Forms.Label label237;
+        private System.Windows.Forms.Label label238;
+        private System.Windows.Forms.Label label239;
+        private System.Windows.Forms.Label label240;
+        private System.Windows.Forms.Label label241;
+        private System.Windows.Forms.Label label242;
+        private System.Windows.Forms.Label label243;
+        private System.Windows.Forms.Label label244;
+        private System.Windows.Forms.Label label245;
+        private System.Windows.Forms.Label label246;
+        private System.Windows.Forms.Label label247;
+        private System.Windows.Forms.Label label248;
+        private System.Windows.Forms.Label label249;
+        private System.Windows.Forms.Label label250;
+        private System.Windows.Forms.Label label251;
+        private System.Windows.Forms.Label label252;
+        private System.Windows.Forms.Label label253;
+        private System.Windows.Forms.Label label254;
+        private System.Windows.Forms.Label label255;
+        private System.Windows.Forms.Label label256;
+        private System.Windows.Forms.Label label257;
+        private System.Windows.Forms.Label label258;
+        private System.Windows.Forms.Label label259;
+        private System.Windows.Forms.Label label260;
+        private System.Windows.Forms.Label label261;
+        private System.Windows.Forms.Label label262;
+        private System.Windows.Forms.Label label263;
+        private System.Windows.Forms.Label label264;
+        private System.Windows.Forms.Label label265;
+        private System.Windows.Forms.Label label266;
+        private System.Windows.Forms.Label label267;
+        private System.Windows.Forms.Label label268;
+        private System.Windows.Forms.Label label269;
+        private System.Windows.Forms.Label label270;
+        private System.Windows.Forms.Label label271;
+        private System.Windows.Forms.Label label272;
+        private System.Windows.Forms.Label label273;
+        private System.Windows.Forms.Label label274;
+        private System.Windows.Forms.Label label275;
+        private System.Windows.Forms.Label label276;
+        private System.Windows.Forms.Label label277;
+        private System.Windows.Forms.Label label278;
+        private System.Windows.Forms.Label label279;
+        private System.Windows.Forms.Label label280;
+        private System.Windows.Forms.Label label281;
+        private System.Windows.Forms.Label label282;
+        private System.Windows.Forms.Label label283;
+        private System.Windows.Forms.Label label284;
+        private System.Windows.Forms.Label label285;
+        private System.Windows.Forms.Label label286;
+        private System.Windows.Forms.Label label287;
+        private System.Windows.Forms.Label label288;
+        private System.Windows.Forms.Label label289;
+        private System.Windows.Forms.Label label290;
+        private System.Windows.Forms.Label label291;
+        private System.Windows.Forms.Label label292;
+        private System.Windows.Forms.Label label293;
+        private System.Windows.Forms.Label label294;
+        private System.Windows.Forms.Label label295;
+        private System.Windows.Forms.Label label296;
+        private System.Windows.Forms.Label label297;
+        private System.Windows.Forms.Label label298;
+        private System.Windows.Forms.Label label299;
+        private System.Windows.Forms.Label label300;
+        private System.Windows.Forms.Label label301;
+        private System.Windows.Forms.Label label302;
+        private System.Windows.Forms.Label label303;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label322;
+        private System.Windows.Forms.Label label323;
+        private System.Windows.Forms.Label label324;
+        private System.Windows.Forms.Label label325;
+        private System.Windows.Forms.Label label326;
+        private System.Windows.Forms.Label label327;
+        private System.Windows.Forms.Label label328;
+        private System.Windows.Forms.Label label329;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label330;
+        private System.Windows.Forms.Label label331;
+        private System.Windows.Forms.Label label332;
+        private System.Windows.Forms.Label label336;
+        private System.Windows.Forms.Label label337;
+        private System.Windows.Forms.Label label338;
+        private System.Windows.Forms.Label label339;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label340;
+        private System.Windows.Forms.Label label341;
+        private System.Windows.Forms.Label label342;
+        private System.Windows.Forms.Label label343;
+        private System.Windows.Forms.Label label344;
+        private System.Windows.Forms.Label label345;
+        private System.Windows.Forms.Label label346;
+        private System.Windows.Forms.Label label347;
+        private System.Windows.Forms.Label label348;
+        private System.Windows.Forms.Label label349;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label350;
+        private System.Windows.Forms.Label label351;
+        private System.Windows.Forms.Label label352;
+        private System.Windows.Forms.Label label353;
+        private System.Windows.Forms.Label label354;
+        private System.Windows.Forms.Label label355;
+        private System.Windows.Forms.Label label356;
+        private System.Windows.Forms.Label label357;
+        private System.Windows.Forms.Label label358;
+        private System.Windows.Forms.Label label359;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label360;
+        private System.Windows.Forms.Label label361;
+        private System.Windows.Forms.Label label362;
+        private System.Windows.Forms.Label label363;
+        private System.Windows.Forms.Label label364;
+        private System.Windows.Forms.Label label365;
+        private System.Windows.Forms.Label label366;
+        private System.Windows.Forms.Label label367;
+        private System.Windows.Forms.Label label369;
+        private System.Windows.Forms.Label label371;
+        private System.Windows.Forms.Label label372;
+        private System.Windows.Forms.Label label374;
+        private System.Windows.Forms.Label label375;
+        private System.Windows.Forms.Label label376;
+        private System.Windows.Forms.Label label377;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkLabel10;
+        private System.Windows.Forms.LinkLabel linkLabel11;
+        private System.Windows.Forms.LinkLabel linkLabel12;
+        private System.Windows.Forms.LinkLabel linkLabel13;
+        private System.Windows.Forms.LinkLabel linkLabel14;
+        private System.Windows.Forms.LinkLabel linkLabel15;
+        private System.Windows.Forms.LinkLabel linkLabel16;
+        private System.Windows.Forms.LinkLabel linkLabel17;
+        private System.Windows.Forms.LinkLabel linkLabel18;
+        private System.Windows.Forms.LinkLabel linkLabel19;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.LinkLabel linkLabel20;
+        private System.Windows.Forms.LinkLabel linkLabel21;
+        private System.Windows.Forms.LinkLabel linkLabel22;
+        private System.Windows.Forms.LinkLabel linkLabel23;
+        private System.Windows.Forms.LinkLabel linkLabel24;
+        private System.Windows.Forms.LinkLabel linkLabel25;
+        private System.Windows.Forms.LinkLabel linkLabel26;
+        private System.Windows.Forms.LinkLabel linkLabel27;
+        private System.Windows.Forms.LinkLabel linkLabel28;
+        private System.Windows.Forms.LinkLabel linkLabel29;
+        private System.Windows.Forms.LinkLabel linkLabel3;
+        private System.Windows.Forms.LinkLabel linkLabel31;
+        private System.Windows.Forms.LinkLabel linkLabel4;
+        private System.Windows.Forms.LinkLabel linkLabel5;
+        private System.Windows.Forms.LinkLabel linkLabel6;
+        private System.Windows.Forms.LinkLabel linkLabel7;
+        private System.Windows.Forms.LinkLabel linkLabel8;
+        private System.Windows.Forms.LinkLabel linkLabel9;
+        private System.Windows.Forms.LinkLabel linklabelHomeRenv;
+        private DevExpress.XtraEditors.MemoEdit medit_approvedsportsbodiesnameaddress_cy;
+        private DevExpress.XtraEditors.MemoEdit medit_approvedsportsbodiesnameaddress_ly;
+        private DevExpress.XtraEditors.MemoEdit medit_approvedsportsbodiesnameaddressspouse_cy;
+        private DevExpress.XtraEditors.MemoEdit medit_approvedsportsbodiesnameaddressspouse_ly;
+        private DevExpress.XtraEditors.MemoEdit medit_nursinghome1_cy;
+        private DevExpress.XtraEditors.MemoEdit medit_nursinghome1_ly;
+        private DevExpress.XtraEditors.MemoEdit mem_addressQualPremisesSelf;
+        private DevExpress.XtraEditors.MemoEdit mem_addressQualPremisesSpouse;
+        private DevExpress.XtraEditors.MemoEdit mem_aggQualExpendDetailsSelf;
+        private DevExpress.XtraEditors.MemoEdit mem_aggQualExpendDetailsSpouse;
+        private DevExpress.XtraEditors.MemoEdit mem_refNumberSelf;
+        private DevExpress.XtraEditors.MemoEdit mem_refNumberSpouse;
+        private DevExpress.XtraEditors.RadioGroup opt_nonresidentchildclaim;
+        private DevExpress.XtraEditors.RadioGroup opt_nonresidentchildsecondaryclaim;
+        private DevExpress.XtraEditors.RadioGroup opt_waslivingwithanother;
+        private DevExpress.XtraEditors.RadioGroup opt_waslivingwithanothersecondary;
+        private DevExpress.XtraEditors.RadioGroup opt_wasresidentwithclaimant;
+        private DevExpress.XtraEditors.RadioGroup opt_wasresidentwithsecondaryclaimant;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Panel panel103;
+        private System.Windows.Forms.Panel panel104;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.Panel panel16;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.Panel panel18;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel20;
+        private System.Windows.Forms.Panel panel21;
+        private System.Windows.Forms.Panel panel22;
+        private System.Windows.Forms.Panel panel23;
+        private System.Windows.Forms.Panel panel24;
+        private System.Windows.Forms.Panel panel25;
+        private System.Windows.Forms.Panel panel26;
+        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.Panel panel28;
+        private System.Windows.Forms.Panel panel29;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel30;
+        private System.Windows.Forms.Panel panel31;
+        private System.Windows.Forms.Panel panel32;
+        private System.Windows.Forms.Panel panel33;
+        private System.Windows.Forms.Panel panel34;
+        private System.Windows.Forms.Panel panel35;
+        private System.Windows.Forms.Panel panel37;
+        private System.Windows.Forms.Panel panel38;
+        private System.Windows.Forms.Panel panel39;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel panel40;
+        private System.Windows.Forms.Panel panel41;
+        private System.Windows.Forms.Panel panel42;
+        private System.Windows.Forms.Panel panel43;
+        private System.Windows.Forms.Panel panel44;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Panel panel62;
+        private System.Windows.Forms.Panel panel63;
+        private System.Windows.Forms.Panel panel64;
+        private System.Windows.Forms.Panel panel65;
+        private System.Windows.Forms.Panel panel66;
+        private System.Windows.Forms.Panel panel67;
+        private System.Windows.Forms.Panel panel68;
+        private System.Windows.Forms.Panel panel69;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Panel panel70;
+        private System.Windows.Forms.Panel panel71;
+        private System.Windows.Forms.Panel panel72;
+        private System.Windows.Forms.Panel panel73;
+        private System.Windows.Forms.Panel panel74;
+        private System.Windows.Forms.Panel panel75;
+        private System.Windows.Forms.Panel panel76;
+        private System.Windows.Forms.Panel panel77;
+        private System.Windows.Forms.Panel panel78;
+        private System.Windows.Forms.Panel panel79;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Panel panel80;
+        private System.Windows.Forms.Panel panel81;
+        private System.Windows.Forms.Panel panel85;
+        private System.Windows.Forms.Panel panel86;
+        private System.Windows.Forms.Panel panel87;
+        private System.Windows.Forms.Panel panel88;
+        private System.Windows.Forms.Panel panel89;
+        private System.Windows.Forms.Panel panel9;
+        private System.Windows.Forms.Panel panel90;
+        private System.Windows.Forms.Panel panel92;
+        private System.Windows.Forms.Panel panel93;
+        private System.Windows.Forms.Panel panel94;
+        private System.Windows.Forms.Panel panel95;
+        private System.Windows.Forms.Panel panel97;
+        private System.Windows.Forms.Panel panel98;
+        private DevExpress.XtraEditors.PanelControl panelControl10;
+        private DevExpress.XtraEditors.PanelControl panelControl11;
+        private DevExpress.XtraEditors.PanelControl panelControl12;
+        private DevExpress.XtraEditors.PanelControl panelControl13;
+        private DevExpress.XtraEditors.PanelControl panelControl14;
+        private DevExpress.XtraEditors.PanelControl panelControl15;
+        private DevExpress.XtraEditors.PanelControl panelControl16;
+        private DevExpress.XtraEditors.PanelControl panelControl17;
+        private DevExpress.XtraEditors.PanelControl panelControl18;
+        private DevExpress.XtraEditors.PanelControl panelControl19;
+        private DevExpress.XtraEditors.PanelControl panelControl20;
+        private DevExpress.XtraEditors.PanelControl panelControl21;
+        private DevExpress.XtraEditors.PanelControl panelControl22;
+        private DevExpress.XtraEditors.PanelControl panelControl23;
+        private DevExpress.XtraEditors.PanelControl panelControl24;
+        private DevExpress.XtraEditors.PanelControl panelControl26;
+        private DevExpress.XtraEditors.PanelControl panelControl27;
+        private DevExpress.XtraEditors.PanelControl panelControl28;
+        private DevExpress.XtraEditors.PanelControl panelControl29;
+        private DevExpress.XtraEditors.PanelControl panelControl30;
+        private DevExpress.XtraEditors.PanelControl panelControl31;
+        private DevExpress.XtraEditors.PanelControl panelControl32;
+        private DevExpress.XtraEditors.PictureEdit pic1;
+        private DevExpress.XtraEditors.PictureEdit pic10;
+        private DevExpress.XtraEditors.PictureEdit pic12;
+        private DevExpress.XtraEditors.PictureEdit pic122;
+        private DevExpress.XtraEditors.PictureEdit pic13;
+        private DevExpress.XtraEditors.PictureEdit pic133;
+        private DevExpress.XtraEditors.PictureEdit pic14;
+        private DevExpress.XtraEditors.PictureEdit pic144;
+        private DevExpress.XtraEditors.PictureEdit pic16;
+        private DevExpress.XtraEditors.PictureEdit pic166;
+        private DevExpress.XtraEditors.PictureEdit pic19;
+        private DevExpress.XtraEditors.PictureEdit pic199;
+        private DevExpress.XtraEditors.PictureEdit pic2;
+        private DevExpress.XtraEditors.PictureEdit pic20;
+        private DevExpress.XtraEditors.PictureEdit pic21;
+        private DevExpress.XtraEditors.PictureEdit pic210;
+        private DevExpress.XtraEditors.PictureEdit pic220;
+        private DevExpress.XtraEditors.PictureEdit pic23;
+        private DevExpress.XtraEditors.PictureEdit pic230;
+        private DevExpress.XtraEditors.PictureEdit pic24;
+        private DevExpress.XtraEditors.PictureEdit pic240;
+        private DevExpress.XtraEditors.PictureEdit pic25;
+        private DevExpress.XtraEditors.PictureEdit pic250;
+        private DevExpress.XtraEditors.PictureEdit pic26;
+        private DevExpress.XtraEditors.PictureEdit pic260;
+        private DevExpress.XtraEditors.PictureEdit pic27;
+        private DevExpress.XtraEditors.PictureEdit pic270;
+        private DevExpress.XtraEditors.PictureEdit pic28;
+        private DevExpress.XtraEditors.PictureEdit pic280;
+        private DevExpress.XtraEditors.PictureEdit pic29;
+        private DevExpress.XtraEditors.PictureEdit pic3;
+        private DevExpress.XtraEditors.PictureEdit pic30;
+        private DevExpress.XtraEditors.PictureEdit pic301;
+        private DevExpress.XtraEditors.PictureEdit pic31;
+        private DevExpress.XtraEditors.PictureEdit pic35;
+        private DevExpress.XtraEditors.PictureEdit pic4;
+        private DevExpress.XtraEditors.PictureEdit pic40;
+        private DevExpress.XtraEditors.PictureEdit pic5;
+        private DevExpress.XtraEditors.PictureEdit pic6;
+        private DevExpress.XtraEditors.PictureEdit pic66;
+        private DevExpress.XtraEditors.PictureEdit pic7;
+        private DevExpress.XtraEditors.PictureEdit pic77;
+        private DevExpress.XtraEditors.PictureEdit pic8;
+        private DevExpress.XtraEditors.PictureEdit pic88;
+        private DevExpress.XtraEditors.PictureEdit pic9;
+        private DevExpress.XtraEditors.PictureEdit pic99;
+        private DevExpress.XtraEditors.PictureEdit pic990;
+        private DevExpress.XtraEditors.PictureEdit picSingle;
+        private System.Windows.Forms.Panel pnl_ApprovedBodies;
+        public System.Windows.Forms.Panel pnl_Body;
+        private System.Windows.Forms.Panel pnl_ClaimSinglePerson;
+        private System.Windows.Forms.Panel pnl_dob;
+        private System.Windows.Forms.Panel pnl_EarnedIncomeCredit;
+        private System.Windows.Forms.Panel pnl_FilmRelief;
+        private System.Windows.Forms.Panel pnl_FisherTaxCredits;
+        private System.Windows.Forms.Panel pnl_HomeIncentive;
+        private System.Windows.Forms.Panel pnl_IncapacitatedChildTaxCredit;
+        private System.Windows.Forms.Panel pnl_JobAssistAllowance;
+        public System.Windows.Forms.Panel pnl_Link;
+        private System.Windows.Forms.Panel pnl_MedicalInsurance;
+        private System.Windows.Forms.Panel pnl_NursingHomeExpenses;
+        private System.Windows.Forms.Panel pnl_OneParenFamilyTaxCredit;
+        private System.Windows.Forms.Panel pnl_OtherHealthExpenses;
+        private System.Windows.Forms.Panel pnl_OwnerOccupierRelief;
+        private System.Windows.Forms.Panel pnl_PrimaryClaimant;
+        private System.Windows.Forms.Panel pnl_Relinquishing;
+        private System.Windows.Forms.Panel pnl_RentTaxCredit;
+        private System.Windows.Forms.Panel pnl_SeafarerAllowance;
+        private System.Windows.Forms.Panel pnl_SeedCapitalBusinessScheme;
+        private System.Windows.Forms.Panel pnl_SinglePersonChildDetails;
+        private System.Windows.Forms.Panel pnl_SinglePersonGrid;
+        private System.Windows.Forms.Panel pnl_SpecReliefCap;
+        private System.Windows.Forms.Panel pnl_TutionFees;
+        private System.Windows.Forms.Panel pnl_YearOfMarriageCredit;
+        private DevExpress.XtraEditors.TextEdit textEdit30;
+        private DevExpress.XtraEditors.TextEdit textEdit31;
+        private DevExpress.XtraEditors.TextEdit textEdit32;
+        private DevExpress.XtraEditors.TextEdit textEdit33;
+        private DevExpress.XtraEditors.TextEdit textEdit34;
+        private DevExpress.XtraEditors.TextEdit textEdit35;
+        private DevExpress.XtraEditors.TextEdit textEdit36;
+        private DevExpress.XtraEditors.TextEdit txt_amountDueCurrYearSelf;
+        private DevExpress.XtraEditors.TextEdit txt_amountDueCurrYearSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_amountpercourse1;
+        private DevExpress.XtraEditors.TextEdit txt_amountpercourse10;
+        private DevExpress.XtraEditors.TextEdit txt_amountpercourse2;
+        private DevExpress.XtraEditors.TextEdit txt_amountpercourse3;
+        private DevExpress.XtraEditors.TextEdit txt_amountpercourse4;
+        private DevExpress.XtraEditors.TextEdit txt_amountpercourse5;
+        private DevExpress.XtraEditors.TextEdit txt_amountpercourse6;
+        private DevExpress.XtraEditors.TextEdit txt_amountpercourse7;
+        private DevExpress.XtraEditors.TextEdit txt_amountpercourse8;
+        private DevExpress.XtraEditors.TextEdit txt_amountpercourse9;
+        private DevExpress.XtraEditors.TextEdit txt_amtfilmself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtfilmself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtfilmspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtfilmspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtjobclaimself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtjobclaimself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtjobclaimspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtjobclaimspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtmedexpenses_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtmedexpenses_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtnursingexpenses_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtnursingexpenses_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtrepaymentclaimedself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtrepaymentclaimedself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtrepaymentclaimedspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtrepaymentclaimedspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtspouseincome_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtspouseincome_ly;
+        private DevExpress.XtraEditors.TextEdit txt_approvedsportbodies_cy;
+        private DevExpress.XtraEditors.TextEdit txt_approvedsportbodies_ly;
+        private DevExpress.XtraEditors.TextEdit txt_approvedsportbodiesspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_approvedsportbodiesspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_childfirstname;
+        private DevExpress.XtraEditors.TextEdit txt_childppsn;
+        private DevExpress.XtraEditors.TextEdit txt_childsurname;
+        private DevExpress.XtraEditors.TextEdit txt_compensation_cy;
+        private DevExpress.XtraEditors.TextEdit txt_compensation_ly;
+        private DevExpress.XtraEditors.TextEdit txt_compensationO_cy;
+        private DevExpress.XtraEditors.TextEdit txt_compensationO_ly;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountself10;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountself4;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountself5;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountself6;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountself7;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountself8;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountself9;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountspouse1;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountspouse10;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountspouse2;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountspouse3;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountspouse4;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountspouse5;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountspouse6;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountspouse7;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountspouse8;
+        private DevExpress.XtraEditors.TextEdit txt_Eii3ACertamountspouse9;
+        private DevExpress.XtraEditors.TextEdit txt_eiiaddtnlamtspouse;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountself1;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountself10;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountself2;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountself3;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountself4;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountself5;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountself6;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountself7;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountself8;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountself9;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountspouse1;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountspouse10;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountspouse2;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountspouse3;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountspouse4;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountspouse5;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountspouse6;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountspouse7;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountspouse8;
+        private DevExpress.XtraEditors.TextEdit txt_FilmCertamountspouse9;
+        private DevExpress.XtraEditors.TextEdit txt_ftcdaysatseaself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_ftcdaysatseaspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_hriCarriedForwardSelf;
+        private DevExpress.XtraEditors.TextEdit txt_hriOnlineClaimSelf;
+        private DevExpress.XtraEditors.TextEdit txt_hriOnlineClaimSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_identifierSelf;
+        private DevExpress.XtraEditors.TextEdit txt_identifierSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_incapacitatedchildppsn1;
+        private DevExpress.XtraEditors.TextEdit txt_incapacitatedchildppsn10;
+        private DevExpress.XtraEditors.TextEdit txt_incapacitatedchildppsn2;
+        private DevExpress.XtraEditors.TextEdit txt_incapacitatedchildppsn3;
+        private DevExpress.XtraEditors.TextEdit txt_incapacitatedchildppsn4;
+        private DevExpress.XtraEditors.TextEdit txt_incapacitatedchildppsn5;
+        private DevExpress.XtraEditors.TextEdit txt_incapacitatedchildppsn6;
+        private DevExpress.XtraEditors.TextEdit txt_incapacitatedchildppsn7;
+        private DevExpress.XtraEditors.TextEdit txt_incapacitatedchildppsn8;
+        private DevExpress.XtraEditors.TextEdit txt_incapacitatedchildppsn9;
+        private DevExpress.XtraEditors.TextEdit txt_incapchildallowamt_cy;
+        private DevExpress.XtraEditors.TextEdit txt_incapchildallowamt_ly;
+        private DevExpress.XtraEditors.TextEdit txt_insdeduction_cy;
+        private DevExpress.XtraEditors.TextEdit txt_insdeduction_ly;
+        private DevExpress.XtraEditors.TextEdit txt_insdeductionO_cy;
+        private DevExpress.XtraEditors.TextEdit txt_insdeductionO_ly;
+        private DevExpress.XtraEditors.TextEdit txt_landlord;
+        private DevExpress.XtraEditors.TextEdit txt_landlordppsn;
+        private DevExpress.XtraEditors.TextEdit txt_livingCitySelf;
+        private DevExpress.XtraEditors.TextEdit txt_livingCitySpouse;
+        private DevExpress.XtraEditors.TextEdit txt_lordaddress1;
+        private DevExpress.XtraEditors.TextEdit txt_lordaddress2;
+        private DevExpress.XtraEditors.TextEdit txt_marketValueSelf;
+        private DevExpress.XtraEditors.TextEdit txt_marketValueSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself1_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself10_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself11_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself12_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself13_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself14_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself15_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself16_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself2_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself3_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself4_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself5_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself6_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself7_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself8_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumself9_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse1_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse10_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse11_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse12_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse13_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse14_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse15_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse16_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse2_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse3_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse4_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse5_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse6_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse7_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse8_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtgrosspremiumspouse9_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself1_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself10_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself11_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself12_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself13_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself14_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself15_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself16_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself2_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself3_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself4_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself5_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself6_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself7_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself8_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidself9_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse1_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse10_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse11_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse12_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse13_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse14_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse15_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse16_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse2_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse3_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse4_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse5_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse6_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse7_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse8_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medamtpaidspouse9_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself1_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself10_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself11_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself12_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself13_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself14_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself15_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself16_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself2_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself3_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself4_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself5_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself6_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself7_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself8_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsself9_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse1_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse10_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse11_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse12_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse13_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse14_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse15_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse16_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse2_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse3_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse4_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse5_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse6_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse7_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse8_cy;
+        private DevExpress.XtraEditors.TextEdit txt_medmonthsspouse9_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself1_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself10_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself11_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself12_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself13_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself14_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself15_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself16_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself2_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself3_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself4_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself5_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself6_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself7_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself8_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednameself9_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse1_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse10_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse11_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse12_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse13_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse14_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse15_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse16_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse2_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse3_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse4_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse5_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse6_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse7_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse8_cy;
+        private DevExpress.XtraEditors.TextEdit txt_mednamespouse9_cy;
+        private DevExpress.XtraEditors.TextEdit txt_nameofstudent1;
+        private DevExpress.XtraEditors.TextEdit txt_nameofstudent10;
+        private DevExpress.XtraEditors.TextEdit txt_nameofstudent2;
+        private DevExpress.XtraEditors.TextEdit txt_nameofstudent3;
+        private DevExpress.XtraEditors.TextEdit txt_nameofstudent4;
+        private DevExpress.XtraEditors.TextEdit txt_nameofstudent5;
+        private DevExpress.XtraEditors.TextEdit txt_nameofstudent6;
+        private DevExpress.XtraEditors.TextEdit txt_nameofstudent7;
+        private DevExpress.XtraEditors.TextEdit txt_nameofstudent8;
+        private DevExpress.XtraEditors.TextEdit txt_nameofstudent9;
+        private DevExpress.XtraEditors.TextEdit txt_natureofrelationship;
+        private DevExpress.XtraEditors.TextEdit txt_numincapchild_cy;
+        private DevExpress.XtraEditors.TextEdit txt_numincapchild_ly;
+        private DevExpress.XtraEditors.TextEdit txt_nursinghomeexpenses_cy;
+        private DevExpress.XtraEditors.TextEdit txt_nursinghomeexpenses_ly;
+        private DevExpress.XtraEditors.TextEdit txt_occupierreliefself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_occupierreliefself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_occupierreliefspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_occupierreliefspouse_ly;
+        private DevExpress.XtraEditors.MemoEdit txt_placeofinstruction;
+        private DevExpress.XtraEditors.TextEdit txt_publicdeduction_cy;
+        private DevExpress.XtraEditors.TextEdit txt_publicdeduction_ly;
+        private DevExpress.XtraEditors.TextEdit txt_publicdeductionO_cy;
+        private DevExpress.XtraEditors.TextEdit txt_publicdeductionO_ly;
+        private DevExpress.XtraEditors.MemoEdit txt_relinquisheenameaddress;
+        private DevExpress.XtraEditors.TextEdit txt_relinquisheeppsn;
+        private DevExpress.XtraEditors.MemoEdit txt_relinquishernameaddress;
+        private DevExpress.XtraEditors.TextEdit txt_relinquisherppsn;
+        private DevExpress.XtraEditors.TextEdit txt_rentaddress1;
+        private DevExpress.XtraEditors.TextEdit txt_rentaddress2;
+        private DevExpress.XtraEditors.TextEdit txt_rentaddress3;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaids55_cy;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaids55_ly;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaids55spouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaids55spouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaidspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaidspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seaclaimself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seaclaimself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seaclaimspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seaclaimspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seanodaysself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seanodaysself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seanodaysspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seanodaysspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seasalaryself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seasalaryself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seasalaryspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seasalaryspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_totaldeductions_cy;
+        private DevExpress.XtraEditors.TextEdit txt_totaldeductions_ly;
+        private DevExpress.XtraEditors.TextEdit txt_totaldeductionsO_cy;
+        private DevExpress.XtraEditors.TextEdit txt_totaldeductionsO_ly;
+        private DevExpress.XtraEditors.TextEdit txt_totalexpenses_cy;
+        private DevExpress.XtraEditors.TextEdit txt_totalexpenses_ly;
     }
 }

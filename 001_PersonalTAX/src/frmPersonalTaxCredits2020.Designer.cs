@@ -1,613 +1,1833 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
-using System;
-using System.Data;
-using System.Runtime.CompilerServices;
 
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views;
+using DevExpress.XtraGrid.Columns;
 namespace Personal_TAX
 {
-	public partial class frmPersonalTaxCredits2020 : frm_Master
-	{
-
-
-		private TextEdit txt_FilmCertamountspouse1;
-
-		private TextEdit txt_FilmCertamountself1;
-
-		private TextEdit txt_FilmCertamountspouse10;
-
-		private TextEdit txt_FilmCertamountspouse9;
-
-		private TextEdit txt_FilmCertamountspouse8;
-
-		private TextEdit txt_FilmCertamountspouse7;
-
-		private TextEdit txt_FilmCertamountspouse6;
-
-		private TextEdit txt_FilmCertamountspouse5;
-
-		private TextEdit txt_FilmCertamountspouse4;
-
-		private TextEdit txt_FilmCertamountspouse3;
-
-		private TextEdit txt_FilmCertamountspouse2;
-
-		private TextEdit txt_FilmCertamountself10;
-
-		private TextEdit txt_FilmCertamountself9;
-
-		private TextEdit txt_FilmCertamountself8;
-
-		private TextEdit txt_FilmCertamountself7;
-
-		private TextEdit txt_FilmCertamountself6;
-
-		private TextEdit txt_FilmCertamountself5;
-
-		private TextEdit txt_FilmCertamountself4;
-
-		private TextEdit txt_FilmCertamountself3;
-
-		private TextEdit txt_FilmCertamountself2;
-
-		private TextEdit txt_amountpercourse10;
-
-		private TextEdit txt_amountpercourse9;
-
-		private TextEdit txt_amountpercourse8;
-
-		private TextEdit txt_amountpercourse7;
-
-		private TextEdit txt_amountpercourse6;
-
-		private TextEdit txt_amountpercourse5;
-
-		private TextEdit txt_amountpercourse4;
-
-		private TextEdit txt_amountpercourse3;
-
-		private TextEdit txt_amountpercourse2;
-
-		private TextEdit txt_amountpercourse1;
-
-		private TextEdit txt_nameofstudent8;
-
-		private TextEdit txt_nameofstudent7;
-
-		private TextEdit txt_nameofstudent6;
-
-		private TextEdit txt_nameofstudent5;
-
-		private TextEdit txt_nameofstudent4;
-
-		private TextEdit txt_nameofstudent3;
-
-		private TextEdit txt_nameofstudent2;
-
-		private TextEdit txt_nameofstudent1;
-
-		private TextEdit txt_nameofstudent9;
-
-		private TextEdit txt_nameofstudent10;
-
-		private CheckEdit chk_parttimecourse10;
-
-		private CheckEdit chk_parttimecourse9;
-
-		private CheckEdit chk_parttimecourse8;
-
-		private CheckEdit chk_parttimecourse7;
-
-		private CheckEdit chk_parttimecourse6;
-
-		private CheckEdit chk_parttimecourse5;
-
-		private CheckEdit chk_parttimecourse4;
-
-		private CheckEdit chk_parttimecourse3;
-
-		private CheckEdit chk_parttimecourse2;
-
-		private CheckEdit chk_parttimecourse1;
-
-		private CheckEdit chk_trainingcourse10;
-
-		private CheckEdit chk_trainingcourse9;
-
-		private CheckEdit chk_trainingcourse8;
-
-		private CheckEdit chk_trainingcourse7;
-
-		private CheckEdit chk_trainingcourse6;
-
-		private CheckEdit chk_trainingcourse5;
-
-		private CheckEdit chk_trainingcourse4;
-
-		private CheckEdit chk_trainingcourse3;
-
-		private CheckEdit chk_trainingcourse2;
-
-		private CheckEdit chk_trainingcourse1;
-
-		private DateEdit dt_childdate1;
-
-		private DateEdit dt_childdate5;
-
-		private DateEdit dt_childdate4;
-
-		private DateEdit dt_childdate3;
-
-		private DateEdit dt_childdate2;
-
-		private DateEdit dt_childdate7;
-
-		private DateEdit dt_childdate6;
-
-		private DateEdit dt_childdate9;
-
-		private DateEdit dt_childdate8;
-
-		private DateEdit dt_childdate10;
-
-		private TextEdit txt_incapacitatedchildppsn1;
-
-		private TextEdit txt_incapacitatedchildppsn6;
-
-		private TextEdit txt_incapacitatedchildppsn5;
-
-		private TextEdit txt_incapacitatedchildppsn4;
-
-		private TextEdit txt_incapacitatedchildppsn3;
-
-		private TextEdit txt_incapacitatedchildppsn2;
-
-		private TextEdit txt_incapacitatedchildppsn9;
-
-		private TextEdit txt_incapacitatedchildppsn8;
-
-		private TextEdit txt_incapacitatedchildppsn7;
-
-		private TextEdit txt_incapacitatedchildppsn10;
-
-		private TextEdit txt_certnumberspouse_10;
-
-		private TextEdit txt_certnumberspouse_9;
-
-		private TextEdit txt_certnumberspouse_8;
-
-		private TextEdit txt_certnumberspouse_7;
-
-		private TextEdit txt_certnumberspouse_6;
-
-		private TextEdit txt_certnumberspouse_5;
-
-		private TextEdit txt_certnumberspouse_4;
-
-		private TextEdit txt_certnumberspouse_3;
-
-		private TextEdit txt_certnumberspouse_2;
-
-		private TextEdit txt_certnumberspouse_1;
-
-		private TextEdit txt_certnumberself_10;
-
-		private TextEdit txt_certnumberself_9;
-
-		private TextEdit txt_certnumberself_8;
-
-		private TextEdit txt_certnumberself_7;
-
-		private TextEdit txt_certnumberself_6;
-
-		private TextEdit txt_certnumberself_5;
-
-		private TextEdit txt_certnumberself_4;
-
-		private TextEdit txt_certnumberself_3;
-
-		private TextEdit txt_certnumberself_2;
-
-		private TextEdit txt_certnumberself_1;
-
-
-		public void GetSharesIssuedInCurrentYear()
-		{
-			var SharesissuedincurrentyearTable = new DataTable();
-			SharesissuedincurrentyearTable = this.objSharesissuedincurrentyearDBL.FetchPTaxSharesissuedincurrentyearAll(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.grd_SharesIssued.DataSource = SharesissuedincurrentyearTable;
-			var flag = SharesissuedincurrentyearTable.Rows.Count > 0;
-			if (flag)
-			{
-				this.btn_SharesIssued_Add.Enabled = true;
-				this.btn_SharesIssued_Edit.Enabled = true;
-				this.btn_SharesIssued_Delete.Enabled = true;
-				this.btnSharesIssuedAdd.Enabled = true;
-			}
-			else
-			{
-				this.btn_SharesIssued_Add.Enabled = true;
-				this.btn_SharesIssued_Edit.Enabled = false;
-				this.btn_SharesIssued_Delete.Enabled = false;
-				this.btnSharesIssuedAdd.Enabled = true;
-			}
-			bool flag2 = SharesissuedincurrentyearTable.Rows.Count >= 10;
-			if (flag2)
-			{
-			    this.boolMorethan10 = true;
-				this.btn_SharesIssued_Add.Enabled = false;
-				this.btnSharesIssuedAdd.Enabled = false;
-			}
-			else
-			{
-			    this.boolMorethan10 = false;
-			}
-			this.boolSharesIssuedChange = false;
-		}
-
-		public void GetFilmCert()
-		{
-			var clsPTaxFilmCert = new PT_BusinessLayer.clsPTaxFilmCert();
-			clsPTaxFilmCert.InitDatabaseField();
-			clsPTaxFilmCert = this.objFilmCertDBL.FetchBESCert2008Record(1, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_FilmCertamountself1.Text = clsPTaxFilmCert.amount.ToString("#####0").ToString();
-			this.txt_FilmCertamountspouse1.Text = clsPTaxFilmCert.spouse.ToString("#####0").ToString();
-			clsPTaxFilmCert.InitDatabaseField();
-			clsPTaxFilmCert = this.objFilmCertDBL.FetchBESCert2008Record(2, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_FilmCertamountself2.Text = clsPTaxFilmCert.amount.ToString("#####0").ToString();
-			this.txt_FilmCertamountspouse2.Text = clsPTaxFilmCert.spouse.ToString("#####0").ToString();
-			clsPTaxFilmCert.InitDatabaseField();
-			clsPTaxFilmCert = this.objFilmCertDBL.FetchBESCert2008Record(3, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_FilmCertamountself3.Text = clsPTaxFilmCert.amount.ToString("#####0").ToString();
-			this.txt_FilmCertamountspouse3.Text = clsPTaxFilmCert.spouse.ToString("#####0").ToString();
-			clsPTaxFilmCert.InitDatabaseField();
-			clsPTaxFilmCert = this.objFilmCertDBL.FetchBESCert2008Record(4, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_FilmCertamountself4.Text = clsPTaxFilmCert.amount.ToString("#####0").ToString();
-			this.txt_FilmCertamountspouse4.Text = clsPTaxFilmCert.spouse.ToString("#####0").ToString();
-			clsPTaxFilmCert.InitDatabaseField();
-			clsPTaxFilmCert = this.objFilmCertDBL.FetchBESCert2008Record(5, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_FilmCertamountself5.Text = clsPTaxFilmCert.amount.ToString("#####0").ToString();
-			this.txt_FilmCertamountspouse5.Text = clsPTaxFilmCert.spouse.ToString("#####0").ToString();
-			clsPTaxFilmCert.InitDatabaseField();
-			clsPTaxFilmCert = this.objFilmCertDBL.FetchBESCert2008Record(6, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_FilmCertamountself6.Text = clsPTaxFilmCert.amount.ToString("#####0").ToString();
-			this.txt_FilmCertamountspouse6.Text = clsPTaxFilmCert.spouse.ToString("#####0").ToString();
-			clsPTaxFilmCert.InitDatabaseField();
-			clsPTaxFilmCert = this.objFilmCertDBL.FetchBESCert2008Record(7, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_FilmCertamountself7.Text = clsPTaxFilmCert.amount.ToString("#####0").ToString();
-			this.txt_FilmCertamountspouse7.Text = clsPTaxFilmCert.spouse.ToString("#####0").ToString();
-			clsPTaxFilmCert.InitDatabaseField();
-			clsPTaxFilmCert = this.objFilmCertDBL.FetchBESCert2008Record(8, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_FilmCertamountself8.Text = clsPTaxFilmCert.amount.ToString("#####0").ToString();
-			this.txt_FilmCertamountspouse8.Text = clsPTaxFilmCert.spouse.ToString("#####0").ToString();
-			clsPTaxFilmCert.InitDatabaseField();
-			clsPTaxFilmCert = this.objFilmCertDBL.FetchBESCert2008Record(9, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_FilmCertamountself9.Text = clsPTaxFilmCert.amount.ToString("#####0").ToString();
-			this.txt_FilmCertamountspouse9.Text = clsPTaxFilmCert.spouse.ToString("#####0").ToString();
-			clsPTaxFilmCert.InitDatabaseField();
-			clsPTaxFilmCert = this.objFilmCertDBL.FetchBESCert2008Record(10, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_FilmCertamountself10.Text = clsPTaxFilmCert.amount.ToString("#####0").ToString();
-			this.txt_FilmCertamountspouse10.Text = clsPTaxFilmCert.spouse.ToString("#####0").ToString();
-		}
-
-		public void GetCertsyearbefore()
-		{
-			var clsPTaxCertsyearbefore = new PT_BusinessLayer.clsPTaxCertsyearbefore();
-			clsPTaxCertsyearbefore.initialValue();
-			clsPTaxCertsyearbefore = this.objCertsyearbeforeDBL.FetchCertsyearbeforeRecord(1, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_certnumberself_1.Text = clsPTaxCertsyearbefore.certnumberself;
-			this.txt_certnumberspouse_1.Text = clsPTaxCertsyearbefore.certnumberspouse;
-			clsPTaxCertsyearbefore.initialValue();
-			clsPTaxCertsyearbefore = this.objCertsyearbeforeDBL.FetchCertsyearbeforeRecord(2, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_certnumberself_2.Text = clsPTaxCertsyearbefore.certnumberself;
-			this.txt_certnumberspouse_2.Text = clsPTaxCertsyearbefore.certnumberspouse;
-			clsPTaxCertsyearbefore.initialValue();
-			clsPTaxCertsyearbefore = this.objCertsyearbeforeDBL.FetchCertsyearbeforeRecord(3, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_certnumberself_3.Text = clsPTaxCertsyearbefore.certnumberself;
-			this.txt_certnumberspouse_3.Text = clsPTaxCertsyearbefore.certnumberspouse;
-			clsPTaxCertsyearbefore.initialValue();
-			clsPTaxCertsyearbefore = this.objCertsyearbeforeDBL.FetchCertsyearbeforeRecord(4, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_certnumberself_4.Text = clsPTaxCertsyearbefore.certnumberself;
-			this.txt_certnumberspouse_4.Text = clsPTaxCertsyearbefore.certnumberspouse;
-			clsPTaxCertsyearbefore.initialValue();
-			clsPTaxCertsyearbefore = this.objCertsyearbeforeDBL.FetchCertsyearbeforeRecord(5, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_certnumberself_5.Text = clsPTaxCertsyearbefore.certnumberself;
-			this.txt_certnumberspouse_5.Text = clsPTaxCertsyearbefore.certnumberspouse;
-			clsPTaxCertsyearbefore.initialValue();
-			clsPTaxCertsyearbefore = this.objCertsyearbeforeDBL.FetchCertsyearbeforeRecord(6, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_certnumberself_6.Text = clsPTaxCertsyearbefore.certnumberself;
-			this.txt_certnumberspouse_6.Text = clsPTaxCertsyearbefore.certnumberspouse;
-			clsPTaxCertsyearbefore.initialValue();
-			clsPTaxCertsyearbefore = this.objCertsyearbeforeDBL.FetchCertsyearbeforeRecord(7, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_certnumberself_7.Text = clsPTaxCertsyearbefore.certnumberself;
-			this.txt_certnumberspouse_7.Text = clsPTaxCertsyearbefore.certnumberspouse;
-			clsPTaxCertsyearbefore.initialValue();
-			clsPTaxCertsyearbefore = this.objCertsyearbeforeDBL.FetchCertsyearbeforeRecord(8, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_certnumberself_8.Text = clsPTaxCertsyearbefore.certnumberself;
-			this.txt_certnumberspouse_8.Text = clsPTaxCertsyearbefore.certnumberspouse;
-			clsPTaxCertsyearbefore.initialValue();
-			clsPTaxCertsyearbefore = this.objCertsyearbeforeDBL.FetchCertsyearbeforeRecord(9, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_certnumberself_9.Text = clsPTaxCertsyearbefore.certnumberself;
-			this.txt_certnumberspouse_9.Text = clsPTaxCertsyearbefore.certnumberspouse;
-			clsPTaxCertsyearbefore.initialValue();
-			clsPTaxCertsyearbefore = this.objCertsyearbeforeDBL.FetchCertsyearbeforeRecord(10, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_certnumberself_10.Text = clsPTaxCertsyearbefore.certnumberself;
-			this.txt_certnumberspouse_10.Text = clsPTaxCertsyearbefore.certnumberspouse;
-		}
-
-		public void GetTutionFees()
-		{
-			var clsPTaxTutionFees = new PT_BusinessLayer.clsPTaxTutionFees();
-			clsPTaxTutionFees.InitDatabaseField();
-			clsPTaxTutionFees = this.objTutionFeesDBL.FetchTutionFeesRecord(1, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_nameofstudent1.Text = clsPTaxTutionFees.nameofstudent;
-			this.txt_amountpercourse1.Text = clsPTaxTutionFees.amountpercourse.ToString("#####0").ToString();
-			bool flag = clsPTaxTutionFees.parttimecourse.Trim() == "Yes";
-			if (flag)
-			{
-				this.chk_parttimecourse1.Checked = true;
-			}
-			else
-			{
-				this.chk_parttimecourse1.Checked = false;
-			}
-			bool flag2 = clsPTaxTutionFees.trainingcourse.Trim() == "Yes";
-			if (flag2)
-			{
-				this.chk_trainingcourse1.Checked = true;
-			}
-			else
-			{
-				this.chk_trainingcourse1.Checked = false;
-			}
-			clsPTaxTutionFees.InitDatabaseField();
-			clsPTaxTutionFees = this.objTutionFeesDBL.FetchTutionFeesRecord(2, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_nameofstudent2.Text = clsPTaxTutionFees.nameofstudent;
-			this.txt_amountpercourse2.Text = clsPTaxTutionFees.amountpercourse.ToString("#####0").ToString();
-			bool flag3 = clsPTaxTutionFees.parttimecourse.Trim() == "Yes";
-			if (flag3)
-			{
-				this.chk_parttimecourse2.Checked = true;
-			}
-			else
-			{
-				this.chk_parttimecourse2.Checked = false;
-			}
-			bool flag4 = clsPTaxTutionFees.trainingcourse.Trim() == "Yes";
-			if (flag4)
-			{
-				this.chk_trainingcourse2.Checked = true;
-			}
-			else
-			{
-				this.chk_trainingcourse2.Checked = false;
-			}
-			clsPTaxTutionFees.InitDatabaseField();
-			clsPTaxTutionFees = this.objTutionFeesDBL.FetchTutionFeesRecord(3, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_nameofstudent3.Text = clsPTaxTutionFees.nameofstudent;
-			this.txt_amountpercourse3.Text = clsPTaxTutionFees.amountpercourse.ToString("#####0").ToString();
-			bool flag5 = clsPTaxTutionFees.parttimecourse.Trim() == "Yes";
-			if (flag5)
-			{
-				this.chk_parttimecourse3.Checked = true;
-			}
-			else
-			{
-				this.chk_parttimecourse3.Checked = false;
-			}
-			bool flag6 = clsPTaxTutionFees.trainingcourse.Trim() == "Yes";
-			if (flag6)
-			{
-				this.chk_trainingcourse3.Checked = true;
-			}
-			else
-			{
-				this.chk_trainingcourse3.Checked = false;
-			}
-			clsPTaxTutionFees.InitDatabaseField();
-			clsPTaxTutionFees = this.objTutionFeesDBL.FetchTutionFeesRecord(4, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_nameofstudent4.Text = clsPTaxTutionFees.nameofstudent;
-			this.txt_amountpercourse4.Text = clsPTaxTutionFees.amountpercourse.ToString("#####0").ToString();
-			bool flag7 = clsPTaxTutionFees.parttimecourse.Trim() == "Yes";
-			if (flag7)
-			{
-				this.chk_parttimecourse4.Checked = true;
-			}
-			else
-			{
-				this.chk_parttimecourse4.Checked = false;
-			}
-			bool flag8 = clsPTaxTutionFees.trainingcourse.Trim() == "Yes";
-			if (flag8)
-			{
-				this.chk_trainingcourse4.Checked = true;
-			}
-			else
-			{
-				this.chk_trainingcourse4.Checked = false;
-			}
-			clsPTaxTutionFees.InitDatabaseField();
-			clsPTaxTutionFees = this.objTutionFeesDBL.FetchTutionFeesRecord(5, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_nameofstudent5.Text = clsPTaxTutionFees.nameofstudent;
-			this.txt_amountpercourse5.Text = clsPTaxTutionFees.amountpercourse.ToString("#####0").ToString();
-			bool flag9 = clsPTaxTutionFees.parttimecourse.Trim() == "Yes";
-			if (flag9)
-			{
-				this.chk_parttimecourse5.Checked = true;
-			}
-			else
-			{
-				this.chk_parttimecourse5.Checked = false;
-			}
-			bool flag10 = clsPTaxTutionFees.trainingcourse.Trim() == "Yes";
-			if (flag10)
-			{
-				this.chk_trainingcourse5.Checked = true;
-			}
-			else
-			{
-				this.chk_trainingcourse5.Checked = false;
-			}
-			clsPTaxTutionFees.InitDatabaseField();
-			clsPTaxTutionFees = this.objTutionFeesDBL.FetchTutionFeesRecord(6, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_nameofstudent6.Text = clsPTaxTutionFees.nameofstudent;
-			this.txt_amountpercourse6.Text = clsPTaxTutionFees.amountpercourse.ToString("#####0").ToString();
-			bool flag11 = clsPTaxTutionFees.parttimecourse.Trim() == "Yes";
-			if (flag11)
-			{
-				this.chk_parttimecourse6.Checked = true;
-			}
-			else
-			{
-				this.chk_parttimecourse6.Checked = false;
-			}
-			bool flag12 = clsPTaxTutionFees.trainingcourse.Trim() == "Yes";
-			if (flag12)
-			{
-				this.chk_trainingcourse6.Checked = true;
-			}
-			else
-			{
-				this.chk_trainingcourse6.Checked = false;
-			}
-			clsPTaxTutionFees.InitDatabaseField();
-			clsPTaxTutionFees = this.objTutionFeesDBL.FetchTutionFeesRecord(7, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_nameofstudent7.Text = clsPTaxTutionFees.nameofstudent;
-			this.txt_amountpercourse7.Text = clsPTaxTutionFees.amountpercourse.ToString("#####0").ToString();
-			bool flag13 = clsPTaxTutionFees.parttimecourse.Trim() == "Yes";
-			if (flag13)
-			{
-				this.chk_parttimecourse7.Checked = true;
-			}
-			else
-			{
-				this.chk_parttimecourse7.Checked = false;
-			}
-			bool flag14 = clsPTaxTutionFees.trainingcourse.Trim() == "Yes";
-			if (flag14)
-			{
-				this.chk_trainingcourse7.Checked = true;
-			}
-			else
-			{
-				this.chk_trainingcourse7.Checked = false;
-			}
-			clsPTaxTutionFees.InitDatabaseField();
-			clsPTaxTutionFees = this.objTutionFeesDBL.FetchTutionFeesRecord(8, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_nameofstudent8.Text = clsPTaxTutionFees.nameofstudent;
-			this.txt_amountpercourse8.Text = clsPTaxTutionFees.amountpercourse.ToString("#####0").ToString();
-			bool flag15 = clsPTaxTutionFees.parttimecourse.Trim() == "Yes";
-			if (flag15)
-			{
-				this.chk_parttimecourse8.Checked = true;
-			}
-			else
-			{
-				this.chk_parttimecourse8.Checked = false;
-			}
-			bool flag16 = clsPTaxTutionFees.trainingcourse.Trim() == "Yes";
-			if (flag16)
-			{
-				this.chk_trainingcourse8.Checked = true;
-			}
-			else
-			{
-				this.chk_trainingcourse8.Checked = false;
-			}
-			clsPTaxTutionFees.InitDatabaseField();
-			clsPTaxTutionFees = this.objTutionFeesDBL.FetchTutionFeesRecord(9, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_nameofstudent9.Text = clsPTaxTutionFees.nameofstudent;
-			this.txt_amountpercourse9.Text = clsPTaxTutionFees.amountpercourse.ToString("#####0").ToString();
-			bool flag17 = clsPTaxTutionFees.parttimecourse.Trim() == "Yes";
-			if (flag17)
-			{
-				this.chk_parttimecourse9.Checked = true;
-			}
-			else
-			{
-				this.chk_parttimecourse9.Checked = false;
-			}
-			bool flag18 = clsPTaxTutionFees.trainingcourse.Trim() == "Yes";
-			if (flag18)
-			{
-				this.chk_trainingcourse9.Checked = true;
-			}
-			else
-			{
-				this.chk_trainingcourse9.Checked = false;
-			}
-			clsPTaxTutionFees.InitDatabaseField();
-			clsPTaxTutionFees = this.objTutionFeesDBL.FetchTutionFeesRecord(10, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.txt_nameofstudent10.Text = clsPTaxTutionFees.nameofstudent;
-			this.txt_amountpercourse10.Text = clsPTaxTutionFees.amountpercourse.ToString("#####0").ToString();
-			bool flag19 = clsPTaxTutionFees.parttimecourse.Trim() == "Yes";
-			if (flag19)
-			{
-				this.chk_parttimecourse10.Checked = true;
-			}
-			else
-			{
-				this.chk_parttimecourse10.Checked = false;
-			}
-			bool flag20 = clsPTaxTutionFees.trainingcourse.Trim() == "Yes";
-			if (flag20)
-			{
-				this.chk_trainingcourse10.Checked = true;
-			}
-			else
-			{
-				this.chk_trainingcourse10.Checked = false;
-			}
-		}
-
-		public void GetChildDOB()
-		{
-			var clsPTaxPersonalTaxCreditsChild = new PT_BusinessLayer.clsPTaxPersonalTaxCreditsChild();
-			clsPTaxPersonalTaxCreditsChild.initialValue();
-			clsPTaxPersonalTaxCreditsChild = this.objPersonalTaxCreditsChildDBL.FetchPersonalTaxCreditsChild(1, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.dt_childdate1.DateTime = clsPTaxPersonalTaxCreditsChild.incapacitatedchilddob;
-			this.txt_incapacitatedchildppsn1.Text = clsPTaxPersonalTaxCreditsChild.incapacitatedchildppsn;
-			clsPTaxPersonalTaxCreditsChild.initialValue();
-			clsPTaxPersonalTaxCreditsChild = this.objPersonalTaxCreditsChildDBL.FetchPersonalTaxCreditsChild(2, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.dt_childdate2.DateTime = clsPTaxPersonalTaxCreditsChild.incapacitatedchilddob;
-			this.txt_incapacitatedchildppsn2.Text = clsPTaxPersonalTaxCreditsChild.incapacitatedchildppsn;
-			clsPTaxPersonalTaxCreditsChild.initialValue();
-			clsPTaxPersonalTaxCreditsChild = this.objPersonalTaxCreditsChildDBL.FetchPersonalTaxCreditsChild(3, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.dt_childdate3.DateTime = clsPTaxPersonalTaxCreditsChild.incapacitatedchilddob;
-			this.txt_incapacitatedchildppsn3.Text = clsPTaxPersonalTaxCreditsChild.incapacitatedchildppsn;
-			clsPTaxPersonalTaxCreditsChild.initialValue();
-			clsPTaxPersonalTaxCreditsChild = this.objPersonalTaxCreditsChildDBL.FetchPersonalTaxCreditsChild(4, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.dt_childdate4.DateTime = clsPTaxPersonalTaxCreditsChild.incapacitatedchilddob;
-			this.txt_incapacitatedchildppsn4.Text = clsPTaxPersonalTaxCreditsChild.incapacitatedchildppsn;
-			clsPTaxPersonalTaxCreditsChild.initialValue();
-			clsPTaxPersonalTaxCreditsChild = this.objPersonalTaxCreditsChildDBL.FetchPersonalTaxCreditsChild(5, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.dt_childdate5.DateTime = clsPTaxPersonalTaxCreditsChild.incapacitatedchilddob;
-			this.txt_incapacitatedchildppsn5.Text = clsPTaxPersonalTaxCreditsChild.incapacitatedchildppsn;
-			clsPTaxPersonalTaxCreditsChild.initialValue();
-			clsPTaxPersonalTaxCreditsChild = this.objPersonalTaxCreditsChildDBL.FetchPersonalTaxCreditsChild(6, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.dt_childdate6.DateTime = clsPTaxPersonalTaxCreditsChild.incapacitatedchilddob;
-			this.txt_incapacitatedchildppsn6.Text = clsPTaxPersonalTaxCreditsChild.incapacitatedchildppsn;
-			clsPTaxPersonalTaxCreditsChild.initialValue();
-			clsPTaxPersonalTaxCreditsChild = this.objPersonalTaxCreditsChildDBL.FetchPersonalTaxCreditsChild(7, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.dt_childdate7.DateTime = clsPTaxPersonalTaxCreditsChild.incapacitatedchilddob;
-			this.txt_incapacitatedchildppsn7.Text = clsPTaxPersonalTaxCreditsChild.incapacitatedchildppsn;
-			clsPTaxPersonalTaxCreditsChild.initialValue();
-			clsPTaxPersonalTaxCreditsChild = this.objPersonalTaxCreditsChildDBL.FetchPersonalTaxCreditsChild(8, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.dt_childdate8.DateTime = clsPTaxPersonalTaxCreditsChild.incapacitatedchilddob;
-			this.txt_incapacitatedchildppsn8.Text = clsPTaxPersonalTaxCreditsChild.incapacitatedchildppsn;
-			clsPTaxPersonalTaxCreditsChild.initialValue();
-			clsPTaxPersonalTaxCreditsChild = this.objPersonalTaxCreditsChildDBL.FetchPersonalTaxCreditsChild(9, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.dt_childdate9.DateTime = clsPTaxPersonalTaxCreditsChild.incapacitatedchilddob;
-			this.txt_incapacitatedchildppsn9.Text = clsPTaxPersonalTaxCreditsChild.incapacitatedchildppsn;
-			clsPTaxPersonalTaxCreditsChild.initialValue();
-			clsPTaxPersonalTaxCreditsChild = this.objPersonalTaxCreditsChildDBL.FetchPersonalTaxCreditsChild(10, BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear);
-			this.dt_childdate10.DateTime = clsPTaxPersonalTaxCreditsChild.incapacitatedchilddob;
-			this.txt_incapacitatedchildppsn10.Text = clsPTaxPersonalTaxCreditsChild.incapacitatedchildppsn;
-			this.CreateControl(true, 7d);
-		}
-	}
+    public partial class frmPersonalTaxCredits2020 : frm_Master
+{
+        private void InitializeComponent()
+        {
+            this.pnl_Body = new Panel();
+            this.pnl_Sharesissuedincurrentyearsheldminsevenyears = new System.Windows.Forms.Panel();
+            this.pnl_SharesIssuedinCurrentYearsEntryheldminSevenYears = new System.Windows.Forms.Panel();
+            this.dt_Sharescurrentyearsheldminsevenyeareii5datespouse = new DevExpress.XtraEditors.DateEdit();
+            this.dt_Sharescurrentyearsheldminsevenyeareii5dateself = new DevExpress.XtraEditors.DateEdit();
+            this.label507 = new System.Windows.Forms.Label();
+            this.label508 = new System.Windows.Forms.Label();
+            this.label509 = new System.Windows.Forms.Label();
+            this.label510 = new System.Windows.Forms.Label();
+            this.label511 = new System.Windows.Forms.Label();
+            this.label512 = new System.Windows.Forms.Label();
+            this.label513 = new System.Windows.Forms.Label();
+            this.label514 = new System.Windows.Forms.Label();
+            this.txt_Sharescurrentyearsheldminsevenyearcompanynamespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Sharescurrentyearsheldminsevenyeartaxreferencespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            this.dt_Sharescurrentyearsheldminsevenyearstatequalydatespouse = new DevExpress.XtraEditors.DateEdit();
+            this.dt_Sharescurrentyearsheldminsevenyearstatequalydateself = new DevExpress.XtraEditors.DateEdit();
+            this.label515 = new System.Windows.Forms.Label();
+            this.txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself = new DevExpress.XtraEditors.TextEdit();
+            this.label516 = new System.Windows.Forms.Label();
+            this.btn_CanSharesCurrentYears = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_SaveSharesCurrentYears = new DevExpress.XtraEditors.SimpleButton();
+            this.txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdself = new DevExpress.XtraEditors.TextEdit();
+            this.label517 = new System.Windows.Forms.Label();
+            this.txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself = new DevExpress.XtraEditors.TextEdit();
+            this.label518 = new System.Windows.Forms.Label();
+            this.label519 = new System.Windows.Forms.Label();
+            this.txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself = new DevExpress.XtraEditors.TextEdit();
+            this.label520 = new System.Windows.Forms.Label();
+            this.label521 = new System.Windows.Forms.Label();
+            this.txt_Sharescurrentyearsheldminsevenyearcompanynameself = new DevExpress.XtraEditors.TextEdit();
+            this.label522 = new System.Windows.Forms.Label();
+            this.txt_Sharescurrentyearsheldminsevenyeartaxreferenceself = new DevExpress.XtraEditors.TextEdit();
+            this.label523 = new System.Windows.Forms.Label();
+            this.label524 = new System.Windows.Forms.Label();
+            this.label525 = new System.Windows.Forms.Label();
+            this.grid_Sharescurrentyearsheldminsevenyear = new DevExpress.XtraGrid.GridControl();
+            this.grdView_Sharescurrentyearsheldminsevenyear = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn15 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn19 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn20 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn21 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn22 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn23 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn24 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btn_DelSharesCurrentYears = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_EditSharesCurrentYears = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_AddSharesCurrentYears = new DevExpress.XtraEditors.SimpleButton();
+            this.panelControl40 = new DevExpress.XtraEditors.PanelControl();
+            this.label526 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.pnl_SeaNaval = new System.Windows.Forms.Panel();
+            this.label504 = new System.Windows.Forms.Label();
+            this.label503 = new System.Windows.Forms.Label();
+            this.panel102 = new System.Windows.Forms.Panel();
+            this.txt_seaGoingNavalSpouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label500 = new System.Windows.Forms.Label();
+            this.panel101 = new System.Windows.Forms.Panel();
+            this.txt_seaGoingNavalSelf_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label499 = new System.Windows.Forms.Label();
+            this.label488 = new System.Windows.Forms.Label();
+            this.panel99 = new System.Windows.Forms.Panel();
+            this.txt_seaGoingNavalSpouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label489 = new System.Windows.Forms.Label();
+            this.label490 = new System.Windows.Forms.Label();
+            this.panel100 = new System.Windows.Forms.Panel();
+            this.txt_seaGoingNavalSelf_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label493 = new System.Windows.Forms.Label();
+            this.label495 = new System.Windows.Forms.Label();
+            this.panelControl39 = new DevExpress.XtraEditors.PanelControl();
+            this.label496 = new System.Windows.Forms.Label();
+            this.label497 = new System.Windows.Forms.Label();
+            this.pnl_StayAndSpend = new System.Windows.Forms.Panel();
+            this.txt_ssTotalClaimSpouse = new DevExpress.XtraEditors.TextEdit();
+            this.label485 = new System.Windows.Forms.Label();
+            this.grd_StayAndSpend = new DevExpress.XtraGrid.GridControl();
+            this.grdViewStaySpendTax = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colIndicator = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn16 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn17 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn18 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colOrderNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.label487 = new System.Windows.Forms.Label();
+            this.panel96 = new System.Windows.Forms.Panel();
+            this.op_indicatorselforSelfSpouse = new DevExpress.XtraEditors.RadioGroup();
+            this.dt_dateOfExpense = new DevExpress.XtraEditors.DateEdit();
+            this.label483 = new System.Windows.Forms.Label();
+            this.label484 = new System.Windows.Forms.Label();
+            this.label491 = new System.Windows.Forms.Label();
+            this.txt_netAmt = new DevExpress.XtraEditors.TextEdit();
+            this.label492 = new System.Windows.Forms.Label();
+            this.txt_businessName = new DevExpress.XtraEditors.TextEdit();
+            this.label498 = new System.Windows.Forms.Label();
+            this.label501 = new System.Windows.Forms.Label();
+            this.btnStayDel = new DevExpress.XtraEditors.SimpleButton();
+            this.txt_ssTotalClaimSelf = new DevExpress.XtraEditors.TextEdit();
+            this.label486 = new System.Windows.Forms.Label();
+            this.btnStayEdit = new DevExpress.XtraEditors.SimpleButton();
+            this.label494 = new System.Windows.Forms.Label();
+            this.btnStayAdd = new DevExpress.XtraEditors.SimpleButton();
+            this.panelControl38 = new DevExpress.XtraEditors.PanelControl();
+            this.label502 = new System.Windows.Forms.Label();
+            this.pnl_SharesIssuedAfterBudget = new System.Windows.Forms.Panel();
+            this.pnl_SharesIssuedEntryAfterBudget = new System.Windows.Forms.Panel();
+            this.dt_eii5datespouse2 = new DevExpress.XtraEditors.DateEdit();
+            this.dt_eii5dateself2 = new DevExpress.XtraEditors.DateEdit();
+            this.label463 = new System.Windows.Forms.Label();
+            this.label464 = new System.Windows.Forms.Label();
+            this.label465 = new System.Windows.Forms.Label();
+            this.label466 = new System.Windows.Forms.Label();
+            this.label467 = new System.Windows.Forms.Label();
+            this.label468 = new System.Windows.Forms.Label();
+            this.label469 = new System.Windows.Forms.Label();
+            this.label470 = new System.Windows.Forms.Label();
+            this.txt_taxreferencespouse2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_companynamespouse2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amteligiblesharesspouse2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amttobecarriedfwdspouse2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtdeductionunder502aspouse2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtinvestunder502aspouse2 = new DevExpress.XtraEditors.TextEdit();
+            this.dt_statequalydatespouse2 = new DevExpress.XtraEditors.DateEdit();
+            this.dt_statequalydateself2 = new DevExpress.XtraEditors.DateEdit();
+            this.label471 = new System.Windows.Forms.Label();
+            this.txt_amteligiblesharesself2 = new DevExpress.XtraEditors.TextEdit();
+            this.label472 = new System.Windows.Forms.Label();
+            this.btn_Sharesissueafterbudget_Cancel = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_Sharesissueafterbudget_Save = new DevExpress.XtraEditors.SimpleButton();
+            this.txt_amttobecarriedfwdself2 = new DevExpress.XtraEditors.TextEdit();
+            this.label473 = new System.Windows.Forms.Label();
+            this.txt_amtdeductionunder502aself2 = new DevExpress.XtraEditors.TextEdit();
+            this.label474 = new System.Windows.Forms.Label();
+            this.label475 = new System.Windows.Forms.Label();
+            this.txt_amtinvestunder502aself2 = new DevExpress.XtraEditors.TextEdit();
+            this.label476 = new System.Windows.Forms.Label();
+            this.label477 = new System.Windows.Forms.Label();
+            this.txt_taxreferenceself2 = new DevExpress.XtraEditors.TextEdit();
+            this.label478 = new System.Windows.Forms.Label();
+            this.txt_companynameself2 = new DevExpress.XtraEditors.TextEdit();
+            this.label479 = new System.Windows.Forms.Label();
+            this.label480 = new System.Windows.Forms.Label();
+            this.label481 = new System.Windows.Forms.Label();
+            this.grid_Sharesissueafterbudget = new DevExpress.XtraGrid.GridControl();
+            this.grdView_Sharesissueafterbudget = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btn_Sharesissueafterbudget_Del = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_Sharesissueafterbudget_Edit = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_SharesissueafterbudgetAdd = new DevExpress.XtraEditors.SimpleButton();
+            this.panelControl37 = new DevExpress.XtraEditors.PanelControl();
+            this.label482 = new System.Windows.Forms.Label();
+            this.pnl_SCIinvestments = new System.Windows.Forms.Panel();
+            this.pnl_SCIinvestments_Entry = new System.Windows.Forms.Panel();
+            this.label457 = new System.Windows.Forms.Label();
+            this.label430 = new System.Windows.Forms.Label();
+            this.label431 = new System.Windows.Forms.Label();
+            this.label432 = new System.Windows.Forms.Label();
+            this.label433 = new System.Windows.Forms.Label();
+            this.label434 = new System.Windows.Forms.Label();
+            this.label435 = new System.Windows.Forms.Label();
+            this.txt_SCI_taxreferencespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SCI_companynamespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SCI_amteligiblesharesspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SCI_amttobecarriedfwdspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SCI_amtdeductionunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SCI_amtinvestunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            this.dt_SCI_statequalydatespouse = new DevExpress.XtraEditors.DateEdit();
+            this.dt_SCI_statequalydateself = new DevExpress.XtraEditors.DateEdit();
+            this.label436 = new System.Windows.Forms.Label();
+            this.txt_SCI_amteligiblesharesself = new DevExpress.XtraEditors.TextEdit();
+            this.label437 = new System.Windows.Forms.Label();
+            this.btn_CancelSCIinvestments = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSCIinvestmentsAdd = new DevExpress.XtraEditors.SimpleButton();
+            this.txt_SCI_amttobecarriedfwdself = new DevExpress.XtraEditors.TextEdit();
+            this.label438 = new System.Windows.Forms.Label();
+            this.txt_SCI_amtdeductionunder502aself = new DevExpress.XtraEditors.TextEdit();
+            this.label439 = new System.Windows.Forms.Label();
+            this.label440 = new System.Windows.Forms.Label();
+            this.txt_SCI_amtinvestunder502aself = new DevExpress.XtraEditors.TextEdit();
+            this.label441 = new System.Windows.Forms.Label();
+            this.label442 = new System.Windows.Forms.Label();
+            this.txt_SCI_taxreferenceself = new DevExpress.XtraEditors.TextEdit();
+            this.label443 = new System.Windows.Forms.Label();
+            this.txt_SCI_companynameself = new DevExpress.XtraEditors.TextEdit();
+            this.label444 = new System.Windows.Forms.Label();
+            this.label450 = new System.Windows.Forms.Label();
+            this.label452 = new System.Windows.Forms.Label();
+            this.grd_SCIinvestments = new DevExpress.XtraGrid.GridControl();
+            this.grdView_SCIinvestments = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.col_SCI_companynameself = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_SCI_companynamespouse = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_SCI_taxnumberself = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_SCI_taxnumberspouse = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_SCI_amttobecarriedfwdself = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_SCI_amttobecarriedfwdspouse = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_SCI_OrderNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btn_SCIinvestments_Delete = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_SCIinvestments_Edit = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_SCIinvestments_Add = new DevExpress.XtraEditors.SimpleButton();
+            this.panelControl36 = new DevExpress.XtraEditors.PanelControl();
+            this.label453 = new System.Windows.Forms.Label();
+            this.pnl_SharesIssued = new System.Windows.Forms.Panel();
+            this.pnl_SharesIssuedEntry = new System.Windows.Forms.Panel();
+            this.dt_eii5datespouse = new DevExpress.XtraEditors.DateEdit();
+            this.dt_eii5dateself = new DevExpress.XtraEditors.DateEdit();
+            this.label462 = new System.Windows.Forms.Label();
+            this.label460 = new System.Windows.Forms.Label();
+            this.label428 = new System.Windows.Forms.Label();
+            this.label429 = new System.Windows.Forms.Label();
+            this.label427 = new System.Windows.Forms.Label();
+            this.label426 = new System.Windows.Forms.Label();
+            this.label425 = new System.Windows.Forms.Label();
+            this.label424 = new System.Windows.Forms.Label();
+            this.txt_taxreferencespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_companynamespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amteligiblesharesspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amttobecarriedfwdspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtdeductionunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtinvestunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            this.dt_statequalydatespouse = new DevExpress.XtraEditors.DateEdit();
+            this.dt_statequalydateself = new DevExpress.XtraEditors.DateEdit();
+            this.label423 = new System.Windows.Forms.Label();
+            this.txt_amteligiblesharesself = new DevExpress.XtraEditors.TextEdit();
+            this.label422 = new System.Windows.Forms.Label();
+            this.btnShareIssuedCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSharesIssuedAdd = new DevExpress.XtraEditors.SimpleButton();
+            this.txt_amttobecarriedfwdself = new DevExpress.XtraEditors.TextEdit();
+            this.label445 = new System.Windows.Forms.Label();
+            this.txt_amtdeductionunder502aself = new DevExpress.XtraEditors.TextEdit();
+            this.label446 = new System.Windows.Forms.Label();
+            this.label447 = new System.Windows.Forms.Label();
+            this.txt_amtinvestunder502aself = new DevExpress.XtraEditors.TextEdit();
+            this.label448 = new System.Windows.Forms.Label();
+            this.label449 = new System.Windows.Forms.Label();
+            this.txt_taxreferenceself = new DevExpress.XtraEditors.TextEdit();
+            this.label451 = new System.Windows.Forms.Label();
+            this.txt_companynameself = new DevExpress.XtraEditors.TextEdit();
+            this.label454 = new System.Windows.Forms.Label();
+            this.label456 = new System.Windows.Forms.Label();
+            this.label458 = new System.Windows.Forms.Label();
+            this.grd_SharesIssued = new DevExpress.XtraGrid.GridControl();
+            this.grdView_SharesIssued = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.col_NameofCompanySelf = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_NameofCompanySpouse = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_TaxRefNoSelf = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_TaxRefNoSpouse = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_AmountCarriedForwardSelf = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_AmountCarriedForwardSpouse = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_OrderNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btn_SharesIssued_Delete = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_SharesIssued_Edit = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_SharesIssued_Add = new DevExpress.XtraEditors.SimpleButton();
+            this.panelControl35 = new DevExpress.XtraEditors.PanelControl();
+            this.label459 = new System.Windows.Forms.Label();
+            this.pnl_SureAllowances = new System.Windows.Forms.Panel();
+            this.label461 = new System.Windows.Forms.Label();
+            this.dt_SureAllowance_suredatespouse = new DevExpress.XtraEditors.DateEdit();
+            this.dt_SureAllowance_suredateself = new DevExpress.XtraEditors.DateEdit();
+            this.label409 = new System.Windows.Forms.Label();
+            this.label410 = new System.Windows.Forms.Label();
+            this.txt_SureAllowance_amttobecarriedfwspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SureAllowance_amttobecarriedfwself = new DevExpress.XtraEditors.TextEdit();
+            this.label411 = new System.Windows.Forms.Label();
+            this.label406 = new System.Windows.Forms.Label();
+            this.label407 = new System.Windows.Forms.Label();
+            this.txt_SureAllowance_amtsixyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SureAllowance_amtsixyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            this.label408 = new System.Windows.Forms.Label();
+            this.label403 = new System.Windows.Forms.Label();
+            this.label404 = new System.Windows.Forms.Label();
+            this.txt_SureAllowance_amtfiveyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SureAllowance_amtfiveyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            this.label405 = new System.Windows.Forms.Label();
+            this.label400 = new System.Windows.Forms.Label();
+            this.label401 = new System.Windows.Forms.Label();
+            this.txt_SureAllowance_amtfouryearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SureAllowance_amtfouryearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            this.label402 = new System.Windows.Forms.Label();
+            this.label397 = new System.Windows.Forms.Label();
+            this.label398 = new System.Windows.Forms.Label();
+            this.txt_SureAllowance_amtthreeyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SureAllowance_amtthreeyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            this.label399 = new System.Windows.Forms.Label();
+            this.label394 = new System.Windows.Forms.Label();
+            this.label395 = new System.Windows.Forms.Label();
+            this.txt_SureAllowance_amttwoyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SureAllowance_amttwoyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            this.label396 = new System.Windows.Forms.Label();
+            this.label391 = new System.Windows.Forms.Label();
+            this.label392 = new System.Windows.Forms.Label();
+            this.txt_SureAllowance_amtoneyearbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SureAllowance_amtoneyearbeforeself = new DevExpress.XtraEditors.TextEdit();
+            this.label393 = new System.Windows.Forms.Label();
+            this.label390 = new System.Windows.Forms.Label();
+            this.label385 = new System.Windows.Forms.Label();
+            this.label387 = new System.Windows.Forms.Label();
+            this.txt_SureAllowance_amttotaldeductspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SureAllowance_amttotaldeductself = new DevExpress.XtraEditors.TextEdit();
+            this.label388 = new System.Windows.Forms.Label();
+            this.label381 = new System.Windows.Forms.Label();
+            this.txt_SureAllowance_taxnumberspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SureAllowance_taxnumberself = new DevExpress.XtraEditors.TextEdit();
+            this.label389 = new System.Windows.Forms.Label();
+            this.txt_SureAllowance_companyspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SureAllowance_companyself = new DevExpress.XtraEditors.TextEdit();
+            this.label386 = new System.Windows.Forms.Label();
+            this.label370 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.txt_SureAllowance_amtelispouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_SureAllowance_amteliself = new DevExpress.XtraEditors.TextEdit();
+            this.label378 = new System.Windows.Forms.Label();
+            this.label382 = new System.Windows.Forms.Label();
+            this.panelControl34 = new DevExpress.XtraEditors.PanelControl();
+            this.label383 = new System.Windows.Forms.Label();
+            this.label384 = new System.Windows.Forms.Label();
+            // 
+            // pnl_AssistanceDog
+            // 
+            this.pnl_AssistanceDog = new System.Windows.Forms.Panel();
+            this.label62 = new System.Windows.Forms.Label();
+            this.txt_assistdogspouse = new DevExpress.XtraEditors.TextEdit();
+            this.txt_assistdogself = new DevExpress.XtraEditors.TextEdit();
+            this.label368 = new System.Windows.Forms.Label();
+            this.label373 = new System.Windows.Forms.Label();
+            this.label379 = new System.Windows.Forms.Label();
+            this.panelControl33 = new DevExpress.XtraEditors.PanelControl();
+            this.label380 = new System.Windows.Forms.Label();
+            // 
+            // pnl_FisherTaxCredits
+            // 
+            this.pnl_FisherTaxCredits = new System.Windows.Forms.Panel();
+            this.label369 = new System.Windows.Forms.Label();
+            this.panel93 = new System.Windows.Forms.Panel();
+            this.txt_ftcdaysatseaspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label371 = new System.Windows.Forms.Label();
+            this.label372 = new System.Windows.Forms.Label();
+            this.panel95 = new System.Windows.Forms.Panel();
+            this.txt_ftcdaysatseaself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label374 = new System.Windows.Forms.Label();
+            this.label375 = new System.Windows.Forms.Label();
+            this.panelControl32 = new DevExpress.XtraEditors.PanelControl();
+            this.label376 = new System.Windows.Forms.Label();
+            this.label377 = new System.Windows.Forms.Label();
+            // 
+            // pnl_EarnedIncomeCredit
+            // 
+            this.pnl_EarnedIncomeCredit = new System.Windows.Forms.Panel();
+            this.chk_earnedincomecreditspouse = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_earnedincomecreditself = new DevExpress.XtraEditors.CheckEdit();
+            this.label341 = new System.Windows.Forms.Label();
+            this.label349 = new System.Windows.Forms.Label();
+            this.label351 = new System.Windows.Forms.Label();
+            this.panelControl31 = new DevExpress.XtraEditors.PanelControl();
+            this.label359 = new System.Windows.Forms.Label();
+            // 
+            // pnl_HomeIncentive
+            // 
+            this.pnl_HomeIncentive = new System.Windows.Forms.Panel();
+            this.label367 = new System.Windows.Forms.Label();
+            this.txt_hriCarriedForwardSelf = new DevExpress.XtraEditors.TextEdit();
+            this.label366 = new System.Windows.Forms.Label();
+            this.label360 = new System.Windows.Forms.Label();
+            this.panel90 = new System.Windows.Forms.Panel();
+            this.txt_hriOnlineClaimSpouse = new DevExpress.XtraEditors.TextEdit();
+            this.label364 = new System.Windows.Forms.Label();
+            this.label365 = new System.Windows.Forms.Label();
+            this.label346 = new System.Windows.Forms.Label();
+            this.panel97 = new System.Windows.Forms.Panel();
+            this.txt_hriOnlineClaimSelf = new DevExpress.XtraEditors.TextEdit();
+            this.label358 = new System.Windows.Forms.Label();
+            this.label361 = new System.Windows.Forms.Label();
+            this.panelControl30 = new DevExpress.XtraEditors.PanelControl();
+            this.label362 = new System.Windows.Forms.Label();
+            this.label363 = new System.Windows.Forms.Label();
+            // 
+            // pnl_SpecReliefCap
+            // 
+            this.pnl_SpecReliefCap = new System.Windows.Forms.Panel();
+            this.label343 = new System.Windows.Forms.Label();
+            this.label338 = new System.Windows.Forms.Label();
+            this.label339 = new System.Windows.Forms.Label();
+            this.panel87 = new System.Windows.Forms.Panel();
+            this.mem_refNumberSpouse = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_identifierSpouse = new DevExpress.XtraEditors.TextEdit();
+            this.label340 = new System.Windows.Forms.Label();
+            this.txt_marketValueSpouse = new DevExpress.XtraEditors.TextEdit();
+            this.mem_aggQualExpendDetailsSpouse = new DevExpress.XtraEditors.MemoEdit();
+            this.mem_addressQualPremisesSpouse = new DevExpress.XtraEditors.MemoEdit();
+            this.label342 = new System.Windows.Forms.Label();
+            this.label344 = new System.Windows.Forms.Label();
+            this.txt_amountDueCurrYearSpouse = new DevExpress.XtraEditors.TextEdit();
+            this.btnSpecRelief = new DevExpress.XtraEditors.SimpleButton();
+            this.label345 = new System.Windows.Forms.Label();
+            this.label347 = new System.Windows.Forms.Label();
+            this.panel88 = new System.Windows.Forms.Panel();
+            this.mem_refNumberSelf = new DevExpress.XtraEditors.MemoEdit();
+            this.label348 = new System.Windows.Forms.Label();
+            this.txt_identifierSelf = new DevExpress.XtraEditors.TextEdit();
+            this.txt_marketValueSelf = new DevExpress.XtraEditors.TextEdit();
+            this.mem_aggQualExpendDetailsSelf = new DevExpress.XtraEditors.MemoEdit();
+            this.mem_addressQualPremisesSelf = new DevExpress.XtraEditors.MemoEdit();
+            this.label350 = new System.Windows.Forms.Label();
+            this.label352 = new System.Windows.Forms.Label();
+            this.txt_amountDueCurrYearSelf = new DevExpress.XtraEditors.TextEdit();
+            this.label353 = new System.Windows.Forms.Label();
+            this.label354 = new System.Windows.Forms.Label();
+            this.label355 = new System.Windows.Forms.Label();
+            this.panelControl29 = new DevExpress.XtraEditors.PanelControl();
+            this.label356 = new System.Windows.Forms.Label();
+            this.label357 = new System.Windows.Forms.Label();
+            // 
+            // pnl_SinglePersonGrid
+            // 
+            this.pnl_SinglePersonGrid = new System.Windows.Forms.Panel();
+            this.btn_ChildCancel = new DevExpress.XtraEditors.SimpleButton();
+            this.grd_SinglePerson = new DevExpress.XtraGrid.GridControl();
+            this.gridViewSinglePerson = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.col_name = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_childsurname = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_Claim = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_ChildNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btn_ChildDelete = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_ChildEdit = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_ChildAdd = new DevExpress.XtraEditors.SimpleButton();
+            this.label190 = new System.Windows.Forms.Label();
+            this.label189 = new System.Windows.Forms.Label();
+            this.panelControl28 = new DevExpress.XtraEditors.PanelControl();
+            this.label205 = new System.Windows.Forms.Label();
+            // 
+            // pnl_ClaimSinglePerson
+            // 
+            this.pnl_ClaimSinglePerson = new System.Windows.Forms.Panel();
+            this.label188 = new System.Windows.Forms.Label();
+            this.txt_relinquishernameaddress = new DevExpress.XtraEditors.MemoEdit();
+            this.label182 = new System.Windows.Forms.Label();
+            this.txt_relinquisherppsn = new DevExpress.XtraEditors.TextEdit();
+            this.dt_relinquisherdob = new DevExpress.XtraEditors.DateEdit();
+            this.label185 = new System.Windows.Forms.Label();
+            this.label187 = new System.Windows.Forms.Label();
+            this.opt_nonresidentchildsecondaryclaim = new DevExpress.XtraEditors.RadioGroup();
+            this.opt_waslivingwithanothersecondary = new DevExpress.XtraEditors.RadioGroup();
+            this.opt_wasresidentwithsecondaryclaimant = new DevExpress.XtraEditors.RadioGroup();
+            this.label164 = new System.Windows.Forms.Label();
+            this.label175 = new System.Windows.Forms.Label();
+            this.label176 = new System.Windows.Forms.Label();
+            this.label180 = new System.Windows.Forms.Label();
+            this.panelControl27 = new DevExpress.XtraEditors.PanelControl();
+            this.label181 = new System.Windows.Forms.Label();
+            // 
+            // pnl_Relinquishing
+            // 
+            this.pnl_Relinquishing = new System.Windows.Forms.Panel();
+            this.txt_relinquisheenameaddress = new DevExpress.XtraEditors.MemoEdit();
+            this.label100 = new System.Windows.Forms.Label();
+            this.txt_relinquisheeppsn = new DevExpress.XtraEditors.TextEdit();
+            this.dt_relinquisheedob = new DevExpress.XtraEditors.DateEdit();
+            this.label152 = new System.Windows.Forms.Label();
+            this.label168 = new System.Windows.Forms.Label();
+            this.label169 = new System.Windows.Forms.Label();
+            this.label172 = new System.Windows.Forms.Label();
+            this.panelControl26 = new DevExpress.XtraEditors.PanelControl();
+            this.label174 = new System.Windows.Forms.Label();
+            // 
+            // pnl_PrimaryClaimant
+            // 
+            this.pnl_PrimaryClaimant = new System.Windows.Forms.Panel();
+            this.opt_nonresidentchildclaim = new DevExpress.XtraEditors.RadioGroup();
+            this.opt_waslivingwithanother = new DevExpress.XtraEditors.RadioGroup();
+            this.opt_wasresidentwithclaimant = new DevExpress.XtraEditors.RadioGroup();
+            this.label105 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
+            this.label151 = new System.Windows.Forms.Label();
+            this.label160 = new System.Windows.Forms.Label();
+            this.panelControl16 = new DevExpress.XtraEditors.PanelControl();
+            this.label163 = new System.Windows.Forms.Label();
+            // 
+            // pnl_SinglePersonChildDetails
+            // 
+            this.pnl_SinglePersonChildDetails = new System.Windows.Forms.Panel();
+            this.txt_placeofinstruction = new DevExpress.XtraEditors.MemoEdit();
+            this.label91 = new System.Windows.Forms.Label();
+            this.txt_childppsn = new DevExpress.XtraEditors.TextEdit();
+            this.dt_childdob = new DevExpress.XtraEditors.DateEdit();
+            this.label89 = new System.Windows.Forms.Label();
+            this.txt_childsurname = new DevExpress.XtraEditors.TextEdit();
+            this.label88 = new System.Windows.Forms.Label();
+            this.txt_childfirstname = new DevExpress.XtraEditors.TextEdit();
+            this.txt_natureofrelationship = new DevExpress.XtraEditors.TextEdit();
+            this.label165 = new System.Windows.Forms.Label();
+            this.label170 = new System.Windows.Forms.Label();
+            this.panelControl15 = new DevExpress.XtraEditors.PanelControl();
+            this.label171 = new System.Windows.Forms.Label();
+            // 
+            // pnl_OneParenFamilyTaxCredit
+            // 
+            this.pnl_OneParenFamilyTaxCredit = new System.Windows.Forms.Panel();
+            this.label116 = new System.Windows.Forms.Label();
+            this.panel67 = new System.Windows.Forms.Panel();
+            this.chk_claimfamilytaxcredit_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.label92 = new System.Windows.Forms.Label();
+            this.panel68 = new System.Windows.Forms.Panel();
+            this.chk_claimfamilytaxcredit_ly = new DevExpress.XtraEditors.CheckEdit();
+            this.label93 = new System.Windows.Forms.Label();
+            this.panelControl13 = new DevExpress.XtraEditors.PanelControl();
+            this.label109 = new System.Windows.Forms.Label();
+            // 
+            // pnl_Link
+            // 
+            this.pnl_Link = new System.Windows.Forms.Panel();
+            this.pic370 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic37 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel32 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel10 = new System.Windows.Forms.LinkLabel();
+            this.pic36 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic188 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic18 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabelSCI = new System.Windows.Forms.LinkLabel();
+            this.pic177 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic17 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabelSureAllow = new System.Windows.Forms.LinkLabel();
+            this.pic55 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel30 = new System.Windows.Forms.LinkLabel();
+            this.pic35 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel17 = new System.Windows.Forms.LinkLabel();
+            this.pic31 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel31 = new System.Windows.Forms.LinkLabel();
+            this.pic990 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic99 = new DevExpress.XtraEditors.PictureEdit();
+            this.linklabelHomeRenv = new System.Windows.Forms.LinkLabel();
+            this.pic301 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic280 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic29 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic30 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic28 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic270 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic27 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic260 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic26 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic250 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic25 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic240 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic24 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic230 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic23 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic210 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic21 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic220 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic20 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic199 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic19 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic166 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic16 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic144 = new DevExpress.XtraEditors.PictureEdit();
+            this.picSingle = new DevExpress.XtraEditors.PictureEdit();
+            this.pic14 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic133 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic13 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic122 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic12 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic10 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic9 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic88 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic8 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic77 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic7 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic66 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic6 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic5 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic4 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic40 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic1 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic2 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic3 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel25 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel24 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel4 = new System.Windows.Forms.LinkLabel();
+            this.linkLabelEii = new System.Windows.Forms.LinkLabel();
+            this.linkLabel6 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel7 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel11 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel5 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel23 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel18 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel3 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel8 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel29 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel12 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel21 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel27 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel28 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel26 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel20 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel2 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel9 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel14 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel13 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel19 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel22 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel15 = new System.Windows.Forms.LinkLabel();
+            // 
+            // pnl_OwnerOccupierRelief
+            // 
+            this.pnl_OwnerOccupierRelief = new System.Windows.Forms.Panel();
+            this.label337 = new System.Windows.Forms.Label();
+            this.linkLabel16 = new System.Windows.Forms.LinkLabel();
+            this.label336 = new System.Windows.Forms.Label();
+            this.panel94 = new System.Windows.Forms.Panel();
+            this.label271 = new System.Windows.Forms.Label();
+            this.panel92 = new System.Windows.Forms.Panel();
+            this.label272 = new System.Windows.Forms.Label();
+            this.panel42 = new System.Windows.Forms.Panel();
+            this.txt_livingCitySpouse = new DevExpress.XtraEditors.TextEdit();
+            this.chk_indicatepropincentivespouse = new DevExpress.XtraEditors.CheckEdit();
+            this.label276 = new System.Windows.Forms.Label();
+            this.txt_occupierreliefspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel41 = new System.Windows.Forms.Panel();
+            this.txt_occupierreliefspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label275 = new System.Windows.Forms.Label();
+            this.panel34 = new System.Windows.Forms.Panel();
+            this.txt_livingCitySelf = new DevExpress.XtraEditors.TextEdit();
+            this.chk_indicatepropincentiveself = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_occupierreliefself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label274 = new System.Windows.Forms.Label();
+            this.panel33 = new System.Windows.Forms.Panel();
+            this.txt_occupierreliefself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label273 = new System.Windows.Forms.Label();
+            this.label113 = new System.Windows.Forms.Label();
+            this.label121 = new System.Windows.Forms.Label();
+            this.label114 = new System.Windows.Forms.Label();
+            this.panelControl17 = new DevExpress.XtraEditors.PanelControl();
+            this.label118 = new System.Windows.Forms.Label();
+            this.label119 = new System.Windows.Forms.Label();
+            // 
+            // pnl_YearOfMarriageCredit
+            // 
+            this.pnl_YearOfMarriageCredit = new System.Windows.Forms.Panel();
+            this.panel15 = new System.Windows.Forms.Panel();
+            this.label246 = new System.Windows.Forms.Label();
+            this.label245 = new System.Windows.Forms.Label();
+            this.label244 = new System.Windows.Forms.Label();
+            this.panel14 = new System.Windows.Forms.Panel();
+            this.chk_yomrelief_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_amtrepaymentclaimedspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtrepaymentclaimedself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtspouseincome_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label248 = new System.Windows.Forms.Label();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.chk_yomrelief_ly = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_amtrepaymentclaimedspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtrepaymentclaimedself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtspouseincome_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label247 = new System.Windows.Forms.Label();
+            this.label155 = new System.Windows.Forms.Label();
+            this.label156 = new System.Windows.Forms.Label();
+            this.label157 = new System.Windows.Forms.Label();
+            this.label153 = new System.Windows.Forms.Label();
+            this.label158 = new System.Windows.Forms.Label();
+            this.panelControl21 = new DevExpress.XtraEditors.PanelControl();
+            this.label161 = new System.Windows.Forms.Label();
+            // 
+            // pnl_RentTaxCredit
+            // 
+            this.pnl_RentTaxCredit = new System.Windows.Forms.Panel();
+            this.panel81 = new System.Windows.Forms.Panel();
+            this.label250 = new System.Windows.Forms.Label();
+            this.label249 = new System.Windows.Forms.Label();
+            this.panel80 = new System.Windows.Forms.Panel();
+            this.label252 = new System.Windows.Forms.Label();
+            this.label251 = new System.Windows.Forms.Label();
+            this.panel22 = new System.Windows.Forms.Panel();
+            this.chk_rentconfirmationspouse_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.label256 = new System.Windows.Forms.Label();
+            this.txt_rentpaids55spouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaidspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel21 = new System.Windows.Forms.Panel();
+            this.label255 = new System.Windows.Forms.Label();
+            this.txt_rentpaids55spouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaidspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panel20 = new System.Windows.Forms.Panel();
+            this.chk_rentconfirmationself_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_rentaddress3 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentaddress2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lordaddress2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_lordaddress1 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_landlordppsn = new DevExpress.XtraEditors.TextEdit();
+            this.label254 = new System.Windows.Forms.Label();
+            this.txt_landlord = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentaddress1 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaids55_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel19 = new System.Windows.Forms.Panel();
+            this.textEdit36 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit35 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit34 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit33 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit32 = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit31 = new DevExpress.XtraEditors.TextEdit();
+            this.label253 = new System.Windows.Forms.Label();
+            this.textEdit30 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaids55_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_rentpaid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label141 = new System.Windows.Forms.Label();
+            this.label148 = new System.Windows.Forms.Label();
+            this.label145 = new System.Windows.Forms.Label();
+            this.label142 = new System.Windows.Forms.Label();
+            this.label143 = new System.Windows.Forms.Label();
+            this.label139 = new System.Windows.Forms.Label();
+            this.label149 = new System.Windows.Forms.Label();
+            this.label144 = new System.Windows.Forms.Label();
+            this.panelControl20 = new DevExpress.XtraEditors.PanelControl();
+            this.label147 = new System.Windows.Forms.Label();
+            this.label150 = new System.Windows.Forms.Label();
+            // 
+            // pnl_SeafarerAllowance
+            // 
+            this.pnl_SeafarerAllowance = new System.Windows.Forms.Panel();
+            this.panel79 = new System.Windows.Forms.Panel();
+            this.label258 = new System.Windows.Forms.Label();
+            this.label257 = new System.Windows.Forms.Label();
+            this.panel78 = new System.Windows.Forms.Panel();
+            this.label260 = new System.Windows.Forms.Label();
+            this.label259 = new System.Windows.Forms.Label();
+            this.panel26 = new System.Windows.Forms.Panel();
+            this.txt_seaclaimspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seasalaryspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label264 = new System.Windows.Forms.Label();
+            this.txt_seanodaysspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel25 = new System.Windows.Forms.Panel();
+            this.txt_seaclaimspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seasalaryspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label263 = new System.Windows.Forms.Label();
+            this.txt_seanodaysspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panel24 = new System.Windows.Forms.Panel();
+            this.txt_seaclaimself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seasalaryself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seanodaysself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label262 = new System.Windows.Forms.Label();
+            this.panel23 = new System.Windows.Forms.Panel();
+            this.txt_seaclaimself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seasalaryself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_seanodaysself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label261 = new System.Windows.Forms.Label();
+            this.label127 = new System.Windows.Forms.Label();
+            this.label140 = new System.Windows.Forms.Label();
+            this.label133 = new System.Windows.Forms.Label();
+            this.label132 = new System.Windows.Forms.Label();
+            this.panelControl19 = new DevExpress.XtraEditors.PanelControl();
+            this.label135 = new System.Windows.Forms.Label();
+            this.label136 = new System.Windows.Forms.Label();
+            // 
+            // pnl_TutionFees
+            // 
+            this.pnl_TutionFees = new System.Windows.Forms.Panel();
+            this.panel44 = new System.Windows.Forms.Panel();
+            this.chk_trainingcourse10 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse9 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse8 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse7 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse6 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse5 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse4 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse3 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse2 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_trainingcourse1 = new DevExpress.XtraEditors.CheckEdit();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.chk_parttimecourse10 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse9 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse8 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse7 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse6 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse5 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse4 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse3 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse2 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_parttimecourse1 = new DevExpress.XtraEditors.CheckEdit();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.label137 = new System.Windows.Forms.Label();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.txt_amountpercourse10 = new DevExpress.XtraEditors.TextEdit();
+            this.label112 = new System.Windows.Forms.Label();
+            this.txt_nameofstudent10 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountpercourse9 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent9 = new DevExpress.XtraEditors.TextEdit();
+            this.label110 = new System.Windows.Forms.Label();
+            this.txt_nameofstudent8 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountpercourse8 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent7 = new DevExpress.XtraEditors.TextEdit();
+            this.label106 = new System.Windows.Forms.Label();
+            this.txt_nameofstudent6 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountpercourse7 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent5 = new DevExpress.XtraEditors.TextEdit();
+            this.label104 = new System.Windows.Forms.Label();
+            this.txt_nameofstudent4 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountpercourse6 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent3 = new DevExpress.XtraEditors.TextEdit();
+            this.label103 = new System.Windows.Forms.Label();
+            this.txt_nameofstudent2 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountpercourse5 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_nameofstudent1 = new DevExpress.XtraEditors.TextEdit();
+            this.label98 = new System.Windows.Forms.Label();
+            this.label86 = new System.Windows.Forms.Label();
+            this.txt_amountpercourse4 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountpercourse1 = new DevExpress.XtraEditors.TextEdit();
+            this.label97 = new System.Windows.Forms.Label();
+            this.label90 = new System.Windows.Forms.Label();
+            this.txt_amountpercourse3 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountpercourse2 = new DevExpress.XtraEditors.TextEdit();
+            this.label95 = new System.Windows.Forms.Label();
+            this.label131 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label134 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label73 = new System.Windows.Forms.Label();
+            this.panelControl11 = new DevExpress.XtraEditors.PanelControl();
+            this.label74 = new System.Windows.Forms.Label();
+            // 
+            // pnl_NursingHomeExpenses
+            // 
+            this.pnl_NursingHomeExpenses = new System.Windows.Forms.Panel();
+            this.panel98 = new System.Windows.Forms.Panel();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.panel103 = new System.Windows.Forms.Panel();
+            this.txt_amtnursingexpenses_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totaldeductions_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_compensation_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_insdeduction_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_publicdeduction_cy = new DevExpress.XtraEditors.TextEdit();
+            this.medit_nursinghome1_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.label102 = new System.Windows.Forms.Label();
+            this.txt_nursinghomeexpenses_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel104 = new System.Windows.Forms.Panel();
+            this.txt_amtnursingexpenses_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totaldeductions_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_compensation_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_insdeduction_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_publicdeduction_ly = new DevExpress.XtraEditors.TextEdit();
+            this.medit_nursinghome1_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.label107 = new System.Windows.Forms.Label();
+            this.txt_nursinghomeexpenses_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label111 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.label120 = new System.Windows.Forms.Label();
+            this.label122 = new System.Windows.Forms.Label();
+            this.label123 = new System.Windows.Forms.Label();
+            this.label128 = new System.Windows.Forms.Label();
+            this.label159 = new System.Windows.Forms.Label();
+            this.panelControl24 = new DevExpress.XtraEditors.PanelControl();
+            this.label162 = new System.Windows.Forms.Label();
+            // 
+            // pnl_OtherHealthExpenses
+            // 
+            this.pnl_OtherHealthExpenses = new System.Windows.Forms.Panel();
+            this.label505 = new System.Windows.Forms.Label();
+            this.panel73 = new System.Windows.Forms.Panel();
+            this.label506 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
+            this.label220 = new System.Windows.Forms.Label();
+            this.label219 = new System.Windows.Forms.Label();
+            this.label218 = new System.Windows.Forms.Label();
+            this.label217 = new System.Windows.Forms.Label();
+            this.label216 = new System.Windows.Forms.Label();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.txt_nonroutinedentalexpenses_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtmedexpenses_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label235 = new System.Windows.Forms.Label();
+            this.txt_totaldeductionsO_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_compensationO_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_insdeductionO_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_publicdeductionO_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalexpenses_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.txt_nonroutinedentalexpenses_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtmedexpenses_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label234 = new System.Windows.Forms.Label();
+            this.txt_totaldeductionsO_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_compensationO_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_insdeductionO_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_publicdeductionO_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalexpenses_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label186 = new System.Windows.Forms.Label();
+            this.label183 = new System.Windows.Forms.Label();
+            this.label177 = new System.Windows.Forms.Label();
+            this.label178 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label179 = new System.Windows.Forms.Label();
+            this.panelControl23 = new DevExpress.XtraEditors.PanelControl();
+            this.label184 = new System.Windows.Forms.Label();
+            // 
+            // pnl_ApprovedBodies
+            // 
+            this.pnl_ApprovedBodies = new System.Windows.Forms.Panel();
+            this.label76 = new System.Windows.Forms.Label();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.medit_approvedsportsbodiesnameaddressspouse_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.label243 = new System.Windows.Forms.Label();
+            this.txt_approvedsportbodiesspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.label237 = new System.Windows.Forms.Label();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.medit_approvedsportsbodiesnameaddressspouse_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.label242 = new System.Windows.Forms.Label();
+            this.txt_approvedsportbodiesspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.medit_approvedsportsbodiesnameaddress_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_approvedsportbodies_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label241 = new System.Windows.Forms.Label();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.label239 = new System.Windows.Forms.Label();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.medit_approvedsportsbodiesnameaddress_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.txt_approvedsportbodies_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label240 = new System.Windows.Forms.Label();
+            this.label154 = new System.Windows.Forms.Label();
+            this.label173 = new System.Windows.Forms.Label();
+            this.panelControl22 = new DevExpress.XtraEditors.PanelControl();
+            this.label166 = new System.Windows.Forms.Label();
+            this.label167 = new System.Windows.Forms.Label();
+            // 
+            // pnl_JobAssistAllowance
+            // 
+            this.pnl_JobAssistAllowance = new System.Windows.Forms.Panel();
+            this.panel77 = new System.Windows.Forms.Panel();
+            this.label265 = new System.Windows.Forms.Label();
+            this.panel76 = new System.Windows.Forms.Panel();
+            this.label266 = new System.Windows.Forms.Label();
+            this.panel30 = new System.Windows.Forms.Panel();
+            this.txt_amtjobclaimspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label270 = new System.Windows.Forms.Label();
+            this.panel29 = new System.Windows.Forms.Panel();
+            this.txt_amtjobclaimspouse_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label269 = new System.Windows.Forms.Label();
+            this.panel28 = new System.Windows.Forms.Panel();
+            this.txt_amtjobclaimself_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label268 = new System.Windows.Forms.Label();
+            this.panel27 = new System.Windows.Forms.Panel();
+            this.txt_amtjobclaimself_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label267 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
+            this.label125 = new System.Windows.Forms.Label();
+            this.panelControl18 = new DevExpress.XtraEditors.PanelControl();
+            this.label129 = new System.Windows.Forms.Label();
+            this.label130 = new System.Windows.Forms.Label();
+            // 
+            // pnl_MedicalInsurance
+            // 
+            this.pnl_MedicalInsurance = new System.Windows.Forms.Panel();
+            this.panel72 = new System.Windows.Forms.Panel();
+            this.chk_medischildspouse16_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse15_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse14_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_medischildspouse13_cy = new DevExpress.XtraEditors.CheckEdit();
+
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+            
+            this.InitializeComponentPart10();
+            
+            this.InitializeComponentPart11();
+            this.InitializeComponentPart12();
+            
+            this.InitializeComponentPart13();
+            
+            this.InitializeComponentPart14();
+            
+            this.InitializeComponentPart15();
+            
+            this.InitializeComponentPart16();
+            
+            this.InitializeComponentPart17();
+
+            this.InitializeComponentPart18();
+
+            this.InitializeComponentPart19();
+
+            this.InitializeComponentPart20();
+
+            this.InitializeComponentPart21();
+
+            this.InitializeComponentPart22();
+
+            this.InitializeComponentPart23();
+
+            this.InitializeComponentPart24();
+
+            this.InitializeComponentPart25();
+
+            this.InitializeComponentPart26();
+
+            this.InitializeComponentPart27();
+
+            this.InitializeComponentPart28();
+
+            this.InitializeComponentPart29();
+
+            this.InitializeComponentPart30();
+
+            this.InitializeComponentPart31();
+
+            this.InitializeComponentPart32();
+
+
+        }
+        private DevExpress.XtraEditors.SimpleButton btn_ChildAdd;
+        private DevExpress.XtraEditors.SimpleButton btn_ChildCancel;
+        private DevExpress.XtraEditors.SimpleButton btn_ChildDelete;
+        private DevExpress.XtraEditors.SimpleButton btn_ChildEdit;
+        private DevExpress.XtraEditors.SimpleButton btn_Sharesissueafterbudget_Cancel;
+        private DevExpress.XtraEditors.SimpleButton btn_Sharesissueafterbudget_Del;
+        private DevExpress.XtraEditors.SimpleButton btn_Sharesissueafterbudget_Edit;
+        private DevExpress.XtraEditors.SimpleButton btn_Sharesissueafterbudget_Save;
+        private DevExpress.XtraEditors.SimpleButton btn_SharesissueafterbudgetAdd;
+        private DevExpress.XtraEditors.SimpleButton btnSpecRelief;
+        private DevExpress.XtraEditors.SimpleButton btnStayAdd;
+        private DevExpress.XtraEditors.SimpleButton btnStayDel;
+        private DevExpress.XtraEditors.SimpleButton btnStayEdit;
+        private DevExpress.XtraEditors.CheckEdit chk_claimfamilytaxcredit_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_claimfamilytaxcredit_ly;
+        private DevExpress.XtraEditors.CheckEdit chk_earnedincomecreditself;
+        private DevExpress.XtraEditors.CheckEdit chk_earnedincomecreditspouse;
+        private DevExpress.XtraEditors.CheckEdit chk_indicatepropincentiveself;
+        private DevExpress.XtraEditors.CheckEdit chk_indicatepropincentivespouse;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse13_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse14_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse15_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_medischildspouse16_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_rentconfirmationself_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_rentconfirmationspouse_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_yomrelief_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_yomrelief_ly;
+        private DevExpress.XtraGrid.Columns.GridColumn col_AmountCarriedForwardSelf;
+        private DevExpress.XtraGrid.Columns.GridColumn col_AmountCarriedForwardSpouse;
+        private DevExpress.XtraGrid.Columns.GridColumn col_ChildNo;
+        private DevExpress.XtraGrid.Columns.GridColumn col_childsurname;
+        private DevExpress.XtraGrid.Columns.GridColumn col_Claim;
+        private DevExpress.XtraGrid.Columns.GridColumn col_name;
+        private DevExpress.XtraGrid.Columns.GridColumn col_NameofCompanySelf;
+        private DevExpress.XtraGrid.Columns.GridColumn col_NameofCompanySpouse;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_amttobecarriedfwdself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_amttobecarriedfwdspouse;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_companynameself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_companynamespouse;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_OrderNo;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_taxnumberself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_taxnumberspouse;
+        private DevExpress.XtraGrid.Columns.GridColumn col_TaxRefNoSelf;
+        private DevExpress.XtraGrid.Columns.GridColumn col_TaxRefNoSpouse;
+        private DevExpress.XtraGrid.Columns.GridColumn colIndicator;
+        private DevExpress.XtraGrid.Columns.GridColumn colOrderNo;
+        private DevExpress.XtraEditors.DateEdit dt_childdob;
+        private DevExpress.XtraEditors.DateEdit dt_dateOfExpense;
+        private DevExpress.XtraEditors.DateEdit dt_eii5dateself2;
+        private DevExpress.XtraEditors.DateEdit dt_eii5datespouse2;
+        private DevExpress.XtraEditors.DateEdit dt_relinquisheedob;
+        private DevExpress.XtraEditors.DateEdit dt_relinquisherdob;
+        private DevExpress.XtraEditors.DateEdit dt_statequalydateself2;
+        private DevExpress.XtraEditors.DateEdit dt_statequalydatespouse2;
+        private DevExpress.XtraEditors.DateEdit dt_SureAllowance_suredateself;
+        private DevExpress.XtraEditors.DateEdit dt_SureAllowance_suredatespouse;
+        private DevExpress.XtraGrid.GridControl grd_SinglePerson;
+        private DevExpress.XtraGrid.GridControl grd_StayAndSpend;
+        private DevExpress.XtraGrid.Views.Grid.GridView grdView_SCIinvestments;
+        private DevExpress.XtraGrid.Views.Grid.GridView grdView_Sharesissueafterbudget;
+        private DevExpress.XtraGrid.Views.Grid.GridView grdViewStaySpendTax;
+        private DevExpress.XtraGrid.GridControl grid_Sharesissueafterbudget;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn15;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn16;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn17;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn18;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn19;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn20;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn21;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn22;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn23;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn24;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewSinglePerson;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.Label label141;
+        private System.Windows.Forms.Label label142;
+        private System.Windows.Forms.Label label143;
+        private System.Windows.Forms.Label label144;
+        private System.Windows.Forms.Label label145;
+        private System.Windows.Forms.Label label147;
+        private System.Windows.Forms.Label label148;
+        private System.Windows.Forms.Label label149;
+        private System.Windows.Forms.Label label150;
+        private System.Windows.Forms.Label label151;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.Label label153;
+        private System.Windows.Forms.Label label154;
+        private System.Windows.Forms.Label label155;
+        private System.Windows.Forms.Label label156;
+        private System.Windows.Forms.Label label157;
+        private System.Windows.Forms.Label label158;
+        private System.Windows.Forms.Label label159;
+        private System.Windows.Forms.Label label160;
+        private System.Windows.Forms.Label label161;
+        private System.Windows.Forms.Label label162;
+        private System.Windows.Forms.Label label163;
+        private System.Windows.Forms.Label label164;
+        private System.Windows.Forms.Label label165;
+        private System.Windows.Forms.Label label166;
+        private System.Windows.Forms.Label label167;
+        private System.Windows.Forms.Label label168;
+        private System.Windows.Forms.Label label169;
+        private System.Windows.Forms.Label label170;
+        private System.Windows.Forms.Label label171;
+        private System.Windows.Forms.Label label172;
+        private System.Windows.Forms.Label label173;
+        private System.Windows.Forms.Label label174;
+        private System.Windows.Forms.Label label175;
+        private System.Windows.Forms.Label label176;
+        private System.Windows.Forms.Label label177;
+        private System.Windows.Forms.Label label178;
+        private System.Windows.Forms.Label label179;
+        private System.Windows.Forms.Label label180;
+        private System.Windows.Forms.Label label181;
+        private System.Windows.Forms.Label label182;
+        private System.Windows.Forms.Label label183;
+        private System.Windows.Forms.Label label184;
+        private System.Windows.Forms.Label label185;
+        private System.Windows.Forms.Label label186;
+        private System.Windows.Forms.Label label187;
+        private System.Windows.Forms.Label label188;
+        private System.Windows.Forms.Label label189;
+        private System.Windows.Forms.Label label190;
+        private System.Windows.Forms.Label label205;
+        private System.Windows.Forms.Label label216;
+        private System.Windows.Forms.Label label217;
+        private System.Windows.Forms.Label label218;
+        private System.Windows.Forms.Label label219;
+        private System.Windows.Forms.Label label220;
+        private System.Windows.Forms.Label label234;
+        private System.Windows.Forms.Label label235;
+        private System.Windows.Forms.Label label237;
+        private System.Windows.Forms.Label label239;
+        private System.Windows.Forms.Label label240;
+        private System.Windows.Forms.Label label241;
+        private System.Windows.Forms.Label label242;
+        private System.Windows.Forms.Label label243;
+        private System.Windows.Forms.Label label244;
+        private System.Windows.Forms.Label label245;
+        private System.Windows.Forms.Label label246;
+        private System.Windows.Forms.Label label247;
+        private System.Windows.Forms.Label label248;
+        private System.Windows.Forms.Label label249;
+        private System.Windows.Forms.Label label250;
+        private System.Windows.Forms.Label label251;
+        private System.Windows.Forms.Label label252;
+        private System.Windows.Forms.Label label253;
+        private System.Windows.Forms.Label label254;
+        private System.Windows.Forms.Label label255;
+        private System.Windows.Forms.Label label256;
+        private System.Windows.Forms.Label label257;
+        private System.Windows.Forms.Label label258;
+        private System.Windows.Forms.Label label259;
+        private System.Windows.Forms.Label label260;
+        private System.Windows.Forms.Label label261;
+        private System.Windows.Forms.Label label262;
+        private System.Windows.Forms.Label label263;
+        private System.Windows.Forms.Label label264;
+        private System.Windows.Forms.Label label265;
+        private System.Windows.Forms.Label label266;
+        private System.Windows.Forms.Label label267;
+        private System.Windows.Forms.Label label268;
+        private System.Windows.Forms.Label label269;
+        private System.Windows.Forms.Label label270;
+        private System.Windows.Forms.Label label271;
+        private System.Windows.Forms.Label label272;
+        private System.Windows.Forms.Label label273;
+        private System.Windows.Forms.Label label274;
+        private System.Windows.Forms.Label label275;
+        private System.Windows.Forms.Label label276;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label336;
+        private System.Windows.Forms.Label label337;
+        private System.Windows.Forms.Label label338;
+        private System.Windows.Forms.Label label339;
+        private System.Windows.Forms.Label label340;
+        private System.Windows.Forms.Label label341;
+        private System.Windows.Forms.Label label342;
+        private System.Windows.Forms.Label label343;
+        private System.Windows.Forms.Label label344;
+        private System.Windows.Forms.Label label345;
+        private System.Windows.Forms.Label label346;
+        private System.Windows.Forms.Label label347;
+        private System.Windows.Forms.Label label348;
+        private System.Windows.Forms.Label label349;
+        private System.Windows.Forms.Label label350;
+        private System.Windows.Forms.Label label351;
+        private System.Windows.Forms.Label label352;
+        private System.Windows.Forms.Label label353;
+        private System.Windows.Forms.Label label354;
+        private System.Windows.Forms.Label label355;
+        private System.Windows.Forms.Label label356;
+        private System.Windows.Forms.Label label357;
+        private System.Windows.Forms.Label label358;
+        private System.Windows.Forms.Label label359;
+        private System.Windows.Forms.Label label360;
+        private System.Windows.Forms.Label label361;
+        private System.Windows.Forms.Label label362;
+        private System.Windows.Forms.Label label363;
+        private System.Windows.Forms.Label label364;
+        private System.Windows.Forms.Label label365;
+        private System.Windows.Forms.Label label366;
+        private System.Windows.Forms.Label label367;
+        private System.Windows.Forms.Label label368;
+        private System.Windows.Forms.Label label369;
+        private System.Windows.Forms.Label label370;
+        private System.Windows.Forms.Label label371;
+        private System.Windows.Forms.Label label372;
+        private System.Windows.Forms.Label label373;
+        private System.Windows.Forms.Label label374;
+        private System.Windows.Forms.Label label375;
+        private System.Windows.Forms.Label label376;
+        private System.Windows.Forms.Label label377;
+        private System.Windows.Forms.Label label378;
+        private System.Windows.Forms.Label label379;
+        private System.Windows.Forms.Label label380;
+        private System.Windows.Forms.Label label381;
+        private System.Windows.Forms.Label label382;
+        private System.Windows.Forms.Label label383;
+        private System.Windows.Forms.Label label384;
+        private System.Windows.Forms.Label label385;
+        private System.Windows.Forms.Label label386;
+        private System.Windows.Forms.Label label387;
+        private System.Windows.Forms.Label label388;
+        private System.Windows.Forms.Label label389;
+        private System.Windows.Forms.Label label390;
+        private System.Windows.Forms.Label label391;
+        private System.Windows.Forms.Label label392;
+        private System.Windows.Forms.Label label393;
+        private System.Windows.Forms.Label label394;
+        private System.Windows.Forms.Label label395;
+        private System.Windows.Forms.Label label396;
+        private System.Windows.Forms.Label label397;
+        private System.Windows.Forms.Label label398;
+        private System.Windows.Forms.Label label399;
+        private System.Windows.Forms.Label label400;
+        private System.Windows.Forms.Label label401;
+        private System.Windows.Forms.Label label402;
+        private System.Windows.Forms.Label label403;
+        private System.Windows.Forms.Label label404;
+        private System.Windows.Forms.Label label405;
+        private System.Windows.Forms.Label label406;
+        private System.Windows.Forms.Label label407;
+        private System.Windows.Forms.Label label408;
+        private System.Windows.Forms.Label label409;
+        private System.Windows.Forms.Label label410;
+        private System.Windows.Forms.Label label411;
+        private System.Windows.Forms.Label label422;
+        private System.Windows.Forms.Label label423;
+        private System.Windows.Forms.Label label424;
+        private System.Windows.Forms.Label label425;
+        private System.Windows.Forms.Label label426;
+        private System.Windows.Forms.Label label427;
+        private System.Windows.Forms.Label label428;
+        private System.Windows.Forms.Label label429;
+        private System.Windows.Forms.Label label430;
+        private System.Windows.Forms.Label label431;
+        private System.Windows.Forms.Label label432;
+        private System.Windows.Forms.Label label433;
+        private System.Windows.Forms.Label label434;
+        private System.Windows.Forms.Label label435;
+        private System.Windows.Forms.Label label436;
+        private System.Windows.Forms.Label label437;
+        private System.Windows.Forms.Label label438;
+        private System.Windows.Forms.Label label439;
+        private System.Windows.Forms.Label label440;
+        private System.Windows.Forms.Label label441;
+        private System.Windows.Forms.Label label442;
+        private System.Windows.Forms.Label label443;
+        private System.Windows.Forms.Label label444;
+        private System.Windows.Forms.Label label445;
+        private System.Windows.Forms.Label label446;
+        private System.Windows.Forms.Label label447;
+        private System.Windows.Forms.Label label448;
+        private System.Windows.Forms.Label label449;
+        private System.Windows.Forms.Label label450;
+        private System.Windows.Forms.Label label451;
+        private System.Windows.Forms.Label label452;
+        private System.Windows.Forms.Label label453;
+        private System.Windows.Forms.Label label454;
+        private System.Windows.Forms.Label label456;
+        private System.Windows.Forms.Label label457;
+        private System.Windows.Forms.Label label458;
+        private System.Windows.Forms.Label label459;
+        private System.Windows.Forms.Label label460;
+        private System.Windows.Forms.Label label461;
+        private System.Windows.Forms.Label label462;
+        private System.Windows.Forms.Label label463;
+        private System.Windows.Forms.Label label464;
+        private System.Windows.Forms.Label label465;
+        private System.Windows.Forms.Label label466;
+        private System.Windows.Forms.Label label467;
+        private System.Windows.Forms.Label label468;
+        private System.Windows.Forms.Label label469;
+        private System.Windows.Forms.Label label470;
+        private System.Windows.Forms.Label label471;
+        private System.Windows.Forms.Label label472;
+        private System.Windows.Forms.Label label473;
+        private System.Windows.Forms.Label label474;
+        private System.Windows.Forms.Label label475;
+        private System.Windows.Forms.Label label476;
+        private System.Windows.Forms.Label label477;
+        private System.Windows.Forms.Label label478;
+        private System.Windows.Forms.Label label479;
+        private System.Windows.Forms.Label label480;
+        private System.Windows.Forms.Label label481;
+        private System.Windows.Forms.Label label482;
+        private System.Windows.Forms.Label label483;
+        private System.Windows.Forms.Label label484;
+        private System.Windows.Forms.Label label485;
+        private System.Windows.Forms.Label label486;
+        private System.Windows.Forms.Label label487;
+        private System.Windows.Forms.Label label488;
+        private System.Windows.Forms.Label label489;
+        private System.Windows.Forms.Label label490;
+        private System.Windows.Forms.Label label491;
+        private System.Windows.Forms.Label label492;
+        private System.Windows.Forms.Label label493;
+        private System.Windows.Forms.Label label494;
+        private System.Windows.Forms.Label label495;
+        private System.Windows.Forms.Label label496;
+        private System.Windows.Forms.Label label497;
+        private System.Windows.Forms.Label label498;
+        private System.Windows.Forms.Label label499;
+        private System.Windows.Forms.Label label500;
+        private System.Windows.Forms.Label label501;
+        private System.Windows.Forms.Label label502;
+        private System.Windows.Forms.Label label503;
+        private System.Windows.Forms.Label label504;
+        private System.Windows.Forms.Label label505;
+        private System.Windows.Forms.Label label506;
+        private System.Windows.Forms.Label label507;
+        private System.Windows.Forms.Label label508;
+        private System.Windows.Forms.Label label509;
+        private System.Windows.Forms.Label label510;
+        private System.Windows.Forms.Label label511;
+        private System.Windows.Forms.Label label512;
+        private System.Windows.Forms.Label label513;
+        private System.Windows.Forms.Label label514;
+        private System.Windows.Forms.Label label515;
+        private System.Windows.Forms.Label label516;
+        private System.Windows.Forms.Label label517;
+        private System.Windows.Forms.Label label518;
+        private System.Windows.Forms.Label label519;
+        private System.Windows.Forms.Label label520;
+        private System.Windows.Forms.Label label521;
+        private System.Windows.Forms.Label label522;
+        private System.Windows.Forms.Label label523;
+        private System.Windows.Forms.Label label524;
+        private System.Windows.Forms.Label label525;
+        private System.Windows.Forms.Label label526;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkLabel10;
+        private System.Windows.Forms.LinkLabel linkLabel11;
+        private System.Windows.Forms.LinkLabel linkLabel12;
+        private System.Windows.Forms.LinkLabel linkLabel13;
+        private System.Windows.Forms.LinkLabel linkLabel14;
+        private System.Windows.Forms.LinkLabel linkLabel15;
+        private System.Windows.Forms.LinkLabel linkLabel16;
+        private System.Windows.Forms.LinkLabel linkLabel17;
+        private System.Windows.Forms.LinkLabel linkLabel18;
+        private System.Windows.Forms.LinkLabel linkLabel19;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.LinkLabel linkLabel20;
+        private System.Windows.Forms.LinkLabel linkLabel21;
+        private System.Windows.Forms.LinkLabel linkLabel22;
+        private System.Windows.Forms.LinkLabel linkLabel23;
+        private System.Windows.Forms.LinkLabel linkLabel24;
+        private System.Windows.Forms.LinkLabel linkLabel25;
+        private System.Windows.Forms.LinkLabel linkLabel26;
+        private System.Windows.Forms.LinkLabel linkLabel27;
+        private System.Windows.Forms.LinkLabel linkLabel28;
+        private System.Windows.Forms.LinkLabel linkLabel29;
+        private System.Windows.Forms.LinkLabel linkLabel3;
+        private System.Windows.Forms.LinkLabel linkLabel30;
+        private System.Windows.Forms.LinkLabel linkLabel31;
+        private System.Windows.Forms.LinkLabel linkLabel32;
+        private System.Windows.Forms.LinkLabel linkLabel4;
+        private System.Windows.Forms.LinkLabel linkLabel5;
+        private System.Windows.Forms.LinkLabel linkLabel6;
+        private System.Windows.Forms.LinkLabel linkLabel7;
+        private System.Windows.Forms.LinkLabel linkLabel8;
+        private System.Windows.Forms.LinkLabel linkLabel9;
+        private System.Windows.Forms.LinkLabel linkLabelEii;
+        private System.Windows.Forms.LinkLabel linklabelHomeRenv;
+        private System.Windows.Forms.LinkLabel linkLabelSCI;
+        private System.Windows.Forms.LinkLabel linkLabelSureAllow;
+        private DevExpress.XtraEditors.MemoEdit medit_approvedsportsbodiesnameaddress_cy;
+        private DevExpress.XtraEditors.MemoEdit medit_approvedsportsbodiesnameaddress_ly;
+        private DevExpress.XtraEditors.MemoEdit medit_approvedsportsbodiesnameaddressspouse_cy;
+        private DevExpress.XtraEditors.MemoEdit medit_approvedsportsbodiesnameaddressspouse_ly;
+        private DevExpress.XtraEditors.MemoEdit medit_nursinghome1_cy;
+        private DevExpress.XtraEditors.MemoEdit medit_nursinghome1_ly;
+        private DevExpress.XtraEditors.MemoEdit mem_addressQualPremisesSelf;
+        private DevExpress.XtraEditors.MemoEdit mem_addressQualPremisesSpouse;
+        private DevExpress.XtraEditors.MemoEdit mem_aggQualExpendDetailsSelf;
+        private DevExpress.XtraEditors.MemoEdit mem_aggQualExpendDetailsSpouse;
+        private DevExpress.XtraEditors.MemoEdit mem_refNumberSelf;
+        private DevExpress.XtraEditors.MemoEdit mem_refNumberSpouse;
+        private DevExpress.XtraEditors.RadioGroup op_indicatorselforSelfSpouse;
+        private DevExpress.XtraEditors.RadioGroup opt_nonresidentchildclaim;
+        private DevExpress.XtraEditors.RadioGroup opt_nonresidentchildsecondaryclaim;
+        private DevExpress.XtraEditors.RadioGroup opt_waslivingwithanother;
+        private DevExpress.XtraEditors.RadioGroup opt_waslivingwithanothersecondary;
+        private DevExpress.XtraEditors.RadioGroup opt_wasresidentwithclaimant;
+        private DevExpress.XtraEditors.RadioGroup opt_wasresidentwithsecondaryclaimant;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Panel panel100;
+        private System.Windows.Forms.Panel panel101;
+        private System.Windows.Forms.Panel panel102;
+        private System.Windows.Forms.Panel panel103;
+        private System.Windows.Forms.Panel panel104;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel20;
+        private System.Windows.Forms.Panel panel21;
+        private System.Windows.Forms.Panel panel22;
+        private System.Windows.Forms.Panel panel23;
+        private System.Windows.Forms.Panel panel24;
+        private System.Windows.Forms.Panel panel25;
+        private System.Windows.Forms.Panel panel26;
+        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.Panel panel28;
+        private System.Windows.Forms.Panel panel29;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel30;
+        private System.Windows.Forms.Panel panel33;
+        private System.Windows.Forms.Panel panel34;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel panel41;
+        private System.Windows.Forms.Panel panel42;
+        private System.Windows.Forms.Panel panel44;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Panel panel67;
+        private System.Windows.Forms.Panel panel68;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Panel panel72;
+        private System.Windows.Forms.Panel panel73;
+        private System.Windows.Forms.Panel panel76;
+        private System.Windows.Forms.Panel panel77;
+        private System.Windows.Forms.Panel panel78;
+        private System.Windows.Forms.Panel panel79;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Panel panel80;
+        private System.Windows.Forms.Panel panel81;
+        private System.Windows.Forms.Panel panel87;
+        private System.Windows.Forms.Panel panel88;
+        private System.Windows.Forms.Panel panel9;
+        private System.Windows.Forms.Panel panel90;
+        private System.Windows.Forms.Panel panel92;
+        private System.Windows.Forms.Panel panel93;
+        private System.Windows.Forms.Panel panel94;
+        private System.Windows.Forms.Panel panel95;
+        private System.Windows.Forms.Panel panel96;
+        private System.Windows.Forms.Panel panel97;
+        private System.Windows.Forms.Panel panel98;
+        private System.Windows.Forms.Panel panel99;
+        private DevExpress.XtraEditors.PanelControl panelControl11;
+        private DevExpress.XtraEditors.PanelControl panelControl13;
+        private DevExpress.XtraEditors.PanelControl panelControl15;
+        private DevExpress.XtraEditors.PanelControl panelControl16;
+        private DevExpress.XtraEditors.PanelControl panelControl17;
+        private DevExpress.XtraEditors.PanelControl panelControl18;
+        private DevExpress.XtraEditors.PanelControl panelControl19;
+        private DevExpress.XtraEditors.PanelControl panelControl20;
+        private DevExpress.XtraEditors.PanelControl panelControl21;
+        private DevExpress.XtraEditors.PanelControl panelControl22;
+        private DevExpress.XtraEditors.PanelControl panelControl23;
+        private DevExpress.XtraEditors.PanelControl panelControl24;
+        private DevExpress.XtraEditors.PanelControl panelControl26;
+        private DevExpress.XtraEditors.PanelControl panelControl27;
+        private DevExpress.XtraEditors.PanelControl panelControl28;
+        private DevExpress.XtraEditors.PanelControl panelControl29;
+        private DevExpress.XtraEditors.PanelControl panelControl30;
+        private DevExpress.XtraEditors.PanelControl panelControl31;
+        private DevExpress.XtraEditors.PanelControl panelControl32;
+        private DevExpress.XtraEditors.PanelControl panelControl33;
+        private DevExpress.XtraEditors.PanelControl panelControl34;
+        private DevExpress.XtraEditors.PanelControl panelControl35;
+        private DevExpress.XtraEditors.PanelControl panelControl36;
+        private DevExpress.XtraEditors.PanelControl panelControl37;
+        private DevExpress.XtraEditors.PanelControl panelControl38;
+        private DevExpress.XtraEditors.PanelControl panelControl39;
+        private DevExpress.XtraEditors.PanelControl panelControl40;
+        private DevExpress.XtraEditors.PictureEdit pic1;
+        private DevExpress.XtraEditors.PictureEdit pic10;
+        private DevExpress.XtraEditors.PictureEdit pic12;
+        private DevExpress.XtraEditors.PictureEdit pic122;
+        private DevExpress.XtraEditors.PictureEdit pic13;
+        private DevExpress.XtraEditors.PictureEdit pic133;
+        private DevExpress.XtraEditors.PictureEdit pic14;
+        private DevExpress.XtraEditors.PictureEdit pic144;
+        private DevExpress.XtraEditors.PictureEdit pic16;
+        private DevExpress.XtraEditors.PictureEdit pic166;
+        private DevExpress.XtraEditors.PictureEdit pic17;
+        private DevExpress.XtraEditors.PictureEdit pic177;
+        private DevExpress.XtraEditors.PictureEdit pic18;
+        private DevExpress.XtraEditors.PictureEdit pic188;
+        private DevExpress.XtraEditors.PictureEdit pic19;
+        private DevExpress.XtraEditors.PictureEdit pic199;
+        private DevExpress.XtraEditors.PictureEdit pic2;
+        private DevExpress.XtraEditors.PictureEdit pic20;
+        private DevExpress.XtraEditors.PictureEdit pic21;
+        private DevExpress.XtraEditors.PictureEdit pic210;
+        private DevExpress.XtraEditors.PictureEdit pic220;
+        private DevExpress.XtraEditors.PictureEdit pic23;
+        private DevExpress.XtraEditors.PictureEdit pic230;
+        private DevExpress.XtraEditors.PictureEdit pic24;
+        private DevExpress.XtraEditors.PictureEdit pic240;
+        private DevExpress.XtraEditors.PictureEdit pic25;
+        private DevExpress.XtraEditors.PictureEdit pic250;
+        private DevExpress.XtraEditors.PictureEdit pic26;
+        private DevExpress.XtraEditors.PictureEdit pic260;
+        private DevExpress.XtraEditors.PictureEdit pic27;
+        private DevExpress.XtraEditors.PictureEdit pic270;
+        private DevExpress.XtraEditors.PictureEdit pic28;
+        private DevExpress.XtraEditors.PictureEdit pic280;
+        private DevExpress.XtraEditors.PictureEdit pic29;
+        private DevExpress.XtraEditors.PictureEdit pic3;
+        private DevExpress.XtraEditors.PictureEdit pic30;
+        private DevExpress.XtraEditors.PictureEdit pic301;
+        private DevExpress.XtraEditors.PictureEdit pic31;
+        private DevExpress.XtraEditors.PictureEdit pic35;
+        private DevExpress.XtraEditors.PictureEdit pic36;
+        private DevExpress.XtraEditors.PictureEdit pic37;
+        private DevExpress.XtraEditors.PictureEdit pic370;
+        private DevExpress.XtraEditors.PictureEdit pic4;
+        private DevExpress.XtraEditors.PictureEdit pic40;
+        private DevExpress.XtraEditors.PictureEdit pic5;
+        private DevExpress.XtraEditors.PictureEdit pic55;
+        private DevExpress.XtraEditors.PictureEdit pic6;
+        private DevExpress.XtraEditors.PictureEdit pic66;
+        private DevExpress.XtraEditors.PictureEdit pic7;
+        private DevExpress.XtraEditors.PictureEdit pic77;
+        private DevExpress.XtraEditors.PictureEdit pic8;
+        private DevExpress.XtraEditors.PictureEdit pic88;
+        private DevExpress.XtraEditors.PictureEdit pic9;
+        private DevExpress.XtraEditors.PictureEdit pic99;
+        private DevExpress.XtraEditors.PictureEdit pic990;
+        private DevExpress.XtraEditors.PictureEdit picSingle;
+        private System.Windows.Forms.Panel pnl_ApprovedBodies;
+        private System.Windows.Forms.Panel pnl_AssistanceDog;
+        public Panel pnl_Body;
+        private System.Windows.Forms.Panel pnl_ClaimSinglePerson;
+        private System.Windows.Forms.Panel pnl_EarnedIncomeCredit;
+        private System.Windows.Forms.Panel pnl_FisherTaxCredits;
+        private System.Windows.Forms.Panel pnl_HomeIncentive;
+        private System.Windows.Forms.Panel pnl_JobAssistAllowance;
+        public System.Windows.Forms.Panel pnl_Link;
+        private System.Windows.Forms.Panel pnl_MedicalInsurance;
+        private System.Windows.Forms.Panel pnl_NursingHomeExpenses;
+        private System.Windows.Forms.Panel pnl_OneParenFamilyTaxCredit;
+        private System.Windows.Forms.Panel pnl_OtherHealthExpenses;
+        private System.Windows.Forms.Panel pnl_OwnerOccupierRelief;
+        private System.Windows.Forms.Panel pnl_PrimaryClaimant;
+        private System.Windows.Forms.Panel pnl_Relinquishing;
+        private System.Windows.Forms.Panel pnl_RentTaxCredit;
+        private System.Windows.Forms.Panel pnl_SCIinvestments;
+        private System.Windows.Forms.Panel pnl_SCIinvestments_Entry;
+        private System.Windows.Forms.Panel pnl_SeafarerAllowance;
+        private System.Windows.Forms.Panel pnl_SeaNaval;
+        private System.Windows.Forms.Panel pnl_SharesIssued;
+        private System.Windows.Forms.Panel pnl_SharesIssuedAfterBudget;
+        private System.Windows.Forms.Panel pnl_SharesIssuedEntryAfterBudget;
+        private System.Windows.Forms.Panel pnl_Sharesissuedincurrentyearsheldminsevenyears;
+        private System.Windows.Forms.Panel pnl_SinglePersonChildDetails;
+        private System.Windows.Forms.Panel pnl_SinglePersonGrid;
+        private System.Windows.Forms.Panel pnl_SpecReliefCap;
+        private System.Windows.Forms.Panel pnl_StayAndSpend;
+        private System.Windows.Forms.Panel pnl_SureAllowances;
+        private System.Windows.Forms.Panel pnl_TutionFees;
+        private System.Windows.Forms.Panel pnl_YearOfMarriageCredit;
+        private DevExpress.XtraEditors.TextEdit textEdit30;
+        private DevExpress.XtraEditors.TextEdit textEdit31;
+        private DevExpress.XtraEditors.TextEdit textEdit32;
+        private DevExpress.XtraEditors.TextEdit textEdit33;
+        private DevExpress.XtraEditors.TextEdit textEdit34;
+        private DevExpress.XtraEditors.TextEdit textEdit35;
+        private DevExpress.XtraEditors.TextEdit textEdit36;
+        private DevExpress.XtraEditors.TextEdit txt_amountDueCurrYearSelf;
+        private DevExpress.XtraEditors.TextEdit txt_amountDueCurrYearSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_amtdeductionunder502aself2;
+        private DevExpress.XtraEditors.TextEdit txt_amtdeductionunder502aspouse2;
+        private DevExpress.XtraEditors.TextEdit txt_amteligiblesharesself2;
+        private DevExpress.XtraEditors.TextEdit txt_amteligiblesharesspouse2;
+        private DevExpress.XtraEditors.TextEdit txt_amtinvestunder502aself2;
+        private DevExpress.XtraEditors.TextEdit txt_amtinvestunder502aspouse2;
+        private DevExpress.XtraEditors.TextEdit txt_amtjobclaimself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtjobclaimself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtjobclaimspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtjobclaimspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtmedexpenses_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtmedexpenses_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtnursingexpenses_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtnursingexpenses_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtrepaymentclaimedself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtrepaymentclaimedself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtrepaymentclaimedspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtrepaymentclaimedspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtspouseincome_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtspouseincome_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amttobecarriedfwdself2;
+        private DevExpress.XtraEditors.TextEdit txt_amttobecarriedfwdspouse2;
+        private DevExpress.XtraEditors.TextEdit txt_approvedsportbodies_cy;
+        private DevExpress.XtraEditors.TextEdit txt_approvedsportbodies_ly;
+        private DevExpress.XtraEditors.TextEdit txt_approvedsportbodiesspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_approvedsportbodiesspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_assistdogself;
+        private DevExpress.XtraEditors.TextEdit txt_assistdogspouse;
+        private DevExpress.XtraEditors.TextEdit txt_businessName;
+        private DevExpress.XtraEditors.TextEdit txt_childfirstname;
+        private DevExpress.XtraEditors.TextEdit txt_childppsn;
+        private DevExpress.XtraEditors.TextEdit txt_childsurname;
+        private DevExpress.XtraEditors.TextEdit txt_companynameself2;
+        private DevExpress.XtraEditors.TextEdit txt_companynamespouse2;
+        private DevExpress.XtraEditors.TextEdit txt_compensation_cy;
+        private DevExpress.XtraEditors.TextEdit txt_compensation_ly;
+        private DevExpress.XtraEditors.TextEdit txt_compensationO_cy;
+        private DevExpress.XtraEditors.TextEdit txt_compensationO_ly;
+        private DevExpress.XtraEditors.TextEdit txt_ftcdaysatseaself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_ftcdaysatseaspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_hriCarriedForwardSelf;
+        private DevExpress.XtraEditors.TextEdit txt_hriOnlineClaimSelf;
+        private DevExpress.XtraEditors.TextEdit txt_hriOnlineClaimSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_identifierSelf;
+        private DevExpress.XtraEditors.TextEdit txt_identifierSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_insdeduction_cy;
+        private DevExpress.XtraEditors.TextEdit txt_insdeduction_ly;
+        private DevExpress.XtraEditors.TextEdit txt_insdeductionO_cy;
+        private DevExpress.XtraEditors.TextEdit txt_insdeductionO_ly;
+        private DevExpress.XtraEditors.TextEdit txt_landlord;
+        private DevExpress.XtraEditors.TextEdit txt_landlordppsn;
+        private DevExpress.XtraEditors.TextEdit txt_livingCitySelf;
+        private DevExpress.XtraEditors.TextEdit txt_livingCitySpouse;
+        private DevExpress.XtraEditors.TextEdit txt_lordaddress1;
+        private DevExpress.XtraEditors.TextEdit txt_lordaddress2;
+        private DevExpress.XtraEditors.TextEdit txt_marketValueSelf;
+        private DevExpress.XtraEditors.TextEdit txt_marketValueSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_natureofrelationship;
+        private DevExpress.XtraEditors.TextEdit txt_netAmt;
+        private DevExpress.XtraEditors.TextEdit txt_nonroutinedentalexpenses_cy;
+        private DevExpress.XtraEditors.TextEdit txt_nonroutinedentalexpenses_ly;
+        private DevExpress.XtraEditors.TextEdit txt_nursinghomeexpenses_cy;
+        private DevExpress.XtraEditors.TextEdit txt_nursinghomeexpenses_ly;
+        private DevExpress.XtraEditors.TextEdit txt_occupierreliefself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_occupierreliefself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_occupierreliefspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_occupierreliefspouse_ly;
+        private DevExpress.XtraEditors.MemoEdit txt_placeofinstruction;
+        private DevExpress.XtraEditors.TextEdit txt_publicdeduction_cy;
+        private DevExpress.XtraEditors.TextEdit txt_publicdeduction_ly;
+        private DevExpress.XtraEditors.TextEdit txt_publicdeductionO_cy;
+        private DevExpress.XtraEditors.TextEdit txt_publicdeductionO_ly;
+        private DevExpress.XtraEditors.MemoEdit txt_relinquisheenameaddress;
+        private DevExpress.XtraEditors.TextEdit txt_relinquisheeppsn;
+        private DevExpress.XtraEditors.MemoEdit txt_relinquishernameaddress;
+        private DevExpress.XtraEditors.TextEdit txt_relinquisherppsn;
+        private DevExpress.XtraEditors.TextEdit txt_rentaddress1;
+        private DevExpress.XtraEditors.TextEdit txt_rentaddress2;
+        private DevExpress.XtraEditors.TextEdit txt_rentaddress3;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaids55_cy;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaids55_ly;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaids55spouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaids55spouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaidspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_rentpaidspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seaclaimself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seaclaimself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seaclaimspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seaclaimspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seaGoingNavalSelf_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seaGoingNavalSelf_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seaGoingNavalSpouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seaGoingNavalSpouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seanodaysself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seanodaysself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seanodaysspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seanodaysspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seasalaryself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seasalaryself_ly;
+        private DevExpress.XtraEditors.TextEdit txt_seasalaryspouse_cy;
+        private DevExpress.XtraEditors.TextEdit txt_seasalaryspouse_ly;
+        private DevExpress.XtraEditors.TextEdit txt_ssTotalClaimSelf;
+        private DevExpress.XtraEditors.TextEdit txt_ssTotalClaimSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amteliself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtelispouse;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtfiveyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtfiveyearsbeforespouse;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtfouryearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtfouryearsbeforespouse;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtoneyearbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtoneyearbeforespouse;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtsixyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtsixyearsbeforespouse;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtthreeyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtthreeyearsbeforespouse;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amttobecarriedfwself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amttobecarriedfwspouse;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amttotaldeductself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amttotaldeductspouse;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amttwoyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amttwoyearsbeforespouse;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_companyself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_companyspouse;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_taxnumberself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_taxnumberspouse;
+        private DevExpress.XtraEditors.TextEdit txt_taxreferenceself2;
+        private DevExpress.XtraEditors.TextEdit txt_taxreferencespouse2;
+        private DevExpress.XtraEditors.TextEdit txt_totaldeductions_cy;
+        private DevExpress.XtraEditors.TextEdit txt_totaldeductions_ly;
+        private DevExpress.XtraEditors.TextEdit txt_totaldeductionsO_cy;
+        private DevExpress.XtraEditors.TextEdit txt_totaldeductionsO_ly;
+        private DevExpress.XtraEditors.TextEdit txt_totalexpenses_cy;
+        private DevExpress.XtraEditors.TextEdit txt_totalexpenses_ly;
+    }
 }

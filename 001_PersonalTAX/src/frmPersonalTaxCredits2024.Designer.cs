@@ -1,1279 +1,1574 @@
-using System;
-
-namespace Personal_TAX {
-
-    public partial class frmPersonalTaxCredits2024 : frm_Master {
-        public void ValidateSureAllowance()
+namespace Personal_TAX
+{
+    public partial class frmPersonalTaxCredits2024 : frm_Master
+    {
+        private void InitializeComponent()
         {
-
-            count = SetValue(linkLabelSureAllow.Tag);
-            BriteRel.Validate = false;
-            ValidateAll = false;
-
-            if (SetDoubleValue(txt_SureAllowance_amteliself.Text.Trim()) > 0 || SetDoubleValue(txt_SureAllowance_amtinvestedprevself.Text.Trim()) > 0)
-            {
-                if (txt_SureAllowance_companyself.Text.Trim().Length <= 0)
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Name of Company is required."); //Name of company
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    txt_SureAllowance_companyself.Focus();
-                    return;
-                }
-
-                if (txt_SureAllowance_taxnumberself.Text.Trim().Length <= 0)
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Tax Reference Number is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    txt_SureAllowance_taxnumberself.Focus();
-                    return;
-                }
-
-                if (dt_SureAllowance_suredateself.Text.Trim().Length <= 0)
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Statement of qualification date is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    dt_SureAllowance_suredateself.Focus();
-                    return;
-                }
-
-                if (dt_SureAllowance_suredateself.Text.Trim().Length > 0)//Statement of qualification date
-                {
-                    try
-                    {
-                        if (Convert.ToDateTime(dt_SureAllowance_suredateself.Text.Trim()) < Convert.ToDateTime("01/01/" + BriteRel.TaxYear.ToString()) || Convert.ToDateTime(dt_SureAllowance_suredateself.Text.Trim()) > Convert.ToDateTime("31/12/" + (BriteRel.TaxYear + 2).ToString()))
-                        {
-                            BriteRel.Validate = true;
-                            RelateMessage.MsgInformation("Date cannot be before 01/01/" + BriteRel.TaxYear.ToString() + ", cannot be after 31/12/" + (BriteRel.TaxYear + 2).ToString());
-                            ValidateAll = true;
-                            PanelVisibleFalse();
-                            pnl_Link.Visible = false;
-
-                            pnl_SureAllowances.Visible = true;
-                            pnl_SureAllowances.Top = 18;
-
-                            pnl_SCIinvestmentsShares.Visible = true;
-                            pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                            pnl_SCIinvestments.Visible = true;
-                            pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                            pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                            pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                            boolHome = false;
-                            dt_SureAllowance_suredateself.Focus();
-                            return;
-                        }
-                    }
-                    catch
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Invalid Date. Date must be entered as DD/MM/YYYY");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        dt_SureAllowance_suredateself.Focus();
-                        return;
-                    }
-                }
-
-                if (SetDoubleValue(txt_SureAllowance_amttotaldeductself.Text.Trim()) < 0) //Deduction from total income
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Deduction from Total Income is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    txt_SureAllowance_amttotaldeductself.Focus();
-                    return;
-                }
-
-                if (SetDoubleValue(txt_SureAllowance_amtinvestedprevself.Text.Trim()) < 0)
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Amount to be carried forward is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    txt_SureAllowance_amtinvestedprevself.Focus();
-                    return;
-                }
-                if (SetDoubleValue(txt_SureAllowance_amttobecarriedfwself.Text.Trim()) < 0)
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Amount to be carried forward is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    txt_SureAllowance_amttobecarriedfwself.Focus();
-                    return;
-                }
-            }
-
-            //Spouse
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0)
-            {
-                if (SetDoubleValue(txt_SureAllowance_amtelispouse.Text.Trim()) > 0 || SetDoubleValue(txt_SureAllowance_amtinvestedprevspouse.Text.Trim()) > 0)
-                {
-                    if (txt_SureAllowance_companyspouse.Text.Trim().Length <= 0)
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Name of Company is required."); //Name of company
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        txt_SureAllowance_companyspouse.Focus();
-                        return;
-                    }
-
-                    if (txt_SureAllowance_taxnumberspouse.Text.Trim().Length <= 0)
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Tax Reference Number is required.");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        txt_SureAllowance_taxnumberspouse.Focus();
-                        return;
-                    }
-
-                    if (dt_SureAllowance_suredatespouse.Text.Trim().Length <= 0)
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Statement of qualification date is required. ");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        dt_SureAllowance_suredatespouse.Focus();
-                        return;
-                    }
-
-                    if (dt_SureAllowance_suredatespouse.Text.Trim().Length > 0)//Statement of qualification date
-                    {
-                        try
-                        {
-                            if (Convert.ToDateTime(dt_SureAllowance_suredatespouse.Text.Trim()) < Convert.ToDateTime("01/01/" + BriteRel.TaxYear.ToString()) || Convert.ToDateTime(dt_SureAllowance_suredatespouse.Text.Trim()) > Convert.ToDateTime("31/12/" + (BriteRel.TaxYear + 2).ToString()))
-                            {
-                                BriteRel.Validate = true;
-                                RelateMessage.MsgInformation("Date cannot be before 01/01/" + BriteRel.TaxYear.ToString() + ", cannot be after 31/12/" + (BriteRel.TaxYear + 2).ToString());
-                                ValidateAll = true;
-                                PanelVisibleFalse();
-                                pnl_Link.Visible = false;
-
-                                pnl_SureAllowances.Visible = true;
-                                pnl_SureAllowances.Top = 18;
-
-                                pnl_SCIinvestmentsShares.Visible = true;
-                                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                                pnl_SCIinvestments.Visible = true;
-                                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                                boolHome = false;
-                                dt_SureAllowance_suredatespouse.Focus();
-                                return;
-                            }
-
-                        }
-                        catch
-                        {
-                            BriteRel.Validate = true;
-                            RelateMessage.MsgInformation("Invalid Date. Date must be entered as DD/MM/YYYY.");
-                            ValidateAll = true;
-                            PanelVisibleFalse();
-                            pnl_Link.Visible = false;
-
-                            pnl_SureAllowances.Visible = true;
-                            pnl_SureAllowances.Top = 18;
-
-                            pnl_SCIinvestmentsShares.Visible = true;
-                            pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                            pnl_SCIinvestments.Visible = true;
-                            pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                            pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                            pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                            boolHome = false;
-                            dt_SureAllowance_suredatespouse.Focus();
-                            return;
-                        }
-                    }
-
-                    if (SetDoubleValue(txt_SureAllowance_amttotaldeductspouse.Text.Trim()) < 0) //Deduction from total income
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Deduction from Total Income is required.");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        txt_SureAllowance_amttotaldeductspouse.Focus();
-                        return;
-                    }
-
-
-                    if (SetDoubleValue(txt_SureAllowance_amttobecarriedfwspouse.Text.Trim()) < 0)
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Amount to be carried forward is required.");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        txt_SureAllowance_amttobecarriedfwspouse.Focus();
-                        return;
-                    }
-                }
-            }
-
-            //Second Check
-            if (txt_SureAllowance_companyself.Text.Trim().Length > 0 || txt_SureAllowance_taxnumberself.Text.Trim().Length > 0 || dt_SureAllowance_suredateself.Text.Trim().Length > 0)
-            {
-                if (SetDoubleValue(txt_SureAllowance_amteliself.Text.Trim()) < 0)
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Amount subscribed is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    txt_SureAllowance_amteliself.Focus();
-                    return;
-                }
-
-                if (txt_SureAllowance_companyself.Text.Trim().Length <= 0)
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Company name is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    txt_SureAllowance_companyself.Focus();
-                    return;
-                }
-
-                if (txt_SureAllowance_taxnumberself.Text.Trim().Length <= 0)
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Tax Reference Number is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    txt_SureAllowance_taxnumberself.Focus();
-                    return;
-                }
-
-                if (dt_SureAllowance_suredateself.Text.Trim().Length <= 0)
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Statement of qualification date is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    dt_SureAllowance_suredateself.Focus();
-                    return;
-                }
-
-                if (dt_SureAllowance_suredateself.Text.Trim().Length > 0)//Statement of qualification date
-                {
-                    try
-                    {
-                        if (Convert.ToDateTime(dt_SureAllowance_suredateself.Text.Trim()) < Convert.ToDateTime("01/01/" + BriteRel.TaxYear.ToString()) || Convert.ToDateTime(dt_SureAllowance_suredateself.Text.Trim()) > Convert.ToDateTime("31/12/" + (BriteRel.TaxYear + 2).ToString()))
-                        {
-                            BriteRel.Validate = true;
-                            RelateMessage.MsgInformation("Date cannot be before 01/01/" + BriteRel.TaxYear.ToString() + ", cannot be after 31/12/" + (BriteRel.TaxYear + 2).ToString());
-                            ValidateAll = true;
-                            PanelVisibleFalse();
-                            pnl_Link.Visible = false;
-
-                            pnl_SureAllowances.Visible = true;
-                            pnl_SureAllowances.Top = 18;
-
-                            pnl_SCIinvestmentsShares.Visible = true;
-                            pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                            pnl_SCIinvestments.Visible = true;
-                            pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                            pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                            pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                            boolHome = false;
-                            dt_SureAllowance_suredateself.Focus();
-                            return;
-                        }
-                    }
-                    catch
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Invalid Date. Date must be entered as DD/MM/YYYY");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        dt_SureAllowance_suredateself.Focus();
-                        return;
-                    }
-                }
-
-                if (SetDoubleValue(txt_SureAllowance_amttotaldeductself.Text.Trim()) < 0) //Deduction from total income
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Deduction from Total Income is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    txt_SureAllowance_amttotaldeductself.Focus();
-                    return;
-                }
-
-                if (SetDoubleValue(txt_SureAllowance_amtinvestedprevself.Text.Trim()) < 0)
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Amount to be carried forward is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    txt_SureAllowance_amtinvestedprevself.Focus();
-                    return;
-                }
-                if (SetDoubleValue(txt_SureAllowance_amttobecarriedfwself.Text.Trim()) < 0)
-                {
-                    BriteRel.Validate = true;
-                    RelateMessage.MsgInformation("Amount to be carried forward is required.");
-                    ValidateAll = true;
-                    PanelVisibleFalse();
-                    pnl_Link.Visible = false;
-
-                    pnl_SureAllowances.Visible = true;
-                    pnl_SureAllowances.Top = 18;
-
-                    pnl_SCIinvestmentsShares.Visible = true;
-                    pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                    pnl_SCIinvestments.Visible = true;
-                    pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                    pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                    pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                    boolHome = false;
-                    txt_SureAllowance_amttobecarriedfwself.Focus();
-                    return;
-                }
-            }
-
-            //Spouse
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0)
-            {
-                if (txt_SureAllowance_companyspouse.Text.Trim().Length > 0 || txt_SureAllowance_taxnumberspouse.Text.Trim().Length > 0 || dt_SureAllowance_suredatespouse.Text.Trim().Length > 0)
-                {
-                    if (SetDoubleValue(txt_SureAllowance_amtelispouse.Text.Trim()) < 0)
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Amount subscribed is required.");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        txt_SureAllowance_amtelispouse.Focus();
-                        return;
-                    }
-
-                    if (txt_SureAllowance_companyspouse.Text.Trim().Length <= 0)
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Company name is required.");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        txt_SureAllowance_companyspouse.Focus();
-                        return;
-                    }
-
-                    if (txt_SureAllowance_taxnumberspouse.Text.Trim().Length <= 0)
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Tax Reference Number is required.");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        txt_SureAllowance_taxnumberspouse.Focus();
-                        return;
-                    }
-
-                    if (dt_SureAllowance_suredatespouse.Text.Trim().Length <= 0)
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Statement of qualification date is required.");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        dt_SureAllowance_suredatespouse.Focus();
-                        return;
-                    }
-
-                    if (dt_SureAllowance_suredatespouse.Text.Trim().Length > 0)//Statement of qualification date
-                    {
-                        try
-                        {
-                            if (Convert.ToDateTime(dt_SureAllowance_suredatespouse.Text.Trim()) < Convert.ToDateTime("01/01/" + BriteRel.TaxYear.ToString()) || Convert.ToDateTime(dt_SureAllowance_suredatespouse.Text.Trim()) > Convert.ToDateTime("31/12/" + (BriteRel.TaxYear + 2).ToString()))
-                            {
-                                BriteRel.Validate = true;
-                                RelateMessage.MsgInformation("Date cannot be before 01/01/" + BriteRel.TaxYear.ToString() + ", cannot be after 31/12/" + (BriteRel.TaxYear + 2).ToString());
-                                ValidateAll = true;
-                                PanelVisibleFalse();
-                                pnl_Link.Visible = false;
-
-                                pnl_SureAllowances.Visible = true;
-                                pnl_SureAllowances.Top = 18;
-
-                                pnl_SCIinvestmentsShares.Visible = true;
-                                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                                pnl_SCIinvestments.Visible = true;
-                                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                                boolHome = false;
-                                dt_SureAllowance_suredatespouse.Focus();
-                                return;
-                            }
-
-                        }
-                        catch
-                        {
-                            BriteRel.Validate = true;
-                            RelateMessage.MsgInformation("Invalid Date. Date must be entered as DD/MM/YYYY.");
-                            ValidateAll = true;
-                            PanelVisibleFalse();
-                            pnl_Link.Visible = false;
-
-                            pnl_SureAllowances.Visible = true;
-                            pnl_SureAllowances.Top = 18;
-
-                            pnl_SCIinvestmentsShares.Visible = true;
-                            pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                            pnl_SCIinvestments.Visible = true;
-                            pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                            pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                            pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                            boolHome = false;
-                            dt_SureAllowance_suredatespouse.Focus();
-                            return;
-                        }
-                    }
-
-                    if (SetDoubleValue(txt_SureAllowance_amttotaldeductspouse.Text.Trim()) < 0) //Deduction from total income
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Deduction from Total Income is required.");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        txt_SureAllowance_amttotaldeductspouse.Focus();
-                        return;
-                    }
-
-
-                    if (SetDoubleValue(txt_SureAllowance_amttobecarriedfwspouse.Text.Trim()) < 0)
-                    {
-                        BriteRel.Validate = true;
-                        RelateMessage.MsgInformation("Amount to be carried forward is required.");
-                        ValidateAll = true;
-                        PanelVisibleFalse();
-                        pnl_Link.Visible = false;
-
-                        pnl_SureAllowances.Visible = true;
-                        pnl_SureAllowances.Top = 18;
-
-                        pnl_SCIinvestmentsShares.Visible = true;
-                        pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                        pnl_SCIinvestments.Visible = true;
-                        pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                        pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                        pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                        boolHome = false;
-                        txt_SureAllowance_amttobecarriedfwspouse.Focus();
-                        return;
-                    }
-                }
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amttotaldeductself.Text.Trim()) > 100000 || SetDoubleValue(txt_SureAllowance_amttotaldeductself.Text) > SetDoubleValue(txt_SureAllowance_amteliself.Text))
-            {
-                RelateMessage.MsgInformation("Cannot exceed amount subscribed in (i), or €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amttotaldeductself.Focus();
-                return;
-
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amttotaldeductspouse.Text.Trim()) > 100000 || SetDoubleValue(txt_SureAllowance_amttotaldeductspouse.Text) > SetDoubleValue(txt_SureAllowance_amtelispouse.Text))
-            {
-                RelateMessage.MsgInformation("Cannot exceed amount subscribed in (i), or €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amttotaldeductspouse.Focus();
-                return;
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amtoneyearbeforeself.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amtoneyearbeforeself.Focus();
-                return;
-
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amtoneyearbeforespouse.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amtoneyearbeforespouse.Focus();
-                return;
-
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amttwoyearsbeforeself.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amttwoyearsbeforeself.Focus();
-
-                return;
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amttwoyearsbeforespouse.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amttwoyearsbeforespouse.Focus();
-                return;
-
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amtthreeyearsbeforeself.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amtthreeyearsbeforeself.Focus();
-                return;
-
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amtthreeyearsbeforespouse.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amtthreeyearsbeforespouse.Focus();
-                return;
-
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amtfouryearsbeforeself.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amtfouryearsbeforeself.Focus();
-                return;
-
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amtfouryearsbeforespouse.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amtfouryearsbeforespouse.Focus();
-                return;
-
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amtfiveyearsbeforeself.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amtfiveyearsbeforeself.Focus();
-                return;
-
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amtfiveyearsbeforespouse.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amtfiveyearsbeforespouse.Focus();
-                return;
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amtsixyearsbeforeself.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amtsixyearsbeforeself.Focus();
-                return;
-
-            }
-
-            if (SetDoubleValue(txt_SureAllowance_amtsixyearsbeforespouse.Text.Trim()) > 100000)
-            {
-                RelateMessage.MsgInformation("Value cannot be higher than €100,000");
-                BriteRel.Validate = true;
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                boolHome = false;
-                txt_SureAllowance_amtsixyearsbeforespouse.Focus();
-                return;
-            }
-
-            double total1;
-
-            total1 = SetDoubleValue(txt_SureAllowance_amtoneyearbeforeself.Text) + SetDoubleValue(txt_SureAllowance_amttwoyearsbeforeself.Text) + SetDoubleValue(txt_SureAllowance_amtthreeyearsbeforeself.Text) + SetDoubleValue(txt_SureAllowance_amtfouryearsbeforeself.Text) + SetDoubleValue(txt_SureAllowance_amtfiveyearsbeforeself.Text) + SetDoubleValue(txt_SureAllowance_amtsixyearsbeforeself.Text);
-
-            double total2;
-
-            total2 = SetDoubleValue(txt_SureAllowance_amtoneyearbeforespouse.Text) + SetDoubleValue(txt_SureAllowance_amttwoyearsbeforespouse.Text) + SetDoubleValue(txt_SureAllowance_amtthreeyearsbeforespouse.Text) + SetDoubleValue(txt_SureAllowance_amtfouryearsbeforespouse.Text) + SetDoubleValue(txt_SureAllowance_amtfiveyearsbeforespouse.Text) + SetDoubleValue(txt_SureAllowance_amtsixyearsbeforespouse.Text);
-
-
-
-
-            if (SetDoubleValue(txt_SureAllowance_amttobecarriedfwself.Text) != (SetDoubleValue(txt_SureAllowance_amteliself.Text) - (total1 + SetDoubleValue(txt_SureAllowance_amttotaldeductself.Text))))
-            {
-                BriteRel.Validate = true;
-                RelateMessage.MsgInformation("The amount entered in (viii) must equal to (i) - [(v) + (vi)].");
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-                txt_SureAllowance_amttobecarriedfwself.Focus();
-                boolHome = false;
-                return;
-            }
-
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0
-                     && (SetDoubleValue(txt_SureAllowance_amttobecarriedfwspouse.Text) != (SetDoubleValue(txt_SureAllowance_amtelispouse.Text) - (total2 + SetDoubleValue(txt_SureAllowance_amttotaldeductspouse.Text)))))
-            {
-                BriteRel.Validate = true;
-                RelateMessage.MsgInformation("The amount entered in (viii) must equal to (i) - [(v) + (vi)].");
-                ValidateAll = true;
-                PanelVisibleFalse();
-                pnl_Link.Visible = false;
-
-                pnl_SureAllowances.Visible = true;
-                pnl_SureAllowances.Top = 18;
-
-                pnl_SCIinvestmentsShares.Visible = true;
-                pnl_SCIinvestmentsShares.Top = pnl_SureAllowances.Top + pnl_SureAllowances.Height + 2;
-
-                pnl_SCIinvestments.Visible = true;
-                pnl_SCIinvestments.Top = pnl_SCIinvestmentsShares.Top + pnl_SCIinvestmentsShares.Height + 2;
-
-                pnl_Body.Width = pnl_SCIinvestments.Width + pnl_SCIinvestments.Left;
-                pnl_Body.Height = pnl_SCIinvestments.Height + pnl_SCIinvestments.Top;
-
-                txt_SureAllowance_amttobecarriedfwspouse.Focus();
-                boolHome = false;
-                return;
-            }
+            pnl_Body = new System.Windows.Forms.Panel();
+
+            // ---- pnl_MortgageInterestTaxCredit ----
+            pnl_MortgageInterestTaxCredit = new System.Windows.Forms.Panel();
+            label596 = new System.Windows.Forms.Label();
+            label595 = new System.Windows.Forms.Label();
+            grd_MortgageInterestTaxCredit = new DevExpress.XtraGrid.GridControl();
+            gvw_MortgageInterestTaxCredit = new DevExpress.XtraGrid.Views.Grid.GridView();
+            gridColumn46 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn47 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn48 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn49 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn52 = new DevExpress.XtraGrid.Columns.GridColumn();
+            btn_MortgageInterestTax_Delete = new DevExpress.XtraEditors.SimpleButton();
+            btn_MortgageInterestTax_Edit = new DevExpress.XtraEditors.SimpleButton();
+            btn_MortgageInterestTax_Add = new DevExpress.XtraEditors.SimpleButton();
+            panelControl43 = new DevExpress.XtraEditors.PanelControl();
+            label614 = new System.Windows.Forms.Label();
+
+            // pnl_MortgageInterestTaxCreditEntry
+            pnl_MortgageInterestTaxCreditEntry = new System.Windows.Forms.Panel();
+            txt_daysintpaidprevyearother3spouse = new DevExpress.XtraEditors.TextEdit();
+            txt_daysintpaidprevyearother3self = new DevExpress.XtraEditors.TextEdit();
+            label643 = new System.Windows.Forms.Label();
+            label644 = new System.Windows.Forms.Label();
+            txt_intpaidprevyearother3spouse = new DevExpress.XtraEditors.TextEdit();
+            txt_intpaidprevyearother3self = new DevExpress.XtraEditors.TextEdit();
+            txt_daysintpaidprevyearother2spouse = new DevExpress.XtraEditors.TextEdit();
+            txt_daysintpaidprevyearother2self = new DevExpress.XtraEditors.TextEdit();
+            label637 = new System.Windows.Forms.Label();
+            label638 = new System.Windows.Forms.Label();
+            txt_interestyouprevyearspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_interestyouprevyearself = new DevExpress.XtraEditors.TextEdit();
+            txt_intpaidprevyearother2spouse = new DevExpress.XtraEditors.TextEdit();
+            txt_intpaidprevyearother2self = new DevExpress.XtraEditors.TextEdit();
+            label639 = new System.Windows.Forms.Label();
+            label640 = new System.Windows.Forms.Label();
+            txt_daysintpaidprevyearspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_daysintpaidprevyearself = new DevExpress.XtraEditors.TextEdit();
+            label641 = new System.Windows.Forms.Label();
+            label642 = new System.Windows.Forms.Label();
+            txt_interestpaidprevyearspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_interestpaidprevyearself = new DevExpress.XtraEditors.TextEdit();
+            txt_daysintpaidcurrentyearother3spouse = new DevExpress.XtraEditors.TextEdit();
+            txt_daysintpaidcurrentyearother3self = new DevExpress.XtraEditors.TextEdit();
+            label635 = new System.Windows.Forms.Label();
+            label636 = new System.Windows.Forms.Label();
+            txt_intpaidcurrentyearother3spouse = new DevExpress.XtraEditors.TextEdit();
+            txt_intpaidcurrentyearother3self = new DevExpress.XtraEditors.TextEdit();
+            txt_daysintpaidcurrentyearother2spouse = new DevExpress.XtraEditors.TextEdit();
+            txt_daysintpaidcurrentyearother2self = new DevExpress.XtraEditors.TextEdit();
+            label633 = new System.Windows.Forms.Label();
+            label634 = new System.Windows.Forms.Label();
+            txt_interestyoucurrentyearspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_interestyoucurrentyearself = new DevExpress.XtraEditors.TextEdit();
+            txt_intpaidcurrentyearother2spouse = new DevExpress.XtraEditors.TextEdit();
+            txt_intpaidcurrentyearother2self = new DevExpress.XtraEditors.TextEdit();
+            label629 = new System.Windows.Forms.Label();
+            label632 = new System.Windows.Forms.Label();
+            txt_daysintpaidcurrentyearspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_daysintpaidcurrentyearself = new DevExpress.XtraEditors.TextEdit();
+            label613 = new System.Windows.Forms.Label();
+            label622 = new System.Windows.Forms.Label();
+            txt_interestpaidcurrentyearspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_interestpaidcurrentyearself = new DevExpress.XtraEditors.TextEdit();
+            label612 = new System.Windows.Forms.Label();
+            label611 = new System.Windows.Forms.Label();
+            label610 = new System.Windows.Forms.Label();
+            label609 = new System.Windows.Forms.Label();
+            label608 = new System.Windows.Forms.Label();
+            label607 = new System.Windows.Forms.Label();
+            label606 = new System.Windows.Forms.Label();
+            label605 = new System.Windows.Forms.Label();
+            label604 = new System.Windows.Forms.Label();
+            label603 = new System.Windows.Forms.Label();
+            label602 = new System.Windows.Forms.Label();
+            label601 = new System.Windows.Forms.Label();
+            label600 = new System.Windows.Forms.Label();
+            label599 = new System.Windows.Forms.Label();
+            chk_qualifyingproperty = new DevExpress.XtraEditors.CheckEdit();
+            chk_dependentrelativespouse = new DevExpress.XtraEditors.CheckEdit();
+            chk_dependentrelativeself = new DevExpress.XtraEditors.CheckEdit();
+            chk_formerseparatedspouse = new DevExpress.XtraEditors.CheckEdit();
+            chk_formerseparatedself = new DevExpress.XtraEditors.CheckEdit();
+            label598 = new System.Windows.Forms.Label();
+            label597 = new System.Windows.Forms.Label();
+            label615 = new System.Windows.Forms.Label();
+            label616 = new System.Windows.Forms.Label();
+            label617 = new System.Windows.Forms.Label();
+            label618 = new System.Windows.Forms.Label();
+            label619 = new System.Windows.Forms.Label();
+            chk_soleresidencespouse = new DevExpress.XtraEditors.CheckEdit();
+            chk_soleresidenceself = new DevExpress.XtraEditors.CheckEdit();
+            label620 = new System.Windows.Forms.Label();
+            txt_lptid = new DevExpress.XtraEditors.TextEdit();
+            label621 = new System.Windows.Forms.Label();
+            label623 = new System.Windows.Forms.Label();
+            label624 = new System.Windows.Forms.Label();
+            txt_loanvalueprevyearspouse = new DevExpress.XtraEditors.TextEdit();
+            label625 = new System.Windows.Forms.Label();
+            btn_MortgageInterestTax_Cancel = new DevExpress.XtraEditors.SimpleButton();
+            btn_MortgageInterestTax_Save = new DevExpress.XtraEditors.SimpleButton();
+            label626 = new System.Windows.Forms.Label();
+            txt_loanvalueprevyearself = new DevExpress.XtraEditors.TextEdit();
+            label627 = new System.Windows.Forms.Label();
+            label628 = new System.Windows.Forms.Label();
+            label630 = new System.Windows.Forms.Label();
+            label631 = new System.Windows.Forms.Label();
+
+            // ---- pnl_RentTaxCredit_New ----
+            pnl_RentTaxCredit_New = new System.Windows.Forms.Panel();
+            label579 = new System.Windows.Forms.Label();
+            label578 = new System.Windows.Forms.Label();
+            label577 = new System.Windows.Forms.Label();
+            label576 = new System.Windows.Forms.Label();
+            label575 = new System.Windows.Forms.Label();
+            label573 = new System.Windows.Forms.Label();
+            label555 = new System.Windows.Forms.Label();
+            label553 = new System.Windows.Forms.Label();
+            chk_rentConfirmationSelf1 = new DevExpress.XtraEditors.CheckEdit();
+            chk_propertyConfirmationSpouse2 = new DevExpress.XtraEditors.CheckEdit();
+            chk_propertyConfirmationSelf2 = new DevExpress.XtraEditors.CheckEdit();
+            chk_propertyConfirmationSpouse1 = new DevExpress.XtraEditors.CheckEdit();
+            chk_propertyConfirmationSelf1 = new DevExpress.XtraEditors.CheckEdit();
+            chk_rentConfirmationSpouse3 = new DevExpress.XtraEditors.CheckEdit();
+            chk_rentConfirmationSelf3 = new DevExpress.XtraEditors.CheckEdit();
+            chk_rentConfirmationSpouse2 = new DevExpress.XtraEditors.CheckEdit();
+            chk_rentConfirmationSelf2 = new DevExpress.XtraEditors.CheckEdit();
+            label572 = new System.Windows.Forms.Label();
+            label571 = new System.Windows.Forms.Label();
+            label570 = new System.Windows.Forms.Label();
+            label569 = new System.Windows.Forms.Label();
+            label568 = new System.Windows.Forms.Label();
+            label567 = new System.Windows.Forms.Label();
+            label566 = new System.Windows.Forms.Label();
+            label565 = new System.Windows.Forms.Label();
+            chk_rentConfirmationSpouse1 = new DevExpress.XtraEditors.CheckEdit();
+            label564 = new System.Windows.Forms.Label();
+            label562 = new System.Windows.Forms.Label();
+            label563 = new System.Windows.Forms.Label();
+            grd_RentTaxCredit = new DevExpress.XtraGrid.GridControl();
+            gridView_RentTaxCredit = new DevExpress.XtraGrid.Views.Grid.GridView();
+            gridColumn39 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn40 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn41 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn42 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn43 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn44 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn45 = new DevExpress.XtraGrid.Columns.GridColumn();
+            btn_RentTaxCredit_Delete = new DevExpress.XtraEditors.SimpleButton();
+            btn_RentTaxCredit_Edit = new DevExpress.XtraEditors.SimpleButton();
+            btn_RentTaxCredit_Add = new DevExpress.XtraEditors.SimpleButton();
+            panelControl42 = new DevExpress.XtraEditors.PanelControl();
+            label561 = new System.Windows.Forms.Label();
+
+            // pnl_RentTaxCredit_Entry_New
+            pnl_RentTaxCredit_Entry_New = new System.Windows.Forms.Panel();
+            label550 = new System.Windows.Forms.Label();
+            label546 = new System.Windows.Forms.Label();
+            label552 = new System.Windows.Forms.Label();
+            label549 = new System.Windows.Forms.Label();
+            label548 = new System.Windows.Forms.Label();
+            mem_agentNameAddressOfLandlordSpouse = new DevExpress.XtraEditors.MemoEdit();
+            mem_agentNameAddressOfLandlordSelf = new DevExpress.XtraEditors.MemoEdit();
+            chk_landlordNonResidientSpouse = new DevExpress.XtraEditors.CheckEdit();
+            chk_landlordNonResidientSelf = new DevExpress.XtraEditors.CheckEdit();
+            txt_landlordEircodeSpouse = new DevExpress.XtraEditors.TextEdit();
+            txt_landlordEircodeSelf = new DevExpress.XtraEditors.TextEdit();
+            label547 = new System.Windows.Forms.Label();
+            mem_rentedPropertyLLAddressSpouse = new DevExpress.XtraEditors.MemoEdit();
+            mem_rentedPropertyLLAddressSelf = new DevExpress.XtraEditors.MemoEdit();
+            dt_tenancyEndDate2022Spouse = new DevExpress.XtraEditors.DateEdit();
+            dt_tenancyEndDate2022Self = new DevExpress.XtraEditors.DateEdit();
+            txt_ppsNumOfTenantSpouse = new DevExpress.XtraEditors.TextEdit();
+            txt_ppsNumOfTenantSelf = new DevExpress.XtraEditors.TextEdit();
+            label574 = new System.Windows.Forms.Label();
+            label543 = new System.Windows.Forms.Label();
+            mem_rentedPropertyAddressSpouse = new DevExpress.XtraEditors.MemoEdit();
+            mem_rentedPropertyAddressSelf = new DevExpress.XtraEditors.MemoEdit();
+            label544 = new System.Windows.Forms.Label();
+            label545 = new System.Windows.Forms.Label();
+            txt_nameOfTenantSpouse = new DevExpress.XtraEditors.TextEdit();
+            txt_rentedPropertyEircodeSpouse = new DevExpress.XtraEditors.TextEdit();
+            txt_rtbRegistrationNumSpouse = new DevExpress.XtraEditors.TextEdit();
+            txt_landlordPPSSpouse = new DevExpress.XtraEditors.TextEdit();
+            txt_grossRentPaidSpouse = new DevExpress.XtraEditors.TextEdit();
+            dt_tenancyStartDateSpouse = new DevExpress.XtraEditors.DateEdit();
+            dt_tenancyStartDateSelf = new DevExpress.XtraEditors.DateEdit();
+            txt_rtbRegistrationNumSelf = new DevExpress.XtraEditors.TextEdit();
+            label551 = new System.Windows.Forms.Label();
+            btn_RentTaxCredit_Cancel = new DevExpress.XtraEditors.SimpleButton();
+            btn_RentTaxCredit_Save = new DevExpress.XtraEditors.SimpleButton();
+            txt_landlordPPSSelf = new DevExpress.XtraEditors.TextEdit();
+            label554 = new System.Windows.Forms.Label();
+            txt_grossRentPaidSelf = new DevExpress.XtraEditors.TextEdit();
+            label556 = new System.Windows.Forms.Label();
+            txt_nameOfTenantSelf = new DevExpress.XtraEditors.TextEdit();
+            label557 = new System.Windows.Forms.Label();
+            txt_rentedPropertyEircodeSelf = new DevExpress.XtraEditors.TextEdit();
+            label558 = new System.Windows.Forms.Label();
+            label559 = new System.Windows.Forms.Label();
+            label560 = new System.Windows.Forms.Label();
+
+            // ---- pnl_SCIinvestmentsShares ----
+            pnl_SCIinvestmentsShares = new System.Windows.Forms.Panel();
+
+            // pnl_SCIinvestmentsShares_Entry
+            pnl_SCIinvestmentsShares_Entry = new System.Windows.Forms.Panel();
+            label592 = new System.Windows.Forms.Label();
+            txt_SCI_Sh_amtinvestedprevspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_Sh_amtinvestedprevself = new DevExpress.XtraEditors.TextEdit();
+            label593 = new System.Windows.Forms.Label();
+            label594 = new System.Windows.Forms.Label();
+            label459 = new System.Windows.Forms.Label();
+            label460 = new System.Windows.Forms.Label();
+            label462 = new System.Windows.Forms.Label();
+            label527 = new System.Windows.Forms.Label();
+            label528 = new System.Windows.Forms.Label();
+            label529 = new System.Windows.Forms.Label();
+            label530 = new System.Windows.Forms.Label();
+            txt_SCI_Sh_taxnumberspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_Sh_companynamespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_Sh_amtSharesspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_Sh_amttobecarriedfwdspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_Sh_amtdeductionunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_Sh_amtinvestunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            dt_SCI_Sh_dateofqualificationspouse = new DevExpress.XtraEditors.DateEdit();
+            dt_SCI_Sh_dateofqualificationself = new DevExpress.XtraEditors.DateEdit();
+            label531 = new System.Windows.Forms.Label();
+            txt_SCI_Sh_amtSharesself = new DevExpress.XtraEditors.TextEdit();
+            label532 = new System.Windows.Forms.Label();
+            btn_SCIShares_Cancel = new DevExpress.XtraEditors.SimpleButton();
+            btn_SCIShares_Save = new DevExpress.XtraEditors.SimpleButton();
+            txt_SCI_Sh_amttobecarriedfwdself = new DevExpress.XtraEditors.TextEdit();
+            label533 = new System.Windows.Forms.Label();
+            txt_SCI_Sh_amtdeductionunder502aself = new DevExpress.XtraEditors.TextEdit();
+            label534 = new System.Windows.Forms.Label();
+            label535 = new System.Windows.Forms.Label();
+            txt_SCI_Sh_amtinvestunder502aself = new DevExpress.XtraEditors.TextEdit();
+            label536 = new System.Windows.Forms.Label();
+            label537 = new System.Windows.Forms.Label();
+            txt_SCI_Sh_taxnumberself = new DevExpress.XtraEditors.TextEdit();
+            label538 = new System.Windows.Forms.Label();
+            txt_SCI_Sh_companynameself = new DevExpress.XtraEditors.TextEdit();
+            label539 = new System.Windows.Forms.Label();
+            label540 = new System.Windows.Forms.Label();
+            label541 = new System.Windows.Forms.Label();
+            grd_SCIShares = new DevExpress.XtraGrid.GridControl();
+            grdView_SCIShares = new DevExpress.XtraGrid.Views.Grid.GridView();
+            gridColumn32 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn33 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn36 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn37 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn34 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn35 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn38 = new DevExpress.XtraGrid.Columns.GridColumn();
+            btn_SCIShares_Delete = new DevExpress.XtraEditors.SimpleButton();
+            btn_SCIShares_Edit = new DevExpress.XtraEditors.SimpleButton();
+            btn_SCIShares_Add = new DevExpress.XtraEditors.SimpleButton();
+            panelControl41 = new DevExpress.XtraEditors.PanelControl();
+            label542 = new System.Windows.Forms.Label();
+
+            // ---- pnl_SharesITMB ----
+            pnl_SharesITMB = new System.Windows.Forms.Panel();
+
+            // pnl_SharesITMB_Entry
+            pnl_SharesITMB_Entry = new System.Windows.Forms.Panel();
+            dt_statequalydatespouse = new DevExpress.XtraEditors.DateEdit();
+            dt_statequalydateself = new DevExpress.XtraEditors.DateEdit();
+            label416 = new System.Windows.Forms.Label();
+            label422 = new System.Windows.Forms.Label();
+            label423 = new System.Windows.Forms.Label();
+            label424 = new System.Windows.Forms.Label();
+            label425 = new System.Windows.Forms.Label();
+            label426 = new System.Windows.Forms.Label();
+            label427 = new System.Windows.Forms.Label();
+            txt_taxreferencespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_companynamespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_amteligiblesharesspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_amttobecarriedfwdspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_amtdeductionunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_amtinvestunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            dt_eii5datespouse = new DevExpress.XtraEditors.DateEdit();
+            dt_eii5dateself = new DevExpress.XtraEditors.DateEdit();
+            label428 = new System.Windows.Forms.Label();
+            txt_amteligiblesharesself = new DevExpress.XtraEditors.TextEdit();
+            label429 = new System.Windows.Forms.Label();
+            btn_SITMB_Cancel = new DevExpress.XtraEditors.SimpleButton();
+            btn_SITMB_Save = new DevExpress.XtraEditors.SimpleButton();
+            txt_amttobecarriedfwdself = new DevExpress.XtraEditors.TextEdit();
+            label445 = new System.Windows.Forms.Label();
+            txt_amtdeductionunder502aself = new DevExpress.XtraEditors.TextEdit();
+            label446 = new System.Windows.Forms.Label();
+            label447 = new System.Windows.Forms.Label();
+            txt_amtinvestunder502aself = new DevExpress.XtraEditors.TextEdit();
+            label448 = new System.Windows.Forms.Label();
+            label449 = new System.Windows.Forms.Label();
+            txt_taxreferenceself = new DevExpress.XtraEditors.TextEdit();
+            label451 = new System.Windows.Forms.Label();
+            txt_companynameself = new DevExpress.XtraEditors.TextEdit();
+            label454 = new System.Windows.Forms.Label();
+            label455 = new System.Windows.Forms.Label();
+            label456 = new System.Windows.Forms.Label();
+            grd_SharesITMB = new DevExpress.XtraGrid.GridControl();
+            gridView_SharesITMB = new DevExpress.XtraGrid.Views.Grid.GridView();
+            gridColumn26 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn27 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn28 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn29 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn25 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn30 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn31 = new DevExpress.XtraGrid.Columns.GridColumn();
+            btn_SITMB_Delete = new DevExpress.XtraEditors.SimpleButton();
+            btn_SITMB_Edit = new DevExpress.XtraEditors.SimpleButton();
+            btn_SITMB_Add = new DevExpress.XtraEditors.SimpleButton();
+            panelControl35 = new DevExpress.XtraEditors.PanelControl();
+            label458 = new System.Windows.Forms.Label();
+
+            // ---- pnl_Sharesissuedincurrentyearsheldminsevenyears ----
+            pnl_Sharesissuedincurrentyearsheldminsevenyears = new System.Windows.Forms.Panel();
+
+            // pnl_SharesIssuedinCurrentYearsEntryheldminSevenYears
+            pnl_SharesIssuedinCurrentYearsEntryheldminSevenYears = new System.Windows.Forms.Panel();
+            label586 = new System.Windows.Forms.Label();
+            txt_Sharescurrentyearsheldminsevenyearamtinvestedprevspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_Sharescurrentyearsheldminsevenyearamtinvestedprevself = new DevExpress.XtraEditors.TextEdit();
+            label587 = new System.Windows.Forms.Label();
+            label588 = new System.Windows.Forms.Label();
+            dt_Sharescurrentyearsheldminsevenyeareii5datespouse = new DevExpress.XtraEditors.DateEdit();
+            dt_Sharescurrentyearsheldminsevenyeareii5dateself = new DevExpress.XtraEditors.DateEdit();
+            label507 = new System.Windows.Forms.Label();
+            label508 = new System.Windows.Forms.Label();
+            label509 = new System.Windows.Forms.Label();
+            label510 = new System.Windows.Forms.Label();
+            label511 = new System.Windows.Forms.Label();
+            label512 = new System.Windows.Forms.Label();
+            label513 = new System.Windows.Forms.Label();
+            label514 = new System.Windows.Forms.Label();
+            txt_Sharescurrentyearsheldminsevenyearcompanynamespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_Sharescurrentyearsheldminsevenyeartaxreferencespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_Sharescurrentyearsheldminsevenyearamteligiblesharesspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            dt_Sharescurrentyearsheldminsevenyearstatequalydatespouse = new DevExpress.XtraEditors.DateEdit();
+            dt_Sharescurrentyearsheldminsevenyearstatequalydateself = new DevExpress.XtraEditors.DateEdit();
+            label515 = new System.Windows.Forms.Label();
+            txt_Sharescurrentyearsheldminsevenyearamteligiblesharesself = new DevExpress.XtraEditors.TextEdit();
+            label516 = new System.Windows.Forms.Label();
+            btn_CanSharesCurrentYears = new DevExpress.XtraEditors.SimpleButton();
+            btn_SaveSharesCurrentYears = new DevExpress.XtraEditors.SimpleButton();
+            txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdself = new DevExpress.XtraEditors.TextEdit();
+            label517 = new System.Windows.Forms.Label();
+            txt_Sharescurrentyearsheldminsevenyearamtdeductionunder502aself = new DevExpress.XtraEditors.TextEdit();
+            label518 = new System.Windows.Forms.Label();
+            label519 = new System.Windows.Forms.Label();
+            txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself = new DevExpress.XtraEditors.TextEdit();
+            label520 = new System.Windows.Forms.Label();
+            label521 = new System.Windows.Forms.Label();
+            txt_Sharescurrentyearsheldminsevenyearcompanynameself = new DevExpress.XtraEditors.TextEdit();
+            label522 = new System.Windows.Forms.Label();
+            txt_Sharescurrentyearsheldminsevenyeartaxreferenceself = new DevExpress.XtraEditors.TextEdit();
+            label523 = new System.Windows.Forms.Label();
+            label524 = new System.Windows.Forms.Label();
+            label525 = new System.Windows.Forms.Label();
+            grid_Sharescurrentyearsheldminsevenyear = new DevExpress.XtraGrid.GridControl();
+            grdView_Sharescurrentyearsheldminsevenyear = new DevExpress.XtraGrid.Views.Grid.GridView();
+            gridColumn15 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn19 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn20 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn21 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn22 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn23 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn24 = new DevExpress.XtraGrid.Columns.GridColumn();
+            btn_DelSharesCurrentYears = new DevExpress.XtraEditors.SimpleButton();
+            btn_EditSharesCurrentYears = new DevExpress.XtraEditors.SimpleButton();
+            btn_AddSharesCurrentYears = new DevExpress.XtraEditors.SimpleButton();
+            panelControl40 = new DevExpress.XtraEditors.PanelControl();
+            label526 = new System.Windows.Forms.Label();
+
+            // ---- pnl_SeaNaval and the remaining panels ----
+            label53 = new System.Windows.Forms.Label();
+            pnl_SeaNaval = new System.Windows.Forms.Panel();
+            label504 = new System.Windows.Forms.Label();
+            label503 = new System.Windows.Forms.Label();
+            panel102 = new System.Windows.Forms.Panel();
+            txt_seaGoingNavalSpouse_ly = new DevExpress.XtraEditors.TextEdit();
+            label500 = new System.Windows.Forms.Label();
+            panel101 = new System.Windows.Forms.Panel();
+            txt_seaGoingNavalSelf_ly = new DevExpress.XtraEditors.TextEdit();
+            label499 = new System.Windows.Forms.Label();
+            label488 = new System.Windows.Forms.Label();
+            panel99 = new System.Windows.Forms.Panel();
+            txt_seaGoingNavalSpouse_cy = new DevExpress.XtraEditors.TextEdit();
+            label489 = new System.Windows.Forms.Label();
+            label490 = new System.Windows.Forms.Label();
+            panel100 = new System.Windows.Forms.Panel();
+            txt_seaGoingNavalSelf_cy = new DevExpress.XtraEditors.TextEdit();
+            label493 = new System.Windows.Forms.Label();
+            label495 = new System.Windows.Forms.Label();
+            panelControl39 = new DevExpress.XtraEditors.PanelControl();
+            label496 = new System.Windows.Forms.Label();
+            label497 = new System.Windows.Forms.Label();
+            pnl_StayAndSpend = new System.Windows.Forms.Panel();
+            txt_ssTotalClaimSpouse = new DevExpress.XtraEditors.TextEdit();
+            label485 = new System.Windows.Forms.Label();
+            grd_StayAndSpend = new DevExpress.XtraGrid.GridControl();
+            grdViewStaySpendTax = new DevExpress.XtraGrid.Views.Grid.GridView();
+            colIndicator = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn16 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn17 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn18 = new DevExpress.XtraGrid.Columns.GridColumn();
+            colOrderNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            label487 = new System.Windows.Forms.Label();
+            panel96 = new System.Windows.Forms.Panel();
+            op_indicatorselforSelfSpouse = new DevExpress.XtraEditors.RadioGroup();
+            dt_dateOfExpense = new DevExpress.XtraEditors.DateEdit();
+            label483 = new System.Windows.Forms.Label();
+            label484 = new System.Windows.Forms.Label();
+            label491 = new System.Windows.Forms.Label();
+            txt_netAmt = new DevExpress.XtraEditors.TextEdit();
+            label492 = new System.Windows.Forms.Label();
+            txt_businessName = new DevExpress.XtraEditors.TextEdit();
+            label498 = new System.Windows.Forms.Label();
+            label501 = new System.Windows.Forms.Label();
+            btnStayDel = new DevExpress.XtraEditors.SimpleButton();
+            txt_ssTotalClaimSelf = new DevExpress.XtraEditors.TextEdit();
+            label486 = new System.Windows.Forms.Label();
+            btnStayEdit = new DevExpress.XtraEditors.SimpleButton();
+            label494 = new System.Windows.Forms.Label();
+            btnStayAdd = new DevExpress.XtraEditors.SimpleButton();
+            panelControl38 = new DevExpress.XtraEditors.PanelControl();
+            label502 = new System.Windows.Forms.Label();
+            pnl_SharesIssuedAfterBudget = new System.Windows.Forms.Panel();
+            pnl_SharesIssuedEntryAfterBudget = new System.Windows.Forms.Panel();
+            label583 = new System.Windows.Forms.Label();
+            txt_amtinvestedprevspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_amtinvestedprevself = new DevExpress.XtraEditors.TextEdit();
+            label584 = new System.Windows.Forms.Label();
+            label585 = new System.Windows.Forms.Label();
+            dt_eii5datespouse2 = new DevExpress.XtraEditors.DateEdit();
+            dt_eii5dateself2 = new DevExpress.XtraEditors.DateEdit();
+            label463 = new System.Windows.Forms.Label();
+            label464 = new System.Windows.Forms.Label();
+            label465 = new System.Windows.Forms.Label();
+            label466 = new System.Windows.Forms.Label();
+            label467 = new System.Windows.Forms.Label();
+            label468 = new System.Windows.Forms.Label();
+            label469 = new System.Windows.Forms.Label();
+            label470 = new System.Windows.Forms.Label();
+            txt_taxreferencespouse2 = new DevExpress.XtraEditors.TextEdit();
+            txt_companynamespouse2 = new DevExpress.XtraEditors.TextEdit();
+            txt_amteligiblesharesspouse2 = new DevExpress.XtraEditors.TextEdit();
+            txt_amttobecarriedfwdspouse2 = new DevExpress.XtraEditors.TextEdit();
+            txt_amtdeductionunder502aspouse2 = new DevExpress.XtraEditors.TextEdit();
+            txt_amtinvestunder502aspouse2 = new DevExpress.XtraEditors.TextEdit();
+            dt_statequalydatespouse2 = new DevExpress.XtraEditors.DateEdit();
+            dt_statequalydateself2 = new DevExpress.XtraEditors.DateEdit();
+            label471 = new System.Windows.Forms.Label();
+            txt_amteligiblesharesself2 = new DevExpress.XtraEditors.TextEdit();
+            label472 = new System.Windows.Forms.Label();
+            btn_Sharesissueafterbudget_Cancel = new DevExpress.XtraEditors.SimpleButton();
+            btn_Sharesissueafterbudget_Save = new DevExpress.XtraEditors.SimpleButton();
+            txt_amttobecarriedfwdself2 = new DevExpress.XtraEditors.TextEdit();
+            label473 = new System.Windows.Forms.Label();
+            txt_amtdeductionunder502aself2 = new DevExpress.XtraEditors.TextEdit();
+            label474 = new System.Windows.Forms.Label();
+            label475 = new System.Windows.Forms.Label();
+            txt_amtinvestunder502aself2 = new DevExpress.XtraEditors.TextEdit();
+            label476 = new System.Windows.Forms.Label();
+            label477 = new System.Windows.Forms.Label();
+            txt_taxreferenceself2 = new DevExpress.XtraEditors.TextEdit();
+            label478 = new System.Windows.Forms.Label();
+            txt_companynameself2 = new DevExpress.XtraEditors.TextEdit();
+            label479 = new System.Windows.Forms.Label();
+            label480 = new System.Windows.Forms.Label();
+            label481 = new System.Windows.Forms.Label();
+            grid_Sharesissueafterbudget = new DevExpress.XtraGrid.GridControl();
+            grdView_Sharesissueafterbudget = new DevExpress.XtraGrid.Views.Grid.GridView();
+            gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn6 = new DevExpress.XtraGrid.Columns.GridColumn();
+            gridColumn7 = new DevExpress.XtraGrid.Columns.GridColumn();
+            btn_Sharesissueafterbudget_Del = new DevExpress.XtraEditors.SimpleButton();
+            btn_Sharesissueafterbudget_Edit = new DevExpress.XtraEditors.SimpleButton();
+            btn_SharesissueafterbudgetAdd = new DevExpress.XtraEditors.SimpleButton();
+            panelControl37 = new DevExpress.XtraEditors.PanelControl();
+            label482 = new System.Windows.Forms.Label();
+            pnl_SCIinvestments = new System.Windows.Forms.Panel();
+            pnl_SCIinvestments_Entry = new System.Windows.Forms.Panel();
+            label589 = new System.Windows.Forms.Label();
+            txt_SCI_amtinvestedprevspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_amtinvestedprevself = new DevExpress.XtraEditors.TextEdit();
+            label590 = new System.Windows.Forms.Label();
+            label591 = new System.Windows.Forms.Label();
+            label457 = new System.Windows.Forms.Label();
+            label430 = new System.Windows.Forms.Label();
+            label431 = new System.Windows.Forms.Label();
+            label432 = new System.Windows.Forms.Label();
+            label433 = new System.Windows.Forms.Label();
+            label434 = new System.Windows.Forms.Label();
+            label435 = new System.Windows.Forms.Label();
+            txt_SCI_taxreferencespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_companynamespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_amteligiblesharesspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_amttobecarriedfwdspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_amtdeductionunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SCI_amtinvestunder502aspouse = new DevExpress.XtraEditors.TextEdit();
+            dt_SCI_statequalydatespouse = new DevExpress.XtraEditors.DateEdit();
+            dt_SCI_statequalydateself = new DevExpress.XtraEditors.DateEdit();
+            label436 = new System.Windows.Forms.Label();
+            txt_SCI_amteligiblesharesself = new DevExpress.XtraEditors.TextEdit();
+            label437 = new System.Windows.Forms.Label();
+            btn_CancelSCIinvestments = new DevExpress.XtraEditors.SimpleButton();
+            btnSCIinvestmentsAdd = new DevExpress.XtraEditors.SimpleButton();
+            txt_SCI_amttobecarriedfwdself = new DevExpress.XtraEditors.TextEdit();
+            label438 = new System.Windows.Forms.Label();
+            txt_SCI_amtdeductionunder502aself = new DevExpress.XtraEditors.TextEdit();
+            label439 = new System.Windows.Forms.Label();
+            label440 = new System.Windows.Forms.Label();
+            txt_SCI_amtinvestunder502aself = new DevExpress.XtraEditors.TextEdit();
+            label441 = new System.Windows.Forms.Label();
+            label442 = new System.Windows.Forms.Label();
+            txt_SCI_taxreferenceself = new DevExpress.XtraEditors.TextEdit();
+            label443 = new System.Windows.Forms.Label();
+            txt_SCI_companynameself = new DevExpress.XtraEditors.TextEdit();
+            label444 = new System.Windows.Forms.Label();
+            label450 = new System.Windows.Forms.Label();
+            label452 = new System.Windows.Forms.Label();
+            grd_SCIinvestments = new DevExpress.XtraGrid.GridControl();
+            grdView_SCIinvestments = new DevExpress.XtraGrid.Views.Grid.GridView();
+            col_SCI_companynameself = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_SCI_companynamespouse = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_SCI_taxnumberself = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_SCI_taxnumberspouse = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_SCI_amttobecarriedfwdself = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_SCI_amttobecarriedfwdspouse = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_SCI_OrderNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            btn_SCIinvestments_Delete = new DevExpress.XtraEditors.SimpleButton();
+            btn_SCIinvestments_Edit = new DevExpress.XtraEditors.SimpleButton();
+            btn_SCIinvestments_Add = new DevExpress.XtraEditors.SimpleButton();
+            panelControl36 = new DevExpress.XtraEditors.PanelControl();
+            label453 = new System.Windows.Forms.Label();
+            pnl_SureAllowances = new System.Windows.Forms.Panel();
+            label653 = new System.Windows.Forms.Label();
+            txt_deductionAmttobecarriedfwspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmtsixyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmtfiveyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmtfouryearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmtthreeyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmttwoyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmtoneyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionFromTotalAmountSpouse = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmttobecarriedfwself = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmtsixyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmtfiveyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmtfouryearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmtthreeyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmttwoyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionAmtoneyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            txt_deductionFromTotalAmountSelf = new DevExpress.XtraEditors.TextEdit();
+            cmb_deductionAmountPercentSpouse = new DevExpress.XtraEditors.ComboBoxEdit();
+            txt_deductionAmountSpouse = new DevExpress.XtraEditors.TextEdit();
+            label651 = new System.Windows.Forms.Label();
+            txt_deductionAmountSelf = new DevExpress.XtraEditors.TextEdit();
+            label650 = new System.Windows.Forms.Label();
+            cmb_deductionAmountPercentSelf = new DevExpress.XtraEditors.ComboBoxEdit();
+            label580 = new System.Windows.Forms.Label();
+            label581 = new System.Windows.Forms.Label();
+            txt_SureAllowance_amtinvestedprevspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_amtinvestedprevself = new DevExpress.XtraEditors.TextEdit();
+            label582 = new System.Windows.Forms.Label();
+            label461 = new System.Windows.Forms.Label();
+            dt_SureAllowance_suredatespouse = new DevExpress.XtraEditors.DateEdit();
+            dt_SureAllowance_suredateself = new DevExpress.XtraEditors.DateEdit();
+            label409 = new System.Windows.Forms.Label();
+            label410 = new System.Windows.Forms.Label();
+            txt_SureAllowance_amttobecarriedfwspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_amttobecarriedfwself = new DevExpress.XtraEditors.TextEdit();
+            label411 = new System.Windows.Forms.Label();
+            label406 = new System.Windows.Forms.Label();
+            label407 = new System.Windows.Forms.Label();
+            txt_SureAllowance_amtsixyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_amtsixyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            label408 = new System.Windows.Forms.Label();
+            label403 = new System.Windows.Forms.Label();
+            label404 = new System.Windows.Forms.Label();
+            txt_SureAllowance_amtfiveyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_amtfiveyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            label405 = new System.Windows.Forms.Label();
+            label400 = new System.Windows.Forms.Label();
+            label401 = new System.Windows.Forms.Label();
+            txt_SureAllowance_amtfouryearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_amtfouryearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            label402 = new System.Windows.Forms.Label();
+            label397 = new System.Windows.Forms.Label();
+            label398 = new System.Windows.Forms.Label();
+            txt_SureAllowance_amtthreeyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_amtthreeyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            label399 = new System.Windows.Forms.Label();
+            label394 = new System.Windows.Forms.Label();
+            label395 = new System.Windows.Forms.Label();
+            txt_SureAllowance_amttwoyearsbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_amttwoyearsbeforeself = new DevExpress.XtraEditors.TextEdit();
+            label396 = new System.Windows.Forms.Label();
+            label391 = new System.Windows.Forms.Label();
+            label392 = new System.Windows.Forms.Label();
+            txt_SureAllowance_amtoneyearbeforespouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_amtoneyearbeforeself = new DevExpress.XtraEditors.TextEdit();
+            label393 = new System.Windows.Forms.Label();
+            label390 = new System.Windows.Forms.Label();
+            label385 = new System.Windows.Forms.Label();
+            label387 = new System.Windows.Forms.Label();
+            txt_SureAllowance_amttotaldeductspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_amttotaldeductself = new DevExpress.XtraEditors.TextEdit();
+            label388 = new System.Windows.Forms.Label();
+            label381 = new System.Windows.Forms.Label();
+            txt_SureAllowance_taxnumberspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_taxnumberself = new DevExpress.XtraEditors.TextEdit();
+            label389 = new System.Windows.Forms.Label();
+            txt_SureAllowance_companyspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_companyself = new DevExpress.XtraEditors.TextEdit();
+            label386 = new System.Windows.Forms.Label();
+            label370 = new System.Windows.Forms.Label();
+            label63 = new System.Windows.Forms.Label();
+            txt_SureAllowance_amtelispouse = new DevExpress.XtraEditors.TextEdit();
+            txt_SureAllowance_amteliself = new DevExpress.XtraEditors.TextEdit();
+            label378 = new System.Windows.Forms.Label();
+            label382 = new System.Windows.Forms.Label();
+            panelControl34 = new DevExpress.XtraEditors.PanelControl();
+            label383 = new System.Windows.Forms.Label();
+            label384 = new System.Windows.Forms.Label();
+            pnl_AssistanceDog = new System.Windows.Forms.Panel();
+            label62 = new System.Windows.Forms.Label();
+            txt_assistdogspouse = new DevExpress.XtraEditors.TextEdit();
+            txt_assistdogself = new DevExpress.XtraEditors.TextEdit();
+            label368 = new System.Windows.Forms.Label();
+            label373 = new System.Windows.Forms.Label();
+            label379 = new System.Windows.Forms.Label();
+            panelControl33 = new DevExpress.XtraEditors.PanelControl();
+            label380 = new System.Windows.Forms.Label();
+            pnl_FisherTaxCredits = new System.Windows.Forms.Panel();
+            label369 = new System.Windows.Forms.Label();
+            panel93 = new System.Windows.Forms.Panel();
+            txt_ftcdaysatseaspouse_cy = new DevExpress.XtraEditors.TextEdit();
+            label371 = new System.Windows.Forms.Label();
+            label372 = new System.Windows.Forms.Label();
+            panel95 = new System.Windows.Forms.Panel();
+            txt_ftcdaysatseaself_cy = new DevExpress.XtraEditors.TextEdit();
+            label374 = new System.Windows.Forms.Label();
+            label375 = new System.Windows.Forms.Label();
+            panelControl32 = new DevExpress.XtraEditors.PanelControl();
+            label376 = new System.Windows.Forms.Label();
+            label377 = new System.Windows.Forms.Label();
+            pnl_EarnedIncomeCredit = new System.Windows.Forms.Panel();
+            chk_earnedincomecreditspouse = new DevExpress.XtraEditors.CheckEdit();
+            chk_earnedincomecreditself = new DevExpress.XtraEditors.CheckEdit();
+            label341 = new System.Windows.Forms.Label();
+            label349 = new System.Windows.Forms.Label();
+            label351 = new System.Windows.Forms.Label();
+            panelControl31 = new DevExpress.XtraEditors.PanelControl();
+            label359 = new System.Windows.Forms.Label();
+            pnl_HomeIncentive = new System.Windows.Forms.Panel();
+            label367 = new System.Windows.Forms.Label();
+            txt_hriCarriedForwardSelf = new DevExpress.XtraEditors.TextEdit();
+            label366 = new System.Windows.Forms.Label();
+            label360 = new System.Windows.Forms.Label();
+            panel90 = new System.Windows.Forms.Panel();
+            txt_hriOnlineClaimSpouse = new DevExpress.XtraEditors.TextEdit();
+            label364 = new System.Windows.Forms.Label();
+            label365 = new System.Windows.Forms.Label();
+            label346 = new System.Windows.Forms.Label();
+            panel97 = new System.Windows.Forms.Panel();
+            txt_hriOnlineClaimSelf = new DevExpress.XtraEditors.TextEdit();
+            label358 = new System.Windows.Forms.Label();
+            label361 = new System.Windows.Forms.Label();
+            panelControl30 = new DevExpress.XtraEditors.PanelControl();
+            label362 = new System.Windows.Forms.Label();
+            label363 = new System.Windows.Forms.Label();
+            pnl_SpecReliefCap = new System.Windows.Forms.Panel();
+            label343 = new System.Windows.Forms.Label();
+            label338 = new System.Windows.Forms.Label();
+            label339 = new System.Windows.Forms.Label();
+            panel87 = new System.Windows.Forms.Panel();
+            mem_refNumberSpouse = new DevExpress.XtraEditors.MemoEdit();
+            txt_identifierSpouse = new DevExpress.XtraEditors.TextEdit();
+            label340 = new System.Windows.Forms.Label();
+            txt_marketValueSpouse = new DevExpress.XtraEditors.TextEdit();
+            mem_aggQualExpendDetailsSpouse = new DevExpress.XtraEditors.MemoEdit();
+            mem_addressQualPremisesSpouse = new DevExpress.XtraEditors.MemoEdit();
+            label342 = new System.Windows.Forms.Label();
+            label344 = new System.Windows.Forms.Label();
+            txt_amountDueCurrYearSpouse = new DevExpress.XtraEditors.TextEdit();
+            btnSpecRelief = new DevExpress.XtraEditors.SimpleButton();
+            label345 = new System.Windows.Forms.Label();
+            label347 = new System.Windows.Forms.Label();
+            panel88 = new System.Windows.Forms.Panel();
+            mem_refNumberSelf = new DevExpress.XtraEditors.MemoEdit();
+            label348 = new System.Windows.Forms.Label();
+            txt_identifierSelf = new DevExpress.XtraEditors.TextEdit();
+            txt_marketValueSelf = new DevExpress.XtraEditors.TextEdit();
+            mem_aggQualExpendDetailsSelf = new DevExpress.XtraEditors.MemoEdit();
+            mem_addressQualPremisesSelf = new DevExpress.XtraEditors.MemoEdit();
+            label350 = new System.Windows.Forms.Label();
+            label352 = new System.Windows.Forms.Label();
+            txt_amountDueCurrYearSelf = new DevExpress.XtraEditors.TextEdit();
+            label353 = new System.Windows.Forms.Label();
+            label354 = new System.Windows.Forms.Label();
+            label355 = new System.Windows.Forms.Label();
+            panelControl29 = new DevExpress.XtraEditors.PanelControl();
+            label356 = new System.Windows.Forms.Label();
+            label357 = new System.Windows.Forms.Label();
+            pnl_SinglePersonGrid = new System.Windows.Forms.Panel();
+            btn_ChildCancel = new DevExpress.XtraEditors.SimpleButton();
+            grd_SinglePerson = new DevExpress.XtraGrid.GridControl();
+            gridViewSinglePerson = new DevExpress.XtraGrid.Views.Grid.GridView();
+            col_name = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_childsurname = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_Claim = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_ChildNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            btn_ChildDelete = new DevExpress.XtraEditors.SimpleButton();
+            btn_ChildEdit = new DevExpress.XtraEditors.SimpleButton();
+            btn_ChildAdd = new DevExpress.XtraEditors.SimpleButton();
+            label190 = new System.Windows.Forms.Label();
+            label189 = new System.Windows.Forms.Label();
+            panelControl28 = new DevExpress.XtraEditors.PanelControl();
+            label205 = new System.Windows.Forms.Label();
+            pnl_ClaimSinglePerson = new System.Windows.Forms.Panel();
+            label188 = new System.Windows.Forms.Label();
+            txt_relinquishernameaddress = new DevExpress.XtraEditors.MemoEdit();
+            label182 = new System.Windows.Forms.Label();
+            txt_relinquisherppsn = new DevExpress.XtraEditors.TextEdit();
+            dt_relinquisherdob = new DevExpress.XtraEditors.DateEdit();
+            label185 = new System.Windows.Forms.Label();
+            label187 = new System.Windows.Forms.Label();
+            opt_nonresidentchildsecondaryclaim = new DevExpress.XtraEditors.RadioGroup();
+            opt_waslivingwithanothersecondary = new DevExpress.XtraEditors.RadioGroup();
+            opt_wasresidentwithsecondaryclaimant = new DevExpress.XtraEditors.RadioGroup();
+            label164 = new System.Windows.Forms.Label();
+            label175 = new System.Windows.Forms.Label();
+            label176 = new System.Windows.Forms.Label();
+            label180 = new System.Windows.Forms.Label();
+            panelControl27 = new DevExpress.XtraEditors.PanelControl();
+            label181 = new System.Windows.Forms.Label();
+            pnl_Relinquishing = new System.Windows.Forms.Panel();
+            txt_relinquisheenameaddress = new DevExpress.XtraEditors.MemoEdit();
+            label100 = new System.Windows.Forms.Label();
+            txt_relinquisheeppsn = new DevExpress.XtraEditors.TextEdit();
+            dt_relinquisheedob = new DevExpress.XtraEditors.DateEdit();
+            label152 = new System.Windows.Forms.Label();
+            label168 = new System.Windows.Forms.Label();
+            label169 = new System.Windows.Forms.Label();
+            label172 = new System.Windows.Forms.Label();
+            panelControl26 = new DevExpress.XtraEditors.PanelControl();
+            label174 = new System.Windows.Forms.Label();
+            pnl_PrimaryClaimant = new System.Windows.Forms.Panel();
+            opt_nonresidentchildclaim = new DevExpress.XtraEditors.RadioGroup();
+            opt_waslivingwithanother = new DevExpress.XtraEditors.RadioGroup();
+            opt_wasresidentwithclaimant = new DevExpress.XtraEditors.RadioGroup();
+            label105 = new System.Windows.Forms.Label();
+            label108 = new System.Windows.Forms.Label();
+            label151 = new System.Windows.Forms.Label();
+            label160 = new System.Windows.Forms.Label();
+            panelControl16 = new DevExpress.XtraEditors.PanelControl();
+            label163 = new System.Windows.Forms.Label();
+            pnl_SinglePersonChildDetails = new System.Windows.Forms.Panel();
+            label54 = new System.Windows.Forms.Label();
+            txt_placeofinstruction = new DevExpress.XtraEditors.MemoEdit();
+            label91 = new System.Windows.Forms.Label();
+            txt_childppsn = new DevExpress.XtraEditors.TextEdit();
+            dt_childdob = new DevExpress.XtraEditors.DateEdit();
+            label89 = new System.Windows.Forms.Label();
+            txt_childsurname = new DevExpress.XtraEditors.TextEdit();
+            label88 = new System.Windows.Forms.Label();
+            txt_childfirstname = new DevExpress.XtraEditors.TextEdit();
+            txt_natureofrelationship = new DevExpress.XtraEditors.TextEdit();
+            label165 = new System.Windows.Forms.Label();
+            label170 = new System.Windows.Forms.Label();
+            panelControl15 = new DevExpress.XtraEditors.PanelControl();
+            label171 = new System.Windows.Forms.Label();
+            pnl_OneParenFamilyTaxCredit = new System.Windows.Forms.Panel();
+            label116 = new System.Windows.Forms.Label();
+            panel67 = new System.Windows.Forms.Panel();
+            chk_claimfamilytaxcredit_cy = new DevExpress.XtraEditors.CheckEdit();
+            label92 = new System.Windows.Forms.Label();
+            panel68 = new System.Windows.Forms.Panel();
+            chk_claimfamilytaxcredit_ly = new DevExpress.XtraEditors.CheckEdit();
+            label93 = new System.Windows.Forms.Label();
+            panelControl13 = new DevExpress.XtraEditors.PanelControl();
+            label109 = new System.Windows.Forms.Label();
+            pnl_Link = new System.Windows.Forms.Panel();
+            pic92 = new DevExpress.XtraEditors.PictureEdit();
+            lbl_MortgageInterestTaxCredit = new System.Windows.Forms.LinkLabel();
+            pic91 = new DevExpress.XtraEditors.PictureEdit();
+            lbl_RentTaxCreditDetails = new System.Windows.Forms.LinkLabel();
+            pic30 = new DevExpress.XtraEditors.PictureEdit();
+            pic370 = new DevExpress.XtraEditors.PictureEdit();
+            pic37 = new DevExpress.XtraEditors.PictureEdit();
+            linkLabel32 = new System.Windows.Forms.LinkLabel();
+            linkLabel10 = new System.Windows.Forms.LinkLabel();
+            pic36 = new DevExpress.XtraEditors.PictureEdit();
+            pic188 = new DevExpress.XtraEditors.PictureEdit();
+            pic18 = new DevExpress.XtraEditors.PictureEdit();
+            linkLabelSCI = new System.Windows.Forms.LinkLabel();
+            pic177 = new DevExpress.XtraEditors.PictureEdit();
+            pic17 = new DevExpress.XtraEditors.PictureEdit();
+            linkLabelSureAllow = new System.Windows.Forms.LinkLabel();
+            pic55 = new DevExpress.XtraEditors.PictureEdit();
+            linkLabel30 = new System.Windows.Forms.LinkLabel();
+            pic35 = new DevExpress.XtraEditors.PictureEdit();
+            linkLabel17 = new System.Windows.Forms.LinkLabel();
+            pic31 = new DevExpress.XtraEditors.PictureEdit();
+            linkLabel31 = new System.Windows.Forms.LinkLabel();
+            pic990 = new DevExpress.XtraEditors.PictureEdit();
+            pic99 = new DevExpress.XtraEditors.PictureEdit();
+            linklabelHomeRenv = new System.Windows.Forms.LinkLabel();
+            pic301 = new DevExpress.XtraEditors.PictureEdit();
+            pic280 = new DevExpress.XtraEditors.PictureEdit();
+            pic29 = new DevExpress.XtraEditors.PictureEdit();
+            pic28 = new DevExpress.XtraEditors.PictureEdit();
+            pic270 = new DevExpress.XtraEditors.PictureEdit();
+            pic27 = new DevExpress.XtraEditors.PictureEdit();
+            pic26 = new DevExpress.XtraEditors.PictureEdit();
+            pic250 = new DevExpress.XtraEditors.PictureEdit();
+            pic25 = new DevExpress.XtraEditors.PictureEdit();
+            pic240 = new DevExpress.XtraEditors.PictureEdit();
+            pic24 = new DevExpress.XtraEditors.PictureEdit();
+            pic230 = new DevExpress.XtraEditors.PictureEdit();
+            pic23 = new DevExpress.XtraEditors.PictureEdit();
+            pic210 = new DevExpress.XtraEditors.PictureEdit();
+            pic21 = new DevExpress.XtraEditors.PictureEdit();
+            pic220 = new DevExpress.XtraEditors.PictureEdit();
+            pic20 = new DevExpress.XtraEditors.PictureEdit();
+            pic199 = new DevExpress.XtraEditors.PictureEdit();
+            pic19 = new DevExpress.XtraEditors.PictureEdit();
+            pic166 = new DevExpress.XtraEditors.PictureEdit();
+            pic16 = new DevExpress.XtraEditors.PictureEdit();
+            pic144 = new DevExpress.XtraEditors.PictureEdit();
+            picSingle = new DevExpress.XtraEditors.PictureEdit();
+            pic14 = new DevExpress.XtraEditors.PictureEdit();
+            pic133 = new DevExpress.XtraEditors.PictureEdit();
+            pic13 = new DevExpress.XtraEditors.PictureEdit();
+            pic122 = new DevExpress.XtraEditors.PictureEdit();
+            pic12 = new DevExpress.XtraEditors.PictureEdit();
+            pic10 = new DevExpress.XtraEditors.PictureEdit();
+            pic9 = new DevExpress.XtraEditors.PictureEdit();
+            pic88 = new DevExpress.XtraEditors.PictureEdit();
+            pic8 = new DevExpress.XtraEditors.PictureEdit();
+            pic77 = new DevExpress.XtraEditors.PictureEdit();
+            pic7 = new DevExpress.XtraEditors.PictureEdit();
+            pic66 = new DevExpress.XtraEditors.PictureEdit();
+            pic6 = new DevExpress.XtraEditors.PictureEdit();
+            pic5 = new DevExpress.XtraEditors.PictureEdit();
+            pic4 = new DevExpress.XtraEditors.PictureEdit();
+            pic40 = new DevExpress.XtraEditors.PictureEdit();
+            pic1 = new DevExpress.XtraEditors.PictureEdit();
+            pic2 = new DevExpress.XtraEditors.PictureEdit();
+            pic3 = new DevExpress.XtraEditors.PictureEdit();
+            linkLabel25 = new System.Windows.Forms.LinkLabel();
+            linkLabel24 = new System.Windows.Forms.LinkLabel();
+            linkLabel4 = new System.Windows.Forms.LinkLabel();
+            linkLabelEii = new System.Windows.Forms.LinkLabel();
+            linkLabel6 = new System.Windows.Forms.LinkLabel();
+            linkLabel7 = new System.Windows.Forms.LinkLabel();
+            linkLabel11 = new System.Windows.Forms.LinkLabel();
+            linkLabel5 = new System.Windows.Forms.LinkLabel();
+            linkLabel23 = new System.Windows.Forms.LinkLabel();
+            linkLabel18 = new System.Windows.Forms.LinkLabel();
+            linkLabel3 = new System.Windows.Forms.LinkLabel();
+            linkLabel8 = new System.Windows.Forms.LinkLabel();
+            linkLabel29 = new System.Windows.Forms.LinkLabel();
+            linkLabel1 = new System.Windows.Forms.LinkLabel();
+            linkLabel12 = new System.Windows.Forms.LinkLabel();
+            linkLabel21 = new System.Windows.Forms.LinkLabel();
+            linkLabel27 = new System.Windows.Forms.LinkLabel();
+            linkLabel28 = new System.Windows.Forms.LinkLabel();
+            linkLabel26 = new System.Windows.Forms.LinkLabel();
+            linkLabel20 = new System.Windows.Forms.LinkLabel();
+            linkLabel2 = new System.Windows.Forms.LinkLabel();
+            linkLabel9 = new System.Windows.Forms.LinkLabel();
+            linkLabel14 = new System.Windows.Forms.LinkLabel();
+            linkLabel13 = new System.Windows.Forms.LinkLabel();
+            linkLabel19 = new System.Windows.Forms.LinkLabel();
+            linkLabel22 = new System.Windows.Forms.LinkLabel();
+            linkLabel15 = new System.Windows.Forms.LinkLabel();
+            pnl_OwnerOccupierRelief = new System.Windows.Forms.Panel();
+            label337 = new System.Windows.Forms.Label();
+            linkLabel16 = new System.Windows.Forms.LinkLabel();
+            label336 = new System.Windows.Forms.Label();
+            panel94 = new System.Windows.Forms.Panel();
+            label271 = new System.Windows.Forms.Label();
+            panel92 = new System.Windows.Forms.Panel();
+            label272 = new System.Windows.Forms.Label();
+            panel42 = new System.Windows.Forms.Panel();
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+            InitializeComponentPart7();
+            InitializeComponentPart8();
+            InitializeComponentPart9();
+            InitializeComponentPart10();
+            InitializeComponentPart11();
+            InitializeComponentPart12();
+            InitializeComponentPart13();
+            InitializeComponentPart14();
+            InitializeComponentPart15();
+            InitializeComponentPart16();
+            InitializeComponentPart17();
+            InitializeComponentPart18();
+            InitializeComponentPart19();
+            InitializeComponentPart20();
+            InitializeComponentPart21();
+            InitializeComponentPart22();
+            InitializeComponentPart23();
+            InitializeComponentPart24();
+            InitializeComponentPart25();
+            InitializeComponentPart26();
+            InitializeComponentPart27();
+            InitializeComponentPart28();
+            InitializeComponentPart29();
+            InitializeComponentPart30();
+            InitializeComponentPart31();
+            InitializeComponentPart32();
+            InitializeComponentPart33();
+            InitializeComponentPart34();
+            InitializeComponentPart35();
+            InitializeComponentPart36();
+            InitializeComponentPart37();
+            InitializeComponentPart38();
+            InitializeComponentPart39();
         }
+        private DevExpress.XtraEditors.SimpleButton btn_ChildAdd;
+        private DevExpress.XtraEditors.SimpleButton btn_ChildCancel;
+        private DevExpress.XtraEditors.SimpleButton btn_ChildDelete;
+        private DevExpress.XtraEditors.SimpleButton btn_ChildEdit;
+        private DevExpress.XtraEditors.SimpleButton btn_MortgageInterestTax_Add;
+        private DevExpress.XtraEditors.SimpleButton btn_MortgageInterestTax_Cancel;
+        private DevExpress.XtraEditors.SimpleButton btn_MortgageInterestTax_Delete;
+        private DevExpress.XtraEditors.SimpleButton btn_MortgageInterestTax_Edit;
+        private DevExpress.XtraEditors.SimpleButton btn_MortgageInterestTax_Save;
+        private DevExpress.XtraEditors.SimpleButton btn_SCIShares_Add;
+        private DevExpress.XtraEditors.SimpleButton btn_SCIShares_Cancel;
+        private DevExpress.XtraEditors.SimpleButton btn_SCIShares_Delete;
+        private DevExpress.XtraEditors.SimpleButton btn_SCIShares_Edit;
+        private DevExpress.XtraEditors.SimpleButton btn_SCIShares_Save;
+        private DevExpress.XtraEditors.SimpleButton btn_Sharesissueafterbudget_Cancel;
+        private DevExpress.XtraEditors.SimpleButton btn_Sharesissueafterbudget_Del;
+        private DevExpress.XtraEditors.SimpleButton btn_Sharesissueafterbudget_Edit;
+        private DevExpress.XtraEditors.SimpleButton btn_Sharesissueafterbudget_Save;
+        private DevExpress.XtraEditors.SimpleButton btn_SharesissueafterbudgetAdd;
+        private DevExpress.XtraEditors.SimpleButton btn_SITMB_Add;
+        private DevExpress.XtraEditors.SimpleButton btn_SITMB_Cancel;
+        private DevExpress.XtraEditors.SimpleButton btn_SITMB_Delete;
+        private DevExpress.XtraEditors.SimpleButton btn_SITMB_Edit;
+        private DevExpress.XtraEditors.SimpleButton btn_SITMB_Save;
+        private DevExpress.XtraEditors.SimpleButton btnSpecRelief;
+        private DevExpress.XtraEditors.CheckEdit chk_claimfamilytaxcredit_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_claimfamilytaxcredit_ly;
+        private DevExpress.XtraEditors.CheckEdit chk_dependentrelativeself;
+        private DevExpress.XtraEditors.CheckEdit chk_earnedincomecreditself;
+        private DevExpress.XtraEditors.CheckEdit chk_formerseparatedself;
+        private DevExpress.XtraEditors.CheckEdit chk_propertyConfirmationSelf1;
+        private DevExpress.XtraEditors.CheckEdit chk_propertyConfirmationSelf2;
+        private DevExpress.XtraEditors.CheckEdit chk_qualifyingproperty;
+        private DevExpress.XtraEditors.CheckEdit chk_rentConfirmationSelf2;
+        private DevExpress.XtraEditors.CheckEdit chk_rentConfirmationSelf3;
+        private DevExpress.XtraEditors.CheckEdit chk_soleresidenceself;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_deductionAmountPercentSelf;
+        private DevExpress.XtraGrid.Columns.GridColumn col_ChildNo;
+        private DevExpress.XtraGrid.Columns.GridColumn col_childsurname;
+        private DevExpress.XtraGrid.Columns.GridColumn col_Claim;
+        private DevExpress.XtraGrid.Columns.GridColumn col_name;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_amttobecarriedfwdself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_amttobecarriedfwdspouse;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_companynameself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_companynamespouse;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_taxnumberself;
+        private DevExpress.XtraGrid.Columns.GridColumn col_SCI_taxnumberspouse;
+        private DevExpress.XtraEditors.DateEdit dt_eii5dateself;
+        private DevExpress.XtraEditors.DateEdit dt_eii5dateself2;
+        private DevExpress.XtraEditors.DateEdit dt_eii5datespouse2;
+        private DevExpress.XtraEditors.DateEdit dt_SCI_Sh_dateofqualificationself;
+        private DevExpress.XtraEditors.DateEdit dt_statequalydateself;
+        private DevExpress.XtraEditors.DateEdit dt_statequalydateself2;
+        private DevExpress.XtraEditors.DateEdit dt_statequalydatespouse2;
+        private DevExpress.XtraEditors.DateEdit dt_SureAllowance_suredateself;
+        private DevExpress.XtraGrid.GridControl grd_MortgageInterestTaxCredit;
+        private DevExpress.XtraGrid.GridControl grd_SCIShares;
+        private DevExpress.XtraGrid.GridControl grd_SharesITMB;
+        private DevExpress.XtraGrid.GridControl grd_SinglePerson;
+        private DevExpress.XtraGrid.Views.Grid.GridView grdView_SCIShares;
+        private DevExpress.XtraGrid.Views.Grid.GridView grdView_Sharesissueafterbudget;
+        private DevExpress.XtraGrid.GridControl grid_Sharesissueafterbudget;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn25;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn26;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn27;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn28;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn29;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn30;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn31;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn32;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn33;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn34;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn35;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn36;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn37;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn38;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn39;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn40;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn41;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn42;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn43;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn44;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn45;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn46;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn47;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn48;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn49;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn52;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
+        private DevExpress.XtraGrid.Columns.GridColumn gridColumn7;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView_RentTaxCredit;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView_SharesITMB;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridViewSinglePerson;
+        private DevExpress.XtraGrid.Views.Grid.GridView gvw_MortgageInterestTaxCredit;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label151;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.Label label160;
+        private System.Windows.Forms.Label label163;
+        private System.Windows.Forms.Label label164;
+        private System.Windows.Forms.Label label165;
+        private System.Windows.Forms.Label label168;
+        private System.Windows.Forms.Label label169;
+        private System.Windows.Forms.Label label170;
+        private System.Windows.Forms.Label label171;
+        private System.Windows.Forms.Label label172;
+        private System.Windows.Forms.Label label174;
+        private System.Windows.Forms.Label label175;
+        private System.Windows.Forms.Label label176;
+        private System.Windows.Forms.Label label180;
+        private System.Windows.Forms.Label label181;
+        private System.Windows.Forms.Label label182;
+        private System.Windows.Forms.Label label185;
+        private System.Windows.Forms.Label label187;
+        private System.Windows.Forms.Label label188;
+        private System.Windows.Forms.Label label189;
+        private System.Windows.Forms.Label label190;
+        private System.Windows.Forms.Label label205;
+        private System.Windows.Forms.Label label271;
+        private System.Windows.Forms.Label label272;
+        private System.Windows.Forms.Label label336;
+        private System.Windows.Forms.Label label337;
+        private System.Windows.Forms.Label label338;
+        private System.Windows.Forms.Label label339;
+        private System.Windows.Forms.Label label340;
+        private System.Windows.Forms.Label label341;
+        private System.Windows.Forms.Label label342;
+        private System.Windows.Forms.Label label343;
+        private System.Windows.Forms.Label label344;
+        private System.Windows.Forms.Label label345;
+        private System.Windows.Forms.Label label346;
+        private System.Windows.Forms.Label label347;
+        private System.Windows.Forms.Label label348;
+        private System.Windows.Forms.Label label349;
+        private System.Windows.Forms.Label label350;
+        private System.Windows.Forms.Label label351;
+        private System.Windows.Forms.Label label352;
+        private System.Windows.Forms.Label label353;
+        private System.Windows.Forms.Label label354;
+        private System.Windows.Forms.Label label355;
+        private System.Windows.Forms.Label label356;
+        private System.Windows.Forms.Label label357;
+        private System.Windows.Forms.Label label358;
+        private System.Windows.Forms.Label label359;
+        private System.Windows.Forms.Label label361;
+        private System.Windows.Forms.Label label362;
+        private System.Windows.Forms.Label label363;
+        private System.Windows.Forms.Label label364;
+        private System.Windows.Forms.Label label366;
+        private System.Windows.Forms.Label label367;
+        private System.Windows.Forms.Label label368;
+        private System.Windows.Forms.Label label369;
+        private System.Windows.Forms.Label label370;
+        private System.Windows.Forms.Label label371;
+        private System.Windows.Forms.Label label372;
+        private System.Windows.Forms.Label label373;
+        private System.Windows.Forms.Label label374;
+        private System.Windows.Forms.Label label375;
+        private System.Windows.Forms.Label label376;
+        private System.Windows.Forms.Label label377;
+        private System.Windows.Forms.Label label378;
+        private System.Windows.Forms.Label label379;
+        private System.Windows.Forms.Label label380;
+        private System.Windows.Forms.Label label381;
+        private System.Windows.Forms.Label label382;
+        private System.Windows.Forms.Label label383;
+        private System.Windows.Forms.Label label384;
+        private System.Windows.Forms.Label label385;
+        private System.Windows.Forms.Label label386;
+        private System.Windows.Forms.Label label387;
+        private System.Windows.Forms.Label label388;
+        private System.Windows.Forms.Label label389;
+        private System.Windows.Forms.Label label390;
+        private System.Windows.Forms.Label label391;
+        private System.Windows.Forms.Label label392;
+        private System.Windows.Forms.Label label393;
+        private System.Windows.Forms.Label label394;
+        private System.Windows.Forms.Label label395;
+        private System.Windows.Forms.Label label396;
+        private System.Windows.Forms.Label label397;
+        private System.Windows.Forms.Label label398;
+        private System.Windows.Forms.Label label399;
+        private System.Windows.Forms.Label label400;
+        private System.Windows.Forms.Label label401;
+        private System.Windows.Forms.Label label402;
+        private System.Windows.Forms.Label label403;
+        private System.Windows.Forms.Label label404;
+        private System.Windows.Forms.Label label405;
+        private System.Windows.Forms.Label label406;
+        private System.Windows.Forms.Label label407;
+        private System.Windows.Forms.Label label408;
+        private System.Windows.Forms.Label label409;
+        private System.Windows.Forms.Label label410;
+        private System.Windows.Forms.Label label411;
+        private System.Windows.Forms.Label label416;
+        private System.Windows.Forms.Label label422;
+        private System.Windows.Forms.Label label423;
+        private System.Windows.Forms.Label label424;
+        private System.Windows.Forms.Label label425;
+        private System.Windows.Forms.Label label426;
+        private System.Windows.Forms.Label label427;
+        private System.Windows.Forms.Label label428;
+        private System.Windows.Forms.Label label429;
+        private System.Windows.Forms.Label label430;
+        private System.Windows.Forms.Label label431;
+        private System.Windows.Forms.Label label432;
+        private System.Windows.Forms.Label label433;
+        private System.Windows.Forms.Label label434;
+        private System.Windows.Forms.Label label435;
+        private System.Windows.Forms.Label label436;
+        private System.Windows.Forms.Label label437;
+        private System.Windows.Forms.Label label438;
+        private System.Windows.Forms.Label label439;
+        private System.Windows.Forms.Label label440;
+        private System.Windows.Forms.Label label441;
+        private System.Windows.Forms.Label label442;
+        private System.Windows.Forms.Label label443;
+        private System.Windows.Forms.Label label444;
+        private System.Windows.Forms.Label label445;
+        private System.Windows.Forms.Label label446;
+        private System.Windows.Forms.Label label447;
+        private System.Windows.Forms.Label label448;
+        private System.Windows.Forms.Label label449;
+        private System.Windows.Forms.Label label450;
+        private System.Windows.Forms.Label label451;
+        private System.Windows.Forms.Label label452;
+        private System.Windows.Forms.Label label453;
+        private System.Windows.Forms.Label label454;
+        private System.Windows.Forms.Label label455;
+        private System.Windows.Forms.Label label456;
+        private System.Windows.Forms.Label label457;
+        private System.Windows.Forms.Label label458;
+        private System.Windows.Forms.Label label459;
+        private System.Windows.Forms.Label label460;
+        private System.Windows.Forms.Label label461;
+        private System.Windows.Forms.Label label462;
+        private System.Windows.Forms.Label label463;
+        private System.Windows.Forms.Label label464;
+        private System.Windows.Forms.Label label465;
+        private System.Windows.Forms.Label label466;
+        private System.Windows.Forms.Label label467;
+        private System.Windows.Forms.Label label468;
+        private System.Windows.Forms.Label label469;
+        private System.Windows.Forms.Label label470;
+        private System.Windows.Forms.Label label471;
+        private System.Windows.Forms.Label label472;
+        private System.Windows.Forms.Label label473;
+        private System.Windows.Forms.Label label474;
+        private System.Windows.Forms.Label label475;
+        private System.Windows.Forms.Label label476;
+        private System.Windows.Forms.Label label477;
+        private System.Windows.Forms.Label label478;
+        private System.Windows.Forms.Label label479;
+        private System.Windows.Forms.Label label480;
+        private System.Windows.Forms.Label label481;
+        private System.Windows.Forms.Label label482;
+        private System.Windows.Forms.Label label507;
+        private System.Windows.Forms.Label label508;
+        private System.Windows.Forms.Label label509;
+        private System.Windows.Forms.Label label510;
+        private System.Windows.Forms.Label label511;
+        private System.Windows.Forms.Label label512;
+        private System.Windows.Forms.Label label513;
+        private System.Windows.Forms.Label label514;
+        private System.Windows.Forms.Label label515;
+        private System.Windows.Forms.Label label516;
+        private System.Windows.Forms.Label label517;
+        private System.Windows.Forms.Label label518;
+        private System.Windows.Forms.Label label519;
+        private System.Windows.Forms.Label label527;
+        private System.Windows.Forms.Label label528;
+        private System.Windows.Forms.Label label529;
+        private System.Windows.Forms.Label label530;
+        private System.Windows.Forms.Label label531;
+        private System.Windows.Forms.Label label532;
+        private System.Windows.Forms.Label label533;
+        private System.Windows.Forms.Label label534;
+        private System.Windows.Forms.Label label535;
+        private System.Windows.Forms.Label label536;
+        private System.Windows.Forms.Label label537;
+        private System.Windows.Forms.Label label538;
+        private System.Windows.Forms.Label label539;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label540;
+        private System.Windows.Forms.Label label541;
+        private System.Windows.Forms.Label label542;
+        private System.Windows.Forms.Label label543;
+        private System.Windows.Forms.Label label544;
+        private System.Windows.Forms.Label label545;
+        private System.Windows.Forms.Label label546;
+        private System.Windows.Forms.Label label547;
+        private System.Windows.Forms.Label label548;
+        private System.Windows.Forms.Label label549;
+        private System.Windows.Forms.Label label550;
+        private System.Windows.Forms.Label label551;
+        private System.Windows.Forms.Label label552;
+        private System.Windows.Forms.Label label553;
+        private System.Windows.Forms.Label label554;
+        private System.Windows.Forms.Label label555;
+        private System.Windows.Forms.Label label556;
+        private System.Windows.Forms.Label label557;
+        private System.Windows.Forms.Label label558;
+        private System.Windows.Forms.Label label559;
+        private System.Windows.Forms.Label label560;
+        private System.Windows.Forms.Label label561;
+        private System.Windows.Forms.Label label562;
+        private System.Windows.Forms.Label label563;
+        private System.Windows.Forms.Label label564;
+        private System.Windows.Forms.Label label565;
+        private System.Windows.Forms.Label label566;
+        private System.Windows.Forms.Label label567;
+        private System.Windows.Forms.Label label568;
+        private System.Windows.Forms.Label label569;
+        private System.Windows.Forms.Label label570;
+        private System.Windows.Forms.Label label571;
+        private System.Windows.Forms.Label label572;
+        private System.Windows.Forms.Label label573;
+        private System.Windows.Forms.Label label574;
+        private System.Windows.Forms.Label label575;
+        private System.Windows.Forms.Label label576;
+        private System.Windows.Forms.Label label577;
+        private System.Windows.Forms.Label label578;
+        private System.Windows.Forms.Label label579;
+        private System.Windows.Forms.Label label580;
+        private System.Windows.Forms.Label label581;
+        private System.Windows.Forms.Label label582;
+        private System.Windows.Forms.Label label583;
+        private System.Windows.Forms.Label label584;
+        private System.Windows.Forms.Label label585;
+        private System.Windows.Forms.Label label586;
+        private System.Windows.Forms.Label label587;
+        private System.Windows.Forms.Label label588;
+        private System.Windows.Forms.Label label589;
+        private System.Windows.Forms.Label label590;
+        private System.Windows.Forms.Label label591;
+        private System.Windows.Forms.Label label592;
+        private System.Windows.Forms.Label label593;
+        private System.Windows.Forms.Label label594;
+        private System.Windows.Forms.Label label595;
+        private System.Windows.Forms.Label label596;
+        private System.Windows.Forms.Label label597;
+        private System.Windows.Forms.Label label598;
+        private System.Windows.Forms.Label label599;
+        private System.Windows.Forms.Label label600;
+        private System.Windows.Forms.Label label601;
+        private System.Windows.Forms.Label label602;
+        private System.Windows.Forms.Label label603;
+        private System.Windows.Forms.Label label604;
+        private System.Windows.Forms.Label label605;
+        private System.Windows.Forms.Label label606;
+        private System.Windows.Forms.Label label607;
+        private System.Windows.Forms.Label label608;
+        private System.Windows.Forms.Label label609;
+        private System.Windows.Forms.Label label610;
+        private System.Windows.Forms.Label label611;
+        private System.Windows.Forms.Label label612;
+        private System.Windows.Forms.Label label613;
+        private System.Windows.Forms.Label label614;
+        private System.Windows.Forms.Label label615;
+        private System.Windows.Forms.Label label616;
+        private System.Windows.Forms.Label label617;
+        private System.Windows.Forms.Label label618;
+        private System.Windows.Forms.Label label619;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label620;
+        private System.Windows.Forms.Label label621;
+        private System.Windows.Forms.Label label622;
+        private System.Windows.Forms.Label label623;
+        private System.Windows.Forms.Label label624;
+        private System.Windows.Forms.Label label625;
+        private System.Windows.Forms.Label label626;
+        private System.Windows.Forms.Label label627;
+        private System.Windows.Forms.Label label628;
+        private System.Windows.Forms.Label label629;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label630;
+        private System.Windows.Forms.Label label631;
+        private System.Windows.Forms.Label label632;
+        private System.Windows.Forms.Label label633;
+        private System.Windows.Forms.Label label634;
+        private System.Windows.Forms.Label label635;
+        private System.Windows.Forms.Label label636;
+        private System.Windows.Forms.Label label637;
+        private System.Windows.Forms.Label label638;
+        private System.Windows.Forms.Label label639;
+        private System.Windows.Forms.Label label640;
+        private System.Windows.Forms.Label label641;
+        private System.Windows.Forms.Label label642;
+        private System.Windows.Forms.Label label643;
+        private System.Windows.Forms.Label label644;
+        private System.Windows.Forms.Label label650;
+        private System.Windows.Forms.Label label651;
+        private System.Windows.Forms.Label label653;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.LinkLabel lbl_MortgageInterestTaxCredit;
+        private System.Windows.Forms.LinkLabel lbl_RentTaxCreditDetails;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkLabel10;
+        private System.Windows.Forms.LinkLabel linkLabel11;
+        private System.Windows.Forms.LinkLabel linkLabel12;
+        private System.Windows.Forms.LinkLabel linkLabel13;
+        private System.Windows.Forms.LinkLabel linkLabel14;
+        private System.Windows.Forms.LinkLabel linkLabel15;
+        private System.Windows.Forms.LinkLabel linkLabel16;
+        private System.Windows.Forms.LinkLabel linkLabel17;
+        private System.Windows.Forms.LinkLabel linkLabel18;
+        private System.Windows.Forms.LinkLabel linkLabel19;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.LinkLabel linkLabel20;
+        private System.Windows.Forms.LinkLabel linkLabel21;
+        private System.Windows.Forms.LinkLabel linkLabel22;
+        private System.Windows.Forms.LinkLabel linkLabel23;
+        private System.Windows.Forms.LinkLabel linkLabel24;
+        private System.Windows.Forms.LinkLabel linkLabel25;
+        private System.Windows.Forms.LinkLabel linkLabel26;
+        private System.Windows.Forms.LinkLabel linkLabel27;
+        private System.Windows.Forms.LinkLabel linkLabel28;
+        private System.Windows.Forms.LinkLabel linkLabel29;
+        private System.Windows.Forms.LinkLabel linkLabel3;
+        private System.Windows.Forms.LinkLabel linkLabel30;
+        private System.Windows.Forms.LinkLabel linkLabel31;
+        private System.Windows.Forms.LinkLabel linkLabel32;
+        private System.Windows.Forms.LinkLabel linkLabel4;
+        private System.Windows.Forms.LinkLabel linkLabel5;
+        private System.Windows.Forms.LinkLabel linkLabel6;
+        private System.Windows.Forms.LinkLabel linkLabel7;
+        private System.Windows.Forms.LinkLabel linkLabel8;
+        private System.Windows.Forms.LinkLabel linkLabel9;
+        private System.Windows.Forms.LinkLabel linkLabelEii;
+        private System.Windows.Forms.LinkLabel linklabelHomeRenv;
+        private System.Windows.Forms.LinkLabel linkLabelSCI;
+        private System.Windows.Forms.LinkLabel linkLabelSureAllow;
+        private DevExpress.XtraEditors.MemoEdit mem_addressQualPremisesSelf;
+        private DevExpress.XtraEditors.MemoEdit mem_addressQualPremisesSpouse;
+        private DevExpress.XtraEditors.MemoEdit mem_aggQualExpendDetailsSelf;
+        private DevExpress.XtraEditors.MemoEdit mem_aggQualExpendDetailsSpouse;
+        private DevExpress.XtraEditors.MemoEdit mem_refNumberSelf;
+        private DevExpress.XtraEditors.MemoEdit mem_refNumberSpouse;
+        private DevExpress.XtraEditors.RadioGroup opt_nonresidentchildclaim;
+        private DevExpress.XtraEditors.RadioGroup opt_nonresidentchildsecondaryclaim;
+        private DevExpress.XtraEditors.RadioGroup opt_waslivingwithanother;
+        private DevExpress.XtraEditors.RadioGroup opt_waslivingwithanothersecondary;
+        private System.Windows.Forms.Panel panel42;
+        private System.Windows.Forms.Panel panel67;
+        private System.Windows.Forms.Panel panel68;
+        private System.Windows.Forms.Panel panel88;
+        private System.Windows.Forms.Panel panel92;
+        private System.Windows.Forms.Panel panel93;
+        private System.Windows.Forms.Panel panel94;
+        private System.Windows.Forms.Panel panel95;
+        private System.Windows.Forms.Panel panel97;
+        private DevExpress.XtraEditors.PanelControl panelControl13;
+        private DevExpress.XtraEditors.PanelControl panelControl15;
+        private DevExpress.XtraEditors.PanelControl panelControl16;
+        private DevExpress.XtraEditors.PanelControl panelControl26;
+        private DevExpress.XtraEditors.PanelControl panelControl27;
+        private DevExpress.XtraEditors.PanelControl panelControl28;
+        private DevExpress.XtraEditors.PanelControl panelControl29;
+        private DevExpress.XtraEditors.PanelControl panelControl30;
+        private DevExpress.XtraEditors.PanelControl panelControl31;
+        private DevExpress.XtraEditors.PanelControl panelControl32;
+        private DevExpress.XtraEditors.PanelControl panelControl33;
+        private DevExpress.XtraEditors.PanelControl panelControl34;
+        private DevExpress.XtraEditors.PanelControl panelControl35;
+        private DevExpress.XtraEditors.PanelControl panelControl36;
+        private DevExpress.XtraEditors.PanelControl panelControl37;
+        private DevExpress.XtraEditors.PanelControl panelControl41;
+        private DevExpress.XtraEditors.PanelControl panelControl42;
+        private DevExpress.XtraEditors.PanelControl panelControl43;
+        private DevExpress.XtraEditors.PictureEdit pic1;
+        private DevExpress.XtraEditors.PictureEdit pic10;
+        private DevExpress.XtraEditors.PictureEdit pic12;
+        private DevExpress.XtraEditors.PictureEdit pic122;
+        private DevExpress.XtraEditors.PictureEdit pic13;
+        private DevExpress.XtraEditors.PictureEdit pic133;
+        private DevExpress.XtraEditors.PictureEdit pic14;
+        private DevExpress.XtraEditors.PictureEdit pic144;
+        private DevExpress.XtraEditors.PictureEdit pic16;
+        private DevExpress.XtraEditors.PictureEdit pic166;
+        private DevExpress.XtraEditors.PictureEdit pic17;
+        private DevExpress.XtraEditors.PictureEdit pic177;
+        private DevExpress.XtraEditors.PictureEdit pic18;
+        private DevExpress.XtraEditors.PictureEdit pic188;
+        private DevExpress.XtraEditors.PictureEdit pic19;
+        private DevExpress.XtraEditors.PictureEdit pic199;
+        private DevExpress.XtraEditors.PictureEdit pic2;
+        private DevExpress.XtraEditors.PictureEdit pic20;
+        private DevExpress.XtraEditors.PictureEdit pic21;
+        private DevExpress.XtraEditors.PictureEdit pic210;
+        private DevExpress.XtraEditors.PictureEdit pic220;
+        private DevExpress.XtraEditors.PictureEdit pic23;
+        private DevExpress.XtraEditors.PictureEdit pic230;
+        private DevExpress.XtraEditors.PictureEdit pic24;
+        private DevExpress.XtraEditors.PictureEdit pic240;
+        private DevExpress.XtraEditors.PictureEdit pic25;
+        private DevExpress.XtraEditors.PictureEdit pic250;
+        private DevExpress.XtraEditors.PictureEdit pic26;
+        private DevExpress.XtraEditors.PictureEdit pic27;
+        private DevExpress.XtraEditors.PictureEdit pic270;
+        private DevExpress.XtraEditors.PictureEdit pic28;
+        private DevExpress.XtraEditors.PictureEdit pic280;
+        private DevExpress.XtraEditors.PictureEdit pic29;
+        private DevExpress.XtraEditors.PictureEdit pic3;
+        private DevExpress.XtraEditors.PictureEdit pic30;
+        private DevExpress.XtraEditors.PictureEdit pic301;
+        private DevExpress.XtraEditors.PictureEdit pic31;
+        private DevExpress.XtraEditors.PictureEdit pic35;
+        private DevExpress.XtraEditors.PictureEdit pic36;
+        private DevExpress.XtraEditors.PictureEdit pic37;
+        private DevExpress.XtraEditors.PictureEdit pic370;
+        private DevExpress.XtraEditors.PictureEdit pic4;
+        private DevExpress.XtraEditors.PictureEdit pic40;
+        private DevExpress.XtraEditors.PictureEdit pic5;
+        private DevExpress.XtraEditors.PictureEdit pic55;
+        private DevExpress.XtraEditors.PictureEdit pic6;
+        private DevExpress.XtraEditors.PictureEdit pic66;
+        private DevExpress.XtraEditors.PictureEdit pic7;
+        private DevExpress.XtraEditors.PictureEdit pic77;
+        private DevExpress.XtraEditors.PictureEdit pic8;
+        private DevExpress.XtraEditors.PictureEdit pic88;
+        private DevExpress.XtraEditors.PictureEdit pic9;
+        private DevExpress.XtraEditors.PictureEdit pic91;
+        private DevExpress.XtraEditors.PictureEdit pic92;
+        private DevExpress.XtraEditors.PictureEdit pic99;
+        private DevExpress.XtraEditors.PictureEdit pic990;
+        private DevExpress.XtraEditors.PictureEdit picSingle;
+        private System.Windows.Forms.Panel pnl_AssistanceDog;
+        private System.Windows.Forms.Panel pnl_EarnedIncomeCredit;
+        private System.Windows.Forms.Panel pnl_FisherTaxCredits;
+        private System.Windows.Forms.Panel pnl_HomeIncentive;
+        private System.Windows.Forms.Panel pnl_MortgageInterestTaxCredit;
+        private System.Windows.Forms.Panel pnl_MortgageInterestTaxCreditEntry;
+        private System.Windows.Forms.Panel pnl_OneParenFamilyTaxCredit;
+        private System.Windows.Forms.Panel pnl_SCIinvestments;
+        private System.Windows.Forms.Panel pnl_SCIinvestmentsShares;
+        private System.Windows.Forms.Panel pnl_SCIinvestmentsShares_Entry;
+        private System.Windows.Forms.Panel pnl_SharesIssuedEntryAfterBudget;
+        private System.Windows.Forms.Panel pnl_Sharesissuedincurrentyearsheldminsevenyears;
+        private System.Windows.Forms.Panel pnl_SharesITMB;
+        private System.Windows.Forms.Panel pnl_SharesITMB_Entry;
+        private System.Windows.Forms.Panel pnl_SpecReliefCap;
+        private System.Windows.Forms.Panel pnl_SureAllowances;
+        private DevExpress.XtraEditors.TextEdit txt_amountDueCurrYearSelf;
+        private DevExpress.XtraEditors.TextEdit txt_amountDueCurrYearSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_amtdeductionunder502aself;
+        private DevExpress.XtraEditors.TextEdit txt_amtdeductionunder502aself2;
+        private DevExpress.XtraEditors.TextEdit txt_amtdeductionunder502aspouse2;
+        private DevExpress.XtraEditors.TextEdit txt_amteligiblesharesself;
+        private DevExpress.XtraEditors.TextEdit txt_amteligiblesharesself2;
+        private DevExpress.XtraEditors.TextEdit txt_amteligiblesharesspouse2;
+        private DevExpress.XtraEditors.TextEdit txt_amtinvestedprevself;
+        private DevExpress.XtraEditors.TextEdit txt_amtinvestunder502aself;
+        private DevExpress.XtraEditors.TextEdit txt_amtinvestunder502aself2;
+        private DevExpress.XtraEditors.TextEdit txt_amtinvestunder502aspouse2;
+        private DevExpress.XtraEditors.TextEdit txt_amttobecarriedfwdself;
+        private DevExpress.XtraEditors.TextEdit txt_amttobecarriedfwdself2;
+        private DevExpress.XtraEditors.TextEdit txt_amttobecarriedfwdspouse2;
+        private DevExpress.XtraEditors.TextEdit txt_assistdogself;
+        private DevExpress.XtraEditors.TextEdit txt_companynameself;
+        private DevExpress.XtraEditors.TextEdit txt_companynameself2;
+        private DevExpress.XtraEditors.TextEdit txt_companynamespouse2;
+        private DevExpress.XtraEditors.TextEdit txt_daysintpaidcurrentyearother2self;
+        private DevExpress.XtraEditors.TextEdit txt_daysintpaidcurrentyearother3self;
+        private DevExpress.XtraEditors.TextEdit txt_daysintpaidcurrentyearself;
+        private DevExpress.XtraEditors.TextEdit txt_daysintpaidprevyearother2self;
+        private DevExpress.XtraEditors.TextEdit txt_daysintpaidprevyearother3self;
+        private DevExpress.XtraEditors.TextEdit txt_daysintpaidprevyearself;
+        private DevExpress.XtraEditors.TextEdit txt_deductionAmountSelf;
+        private DevExpress.XtraEditors.TextEdit txt_deductionAmtfiveyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_deductionAmtfouryearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_deductionAmtoneyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_deductionAmtsixyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_deductionAmtthreeyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_deductionAmttobecarriedfwself;
+        private DevExpress.XtraEditors.TextEdit txt_deductionAmttwoyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_deductionFromTotalAmountSelf;
+        private DevExpress.XtraEditors.TextEdit txt_ftcdaysatseaself_cy;
+        private DevExpress.XtraEditors.TextEdit txt_hriCarriedForwardSelf;
+        private DevExpress.XtraEditors.TextEdit txt_hriOnlineClaimSelf;
+        private DevExpress.XtraEditors.TextEdit txt_hriOnlineClaimSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_identifierSelf;
+        private DevExpress.XtraEditors.TextEdit txt_identifierSpouse;
+        private DevExpress.XtraEditors.TextEdit txt_interestpaidcurrentyearself;
+        private DevExpress.XtraEditors.TextEdit txt_interestpaidprevyearself;
+        private DevExpress.XtraEditors.TextEdit txt_interestyoucurrentyearself;
+        private DevExpress.XtraEditors.TextEdit txt_interestyouprevyearself;
+        private DevExpress.XtraEditors.TextEdit txt_intpaidcurrentyearother2self;
+        private DevExpress.XtraEditors.TextEdit txt_intpaidcurrentyearother3self;
+        private DevExpress.XtraEditors.TextEdit txt_intpaidprevyearother2self;
+        private DevExpress.XtraEditors.TextEdit txt_intpaidprevyearother3self;
+        private DevExpress.XtraEditors.TextEdit txt_loanvalueprevyearself;
+        private DevExpress.XtraEditors.TextEdit txt_lptid;
+        private DevExpress.XtraEditors.TextEdit txt_marketValueSelf;
+        private DevExpress.XtraEditors.TextEdit txt_marketValueSpouse;
+        private DevExpress.XtraEditors.MemoEdit txt_placeofinstruction;
+        private DevExpress.XtraEditors.TextEdit txt_SCI_Sh_amtdeductionunder502aself;
+        private DevExpress.XtraEditors.TextEdit txt_SCI_Sh_amtinvestedprevself;
+        private DevExpress.XtraEditors.TextEdit txt_SCI_Sh_amtinvestunder502aself;
+        private DevExpress.XtraEditors.TextEdit txt_SCI_Sh_amtSharesself;
+        private DevExpress.XtraEditors.TextEdit txt_SCI_Sh_amttobecarriedfwdself;
+        private DevExpress.XtraEditors.TextEdit txt_SCI_Sh_companynameself;
+        private DevExpress.XtraEditors.TextEdit txt_SCI_Sh_taxnumberself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amteliself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtfiveyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtfouryearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtinvestedprevself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtoneyearbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtsixyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amtthreeyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amttobecarriedfwself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amttotaldeductself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_amttwoyearsbeforeself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_companyself;
+        private DevExpress.XtraEditors.TextEdit txt_SureAllowance_taxnumberself;
+        private DevExpress.XtraEditors.TextEdit txt_taxreferenceself;
+        private DevExpress.XtraEditors.TextEdit txt_taxreferenceself2;
+        private DevExpress.XtraEditors.TextEdit txt_taxreferencespouse2;
     }
 }
