@@ -20,7 +20,7 @@ namespace Personal_TAX
         private frmPTaxDetails objPTaxDetails;
         private System.ComponentModel.IContainer components = null;
 
-        // From frmRestrictionOfReliefs2011.Designer.cs.
+        // From frmRestrictionOfReliefs2011.Themes.cs.
         public void ChangeThemeLilian()
         {
         

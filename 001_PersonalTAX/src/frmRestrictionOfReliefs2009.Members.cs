@@ -20,7 +20,7 @@ namespace Personal_TAX
         private frmPTaxDetails objPTaxDetails;
         private System.ComponentModel.IContainer components = null;
 
-        // From frmRestrictionOfReliefs2011.Designer.cs.
+        // From frmRestrictionOfReliefs2011.Themes.cs.
         public void ChangeThemeBlue()
         {
         
@@ -60,7 +60,7 @@ namespace Personal_TAX
             panelControl11.Appearance.Options.UseBackColor = true;
         }
 
-        // From frmRestrictionOfReliefs2011.Designer.cs.
+        // From frmRestrictionOfReliefs2011.Themes.cs.
         public void ChangeThemeCaramel()
         {
         
@@ -100,7 +100,7 @@ namespace Personal_TAX
             panelControl11.Appearance.Options.UseBackColor = true;
         }
 
-        // From frmRestrictionOfReliefs2011.Designer.cs.
+        // From frmRestrictionOfReliefs2011.Themes.cs.
         public void ChangeThemeCoffie()
         {
         
@@ -140,7 +140,7 @@ namespace Personal_TAX
             panelControl11.Appearance.Options.UseBackColor = true;
         }
 
-        // From frmRestrictionOfReliefs2011.Designer.cs.
+        // From frmRestrictionOfReliefs2011.Themes.cs.
         public void ChangeThemeFlat()
         {
         
@@ -180,7 +180,7 @@ namespace Personal_TAX
             panelControl11.Appearance.Options.UseBackColor = true;
         }
 
-        // From frmRestrictionOfReliefs2011.Designer.cs.
+        // From frmRestrictionOfReliefs2011.Themes.cs.
         public void ChangeThemeGlassOceans()
         {
         
@@ -220,7 +220,7 @@ namespace Personal_TAX
             panelControl11.Appearance.Options.UseBackColor = true;
         }
 
-        // From frmRestrictionOfReliefs2011.Designer.cs.
+        // From frmRestrictionOfReliefs2011.Themes.cs.
         public void ChangeThemeiMaginary()
         {
         
@@ -260,7 +260,7 @@ namespace Personal_TAX
             panelControl11.Appearance.Options.UseBackColor = true;
         }
 
-        // From frmRestrictionOfReliefs2011.Designer.cs.
+        // From frmRestrictionOfReliefs2011.Themes.cs.
         public void ChangeThemeLilian()
         {
         

@@ -21,7 +21,7 @@ namespace Personal_TAX
         private frmPTaxDetails objPTaxDetails;
         private System.ComponentModel.IContainer components = null;
 
-        // From frmRestrictionOfReliefs2009.Designer.cs.
+        // From frmRestrictionOfReliefs2009.SpouseDisabled.cs.
         public void ChangeThemeAsphaltWorld()
         {
             this.panelControl10.Appearance.BackColor = System.Drawing.Color.FromArgb(250, 250, 250);
@@ -61,7 +61,7 @@ namespace Personal_TAX
             this.label244.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
         }
 
-        // From frmRestrictionOfReliefs2009.Designer.cs.
+        // From frmRestrictionOfReliefs2009.SpouseDisabled.cs.
         public void ChangeThemeBlack()
         {
             this.panelControl10.Appearance.BackColor = System.Drawing.Color.FromArgb(102, 102, 102);
@@ -94,7 +94,7 @@ namespace Personal_TAX
             this.panelControl11.Appearance.Options.UseBackColor = true;
         }
 
-        // From frmRestrictionOfReliefs2009.7.cs.
+        // From frmRestrictionOfReliefs2009.ChangeThemeStardust.cs.
         /// <summary>
         /// Each theme method paints the same seven panels with a vertical two-colour gradient.
         /// UseBackColor must be set, or the appearance colours are ignored in favour of the skin.
@@ -131,7 +131,7 @@ namespace Personal_TAX
            this.panelControl11.Appearance.Options.UseBackColor = true;
         }
 
-        // From frmRestrictionOfReliefs2009.7.cs.
+        // From frmRestrictionOfReliefs2009.ChangeThemeStardust.cs.
         /// <summary>
         /// Uses the same colour pair as ChangeThemeUltraFlat. A change to one should be matched in
         /// the other if the two are to look the same.
@@ -168,7 +168,7 @@ namespace Personal_TAX
             this.panelControl11.Appearance.Options.UseBackColor = true;
         }
 
-        // From frmRestrictionOfReliefs2009.7.cs.
+        // From frmRestrictionOfReliefs2009.ChangeThemeStardust.cs.
         public void ChangeThemeUltraFlat()
         {
             this.panelControl10.Appearance.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(90)), ((System.Byte)(132)), ((System.Byte)(204)));
@@ -201,7 +201,7 @@ namespace Personal_TAX
             this.panelControl11.Appearance.Options.UseBackColor = true;
         }
 
-        // From frmRestrictionOfReliefs2009.7.cs.
+        // From frmRestrictionOfReliefs2009.ChangeThemeStardust.cs.
         /// <summary>
         /// Light blue gradient, applied to the same seven panels as the other themes.
         /// </summary>
@@ -237,7 +237,7 @@ namespace Personal_TAX
             this.panelControl11.Appearance.Options.UseBackColor = true;
         }
 
-        // From frmRestrictionOfReliefs2012.6.cs.
+        // From frmRestrictionOfReliefs2012.SpouseDisabled.cs.
         /// <summary>
         /// Applies the colour set for the current skin name. It only sets properties and never
         /// resets them. Calling it again after the skin changes layers the new colours over the old
@@ -321,7 +321,7 @@ namespace Personal_TAX
             }
         }
 
-        // From frmRestrictionOfReliefs2012.6.cs.
+        // From frmRestrictionOfReliefs2012.SpouseDisabled.cs.
         /// <summary>
         /// Turns off editing of every current-year spouse field at once, so the spouse column can't
         /// be partly editable. The control list must match SpouseEnabled exactly. A field added to
@@ -439,7 +439,7 @@ namespace Personal_TAX
             txt_empinvestrelspouse_cy.Enabled = false;
         }
 
-        // From frmRestrictionOfReliefs2012.6.cs.
+        // From frmRestrictionOfReliefs2012.SpouseDisabled.cs.
         /// <summary>
         /// Mirror of SpouseDisabled: the same controls in the same order, each set to true. Keeping
         /// both lists line-for-line identical makes a missing entry easy to spot when comparing
@@ -555,7 +555,7 @@ namespace Personal_TAX
             txt_empinvestrelspouse_cy.Enabled = true;
         }
 
-        // From frmRestrictionOfReliefs2012.9.cs.
+        // From frmRestrictionOfReliefs2012.ChangeThemeOffice2007Silver.cs.
         private void txt_stallionfeeusedself_cy_Leave(object sender, EventArgs e)
         {
             // The new TextEdit is replaced at once by the sender cast. The cast throws if the
@@ -570,7 +570,7 @@ namespace Personal_TAX
             SpecifiedReliefTotal();
         }
 
-        // From frmRestrictionOfReliefs2012.9.cs.
+        // From frmRestrictionOfReliefs2012.ChangeThemeOffice2007Silver.cs.
         public void calculate()
         {
             Double selfIncome = 0;
@@ -633,7 +633,7 @@ namespace Personal_TAX
             CalculatrThresholdamount();
         }
 
-        // From frmRestrictionOfReliefs2012.9.cs.
+        // From frmRestrictionOfReliefs2012.ChangeThemeOffice2007Silver.cs.
         private void txt_ringfencedirtself_cy_Leave(object sender, EventArgs e)
         {
             TextEdit editor = new TextEdit();
@@ -645,7 +645,7 @@ namespace Personal_TAX
             RingFencedTotal();
         }
 
-        // From frmRestrictionOfReliefs2012.9.cs.
+        // From frmRestrictionOfReliefs2012.ChangeThemeOffice2007Silver.cs.
         /// <summary>
         /// Hides the prior-year columns, then moves the current-year controls into the freed space.
         /// The hide must come first, because the coordinates below assume those panels are gone.
@@ -759,7 +759,7 @@ namespace Personal_TAX
             label240.Location = new Point(653, 34);
         }
 
-        // From frmRestrictionOfReliefs2012.9.cs.
+        // From frmRestrictionOfReliefs2012.ChangeThemeOffice2007Silver.cs.
         /// <summary>
         /// Disables whole panels rather than single fields, so every child editor becomes read-only
         /// together and no handler for this section can fire from user input.
@@ -776,7 +776,7 @@ namespace Personal_TAX
             pnl_TotalTaxLiabilityAftertheApplication.Enabled = false;
         }
 
-        // From frmRestrictionOfReliefs2012.9.cs.
+        // From frmRestrictionOfReliefs2012.ChangeThemeOffice2007Silver.cs.
         /// <summary>
         /// Blocks typing a minus sign so excess relief cannot be entered as negative. This works
         /// only on keystrokes, so a pasted value is not filtered.
@@ -789,19 +789,19 @@ namespace Personal_TAX
             }
         }
 
-        // From frmRestrictionOfReliefs2012.9.cs.
+        // From frmRestrictionOfReliefs2012.ChangeThemeOffice2007Silver.cs.
         private void label316_Click(object sender, EventArgs e)
         {
         
         }
 
-        // From frmRestrictionOfReliefs2012.9.cs.
+        // From frmRestrictionOfReliefs2012.ChangeThemeOffice2007Silver.cs.
         private void txt_taxableincomeself_cy_EditValueChanged(object sender, EventArgs e)
         {
         
         }
 
-        // From frmRestrictionOfReliefs2012.Designer.cs.
+        // From frmRestrictionOfReliefs2012.CalculatrThresholdamount.cs.
         private void CalculatrThresholdamount()
         {
             double IncomeSelf;
@@ -833,7 +833,7 @@ namespace Personal_TAX
             CalculateadjustedincomeSpouse();
         }
 
-        // From frmRestrictionOfReliefs2012.Designer.cs.
+        // From frmRestrictionOfReliefs2012.CalculatrThresholdamount.cs.
         private void txt_maxreliefallowself_cy_Leave(object sender, System.EventArgs e)
         {
             TextEdit t1 = new TextEdit();
@@ -844,7 +844,7 @@ namespace Personal_TAX
             txt_ycomputationself_cy.EditValue = txt_maxreliefallowself_cy.EditValue;
         }
 
-        // From frmRestrictionOfReliefs2012.Designer.cs.
+        // From frmRestrictionOfReliefs2012.CalculatrThresholdamount.cs.
         private void txt_maxreliefallowspouse_cy_Leave(object sender, System.EventArgs e)
         {
             TextEdit t1 = new TextEdit();
@@ -855,7 +855,7 @@ namespace Personal_TAX
             txt_ycomputationspouse_cy.EditValue = txt_maxreliefallowspouse_cy.EditValue;
         }
 
-        // From frmRestrictionOfReliefs2012.Designer.cs.
+        // From frmRestrictionOfReliefs2012.CalculatrThresholdamount.cs.
         private void txt_taxableincomeself_cy_Leave(object sender, System.EventArgs e)
         {
             TextEdit t1 = new TextEdit();
@@ -866,7 +866,7 @@ namespace Personal_TAX
             txt_tcomputationself_cy.EditValue = txt_taxableincomeself_cy.EditValue;
         }
 
-        // From frmRestrictionOfReliefs2012.Designer.cs.
+        // From frmRestrictionOfReliefs2012.CalculatrThresholdamount.cs.
         private void txt_taxableincomespouse_cy_Leave(object sender, System.EventArgs e)
         {
             TextEdit t1 = new TextEdit();

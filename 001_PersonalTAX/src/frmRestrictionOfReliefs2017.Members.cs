@@ -348,7 +348,7 @@ namespace Personal_TAX
             objPTaxDetails.btnEnabledTrue();
         }
 
-        // From frmRestrictionOfReliefs2013.2.cs.
+        // From frmRestrictionOfReliefs2013.linkLabel7_Click.cs.
         /// <summary>
         /// Method to Make the Panels Invisible.
         /// </summary>
