@@ -1,661 +1,1463 @@
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting;
+using Newtonsoft.Json;
+using PT_BusinessLayer;
+using PT_WinDataLayer;
+
 namespace Personal_TAX
 {
-    partial class frmSelfEmployedIncome2011
+    public partial class frmSelfEmployedIncome2011 : frm_Master
     {
-        public void GetPrevYearData(int intCurrTradeNo)
+        /// <summary>
+        /// Layout is suspended and editors enter BeginInit before properties are set; toggling the
+        /// current-year 657B box reruns the adjusted net profit handler.
+        /// </summary>
+        private void InitializeComponent()
         {
-            if (1 == intCurrTradeNo)
-            {
-                objSelfEmployedIncome1.InitDatabaseField();
-                objSelfEmployedIncome1 = objSelfEmployedIncomeDBL.FetchPrevYearRecord(BriteRel.ConnectionString,
-                    BriteRel.ClientID, BriteRel.PTaxYearID, 1,BriteRel.LastYrPTaxYearID,
-                    BriteRel.TaxYear);
-                txt_addunused_ly.Text = objSelfEmployedIncome1.addunused.ToString("#,###,###,###").ToString();
-                txt_adjustednetloss_ly.Text = objSelfEmployedIncome1.adjustednetloss.ToString("#,###,###,###")
-                    .ToString();
-                txt_adjustednetprofit_ly.Text = objSelfEmployedIncome1.adjustednetprofit.ToString("#,###,###,###")
-                    .ToString();
-                txt_assets_ly.Text = objSelfEmployedIncome1.assets.ToString("#,###,###,###").ToString();
-                txt_assetsneg_ly.Text = objSelfEmployedIncome1.assetsneg.ToString("#,###,###,###").ToString();
-                txt_balcharges_ly.Text = objSelfEmployedIncome1.balcharges.ToString("#,###,###,###").ToString();
-                txt_bankcredit_ly.Text = objSelfEmployedIncome1.bankcredit.ToString("#,###,###,###").ToString();
-                txt_bankdebit_ly.Text = objSelfEmployedIncome1.bankdebit.ToString("#,###,###,###").ToString();
-                txt_capitalintroduced_ly.Text = objSelfEmployedIncome1.capitalintroduced.ToString("#,###,###,###")
-                    .ToString();
-                txt_clientaccbalancecredit_ly.Text = objSelfEmployedIncome1.clientaccbalancecredit
-                    .ToString("#,###,###,###").ToString();
-                txt_clientaccbalancedebit_ly.Text = objSelfEmployedIncome1.clientaccbalancedebit
-                    .ToString("#,###,###,###").ToString();
-                txt_closingbalance_ly.Text = objSelfEmployedIncome1.closingbalance.ToString("#,###,###,###")
-                    .ToString();
-                txt_closingbalanceneg_ly.Text = objSelfEmployedIncome1.closingbalanceneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_consproffees_ly.Text = objSelfEmployedIncome1.consproffees.ToString("#,###,###,###").ToString();
-                txt_creditorsaccruals_ly.Text = objSelfEmployedIncome1.creditorsaccruals.ToString("#,###,###,###")
-                    .ToString();
-                txt_currentloss_ly.Text = objSelfEmployedIncome1.currentloss.ToString("#,###,###,###").ToString();
-                txt_debtors_ly.Text = objSelfEmployedIncome1.debtors.ToString("#,###,###,###").ToString();
-                txt_depreciation_ly.Text = objSelfEmployedIncome1.depreciation.ToString("#,###,###,###").ToString();
-                txt_donation_ly.Text = objSelfEmployedIncome1.donation.ToString("#,###,###,###").ToString();
-                txt_drawings_ly.Text = objSelfEmployedIncome1.drawings.ToString("#,###,###,###").ToString();
-                txt_expensesother_ly.Text = objSelfEmployedIncome1.expensesother.ToString("#,###,###,###").ToString();
-                txt_gainssaleassets_ly.Text = objSelfEmployedIncome1.gainssaleassets.ToString("#,###,###,###")
-                    .ToString();
-                txt_govnreceipts_ly.Text = objSelfEmployedIncome1.govnreceipts.ToString("#,###,###,###").ToString();
-                txt_lightheatphoneless250_ly.Text = objSelfEmployedIncome1.lightheatphoneless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_loss_ly.Text = objSelfEmployedIncome1.loss.ToString("#,###,###,###").ToString();
-                txt_losssaleassets_ly.Text = objSelfEmployedIncome1.losssaleassets.ToString("#,###,###,###").ToString();
-                txt_machinery_ly.Text = objSelfEmployedIncome1.machinery.ToString("#,###,###,###").ToString();
-                txt_industrial_ly.Text = objSelfEmployedIncome1.industrial.ToString("#,###,###,###").ToString();
-                txt_motorexpenseless250_ly.Text = objSelfEmployedIncome1.motorexpenseless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_motortravelsubsist_ly.Text = objSelfEmployedIncome1.motortravelsubsist.ToString("#,###,###,###")
-                    .ToString();
-                txt_other_ly.Text = objSelfEmployedIncome1.other.ToString("#,###,###,###").ToString();
-                txt_otherincome_ly.Text = objSelfEmployedIncome1.otherincome.ToString("#,###,###,###").ToString();
-                txt_priorloss_ly.Text = objSelfEmployedIncome1.priorloss.ToString("#,###,###,###").ToString();
-                txt_profit_ly.Text = objSelfEmployedIncome1.profit.ToString("#,###,###,###").ToString();
-                txt_profityear_ly.Text = objSelfEmployedIncome1.profityear.ToString("#,###,###,###").ToString();
-                txt_provisionbaddebts_ly.Text = objSelfEmployedIncome1.provisionbaddebts.ToString("#,###,###,###")
-                    .ToString();
-                txt_provisionbaddebtsneg_ly.Text = objSelfEmployedIncome1.provisionbaddebtsneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_pswt_ly.Text = objSelfEmployedIncome1.pswt.ToString("#,###,###,###0.####").ToString();
-            
-                txt_purchases_ly.Text = objSelfEmployedIncome1.purchases.ToString("#,###,###,###").ToString();
-                txt_repairsrenewals_ly.Text = objSelfEmployedIncome1.repairsrenewals.ToString("#,###,###,###").ToString();
-                txt_sales_ly.Text = objSelfEmployedIncome1.sales.ToString("#,###,###,###").ToString();
-                txt_staffcosts_ly.Text = objSelfEmployedIncome1.staffcosts.ToString("#,###,###,###").ToString();
-                txt_stock_ly.Text = objSelfEmployedIncome1.stock.ToString("#,###,###,###").ToString();
-                txt_subcontractors_ly.Text = objSelfEmployedIncome1.subcontractors.ToString("#,###,###,###").ToString();
-                txt_taxcreditors_ly.Text = objSelfEmployedIncome1.taxcreditors.ToString("#,###,###,###").ToString();
-                txt_tradeprofit_ly.Text = objSelfEmployedIncome1.tradeprofit.ToString("#,###,###,###").ToString();
-                txt_unusedcap_ly.Text = objSelfEmployedIncome1.unusedcap.ToString("#,###,###,###").ToString();
-                txt_taxcredloss_ly.Text = objSelfEmployedIncome1.taxcredloss.ToString("#,###,###,###").ToString();
-                txt_taxpayloss_ly.Text = objSelfEmployedIncome1.taxpayloss.ToString("#,###,###,###").ToString();
-                txt_totalloss_ly.Text = objSelfEmployedIncome1.totalloss.ToString("#,###,###,###").ToString();
-                if (objSelfEmployedIncome1.section657B.ToUpper() == "YES")
-                {
-                    chk_section657B_ly.Checked = true;
-                }
-                else
-                {
-                    chk_section657B_ly.Checked = false;
-                }
+            components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSelfEmployedIncome2011));
+            pnl_Body = new System.Windows.Forms.Panel();
+            pnl_ElectionSection = new System.Windows.Forms.Panel();
+            panel26 = new System.Windows.Forms.Panel();
+            chk_section657B_cy = new DevExpress.XtraEditors.CheckEdit();
+            label37 = new System.Windows.Forms.Label();
+            panel27 = new System.Windows.Forms.Panel();
+            chk_section657B_ly = new DevExpress.XtraEditors.CheckEdit();
+            label240 = new System.Windows.Forms.Label();
+            label245 = new System.Windows.Forms.Label();
+            panelControl15 = new DevExpress.XtraEditors.PanelControl();
+            label247 = new System.Windows.Forms.Label();
+            pnl_UnUsedLosses = new System.Windows.Forms.Panel();
+            panel25 = new System.Windows.Forms.Panel();
+            label33 = new System.Windows.Forms.Label();
+            label34 = new System.Windows.Forms.Label();
+            label40 = new System.Windows.Forms.Label();
+            txt_taxpayloss_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_priorloss_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_taxcredloss_cy = new DevExpress.XtraEditors.TextEdit();
+            label41 = new System.Windows.Forms.Label();
+            panel28 = new System.Windows.Forms.Panel();
+            label43 = new System.Windows.Forms.Label();
+            label44 = new System.Windows.Forms.Label();
+            label45 = new System.Windows.Forms.Label();
+            txt_taxpayloss_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_priorloss_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_taxcredloss_ly = new DevExpress.XtraEditors.TextEdit();
+            label46 = new System.Windows.Forms.Label();
+            label47 = new System.Windows.Forms.Label();
+            label48 = new System.Windows.Forms.Label();
+            label51 = new System.Windows.Forms.Label();
+            label49 = new System.Windows.Forms.Label();
+            panelControl16 = new DevExpress.XtraEditors.PanelControl();
+            label50 = new System.Windows.Forms.Label();
+            pnl_Losses = new System.Windows.Forms.Panel();
+            panel24 = new System.Windows.Forms.Panel();
+            label39 = new System.Windows.Forms.Label();
+            label36 = new System.Windows.Forms.Label();
+            label38 = new System.Windows.Forms.Label();
+            txt_currentloss_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_addunused_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_totalloss_cy = new DevExpress.XtraEditors.TextEdit();
+            label237 = new System.Windows.Forms.Label();
+            panel23 = new System.Windows.Forms.Panel();
+            label167 = new System.Windows.Forms.Label();
+            label166 = new System.Windows.Forms.Label();
+            label164 = new System.Windows.Forms.Label();
+            txt_currentloss_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_addunused_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_totalloss_ly = new DevExpress.XtraEditors.TextEdit();
+            label239 = new System.Windows.Forms.Label();
+            label241 = new System.Windows.Forms.Label();
+            label243 = new System.Windows.Forms.Label();
+            label244 = new System.Windows.Forms.Label();
+            panelControl14 = new DevExpress.XtraEditors.PanelControl();
+            label238 = new System.Windows.Forms.Label();
+            pnl_TradeBrowse = new DevExpress.XtraEditors.PanelControl();
+            gridControl1 = new DevExpress.XtraGrid.GridControl();
+            gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            col_TradeDescription = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_AdjNetProfit = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_AdjNetLoss = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_FromDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_ToDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_NetProfit = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_NetLoss = new DevExpress.XtraGrid.Columns.GridColumn();
+            col_TradeNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            pnl_Buttons = new DevExpress.XtraEditors.PanelControl();
+            btnCapitalAllowances = new DevExpress.XtraEditors.SimpleButton();
+            btnDelete = new DevExpress.XtraEditors.SimpleButton();
+            btnEdit = new DevExpress.XtraEditors.SimpleButton();
+            btnAdd = new DevExpress.XtraEditors.SimpleButton();
+            pnl_ProfitGains = new System.Windows.Forms.Panel();
+            label54 = new System.Windows.Forms.Label();
+            label163 = new System.Windows.Forms.Label();
+            txt_rezoninggains = new DevExpress.XtraEditors.TextEdit();
+            panelControl17 = new DevExpress.XtraEditors.PanelControl();
+            label248 = new System.Windows.Forms.Label();
+            pnl_Link = new System.Windows.Forms.Panel();
+            pic14 = new DevExpress.XtraEditors.PictureEdit();
+            pic133 = new DevExpress.XtraEditors.PictureEdit();
+            pic13 = new DevExpress.XtraEditors.PictureEdit();
+            pic122 = new DevExpress.XtraEditors.PictureEdit();
+            pic12 = new DevExpress.XtraEditors.PictureEdit();
+            pic110 = new DevExpress.XtraEditors.PictureEdit();
+            pic10 = new DevExpress.XtraEditors.PictureEdit();
+            pic99 = new DevExpress.XtraEditors.PictureEdit();
+            pic9 = new DevExpress.XtraEditors.PictureEdit();
+            pic88 = new DevExpress.XtraEditors.PictureEdit();
+            pic8 = new DevExpress.XtraEditors.PictureEdit();
+            pic77 = new DevExpress.XtraEditors.PictureEdit();
+            pic7 = new DevExpress.XtraEditors.PictureEdit();
+            pic6 = new DevExpress.XtraEditors.PictureEdit();
+            pic55 = new DevExpress.XtraEditors.PictureEdit();
+            pic5 = new DevExpress.XtraEditors.PictureEdit();
+            pic4 = new DevExpress.XtraEditors.PictureEdit();
+            pic170 = new DevExpress.XtraEditors.PictureEdit();
+            pic18 = new DevExpress.XtraEditors.PictureEdit();
+            pic17 = new DevExpress.XtraEditors.PictureEdit();
+            pic160 = new DevExpress.XtraEditors.PictureEdit();
+            pic16 = new DevExpress.XtraEditors.PictureEdit();
+            pic150 = new DevExpress.XtraEditors.PictureEdit();
+            pic15 = new DevExpress.XtraEditors.PictureEdit();
+            pic33 = new DevExpress.XtraEditors.PictureEdit();
+            pic3 = new DevExpress.XtraEditors.PictureEdit();
+            pic22 = new DevExpress.XtraEditors.PictureEdit();
+            pic2 = new DevExpress.XtraEditors.PictureEdit();
+            pic1 = new DevExpress.XtraEditors.PictureEdit();
+            linkLabel10 = new System.Windows.Forms.LinkLabel();
+            linkLabel17 = new System.Windows.Forms.LinkLabel();
+            linkLabel16 = new System.Windows.Forms.LinkLabel();
+            linkLabel15 = new System.Windows.Forms.LinkLabel();
+            linkLabel14 = new System.Windows.Forms.LinkLabel();
+            linkLabel3 = new System.Windows.Forms.LinkLabel();
+            linkLabel12 = new System.Windows.Forms.LinkLabel();
+            linkLabel13 = new System.Windows.Forms.LinkLabel();
+            linkLabel11 = new System.Windows.Forms.LinkLabel();
+            linkLabel9 = new System.Windows.Forms.LinkLabel();
+            linkLabel8 = new System.Windows.Forms.LinkLabel();
+            linkLabel5 = new System.Windows.Forms.LinkLabel();
+            linkLabel6 = new System.Windows.Forms.LinkLabel();
+            linkLabel7 = new System.Windows.Forms.LinkLabel();
+            linkLabel4 = new System.Windows.Forms.LinkLabel();
+            linkLabel2 = new System.Windows.Forms.LinkLabel();
+            linkLabel1 = new System.Windows.Forms.LinkLabel();
+            pnl_AdditionalNotes = new System.Windows.Forms.Panel();
+            medit_additionalnotetext = new DevExpress.XtraEditors.MemoEdit();
+            label152 = new System.Windows.Forms.Label();
+            panelControl12 = new DevExpress.XtraEditors.PanelControl();
+            label151 = new System.Windows.Forms.Label();
+            pnl_Adjustments = new System.Windows.Forms.Panel();
+            lbl_DetailAdjProfitSchedule = new System.Windows.Forms.LinkLabel();
+            popupClearSchedule = new System.Windows.Forms.ContextMenuStrip(components);
+            PrintSchedule = new System.Windows.Forms.ToolStripMenuItem();
+            ClearSchedule = new System.Windows.Forms.ToolStripMenuItem();
+            panel21 = new System.Windows.Forms.Panel();
+            label219 = new System.Windows.Forms.Label();
+            label150 = new System.Windows.Forms.Label();
+            label149 = new System.Windows.Forms.Label();
+            label148 = new System.Windows.Forms.Label();
+            label147 = new System.Windows.Forms.Label();
+            label146 = new System.Windows.Forms.Label();
+            txt_lightheatphoneless250_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_losssaleassets_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_donation_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_gainssaleassets_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_motorexpenseless250_cy = new DevExpress.XtraEditors.TextEdit();
+            panel1 = new System.Windows.Forms.Panel();
+            label218 = new System.Windows.Forms.Label();
+            label217 = new System.Windows.Forms.Label();
+            label216 = new System.Windows.Forms.Label();
+            label215 = new System.Windows.Forms.Label();
+            label214 = new System.Windows.Forms.Label();
+            label213 = new System.Windows.Forms.Label();
+            txt_lightheatphoneless250_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_losssaleassets_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_donation_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_gainssaleassets_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_motorexpenseless250_ly = new DevExpress.XtraEditors.TextEdit();
+            label145 = new System.Windows.Forms.Label();
+            label144 = new System.Windows.Forms.Label();
+            label143 = new System.Windows.Forms.Label();
+            panelControl11 = new DevExpress.XtraEditors.PanelControl();
+            label140 = new System.Windows.Forms.Label();
+            label142 = new System.Windows.Forms.Label();
+            label141 = new System.Windows.Forms.Label();
+            pnl_ExtractsAdjustedProfitComputation = new System.Windows.Forms.Panel();
+            panel20 = new System.Windows.Forms.Panel();
+            label211 = new System.Windows.Forms.Label();
+            label135 = new System.Windows.Forms.Label();
+            label131 = new System.Windows.Forms.Label();
+            txt_loss_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_profit_cy = new DevExpress.XtraEditors.TextEdit();
+            label232 = new System.Windows.Forms.Label();
+            label231 = new System.Windows.Forms.Label();
+            panel2 = new System.Windows.Forms.Panel();
+            label212 = new System.Windows.Forms.Label();
+            label210 = new System.Windows.Forms.Label();
+            label209 = new System.Windows.Forms.Label();
+            txt_loss_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_profit_ly = new DevExpress.XtraEditors.TextEdit();
+            panelControl10 = new DevExpress.XtraEditors.PanelControl();
+            label126 = new System.Windows.Forms.Label();
+            label132 = new System.Windows.Forms.Label();
+            label138 = new System.Windows.Forms.Label();
+            label129 = new System.Windows.Forms.Label();
+            pnl_CapitalAccountBalanceSheet = new System.Windows.Forms.Panel();
+            panel19 = new System.Windows.Forms.Panel();
+            label208 = new System.Windows.Forms.Label();
+            label123 = new System.Windows.Forms.Label();
+            label139 = new System.Windows.Forms.Label();
+            label120 = new System.Windows.Forms.Label();
+            label137 = new System.Windows.Forms.Label();
+            label136 = new System.Windows.Forms.Label();
+            label134 = new System.Windows.Forms.Label();
+            label133 = new System.Windows.Forms.Label();
+            label115 = new System.Windows.Forms.Label();
+            txt_clientaccbalancedebit_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_taxcreditors_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_bankcredit_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_creditorsaccruals_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_assets_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_clientaccbalancecredit_cy = new DevExpress.XtraEditors.TextEdit();
+            label122 = new System.Windows.Forms.Label();
+            label119 = new System.Windows.Forms.Label();
+            txt_assetsneg_cy = new DevExpress.XtraEditors.TextEdit();
+            label121 = new System.Windows.Forms.Label();
+            label118 = new System.Windows.Forms.Label();
+            label117 = new System.Windows.Forms.Label();
+            label116 = new System.Windows.Forms.Label();
+            txt_debtors_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_closingbalance_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_stock_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_drawings_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_bankdebit_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_closingbalanceneg_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_capitalintroduced_cy = new DevExpress.XtraEditors.TextEdit();
+            label230 = new System.Windows.Forms.Label();
+            label229 = new System.Windows.Forms.Label();
+            label228 = new System.Windows.Forms.Label();
+            panel3 = new System.Windows.Forms.Panel();
+            label207 = new System.Windows.Forms.Label();
+            label206 = new System.Windows.Forms.Label();
+            label205 = new System.Windows.Forms.Label();
+            label204 = new System.Windows.Forms.Label();
+            label203 = new System.Windows.Forms.Label();
+            label202 = new System.Windows.Forms.Label();
+            label201 = new System.Windows.Forms.Label();
+            label200 = new System.Windows.Forms.Label();
+            label199 = new System.Windows.Forms.Label();
+            label198 = new System.Windows.Forms.Label();
+            label197 = new System.Windows.Forms.Label();
+            label196 = new System.Windows.Forms.Label();
+            label195 = new System.Windows.Forms.Label();
+            label194 = new System.Windows.Forms.Label();
+            label193 = new System.Windows.Forms.Label();
+            txt_clientaccbalancedebit_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_debtors_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_taxcreditors_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_closingbalance_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_bankcredit_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_assetsneg_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_stock_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_creditorsaccruals_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_drawings_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_bankdebit_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_assets_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_closingbalanceneg_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_clientaccbalancecredit_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_capitalintroduced_ly = new DevExpress.XtraEditors.TextEdit();
+            panelControl9 = new DevExpress.XtraEditors.PanelControl();
+            label105 = new System.Windows.Forms.Label();
+            label114 = new System.Windows.Forms.Label();
+            label113 = new System.Windows.Forms.Label();
+            label130 = new System.Windows.Forms.Label();
+            label112 = new System.Windows.Forms.Label();
+            label111 = new System.Windows.Forms.Label();
+            label128 = new System.Windows.Forms.Label();
+            label110 = new System.Windows.Forms.Label();
+            label127 = new System.Windows.Forms.Label();
+            label109 = new System.Windows.Forms.Label();
+            label108 = new System.Windows.Forms.Label();
+            label125 = new System.Windows.Forms.Label();
+            label107 = new System.Windows.Forms.Label();
+            label124 = new System.Windows.Forms.Label();
+            label106 = new System.Windows.Forms.Label();
+            pnl_ExpensesDeductions = new System.Windows.Forms.Panel();
+            panel18 = new System.Windows.Forms.Panel();
+            label192 = new System.Windows.Forms.Label();
+            label104 = new System.Windows.Forms.Label();
+            label98 = new System.Windows.Forms.Label();
+            label92 = new System.Windows.Forms.Label();
+            label103 = new System.Windows.Forms.Label();
+            label97 = new System.Windows.Forms.Label();
+            label91 = new System.Windows.Forms.Label();
+            label102 = new System.Windows.Forms.Label();
+            label96 = new System.Windows.Forms.Label();
+            label90 = new System.Windows.Forms.Label();
+            txt_expensesother_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_depreciation_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_consproffees_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_provisionbaddebtsneg_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_repairsrenewals_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_subcontractors_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_provisionbaddebts_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_motortravelsubsist_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_staffcosts_cy = new DevExpress.XtraEditors.TextEdit();
+            label227 = new System.Windows.Forms.Label();
+            label226 = new System.Windows.Forms.Label();
+            label225 = new System.Windows.Forms.Label();
+            panel4 = new System.Windows.Forms.Panel();
+            label191 = new System.Windows.Forms.Label();
+            label190 = new System.Windows.Forms.Label();
+            label189 = new System.Windows.Forms.Label();
+            label188 = new System.Windows.Forms.Label();
+            label187 = new System.Windows.Forms.Label();
+            label186 = new System.Windows.Forms.Label();
+            label185 = new System.Windows.Forms.Label();
+            label184 = new System.Windows.Forms.Label();
+            label183 = new System.Windows.Forms.Label();
+            label182 = new System.Windows.Forms.Label();
+            txt_expensesother_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_depreciation_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_consproffees_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_provisionbaddebtsneg_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_repairsrenewals_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_subcontractors_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_provisionbaddebts_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_motortravelsubsist_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_staffcosts_ly = new DevExpress.XtraEditors.TextEdit();
+            panelControl8 = new DevExpress.XtraEditors.PanelControl();
+            label86 = new System.Windows.Forms.Label();
+            label101 = new System.Windows.Forms.Label();
+            label95 = new System.Windows.Forms.Label();
+            label89 = new System.Windows.Forms.Label();
+            label100 = new System.Windows.Forms.Label();
+            label94 = new System.Windows.Forms.Label();
+            label88 = new System.Windows.Forms.Label();
+            label99 = new System.Windows.Forms.Label();
+            label93 = new System.Windows.Forms.Label();
+            label87 = new System.Windows.Forms.Label();
+            pnl_TradingAccountItems = new System.Windows.Forms.Panel();
+            panel17 = new System.Windows.Forms.Panel();
+            label181 = new System.Windows.Forms.Label();
+            label85 = new System.Windows.Forms.Label();
+            label84 = new System.Windows.Forms.Label();
+            txt_tradeprofit_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_purchases_cy = new DevExpress.XtraEditors.TextEdit();
+            label224 = new System.Windows.Forms.Label();
+            panel5 = new System.Windows.Forms.Panel();
+            label180 = new System.Windows.Forms.Label();
+            label179 = new System.Windows.Forms.Label();
+            label178 = new System.Windows.Forms.Label();
+            txt_tradeprofit_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_purchases_ly = new DevExpress.XtraEditors.TextEdit();
+            label83 = new System.Windows.Forms.Label();
+            label82 = new System.Windows.Forms.Label();
+            panelControl7 = new DevExpress.XtraEditors.PanelControl();
+            label81 = new System.Windows.Forms.Label();
+            pnl_Income = new System.Windows.Forms.Panel();
+            btn_ExtractFromAccounts = new DevExpress.XtraEditors.SimpleButton();
+            panel16 = new System.Windows.Forms.Panel();
+            label176 = new System.Windows.Forms.Label();
+            label80 = new System.Windows.Forms.Label();
+            label78 = new System.Windows.Forms.Label();
+            label76 = new System.Windows.Forms.Label();
+            txt_otherincome_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_govnreceipts_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_sales_cy = new DevExpress.XtraEditors.TextEdit();
+            label223 = new System.Windows.Forms.Label();
+            label222 = new System.Windows.Forms.Label();
+            label221 = new System.Windows.Forms.Label();
+            panel6 = new System.Windows.Forms.Panel();
+            label177 = new System.Windows.Forms.Label();
+            label175 = new System.Windows.Forms.Label();
+            label174 = new System.Windows.Forms.Label();
+            label173 = new System.Windows.Forms.Label();
+            txt_otherincome_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_govnreceipts_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_sales_ly = new DevExpress.XtraEditors.TextEdit();
+            label79 = new System.Windows.Forms.Label();
+            label77 = new System.Windows.Forms.Label();
+            label75 = new System.Windows.Forms.Label();
+            panelControl6 = new DevExpress.XtraEditors.PanelControl();
+            label74 = new System.Windows.Forms.Label();
+            pnl_ExtractsFromAccounts = new System.Windows.Forms.Panel();
+            chk_nonactivepartner = new DevExpress.XtraEditors.CheckEdit();
+            cmb_accountsyear = new DevExpress.XtraEditors.ComboBoxEdit();
+            panelControl5 = new DevExpress.XtraEditors.PanelControl();
+            label68 = new System.Windows.Forms.Label();
+            dt_accountsto = new DevExpress.XtraEditors.DateEdit();
+            dt_accountsfrom = new DevExpress.XtraEditors.DateEdit();
+            txt_partnershipppsn = new DevExpress.XtraEditors.TextEdit();
+            label70 = new System.Windows.Forms.Label();
+            label69 = new System.Windows.Forms.Label();
+            label72 = new System.Windows.Forms.Label();
+            label252 = new System.Windows.Forms.Label();
+            label73 = new System.Windows.Forms.Label();
+            label71 = new System.Windows.Forms.Label();
+            pnl_PSWT = new System.Windows.Forms.Panel();
+            panel15 = new System.Windows.Forms.Panel();
+            label171 = new System.Windows.Forms.Label();
+            label65 = new System.Windows.Forms.Label();
+            txt_pswt_cy = new DevExpress.XtraEditors.TextEdit();
+            panel14 = new System.Windows.Forms.Panel();
+            label172 = new System.Windows.Forms.Label();
+            label170 = new System.Windows.Forms.Label();
+            txt_pswt_ly = new DevExpress.XtraEditors.TextEdit();
+            panelControl4 = new DevExpress.XtraEditors.PanelControl();
+            panel13 = new System.Windows.Forms.Panel();
+            label56 = new System.Windows.Forms.Label();
+            label66 = new System.Windows.Forms.Label();
+            label64 = new System.Windows.Forms.Label();
+            pnl_ReviewIncomeTax2006 = new System.Windows.Forms.Panel();
+            label59 = new System.Windows.Forms.Label();
+            label57 = new System.Windows.Forms.Label();
+            label63 = new System.Windows.Forms.Label();
+            label61 = new System.Windows.Forms.Label();
+            txt_adjustedprofits = new DevExpress.XtraEditors.TextEdit();
+            txt_profitsassessed = new DevExpress.XtraEditors.TextEdit();
+            label62 = new System.Windows.Forms.Label();
+            label60 = new System.Windows.Forms.Label();
+            chk_cessationoftrade = new DevExpress.XtraEditors.CheckEdit();
+            chk_havechangedperiod = new DevExpress.XtraEditors.CheckEdit();
+            panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            label67 = new System.Windows.Forms.Label();
+            pnl_CapitalAllowances2007 = new System.Windows.Forms.Panel();
+            lnklbl_CapitalAllowancesSchedule = new System.Windows.Forms.LinkLabel();
+            panel12 = new System.Windows.Forms.Panel();
+            label169 = new System.Windows.Forms.Label();
+            label32 = new System.Windows.Forms.Label();
+            label30 = new System.Windows.Forms.Label();
+            label242 = new System.Windows.Forms.Label();
+            label28 = new System.Windows.Forms.Label();
+            txt_other_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_farmnitrates_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_machinery_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_industrial_cy = new DevExpress.XtraEditors.TextEdit();
+            panel11 = new System.Windows.Forms.Panel();
+            label168 = new System.Windows.Forms.Label();
+            label165 = new System.Windows.Forms.Label();
+            label162 = new System.Windows.Forms.Label();
+            label55 = new System.Windows.Forms.Label();
+            label161 = new System.Windows.Forms.Label();
+            txt_other_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_farmnitrates_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_machinery_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_industrial_ly = new DevExpress.XtraEditors.TextEdit();
+            panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            label24 = new System.Windows.Forms.Label();
+            label26 = new System.Windows.Forms.Label();
+            label25 = new System.Windows.Forms.Label();
+            label31 = new System.Windows.Forms.Label();
+            label251 = new System.Windows.Forms.Label();
+            label29 = new System.Windows.Forms.Label();
+            label53 = new System.Windows.Forms.Label();
+            label27 = new System.Windows.Forms.Label();
+            chk_propertyincentive = new DevExpress.XtraEditors.CheckEdit();
+            pnl_ProfitAssessable2007 = new System.Windows.Forms.Panel();
+            panel10 = new System.Windows.Forms.Panel();
+            label22 = new System.Windows.Forms.Label();
+            txt_unusedcap_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_unusedcapnotded_cy = new DevExpress.XtraEditors.TextEdit();
+            label250 = new System.Windows.Forms.Label();
+            panel9 = new System.Windows.Forms.Panel();
+            label158 = new System.Windows.Forms.Label();
+            txt_unusedcapnotded_ly = new DevExpress.XtraEditors.TextEdit();
+            label249 = new System.Windows.Forms.Label();
+            txt_unusedcap_ly = new DevExpress.XtraEditors.TextEdit();
+            panel8 = new System.Windows.Forms.Panel();
+            label160 = new System.Windows.Forms.Label();
+            label236 = new System.Windows.Forms.Label();
+            label21 = new System.Windows.Forms.Label();
+            label19 = new System.Windows.Forms.Label();
+            txt_balcharges_cy = new DevExpress.XtraEditors.TextEdit();
+            label16 = new System.Windows.Forms.Label();
+            txt_greyhoundfees_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_stallionfees_cy = new DevExpress.XtraEditors.TextEdit();
+            txt_profityear_cy = new DevExpress.XtraEditors.TextEdit();
+            label14 = new System.Windows.Forms.Label();
+            txt_adjustednetloss_cy = new DevExpress.XtraEditors.TextEdit();
+            label13 = new System.Windows.Forms.Label();
+            txt_adjustednetprofit_cy = new DevExpress.XtraEditors.TextEdit();
+            panel7 = new System.Windows.Forms.Panel();
+            label159 = new System.Windows.Forms.Label();
+            label235 = new System.Windows.Forms.Label();
+            label157 = new System.Windows.Forms.Label();
+            label11 = new System.Windows.Forms.Label();
+            txt_balcharges_ly = new DevExpress.XtraEditors.TextEdit();
+            label156 = new System.Windows.Forms.Label();
+            txt_greyhoundfees_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_stallionfees_ly = new DevExpress.XtraEditors.TextEdit();
+            txt_profityear_ly = new DevExpress.XtraEditors.TextEdit();
+            label154 = new System.Windows.Forms.Label();
+            txt_adjustednetloss_ly = new DevExpress.XtraEditors.TextEdit();
+            label1 = new System.Windows.Forms.Label();
+            txt_adjustednetprofit_ly = new DevExpress.XtraEditors.TextEdit();
+            label23 = new System.Windows.Forms.Label();
+            label20 = new System.Windows.Forms.Label();
+            label234 = new System.Windows.Forms.Label();
+            label246 = new System.Windows.Forms.Label();
+            label35 = new System.Windows.Forms.Label();
+            label6 = new System.Windows.Forms.Label();
+            label18 = new System.Windows.Forms.Label();
+            label233 = new System.Windows.Forms.Label();
+            label17 = new System.Windows.Forms.Label();
+            panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            label58 = new System.Windows.Forms.Label();
+            label15 = new System.Windows.Forms.Label();
+            label12 = new System.Windows.Forms.Label();
+            pnl_PrimaryTradeDetails = new System.Windows.Forms.Panel();
+            panelControl13 = new DevExpress.XtraEditors.PanelControl();
+            label155 = new System.Windows.Forms.Label();
+            dt_cease = new DevExpress.XtraEditors.DateEdit();
+            label10 = new System.Windows.Forms.Label();
+            medit_tradedes = new DevExpress.XtraEditors.MemoEdit();
+            label220 = new System.Windows.Forms.Label();
+            label153 = new System.Windows.Forms.Label();
+            label9 = new System.Windows.Forms.Label();
+            chk_incomeforspouse = new DevExpress.XtraEditors.CheckEdit();
+            chk_incomeforself = new DevExpress.XtraEditors.CheckEdit();
+            label8 = new System.Windows.Forms.Label();
+            label7 = new System.Windows.Forms.Label();
+            label5 = new System.Windows.Forms.Label();
+            label4 = new System.Windows.Forms.Label();
+            label3 = new System.Windows.Forms.Label();
+            label2 = new System.Windows.Forms.Label();
+            moretradnoself = new DevExpress.XtraEditors.TextEdit();
+            moretradnospouse = new DevExpress.XtraEditors.TextEdit();
+            pnl_Body.SuspendLayout();
+            pnl_ElectionSection.SuspendLayout();
+            panel26.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)chk_section657B_cy.Properties).BeginInit();
+            panel27.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)chk_section657B_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl15).BeginInit();
+            panelControl15.SuspendLayout();
+            pnl_UnUsedLosses.SuspendLayout();
+            panel25.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_taxpayloss_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_priorloss_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_taxcredloss_cy.Properties).BeginInit();
+            panel28.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_taxpayloss_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_priorloss_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_taxcredloss_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl16).BeginInit();
+            panelControl16.SuspendLayout();
+            pnl_Losses.SuspendLayout();
+            panel24.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_currentloss_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_addunused_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_totalloss_cy.Properties).BeginInit();
+            panel23.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_currentloss_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_addunused_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_totalloss_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl14).BeginInit();
+            panelControl14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)pnl_TradeBrowse).BeginInit();
+            pnl_TradeBrowse.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)gridControl1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)gridView1).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pnl_Buttons).BeginInit();
+            pnl_Buttons.SuspendLayout();
+            pnl_ProfitGains.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_rezoninggains.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl17).BeginInit();
+            panelControl17.SuspendLayout();
+            pnl_Link.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)pic14.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic133.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic13.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic122.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic12.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic110.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic10.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic99.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic9.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic88.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic8.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic77.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic7.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic6.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic55.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic5.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic4.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic170.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic18.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic17.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic160.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic16.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic150.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic15.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic33.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic3.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic22.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic2.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)pic1.Properties).BeginInit();
+            pnl_AdditionalNotes.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)medit_additionalnotetext.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl12).BeginInit();
+            panelControl12.SuspendLayout();
+            pnl_Adjustments.SuspendLayout();
+            popupClearSchedule.SuspendLayout();
+            panel21.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_lightheatphoneless250_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_losssaleassets_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_donation_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_gainssaleassets_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_motorexpenseless250_cy.Properties).BeginInit();
+            panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_lightheatphoneless250_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_losssaleassets_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_donation_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_gainssaleassets_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_motorexpenseless250_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl11).BeginInit();
+            panelControl11.SuspendLayout();
+            pnl_ExtractsAdjustedProfitComputation.SuspendLayout();
+            panel20.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_loss_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_profit_cy.Properties).BeginInit();
+            panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_loss_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_profit_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl10).BeginInit();
+            panelControl10.SuspendLayout();
+            pnl_CapitalAccountBalanceSheet.SuspendLayout();
+            panel19.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_clientaccbalancedebit_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_taxcreditors_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_bankcredit_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_creditorsaccruals_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_assets_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_clientaccbalancecredit_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_assetsneg_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_debtors_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_closingbalance_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_stock_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_drawings_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_bankdebit_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_closingbalanceneg_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_capitalintroduced_cy.Properties).BeginInit();
+            panel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_clientaccbalancedebit_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_debtors_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_taxcreditors_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_closingbalance_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_bankcredit_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_assetsneg_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_stock_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_creditorsaccruals_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_drawings_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_bankdebit_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_assets_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_closingbalanceneg_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_clientaccbalancecredit_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_capitalintroduced_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl9).BeginInit();
+            panelControl9.SuspendLayout();
+            pnl_ExpensesDeductions.SuspendLayout();
+            panel18.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_expensesother_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_depreciation_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_consproffees_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_provisionbaddebtsneg_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_repairsrenewals_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_subcontractors_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_provisionbaddebts_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_motortravelsubsist_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_staffcosts_cy.Properties).BeginInit();
+            panel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_expensesother_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_depreciation_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_consproffees_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_provisionbaddebtsneg_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_repairsrenewals_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_subcontractors_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_provisionbaddebts_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_motortravelsubsist_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_staffcosts_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl8).BeginInit();
+            panelControl8.SuspendLayout();
+            pnl_TradingAccountItems.SuspendLayout();
+            panel17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_tradeprofit_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_purchases_cy.Properties).BeginInit();
+            panel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_tradeprofit_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_purchases_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl7).BeginInit();
+            panelControl7.SuspendLayout();
+            pnl_Income.SuspendLayout();
+            panel16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_otherincome_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_govnreceipts_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_sales_cy.Properties).BeginInit();
+            panel6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_otherincome_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_govnreceipts_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_sales_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl6).BeginInit();
+            panelControl6.SuspendLayout();
+            pnl_ExtractsFromAccounts.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)chk_nonactivepartner.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)cmb_accountsyear.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl5).BeginInit();
+            panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)dt_accountsto.Properties.VistaTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_accountsto.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_accountsfrom.Properties.VistaTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_accountsfrom.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_partnershipppsn.Properties).BeginInit();
+            pnl_PSWT.SuspendLayout();
+            panel15.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_pswt_cy.Properties).BeginInit();
+            panel14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_pswt_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl4).BeginInit();
+            panelControl4.SuspendLayout();
+            pnl_ReviewIncomeTax2006.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_adjustedprofits.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_profitsassessed.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)chk_cessationoftrade.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)chk_havechangedperiod.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl3).BeginInit();
+            panelControl3.SuspendLayout();
+            pnl_CapitalAllowances2007.SuspendLayout();
+            panel12.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_other_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_farmnitrates_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_machinery_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_industrial_cy.Properties).BeginInit();
+            panel11.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_other_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_farmnitrates_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_machinery_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_industrial_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl2).BeginInit();
+            panelControl2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)chk_propertyincentive.Properties).BeginInit();
+            pnl_ProfitAssessable2007.SuspendLayout();
+            panel10.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_unusedcap_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_unusedcapnotded_cy.Properties).BeginInit();
+            panel9.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_unusedcapnotded_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_unusedcap_ly.Properties).BeginInit();
+            panel8.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_balcharges_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_greyhoundfees_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_stallionfees_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_profityear_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_adjustednetloss_cy.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_adjustednetprofit_cy.Properties).BeginInit();
+            panel7.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)txt_balcharges_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_greyhoundfees_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_stallionfees_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_profityear_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_adjustednetloss_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)txt_adjustednetprofit_ly.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)panelControl1).BeginInit();
+            panelControl1.SuspendLayout();
+            pnl_PrimaryTradeDetails.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)panelControl13).BeginInit();
+            panelControl13.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)dt_cease.Properties.VistaTimeProperties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)dt_cease.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)medit_tradedes.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)chk_incomeforspouse.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)chk_incomeforself.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)moretradnoself.Properties).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)moretradnospouse.Properties).BeginInit();
+            SuspendLayout();
+            // 
+            // pnl_Body
+            // 
+            pnl_Body.BackColor = System.Drawing.Color.Transparent;
+            pnl_Body.Controls.Add(pnl_ElectionSection);
+            pnl_Body.Controls.Add(pnl_UnUsedLosses);
+            pnl_Body.Controls.Add(pnl_Losses);
+            pnl_Body.Controls.Add(pnl_TradeBrowse);
+            pnl_Body.Controls.Add(pnl_ProfitGains);
+            pnl_Body.Controls.Add(pnl_Link);
+            pnl_Body.Controls.Add(pnl_AdditionalNotes);
+            pnl_Body.Controls.Add(pnl_Adjustments);
+            pnl_Body.Controls.Add(pnl_ExtractsAdjustedProfitComputation);
+            pnl_Body.Controls.Add(pnl_CapitalAccountBalanceSheet);
+            pnl_Body.Controls.Add(pnl_ExpensesDeductions);
+            pnl_Body.Controls.Add(pnl_TradingAccountItems);
+            pnl_Body.Controls.Add(pnl_Income);
+            pnl_Body.Controls.Add(pnl_ExtractsFromAccounts);
+            pnl_Body.Controls.Add(pnl_PSWT);
+            pnl_Body.Controls.Add(pnl_ReviewIncomeTax2006);
+            pnl_Body.Controls.Add(pnl_CapitalAllowances2007);
+            pnl_Body.Controls.Add(pnl_ProfitAssessable2007);
+            pnl_Body.Controls.Add(pnl_PrimaryTradeDetails);
+            pnl_Body.ForeColor = System.Drawing.SystemColors.Control;
+            pnl_Body.Location = new System.Drawing.Point(0, 1);
+            pnl_Body.Name = "pnl_Body";
+            pnl_Body.Size = new System.Drawing.Size(844, 3827);
+            pnl_Body.TabIndex = 0;
+            // 
+            // pnl_ElectionSection
+            // 
+            pnl_ElectionSection.Controls.Add(panel26);
+            pnl_ElectionSection.Controls.Add(panel27);
+            pnl_ElectionSection.Controls.Add(label245);
+            pnl_ElectionSection.Controls.Add(panelControl15);
+            pnl_ElectionSection.Location = new System.Drawing.Point(6, 1344);
+            pnl_ElectionSection.Name = "pnl_ElectionSection";
+            pnl_ElectionSection.Size = new System.Drawing.Size(763, 125);
+            pnl_ElectionSection.TabIndex = 212;
+            pnl_ElectionSection.Visible = false;
+            // 
+            // panel26
+            // 
+            panel26.Controls.Add(chk_section657B_cy);
+            panel26.Controls.Add(label37);
+            panel26.Location = new System.Drawing.Point(633, 32);
+            panel26.Name = "panel26";
+            panel26.Size = new System.Drawing.Size(129, 60);
+            panel26.TabIndex = 204;
+            // 
+            // chk_section657B_cy
+            // 
+            chk_section657B_cy.Location = new System.Drawing.Point(13, 27);
+            chk_section657B_cy.Name = "chk_section657B_cy";
+            chk_section657B_cy.Properties.Caption = "";
+            chk_section657B_cy.Size = new System.Drawing.Size(29, 19);
+            chk_section657B_cy.TabIndex = 1;
+            chk_section657B_cy.CheckedChanged += txt_adjustednetprofit_cy_TextChanged;
+            chk_section657B_cy.TextChanged += txt_adjustednetprofit_cy_TextChanged;
+            // 
+            // label37
+            // 
+            label37.AutoSize = true;
+            label37.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            label37.ForeColor = System.Drawing.Color.Black;
+            label37.Location = new System.Drawing.Point(13, 5);
+            label37.Name = "label37";
+            label37.Size = new System.Drawing.Size(79, 13);
+            label37.TabIndex = 203;
+            label37.Text = "Current Year";
+            // 
+            // panel27
+            // 
+            panel27.Controls.Add(chk_section657B_ly);
+            panel27.Controls.Add(label240);
+            panel27.Location = new System.Drawing.Point(496, 32);
+            panel27.Name = "panel27";
+            panel27.Size = new System.Drawing.Size(130, 60);
+            panel27.TabIndex = 204;
+            // 
+            // chk_section657B_ly
+            // 
+            chk_section657B_ly.Location = new System.Drawing.Point(16, 27);
+            chk_section657B_ly.Name = "chk_section657B_ly";
+            chk_section657B_ly.Properties.Caption = "";
+            chk_section657B_ly.Properties.ReadOnly = true;
+            chk_section657B_ly.Size = new System.Drawing.Size(20, 19);
+            chk_section657B_ly.TabIndex = 203;
+            chk_section657B_ly.TabStop = false;
+            // 
+            // label240
+            // 
+            label240.AutoSize = true;
+            label240.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            label240.ForeColor = System.Drawing.Color.Black;
+            label240.Location = new System.Drawing.Point(16, 5);
+            label240.Name = "label240";
+            label240.Size = new System.Drawing.Size(60, 13);
+            label240.TabIndex = 202;
+            label240.Text = "Last Year";
+            // 
+            // label245
+            // 
+            label245.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            label245.ForeColor = System.Drawing.Color.Black;
+            label245.Location = new System.Drawing.Point(22, 52);
+            label245.Name = "label245";
+            label245.Size = new System.Drawing.Size(436, 70);
+            label245.TabIndex = 199;
+            label245.Text = resources.GetString("label245.Text");
+            // 
+            // panelControl15
+            // 
+            panelControl15.Appearance.BackColor = System.Drawing.Color.LightSkyBlue;
+            panelControl15.Appearance.BackColor2 = System.Drawing.Color.Navy;
+            panelControl15.Appearance.GradientMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+            panelControl15.Appearance.Options.UseBackColor = true;
+            panelControl15.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            panelControl15.Controls.Add(label247);
+            panelControl15.Location = new System.Drawing.Point(2, 5);
+            panelControl15.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Flat;
+            panelControl15.LookAndFeel.UseDefaultLookAndFeel = false;
+            panelControl15.Name = "panelControl15";
+            panelControl15.Size = new System.Drawing.Size(763, 24);
+            panelControl15.TabIndex = 196;
+            // 
+            // label247
+            // 
+            label247.BackColor = System.Drawing.Color.Transparent;
+            label247.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+            label247.ForeColor = System.Drawing.Color.White;
+            label247.Location = new System.Drawing.Point(2, 2);
+            label247.Name = "label247";
+            label247.Size = new System.Drawing.Size(350, 18);
+            label247.TabIndex = 93;
+            label247.Text = "Election under Section 657B";
+            // 
+            // pnl_UnUsedLosses
+            // 
+            pnl_UnUsedLosses.Controls.Add(panel25);
+            pnl_UnUsedLosses.Controls.Add(panel28);
+            pnl_UnUsedLosses.Controls.Add(label47);
+            pnl_UnUsedLosses.Controls.Add(label48);
+            pnl_UnUsedLosses.Controls.Add(label51);
+            pnl_UnUsedLosses.Controls.Add(label49);
+            pnl_UnUsedLosses.Controls.Add(panelControl16);
+            pnl_UnUsedLosses.Location = new System.Drawing.Point(6, 1155);
+            pnl_UnUsedLosses.Name = "pnl_UnUsedLosses";
+            pnl_UnUsedLosses.Size = new System.Drawing.Size(763, 189);
+            pnl_UnUsedLosses.TabIndex = 212;
+            pnl_UnUsedLosses.Visible = false;
+            // 
+            // panel25
+            // 
+            panel25.Controls.Add(label33);
+            panel25.Controls.Add(label34);
 
-                objSelfEmployedIncome1.InitDatabaseField();
-                
-            }
-            else if(2==intCurrTradeNo)
-            {
-                objSelfEmployedIncome2.InitDatabaseField();
-                                objSelfEmployedIncome2 = objSelfEmployedIncomeDBL.FetchPrevYearRecord(BriteRel.ConnectionString,
-                    BriteRel.ClientID, BriteRel.PTaxYearID, 2,BriteRel.LastYrPTaxYearID,
-                    BriteRel.TaxYear);
-                txt_addunused_ly.Text = objSelfEmployedIncome2.addunused.ToString("#,###,###,###").ToString();
-                txt_adjustednetloss_ly.Text = objSelfEmployedIncome2.adjustednetloss.ToString("#,###,###,###")
-                    .ToString();
-                txt_adjustednetprofit_ly.Text = objSelfEmployedIncome2.adjustednetprofit.ToString("#,###,###,###")
-                    .ToString();
-                txt_assets_ly.Text = objSelfEmployedIncome2.assets.ToString("#,###,###,###").ToString();
-                txt_assetsneg_ly.Text = objSelfEmployedIncome2.assetsneg.ToString("#,###,###,###").ToString();
-                txt_balcharges_ly.Text = objSelfEmployedIncome2.balcharges.ToString("#,###,###,###").ToString();
-                txt_bankcredit_ly.Text = objSelfEmployedIncome2.bankcredit.ToString("#,###,###,###").ToString();
-                txt_bankdebit_ly.Text = objSelfEmployedIncome2.bankdebit.ToString("#,###,###,###").ToString();
-                txt_capitalintroduced_ly.Text = objSelfEmployedIncome2.capitalintroduced.ToString("#,###,###,###")
-                    .ToString();
-                txt_clientaccbalancecredit_ly.Text = objSelfEmployedIncome2.clientaccbalancecredit
-                    .ToString("#,###,###,###").ToString();
-                txt_clientaccbalancedebit_ly.Text = objSelfEmployedIncome2.clientaccbalancedebit
-                    .ToString("#,###,###,###").ToString();
-                txt_closingbalance_ly.Text = objSelfEmployedIncome2.closingbalance.ToString("#,###,###,###")
-                    .ToString();
-                txt_closingbalanceneg_ly.Text = objSelfEmployedIncome2.closingbalanceneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_consproffees_ly.Text = objSelfEmployedIncome2.consproffees.ToString("#,###,###,###").ToString();
-                txt_creditorsaccruals_ly.Text = objSelfEmployedIncome2.creditorsaccruals.ToString("#,###,###,###")
-                    .ToString();
-                txt_currentloss_ly.Text = objSelfEmployedIncome2.currentloss.ToString("#,###,###,###").ToString();
-                txt_debtors_ly.Text = objSelfEmployedIncome2.debtors.ToString("#,###,###,###").ToString();
-                txt_depreciation_ly.Text = objSelfEmployedIncome2.depreciation.ToString("#,###,###,###").ToString();
-                txt_donation_ly.Text = objSelfEmployedIncome2.donation.ToString("#,###,###,###").ToString();
-                txt_drawings_ly.Text = objSelfEmployedIncome2.drawings.ToString("#,###,###,###").ToString();
-                txt_expensesother_ly.Text = objSelfEmployedIncome2.expensesother.ToString("#,###,###,###").ToString();
-                txt_gainssaleassets_ly.Text = objSelfEmployedIncome2.gainssaleassets.ToString("#,###,###,###")
-                    .ToString();
-                txt_govnreceipts_ly.Text = objSelfEmployedIncome2.govnreceipts.ToString("#,###,###,###").ToString();
-                txt_lightheatphoneless250_ly.Text = objSelfEmployedIncome2.lightheatphoneless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_loss_ly.Text = objSelfEmployedIncome2.loss.ToString("#,###,###,###").ToString();
-                txt_losssaleassets_ly.Text = objSelfEmployedIncome2.losssaleassets.ToString("#,###,###,###").ToString();
-                txt_machinery_ly.Text = objSelfEmployedIncome2.machinery.ToString("#,###,###,###").ToString();
-                txt_industrial_ly.Text = objSelfEmployedIncome2.industrial.ToString("#,###,###,###").ToString();
-                txt_motorexpenseless250_ly.Text = objSelfEmployedIncome2.motorexpenseless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_motortravelsubsist_ly.Text = objSelfEmployedIncome2.motortravelsubsist.ToString("#,###,###,###")
-                    .ToString();
-                txt_other_ly.Text = objSelfEmployedIncome2.other.ToString("#,###,###,###").ToString();
-                txt_otherincome_ly.Text = objSelfEmployedIncome2.otherincome.ToString("#,###,###,###").ToString();
-                txt_priorloss_ly.Text = objSelfEmployedIncome2.priorloss.ToString("#,###,###,###").ToString();
-                txt_profit_ly.Text = objSelfEmployedIncome2.profit.ToString("#,###,###,###").ToString();
-                txt_profityear_ly.Text = objSelfEmployedIncome2.profityear.ToString("#,###,###,###").ToString();
-                txt_provisionbaddebts_ly.Text = objSelfEmployedIncome2.provisionbaddebts.ToString("#,###,###,###")
-                    .ToString();
-                txt_provisionbaddebtsneg_ly.Text = objSelfEmployedIncome2.provisionbaddebtsneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_pswt_ly.Text = objSelfEmployedIncome2.pswt.ToString("#,###,###,###0.####").ToString();
-                
-                txt_purchases_ly.Text = objSelfEmployedIncome2.purchases.ToString("#,###,###,###").ToString();
-                txt_repairsrenewals_ly.Text = objSelfEmployedIncome2.repairsrenewals.ToString("#,###,###,###").ToString();
-                txt_sales_ly.Text = objSelfEmployedIncome2.sales.ToString("#,###,###,###").ToString();
-                txt_staffcosts_ly.Text = objSelfEmployedIncome2.staffcosts.ToString("#,###,###,###").ToString();
-                txt_stock_ly.Text = objSelfEmployedIncome2.stock.ToString("#,###,###,###").ToString();
-                txt_subcontractors_ly.Text = objSelfEmployedIncome2.subcontractors.ToString("#,###,###,###").ToString();
-                txt_taxcreditors_ly.Text = objSelfEmployedIncome2.taxcreditors.ToString("#,###,###,###").ToString();
-                txt_tradeprofit_ly.Text = objSelfEmployedIncome2.tradeprofit.ToString("#,###,###,###").ToString();
-                txt_unusedcap_ly.Text = objSelfEmployedIncome2.unusedcap.ToString("#,###,###,###").ToString();
-                txt_taxcredloss_ly.Text = objSelfEmployedIncome2.taxcredloss.ToString("#,###,###,###").ToString();
-                txt_taxpayloss_ly.Text = objSelfEmployedIncome2.taxpayloss.ToString("#,###,###,###").ToString();
-                txt_totalloss_ly.Text = objSelfEmployedIncome2.totalloss.ToString("#,###,###,###").ToString();
-                if (objSelfEmployedIncome2.section657B.ToUpper() == "YES")
-                {
-                    chk_section657B_ly.Checked = true;
-                }
-                else
-                {
-                    chk_section657B_ly.Checked = false;
-                }
-
-                objSelfEmployedIncome2.InitDatabaseField();
-            }
-            else if (3 == intCurrTradeNo) 
-            {
-                objSelfEmployedIncome3.InitDatabaseField();
-                                objSelfEmployedIncome3 = objSelfEmployedIncomeDBL.FetchPrevYearRecord(BriteRel.ConnectionString,
-                    BriteRel.ClientID, BriteRel.PTaxYearID, 3,BriteRel.LastYrPTaxYearID,
-                    BriteRel.TaxYear);
-                txt_addunused_ly.Text = objSelfEmployedIncome3.addunused.ToString("#,###,###,###").ToString();
-                txt_adjustednetloss_ly.Text = objSelfEmployedIncome3.adjustednetloss.ToString("#,###,###,###")
-                    .ToString();
-                txt_adjustednetprofit_ly.Text = objSelfEmployedIncome3.adjustednetprofit.ToString("#,###,###,###")
-                    .ToString();
-                txt_assets_ly.Text = objSelfEmployedIncome3.assets.ToString("#,###,###,###").ToString();
-                txt_assetsneg_ly.Text = objSelfEmployedIncome3.assetsneg.ToString("#,###,###,###").ToString();
-                txt_balcharges_ly.Text = objSelfEmployedIncome3.balcharges.ToString("#,###,###,###").ToString();
-                txt_bankcredit_ly.Text = objSelfEmployedIncome3.bankcredit.ToString("#,###,###,###").ToString();
-                txt_bankdebit_ly.Text = objSelfEmployedIncome3.bankdebit.ToString("#,###,###,###").ToString();
-                txt_capitalintroduced_ly.Text = objSelfEmployedIncome3.capitalintroduced.ToString("#,###,###,###")
-                    .ToString();
-                txt_clientaccbalancecredit_ly.Text = objSelfEmployedIncome3.clientaccbalancecredit
-                    .ToString("#,###,###,###").ToString();
-                txt_clientaccbalancedebit_ly.Text = objSelfEmployedIncome3.clientaccbalancedebit
-                    .ToString("#,###,###,###").ToString();
-                txt_closingbalance_ly.Text = objSelfEmployedIncome3.closingbalance.ToString("#,###,###,###")
-                    .ToString();
-                txt_closingbalanceneg_ly.Text = objSelfEmployedIncome3.closingbalanceneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_consproffees_ly.Text = objSelfEmployedIncome3.consproffees.ToString("#,###,###,###").ToString();
-                txt_creditorsaccruals_ly.Text = objSelfEmployedIncome3.creditorsaccruals.ToString("#,###,###,###")
-                    .ToString();
-                txt_currentloss_ly.Text = objSelfEmployedIncome3.currentloss.ToString("#,###,###,###").ToString();
-                txt_debtors_ly.Text = objSelfEmployedIncome3.debtors.ToString("#,###,###,###").ToString();
-                txt_depreciation_ly.Text = objSelfEmployedIncome3.depreciation.ToString("#,###,###,###").ToString();
-                txt_donation_ly.Text = objSelfEmployedIncome3.donation.ToString("#,###,###,###").ToString();
-                txt_drawings_ly.Text = objSelfEmployedIncome3.drawings.ToString("#,###,###,###").ToString();
-                txt_expensesother_ly.Text = objSelfEmployedIncome3.expensesother.ToString("#,###,###,###").ToString();
-                txt_gainssaleassets_ly.Text = objSelfEmployedIncome3.gainssaleassets.ToString("#,###,###,###")
-                    .ToString();
-                txt_govnreceipts_ly.Text = objSelfEmployedIncome3.govnreceipts.ToString("#,###,###,###").ToString();
-                txt_lightheatphoneless250_ly.Text = objSelfEmployedIncome3.lightheatphoneless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_loss_ly.Text = objSelfEmployedIncome3.loss.ToString("#,###,###,###").ToString();
-                txt_losssaleassets_ly.Text = objSelfEmployedIncome3.losssaleassets.ToString("#,###,###,###").ToString();
-                txt_machinery_ly.Text = objSelfEmployedIncome3.machinery.ToString("#,###,###,###").ToString();
-                txt_industrial_ly.Text = objSelfEmployedIncome3.industrial.ToString("#,###,###,###").ToString();
-                txt_motorexpenseless250_ly.Text = objSelfEmployedIncome3.motorexpenseless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_motortravelsubsist_ly.Text = objSelfEmployedIncome3.motortravelsubsist.ToString("#,###,###,###")
-                    .ToString();
-                txt_other_ly.Text = objSelfEmployedIncome3.other.ToString("#,###,###,###").ToString();
-                txt_otherincome_ly.Text = objSelfEmployedIncome3.otherincome.ToString("#,###,###,###").ToString();
-                txt_priorloss_ly.Text = objSelfEmployedIncome3.priorloss.ToString("#,###,###,###").ToString();
-                txt_profit_ly.Text = objSelfEmployedIncome3.profit.ToString("#,###,###,###").ToString();
-                txt_profityear_ly.Text = objSelfEmployedIncome3.profityear.ToString("#,###,###,###").ToString();
-                txt_provisionbaddebts_ly.Text = objSelfEmployedIncome3.provisionbaddebts.ToString("#,###,###,###")
-                    .ToString();
-                txt_provisionbaddebtsneg_ly.Text = objSelfEmployedIncome3.provisionbaddebtsneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_pswt_ly.Text = objSelfEmployedIncome3.pswt.ToString("#,###,###,###0.####").ToString();
-                
-                txt_purchases_ly.Text = objSelfEmployedIncome3.purchases.ToString("#,###,###,###").ToString();
-                txt_repairsrenewals_ly.Text = objSelfEmployedIncome3.repairsrenewals.ToString("#,###,###,###").ToString();
-                txt_sales_ly.Text = objSelfEmployedIncome3.sales.ToString("#,###,###,###").ToString();
-                txt_staffcosts_ly.Text = objSelfEmployedIncome3.staffcosts.ToString("#,###,###,###").ToString();
-                txt_stock_ly.Text = objSelfEmployedIncome3.stock.ToString("#,###,###,###").ToString();
-                txt_subcontractors_ly.Text = objSelfEmployedIncome3.subcontractors.ToString("#,###,###,###").ToString();
-                txt_taxcreditors_ly.Text = objSelfEmployedIncome3.taxcreditors.ToString("#,###,###,###").ToString();
-                txt_tradeprofit_ly.Text = objSelfEmployedIncome3.tradeprofit.ToString("#,###,###,###").ToString();
-                txt_unusedcap_ly.Text = objSelfEmployedIncome3.unusedcap.ToString("#,###,###,###").ToString();
-                txt_taxcredloss_ly.Text = objSelfEmployedIncome3.taxcredloss.ToString("#,###,###,###").ToString();
-                txt_taxpayloss_ly.Text = objSelfEmployedIncome3.taxpayloss.ToString("#,###,###,###").ToString();
-                txt_totalloss_ly.Text = objSelfEmployedIncome3.totalloss.ToString("#,###,###,###").ToString();
-                if (objSelfEmployedIncome3.section657B.ToUpper() == "YES")
-                {
-                    chk_section657B_ly.Checked = true;
-                }
-                else
-                {
-                    chk_section657B_ly.Checked = false;
-                }
-                objSelfEmployedIncome3.InitDatabaseField();
-            }
-            else if (4 == intCurrTradeNo)
-            {
-                objSelfEmployedIncome4.InitDatabaseField();
-                                objSelfEmployedIncome4 = objSelfEmployedIncomeDBL.FetchPrevYearRecord(BriteRel.ConnectionString,
-                    BriteRel.ClientID, BriteRel.PTaxYearID, 4,BriteRel.LastYrPTaxYearID,
-                    BriteRel.TaxYear);
-                txt_addunused_ly.Text = objSelfEmployedIncome4.addunused.ToString("#,###,###,###").ToString();
-                txt_adjustednetloss_ly.Text = objSelfEmployedIncome4.adjustednetloss.ToString("#,###,###,###")
-                    .ToString();
-                txt_adjustednetprofit_ly.Text = objSelfEmployedIncome4.adjustednetprofit.ToString("#,###,###,###")
-                    .ToString();
-                txt_assets_ly.Text = objSelfEmployedIncome4.assets.ToString("#,###,###,###").ToString();
-                txt_assetsneg_ly.Text = objSelfEmployedIncome4.assetsneg.ToString("#,###,###,###").ToString();
-                txt_balcharges_ly.Text = objSelfEmployedIncome4.balcharges.ToString("#,###,###,###").ToString();
-                txt_bankcredit_ly.Text = objSelfEmployedIncome4.bankcredit.ToString("#,###,###,###").ToString();
-                txt_bankdebit_ly.Text = objSelfEmployedIncome4.bankdebit.ToString("#,###,###,###").ToString();
-                txt_capitalintroduced_ly.Text = objSelfEmployedIncome4.capitalintroduced.ToString("#,###,###,###")
-                    .ToString();
-                txt_clientaccbalancecredit_ly.Text = objSelfEmployedIncome4.clientaccbalancecredit
-                    .ToString("#,###,###,###").ToString();
-                txt_clientaccbalancedebit_ly.Text = objSelfEmployedIncome4.clientaccbalancedebit
-                    .ToString("#,###,###,###").ToString();
-                txt_closingbalance_ly.Text = objSelfEmployedIncome4.closingbalance.ToString("#,###,###,###")
-                    .ToString();
-                txt_closingbalanceneg_ly.Text = objSelfEmployedIncome4.closingbalanceneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_consproffees_ly.Text = objSelfEmployedIncome4.consproffees.ToString("#,###,###,###").ToString();
-                txt_creditorsaccruals_ly.Text = objSelfEmployedIncome4.creditorsaccruals.ToString("#,###,###,###")
-                    .ToString();
-                txt_currentloss_ly.Text = objSelfEmployedIncome4.currentloss.ToString("#,###,###,###").ToString();
-                txt_debtors_ly.Text = objSelfEmployedIncome4.debtors.ToString("#,###,###,###").ToString();
-                txt_depreciation_ly.Text = objSelfEmployedIncome4.depreciation.ToString("#,###,###,###").ToString();
-                txt_donation_ly.Text = objSelfEmployedIncome4.donation.ToString("#,###,###,###").ToString();
-                txt_drawings_ly.Text = objSelfEmployedIncome4.drawings.ToString("#,###,###,###").ToString();
-                txt_expensesother_ly.Text = objSelfEmployedIncome4.expensesother.ToString("#,###,###,###").ToString();
-                txt_gainssaleassets_ly.Text = objSelfEmployedIncome4.gainssaleassets.ToString("#,###,###,###")
-                    .ToString();
-                txt_govnreceipts_ly.Text = objSelfEmployedIncome4.govnreceipts.ToString("#,###,###,###").ToString();
-                txt_lightheatphoneless250_ly.Text = objSelfEmployedIncome4.lightheatphoneless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_loss_ly.Text = objSelfEmployedIncome4.loss.ToString("#,###,###,###").ToString();
-                txt_losssaleassets_ly.Text = objSelfEmployedIncome4.losssaleassets.ToString("#,###,###,###").ToString();
-                txt_machinery_ly.Text = objSelfEmployedIncome4.machinery.ToString("#,###,###,###").ToString();
-                txt_industrial_ly.Text = objSelfEmployedIncome4.industrial.ToString("#,###,###,###").ToString();
-                txt_motorexpenseless250_ly.Text = objSelfEmployedIncome4.motorexpenseless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_motortravelsubsist_ly.Text = objSelfEmployedIncome4.motortravelsubsist.ToString("#,###,###,###")
-                    .ToString();
-                txt_other_ly.Text = objSelfEmployedIncome4.other.ToString("#,###,###,###").ToString();
-                txt_otherincome_ly.Text = objSelfEmployedIncome4.otherincome.ToString("#,###,###,###").ToString();
-                txt_priorloss_ly.Text = objSelfEmployedIncome4.priorloss.ToString("#,###,###,###").ToString();
-                txt_profit_ly.Text = objSelfEmployedIncome4.profit.ToString("#,###,###,###").ToString();
-                txt_profityear_ly.Text = objSelfEmployedIncome4.profityear.ToString("#,###,###,###").ToString();
-                txt_provisionbaddebts_ly.Text = objSelfEmployedIncome4.provisionbaddebts.ToString("#,###,###,###")
-                    .ToString();
-                txt_provisionbaddebtsneg_ly.Text = objSelfEmployedIncome4.provisionbaddebtsneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_pswt_ly.Text = objSelfEmployedIncome4.pswt.ToString("#,###,###,###0.####").ToString();
-                
-                txt_purchases_ly.Text = objSelfEmployedIncome4.purchases.ToString("#,###,###,###").ToString();
-                txt_repairsrenewals_ly.Text = objSelfEmployedIncome4.repairsrenewals.ToString("#,###,###,###").ToString();
-                txt_sales_ly.Text = objSelfEmployedIncome4.sales.ToString("#,###,###,###").ToString();
-                txt_staffcosts_ly.Text = objSelfEmployedIncome4.staffcosts.ToString("#,###,###,###").ToString();
-                txt_stock_ly.Text = objSelfEmployedIncome4.stock.ToString("#,###,###,###").ToString();
-                txt_subcontractors_ly.Text = objSelfEmployedIncome4.subcontractors.ToString("#,###,###,###").ToString();
-                txt_taxcreditors_ly.Text = objSelfEmployedIncome4.taxcreditors.ToString("#,###,###,###").ToString();
-                txt_tradeprofit_ly.Text = objSelfEmployedIncome4.tradeprofit.ToString("#,###,###,###").ToString();
-                txt_unusedcap_ly.Text = objSelfEmployedIncome4.unusedcap.ToString("#,###,###,###").ToString();
-                txt_taxcredloss_ly.Text = objSelfEmployedIncome4.taxcredloss.ToString("#,###,###,###").ToString();
-                txt_taxpayloss_ly.Text = objSelfEmployedIncome4.taxpayloss.ToString("#,###,###,###").ToString();
-                txt_totalloss_ly.Text = objSelfEmployedIncome4.totalloss.ToString("#,###,###,###").ToString();
-                if (objSelfEmployedIncome4.section657B.ToUpper() == "YES")
-                {
-                    chk_section657B_ly.Checked = true;
-                }
-                else
-                {
-                    chk_section657B_ly.Checked = false;
-                }
-                objSelfEmployedIncome4.InitDatabaseField();
-            }
-            else if (5 == intCurrTradeNo)
-            {
-                objSelfEmployedIncome5.InitDatabaseField();
-                                objSelfEmployedIncome5 = objSelfEmployedIncomeDBL.FetchPrevYearRecord(BriteRel.ConnectionString,
-                    BriteRel.ClientID, BriteRel.PTaxYearID, 5,BriteRel.LastYrPTaxYearID,
-                    BriteRel.TaxYear);
-                txt_addunused_ly.Text = objSelfEmployedIncome5.addunused.ToString("#,###,###,###").ToString();
-                txt_adjustednetloss_ly.Text = objSelfEmployedIncome5.adjustednetloss.ToString("#,###,###,###")
-                    .ToString();
-                txt_adjustednetprofit_ly.Text = objSelfEmployedIncome5.adjustednetprofit.ToString("#,###,###,###")
-                    .ToString();
-                txt_assets_ly.Text = objSelfEmployedIncome5.assets.ToString("#,###,###,###").ToString();
-                txt_assetsneg_ly.Text = objSelfEmployedIncome5.assetsneg.ToString("#,###,###,###").ToString();
-                txt_balcharges_ly.Text = objSelfEmployedIncome5.balcharges.ToString("#,###,###,###").ToString();
-                txt_bankcredit_ly.Text = objSelfEmployedIncome5.bankcredit.ToString("#,###,###,###").ToString();
-                txt_bankdebit_ly.Text = objSelfEmployedIncome5.bankdebit.ToString("#,###,###,###").ToString();
-                txt_capitalintroduced_ly.Text = objSelfEmployedIncome5.capitalintroduced.ToString("#,###,###,###")
-                    .ToString();
-                txt_clientaccbalancecredit_ly.Text = objSelfEmployedIncome5.clientaccbalancecredit
-                    .ToString("#,###,###,###").ToString();
-                txt_clientaccbalancedebit_ly.Text = objSelfEmployedIncome5.clientaccbalancedebit
-                    .ToString("#,###,###,###").ToString();
-                txt_closingbalance_ly.Text = objSelfEmployedIncome5.closingbalance.ToString("#,###,###,###")
-                    .ToString();
-                txt_closingbalanceneg_ly.Text = objSelfEmployedIncome5.closingbalanceneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_consproffees_ly.Text = objSelfEmployedIncome5.consproffees.ToString("#,###,###,###").ToString();
-                txt_creditorsaccruals_ly.Text = objSelfEmployedIncome5.creditorsaccruals.ToString("#,###,###,###")
-                    .ToString();
-                txt_currentloss_ly.Text = objSelfEmployedIncome5.currentloss.ToString("#,###,###,###").ToString();
-                txt_debtors_ly.Text = objSelfEmployedIncome5.debtors.ToString("#,###,###,###").ToString();
-                txt_depreciation_ly.Text = objSelfEmployedIncome5.depreciation.ToString("#,###,###,###").ToString();
-                txt_donation_ly.Text = objSelfEmployedIncome5.donation.ToString("#,###,###,###").ToString();
-                txt_drawings_ly.Text = objSelfEmployedIncome5.drawings.ToString("#,###,###,###").ToString();
-                txt_expensesother_ly.Text = objSelfEmployedIncome5.expensesother.ToString("#,###,###,###").ToString();
-                txt_gainssaleassets_ly.Text = objSelfEmployedIncome5.gainssaleassets.ToString("#,###,###,###")
-                    .ToString();
-                txt_govnreceipts_ly.Text = objSelfEmployedIncome5.govnreceipts.ToString("#,###,###,###").ToString();
-                txt_lightheatphoneless250_ly.Text = objSelfEmployedIncome5.lightheatphoneless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_loss_ly.Text = objSelfEmployedIncome5.loss.ToString("#,###,###,###").ToString();
-                txt_losssaleassets_ly.Text = objSelfEmployedIncome5.losssaleassets.ToString("#,###,###,###").ToString();
-                txt_machinery_ly.Text = objSelfEmployedIncome5.machinery.ToString("#,###,###,###").ToString();
-                txt_industrial_ly.Text = objSelfEmployedIncome5.industrial.ToString("#,###,###,###").ToString();
-                txt_motorexpenseless250_ly.Text = objSelfEmployedIncome5.motorexpenseless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_motortravelsubsist_ly.Text = objSelfEmployedIncome5.motortravelsubsist.ToString("#,###,###,###")
-                    .ToString();
-                txt_other_ly.Text = objSelfEmployedIncome5.other.ToString("#,###,###,###").ToString();
-                txt_otherincome_ly.Text = objSelfEmployedIncome5.otherincome.ToString("#,###,###,###").ToString();
-                txt_priorloss_ly.Text = objSelfEmployedIncome5.priorloss.ToString("#,###,###,###").ToString();
-                txt_profit_ly.Text = objSelfEmployedIncome5.profit.ToString("#,###,###,###").ToString();
-                txt_profityear_ly.Text = objSelfEmployedIncome5.profityear.ToString("#,###,###,###").ToString();
-                txt_provisionbaddebts_ly.Text = objSelfEmployedIncome5.provisionbaddebts.ToString("#,###,###,###")
-                    .ToString();
-                txt_provisionbaddebtsneg_ly.Text = objSelfEmployedIncome5.provisionbaddebtsneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_pswt_ly.Text = objSelfEmployedIncome5.pswt.ToString("#,###,###,###0.####").ToString();
-                
-                txt_purchases_ly.Text = objSelfEmployedIncome5.purchases.ToString("#,###,###,###").ToString();
-                txt_repairsrenewals_ly.Text = objSelfEmployedIncome5.repairsrenewals.ToString("#,###,###,###").ToString();
-                txt_sales_ly.Text = objSelfEmployedIncome5.sales.ToString("#,###,###,###").ToString();
-                txt_staffcosts_ly.Text = objSelfEmployedIncome5.staffcosts.ToString("#,###,###,###").ToString();
-                txt_stock_ly.Text = objSelfEmployedIncome5.stock.ToString("#,###,###,###").ToString();
-                txt_subcontractors_ly.Text = objSelfEmployedIncome5.subcontractors.ToString("#,###,###,###").ToString();
-                txt_taxcreditors_ly.Text = objSelfEmployedIncome5.taxcreditors.ToString("#,###,###,###").ToString();
-                txt_tradeprofit_ly.Text = objSelfEmployedIncome5.tradeprofit.ToString("#,###,###,###").ToString();
-                txt_unusedcap_ly.Text = objSelfEmployedIncome5.unusedcap.ToString("#,###,###,###").ToString();
-                txt_taxcredloss_ly.Text = objSelfEmployedIncome5.taxcredloss.ToString("#,###,###,###").ToString();
-                txt_taxpayloss_ly.Text = objSelfEmployedIncome5.taxpayloss.ToString("#,###,###,###").ToString();
-                txt_totalloss_ly.Text = objSelfEmployedIncome5.totalloss.ToString("#,###,###,###").ToString();
-                if (objSelfEmployedIncome5.section657B.ToUpper() == "YES")
-                {
-                    chk_section657B_ly.Checked = true;
-                }
-                else
-                {
-                    chk_section657B_ly.Checked = false;
-                }
-                objSelfEmployedIncome5.InitDatabaseField();
-            }
-            else if (6 == intCurrTradeNo)
-            {
-                objSelfEmployedIncome6.InitDatabaseField();
-                                objSelfEmployedIncome6 = objSelfEmployedIncomeDBL.FetchPrevYearRecord(BriteRel.ConnectionString,
-                    BriteRel.ClientID, BriteRel.PTaxYearID, 6,BriteRel.LastYrPTaxYearID,
-                    BriteRel.TaxYear);
-                txt_addunused_ly.Text = objSelfEmployedIncome6.addunused.ToString("#,###,###,###").ToString();
-                txt_adjustednetloss_ly.Text = objSelfEmployedIncome6.adjustednetloss.ToString("#,###,###,###")
-                    .ToString();
-                txt_adjustednetprofit_ly.Text = objSelfEmployedIncome6.adjustednetprofit.ToString("#,###,###,###")
-                    .ToString();
-                txt_assets_ly.Text = objSelfEmployedIncome6.assets.ToString("#,###,###,###").ToString();
-                txt_assetsneg_ly.Text = objSelfEmployedIncome6.assetsneg.ToString("#,###,###,###").ToString();
-                txt_balcharges_ly.Text = objSelfEmployedIncome6.balcharges.ToString("#,###,###,###").ToString();
-                txt_bankcredit_ly.Text = objSelfEmployedIncome6.bankcredit.ToString("#,###,###,###").ToString();
-                txt_bankdebit_ly.Text = objSelfEmployedIncome6.bankdebit.ToString("#,###,###,###").ToString();
-                txt_capitalintroduced_ly.Text = objSelfEmployedIncome6.capitalintroduced.ToString("#,###,###,###")
-                    .ToString();
-                txt_clientaccbalancecredit_ly.Text = objSelfEmployedIncome6.clientaccbalancecredit
-                    .ToString("#,###,###,###").ToString();
-                txt_clientaccbalancedebit_ly.Text = objSelfEmployedIncome6.clientaccbalancedebit
-                    .ToString("#,###,###,###").ToString();
-                txt_closingbalance_ly.Text = objSelfEmployedIncome6.closingbalance.ToString("#,###,###,###")
-                    .ToString();
-                txt_closingbalanceneg_ly.Text = objSelfEmployedIncome6.closingbalanceneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_consproffees_ly.Text = objSelfEmployedIncome6.consproffees.ToString("#,###,###,###").ToString();
-                txt_creditorsaccruals_ly.Text = objSelfEmployedIncome6.creditorsaccruals.ToString("#,###,###,###")
-                    .ToString();
-                txt_currentloss_ly.Text = objSelfEmployedIncome6.currentloss.ToString("#,###,###,###").ToString();
-                txt_debtors_ly.Text = objSelfEmployedIncome6.debtors.ToString("#,###,###,###").ToString();
-                txt_depreciation_ly.Text = objSelfEmployedIncome6.depreciation.ToString("#,###,###,###").ToString();
-                txt_donation_ly.Text = objSelfEmployedIncome6.donation.ToString("#,###,###,###").ToString();
-                txt_drawings_ly.Text = objSelfEmployedIncome6.drawings.ToString("#,###,###,###").ToString();
-                txt_expensesother_ly.Text = objSelfEmployedIncome6.expensesother.ToString("#,###,###,###").ToString();
-                txt_gainssaleassets_ly.Text = objSelfEmployedIncome6.gainssaleassets.ToString("#,###,###,###")
-                    .ToString();
-                txt_govnreceipts_ly.Text = objSelfEmployedIncome6.govnreceipts.ToString("#,###,###,###").ToString();
-                txt_lightheatphoneless250_ly.Text = objSelfEmployedIncome6.lightheatphoneless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_loss_ly.Text = objSelfEmployedIncome6.loss.ToString("#,###,###,###").ToString();
-                txt_losssaleassets_ly.Text = objSelfEmployedIncome6.losssaleassets.ToString("#,###,###,###").ToString();
-                txt_machinery_ly.Text = objSelfEmployedIncome6.machinery.ToString("#,###,###,###").ToString();
-                txt_industrial_ly.Text = objSelfEmployedIncome6.industrial.ToString("#,###,###,###").ToString();
-                txt_motorexpenseless250_ly.Text = objSelfEmployedIncome6.motorexpenseless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_motortravelsubsist_ly.Text = objSelfEmployedIncome6.motortravelsubsist.ToString("#,###,###,###")
-                    .ToString();
-                txt_other_ly.Text = objSelfEmployedIncome6.other.ToString("#,###,###,###").ToString();
-                txt_otherincome_ly.Text = objSelfEmployedIncome6.otherincome.ToString("#,###,###,###").ToString();
-                txt_priorloss_ly.Text = objSelfEmployedIncome6.priorloss.ToString("#,###,###,###").ToString();
-                txt_profit_ly.Text = objSelfEmployedIncome6.profit.ToString("#,###,###,###").ToString();
-                txt_profityear_ly.Text = objSelfEmployedIncome6.profityear.ToString("#,###,###,###").ToString();
-                txt_provisionbaddebts_ly.Text = objSelfEmployedIncome6.provisionbaddebts.ToString("#,###,###,###")
-                    .ToString();
-                txt_provisionbaddebtsneg_ly.Text = objSelfEmployedIncome6.provisionbaddebtsneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_pswt_ly.Text = objSelfEmployedIncome6.pswt.ToString("#,###,###,###0.####").ToString();
-                
-                txt_purchases_ly.Text = objSelfEmployedIncome6.purchases.ToString("#,###,###,###").ToString();
-                txt_repairsrenewals_ly.Text = objSelfEmployedIncome6.repairsrenewals.ToString("#,###,###,###").ToString();
-                txt_sales_ly.Text = objSelfEmployedIncome6.sales.ToString("#,###,###,###").ToString();
-                txt_staffcosts_ly.Text = objSelfEmployedIncome6.staffcosts.ToString("#,###,###,###").ToString();
-                txt_stock_ly.Text = objSelfEmployedIncome6.stock.ToString("#,###,###,###").ToString();
-                txt_subcontractors_ly.Text = objSelfEmployedIncome6.subcontractors.ToString("#,###,###,###").ToString();
-                txt_taxcreditors_ly.Text = objSelfEmployedIncome6.taxcreditors.ToString("#,###,###,###").ToString();
-                txt_tradeprofit_ly.Text = objSelfEmployedIncome6.tradeprofit.ToString("#,###,###,###").ToString();
-                txt_unusedcap_ly.Text = objSelfEmployedIncome6.unusedcap.ToString("#,###,###,###").ToString();
-                txt_taxcredloss_ly.Text = objSelfEmployedIncome6.taxcredloss.ToString("#,###,###,###").ToString();
-                txt_taxpayloss_ly.Text = objSelfEmployedIncome6.taxpayloss.ToString("#,###,###,###").ToString();
-                txt_totalloss_ly.Text = objSelfEmployedIncome6.totalloss.ToString("#,###,###,###").ToString();
-                if (objSelfEmployedIncome6.section657B.ToUpper() == "YES")
-                {
-                    chk_section657B_ly.Checked = true;
-                }
-                else
-                {
-                    chk_section657B_ly.Checked = false;
-                }
-                objSelfEmployedIncome6.InitDatabaseField();
-            }
-            else if (7 == intCurrTradeNo)
-            {
-                objSelfEmployedIncome7.InitDatabaseField();
-                objSelfEmployedIncome7 = objSelfEmployedIncomeDBL.FetchPrevYearRecord(BriteRel.ConnectionString,
-                    BriteRel.ClientID, BriteRel.PTaxYearID, 7,BriteRel.LastYrPTaxYearID,
-                    BriteRel.TaxYear);
-                txt_addunused_ly.Text = objSelfEmployedIncome7.addunused.ToString("#,###,###,###").ToString();
-                txt_adjustednetloss_ly.Text = objSelfEmployedIncome7.adjustednetloss.ToString("#,###,###,###")
-                    .ToString();
-                txt_adjustednetprofit_ly.Text = objSelfEmployedIncome7.adjustednetprofit.ToString("#,###,###,###")
-                    .ToString();
-                txt_assets_ly.Text = objSelfEmployedIncome7.assets.ToString("#,###,###,###").ToString();
-                txt_assetsneg_ly.Text = objSelfEmployedIncome7.assetsneg.ToString("#,###,###,###").ToString();
-                txt_balcharges_ly.Text = objSelfEmployedIncome7.balcharges.ToString("#,###,###,###").ToString();
-                txt_bankcredit_ly.Text = objSelfEmployedIncome7.bankcredit.ToString("#,###,###,###").ToString();
-                txt_bankdebit_ly.Text = objSelfEmployedIncome7.bankdebit.ToString("#,###,###,###").ToString();
-                txt_capitalintroduced_ly.Text = objSelfEmployedIncome7.capitalintroduced.ToString("#,###,###,###")
-                    .ToString();
-                txt_clientaccbalancecredit_ly.Text = objSelfEmployedIncome7.clientaccbalancecredit
-                    .ToString("#,###,###,###").ToString();
-                txt_clientaccbalancedebit_ly.Text = objSelfEmployedIncome7.clientaccbalancedebit
-                    .ToString("#,###,###,###").ToString();
-                txt_closingbalance_ly.Text = objSelfEmployedIncome7.closingbalance.ToString("#,###,###,###")
-                    .ToString();
-                txt_closingbalanceneg_ly.Text = objSelfEmployedIncome7.closingbalanceneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_consproffees_ly.Text = objSelfEmployedIncome7.consproffees.ToString("#,###,###,###").ToString();
-                txt_creditorsaccruals_ly.Text = objSelfEmployedIncome7.creditorsaccruals.ToString("#,###,###,###")
-                    .ToString();
-                txt_currentloss_ly.Text = objSelfEmployedIncome7.currentloss.ToString("#,###,###,###").ToString();
-                txt_debtors_ly.Text = objSelfEmployedIncome7.debtors.ToString("#,###,###,###").ToString();
-                txt_depreciation_ly.Text = objSelfEmployedIncome7.depreciation.ToString("#,###,###,###").ToString();
-                txt_donation_ly.Text = objSelfEmployedIncome7.donation.ToString("#,###,###,###").ToString();
-                txt_drawings_ly.Text = objSelfEmployedIncome7.drawings.ToString("#,###,###,###").ToString();
-                txt_expensesother_ly.Text = objSelfEmployedIncome7.expensesother.ToString("#,###,###,###").ToString();
-                txt_gainssaleassets_ly.Text = objSelfEmployedIncome7.gainssaleassets.ToString("#,###,###,###")
-                    .ToString();
-                txt_govnreceipts_ly.Text = objSelfEmployedIncome7.govnreceipts.ToString("#,###,###,###").ToString();
-                txt_lightheatphoneless250_ly.Text = objSelfEmployedIncome7.lightheatphoneless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_loss_ly.Text = objSelfEmployedIncome7.loss.ToString("#,###,###,###").ToString();
-                txt_losssaleassets_ly.Text = objSelfEmployedIncome7.losssaleassets.ToString("#,###,###,###").ToString();
-                txt_machinery_ly.Text = objSelfEmployedIncome7.machinery.ToString("#,###,###,###").ToString();
-                txt_industrial_ly.Text = objSelfEmployedIncome7.industrial.ToString("#,###,###,###").ToString();
-                txt_motorexpenseless250_ly.Text = objSelfEmployedIncome7.motorexpenseless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_motortravelsubsist_ly.Text = objSelfEmployedIncome7.motortravelsubsist.ToString("#,###,###,###")
-                    .ToString();
-                txt_other_ly.Text = objSelfEmployedIncome7.other.ToString("#,###,###,###").ToString();
-                txt_otherincome_ly.Text = objSelfEmployedIncome7.otherincome.ToString("#,###,###,###").ToString();
-                txt_priorloss_ly.Text = objSelfEmployedIncome7.priorloss.ToString("#,###,###,###").ToString();
-                txt_profit_ly.Text = objSelfEmployedIncome7.profit.ToString("#,###,###,###").ToString();
-                txt_profityear_ly.Text = objSelfEmployedIncome7.profityear.ToString("#,###,###,###").ToString();
-                txt_provisionbaddebts_ly.Text = objSelfEmployedIncome7.provisionbaddebts.ToString("#,###,###,###")
-                    .ToString();
-                txt_provisionbaddebtsneg_ly.Text = objSelfEmployedIncome7.provisionbaddebtsneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_pswt_ly.Text = objSelfEmployedIncome7.pswt.ToString("#,###,###,###0.####").ToString();
-                
-                txt_purchases_ly.Text = objSelfEmployedIncome7.purchases.ToString("#,###,###,###").ToString();
-                txt_repairsrenewals_ly.Text = objSelfEmployedIncome7.repairsrenewals.ToString("#,###,###,###").ToString();
-                txt_sales_ly.Text = objSelfEmployedIncome7.sales.ToString("#,###,###,###").ToString();
-                txt_staffcosts_ly.Text = objSelfEmployedIncome7.staffcosts.ToString("#,###,###,###").ToString();
-                txt_stock_ly.Text = objSelfEmployedIncome7.stock.ToString("#,###,###,###").ToString();
-                txt_subcontractors_ly.Text = objSelfEmployedIncome7.subcontractors.ToString("#,###,###,###").ToString();
-                txt_taxcreditors_ly.Text = objSelfEmployedIncome7.taxcreditors.ToString("#,###,###,###").ToString();
-                txt_tradeprofit_ly.Text = objSelfEmployedIncome7.tradeprofit.ToString("#,###,###,###").ToString();
-                txt_unusedcap_ly.Text = objSelfEmployedIncome7.unusedcap.ToString("#,###,###,###").ToString();
-                txt_taxcredloss_ly.Text = objSelfEmployedIncome7.taxcredloss.ToString("#,###,###,###").ToString();
-                txt_taxpayloss_ly.Text = objSelfEmployedIncome7.taxpayloss.ToString("#,###,###,###").ToString();
-                txt_totalloss_ly.Text = objSelfEmployedIncome7.totalloss.ToString("#,###,###,###").ToString();
-                if (objSelfEmployedIncome7.section657B.ToUpper() == "YES")
-                {
-                    chk_section657B_ly.Checked = true;
-                }
-                else
-                {
-                    chk_section657B_ly.Checked = false;
-                }
-                objSelfEmployedIncome7.InitDatabaseField();
-            }
-            else if (8 == intCurrTradeNo)
-            {
-                objSelfEmployedIncome8.InitDatabaseField();
-                objSelfEmployedIncome8 = objSelfEmployedIncomeDBL.FetchPrevYearRecord(BriteRel.ConnectionString,
-                    BriteRel.ClientID, BriteRel.PTaxYearID, 8,BriteRel.LastYrPTaxYearID,
-                    BriteRel.TaxYear);
-                txt_addunused_ly.Text = objSelfEmployedIncome8.addunused.ToString("#,###,###,###").ToString();
-                txt_adjustednetloss_ly.Text = objSelfEmployedIncome8.adjustednetloss.ToString("#,###,###,###")
-                    .ToString();
-                txt_adjustednetprofit_ly.Text = objSelfEmployedIncome8.adjustednetprofit.ToString("#,###,###,###")
-                    .ToString();
-                txt_assets_ly.Text = objSelfEmployedIncome8.assets.ToString("#,###,###,###").ToString();
-                txt_assetsneg_ly.Text = objSelfEmployedIncome8.assetsneg.ToString("#,###,###,###").ToString();
-                txt_balcharges_ly.Text = objSelfEmployedIncome8.balcharges.ToString("#,###,###,###").ToString();
-                txt_bankcredit_ly.Text = objSelfEmployedIncome8.bankcredit.ToString("#,###,###,###").ToString();
-                txt_bankdebit_ly.Text = objSelfEmployedIncome8.bankdebit.ToString("#,###,###,###").ToString();
-                txt_capitalintroduced_ly.Text = objSelfEmployedIncome8.capitalintroduced.ToString("#,###,###,###")
-                    .ToString();
-                txt_clientaccbalancecredit_ly.Text = objSelfEmployedIncome8.clientaccbalancecredit
-                    .ToString("#,###,###,###").ToString();
-                txt_clientaccbalancedebit_ly.Text = objSelfEmployedIncome8.clientaccbalancedebit
-                    .ToString("#,###,###,###").ToString();
-                txt_closingbalance_ly.Text = objSelfEmployedIncome8.closingbalance.ToString("#,###,###,###")
-                    .ToString();
-                txt_closingbalanceneg_ly.Text = objSelfEmployedIncome8.closingbalanceneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_consproffees_ly.Text = objSelfEmployedIncome8.consproffees.ToString("#,###,###,###").ToString();
-                txt_creditorsaccruals_ly.Text = objSelfEmployedIncome8.creditorsaccruals.ToString("#,###,###,###")
-                    .ToString();
-                txt_currentloss_ly.Text = objSelfEmployedIncome8.currentloss.ToString("#,###,###,###").ToString();
-                txt_debtors_ly.Text = objSelfEmployedIncome8.debtors.ToString("#,###,###,###").ToString();
-                txt_depreciation_ly.Text = objSelfEmployedIncome8.depreciation.ToString("#,###,###,###").ToString();
-                txt_donation_ly.Text = objSelfEmployedIncome8.donation.ToString("#,###,###,###").ToString();
-                txt_drawings_ly.Text = objSelfEmployedIncome8.drawings.ToString("#,###,###,###").ToString();
-                txt_expensesother_ly.Text = objSelfEmployedIncome8.expensesother.ToString("#,###,###,###").ToString();
-                txt_gainssaleassets_ly.Text = objSelfEmployedIncome8.gainssaleassets.ToString("#,###,###,###")
-                    .ToString();
-                txt_govnreceipts_ly.Text = objSelfEmployedIncome8.govnreceipts.ToString("#,###,###,###").ToString();
-                txt_lightheatphoneless250_ly.Text = objSelfEmployedIncome8.lightheatphoneless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_loss_ly.Text = objSelfEmployedIncome8.loss.ToString("#,###,###,###").ToString();
-                txt_losssaleassets_ly.Text = objSelfEmployedIncome8.losssaleassets.ToString("#,###,###,###").ToString();
-                txt_machinery_ly.Text = objSelfEmployedIncome8.machinery.ToString("#,###,###,###").ToString();
-                txt_industrial_ly.Text = objSelfEmployedIncome8.industrial.ToString("#,###,###,###").ToString();
-                txt_motorexpenseless250_ly.Text = objSelfEmployedIncome8.motorexpenseless250.ToString("#,###,###,###")
-                    .ToString();
-                txt_motortravelsubsist_ly.Text = objSelfEmployedIncome8.motortravelsubsist.ToString("#,###,###,###")
-                    .ToString();
-                txt_other_ly.Text = objSelfEmployedIncome8.other.ToString("#,###,###,###").ToString();
-                txt_otherincome_ly.Text = objSelfEmployedIncome8.otherincome.ToString("#,###,###,###").ToString();
-                txt_priorloss_ly.Text = objSelfEmployedIncome8.priorloss.ToString("#,###,###,###").ToString();
-                txt_profit_ly.Text = objSelfEmployedIncome8.profit.ToString("#,###,###,###").ToString();
-                txt_profityear_ly.Text = objSelfEmployedIncome8.profityear.ToString("#,###,###,###").ToString();
-                txt_provisionbaddebts_ly.Text = objSelfEmployedIncome8.provisionbaddebts.ToString("#,###,###,###")
-                    .ToString();
-                txt_provisionbaddebtsneg_ly.Text = objSelfEmployedIncome8.provisionbaddebtsneg.ToString("#,###,###,###")
-                    .ToString();
-                txt_pswt_ly.Text = objSelfEmployedIncome8.pswt.ToString("#,###,###,###0.####").ToString();
-                
-                txt_purchases_ly.Text = objSelfEmployedIncome8.purchases.ToString("#,###,###,###").ToString();
-                txt_repairsrenewals_ly.Text = objSelfEmployedIncome8.repairsrenewals.ToString("#,###,###,###").ToString();
-                txt_sales_ly.Text = objSelfEmployedIncome8.sales.ToString("#,###,###,###").ToString();
-                txt_staffcosts_ly.Text = objSelfEmployedIncome8.staffcosts.ToString("#,###,###,###").ToString();
-                txt_stock_ly.Text = objSelfEmployedIncome8.stock.ToString("#,###,###,###").ToString();
-                txt_subcontractors_ly.Text = objSelfEmployedIncome8.subcontractors.ToString("#,###,###,###").ToString();
-                txt_taxcreditors_ly.Text = objSelfEmployedIncome8.taxcreditors.ToString("#,###,###,###").ToString();
-                txt_tradeprofit_ly.Text = objSelfEmployedIncome8.tradeprofit.ToString("#,###,###,###").ToString();
-                txt_unusedcap_ly.Text = objSelfEmployedIncome8.unusedcap.ToString("#,###,###,###").ToString();
-                txt_taxcredloss_ly.Text = objSelfEmployedIncome8.taxcredloss.ToString("#,###,###,###").ToString();
-                txt_taxpayloss_ly.Text = objSelfEmployedIncome8.taxpayloss.ToString("#,###,###,###").ToString();
-                txt_totalloss_ly.Text = objSelfEmployedIncome8.totalloss.ToString("#,###,###,###").ToString();
-                if (objSelfEmployedIncome8.section657B.ToUpper() == "YES")
-                {
-                    chk_section657B_ly.Checked = true;
-                }
-                else
-                {
-                    chk_section657B_ly.Checked = false;
-                }
-                objSelfEmployedIncome8.InitDatabaseField();
-            }
+            // Initialize other controls
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+            InitializeComponentPart7();
+            InitializeComponentPart8();
+            InitializeComponentPart9();
+            InitializeComponentPart10();
         }
-       
+        private DevExpress.XtraEditors.SimpleButton btn_ExtractFromAccounts;
+        private DevExpress.XtraEditors.SimpleButton btnAdd;
+        private DevExpress.XtraEditors.SimpleButton btnCapitalAllowances;
+        private DevExpress.XtraEditors.SimpleButton btnDelete;
+        private DevExpress.XtraEditors.SimpleButton btnEdit;
+        private DevExpress.XtraEditors.CheckEdit chk_cessationoftrade;
+        private DevExpress.XtraEditors.CheckEdit chk_havechangedperiod;
+        private DevExpress.XtraEditors.CheckEdit chk_incomeforself;
+        private DevExpress.XtraEditors.CheckEdit chk_incomeforspouse;
+        private DevExpress.XtraEditors.CheckEdit chk_nonactivepartner;
+        private DevExpress.XtraEditors.CheckEdit chk_propertyincentive;
+        private DevExpress.XtraEditors.CheckEdit chk_section657B_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_section657B_ly;
+        private System.Windows.Forms.ToolStripMenuItem ClearSchedule;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_accountsyear;
+        private DevExpress.XtraGrid.Columns.GridColumn col_AdjNetLoss;
+        private DevExpress.XtraGrid.Columns.GridColumn col_AdjNetProfit;
+        private DevExpress.XtraGrid.Columns.GridColumn col_FromDate;
+        private DevExpress.XtraGrid.Columns.GridColumn col_NetLoss;
+        private DevExpress.XtraGrid.Columns.GridColumn col_NetProfit;
+        private DevExpress.XtraGrid.Columns.GridColumn col_ToDate;
+        private DevExpress.XtraGrid.Columns.GridColumn col_TradeDescription;
+        private DevExpress.XtraGrid.Columns.GridColumn col_TradeNo;
+        private DevExpress.XtraEditors.DateEdit dt_accountsfrom;
+        private DevExpress.XtraEditors.DateEdit dt_accountsto;
+        private DevExpress.XtraEditors.DateEdit dt_cease;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.Label label138;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.Label label141;
+        private System.Windows.Forms.Label label142;
+        private System.Windows.Forms.Label label143;
+        private System.Windows.Forms.Label label144;
+        private System.Windows.Forms.Label label145;
+        private System.Windows.Forms.Label label146;
+        private System.Windows.Forms.Label label147;
+        private System.Windows.Forms.Label label148;
+        private System.Windows.Forms.Label label149;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label150;
+        private System.Windows.Forms.Label label151;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.Label label153;
+        private System.Windows.Forms.Label label154;
+        private System.Windows.Forms.Label label155;
+        private System.Windows.Forms.Label label156;
+        private System.Windows.Forms.Label label157;
+        private System.Windows.Forms.Label label158;
+        private System.Windows.Forms.Label label159;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label160;
+        private System.Windows.Forms.Label label161;
+        private System.Windows.Forms.Label label162;
+        private System.Windows.Forms.Label label163;
+        private System.Windows.Forms.Label label164;
+        private System.Windows.Forms.Label label165;
+        private System.Windows.Forms.Label label166;
+        private System.Windows.Forms.Label label167;
+        private System.Windows.Forms.Label label168;
+        private System.Windows.Forms.Label label169;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label170;
+        private System.Windows.Forms.Label label171;
+        private System.Windows.Forms.Label label172;
+        private System.Windows.Forms.Label label173;
+        private System.Windows.Forms.Label label174;
+        private System.Windows.Forms.Label label175;
+        private System.Windows.Forms.Label label176;
+        private System.Windows.Forms.Label label177;
+        private System.Windows.Forms.Label label178;
+        private System.Windows.Forms.Label label179;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label180;
+        private System.Windows.Forms.Label label181;
+        private System.Windows.Forms.Label label182;
+        private System.Windows.Forms.Label label183;
+        private System.Windows.Forms.Label label184;
+        private System.Windows.Forms.Label label185;
+        private System.Windows.Forms.Label label186;
+        private System.Windows.Forms.Label label187;
+        private System.Windows.Forms.Label label188;
+        private System.Windows.Forms.Label label189;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label190;
+        private System.Windows.Forms.Label label191;
+        private System.Windows.Forms.Label label192;
+        private System.Windows.Forms.Label label193;
+        private System.Windows.Forms.Label label194;
+        private System.Windows.Forms.Label label195;
+        private System.Windows.Forms.Label label196;
+        private System.Windows.Forms.Label label197;
+        private System.Windows.Forms.Label label198;
+        private System.Windows.Forms.Label label199;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label200;
+        private System.Windows.Forms.Label label201;
+        private System.Windows.Forms.Label label202;
+        private System.Windows.Forms.Label label203;
+        private System.Windows.Forms.Label label204;
+        private System.Windows.Forms.Label label205;
+        private System.Windows.Forms.Label label206;
+        private System.Windows.Forms.Label label207;
+        private System.Windows.Forms.Label label208;
+        private System.Windows.Forms.Label label209;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label210;
+        private System.Windows.Forms.Label label211;
+        private System.Windows.Forms.Label label212;
+        private System.Windows.Forms.Label label213;
+        private System.Windows.Forms.Label label214;
+        private System.Windows.Forms.Label label215;
+        private System.Windows.Forms.Label label216;
+        private System.Windows.Forms.Label label217;
+        private System.Windows.Forms.Label label218;
+        private System.Windows.Forms.Label label219;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label220;
+        private System.Windows.Forms.Label label221;
+        private System.Windows.Forms.Label label222;
+        private System.Windows.Forms.Label label223;
+        private System.Windows.Forms.Label label224;
+        private System.Windows.Forms.Label label225;
+        private System.Windows.Forms.Label label226;
+        private System.Windows.Forms.Label label227;
+        private System.Windows.Forms.Label label228;
+        private System.Windows.Forms.Label label229;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label230;
+        private System.Windows.Forms.Label label231;
+        private System.Windows.Forms.Label label232;
+        private System.Windows.Forms.Label label233;
+        private System.Windows.Forms.Label label234;
+        private System.Windows.Forms.Label label235;
+        private System.Windows.Forms.Label label236;
+        private System.Windows.Forms.Label label237;
+        private System.Windows.Forms.Label label238;
+        private System.Windows.Forms.Label label239;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label240;
+        private System.Windows.Forms.Label label241;
+        private System.Windows.Forms.Label label242;
+        private System.Windows.Forms.Label label243;
+        private System.Windows.Forms.Label label244;
+        private System.Windows.Forms.Label label245;
+        private System.Windows.Forms.Label label246;
+        private System.Windows.Forms.Label label247;
+        private System.Windows.Forms.Label label248;
+        private System.Windows.Forms.Label label249;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label250;
+        private System.Windows.Forms.Label label251;
+        private System.Windows.Forms.Label label252;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.LinkLabel lbl_DetailAdjProfitSchedule;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkLabel10;
+        private System.Windows.Forms.LinkLabel linkLabel11;
+        private System.Windows.Forms.LinkLabel linkLabel12;
+        private System.Windows.Forms.LinkLabel linkLabel13;
+        private System.Windows.Forms.LinkLabel linkLabel14;
+        private System.Windows.Forms.LinkLabel linkLabel15;
+        private System.Windows.Forms.LinkLabel linkLabel16;
+        private System.Windows.Forms.LinkLabel linkLabel17;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.LinkLabel linkLabel3;
+        private System.Windows.Forms.LinkLabel linkLabel4;
+        private System.Windows.Forms.LinkLabel linkLabel5;
+        private System.Windows.Forms.LinkLabel linkLabel6;
+        private System.Windows.Forms.LinkLabel linkLabel7;
+        private System.Windows.Forms.LinkLabel linkLabel8;
+        private System.Windows.Forms.LinkLabel linkLabel9;
+        private System.Windows.Forms.LinkLabel lnklbl_CapitalAllowancesSchedule;
+        private DevExpress.XtraEditors.MemoEdit medit_additionalnotetext;
+        private DevExpress.XtraEditors.MemoEdit medit_tradedes;
+        private DevExpress.XtraEditors.TextEdit moretradnoself;
+        private DevExpress.XtraEditors.TextEdit moretradnospouse;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.Panel panel16;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.Panel panel18;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel20;
+        private System.Windows.Forms.Panel panel21;
+        private System.Windows.Forms.Panel panel23;
+        private System.Windows.Forms.Panel panel24;
+        private System.Windows.Forms.Panel panel25;
+        private System.Windows.Forms.Panel panel26;
+        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.Panel panel28;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Panel panel9;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.PanelControl panelControl10;
+        private DevExpress.XtraEditors.PanelControl panelControl11;
+        private DevExpress.XtraEditors.PanelControl panelControl12;
+        private DevExpress.XtraEditors.PanelControl panelControl13;
+        private DevExpress.XtraEditors.PanelControl panelControl14;
+        private DevExpress.XtraEditors.PanelControl panelControl15;
+        private DevExpress.XtraEditors.PanelControl panelControl16;
+        private DevExpress.XtraEditors.PanelControl panelControl17;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.PanelControl panelControl3;
+        private DevExpress.XtraEditors.PanelControl panelControl4;
+        private DevExpress.XtraEditors.PanelControl panelControl5;
+        private DevExpress.XtraEditors.PanelControl panelControl6;
+        private DevExpress.XtraEditors.PanelControl panelControl7;
+        private DevExpress.XtraEditors.PanelControl panelControl8;
+        private DevExpress.XtraEditors.PanelControl panelControl9;
+        private DevExpress.XtraEditors.PictureEdit pic1;
+        private DevExpress.XtraEditors.PictureEdit pic10;
+        private DevExpress.XtraEditors.PictureEdit pic110;
+        private DevExpress.XtraEditors.PictureEdit pic12;
+        private DevExpress.XtraEditors.PictureEdit pic122;
+        private DevExpress.XtraEditors.PictureEdit pic13;
+        private DevExpress.XtraEditors.PictureEdit pic133;
+        private DevExpress.XtraEditors.PictureEdit pic14;
+        private DevExpress.XtraEditors.PictureEdit pic15;
+        private DevExpress.XtraEditors.PictureEdit pic150;
+        private DevExpress.XtraEditors.PictureEdit pic16;
+        private DevExpress.XtraEditors.PictureEdit pic160;
+        private DevExpress.XtraEditors.PictureEdit pic17;
+        private DevExpress.XtraEditors.PictureEdit pic170;
+        private DevExpress.XtraEditors.PictureEdit pic18;
+        private DevExpress.XtraEditors.PictureEdit pic2;
+        private DevExpress.XtraEditors.PictureEdit pic22;
+        private DevExpress.XtraEditors.PictureEdit pic3;
+        private DevExpress.XtraEditors.PictureEdit pic33;
+        private DevExpress.XtraEditors.PictureEdit pic4;
+        private DevExpress.XtraEditors.PictureEdit pic5;
+        private DevExpress.XtraEditors.PictureEdit pic55;
+        private DevExpress.XtraEditors.PictureEdit pic6;
+        private DevExpress.XtraEditors.PictureEdit pic7;
+        private DevExpress.XtraEditors.PictureEdit pic77;
+        private DevExpress.XtraEditors.PictureEdit pic8;
+        private DevExpress.XtraEditors.PictureEdit pic88;
+        private DevExpress.XtraEditors.PictureEdit pic9;
+        private DevExpress.XtraEditors.PictureEdit pic99;
+        private System.Windows.Forms.Panel pnl_AdditionalNotes;
+        private System.Windows.Forms.Panel pnl_Adjustments;
+        public System.Windows.Forms.Panel pnl_Body;
+        private DevExpress.XtraEditors.PanelControl pnl_Buttons;
+        private System.Windows.Forms.Panel pnl_CapitalAccountBalanceSheet;
+        private System.Windows.Forms.Panel pnl_CapitalAllowances2007;
+        private System.Windows.Forms.Panel pnl_ElectionSection;
+        private System.Windows.Forms.Panel pnl_ExpensesDeductions;
+        private System.Windows.Forms.Panel pnl_ExtractsAdjustedProfitComputation;
+        private System.Windows.Forms.Panel pnl_ExtractsFromAccounts;
+        private System.Windows.Forms.Panel pnl_Income;
+        public System.Windows.Forms.Panel pnl_Link;
+        private System.Windows.Forms.Panel pnl_Losses;
+        private System.Windows.Forms.Panel pnl_PrimaryTradeDetails;
+        private System.Windows.Forms.Panel pnl_ProfitAssessable2007;
+        private System.Windows.Forms.Panel pnl_ProfitGains;
+        private System.Windows.Forms.Panel pnl_PSWT;
+        private System.Windows.Forms.Panel pnl_ReviewIncomeTax2006;
+        public DevExpress.XtraEditors.PanelControl pnl_TradeBrowse;
+        private System.Windows.Forms.Panel pnl_TradingAccountItems;
+        private System.Windows.Forms.Panel pnl_UnUsedLosses;
+        private System.Windows.Forms.ContextMenuStrip popupClearSchedule;
+        private System.Windows.Forms.ToolStripMenuItem PrintSchedule;
+        private DevExpress.XtraEditors.TextEdit txt_addunused_cy;
+        private DevExpress.XtraEditors.TextEdit txt_addunused_ly;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetprofit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetprofit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_adjustedprofits;
+        private DevExpress.XtraEditors.TextEdit txt_assets_cy;
+        private DevExpress.XtraEditors.TextEdit txt_assets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_assetsneg_cy;
+        private DevExpress.XtraEditors.TextEdit txt_assetsneg_ly;
+        private DevExpress.XtraEditors.TextEdit txt_balcharges_cy;
+        private DevExpress.XtraEditors.TextEdit txt_balcharges_ly;
+        private DevExpress.XtraEditors.TextEdit txt_bankcredit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_bankcredit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_bankdebit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_bankdebit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_capitalintroduced_cy;
+        private DevExpress.XtraEditors.TextEdit txt_capitalintroduced_ly;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancecredit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancecredit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancedebit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancedebit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalance_cy;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalance_ly;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalanceneg_cy;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalanceneg_ly;
+        private DevExpress.XtraEditors.TextEdit txt_consproffees_cy;
+        private DevExpress.XtraEditors.TextEdit txt_consproffees_ly;
+        private DevExpress.XtraEditors.TextEdit txt_creditorsaccruals_cy;
+        private DevExpress.XtraEditors.TextEdit txt_creditorsaccruals_ly;
+        private DevExpress.XtraEditors.TextEdit txt_currentloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_currentloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_debtors_cy;
+        private DevExpress.XtraEditors.TextEdit txt_debtors_ly;
+        private DevExpress.XtraEditors.TextEdit txt_depreciation_cy;
+        private DevExpress.XtraEditors.TextEdit txt_depreciation_ly;
+        private DevExpress.XtraEditors.TextEdit txt_donation_cy;
+        private DevExpress.XtraEditors.TextEdit txt_donation_ly;
+        private DevExpress.XtraEditors.TextEdit txt_drawings_cy;
+        private DevExpress.XtraEditors.TextEdit txt_drawings_ly;
+        private DevExpress.XtraEditors.TextEdit txt_expensesother_cy;
+        private DevExpress.XtraEditors.TextEdit txt_expensesother_ly;
+        private DevExpress.XtraEditors.TextEdit txt_farmnitrates_cy;
+        private DevExpress.XtraEditors.TextEdit txt_farmnitrates_ly;
+        private DevExpress.XtraEditors.TextEdit txt_gainssaleassets_cy;
+        private DevExpress.XtraEditors.TextEdit txt_gainssaleassets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_govnreceipts_cy;
+        private DevExpress.XtraEditors.TextEdit txt_govnreceipts_ly;
+        private DevExpress.XtraEditors.TextEdit txt_greyhoundfees_cy;
+        private DevExpress.XtraEditors.TextEdit txt_greyhoundfees_ly;
+        private DevExpress.XtraEditors.TextEdit txt_industrial_cy;
+        private DevExpress.XtraEditors.TextEdit txt_industrial_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lightheatphoneless250_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lightheatphoneless250_ly;
+        private DevExpress.XtraEditors.TextEdit txt_loss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_loss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_losssaleassets_cy;
+        private DevExpress.XtraEditors.TextEdit txt_losssaleassets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_machinery_cy;
+        private DevExpress.XtraEditors.TextEdit txt_machinery_ly;
+        private DevExpress.XtraEditors.TextEdit txt_motorexpenseless250_cy;
+        private DevExpress.XtraEditors.TextEdit txt_motorexpenseless250_ly;
+        private DevExpress.XtraEditors.TextEdit txt_motortravelsubsist_cy;
+        private DevExpress.XtraEditors.TextEdit txt_motortravelsubsist_ly;
+        private DevExpress.XtraEditors.TextEdit txt_other_cy;
+        private DevExpress.XtraEditors.TextEdit txt_other_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherincome_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherincome_ly;
+        private DevExpress.XtraEditors.TextEdit txt_partnershipppsn;
+        private DevExpress.XtraEditors.TextEdit txt_priorloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_priorloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_profit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_profit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_profitsassessed;
+        private DevExpress.XtraEditors.TextEdit txt_profityear_cy;
+        private DevExpress.XtraEditors.TextEdit txt_profityear_ly;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebts_cy;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebts_ly;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebtsneg_cy;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebtsneg_ly;
+        private DevExpress.XtraEditors.TextEdit txt_pswt_cy;
+        private DevExpress.XtraEditors.TextEdit txt_pswt_ly;
+        private DevExpress.XtraEditors.TextEdit txt_purchases_cy;
+        private DevExpress.XtraEditors.TextEdit txt_purchases_ly;
+        private DevExpress.XtraEditors.TextEdit txt_repairsrenewals_cy;
+        private DevExpress.XtraEditors.TextEdit txt_repairsrenewals_ly;
+        private DevExpress.XtraEditors.TextEdit txt_rezoninggains;
+        private DevExpress.XtraEditors.TextEdit txt_sales_cy;
+        private DevExpress.XtraEditors.TextEdit txt_sales_ly;
+        private DevExpress.XtraEditors.TextEdit txt_staffcosts_cy;
+        private DevExpress.XtraEditors.TextEdit txt_staffcosts_ly;
+        private DevExpress.XtraEditors.TextEdit txt_stallionfees_cy;
+        private DevExpress.XtraEditors.TextEdit txt_stallionfees_ly;
+        private DevExpress.XtraEditors.TextEdit txt_stock_cy;
+        private DevExpress.XtraEditors.TextEdit txt_stock_ly;
+        private DevExpress.XtraEditors.TextEdit txt_subcontractors_cy;
+        private DevExpress.XtraEditors.TextEdit txt_subcontractors_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxcreditors_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxcreditors_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxcredloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxcredloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxpayloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxpayloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_totalloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_totalloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_tradeprofit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_tradeprofit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcapnotded_cy;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcapnotded_ly;
     }
 }

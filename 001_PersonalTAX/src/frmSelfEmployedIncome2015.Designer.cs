@@ -1,1801 +1,1573 @@
-#pragma warning disable 1591
-
-using System;
+using System.ComponentModel;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
 
 namespace Personal_TAX
 {
-    partial class frmSelfEmployedIncome2015
-    {
-        public void GetData(int intTradeNo)
-        {
-            if (intTradeNo == 1)
-            {
-                objSelfEmployedIncome1.InitDatabaseField();
-                objSelfEmployedIncome1 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
-
-                if (objSelfEmployedIncome1.accountsyear == 0)
-                    cmb_accountsyear.Text = "";
-                else
-                    cmb_accountsyear.Text = objSelfEmployedIncome1.accountsyear.ToString();
-
-                txt_addunused_cy.Text = objSelfEmployedIncome1.addunused.ToString("#,###,###,##0").ToString();
-                txt_adjustednetloss_cy.Text = objSelfEmployedIncome1.adjustednetloss.ToString("#,###,###,##0").ToString();
-                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome1.adjustednetprofit.ToString("#,###,###,##0").ToString();
-                txt_adjustedprofits.Text = objSelfEmployedIncome1.adjustedprofits.ToString("#,###,###,##0").ToString();
-
-                txt_assets_cy.Text = objSelfEmployedIncome1.assets.ToString("#,###,###,##0").ToString();
-                txt_assetsneg_cy.Text = objSelfEmployedIncome1.assetsneg.ToString("#,###,###,##0").ToString();
-                txt_balcharges_cy.Text = objSelfEmployedIncome1.balcharges.ToString("#,###,###,##0").ToString();
-                txt_bankcredit_cy.Text = objSelfEmployedIncome1.bankcredit.ToString("#,###,###,##0").ToString();
-                txt_bankdebit_cy.Text = objSelfEmployedIncome1.bankdebit.ToString("#,###,###,##0").ToString();
-                txt_capitalintroduced_cy.Text = objSelfEmployedIncome1.capitalintroduced.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome1.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome1.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
-                txt_closingbalance_cy.Text = objSelfEmployedIncome1.closingbalance.ToString("#,###,###,##0").ToString();
-                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome1.closingbalanceneg.ToString("#,###,###,##0").ToString();
-                txt_consproffees_cy.Text = objSelfEmployedIncome1.consproffees.ToString("#,###,###,##0").ToString();
-                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome1.creditorsaccruals.ToString("#,###,###,##0").ToString();
-                txt_currentloss_cy.Text = objSelfEmployedIncome1.currentloss.ToString("#,###,###,##0").ToString();
-                txt_debtors_cy.Text = objSelfEmployedIncome1.debtors.ToString("#,###,###,##0").ToString();
-                txt_depreciation_cy.Text = objSelfEmployedIncome1.depreciation.ToString("#,###,###,##0").ToString();
-                txt_donation_cy.Text = objSelfEmployedIncome1.donation.ToString("#,###,###,##0").ToString();
-                txt_drawings_cy.Text = objSelfEmployedIncome1.drawings.ToString("#,###,###,##0").ToString();
-                txt_expensesother_cy.Text = objSelfEmployedIncome1.expensesother.ToString("#,###,###,##0").ToString();
-                txt_gainssaleassets_cy.Text = objSelfEmployedIncome1.gainssaleassets.ToString("#,###,###,##0").ToString();
-                txt_govnreceipts_cy.Text = objSelfEmployedIncome1.govnreceipts.ToString("#,###,###,##0").ToString();
-                txt_machinery_cy.Text = objSelfEmployedIncome1.machinery.ToString("#,###,###,##0").ToString();
-
-                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome1.lightheatphoneless250.ToString("#,###,###,##0").ToString();
-
-                txt_loss_cy.Text = objSelfEmployedIncome1.loss.ToString("#,###,###,##0").ToString();
-                txt_losssaleassets_cy.Text = objSelfEmployedIncome1.losssaleassets.ToString("#,###,###,##0").ToString();
-                txt_industrial_cy.Text = objSelfEmployedIncome1.industrial.ToString("#,###,###,##0").ToString();
-                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome1.motorexpenseless250.ToString("#,###,###,##0").ToString();
-
-                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome1.motortravelsubsist.ToString("#,###,###,##0").ToString();
-
-                txt_other_cy.Text = objSelfEmployedIncome1.other.ToString("#,###,###,##0").ToString();
-                txt_farmnitrates_cy.Text = objSelfEmployedIncome1.farmnitrates.ToString("#,###,###,##0").ToString();
-                txt_rezoninggains.Text = objSelfEmployedIncome1.rezoninggains.ToString("#,###,###,##0").ToString();
-                txt_otherincome_cy.Text = objSelfEmployedIncome1.otherincome.ToString("#,###,###,##0").ToString();
-                txt_partnershipppsn.Text = objSelfEmployedIncome1.partnershipppsn.ToString();
-                txt_priorloss_cy.Text = objSelfEmployedIncome1.priorloss.ToString("#,###,###,##0").ToString();
-                txt_profit_cy.Text = objSelfEmployedIncome1.profit.ToString("#,###,###,##0").ToString();
-                txt_profitsassessed.Text = objSelfEmployedIncome1.profitsassessed.ToString("#,###,###,##0").ToString();
-                txt_profityear_cy.Text = objSelfEmployedIncome1.profityear.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome1.provisionbaddebts.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome1.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
-                txt_pswt_cy.Text = objSelfEmployedIncome1.pswt.ToString("#,###,###,###0.##").ToString();
-                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome1.amountofprsipaid.ToString("#,###,##,#0").ToString();
-
-                txt_purchases_cy.Text = objSelfEmployedIncome1.purchases.ToString("#,###,###,##0").ToString();
-
-
-                txt_repairsrenewals_cy.Text = objSelfEmployedIncome1.repairsrenewals.ToString("#,###,###,##0").ToString();
-                txt_sales_cy.Text = objSelfEmployedIncome1.sales.ToString("#,###,###,##0").ToString();
-                txt_staffcosts_cy.Text = objSelfEmployedIncome1.staffcosts.ToString("#,###,###,##0").ToString();
-                txt_stock_cy.Text = objSelfEmployedIncome1.stock.ToString("#,###,###,##0").ToString();
-                txt_subcontractors_cy.Text = objSelfEmployedIncome1.subcontractors.ToString("#,###,###,##0").ToString();
-                txt_taxcreditors_cy.Text = objSelfEmployedIncome1.taxcreditors.ToString("#,###,###,##0").ToString();
-                txt_tradeprofit_cy.Text = objSelfEmployedIncome1.tradeprofit.ToString("#,###,###,##0").ToString();
-                txt_unusedcap_cy.Text = objSelfEmployedIncome1.unusedcap.ToString("#,###,###,##0").ToString();
-                txt_taxcredloss_cy.Text = objSelfEmployedIncome1.taxcredloss.ToString("#,###,###,##0").ToString();
-                txt_taxpayloss_cy.Text = objSelfEmployedIncome1.taxpayloss.ToString("#,###,###,##0").ToString();
-                txt_totalloss_cy.Text = objSelfEmployedIncome1.totalloss.ToString("#,###,###,##0").ToString();
-                medit_additionalnotetext.Text = objSelfEmployedIncome1.additionalnotetext.ToString();
-                medit_tradedes.Text = objSelfEmployedIncome1.tradedes.ToString();
-
-                if (objSelfEmployedIncome1.incomeforself.ToUpper() == "YES")
-                { chk_incomeforself.Checked = true; }
-                else
-                { chk_incomeforself.Checked = false; }
-                if (objSelfEmployedIncome1.incomeforspouse.ToUpper() == "YES")
-                { chk_incomeforspouse.Checked = true; }
-                else
-                { chk_incomeforspouse.Checked = false; }
-                if (objSelfEmployedIncome1.cessationoftrade.ToUpper() == "YES")
-                { chk_cessationoftrade.Checked = true; }
-                else
-                { chk_cessationoftrade.Checked = false; }
-                if (objSelfEmployedIncome1.havechangedperiod.ToUpper() == "YES")
-                { chk_havechangedperiod.Checked = true; }
-                else
-                { chk_havechangedperiod.Checked = false; }
-                if (objSelfEmployedIncome1.propertyincentive.ToUpper() == "YES")
-                { chk_propertyincentive.Checked = true; }
-                else
-                { chk_propertyincentive.Checked = false; }
-
-                if (objSelfEmployedIncome1.accountsfrom != Convert.ToDateTime(null))
-                    dt_accountsfrom.Text = objSelfEmployedIncome1.accountsfrom.Date.ToShortDateString();
-                else
-                    dt_accountsfrom.Text = "";
-
-                if (objSelfEmployedIncome1.accountsto != Convert.ToDateTime(null))
-                    dt_accountsto.Text = objSelfEmployedIncome1.accountsto.Date.ToShortDateString();
-                else
-                    dt_accountsto.Text = "";
-
-                if (objSelfEmployedIncome1.cease != Convert.ToDateTime(null))
-                    dt_cease.Text = objSelfEmployedIncome1.cease.Date.ToShortDateString();
-                else
-                    dt_cease.Text = "";
-
-                txt_stallionfees_cy.Text = objSelfEmployedIncome1.stallionfees.ToString("#,###,###,##0").ToString();
-                txt_greyhoundfees_cy.Text = objSelfEmployedIncome1.greyhoundfees.ToString("#,###,###,##0").ToString();
-                if (objSelfEmployedIncome1.nonactivepartner.ToUpper() == "YES")
-                { chk_nonactivepartner.Checked = true; }
-                else
-                { chk_nonactivepartner.Checked = false; }
-                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome1.unusedcapnotded.ToString("#,###,###,##0").ToString();
-
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome1.specreliefcap.ToString("#,###,###,##0").ToString();
-                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome1.otherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome1.rctacctperiodchange.ToUpper() == "YES")
-                { chk_rctacctperiodchange.Checked = true; }
-                else
-                { chk_rctacctperiodchange.Checked = false; }
-
-
-                if (objSelfEmployedIncome1.employeeofanpost.ToUpper() == "YES")
-                { chk_employeeofanpost.Checked = true; }
-                else
-                { chk_employeeofanpost.Checked = false; }
-
-
-                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome1.CAspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome1.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome1.Lspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome1.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome1.submitixblviaros.ToUpper() == "YES")
-                { chk_submitixblviaros.Checked = true; }
-                else
-                { chk_submitixblviaros.Checked = false; }
-
-                if (objSelfEmployedIncome1.regfarmpartner.ToUpper() == "YES")
-                { chk_regfarmpartner.Checked = true; }
-                else
-                { chk_regfarmpartner.Checked = false; }
-
-                if (objSelfEmployedIncome1.wholeorpartsharefarm.ToUpper() == "YES")
-                { chk_wholeorpartsharefarm.Checked = true; }
-                else
-                { chk_wholeorpartsharefarm.Checked = false; }
-
-                txt_stockrelief666_cy.Text = objSelfEmployedIncome1.stockrelief666.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667B_cy.Text = objSelfEmployedIncome1.stockrelief667B.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667C_cy.Text = objSelfEmployedIncome1.stockrelief667C.ToString("#,###,###,##0").ToString();
-                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome1.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome1.amountofunusedloss.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome1.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
-                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome1.amountoflossrelief.ToString("#,###,###,##0").ToString();
-
-                if (objSelfEmployedIncome1.datetradeceased != Convert.ToDateTime(null))
-                    dt_datetradeceased_cy.Text = objSelfEmployedIncome1.datetradeceased.Date.ToShortDateString();
-                else
-                    dt_datetradeceased_cy.Text = "";
-
-                if (objSelfEmployedIncome1.newbusinesscommencementdate != Convert.ToDateTime(null))
-                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome1.newbusinesscommencementdate.Date.ToShortDateString();
-                else
-                    dt_newbusinesscommencementdate_cy.Text = "";
-
-                if (objSelfEmployedIncome1.unemployedfortwelvemonths.ToUpper() == "YES")
-                { chk_unemployedfortwelvemonths_cy.Checked = true; }
-                else
-                { chk_unemployedfortwelvemonths_cy.Checked = false; }
-
-                if (objSelfEmployedIncome1.electToIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_electToIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_electToIncomeAvg.Checked = false;
-                }
-
-                if (objSelfEmployedIncome1.assessableProfitForYear.ToUpper() == "YES")
-                {
-                    chk_assessableProfitForYear.Checked = true;
-                }
-                else
-                {
-                    chk_assessableProfitForYear.Checked = false;
-                }
-
-                if (objSelfEmployedIncome1.withdrawFromIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_withdrawFromIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_withdrawFromIncomeAvg.Checked = false;
-                }
-
-                txt_livingCity_cy.Text = objSelfEmployedIncome1.livingCity.ToString("#,###,###,##0").ToString();
-                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome1.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
-                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome1.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
-                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome1.qualPremisesAddress;
-                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome1.aggQualExpendDetail;
-                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome1.serviceDescription);
-                txt_marketValuePrior_cy.Text = objSelfEmployedIncome1.marketValuePrior.ToString("#,###,###,##0").ToString();
-                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome1.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
-
-               
-
-
-                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome1.currentRelevantLoss.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome1.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
-
-
-                GetPrevYearData(intTradeNo, objSelfEmployedIncome1.tradedes);
-
-            }
-            else if (intTradeNo == 2)
-            {
-                objSelfEmployedIncome2.InitDatabaseField();
-                objSelfEmployedIncome2 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
-
-
-                if (objSelfEmployedIncome2.accountsyear == 0)
-                    cmb_accountsyear.Text = "";
-                else
-                    cmb_accountsyear.Text = objSelfEmployedIncome2.accountsyear.ToString();
-
-
-                txt_addunused_cy.Text = objSelfEmployedIncome2.addunused.ToString("#,###,###,##0").ToString();
-
-                txt_adjustednetloss_cy.Text = objSelfEmployedIncome2.adjustednetloss.ToString("#,###,###,##0").ToString();
-                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome2.adjustednetprofit.ToString("#,###,###,##0").ToString();
-                txt_adjustedprofits.Text = objSelfEmployedIncome2.adjustedprofits.ToString("#,###,###,##0").ToString();
-                txt_assets_cy.Text = objSelfEmployedIncome2.assets.ToString("#,###,###,##0").ToString();
-                txt_assetsneg_cy.Text = objSelfEmployedIncome2.assetsneg.ToString("#,###,###,##0").ToString();
-                txt_balcharges_cy.Text = objSelfEmployedIncome2.balcharges.ToString("#,###,###,##0").ToString();
-                txt_bankcredit_cy.Text = objSelfEmployedIncome2.bankcredit.ToString("#,###,###,##0").ToString();
-                txt_bankdebit_cy.Text = objSelfEmployedIncome2.bankdebit.ToString("#,###,###,##0").ToString();
-                txt_capitalintroduced_cy.Text = objSelfEmployedIncome2.capitalintroduced.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome2.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome2.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
-                txt_closingbalance_cy.Text = objSelfEmployedIncome2.closingbalance.ToString("#,###,###,##0").ToString();
-                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome2.closingbalanceneg.ToString("#,###,###,##0").ToString();
-                txt_consproffees_cy.Text = objSelfEmployedIncome2.consproffees.ToString("#,###,###,##0").ToString();
-                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome2.creditorsaccruals.ToString("#,###,###,##0").ToString();
-                txt_currentloss_cy.Text = objSelfEmployedIncome2.currentloss.ToString("#,###,###,##0").ToString();
-                txt_debtors_cy.Text = objSelfEmployedIncome2.debtors.ToString("#,###,###,##0").ToString();
-                txt_depreciation_cy.Text = objSelfEmployedIncome2.depreciation.ToString("#,###,###,##0").ToString();
-                txt_donation_cy.Text = objSelfEmployedIncome2.donation.ToString("#,###,###,##0").ToString();
-                txt_drawings_cy.Text = objSelfEmployedIncome2.drawings.ToString("#,###,###,##0").ToString();
-                txt_expensesother_cy.Text = objSelfEmployedIncome2.expensesother.ToString("#,###,###,##0").ToString();
-                txt_gainssaleassets_cy.Text = objSelfEmployedIncome2.gainssaleassets.ToString("#,###,###,##0").ToString();
-                txt_govnreceipts_cy.Text = objSelfEmployedIncome2.govnreceipts.ToString("#,###,###,##0").ToString();
-                txt_machinery_cy.Text = objSelfEmployedIncome2.machinery.ToString("#,###,###,##0").ToString();
-                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome2.lightheatphoneless250.ToString("#,###,###,##0").ToString();
-                txt_loss_cy.Text = objSelfEmployedIncome2.loss.ToString("#,###,###,##0").ToString();
-                txt_losssaleassets_cy.Text = objSelfEmployedIncome2.losssaleassets.ToString("#,###,###,##0").ToString();
-                txt_industrial_cy.Text = objSelfEmployedIncome2.industrial.ToString("#,###,###,##0").ToString();
-                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome2.motorexpenseless250.ToString("#,###,###,##0").ToString();
-                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome2.motortravelsubsist.ToString("#,###,###,##0").ToString();
-                txt_other_cy.Text = objSelfEmployedIncome2.other.ToString("#,###,###,##0").ToString();
-                txt_farmnitrates_cy.Text = objSelfEmployedIncome2.farmnitrates.ToString("#,###,###,##0").ToString();
-                txt_rezoninggains.Text = objSelfEmployedIncome2.rezoninggains.ToString("#,###,###,##0").ToString();
-                txt_otherincome_cy.Text = objSelfEmployedIncome2.otherincome.ToString("#,###,###,##0").ToString();
-                txt_partnershipppsn.Text = objSelfEmployedIncome2.partnershipppsn.ToString();
-                txt_priorloss_cy.Text = objSelfEmployedIncome2.priorloss.ToString("#,###,###,##0").ToString();
-                txt_profit_cy.Text = objSelfEmployedIncome2.profit.ToString("#,###,###,##0").ToString();
-                txt_profitsassessed.Text = objSelfEmployedIncome2.profitsassessed.ToString("#,###,###,##0").ToString();
-                txt_profityear_cy.Text = objSelfEmployedIncome2.profityear.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome2.provisionbaddebts.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome2.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
-                txt_pswt_cy.Text = objSelfEmployedIncome2.pswt.ToString("#,###,###,###0.##").ToString();
-                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome2.amountofprsipaid.ToString("#,###,##,#0").ToString();
-                txt_purchases_cy.Text = objSelfEmployedIncome2.purchases.ToString("#,###,###,##0").ToString();
-                txt_repairsrenewals_cy.Text = objSelfEmployedIncome2.repairsrenewals.ToString("#,###,###,##0").ToString();
-                txt_sales_cy.Text = objSelfEmployedIncome2.sales.ToString("#,###,###,##0").ToString();
-                txt_staffcosts_cy.Text = objSelfEmployedIncome2.staffcosts.ToString("#,###,###,##0").ToString();
-                txt_stock_cy.Text = objSelfEmployedIncome2.stock.ToString("#,###,###,##0").ToString();
-                txt_subcontractors_cy.Text = objSelfEmployedIncome2.subcontractors.ToString("#,###,###,##0").ToString();
-                txt_taxcreditors_cy.Text = objSelfEmployedIncome2.taxcreditors.ToString("#,###,###,##0").ToString();
-                txt_tradeprofit_cy.Text = objSelfEmployedIncome2.tradeprofit.ToString("#,###,###,##0").ToString();
-
-                txt_unusedcap_cy.Text = objSelfEmployedIncome2.unusedcap.ToString("#,###,###,##0").ToString();
-
-                txt_taxcredloss_cy.Text = objSelfEmployedIncome2.taxcredloss.ToString("#,###,###,##0").ToString();
-                txt_taxpayloss_cy.Text = objSelfEmployedIncome2.taxpayloss.ToString("#,###,###,##0").ToString();
-                txt_totalloss_cy.Text = objSelfEmployedIncome2.totalloss.ToString("#,###,###,##0").ToString();
-                medit_additionalnotetext.Text = objSelfEmployedIncome2.additionalnotetext.ToString();
-                medit_tradedes.Text = objSelfEmployedIncome2.tradedes.ToString();
-
-                if (objSelfEmployedIncome2.incomeforself.ToUpper() == "YES")
-                { chk_incomeforself.Checked = true; }
-                else
-                { chk_incomeforself.Checked = false; }
-                if (objSelfEmployedIncome2.incomeforspouse.ToUpper() == "YES")
-                { chk_incomeforspouse.Checked = true; }
-                else
-                { chk_incomeforspouse.Checked = false; }
-                if (objSelfEmployedIncome2.cessationoftrade.ToUpper() == "YES")
-                { chk_cessationoftrade.Checked = true; }
-                else
-                { chk_cessationoftrade.Checked = false; }
-                if (objSelfEmployedIncome2.havechangedperiod.ToUpper() == "YES")
-                { chk_havechangedperiod.Checked = true; }
-                else
-                { chk_havechangedperiod.Checked = false; }
-                if (objSelfEmployedIncome2.propertyincentive.ToUpper() == "YES")
-                { chk_propertyincentive.Checked = true; }
-                else
-                { chk_propertyincentive.Checked = false; }
-
-
-                if (objSelfEmployedIncome2.accountsfrom != Convert.ToDateTime(null))
-                    dt_accountsfrom.Text = objSelfEmployedIncome2.accountsfrom.Date.ToShortDateString();
-                else
-                    dt_accountsfrom.Text = "";
-
-
-                if (objSelfEmployedIncome2.accountsto != Convert.ToDateTime(null))
-                    dt_accountsto.Text = objSelfEmployedIncome2.accountsto.Date.ToShortDateString();
-                else
-                    dt_accountsto.Text = "";
-
-
-                if (objSelfEmployedIncome2.cease != Convert.ToDateTime(null))
-                    dt_cease.Text = objSelfEmployedIncome2.cease.Date.ToShortDateString();
-                else
-                    dt_cease.Text = "";
-
-                txt_stallionfees_cy.Text = objSelfEmployedIncome2.stallionfees.ToString("#,###,###,##0").ToString();
-                txt_greyhoundfees_cy.Text = objSelfEmployedIncome2.greyhoundfees.ToString("#,###,###,##0").ToString();
-                if (objSelfEmployedIncome2.nonactivepartner.ToUpper() == "YES")
-                { chk_nonactivepartner.Checked = true; }
-                else
-                { chk_nonactivepartner.Checked = false; }
-                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome2.unusedcapnotded.ToString("#,###,###,##0").ToString();
-
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome1.specreliefcap.ToString("#,###,###,##0").ToString();
-                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome1.otherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome1.rctacctperiodchange.ToUpper() == "YES")
-                { chk_rctacctperiodchange.Checked = true; }
-                else
-                { chk_rctacctperiodchange.Checked = false; }
-
-
-                if (objSelfEmployedIncome2.employeeofanpost.ToUpper() == "YES")
-                { chk_employeeofanpost.Checked = true; }
-                else
-                { chk_employeeofanpost.Checked = false; }
-
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome2.specreliefcap.ToString("#,###,###,##0").ToString();
-                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome2.otherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome2.rctacctperiodchange.ToUpper() == "YES")
-                { chk_rctacctperiodchange.Checked = true; }
-                else
-                { chk_rctacctperiodchange.Checked = false; }
-
-
-
-                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome2.CAspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome2.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome2.Lspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome2.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome2.submitixblviaros.ToUpper() == "YES")
-                { chk_submitixblviaros.Checked = true; }
-                else
-                { chk_submitixblviaros.Checked = false; }
-
-                if (objSelfEmployedIncome2.regfarmpartner.ToUpper() == "YES")
-                { chk_regfarmpartner.Checked = true; }
-                else
-                { chk_regfarmpartner.Checked = false; }
-
-                if (objSelfEmployedIncome2.wholeorpartsharefarm.ToUpper() == "YES")
-                { chk_wholeorpartsharefarm.Checked = true; }
-                else
-                { chk_wholeorpartsharefarm.Checked = false; }
-
-                txt_stockrelief666_cy.Text = objSelfEmployedIncome2.stockrelief666.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667B_cy.Text = objSelfEmployedIncome2.stockrelief667B.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667C_cy.Text = objSelfEmployedIncome2.stockrelief667C.ToString("#,###,###,##0").ToString();
-                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome2.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome2.amountofunusedloss.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome2.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
-                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome2.amountoflossrelief.ToString("#,###,###,##0").ToString();
-
-                if (objSelfEmployedIncome2.datetradeceased != Convert.ToDateTime(null))
-                    dt_datetradeceased_cy.Text = objSelfEmployedIncome2.datetradeceased.Date.ToShortDateString();
-                else
-                    dt_datetradeceased_cy.Text = "";
-
-                if (objSelfEmployedIncome2.newbusinesscommencementdate != Convert.ToDateTime(null))
-                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome2.newbusinesscommencementdate.Date.ToShortDateString();
-                else
-                    dt_newbusinesscommencementdate_cy.Text = "";
-
-                if (objSelfEmployedIncome2.unemployedfortwelvemonths.ToUpper() == "YES")
-                { chk_unemployedfortwelvemonths_cy.Checked = true; }
-                else
-                { chk_unemployedfortwelvemonths_cy.Checked = false; }
-
-
-                if (objSelfEmployedIncome2.electToIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_electToIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_electToIncomeAvg.Checked = false;
-                }
-
-                if (objSelfEmployedIncome2.assessableProfitForYear.ToUpper() == "YES")
-                {
-                    chk_assessableProfitForYear.Checked = true;
-                }
-                else
-                {
-                    chk_assessableProfitForYear.Checked = false;
-                }
-
-                if (objSelfEmployedIncome2.withdrawFromIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_withdrawFromIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_withdrawFromIncomeAvg.Checked = false;
-                }
-
-
-                txt_livingCity_cy.Text = objSelfEmployedIncome2.livingCity.ToString("#,###,###,##0").ToString();
-                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome2.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
-                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome2.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
-
-                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome2.qualPremisesAddress;
-                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome2.aggQualExpendDetail;
-                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome2.serviceDescription);
-                txt_marketValuePrior_cy.Text = objSelfEmployedIncome2.marketValuePrior.ToString("#,###,###,##0").ToString();
-                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome2.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome2.currentRelevantLoss.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome2.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
-
-
-            
-                 GetPrevYearData(intTradeNo, objSelfEmployedIncome2.tradedes);
-            }
-            else if (intTradeNo == 3)
-            {
-                objSelfEmployedIncome3.InitDatabaseField();
-                objSelfEmployedIncome3 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
-
-                if (objSelfEmployedIncome3.accountsyear == 0)
-                    cmb_accountsyear.Text = "";
-                else
-                    cmb_accountsyear.Text = objSelfEmployedIncome3.accountsyear.ToString();
-
-                txt_addunused_cy.Text = objSelfEmployedIncome3.addunused.ToString("#,###,###,##0").ToString();
-                txt_adjustednetloss_cy.Text = objSelfEmployedIncome3.adjustednetloss.ToString("#,###,###,##0").ToString();
-                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome3.adjustednetprofit.ToString("#,###,###,##0").ToString();
-                txt_adjustedprofits.Text = objSelfEmployedIncome3.adjustedprofits.ToString("#,###,###,##0").ToString();
-                txt_assets_cy.Text = objSelfEmployedIncome3.assets.ToString("#,###,###,##0").ToString();
-                txt_assetsneg_cy.Text = objSelfEmployedIncome3.assetsneg.ToString("#,###,###,##0").ToString();
-                txt_balcharges_cy.Text = objSelfEmployedIncome3.balcharges.ToString("#,###,###,##0").ToString();
-                txt_bankcredit_cy.Text = objSelfEmployedIncome3.bankcredit.ToString("#,###,###,##0").ToString();
-                txt_bankdebit_cy.Text = objSelfEmployedIncome3.bankdebit.ToString("#,###,###,##0").ToString();
-                txt_capitalintroduced_cy.Text = objSelfEmployedIncome3.capitalintroduced.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome3.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome3.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
-                txt_closingbalance_cy.Text = objSelfEmployedIncome3.closingbalance.ToString("#,###,###,##0").ToString();
-                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome3.closingbalanceneg.ToString("#,###,###,##0").ToString();
-                txt_consproffees_cy.Text = objSelfEmployedIncome3.consproffees.ToString("#,###,###,##0").ToString();
-                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome3.creditorsaccruals.ToString("#,###,###,##0").ToString();
-                txt_currentloss_cy.Text = objSelfEmployedIncome3.currentloss.ToString("#,###,###,##0").ToString();
-                txt_debtors_cy.Text = objSelfEmployedIncome3.debtors.ToString("#,###,###,##0").ToString();
-                txt_depreciation_cy.Text = objSelfEmployedIncome3.depreciation.ToString("#,###,###,##0").ToString();
-                txt_donation_cy.Text = objSelfEmployedIncome3.donation.ToString("#,###,###,##0").ToString();
-                txt_drawings_cy.Text = objSelfEmployedIncome3.drawings.ToString("#,###,###,##0").ToString();
-                txt_expensesother_cy.Text = objSelfEmployedIncome3.expensesother.ToString("#,###,###,##0").ToString();
-                txt_gainssaleassets_cy.Text = objSelfEmployedIncome3.gainssaleassets.ToString("#,###,###,##0").ToString();
-                txt_govnreceipts_cy.Text = objSelfEmployedIncome3.govnreceipts.ToString("#,###,###,##0").ToString();
-                txt_machinery_cy.Text = objSelfEmployedIncome3.machinery.ToString("#,###,###,##0").ToString();
-                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome3.lightheatphoneless250.ToString("#,###,###,##0").ToString();
-                txt_loss_cy.Text = objSelfEmployedIncome3.loss.ToString("#,###,###,##0").ToString();
-                txt_losssaleassets_cy.Text = objSelfEmployedIncome3.losssaleassets.ToString("#,###,###,##0").ToString();
-                txt_industrial_cy.Text = objSelfEmployedIncome3.industrial.ToString("#,###,###,##0").ToString();
-                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome3.motorexpenseless250.ToString("#,###,###,##0").ToString();
-                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome3.motortravelsubsist.ToString("#,###,###,##0").ToString();
-                txt_other_cy.Text = objSelfEmployedIncome3.other.ToString("#,###,###,##0").ToString();
-                txt_farmnitrates_cy.Text = objSelfEmployedIncome3.farmnitrates.ToString("#,###,###,##0").ToString();
-                txt_rezoninggains.Text = objSelfEmployedIncome3.rezoninggains.ToString("#,###,###,##0").ToString();
-                txt_otherincome_cy.Text = objSelfEmployedIncome3.otherincome.ToString("#,###,###,##0").ToString();
-                txt_partnershipppsn.Text = objSelfEmployedIncome3.partnershipppsn.ToString();
-                txt_priorloss_cy.Text = objSelfEmployedIncome3.priorloss.ToString("#,###,###,##0").ToString();
-                txt_profit_cy.Text = objSelfEmployedIncome3.profit.ToString("#,###,###,##0").ToString();
-                txt_profitsassessed.Text = objSelfEmployedIncome3.profitsassessed.ToString("#,###,###,##0").ToString();
-                txt_profityear_cy.Text = objSelfEmployedIncome3.profityear.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome3.provisionbaddebts.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome3.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
-
-                txt_pswt_cy.Text = objSelfEmployedIncome3.pswt.ToString("#,###,###,###0.##").ToString();
-                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome3.amountofprsipaid.ToString("#,###,##,#0").ToString();
-                txt_purchases_cy.Text = objSelfEmployedIncome3.purchases.ToString("#,###,###,##0").ToString();
-                txt_repairsrenewals_cy.Text = objSelfEmployedIncome3.repairsrenewals.ToString("#,###,###,##0").ToString();
-                txt_sales_cy.Text = objSelfEmployedIncome3.sales.ToString("#,###,###,##0").ToString();
-                txt_staffcosts_cy.Text = objSelfEmployedIncome3.staffcosts.ToString("#,###,###,##0").ToString();
-                txt_stock_cy.Text = objSelfEmployedIncome3.stock.ToString("#,###,###,##0").ToString();
-                txt_subcontractors_cy.Text = objSelfEmployedIncome3.subcontractors.ToString("#,###,###,##0").ToString();
-                txt_taxcreditors_cy.Text = objSelfEmployedIncome3.taxcreditors.ToString("#,###,###,##0").ToString();
-                txt_tradeprofit_cy.Text = objSelfEmployedIncome3.tradeprofit.ToString("#,###,###,##0").ToString();
-
-                txt_unusedcap_cy.Text = objSelfEmployedIncome3.unusedcap.ToString("#,###,###,##0").ToString();
-
-                txt_taxcredloss_cy.Text = objSelfEmployedIncome3.taxcredloss.ToString("#,###,###,##0").ToString();
-                txt_taxpayloss_cy.Text = objSelfEmployedIncome3.taxpayloss.ToString("#,###,###,##0").ToString();
-                txt_totalloss_cy.Text = objSelfEmployedIncome3.totalloss.ToString("#,###,###,##0").ToString();
-                medit_additionalnotetext.Text = objSelfEmployedIncome3.additionalnotetext.ToString();
-                medit_tradedes.Text = objSelfEmployedIncome3.tradedes.ToString();
-
-                if (objSelfEmployedIncome3.incomeforself.ToUpper() == "YES")
-                { chk_incomeforself.Checked = true; }
-                else
-                { chk_incomeforself.Checked = false; }
-                if (objSelfEmployedIncome3.incomeforspouse.ToUpper() == "YES")
-                { chk_incomeforspouse.Checked = true; }
-                else
-                { chk_incomeforspouse.Checked = false; }
-                if (objSelfEmployedIncome3.cessationoftrade.ToUpper() == "YES")
-                { chk_cessationoftrade.Checked = true; }
-                else
-                { chk_cessationoftrade.Checked = false; }
-                if (objSelfEmployedIncome3.havechangedperiod.ToUpper() == "YES")
-                { chk_havechangedperiod.Checked = true; }
-                else
-                { chk_havechangedperiod.Checked = false; }
-                if (objSelfEmployedIncome3.propertyincentive.ToUpper() == "YES")
-                { chk_propertyincentive.Checked = true; }
-                else
-                { chk_propertyincentive.Checked = false; }
-
-                if (objSelfEmployedIncome3.accountsfrom != Convert.ToDateTime(null))
-                    dt_accountsfrom.Text = objSelfEmployedIncome3.accountsfrom.Date.ToShortDateString();
-                else
-                    dt_accountsfrom.Text = "";
-
-                if (objSelfEmployedIncome3.accountsto != Convert.ToDateTime(null))
-                    dt_accountsto.Text = objSelfEmployedIncome3.accountsto.Date.ToShortDateString();
-                else
-                    dt_accountsto.Text = "";
-
-                if (objSelfEmployedIncome3.cease != Convert.ToDateTime(null))
-                    dt_cease.Text = objSelfEmployedIncome3.cease.Date.ToShortDateString();
-                else
-                    dt_cease.Text = "";
-
-                txt_stallionfees_cy.Text = objSelfEmployedIncome3.stallionfees.ToString("#,###,###,##0").ToString();
-                txt_greyhoundfees_cy.Text = objSelfEmployedIncome3.greyhoundfees.ToString("#,###,###,##0").ToString();
-                if (objSelfEmployedIncome3.nonactivepartner.ToUpper() == "YES")
-                { chk_nonactivepartner.Checked = true; }
-                else
-                { chk_nonactivepartner.Checked = false; }
-                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome3.unusedcapnotded.ToString("#,###,###,##0").ToString();
-
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome3.specreliefcap.ToString("#,###,###,##0").ToString();
-                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome3.otherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome3.rctacctperiodchange.ToUpper() == "YES")
-                { chk_rctacctperiodchange.Checked = true; }
-                else
-                { chk_rctacctperiodchange.Checked = false; }
-
-
-                if (objSelfEmployedIncome3.employeeofanpost.ToUpper() == "YES")
-                { chk_employeeofanpost.Checked = true; }
-                else
-                { chk_employeeofanpost.Checked = false; }
-
-
-                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome3.CAspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome3.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome3.Lspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome3.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome3.submitixblviaros.ToUpper() == "YES")
-                { chk_submitixblviaros.Checked = true; }
-                else
-                { chk_submitixblviaros.Checked = false; }
-
-                if (objSelfEmployedIncome3.regfarmpartner.ToUpper() == "YES")
-                { chk_regfarmpartner.Checked = true; }
-                else
-                { chk_regfarmpartner.Checked = false; }
-
-                if (objSelfEmployedIncome3.wholeorpartsharefarm.ToUpper() == "YES")
-                { chk_wholeorpartsharefarm.Checked = true; }
-                else
-                { chk_wholeorpartsharefarm.Checked = false; }
-
-                txt_stockrelief666_cy.Text = objSelfEmployedIncome3.stockrelief666.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667B_cy.Text = objSelfEmployedIncome3.stockrelief667B.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667C_cy.Text = objSelfEmployedIncome3.stockrelief667C.ToString("#,###,###,##0").ToString();
-                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome3.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome3.amountofunusedloss.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome3.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
-                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome3.amountoflossrelief.ToString("#,###,###,##0").ToString();
-
-                if (objSelfEmployedIncome3.datetradeceased != Convert.ToDateTime(null))
-                    dt_datetradeceased_cy.Text = objSelfEmployedIncome3.datetradeceased.Date.ToShortDateString();
-                else
-                    dt_datetradeceased_cy.Text = "";
-
-                if (objSelfEmployedIncome3.newbusinesscommencementdate != Convert.ToDateTime(null))
-                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome3.newbusinesscommencementdate.Date.ToShortDateString();
-                else
-                    dt_newbusinesscommencementdate_cy.Text = "";
-
-                if (objSelfEmployedIncome3.unemployedfortwelvemonths.ToUpper() == "YES")
-                { chk_unemployedfortwelvemonths_cy.Checked = true; }
-                else
-                { chk_unemployedfortwelvemonths_cy.Checked = false; }
-
-
-
-                if (objSelfEmployedIncome3.electToIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_electToIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_electToIncomeAvg.Checked = false;
-                }
-
-                if (objSelfEmployedIncome3.assessableProfitForYear.ToUpper() == "YES")
-                {
-                    chk_assessableProfitForYear.Checked = true;
-                }
-                else
-                {
-                    chk_assessableProfitForYear.Checked = false;
-                }
-
-                if (objSelfEmployedIncome3.withdrawFromIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_withdrawFromIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_withdrawFromIncomeAvg.Checked = false;
-                }
-
-                txt_livingCity_cy.Text = objSelfEmployedIncome3.livingCity.ToString("#,###,###,##0").ToString();
-                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome3.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
-                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome3.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
-                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome3.qualPremisesAddress;
-                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome3.aggQualExpendDetail;
-                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome3.serviceDescription);
-                txt_marketValuePrior_cy.Text = objSelfEmployedIncome3.marketValuePrior.ToString("#,###,###,##0").ToString();
-                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome3.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome3.currentRelevantLoss.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome3.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
-
-
-
-                GetPrevYearData(intTradeNo, objSelfEmployedIncome3.tradedes);
-            }
-            else if (intTradeNo == 4)
-            {
-                objSelfEmployedIncome4.InitDatabaseField();
-                objSelfEmployedIncome4 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
-
-                if (objSelfEmployedIncome4.accountsyear == 0)
-                    cmb_accountsyear.Text = "";
-                else
-                    cmb_accountsyear.Text = objSelfEmployedIncome4.accountsyear.ToString();
-
-                txt_addunused_cy.Text = objSelfEmployedIncome4.addunused.ToString("#,###,###,##0").ToString();
-                txt_adjustednetloss_cy.Text = objSelfEmployedIncome4.adjustednetloss.ToString("#,###,###,##0").ToString();
-                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome4.adjustednetprofit.ToString("#,###,###,##0").ToString();
-                txt_adjustedprofits.Text = objSelfEmployedIncome4.adjustedprofits.ToString("#,###,###,##0").ToString();
-                txt_assets_cy.Text = objSelfEmployedIncome4.assets.ToString("#,###,###,##0").ToString();
-                txt_assetsneg_cy.Text = objSelfEmployedIncome4.assetsneg.ToString("#,###,###,##0").ToString();
-                txt_balcharges_cy.Text = objSelfEmployedIncome4.balcharges.ToString("#,###,###,##0").ToString();
-                txt_bankcredit_cy.Text = objSelfEmployedIncome4.bankcredit.ToString("#,###,###,##0").ToString();
-                txt_bankdebit_cy.Text = objSelfEmployedIncome4.bankdebit.ToString("#,###,###,##0").ToString();
-                txt_capitalintroduced_cy.Text = objSelfEmployedIncome4.capitalintroduced.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome4.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome4.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
-                txt_closingbalance_cy.Text = objSelfEmployedIncome4.closingbalance.ToString("#,###,###,##0").ToString();
-                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome4.closingbalanceneg.ToString("#,###,###,##0").ToString();
-                txt_consproffees_cy.Text = objSelfEmployedIncome4.consproffees.ToString("#,###,###,##0").ToString();
-                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome4.creditorsaccruals.ToString("#,###,###,##0").ToString();
-                txt_currentloss_cy.Text = objSelfEmployedIncome4.currentloss.ToString("#,###,###,##0").ToString();
-                txt_debtors_cy.Text = objSelfEmployedIncome4.debtors.ToString("#,###,###,##0").ToString();
-                txt_depreciation_cy.Text = objSelfEmployedIncome4.depreciation.ToString("#,###,###,##0").ToString();
-                txt_donation_cy.Text = objSelfEmployedIncome4.donation.ToString("#,###,###,##0").ToString();
-                txt_drawings_cy.Text = objSelfEmployedIncome4.drawings.ToString("#,###,###,##0").ToString();
-                txt_expensesother_cy.Text = objSelfEmployedIncome4.expensesother.ToString("#,###,###,##0").ToString();
-                txt_gainssaleassets_cy.Text = objSelfEmployedIncome4.gainssaleassets.ToString("#,###,###,##0").ToString();
-                txt_govnreceipts_cy.Text = objSelfEmployedIncome4.govnreceipts.ToString("#,###,###,##0").ToString();
-
-                txt_machinery_cy.Text = objSelfEmployedIncome4.machinery.ToString("#,###,###,##0").ToString();
-
-
-                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome4.lightheatphoneless250.ToString("#,###,###,##0").ToString();
-
-
-                txt_loss_cy.Text = objSelfEmployedIncome4.loss.ToString("#,###,###,##0").ToString();
-                txt_losssaleassets_cy.Text = objSelfEmployedIncome4.losssaleassets.ToString("#,###,###,##0").ToString();
-                txt_industrial_cy.Text = objSelfEmployedIncome4.industrial.ToString("#,###,###,##0").ToString();
-                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome4.motorexpenseless250.ToString("#,###,###,##0").ToString();
-
-
-                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome4.motortravelsubsist.ToString("#,###,###,##0").ToString();
-                txt_other_cy.Text = objSelfEmployedIncome4.other.ToString("#,###,###,##0").ToString();
-                txt_farmnitrates_cy.Text = objSelfEmployedIncome4.farmnitrates.ToString("#,###,###,##0").ToString();
-                txt_rezoninggains.Text = objSelfEmployedIncome4.rezoninggains.ToString("#,###,###,##0").ToString();
-                txt_otherincome_cy.Text = objSelfEmployedIncome4.otherincome.ToString("#,###,###,##0").ToString();
-                txt_partnershipppsn.Text = objSelfEmployedIncome4.partnershipppsn.ToString();
-                txt_priorloss_cy.Text = objSelfEmployedIncome4.priorloss.ToString("#,###,###,##0").ToString();
-                txt_profit_cy.Text = objSelfEmployedIncome4.profit.ToString("#,###,###,##0").ToString();
-                txt_profitsassessed.Text = objSelfEmployedIncome4.profitsassessed.ToString("#,###,###,##0").ToString();
-                txt_profityear_cy.Text = objSelfEmployedIncome4.profityear.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome4.provisionbaddebts.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome4.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
-
-
-
-
-                txt_pswt_cy.Text = objSelfEmployedIncome4.pswt.ToString("#,###,###,###0.##").ToString();
-                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome4.amountofprsipaid.ToString("#,###,##,#0").ToString();
-
-                txt_purchases_cy.Text = objSelfEmployedIncome4.purchases.ToString("#,###,###,##0").ToString();
-
-
-
-
-                txt_repairsrenewals_cy.Text = objSelfEmployedIncome4.repairsrenewals.ToString("#,###,###,##0").ToString();
-                txt_sales_cy.Text = objSelfEmployedIncome4.sales.ToString("#,###,###,##0").ToString();
-                txt_staffcosts_cy.Text = objSelfEmployedIncome4.staffcosts.ToString("#,###,###,##0").ToString();
-
-                txt_stock_cy.Text = objSelfEmployedIncome4.stock.ToString("#,###,###,##0").ToString();
-
-                txt_subcontractors_cy.Text = objSelfEmployedIncome4.subcontractors.ToString("#,###,###,##0").ToString();
-                txt_taxcreditors_cy.Text = objSelfEmployedIncome4.taxcreditors.ToString("#,###,###,##0").ToString();
-                txt_tradeprofit_cy.Text = objSelfEmployedIncome4.tradeprofit.ToString("#,###,###,##0").ToString();
-
-                txt_unusedcap_cy.Text = objSelfEmployedIncome4.unusedcap.ToString("#,###,###,##0").ToString();
-
-                txt_taxcredloss_cy.Text = objSelfEmployedIncome4.taxcredloss.ToString("#,###,###,##0").ToString();
-                txt_taxpayloss_cy.Text = objSelfEmployedIncome4.taxpayloss.ToString("#,###,###,##0").ToString();
-                txt_totalloss_cy.Text = objSelfEmployedIncome4.totalloss.ToString("#,###,###,##0").ToString();
-                medit_additionalnotetext.Text = objSelfEmployedIncome4.additionalnotetext.ToString();
-                medit_tradedes.Text = objSelfEmployedIncome4.tradedes.ToString();
-
-                if (objSelfEmployedIncome4.incomeforself.ToUpper() == "YES")
-                { chk_incomeforself.Checked = true; }
-                else
-                { chk_incomeforself.Checked = false; }
-                if (objSelfEmployedIncome4.incomeforspouse.ToUpper() == "YES")
-                { chk_incomeforspouse.Checked = true; }
-                else
-                { chk_incomeforspouse.Checked = false; }
-                if (objSelfEmployedIncome4.cessationoftrade.ToUpper() == "YES")
-                { chk_cessationoftrade.Checked = true; }
-                else
-                { chk_cessationoftrade.Checked = false; }
-                if (objSelfEmployedIncome4.havechangedperiod.ToUpper() == "YES")
-                { chk_havechangedperiod.Checked = true; }
-                else
-                { chk_havechangedperiod.Checked = false; }
-                if (objSelfEmployedIncome4.propertyincentive.ToUpper() == "YES")
-                { chk_propertyincentive.Checked = true; }
-                else
-                { chk_propertyincentive.Checked = false; }
-
-                if (objSelfEmployedIncome4.accountsfrom != Convert.ToDateTime(null))
-                    dt_accountsfrom.Text = objSelfEmployedIncome4.accountsfrom.Date.ToShortDateString();
-                else
-                    dt_accountsfrom.Text = "";
-
-                if (objSelfEmployedIncome4.accountsto != Convert.ToDateTime(null))
-                    dt_accountsto.Text = objSelfEmployedIncome4.accountsto.Date.ToShortDateString();
-                else
-                    dt_accountsto.Text = "";
-
-                if (objSelfEmployedIncome4.cease != Convert.ToDateTime(null))
-                    dt_cease.Text = objSelfEmployedIncome4.cease.Date.ToShortDateString();
-                else
-                    dt_cease.Text = "";
-
-
-
-                txt_stallionfees_cy.Text = objSelfEmployedIncome4.stallionfees.ToString("#,###,###,##0").ToString();
-                txt_greyhoundfees_cy.Text = objSelfEmployedIncome4.greyhoundfees.ToString("#,###,###,##0").ToString();
-                if (objSelfEmployedIncome4.nonactivepartner.ToUpper() == "YES")
-                { chk_nonactivepartner.Checked = true; }
-                else
-                { chk_nonactivepartner.Checked = false; }
-                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome4.unusedcapnotded.ToString("#,###,###,##0").ToString();
-
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome4.specreliefcap.ToString("#,###,###,##0").ToString();
-                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome4.otherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome4.rctacctperiodchange.ToUpper() == "YES")
-                { chk_rctacctperiodchange.Checked = true; }
-                else
-                { chk_rctacctperiodchange.Checked = false; }
-
-
-                if (objSelfEmployedIncome4.employeeofanpost.ToUpper() == "YES")
-                { chk_employeeofanpost.Checked = true; }
-                else
-                { chk_employeeofanpost.Checked = false; }
-
-
-
-                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome4.CAspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome4.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome4.Lspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome4.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome4.submitixblviaros.ToUpper() == "YES")
-                { chk_submitixblviaros.Checked = true; }
-                else
-                { chk_submitixblviaros.Checked = false; }
-
-                if (objSelfEmployedIncome4.regfarmpartner.ToUpper() == "YES")
-                { chk_regfarmpartner.Checked = true; }
-                else
-                { chk_regfarmpartner.Checked = false; }
-
-                if (objSelfEmployedIncome4.wholeorpartsharefarm.ToUpper() == "YES")
-                { chk_wholeorpartsharefarm.Checked = true; }
-                else
-                { chk_wholeorpartsharefarm.Checked = false; }
-
-                txt_stockrelief666_cy.Text = objSelfEmployedIncome4.stockrelief666.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667B_cy.Text = objSelfEmployedIncome4.stockrelief667B.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667C_cy.Text = objSelfEmployedIncome4.stockrelief667C.ToString("#,###,###,##0").ToString();
-                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome4.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome4.amountofunusedloss.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome4.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
-                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome4.amountoflossrelief.ToString("#,###,###,##0").ToString();
-
-                if (objSelfEmployedIncome4.datetradeceased != Convert.ToDateTime(null))
-                    dt_datetradeceased_cy.Text = objSelfEmployedIncome4.datetradeceased.Date.ToShortDateString();
-                else
-                    dt_datetradeceased_cy.Text = "";
-
-                if (objSelfEmployedIncome4.newbusinesscommencementdate != Convert.ToDateTime(null))
-                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome4.newbusinesscommencementdate.Date.ToShortDateString();
-                else
-                    dt_newbusinesscommencementdate_cy.Text = "";
-
-                if (objSelfEmployedIncome4.unemployedfortwelvemonths.ToUpper() == "YES")
-                { chk_unemployedfortwelvemonths_cy.Checked = true; }
-                else
-                { chk_unemployedfortwelvemonths_cy.Checked = false; }
-
-                if (objSelfEmployedIncome4.electToIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_electToIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_electToIncomeAvg.Checked = false;
-                }
-
-                if (objSelfEmployedIncome4.assessableProfitForYear.ToUpper() == "YES")
-                {
-                    chk_assessableProfitForYear.Checked = true;
-                }
-                else
-                {
-                    chk_assessableProfitForYear.Checked = false;
-                }
-
-                if (objSelfEmployedIncome4.withdrawFromIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_withdrawFromIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_withdrawFromIncomeAvg.Checked = false;
-                }
-
-                txt_livingCity_cy.Text = objSelfEmployedIncome4.livingCity.ToString("#,###,###,##0").ToString();
-                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome4.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
-                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome4.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
-                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome4.qualPremisesAddress;
-                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome4.aggQualExpendDetail;
-                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome4.serviceDescription);
-                txt_marketValuePrior_cy.Text = objSelfEmployedIncome4.marketValuePrior.ToString("#,###,###,##0").ToString();
-                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome4.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
-               
-                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome4.currentRelevantLoss.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome4.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
-
-
-
-                GetPrevYearData(intTradeNo, objSelfEmployedIncome4.tradedes);
-            }
-
-            else if (intTradeNo == 5)
-            {
-                objSelfEmployedIncome5.InitDatabaseField();
-                objSelfEmployedIncome5 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
-
-
-                if (objSelfEmployedIncome5.accountsyear == 0)
-                    cmb_accountsyear.Text = "";
-                else
-                    cmb_accountsyear.Text = objSelfEmployedIncome5.accountsyear.ToString();
-                txt_addunused_cy.Text = objSelfEmployedIncome5.addunused.ToString("#,###,###,##0").ToString();
-                txt_adjustednetloss_cy.Text = objSelfEmployedIncome5.adjustednetloss.ToString("#,###,###,##0").ToString();
-                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome5.adjustednetprofit.ToString("#,###,###,##0").ToString();
-                txt_adjustedprofits.Text = objSelfEmployedIncome5.adjustedprofits.ToString("#,###,###,##0").ToString();
-                txt_assets_cy.Text = objSelfEmployedIncome5.assets.ToString("#,###,###,##0").ToString();
-                txt_assetsneg_cy.Text = objSelfEmployedIncome5.assetsneg.ToString("#,###,###,##0").ToString();
-                txt_balcharges_cy.Text = objSelfEmployedIncome5.balcharges.ToString("#,###,###,##0").ToString();
-                txt_bankcredit_cy.Text = objSelfEmployedIncome5.bankcredit.ToString("#,###,###,##0").ToString();
-                txt_bankdebit_cy.Text = objSelfEmployedIncome5.bankdebit.ToString("#,###,###,##0").ToString();
-                txt_capitalintroduced_cy.Text = objSelfEmployedIncome5.capitalintroduced.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome5.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome5.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
-                txt_closingbalance_cy.Text = objSelfEmployedIncome5.closingbalance.ToString("#,###,###,##0").ToString();
-                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome5.closingbalanceneg.ToString("#,###,###,##0").ToString();
-                txt_consproffees_cy.Text = objSelfEmployedIncome5.consproffees.ToString("#,###,###,##0").ToString();
-                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome5.creditorsaccruals.ToString("#,###,###,##0").ToString();
-                txt_currentloss_cy.Text = objSelfEmployedIncome5.currentloss.ToString("#,###,###,##0").ToString();
-                txt_debtors_cy.Text = objSelfEmployedIncome5.debtors.ToString("#,###,###,##0").ToString();
-                txt_depreciation_cy.Text = objSelfEmployedIncome5.depreciation.ToString("#,###,###,##0").ToString();
-                txt_donation_cy.Text = objSelfEmployedIncome5.donation.ToString("#,###,###,##0").ToString();
-                txt_drawings_cy.Text = objSelfEmployedIncome5.drawings.ToString("#,###,###,##0").ToString();
-                txt_expensesother_cy.Text = objSelfEmployedIncome5.expensesother.ToString("#,###,###,##0").ToString();
-                txt_gainssaleassets_cy.Text = objSelfEmployedIncome5.gainssaleassets.ToString("#,###,###,##0").ToString();
-                txt_govnreceipts_cy.Text = objSelfEmployedIncome5.govnreceipts.ToString("#,###,###,##0").ToString();
-                txt_machinery_cy.Text = objSelfEmployedIncome5.machinery.ToString("#,###,###,##0").ToString();
-
-                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome5.lightheatphoneless250.ToString("#,###,###,##0").ToString();
-
-                txt_loss_cy.Text = objSelfEmployedIncome5.loss.ToString("#,###,###,##0").ToString();
-                txt_losssaleassets_cy.Text = objSelfEmployedIncome5.losssaleassets.ToString("#,###,###,##0").ToString();
-                txt_industrial_cy.Text = objSelfEmployedIncome5.industrial.ToString("#,###,###,##0").ToString();
-                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome5.motorexpenseless250.ToString("#,###,###,##0").ToString();
-
-                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome5.motortravelsubsist.ToString("#,###,###,##0").ToString();
-                txt_other_cy.Text = objSelfEmployedIncome5.other.ToString("#,###,###,##0").ToString();
-                txt_farmnitrates_cy.Text = objSelfEmployedIncome5.farmnitrates.ToString("#,###,###,##0").ToString();
-                txt_rezoninggains.Text = objSelfEmployedIncome5.rezoninggains.ToString("#,###,###,##0").ToString();
-                txt_otherincome_cy.Text = objSelfEmployedIncome5.otherincome.ToString("#,###,###,##0").ToString();
-                txt_partnershipppsn.Text = objSelfEmployedIncome5.partnershipppsn.ToString();
-                txt_priorloss_cy.Text = objSelfEmployedIncome5.priorloss.ToString("#,###,###,##0").ToString();
-                txt_profit_cy.Text = objSelfEmployedIncome5.profit.ToString("#,###,###,##0").ToString();
-                txt_profitsassessed.Text = objSelfEmployedIncome5.profitsassessed.ToString("#,###,###,##0").ToString();
-                txt_profityear_cy.Text = objSelfEmployedIncome5.profityear.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome5.provisionbaddebts.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome5.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
-
-
-                txt_pswt_cy.Text = objSelfEmployedIncome5.pswt.ToString("#,###,###,###0.##").ToString();
-                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome5.amountofprsipaid.ToString("#,###,##,#0").ToString();
-                txt_purchases_cy.Text = objSelfEmployedIncome5.purchases.ToString("#,###,###,##0").ToString();
-                txt_repairsrenewals_cy.Text = objSelfEmployedIncome5.repairsrenewals.ToString("#,###,###,##0").ToString();
-                txt_sales_cy.Text = objSelfEmployedIncome5.sales.ToString("#,###,###,##0").ToString();
-                txt_staffcosts_cy.Text = objSelfEmployedIncome5.staffcosts.ToString("#,###,###,##0").ToString();
-                txt_stock_cy.Text = objSelfEmployedIncome5.stock.ToString("#,###,###,##0").ToString();
-                txt_subcontractors_cy.Text = objSelfEmployedIncome5.subcontractors.ToString("#,###,###,##0").ToString();
-                txt_taxcreditors_cy.Text = objSelfEmployedIncome5.taxcreditors.ToString("#,###,###,##0").ToString();
-                txt_tradeprofit_cy.Text = objSelfEmployedIncome5.tradeprofit.ToString("#,###,###,##0").ToString();
-                txt_unusedcap_cy.Text = objSelfEmployedIncome5.unusedcap.ToString("#,###,###,##0").ToString();
-                txt_taxcredloss_cy.Text = objSelfEmployedIncome5.taxcredloss.ToString("#,###,###,##0").ToString();
-                txt_taxpayloss_cy.Text = objSelfEmployedIncome5.taxpayloss.ToString("#,###,###,##0").ToString();
-                txt_totalloss_cy.Text = objSelfEmployedIncome5.totalloss.ToString("#,###,###,##0").ToString();
-                medit_additionalnotetext.Text = objSelfEmployedIncome5.additionalnotetext.ToString();
-                medit_tradedes.Text = objSelfEmployedIncome5.tradedes.ToString();
-
-                if (objSelfEmployedIncome5.incomeforself.ToUpper() == "YES")
-                { chk_incomeforself.Checked = true; }
-                else
-                { chk_incomeforself.Checked = false; }
-                if (objSelfEmployedIncome5.incomeforspouse.ToUpper() == "YES")
-                { chk_incomeforspouse.Checked = true; }
-                else
-                { chk_incomeforspouse.Checked = false; }
-                if (objSelfEmployedIncome5.cessationoftrade.ToUpper() == "YES")
-                { chk_cessationoftrade.Checked = true; }
-                else
-                { chk_cessationoftrade.Checked = false; }
-                if (objSelfEmployedIncome5.havechangedperiod.ToUpper() == "YES")
-                { chk_havechangedperiod.Checked = true; }
-                else
-                { chk_havechangedperiod.Checked = false; }
-                if (objSelfEmployedIncome5.propertyincentive.ToUpper() == "YES")
-                { chk_propertyincentive.Checked = true; }
-                else
-                { chk_propertyincentive.Checked = false; }
-
-                if (objSelfEmployedIncome5.accountsfrom != Convert.ToDateTime(null))
-                    dt_accountsfrom.Text = objSelfEmployedIncome5.accountsfrom.Date.ToShortDateString();
-                else
-                    dt_accountsfrom.Text = "";
-
-                if (objSelfEmployedIncome5.accountsto != Convert.ToDateTime(null))
-                    dt_accountsto.Text = objSelfEmployedIncome5.accountsto.Date.ToShortDateString();
-                else
-                    dt_accountsto.Text = "";
-
-                if (objSelfEmployedIncome5.cease != Convert.ToDateTime(null))
-                    dt_cease.Text = objSelfEmployedIncome5.cease.Date.ToShortDateString();
-                else
-                    dt_cease.Text = "";
-
-                txt_stallionfees_cy.Text = objSelfEmployedIncome5.stallionfees.ToString("#,###,###,##0").ToString();
-                txt_greyhoundfees_cy.Text = objSelfEmployedIncome5.greyhoundfees.ToString("#,###,###,##0").ToString();
-                if (objSelfEmployedIncome5.nonactivepartner.ToUpper() == "YES")
-                { chk_nonactivepartner.Checked = true; }
-                else
-                { chk_nonactivepartner.Checked = false; }
-                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome5.unusedcapnotded.ToString("#,###,###,##0").ToString();
-
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome5.specreliefcap.ToString("#,###,###,##0").ToString();
-                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome5.otherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome5.rctacctperiodchange.ToUpper() == "YES")
-                { chk_rctacctperiodchange.Checked = true; }
-                else
-                { chk_rctacctperiodchange.Checked = false; }
-
-
-                if (objSelfEmployedIncome5.employeeofanpost.ToUpper() == "YES")
-                { chk_employeeofanpost.Checked = true; }
-                else
-                { chk_employeeofanpost.Checked = false; }
-
-
-                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome5.CAspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome5.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome5.Lspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome5.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome5.submitixblviaros.ToUpper() == "YES")
-                { chk_submitixblviaros.Checked = true; }
-                else
-                { chk_submitixblviaros.Checked = false; }
-
-                if (objSelfEmployedIncome5.regfarmpartner.ToUpper() == "YES")
-                { chk_regfarmpartner.Checked = true; }
-                else
-                { chk_regfarmpartner.Checked = false; }
-
-                if (objSelfEmployedIncome5.wholeorpartsharefarm.ToUpper() == "YES")
-                { chk_wholeorpartsharefarm.Checked = true; }
-                else
-                { chk_wholeorpartsharefarm.Checked = false; }
-
-                txt_stockrelief666_cy.Text = objSelfEmployedIncome5.stockrelief666.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667B_cy.Text = objSelfEmployedIncome5.stockrelief667B.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667C_cy.Text = objSelfEmployedIncome5.stockrelief667C.ToString("#,###,###,##0").ToString();
-                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome5.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome5.amountofunusedloss.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome5.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
-                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome5.amountoflossrelief.ToString("#,###,###,##0").ToString();
-
-                if (objSelfEmployedIncome5.datetradeceased != Convert.ToDateTime(null))
-                    dt_datetradeceased_cy.Text = objSelfEmployedIncome5.datetradeceased.Date.ToShortDateString();
-                else
-                    dt_datetradeceased_cy.Text = "";
-
-                if (objSelfEmployedIncome5.newbusinesscommencementdate != Convert.ToDateTime(null))
-                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome5.newbusinesscommencementdate.Date.ToShortDateString();
-                else
-                    dt_newbusinesscommencementdate_cy.Text = "";
-
-                if (objSelfEmployedIncome5.unemployedfortwelvemonths.ToUpper() == "YES")
-                { chk_unemployedfortwelvemonths_cy.Checked = true; }
-                else
-                { chk_unemployedfortwelvemonths_cy.Checked = false; }
-
-                if (objSelfEmployedIncome5.electToIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_electToIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_electToIncomeAvg.Checked = false;
-                }
-
-                if (objSelfEmployedIncome5.assessableProfitForYear.ToUpper() == "YES")
-                {
-                    chk_assessableProfitForYear.Checked = true;
-                }
-                else
-                {
-                    chk_assessableProfitForYear.Checked = false;
-                }
-
-                if (objSelfEmployedIncome5.withdrawFromIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_withdrawFromIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_withdrawFromIncomeAvg.Checked = false;
-                }
-
-                txt_livingCity_cy.Text = objSelfEmployedIncome5.livingCity.ToString("#,###,###,##0").ToString();
-                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome5.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
-                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome5.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
-                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome5.qualPremisesAddress;
-                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome5.aggQualExpendDetail;
-                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome5.serviceDescription);
-                txt_marketValuePrior_cy.Text = objSelfEmployedIncome5.marketValuePrior.ToString("#,###,###,##0").ToString();
-                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome5.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome5.currentRelevantLoss.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome5.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
-
-
-
-                GetPrevYearData(intTradeNo, objSelfEmployedIncome5.tradedes);
-            }
-            else if (intTradeNo == 6)
-            {
-                objSelfEmployedIncome6.InitDatabaseField();
-                objSelfEmployedIncome6 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
-
-                if (objSelfEmployedIncome6.accountsyear == 0)
-                    cmb_accountsyear.Text = "";
-                else
-                    cmb_accountsyear.Text = objSelfEmployedIncome6.accountsyear.ToString();
-
-                txt_addunused_cy.Text = objSelfEmployedIncome6.addunused.ToString("#,###,###,##0").ToString();
-                txt_adjustednetloss_cy.Text = objSelfEmployedIncome6.adjustednetloss.ToString("#,###,###,##0").ToString();
-                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome6.adjustednetprofit.ToString("#,###,###,##0").ToString();
-                txt_adjustedprofits.Text = objSelfEmployedIncome6.adjustedprofits.ToString("#,###,###,##0").ToString();
-                txt_assets_cy.Text = objSelfEmployedIncome6.assets.ToString("#,###,###,##0").ToString();
-                txt_assetsneg_cy.Text = objSelfEmployedIncome6.assetsneg.ToString("#,###,###,##0").ToString();
-                txt_balcharges_cy.Text = objSelfEmployedIncome6.balcharges.ToString("#,###,###,##0").ToString();
-                txt_bankcredit_cy.Text = objSelfEmployedIncome6.bankcredit.ToString("#,###,###,##0").ToString();
-                txt_bankdebit_cy.Text = objSelfEmployedIncome6.bankdebit.ToString("#,###,###,##0").ToString();
-                txt_capitalintroduced_cy.Text = objSelfEmployedIncome6.capitalintroduced.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome6.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome6.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
-                txt_closingbalance_cy.Text = objSelfEmployedIncome6.closingbalance.ToString("#,###,###,##0").ToString();
-                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome6.closingbalanceneg.ToString("#,###,###,##0").ToString();
-                txt_consproffees_cy.Text = objSelfEmployedIncome6.consproffees.ToString("#,###,###,##0").ToString();
-                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome6.creditorsaccruals.ToString("#,###,###,##0").ToString();
-                txt_currentloss_cy.Text = objSelfEmployedIncome6.currentloss.ToString("#,###,###,##0").ToString();
-                txt_debtors_cy.Text = objSelfEmployedIncome6.debtors.ToString("#,###,###,##0").ToString();
-                txt_depreciation_cy.Text = objSelfEmployedIncome6.depreciation.ToString("#,###,###,##0").ToString();
-                txt_donation_cy.Text = objSelfEmployedIncome6.donation.ToString("#,###,###,##0").ToString();
-                txt_drawings_cy.Text = objSelfEmployedIncome6.drawings.ToString("#,###,###,##0").ToString();
-                txt_expensesother_cy.Text = objSelfEmployedIncome6.expensesother.ToString("#,###,###,##0").ToString();
-                txt_gainssaleassets_cy.Text = objSelfEmployedIncome6.gainssaleassets.ToString("#,###,###,##0").ToString();
-                txt_govnreceipts_cy.Text = objSelfEmployedIncome6.govnreceipts.ToString("#,###,###,##0").ToString();
-
-                txt_machinery_cy.Text = objSelfEmployedIncome6.machinery.ToString("#,###,###,##0").ToString();
-
-                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome6.lightheatphoneless250.ToString("#,###,###,##0").ToString();
-
-                txt_loss_cy.Text = objSelfEmployedIncome6.loss.ToString("#,###,###,##0").ToString();
-                txt_losssaleassets_cy.Text = objSelfEmployedIncome6.losssaleassets.ToString("#,###,###,##0").ToString();
-                txt_industrial_cy.Text = objSelfEmployedIncome6.industrial.ToString("#,###,###,##0").ToString();
-                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome6.motorexpenseless250.ToString("#,###,###,##0").ToString();
-
-                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome6.motortravelsubsist.ToString("#,###,###,##0").ToString();
-                txt_other_cy.Text = objSelfEmployedIncome6.other.ToString("#,###,###,##0").ToString();
-                txt_farmnitrates_cy.Text = objSelfEmployedIncome6.farmnitrates.ToString("#,###,###,##0").ToString();
-                txt_rezoninggains.Text = objSelfEmployedIncome6.rezoninggains.ToString("#,###,###,##0").ToString();
-                txt_otherincome_cy.Text = objSelfEmployedIncome6.otherincome.ToString("#,###,###,##0").ToString();
-                txt_partnershipppsn.Text = objSelfEmployedIncome6.partnershipppsn.ToString();
-                txt_priorloss_cy.Text = objSelfEmployedIncome6.priorloss.ToString("#,###,###,##0").ToString();
-                txt_profit_cy.Text = objSelfEmployedIncome6.profit.ToString("#,###,###,##0").ToString();
-                txt_profitsassessed.Text = objSelfEmployedIncome6.profitsassessed.ToString("#,###,###,##0").ToString();
-                txt_profityear_cy.Text = objSelfEmployedIncome6.profityear.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome6.provisionbaddebts.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome6.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
-
-
-                txt_pswt_cy.Text = objSelfEmployedIncome6.pswt.ToString("#,###,###,###0.##").ToString();
-                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome6.amountofprsipaid.ToString("#,###,##,#0").ToString();
-                txt_purchases_cy.Text = objSelfEmployedIncome6.purchases.ToString("#,###,###,##0").ToString();
-                txt_repairsrenewals_cy.Text = objSelfEmployedIncome6.repairsrenewals.ToString("#,###,###,##0").ToString();
-                txt_sales_cy.Text = objSelfEmployedIncome6.sales.ToString("#,###,###,##0").ToString();
-                txt_staffcosts_cy.Text = objSelfEmployedIncome6.staffcosts.ToString("#,###,###,##0").ToString();
-                txt_stock_cy.Text = objSelfEmployedIncome6.stock.ToString("#,###,###,##0").ToString();
-                txt_subcontractors_cy.Text = objSelfEmployedIncome6.subcontractors.ToString("#,###,###,##0").ToString();
-                txt_taxcreditors_cy.Text = objSelfEmployedIncome6.taxcreditors.ToString("#,###,###,##0").ToString();
-                txt_tradeprofit_cy.Text = objSelfEmployedIncome6.tradeprofit.ToString("#,###,###,##0").ToString();
-                txt_unusedcap_cy.Text = objSelfEmployedIncome6.unusedcap.ToString("#,###,###,##0").ToString();
-                txt_taxcredloss_cy.Text = objSelfEmployedIncome6.taxcredloss.ToString("#,###,###,##0").ToString();
-                txt_taxpayloss_cy.Text = objSelfEmployedIncome6.taxpayloss.ToString("#,###,###,##0").ToString();
-                txt_totalloss_cy.Text = objSelfEmployedIncome6.totalloss.ToString("#,###,###,##0").ToString();
-                medit_additionalnotetext.Text = objSelfEmployedIncome6.additionalnotetext.ToString();
-                medit_tradedes.Text = objSelfEmployedIncome6.tradedes.ToString();
-
-                if (objSelfEmployedIncome6.incomeforself.ToUpper() == "YES")
-                { chk_incomeforself.Checked = true; }
-                else
-                { chk_incomeforself.Checked = false; }
-                if (objSelfEmployedIncome6.incomeforspouse.ToUpper() == "YES")
-                { chk_incomeforspouse.Checked = true; }
-                else
-                { chk_incomeforspouse.Checked = false; }
-                if (objSelfEmployedIncome6.cessationoftrade.ToUpper() == "YES")
-                { chk_cessationoftrade.Checked = true; }
-                else
-                { chk_cessationoftrade.Checked = false; }
-                if (objSelfEmployedIncome6.havechangedperiod.ToUpper() == "YES")
-                { chk_havechangedperiod.Checked = true; }
-                else
-                { chk_havechangedperiod.Checked = false; }
-                if (objSelfEmployedIncome6.propertyincentive.ToUpper() == "YES")
-                { chk_propertyincentive.Checked = true; }
-                else
-                { chk_propertyincentive.Checked = false; }
-
-                if (objSelfEmployedIncome6.accountsfrom != Convert.ToDateTime(null))
-                    dt_accountsfrom.Text = objSelfEmployedIncome6.accountsfrom.Date.ToShortDateString();
-                else
-                    dt_accountsfrom.Text = "";
-
-                if (objSelfEmployedIncome6.accountsto != Convert.ToDateTime(null))
-                    dt_accountsto.Text = objSelfEmployedIncome6.accountsto.Date.ToShortDateString();
-                else
-                    dt_accountsto.Text = "";
-
-                if (objSelfEmployedIncome6.cease != Convert.ToDateTime(null))
-                    dt_cease.Text = objSelfEmployedIncome6.cease.Date.ToShortDateString();
-                else
-                    dt_cease.Text = "";
-
-                txt_stallionfees_cy.Text = objSelfEmployedIncome6.stallionfees.ToString("#,###,###,##0").ToString();
-                txt_greyhoundfees_cy.Text = objSelfEmployedIncome6.greyhoundfees.ToString("#,###,###,##0").ToString();
-                if (objSelfEmployedIncome6.nonactivepartner.ToUpper() == "YES")
-                { chk_nonactivepartner.Checked = true; }
-                else
-                { chk_nonactivepartner.Checked = false; }
-                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome6.unusedcapnotded.ToString("#,###,###,##0").ToString();
-
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome6.specreliefcap.ToString("#,###,###,##0").ToString();
-                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome6.otherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome6.rctacctperiodchange.ToUpper() == "YES")
-                { chk_rctacctperiodchange.Checked = true; }
-                else
-                { chk_rctacctperiodchange.Checked = false; }
-
-
-                if (objSelfEmployedIncome6.employeeofanpost.ToUpper() == "YES")
-                { chk_employeeofanpost.Checked = true; }
-                else
-                { chk_employeeofanpost.Checked = false; }
-
-
-                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome6.CAspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome6.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome6.Lspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome6.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome6.submitixblviaros.ToUpper() == "YES")
-                { chk_submitixblviaros.Checked = true; }
-                else
-                { chk_submitixblviaros.Checked = false; }
-
-                if (objSelfEmployedIncome6.regfarmpartner.ToUpper() == "YES")
-                { chk_regfarmpartner.Checked = true; }
-                else
-                { chk_regfarmpartner.Checked = false; }
-
-                if (objSelfEmployedIncome6.wholeorpartsharefarm.ToUpper() == "YES")
-                { chk_wholeorpartsharefarm.Checked = true; }
-                else
-                { chk_wholeorpartsharefarm.Checked = false; }
-
-                txt_stockrelief666_cy.Text = objSelfEmployedIncome6.stockrelief666.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667B_cy.Text = objSelfEmployedIncome6.stockrelief667B.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667C_cy.Text = objSelfEmployedIncome6.stockrelief667C.ToString("#,###,###,##0").ToString();
-                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome6.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome6.amountofunusedloss.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome6.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
-                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome6.amountoflossrelief.ToString("#,###,###,##0").ToString();
-
-                if (objSelfEmployedIncome6.datetradeceased != Convert.ToDateTime(null))
-                    dt_datetradeceased_cy.Text = objSelfEmployedIncome6.datetradeceased.Date.ToShortDateString();
-                else
-                    dt_datetradeceased_cy.Text = "";
-
-                if (objSelfEmployedIncome6.newbusinesscommencementdate != Convert.ToDateTime(null))
-                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome6.newbusinesscommencementdate.Date.ToShortDateString();
-                else
-                    dt_newbusinesscommencementdate_cy.Text = "";
-
-                if (objSelfEmployedIncome6.unemployedfortwelvemonths.ToUpper() == "YES")
-                { chk_unemployedfortwelvemonths_cy.Checked = true; }
-                else
-                { chk_unemployedfortwelvemonths_cy.Checked = false; }
-
-                if (objSelfEmployedIncome6.electToIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_electToIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_electToIncomeAvg.Checked = false;
-                }
-
-                if (objSelfEmployedIncome6.assessableProfitForYear.ToUpper() == "YES")
-                {
-                    chk_assessableProfitForYear.Checked = true;
-                }
-                else
-                {
-                    chk_assessableProfitForYear.Checked = false;
-                }
-
-                if (objSelfEmployedIncome6.withdrawFromIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_withdrawFromIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_withdrawFromIncomeAvg.Checked = false;
-                }
-
-                txt_livingCity_cy.Text = objSelfEmployedIncome6.livingCity.ToString("#,###,###,##0").ToString();
-                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome6.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
-                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome6.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
-                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome6.qualPremisesAddress;
-                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome6.aggQualExpendDetail;
-                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome6.serviceDescription);
-                txt_marketValuePrior_cy.Text = objSelfEmployedIncome6.marketValuePrior.ToString("#,###,###,##0").ToString();
-                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome6.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome6.currentRelevantLoss.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome6.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
-
-
-                GetPrevYearData(intTradeNo, objSelfEmployedIncome6.tradedes);
-            }
-            else if (intTradeNo == 7)
-            {
-                objSelfEmployedIncome7.InitDatabaseField();
-                objSelfEmployedIncome7 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
-
-
-                if (objSelfEmployedIncome7.accountsyear == 0)
-                    cmb_accountsyear.Text = "";
-                else
-                    cmb_accountsyear.Text = objSelfEmployedIncome7.accountsyear.ToString();
-
-                txt_addunused_cy.Text = objSelfEmployedIncome7.addunused.ToString("#,###,###,##0").ToString();
-                txt_adjustednetloss_cy.Text = objSelfEmployedIncome7.adjustednetloss.ToString("#,###,###,##0").ToString();
-                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome7.adjustednetprofit.ToString("#,###,###,##0").ToString();
-                txt_adjustedprofits.Text = objSelfEmployedIncome7.adjustedprofits.ToString("#,###,###,##0").ToString();
-                txt_assets_cy.Text = objSelfEmployedIncome7.assets.ToString("#,###,###,##0").ToString();
-                txt_assetsneg_cy.Text = objSelfEmployedIncome7.assetsneg.ToString("#,###,###,##0").ToString();
-                txt_balcharges_cy.Text = objSelfEmployedIncome7.balcharges.ToString("#,###,###,##0").ToString();
-                txt_bankcredit_cy.Text = objSelfEmployedIncome7.bankcredit.ToString("#,###,###,##0").ToString();
-                txt_bankdebit_cy.Text = objSelfEmployedIncome7.bankdebit.ToString("#,###,###,##0").ToString();
-                txt_capitalintroduced_cy.Text = objSelfEmployedIncome7.capitalintroduced.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome7.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome7.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
-                txt_closingbalance_cy.Text = objSelfEmployedIncome7.closingbalance.ToString("#,###,###,##0").ToString();
-                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome7.closingbalanceneg.ToString("#,###,###,##0").ToString();
-                txt_consproffees_cy.Text = objSelfEmployedIncome7.consproffees.ToString("#,###,###,##0").ToString();
-                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome7.creditorsaccruals.ToString("#,###,###,##0").ToString();
-                txt_currentloss_cy.Text = objSelfEmployedIncome7.currentloss.ToString("#,###,###,##0").ToString();
-                txt_debtors_cy.Text = objSelfEmployedIncome7.debtors.ToString("#,###,###,##0").ToString();
-                txt_depreciation_cy.Text = objSelfEmployedIncome7.depreciation.ToString("#,###,###,##0").ToString();
-                txt_donation_cy.Text = objSelfEmployedIncome7.donation.ToString("#,###,###,##0").ToString();
-                txt_drawings_cy.Text = objSelfEmployedIncome7.drawings.ToString("#,###,###,##0").ToString();
-                txt_expensesother_cy.Text = objSelfEmployedIncome7.expensesother.ToString("#,###,###,##0").ToString();
-                txt_gainssaleassets_cy.Text = objSelfEmployedIncome7.gainssaleassets.ToString("#,###,###,##0").ToString();
-                txt_govnreceipts_cy.Text = objSelfEmployedIncome7.govnreceipts.ToString("#,###,###,##0").ToString();
-                txt_machinery_cy.Text = objSelfEmployedIncome7.machinery.ToString("#,###,###,##0").ToString();
-
-                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome7.lightheatphoneless250.ToString("#,###,###,##0").ToString();
-
-                txt_loss_cy.Text = objSelfEmployedIncome7.loss.ToString("#,###,###,##0").ToString();
-                txt_losssaleassets_cy.Text = objSelfEmployedIncome7.losssaleassets.ToString("#,###,###,##0").ToString();
-                txt_industrial_cy.Text = objSelfEmployedIncome7.industrial.ToString("#,###,###,##0").ToString();
-                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome7.motorexpenseless250.ToString("#,###,###,##0").ToString();
-
-                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome7.motortravelsubsist.ToString("#,###,###,##0").ToString();
-                txt_other_cy.Text = objSelfEmployedIncome7.other.ToString("#,###,###,##0").ToString();
-                txt_farmnitrates_cy.Text = objSelfEmployedIncome7.farmnitrates.ToString("#,###,###,##0").ToString();
-                txt_rezoninggains.Text = objSelfEmployedIncome7.rezoninggains.ToString("#,###,###,##0").ToString();
-                txt_otherincome_cy.Text = objSelfEmployedIncome7.otherincome.ToString("#,###,###,##0").ToString();
-                txt_partnershipppsn.Text = objSelfEmployedIncome7.partnershipppsn.ToString();
-                txt_priorloss_cy.Text = objSelfEmployedIncome7.priorloss.ToString("#,###,###,##0").ToString();
-                txt_profit_cy.Text = objSelfEmployedIncome7.profit.ToString("#,###,###,##0").ToString();
-                txt_profitsassessed.Text = objSelfEmployedIncome7.profitsassessed.ToString("#,###,###,##0").ToString();
-                txt_profityear_cy.Text = objSelfEmployedIncome7.profityear.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome7.provisionbaddebts.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome7.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
-
-
-                txt_pswt_cy.Text = objSelfEmployedIncome7.pswt.ToString("#,###,###,###0.##").ToString();
-                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome7.amountofprsipaid.ToString("#,###,##,#0").ToString();
-                txt_purchases_cy.Text = objSelfEmployedIncome7.purchases.ToString("#,###,###,##0").ToString();
-                txt_repairsrenewals_cy.Text = objSelfEmployedIncome7.repairsrenewals.ToString("#,###,###,##0").ToString();
-                txt_sales_cy.Text = objSelfEmployedIncome7.sales.ToString("#,###,###,##0").ToString();
-                txt_staffcosts_cy.Text = objSelfEmployedIncome7.staffcosts.ToString("#,###,###,##0").ToString();
-                txt_stock_cy.Text = objSelfEmployedIncome7.stock.ToString("#,###,###,##0").ToString();
-                txt_subcontractors_cy.Text = objSelfEmployedIncome7.subcontractors.ToString("#,###,###,##0").ToString();
-                txt_taxcreditors_cy.Text = objSelfEmployedIncome7.taxcreditors.ToString("#,###,###,##0").ToString();
-                txt_tradeprofit_cy.Text = objSelfEmployedIncome7.tradeprofit.ToString("#,###,###,##0").ToString();
-                txt_unusedcap_cy.Text = objSelfEmployedIncome7.unusedcap.ToString("#,###,###,##0").ToString();
-                txt_taxcredloss_cy.Text = objSelfEmployedIncome7.taxcredloss.ToString("#,###,###,##0").ToString();
-                txt_taxpayloss_cy.Text = objSelfEmployedIncome7.taxpayloss.ToString("#,###,###,##0").ToString();
-                txt_totalloss_cy.Text = objSelfEmployedIncome7.totalloss.ToString("#,###,###,##0").ToString();
-                medit_additionalnotetext.Text = objSelfEmployedIncome7.additionalnotetext.ToString();
-                medit_tradedes.Text = objSelfEmployedIncome7.tradedes.ToString();
-                if (objSelfEmployedIncome7.cessationoftrade.ToUpper() == "YES")
-                { chk_cessationoftrade.Checked = true; }
-                else
-                { chk_cessationoftrade.Checked = false; }
-                if (objSelfEmployedIncome7.havechangedperiod.ToUpper() == "YES")
-                { chk_havechangedperiod.Checked = true; }
-                else
-                { chk_havechangedperiod.Checked = false; }
-                if (objSelfEmployedIncome7.propertyincentive.ToUpper() == "YES")
-                { chk_propertyincentive.Checked = true; }
-                else
-                { chk_propertyincentive.Checked = false; }
-
-                if (objSelfEmployedIncome7.accountsfrom != Convert.ToDateTime(null))
-                    dt_accountsfrom.Text = objSelfEmployedIncome7.accountsfrom.Date.ToShortDateString();
-                else
-                    dt_accountsfrom.Text = "";
-
-                if (objSelfEmployedIncome7.accountsto != Convert.ToDateTime(null))
-                    dt_accountsto.Text = objSelfEmployedIncome7.accountsto.Date.ToShortDateString();
-                else
-                    dt_accountsto.Text = "";
-
-                if (objSelfEmployedIncome7.cease != Convert.ToDateTime(null))
-                    dt_cease.Text = objSelfEmployedIncome7.cease.Date.ToShortDateString();
-                else
-                    dt_cease.Text = "";
-
-                txt_stallionfees_cy.Text = objSelfEmployedIncome7.stallionfees.ToString("#,###,###,##0").ToString();
-                txt_greyhoundfees_cy.Text = objSelfEmployedIncome7.greyhoundfees.ToString("#,###,###,##0").ToString();
-                moretradnoself.Text = objSelfEmployedIncome7.moretradnoself.ToString();
-                moretradnospouse.Text = objSelfEmployedIncome7.moretradnospouse.ToString();
-                if (objSelfEmployedIncome7.nonactivepartner.ToUpper() == "YES")
-                { chk_nonactivepartner.Checked = true; }
-                else
-                { chk_nonactivepartner.Checked = false; }
-                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome7.unusedcapnotded.ToString("#,###,###,##0").ToString();
-
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome7.specreliefcap.ToString("#,###,###,##0").ToString();
-                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome7.otherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome7.rctacctperiodchange.ToUpper() == "YES")
-                { chk_rctacctperiodchange.Checked = true; }
-                else
-                { chk_rctacctperiodchange.Checked = false; }
-
-
-                if (objSelfEmployedIncome7.employeeofanpost.ToUpper() == "YES")
-                { chk_employeeofanpost.Checked = true; }
-                else
-                { chk_employeeofanpost.Checked = false; }
-
-
-                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome7.CAspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome7.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome7.Lspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome7.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome7.submitixblviaros.ToUpper() == "YES")
-                { chk_submitixblviaros.Checked = true; }
-                else
-                { chk_submitixblviaros.Checked = false; }
-
-                if (objSelfEmployedIncome7.regfarmpartner.ToUpper() == "YES")
-                { chk_regfarmpartner.Checked = true; }
-                else
-                { chk_regfarmpartner.Checked = false; }
-
-                if (objSelfEmployedIncome7.wholeorpartsharefarm.ToUpper() == "YES")
-                { chk_wholeorpartsharefarm.Checked = true; }
-                else
-                { chk_wholeorpartsharefarm.Checked = false; }
-
-                txt_stockrelief666_cy.Text = objSelfEmployedIncome7.stockrelief666.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667B_cy.Text = objSelfEmployedIncome7.stockrelief667B.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667C_cy.Text = objSelfEmployedIncome7.stockrelief667C.ToString("#,###,###,##0").ToString();
-                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome7.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome7.amountofunusedloss.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome7.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
-                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome7.amountoflossrelief.ToString("#,###,###,##0").ToString();
-
-                if (objSelfEmployedIncome7.datetradeceased != Convert.ToDateTime(null))
-                    dt_datetradeceased_cy.Text = objSelfEmployedIncome7.datetradeceased.Date.ToShortDateString();
-                else
-                    dt_datetradeceased_cy.Text = "";
-
-                if (objSelfEmployedIncome7.newbusinesscommencementdate != Convert.ToDateTime(null))
-                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome7.newbusinesscommencementdate.Date.ToShortDateString();
-                else
-                    dt_newbusinesscommencementdate_cy.Text = "";
-
-                if (objSelfEmployedIncome7.unemployedfortwelvemonths.ToUpper() == "YES")
-                { chk_unemployedfortwelvemonths_cy.Checked = true; }
-                else
-                { chk_unemployedfortwelvemonths_cy.Checked = false; }
-
-                if (objSelfEmployedIncome7.electToIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_electToIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_electToIncomeAvg.Checked = false;
-                }
-
-                if (objSelfEmployedIncome7.assessableProfitForYear.ToUpper() == "YES")
-                {
-                    chk_assessableProfitForYear.Checked = true;
-                }
-                else
-                {
-                    chk_assessableProfitForYear.Checked = false;
-                }
-
-                if (objSelfEmployedIncome7.withdrawFromIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_withdrawFromIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_withdrawFromIncomeAvg.Checked = false;
-                }
-
-                txt_livingCity_cy.Text = objSelfEmployedIncome7.livingCity.ToString("#,###,###,##0").ToString();
-                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome7.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
-                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome7.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
-                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome7.qualPremisesAddress;
-                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome7.aggQualExpendDetail;
-                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome7.serviceDescription);
-                txt_marketValuePrior_cy.Text = objSelfEmployedIncome7.marketValuePrior.ToString("#,###,###,##0").ToString();
-                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome7.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome7.currentRelevantLoss.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome7.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
-
-
-
-                GetPrevYearData(intTradeNo, objSelfEmployedIncome7.tradedes);
-            }
-            else if (intTradeNo == 8)
-            {
-                objSelfEmployedIncome8.InitDatabaseField();
-                objSelfEmployedIncome8 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
-
-
-                if (objSelfEmployedIncome8.accountsyear == 0)
-                    cmb_accountsyear.Text = "";
-                else
-                    cmb_accountsyear.Text = objSelfEmployedIncome8.accountsyear.ToString();
-
-                txt_addunused_cy.Text = objSelfEmployedIncome8.addunused.ToString("#,###,###,##0").ToString();
-                txt_adjustednetloss_cy.Text = objSelfEmployedIncome8.adjustednetloss.ToString("#,###,###,##0").ToString();
-                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome8.adjustednetprofit.ToString("#,###,###,##0").ToString();
-                txt_adjustedprofits.Text = objSelfEmployedIncome8.adjustedprofits.ToString("#,###,###,##0").ToString();
-                txt_assets_cy.Text = objSelfEmployedIncome8.assets.ToString("#,###,###,##0").ToString();
-                txt_assetsneg_cy.Text = objSelfEmployedIncome8.assetsneg.ToString("#,###,###,##0").ToString();
-                txt_balcharges_cy.Text = objSelfEmployedIncome8.balcharges.ToString("#,###,###,##0").ToString();
-                txt_bankcredit_cy.Text = objSelfEmployedIncome8.bankcredit.ToString("#,###,###,##0").ToString();
-                txt_bankdebit_cy.Text = objSelfEmployedIncome8.bankdebit.ToString("#,###,###,##0").ToString();
-                txt_capitalintroduced_cy.Text = objSelfEmployedIncome8.capitalintroduced.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome8.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
-                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome8.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
-                txt_closingbalance_cy.Text = objSelfEmployedIncome8.closingbalance.ToString("#,###,###,##0").ToString();
-                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome8.closingbalanceneg.ToString("#,###,###,##0").ToString();
-                txt_consproffees_cy.Text = objSelfEmployedIncome8.consproffees.ToString("#,###,###,##0").ToString();
-                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome8.creditorsaccruals.ToString("#,###,###,##0").ToString();
-                txt_currentloss_cy.Text = objSelfEmployedIncome8.currentloss.ToString("#,###,###,##0").ToString();
-                txt_debtors_cy.Text = objSelfEmployedIncome8.debtors.ToString("#,###,###,##0").ToString();
-                txt_depreciation_cy.Text = objSelfEmployedIncome8.depreciation.ToString("#,###,###,##0").ToString();
-                txt_donation_cy.Text = objSelfEmployedIncome8.donation.ToString("#,###,###,##0").ToString();
-                txt_drawings_cy.Text = objSelfEmployedIncome8.drawings.ToString("#,###,###,##0").ToString();
-                txt_expensesother_cy.Text = objSelfEmployedIncome8.expensesother.ToString("#,###,###,##0").ToString();
-                txt_gainssaleassets_cy.Text = objSelfEmployedIncome8.gainssaleassets.ToString("#,###,###,##0").ToString();
-                txt_govnreceipts_cy.Text = objSelfEmployedIncome8.govnreceipts.ToString("#,###,###,##0").ToString();
-                txt_machinery_cy.Text = objSelfEmployedIncome8.machinery.ToString("#,###,###,##0").ToString();
-                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome8.lightheatphoneless250.ToString("#,###,###,##0").ToString();
-                txt_loss_cy.Text = objSelfEmployedIncome8.loss.ToString("#,###,###,##0").ToString();
-                txt_losssaleassets_cy.Text = objSelfEmployedIncome8.losssaleassets.ToString("#,###,###,##0").ToString();
-                txt_industrial_cy.Text = objSelfEmployedIncome8.industrial.ToString("#,###,###,##0").ToString();
-                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome8.motorexpenseless250.ToString("#,###,###,##0").ToString();
-                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome8.motortravelsubsist.ToString("#,###,###,##0").ToString();
-                txt_other_cy.Text = objSelfEmployedIncome8.other.ToString("#,###,###,##0").ToString();
-                txt_farmnitrates_cy.Text = objSelfEmployedIncome8.farmnitrates.ToString("#,###,###,##0").ToString();
-                txt_rezoninggains.Text = objSelfEmployedIncome8.rezoninggains.ToString("#,###,###,##0").ToString();
-                txt_otherincome_cy.Text = objSelfEmployedIncome8.otherincome.ToString("#,###,###,##0").ToString();
-                txt_partnershipppsn.Text = objSelfEmployedIncome8.partnershipppsn.ToString();
-                txt_priorloss_cy.Text = objSelfEmployedIncome8.priorloss.ToString("#,###,###,##0").ToString();
-                txt_profit_cy.Text = objSelfEmployedIncome8.profit.ToString("#,###,###,##0").ToString();
-                txt_profitsassessed.Text = objSelfEmployedIncome8.profitsassessed.ToString("#,###,###,##0").ToString();
-                txt_profityear_cy.Text = objSelfEmployedIncome8.profityear.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome8.provisionbaddebts.ToString("#,###,###,##0").ToString();
-                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome8.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
-                txt_pswt_cy.Text = objSelfEmployedIncome8.pswt.ToString("#,###,###,###0.##").ToString();
-                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome8.amountofprsipaid.ToString("#,###,##,#0").ToString();
-                txt_purchases_cy.Text = objSelfEmployedIncome8.purchases.ToString("#,###,###,##0").ToString();
-                txt_repairsrenewals_cy.Text = objSelfEmployedIncome8.repairsrenewals.ToString("#,###,###,##0").ToString();
-                txt_sales_cy.Text = objSelfEmployedIncome8.sales.ToString("#,###,###,##0").ToString();
-                txt_staffcosts_cy.Text = objSelfEmployedIncome8.staffcosts.ToString("#,###,###,##0").ToString();
-                txt_stock_cy.Text = objSelfEmployedIncome8.stock.ToString("#,###,###,##0").ToString();
-                txt_subcontractors_cy.Text = objSelfEmployedIncome8.subcontractors.ToString("#,###,###,##0").ToString();
-                txt_taxcreditors_cy.Text = objSelfEmployedIncome8.taxcreditors.ToString("#,###,###,##0").ToString();
-                txt_tradeprofit_cy.Text = objSelfEmployedIncome8.tradeprofit.ToString("#,###,###,##0").ToString();
-                txt_unusedcap_cy.Text = objSelfEmployedIncome8.unusedcap.ToString("#,###,###,##0").ToString();
-                txt_taxcredloss_cy.Text = objSelfEmployedIncome8.taxcredloss.ToString("#,###,###,##0").ToString();
-                txt_taxpayloss_cy.Text = objSelfEmployedIncome8.taxpayloss.ToString("#,###,###,##0").ToString();
-                txt_totalloss_cy.Text = objSelfEmployedIncome8.totalloss.ToString("#,###,###,##0").ToString();
-                medit_additionalnotetext.Text = objSelfEmployedIncome8.additionalnotetext.ToString();
-                medit_tradedes.Text = objSelfEmployedIncome8.tradedes.ToString();
-                if (objSelfEmployedIncome8.cessationoftrade.ToUpper() == "YES")
-                { chk_cessationoftrade.Checked = true; }
-                else
-                { chk_cessationoftrade.Checked = false; }
-                if (objSelfEmployedIncome8.havechangedperiod.ToUpper() == "YES")
-                { chk_havechangedperiod.Checked = true; }
-                else
-                { chk_havechangedperiod.Checked = false; }
-                if (objSelfEmployedIncome8.propertyincentive.ToUpper() == "YES")
-                { chk_propertyincentive.Checked = true; }
-                else
-                { chk_propertyincentive.Checked = false; }
-
-                if (objSelfEmployedIncome8.accountsfrom != Convert.ToDateTime(null))
-                    dt_accountsfrom.Text = objSelfEmployedIncome8.accountsfrom.Date.ToShortDateString();
-                else
-                    dt_accountsfrom.Text = "";
-
-                if (objSelfEmployedIncome8.accountsto != Convert.ToDateTime(null))
-                    dt_accountsto.Text = objSelfEmployedIncome8.accountsto.Date.ToShortDateString();
-                else
-                    dt_accountsto.Text = "";
-
-                if (objSelfEmployedIncome8.cease != Convert.ToDateTime(null))
-                    dt_cease.Text = objSelfEmployedIncome8.cease.Date.ToShortDateString();
-                else
-                    dt_cease.Text = "";
-
-                txt_stallionfees_cy.Text = objSelfEmployedIncome8.stallionfees.ToString("#,###,###,##0").ToString();
-                txt_greyhoundfees_cy.Text = objSelfEmployedIncome8.greyhoundfees.ToString("#,###,###,##0").ToString();
-                moretradnoself.Text = objSelfEmployedIncome8.moretradnoself.ToString();
-                moretradnospouse.Text = objSelfEmployedIncome8.moretradnospouse.ToString();
-                if (objSelfEmployedIncome8.nonactivepartner.ToUpper() == "YES")
-                { chk_nonactivepartner.Checked = true; }
-                else
-                { chk_nonactivepartner.Checked = false; }
-                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome8.unusedcapnotded.ToString("#,###,###,##0").ToString();
-
-                txt_specreliefcap_cy.Text = objSelfEmployedIncome8.specreliefcap.ToString("#,###,###,##0").ToString();
-                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome8.otherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome8.rctacctperiodchange.ToUpper() == "YES")
-                { chk_rctacctperiodchange.Checked = true; }
-                else
-                { chk_rctacctperiodchange.Checked = false; }
-
-
-                if (objSelfEmployedIncome8.employeeofanpost.ToUpper() == "YES")
-                { chk_employeeofanpost.Checked = true; }
-                else
-                { chk_employeeofanpost.Checked = false; }
-
-
-                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome8.CAspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome8.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome8.Lspecreliefcap.ToString("#,###,###,##0").ToString();
-                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome8.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
-
-
-                if (objSelfEmployedIncome8.submitixblviaros.ToUpper() == "YES")
-                { chk_submitixblviaros.Checked = true; }
-                else
-                { chk_submitixblviaros.Checked = false; }
-
-                if (objSelfEmployedIncome8.regfarmpartner.ToUpper() == "YES")
-                { chk_regfarmpartner.Checked = true; }
-                else
-                { chk_regfarmpartner.Checked = false; }
-
-                if (objSelfEmployedIncome8.wholeorpartsharefarm.ToUpper() == "YES")
-                { chk_wholeorpartsharefarm.Checked = true; }
-                else
-                { chk_wholeorpartsharefarm.Checked = false; }
-
-                txt_stockrelief666_cy.Text = objSelfEmployedIncome8.stockrelief666.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667B_cy.Text = objSelfEmployedIncome8.stockrelief667B.ToString("#,###,###,##0").ToString();
-                txt_stockrelief667C_cy.Text = objSelfEmployedIncome8.stockrelief667C.ToString("#,###,###,##0").ToString();
-                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome8.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome8.amountofunusedloss.ToString("#,###,###,##0").ToString();
-                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome8.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
-                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome8.amountoflossrelief.ToString("#,###,###,##0").ToString();
-
-                if (objSelfEmployedIncome8.datetradeceased != Convert.ToDateTime(null))
-                    dt_datetradeceased_cy.Text = objSelfEmployedIncome8.datetradeceased.Date.ToShortDateString();
-                else
-                    dt_datetradeceased_cy.Text = "";
-
-                if (objSelfEmployedIncome8.newbusinesscommencementdate != Convert.ToDateTime(null))
-                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome8.newbusinesscommencementdate.Date.ToShortDateString();
-                else
-                    dt_newbusinesscommencementdate_cy.Text = "";
-
-                if (objSelfEmployedIncome8.unemployedfortwelvemonths.ToUpper() == "YES")
-                { chk_unemployedfortwelvemonths_cy.Checked = true; }
-                else
-                { chk_unemployedfortwelvemonths_cy.Checked = false; }
-
-                if (objSelfEmployedIncome8.electToIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_electToIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_electToIncomeAvg.Checked = false;
-                }
-
-                if (objSelfEmployedIncome8.assessableProfitForYear.ToUpper() == "YES")
-                {
-                    chk_assessableProfitForYear.Checked = true;
-                }
-                else
-                {
-                    chk_assessableProfitForYear.Checked = false;
-                }
-
-                if (objSelfEmployedIncome8.withdrawFromIncomeAvg.ToUpper() == "YES")
-                {
-                    chk_withdrawFromIncomeAvg.Checked = true;
-                }
-                else
-                {
-                    chk_withdrawFromIncomeAvg.Checked = false;
-                }
-
-                txt_livingCity_cy.Text = objSelfEmployedIncome8.livingCity.ToString("#,###,###,##0").ToString();
-                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome8.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
-                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome8.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
-                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome8.qualPremisesAddress;
-                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome8.aggQualExpendDetail;
-                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome8.serviceDescription);
-                txt_marketValuePrior_cy.Text = objSelfEmployedIncome8.marketValuePrior.ToString("#,###,###,##0").ToString();
-                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome8.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome8.currentRelevantLoss.ToString("#,###,###,##0").ToString();
-                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome8.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
-
-
-
-                GetPrevYearData(intTradeNo, objSelfEmployedIncome8.tradedes);
-            }
-            boolChange = false;
+	public partial class frmSelfEmployedIncome2015 : frm_Master
+	{
+		private void InitializeComponent()
+		{
+            this.components = new System.ComponentModel.Container();
+            this.pnl_Body = new System.Windows.Forms.Panel();
+            this.pnl_SpecReliefCap = new System.Windows.Forms.Panel();
+            this.btnSpecRelief = new DevExpress.XtraEditors.SimpleButton();
+            this.label317 = new System.Windows.Forms.Label();
+            this.label314 = new System.Windows.Forms.Label();
+            this.label313 = new System.Windows.Forms.Label();
+            this.panel30 = new System.Windows.Forms.Panel();
+            this.label322 = new System.Windows.Forms.Label();
+            this.txt_otherSpecReliefCap_Spec_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label316 = new System.Windows.Forms.Label();
+            this.txt_marketValuePrior_cy = new DevExpress.XtraEditors.TextEdit();
+            this.cmb_serviceDescription_cy = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.mem_aggQualExpendDetail_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.mem_qualPremisesAddress_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.label312 = new System.Windows.Forms.Label();
+            this.label318 = new System.Windows.Forms.Label();
+            this.label320 = new System.Windows.Forms.Label();
+            this.txt_livingCitySpecReliefCap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountSpecReliefCap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel31 = new System.Windows.Forms.Panel();
+            this.label319 = new System.Windows.Forms.Label();
+            this.txt_otherSpecReliefCap_Spec_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label315 = new System.Windows.Forms.Label();
+            this.txt_marketValuePrior_ly = new DevExpress.XtraEditors.TextEdit();
+            this.cmb_serviceDescription_ly = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.mem_aggQualExpendDetail_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.mem_qualPremisesAddress_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.label321 = new System.Windows.Forms.Label();
+            this.label327 = new System.Windows.Forms.Label();
+            this.label329 = new System.Windows.Forms.Label();
+            this.txt_livingCitySpecReliefCap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountSpecReliefCap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label330 = new System.Windows.Forms.Label();
+            this.label331 = new System.Windows.Forms.Label();
+            this.label335 = new System.Windows.Forms.Label();
+            this.panelControl19 = new DevExpress.XtraEditors.PanelControl();
+            this.label336 = new System.Windows.Forms.Label();
+            this.label338 = new System.Windows.Forms.Label();
+            this.pnl_amountofprsipaid = new System.Windows.Forms.Panel();
+            this.panel26 = new System.Windows.Forms.Panel();
+            this.txt_amountofprsipaid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label287 = new System.Windows.Forms.Label();
+            this.label288 = new System.Windows.Forms.Label();
+            this.panel27 = new System.Windows.Forms.Panel();
+            this.label289 = new System.Windows.Forms.Label();
+            this.label290 = new System.Windows.Forms.Label();
+            this.txt_amountofprsipaid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl15 = new DevExpress.XtraEditors.PanelControl();
+            this.panel29 = new System.Windows.Forms.Panel();
+            this.label291 = new System.Windows.Forms.Label();
+            this.label293 = new System.Windows.Forms.Label();
+            this.pnl_UnUsedLosses = new System.Windows.Forms.Panel();
+            this.panel25 = new System.Windows.Forms.Panel();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.txt_taxpayloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_priorloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_taxcredloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label41 = new System.Windows.Forms.Label();
+            this.panel28 = new System.Windows.Forms.Panel();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.txt_taxpayloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_priorloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_taxcredloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.panelControl16 = new DevExpress.XtraEditors.PanelControl();
+            this.label50 = new System.Windows.Forms.Label();
+            this.pnl_Losses = new System.Windows.Forms.Panel();
+            this.label332 = new System.Windows.Forms.Label();
+            this.label325 = new System.Windows.Forms.Label();
+            this.panel24 = new System.Windows.Forms.Panel();
+            this.label334 = new System.Windows.Forms.Label();
+            this.txt_currentRelevantLossUsed_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label328 = new System.Windows.Forms.Label();
+            this.txt_currentRelevantLoss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label272 = new System.Windows.Forms.Label();
+            this.label271 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label38 = new System.Windows.Forms.Label();
+            this.txt_currentloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Lotherspecreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Lspecreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_addunused_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label237 = new System.Windows.Forms.Label();
+            this.panel23 = new System.Windows.Forms.Panel();
+            this.label333 = new System.Windows.Forms.Label();
+            this.txt_currentRelevantLossUsed_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label326 = new System.Windows.Forms.Label();
+            this.txt_currentRelevantLoss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label167 = new System.Windows.Forms.Label();
+            this.label270 = new System.Windows.Forms.Label();
+            this.label269 = new System.Windows.Forms.Label();
+            this.label166 = new System.Windows.Forms.Label();
+            this.label164 = new System.Windows.Forms.Label();
+            this.txt_currentloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Lotherspecreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Lspecreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_addunused_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label239 = new System.Windows.Forms.Label();
+            this.label273 = new System.Windows.Forms.Label();
+            this.label268 = new System.Windows.Forms.Label();
+            this.label267 = new System.Windows.Forms.Label();
+            this.label266 = new System.Windows.Forms.Label();
+            this.label241 = new System.Windows.Forms.Label();
+            this.label243 = new System.Windows.Forms.Label();
+            this.label244 = new System.Windows.Forms.Label();
+            this.panelControl14 = new DevExpress.XtraEditors.PanelControl();
+            this.label238 = new System.Windows.Forms.Label();
+            this.pnl_TradeBrowse = new DevExpress.XtraEditors.PanelControl();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.col_TradeDescription = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_AdjNetProfit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_AdjNetLoss = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_FromDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_ToDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_NetProfit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_NetLoss = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_TradeNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.pnl_Buttons = new DevExpress.XtraEditors.PanelControl();
+            this.btnCapitalAllowances = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
+            this.btnEdit = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAdd = new DevExpress.XtraEditors.SimpleButton();
+            this.pnl_TerminalLossRelief = new System.Windows.Forms.Panel();
+            this.dt_datetradeceased_cy = new DevExpress.XtraEditors.DateEdit();
+            this.label299 = new System.Windows.Forms.Label();
+            this.label296 = new System.Windows.Forms.Label();
+            this.label303 = new System.Windows.Forms.Label();
+            this.label298 = new System.Windows.Forms.Label();
+            this.label297 = new System.Windows.Forms.Label();
+            this.label301 = new System.Windows.Forms.Label();
+            this.label292 = new System.Windows.Forms.Label();
+            this.label300 = new System.Windows.Forms.Label();
+            this.txt_amountofunusedcapallw_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountoflossrelief_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label294 = new System.Windows.Forms.Label();
+            this.txt_amountofunusedloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl18 = new DevExpress.XtraEditors.PanelControl();
+            this.label295 = new System.Windows.Forms.Label();
+            this.pnl_ProfitGains = new System.Windows.Forms.Panel();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label163 = new System.Windows.Forms.Label();
+            this.txt_rezoninggains = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl17 = new DevExpress.XtraEditors.PanelControl();
+            this.label248 = new System.Windows.Forms.Label();
+            this.pnl_Link = new System.Windows.Forms.Panel();
+            this.pic190 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic19 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel16 = new System.Windows.Forms.LinkLabel();
+            this.pic14 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic133 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic13 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic122 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic12 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic110 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic10 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic99 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic9 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic88 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic8 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic77 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic7 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic6 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic55 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic5 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic4 = new DevExpress.XtraEditors.PictureEdit();
+            this.pictureEdit2 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic160 = new DevExpress.XtraEditors.PictureEdit();
+            this.pictureEdit1 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic16 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic150 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic15 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic33 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic3 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic22 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic2 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic1 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel10 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel18 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel15 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel14 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel3 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel12 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel13 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel11 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel9 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel8 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel5 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel6 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel7 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel4 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel2 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.pnl_AdditionalNotes = new System.Windows.Forms.Panel();
+            this.medit_additionalnotetext = new DevExpress.XtraEditors.MemoEdit();
+            this.label152 = new System.Windows.Forms.Label();
+            this.panelControl12 = new DevExpress.XtraEditors.PanelControl();
+            this.label151 = new System.Windows.Forms.Label();
+            this.pnl_Adjustments = new System.Windows.Forms.Panel();
+            this.lbl_DetailAdjProfitSchedule = new System.Windows.Forms.LinkLabel();
+            this.popupClearSchedule = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.PrintSchedule = new System.Windows.Forms.ToolStripMenuItem();
+            this.ClearSchedule = new System.Windows.Forms.ToolStripMenuItem();
+            this.panel21 = new System.Windows.Forms.Panel();
+            this.label219 = new System.Windows.Forms.Label();
+            this.label150 = new System.Windows.Forms.Label();
+            this.label278 = new System.Windows.Forms.Label();
+            this.label277 = new System.Windows.Forms.Label();
+            this.label276 = new System.Windows.Forms.Label();
+            this.label149 = new System.Windows.Forms.Label();
+            this.label148 = new System.Windows.Forms.Label();
+            this.label147 = new System.Windows.Forms.Label();
+            this.label146 = new System.Windows.Forms.Label();
+            this.txt_lightheatphoneless250_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stockrelief667C_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stockrelief667B_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stockrelief666_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losssaleassets_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_donation_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainssaleassets_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_motorexpenseless250_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.label218 = new System.Windows.Forms.Label();
+            this.label217 = new System.Windows.Forms.Label();
+            this.label275 = new System.Windows.Forms.Label();
+            this.label274 = new System.Windows.Forms.Label();
+            this.label247 = new System.Windows.Forms.Label();
+            this.label216 = new System.Windows.Forms.Label();
+            this.label215 = new System.Windows.Forms.Label();
+            this.label214 = new System.Windows.Forms.Label();
+            this.label213 = new System.Windows.Forms.Label();
+            this.txt_lightheatphoneless250_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stockrelief667C_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stockrelief667B_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stockrelief666_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losssaleassets_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_donation_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainssaleassets_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_motorexpenseless250_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label145 = new System.Windows.Forms.Label();
+            this.label281 = new System.Windows.Forms.Label();
+            this.label280 = new System.Windows.Forms.Label();
+            this.label279 = new System.Windows.Forms.Label();
+            this.label144 = new System.Windows.Forms.Label();
+            this.label143 = new System.Windows.Forms.Label();
+            this.panelControl11 = new DevExpress.XtraEditors.PanelControl();
+            this.label140 = new System.Windows.Forms.Label();
+            this.label142 = new System.Windows.Forms.Label();
+            this.label141 = new System.Windows.Forms.Label();
+            this.pnl_ExtractsAdjustedProfitComputation = new System.Windows.Forms.Panel();
+            this.panel20 = new System.Windows.Forms.Panel();
+            this.label211 = new System.Windows.Forms.Label();
+            this.label135 = new System.Windows.Forms.Label();
+            this.label131 = new System.Windows.Forms.Label();
+            this.txt_loss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_profit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label232 = new System.Windows.Forms.Label();
+            this.label231 = new System.Windows.Forms.Label();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.label212 = new System.Windows.Forms.Label();
+            this.label210 = new System.Windows.Forms.Label();
+            this.label209 = new System.Windows.Forms.Label();
+            this.txt_loss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_profit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl10 = new DevExpress.XtraEditors.PanelControl();
+            this.label126 = new System.Windows.Forms.Label();
+            this.label132 = new System.Windows.Forms.Label();
+            this.label138 = new System.Windows.Forms.Label();
+            this.label129 = new System.Windows.Forms.Label();
+            this.pnl_CapitalAccountBalanceSheet = new System.Windows.Forms.Panel();
+            this.panel19 = new System.Windows.Forms.Panel();
+            this.label208 = new System.Windows.Forms.Label();
+            this.label123 = new System.Windows.Forms.Label();
+            this.label139 = new System.Windows.Forms.Label();
+            this.label120 = new System.Windows.Forms.Label();
+            this.label137 = new System.Windows.Forms.Label();
+            this.label136 = new System.Windows.Forms.Label();
+            this.label134 = new System.Windows.Forms.Label();
+            this.label133 = new System.Windows.Forms.Label();
+            this.label115 = new System.Windows.Forms.Label();
+            this.txt_clientaccbalancedebit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_taxcreditors_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_bankcredit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_creditorsaccruals_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_assets_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_clientaccbalancecredit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label122 = new System.Windows.Forms.Label();
+            this.label119 = new System.Windows.Forms.Label();
+            this.txt_assetsneg_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label121 = new System.Windows.Forms.Label();
+            this.label118 = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.label116 = new System.Windows.Forms.Label();
+            this.txt_debtors_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_closingbalance_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stock_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_drawings_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_bankdebit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_closingbalanceneg_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_capitalintroduced_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label230 = new System.Windows.Forms.Label();
+            this.label229 = new System.Windows.Forms.Label();
+            this.label228 = new System.Windows.Forms.Label();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.label207 = new System.Windows.Forms.Label();
+            this.label206 = new System.Windows.Forms.Label();
+            this.label205 = new System.Windows.Forms.Label();
+            this.label204 = new System.Windows.Forms.Label();
+            this.label203 = new System.Windows.Forms.Label();
+            this.label202 = new System.Windows.Forms.Label();
+            this.label201 = new System.Windows.Forms.Label();
+            this.label200 = new System.Windows.Forms.Label();
+            this.label199 = new System.Windows.Forms.Label();
+            this.label198 = new System.Windows.Forms.Label();
+            this.label197 = new System.Windows.Forms.Label();
+            this.label196 = new System.Windows.Forms.Label();
+            this.label195 = new System.Windows.Forms.Label();
+            this.label194 = new System.Windows.Forms.Label();
+            this.label193 = new System.Windows.Forms.Label();
+            this.txt_clientaccbalancedebit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_debtors_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_taxcreditors_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_closingbalance_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_bankcredit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_assetsneg_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stock_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_creditorsaccruals_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_drawings_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_bankdebit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_assets_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_closingbalanceneg_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_clientaccbalancecredit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_capitalintroduced_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl9 = new DevExpress.XtraEditors.PanelControl();
+            this.label105 = new System.Windows.Forms.Label();
+            this.label114 = new System.Windows.Forms.Label();
+            this.label113 = new System.Windows.Forms.Label();
+            this.label130 = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
+            this.label111 = new System.Windows.Forms.Label();
+            this.label128 = new System.Windows.Forms.Label();
+            this.label110 = new System.Windows.Forms.Label();
+            this.label127 = new System.Windows.Forms.Label();
+            this.label109 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
+            this.label125 = new System.Windows.Forms.Label();
+            this.label107 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
+            this.label106 = new System.Windows.Forms.Label();
+            this.pnl_ExpensesDeductions = new System.Windows.Forms.Panel();
+            this.panel18 = new System.Windows.Forms.Panel();
+            this.label192 = new System.Windows.Forms.Label();
+            this.label104 = new System.Windows.Forms.Label();
+            this.label98 = new System.Windows.Forms.Label();
+            this.label92 = new System.Windows.Forms.Label();
+            this.label103 = new System.Windows.Forms.Label();
+            this.label97 = new System.Windows.Forms.Label();
+            this.label91 = new System.Windows.Forms.Label();
+            this.label102 = new System.Windows.Forms.Label();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label90 = new System.Windows.Forms.Label();
+            this.txt_expensesother_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_depreciation_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_consproffees_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_provisionbaddebtsneg_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_repairsrenewals_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_subcontractors_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_provisionbaddebts_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_motortravelsubsist_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_staffcosts_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label227 = new System.Windows.Forms.Label();
+            this.label226 = new System.Windows.Forms.Label();
+            this.label225 = new System.Windows.Forms.Label();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.label191 = new System.Windows.Forms.Label();
+            this.label190 = new System.Windows.Forms.Label();
+            this.label189 = new System.Windows.Forms.Label();
+            this.label188 = new System.Windows.Forms.Label();
+            this.label187 = new System.Windows.Forms.Label();
+            this.label186 = new System.Windows.Forms.Label();
+            this.label185 = new System.Windows.Forms.Label();
+            this.label184 = new System.Windows.Forms.Label();
+            this.label183 = new System.Windows.Forms.Label();
+            this.label182 = new System.Windows.Forms.Label();
+            this.txt_expensesother_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_depreciation_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_consproffees_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_provisionbaddebtsneg_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_repairsrenewals_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_subcontractors_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_provisionbaddebts_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_motortravelsubsist_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_staffcosts_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl8 = new DevExpress.XtraEditors.PanelControl();
+            this.label86 = new System.Windows.Forms.Label();
+            this.label101 = new System.Windows.Forms.Label();
+            this.label95 = new System.Windows.Forms.Label();
+            this.label89 = new System.Windows.Forms.Label();
+            this.label100 = new System.Windows.Forms.Label();
+            this.label94 = new System.Windows.Forms.Label();
+            this.label88 = new System.Windows.Forms.Label();
+            this.label99 = new System.Windows.Forms.Label();
+            this.label93 = new System.Windows.Forms.Label();
+            this.label87 = new System.Windows.Forms.Label();
+            this.pnl_TradingAccountItems = new System.Windows.Forms.Panel();
+            this.panel17 = new System.Windows.Forms.Panel();
+            this.label181 = new System.Windows.Forms.Label();
+            this.label85 = new System.Windows.Forms.Label();
+            this.label84 = new System.Windows.Forms.Label();
+            this.txt_tradeprofit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_purchases_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label224 = new System.Windows.Forms.Label();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.label180 = new System.Windows.Forms.Label();
+            this.label179 = new System.Windows.Forms.Label();
+            this.label178 = new System.Windows.Forms.Label();
+            this.txt_tradeprofit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_purchases_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label83 = new System.Windows.Forms.Label();
+            this.label82 = new System.Windows.Forms.Label();
+            this.panelControl7 = new DevExpress.XtraEditors.PanelControl();
+            this.label81 = new System.Windows.Forms.Label();
+            this.pnl_Income = new System.Windows.Forms.Panel();
+            this.btn_ExtractFromAccounts = new DevExpress.XtraEditors.SimpleButton();
+            this.panel16 = new System.Windows.Forms.Panel();
+            this.label176 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
+            this.txt_otherincome_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_govnreceipts_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sales_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label223 = new System.Windows.Forms.Label();
+            this.label222 = new System.Windows.Forms.Label();
+            this.label221 = new System.Windows.Forms.Label();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.label177 = new System.Windows.Forms.Label();
+            this.label175 = new System.Windows.Forms.Label();
+            this.label174 = new System.Windows.Forms.Label();
+            this.label173 = new System.Windows.Forms.Label();
+            this.txt_otherincome_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_govnreceipts_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sales_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.panelControl6 = new DevExpress.XtraEditors.PanelControl();
+            this.label74 = new System.Windows.Forms.Label();
+            this.pnl_ExtractsFromAccounts = new System.Windows.Forms.Panel();
+            this.chk_submitixblviaros = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_wholeorpartsharefarm1 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_regfarmpartner1 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_nonactivepartner = new DevExpress.XtraEditors.CheckEdit();
+            this.cmb_accountsyear = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.panelControl5 = new DevExpress.XtraEditors.PanelControl();
+            this.label68 = new System.Windows.Forms.Label();
+            this.dt_accountsto = new DevExpress.XtraEditors.DateEdit();
+            this.dt_accountsfrom = new DevExpress.XtraEditors.DateEdit();
+            this.txt_partnershipppsn = new DevExpress.XtraEditors.TextEdit();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.label245 = new System.Windows.Forms.Label();
+            this.label240 = new System.Windows.Forms.Label();
+            this.label252 = new System.Windows.Forms.Label();
+            this.label73 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.pnl_PSWT = new System.Windows.Forms.Panel();
+            this.panel15 = new System.Windows.Forms.Panel();
+            this.label171 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.txt_pswt_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel14 = new System.Windows.Forms.Panel();
+            this.label172 = new System.Windows.Forms.Label();
+            this.label170 = new System.Windows.Forms.Label();
+            this.txt_pswt_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.pnl_ReviewIncomeTax2006 = new System.Windows.Forms.Panel();
+            this.label59 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.txt_adjustedprofits = new DevExpress.XtraEditors.TextEdit();
+            this.txt_profitsassessed = new DevExpress.XtraEditors.TextEdit();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.chk_cessationoftrade = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_havechangedperiod = new DevExpress.XtraEditors.CheckEdit();
+            this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            this.label67 = new System.Windows.Forms.Label();
+            this.pnl_CapitalAllowances2007 = new System.Windows.Forms.Panel();
+            this.label259 = new System.Windows.Forms.Label();
+            this.linkLabel19 = new System.Windows.Forms.LinkLabel();
+            this.lnklbl_CapitalAllowancesSchedule = new System.Windows.Forms.LinkLabel();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.label324 = new System.Windows.Forms.Label();
+            this.txt_livingCity_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label169 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label265 = new System.Windows.Forms.Label();
+            this.label262 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label242 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.txt_other_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_CAotherspecreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_CAspecreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_farmnitrates_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_machinery_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_industrial_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.label323 = new System.Windows.Forms.Label();
+            this.txt_livingCity_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label168 = new System.Windows.Forms.Label();
+            this.label165 = new System.Windows.Forms.Label();
+            this.label264 = new System.Windows.Forms.Label();
+            this.label261 = new System.Windows.Forms.Label();
+            this.label162 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.label161 = new System.Windows.Forms.Label();
+            this.txt_other_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_CAotherspecreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_CAspecreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_farmnitrates_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_machinery_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_industrial_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label263 = new System.Windows.Forms.Label();
+            this.label260 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label251 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.chk_propertyincentive = new DevExpress.XtraEditors.CheckEdit();
+            this.pnl_ProfitAssessable2007 = new System.Windows.Forms.Panel();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.label22 = new System.Windows.Forms.Label();
+            this.txt_unusedcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_otherspecreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_specreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_unusedcapnotded_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label257 = new System.Windows.Forms.Label();
+            this.label256 = new System.Windows.Forms.Label();
+            this.label250 = new System.Windows.Forms.Label();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.label158 = new System.Windows.Forms.Label();
+            this.txt_otherspecreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_specreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit3 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_unusedcapnotded_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label255 = new System.Windows.Forms.Label();
+            this.label254 = new System.Windows.Forms.Label();
+            this.label249 = new System.Windows.Forms.Label();
+            this.txt_unusedcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.chk_unemployedfortwelvemonths_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.dt_newbusinesscommencementdate_cy = new DevExpress.XtraEditors.DateEdit();
+            this.label160 = new System.Windows.Forms.Label();
+            this.label284 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.txt_balchargesnotrelusc_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_balcharges_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label16 = new System.Windows.Forms.Label();
+            this.txt_greyhoundfees_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stallionfees_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_profityear_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label14 = new System.Windows.Forms.Label();
+            this.txt_adjustednetloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label13 = new System.Windows.Forms.Label();
+            this.txt_adjustednetprofit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.label159 = new System.Windows.Forms.Label();
+            this.label283 = new System.Windows.Forms.Label();
+            this.label157 = new System.Windows.Forms.Label();
+            this.txt_balchargesnotrelusc_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_balcharges_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label156 = new System.Windows.Forms.Label();
+            this.txt_greyhoundfees_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stallionfees_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_profityear_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label154 = new System.Windows.Forms.Label();
+            this.txt_adjustednetloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txt_adjustednetprofit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label258 = new System.Windows.Forms.Label();
+            this.label253 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.label302 = new System.Windows.Forms.Label();
+            this.label282 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label305 = new System.Windows.Forms.Label();
+            this.label304 = new System.Windows.Forms.Label();
+            this.label285 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label246 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label233 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.pnl_PrimaryTradeDetails = new System.Windows.Forms.Panel();
+            this.chk_withdrawFromIncomeAvg = new DevExpress.XtraEditors.CheckEdit();
+            this.label311 = new System.Windows.Forms.Label();
+            this.chk_assessableProfitForYear = new DevExpress.XtraEditors.CheckEdit();
+            this.label310 = new System.Windows.Forms.Label();
+            this.chk_electToIncomeAvg = new DevExpress.XtraEditors.CheckEdit();
+            this.label309 = new System.Windows.Forms.Label();
+            this.label308 = new System.Windows.Forms.Label();
+            this.chk_wholeorpartsharefarm = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_regfarmpartner = new DevExpress.XtraEditors.CheckEdit();
+            this.label306 = new System.Windows.Forms.Label();
+            this.label307 = new System.Windows.Forms.Label();
+            this.label286 = new System.Windows.Forms.Label();
+            this.chk_employeeofanpost = new DevExpress.XtraEditors.CheckEdit();
+            this.panelControl13 = new DevExpress.XtraEditors.PanelControl();
+            this.label155 = new System.Windows.Forms.Label();
+            this.dt_cease = new DevExpress.XtraEditors.DateEdit();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.medit_tradedes = new DevExpress.XtraEditors.MemoEdit();
+            this.label220 = new System.Windows.Forms.Label();
+            this.label153 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.chk_incomeforspouse = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_rctacctperiodchange = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_incomeforself = new DevExpress.XtraEditors.CheckEdit();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.moretradnoself = new DevExpress.XtraEditors.TextEdit();
+            this.moretradnospouse = new DevExpress.XtraEditors.TextEdit();
+            this.linkLabel17 = new System.Windows.Forms.LinkLabel();
+            this.opViz = new System.Windows.Forms.OpenFileDialog();
+            this.pnl_Body.SuspendLayout();
+            this.pnl_SpecReliefCap.SuspendLayout();
+            this.panel30.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherSpecReliefCap_Spec_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_marketValuePrior_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_serviceDescription_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mem_aggQualExpendDetail_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mem_qualPremisesAddress_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_livingCitySpecReliefCap_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountSpecReliefCap_cy.Properties)).BeginInit();
+            this.panel31.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherSpecReliefCap_Spec_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_marketValuePrior_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_serviceDescription_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mem_aggQualExpendDetail_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mem_qualPremisesAddress_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_livingCitySpecReliefCap_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountSpecReliefCap_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl19)).BeginInit();
+            this.panelControl19.SuspendLayout();
+            this.pnl_amountofprsipaid.SuspendLayout();
+            this.panel26.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountofprsipaid_cy.Properties)).BeginInit();
+            this.panel27.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountofprsipaid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl15)).BeginInit();
+            this.panelControl15.SuspendLayout();
+            this.pnl_UnUsedLosses.SuspendLayout();
+            this.panel25.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_taxpayloss_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_priorloss_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_taxcredloss_cy.Properties)).BeginInit();
+            this.panel28.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_taxpayloss_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_priorloss_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_taxcredloss_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl16)).BeginInit();
+            this.panelControl16.SuspendLayout();
+            this.pnl_Losses.SuspendLayout();
+            this.panel24.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_currentRelevantLossUsed_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_currentRelevantLoss_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_currentloss_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Lotherspecreliefcap_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Lspecreliefcap_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_addunused_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_totalloss_cy.Properties)).BeginInit();
+            this.panel23.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_currentRelevantLossUsed_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_currentRelevantLoss_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_currentloss_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Lotherspecreliefcap_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_Lspecreliefcap_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_addunused_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_totalloss_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl14)).BeginInit();
+            this.panelControl14.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pnl_TradeBrowse)).BeginInit();
+            this.pnl_TradeBrowse.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pnl_Buttons)).BeginInit();
+            this.pnl_Buttons.SuspendLayout();
+            this.pnl_TerminalLossRelief.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_datetradeceased_cy.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_datetradeceased_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountofunusedcapallw_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountoflossrelief_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountofunusedloss_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl18)).BeginInit();
+            this.panelControl18.SuspendLayout();
+            this.pnl_ProfitGains.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_rezoninggains.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl17)).BeginInit();
+            this.panelControl17.SuspendLayout();
+            this.pnl_Link.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pic190.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic19.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic14.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic133.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic13.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic122.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic12.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic110.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic10.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic99.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic9.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic88.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic8.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic77.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic7.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic6.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic55.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic5.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic4.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureEdit2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic160.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic16.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic150.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic15.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic33.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic22.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pic1.Properties)).BeginInit();
+            this.pnl_AdditionalNotes.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.medit_additionalnotetext.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl12)).BeginInit();
+            this.panelControl12.SuspendLayout();
+            this.pnl_Adjustments.SuspendLayout();
+            this.popupClearSchedule.SuspendLayout();
+            this.panel21.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lightheatphoneless250_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_stockrelief667C_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_stockrelief667B_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_stockrelief666_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_losssaleassets_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_donation_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainssaleassets_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_motorexpenseless250_cy.Properties)).BeginInit();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_lightheatphoneless250_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_stockrelief667C_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_stockrelief667B_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_stockrelief666_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_losssaleassets_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_donation_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_gainssaleassets_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_motorexpenseless250_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl11)).BeginInit();
+            this.panelControl11.SuspendLayout();
+            this.pnl_ExtractsAdjustedProfitComputation.SuspendLayout();
+            this.panel20.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_loss_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_profit_cy.Properties)).BeginInit();
+            this.panel2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_loss_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_profit_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl10)).BeginInit();
+            this.panelControl10.SuspendLayout();
+            this.pnl_CapitalAccountBalanceSheet.SuspendLayout();
+            this.panel19.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_clientaccbalancedebit_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_taxcreditors_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_bankcredit_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_creditorsaccruals_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_assets_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_clientaccbalancecredit_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_assetsneg_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_debtors_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_closingbalance_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_stock_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_drawings_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_bankdebit_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_closingbalanceneg_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_capitalintroduced_cy.Properties)).BeginInit();
+            this.panel3.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_clientaccbalancedebit_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_debtors_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_taxcreditors_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_closingbalance_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_bankcredit_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_assetsneg_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_stock_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_creditorsaccruals_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_drawings_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_bankdebit_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_assets_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_closingbalanceneg_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_clientaccbalancecredit_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_capitalintroduced_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl9)).BeginInit();
+            this.panelControl9.SuspendLayout();
+            this.pnl_ExpensesDeductions.SuspendLayout();
+            this.panel18.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_expensesother_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_depreciation_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_consproffees_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_provisionbaddebtsneg_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_repairsrenewals_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_subcontractors_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_provisionbaddebts_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_motortravelsubsist_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_staffcosts_cy.Properties)).BeginInit();
+            this.panel4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_expensesother_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_depreciation_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_consproffees_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_provisionbaddebtsneg_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_repairsrenewals_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_subcontractors_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_provisionbaddebts_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_motortravelsubsist_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_staffcosts_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl8)).BeginInit();
+            this.panelControl8.SuspendLayout();
+            this.pnl_TradingAccountItems.SuspendLayout();
+            this.panel17.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_tradeprofit_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_purchases_cy.Properties)).BeginInit();
+            this.panel5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_tradeprofit_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_purchases_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl7)).BeginInit();
+            this.panelControl7.SuspendLayout();
+            this.pnl_Income.SuspendLayout();
+            this.panel16.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherincome_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_govnreceipts_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sales_cy.Properties)).BeginInit();
+            this.panel6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherincome_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_govnreceipts_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_sales_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl6)).BeginInit();
+            this.panelControl6.SuspendLayout();
+            this.pnl_ExtractsFromAccounts.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_submitixblviaros.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_wholeorpartsharefarm1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_regfarmpartner1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_nonactivepartner.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_accountsyear.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl5)).BeginInit();
+            this.panelControl5.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_accountsto.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_accountsto.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_accountsfrom.Properties.VistaTimeProperties)).BeginInit();
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+            this.InitializeComponentPart10();
+            this.InitializeComponentPart11();
+            this.InitializeComponentPart12();
+            this.InitializeComponentPart13();
         }
+        private DevExpress.XtraEditors.SimpleButton btn_ExtractFromAccounts;
+        private DevExpress.XtraEditors.SimpleButton btnAdd;
+        private DevExpress.XtraEditors.SimpleButton btnCapitalAllowances;
+        private DevExpress.XtraEditors.SimpleButton btnDelete;
+        private DevExpress.XtraEditors.SimpleButton btnEdit;
+        private DevExpress.XtraEditors.SimpleButton btnSpecRelief;
+        private DevExpress.XtraEditors.CheckEdit chk_assessableProfitForYear;
+        private DevExpress.XtraEditors.CheckEdit chk_cessationoftrade;
+        private DevExpress.XtraEditors.CheckEdit chk_electToIncomeAvg;
+        private DevExpress.XtraEditors.CheckEdit chk_employeeofanpost;
+        private DevExpress.XtraEditors.CheckEdit chk_havechangedperiod;
+        private DevExpress.XtraEditors.CheckEdit chk_incomeforself;
+        private DevExpress.XtraEditors.CheckEdit chk_incomeforspouse;
+        private DevExpress.XtraEditors.CheckEdit chk_nonactivepartner;
+        private DevExpress.XtraEditors.CheckEdit chk_propertyincentive;
+        private DevExpress.XtraEditors.CheckEdit chk_rctacctperiodchange;
+        private DevExpress.XtraEditors.CheckEdit chk_regfarmpartner;
+        private DevExpress.XtraEditors.CheckEdit chk_regfarmpartner1;
+        private DevExpress.XtraEditors.CheckEdit chk_submitixblviaros;
+        private DevExpress.XtraEditors.CheckEdit chk_unemployedfortwelvemonths_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_wholeorpartsharefarm;
+        private DevExpress.XtraEditors.CheckEdit chk_wholeorpartsharefarm1;
+        private DevExpress.XtraEditors.CheckEdit chk_withdrawFromIncomeAvg;
+        private System.Windows.Forms.ToolStripMenuItem ClearSchedule;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_accountsyear;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_serviceDescription_cy;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_serviceDescription_ly;
+        private DevExpress.XtraGrid.Columns.GridColumn col_AdjNetLoss;
+        private DevExpress.XtraGrid.Columns.GridColumn col_AdjNetProfit;
+        private DevExpress.XtraGrid.Columns.GridColumn col_FromDate;
+        private DevExpress.XtraGrid.Columns.GridColumn col_NetLoss;
+        private DevExpress.XtraGrid.Columns.GridColumn col_NetProfit;
+        private DevExpress.XtraGrid.Columns.GridColumn col_ToDate;
+        private DevExpress.XtraGrid.Columns.GridColumn col_TradeDescription;
+        private DevExpress.XtraGrid.Columns.GridColumn col_TradeNo;
+        private DevExpress.XtraEditors.DateEdit dt_accountsfrom;
+        private DevExpress.XtraEditors.DateEdit dt_accountsto;
+        private DevExpress.XtraEditors.DateEdit dt_cease;
+        private DevExpress.XtraEditors.DateEdit dt_datetradeceased_cy;
+        private DevExpress.XtraEditors.DateEdit dt_newbusinesscommencementdate_cy;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.Label label138;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.Label label141;
+        private System.Windows.Forms.Label label142;
+        private System.Windows.Forms.Label label143;
+        private System.Windows.Forms.Label label144;
+        private System.Windows.Forms.Label label145;
+        private System.Windows.Forms.Label label146;
+        private System.Windows.Forms.Label label147;
+        private System.Windows.Forms.Label label148;
+        private System.Windows.Forms.Label label149;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label150;
+        private System.Windows.Forms.Label label151;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.Label label153;
+        private System.Windows.Forms.Label label154;
+        private System.Windows.Forms.Label label155;
+        private System.Windows.Forms.Label label156;
+        private System.Windows.Forms.Label label157;
+        private System.Windows.Forms.Label label158;
+        private System.Windows.Forms.Label label159;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label160;
+        private System.Windows.Forms.Label label161;
+        private System.Windows.Forms.Label label162;
+        private System.Windows.Forms.Label label163;
+        private System.Windows.Forms.Label label164;
+        private System.Windows.Forms.Label label165;
+        private System.Windows.Forms.Label label166;
+        private System.Windows.Forms.Label label167;
+        private System.Windows.Forms.Label label168;
+        private System.Windows.Forms.Label label169;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label170;
+        private System.Windows.Forms.Label label171;
+        private System.Windows.Forms.Label label172;
+        private System.Windows.Forms.Label label173;
+        private System.Windows.Forms.Label label174;
+        private System.Windows.Forms.Label label175;
+        private System.Windows.Forms.Label label176;
+        private System.Windows.Forms.Label label177;
+        private System.Windows.Forms.Label label178;
+        private System.Windows.Forms.Label label179;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label180;
+        private System.Windows.Forms.Label label181;
+        private System.Windows.Forms.Label label182;
+        private System.Windows.Forms.Label label183;
+        private System.Windows.Forms.Label label184;
+        private System.Windows.Forms.Label label185;
+        private System.Windows.Forms.Label label186;
+        private System.Windows.Forms.Label label187;
+        private System.Windows.Forms.Label label188;
+        private System.Windows.Forms.Label label189;
+        private System.Windows.Forms.Label label190;
+        private System.Windows.Forms.Label label191;
+        private System.Windows.Forms.Label label192;
+        private System.Windows.Forms.Label label193;
+        private System.Windows.Forms.Label label194;
+        private System.Windows.Forms.Label label195;
+        private System.Windows.Forms.Label label196;
+        private System.Windows.Forms.Label label197;
+        private System.Windows.Forms.Label label198;
+        private System.Windows.Forms.Label label199;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label200;
+        private System.Windows.Forms.Label label201;
+        private System.Windows.Forms.Label label202;
+        private System.Windows.Forms.Label label203;
+        private System.Windows.Forms.Label label204;
+        private System.Windows.Forms.Label label205;
+        private System.Windows.Forms.Label label206;
+        private System.Windows.Forms.Label label207;
+        private System.Windows.Forms.Label label208;
+        private System.Windows.Forms.Label label209;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label210;
+        private System.Windows.Forms.Label label211;
+        private System.Windows.Forms.Label label212;
+        private System.Windows.Forms.Label label213;
+        private System.Windows.Forms.Label label214;
+        private System.Windows.Forms.Label label215;
+        private System.Windows.Forms.Label label216;
+        private System.Windows.Forms.Label label217;
+        private System.Windows.Forms.Label label218;
+        private System.Windows.Forms.Label label219;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label220;
+        private System.Windows.Forms.Label label221;
+        private System.Windows.Forms.Label label222;
+        private System.Windows.Forms.Label label223;
+        private System.Windows.Forms.Label label224;
+        private System.Windows.Forms.Label label225;
+        private System.Windows.Forms.Label label226;
+        private System.Windows.Forms.Label label227;
+        private System.Windows.Forms.Label label228;
+        private System.Windows.Forms.Label label229;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label230;
+        private System.Windows.Forms.Label label231;
+        private System.Windows.Forms.Label label232;
+        private System.Windows.Forms.Label label233;
+        private System.Windows.Forms.Label label237;
+        private System.Windows.Forms.Label label238;
+        private System.Windows.Forms.Label label239;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label240;
+        private System.Windows.Forms.Label label241;
+        private System.Windows.Forms.Label label242;
+        private System.Windows.Forms.Label label243;
+        private System.Windows.Forms.Label label244;
+        private System.Windows.Forms.Label label245;
+        private System.Windows.Forms.Label label246;
+        private System.Windows.Forms.Label label247;
+        private System.Windows.Forms.Label label248;
+        private System.Windows.Forms.Label label249;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label250;
+        private System.Windows.Forms.Label label251;
+        private System.Windows.Forms.Label label252;
+        private System.Windows.Forms.Label label253;
+        private System.Windows.Forms.Label label254;
+        private System.Windows.Forms.Label label255;
+        private System.Windows.Forms.Label label256;
+        private System.Windows.Forms.Label label257;
+        private System.Windows.Forms.Label label258;
+        private System.Windows.Forms.Label label259;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label260;
+        private System.Windows.Forms.Label label261;
+        private System.Windows.Forms.Label label262;
+        private System.Windows.Forms.Label label263;
+        private System.Windows.Forms.Label label264;
+        private System.Windows.Forms.Label label265;
+        private System.Windows.Forms.Label label266;
+        private System.Windows.Forms.Label label267;
+        private System.Windows.Forms.Label label268;
+        private System.Windows.Forms.Label label269;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label270;
+        private System.Windows.Forms.Label label271;
+        private System.Windows.Forms.Label label272;
+        private System.Windows.Forms.Label label273;
+        private System.Windows.Forms.Label label274;
+        private System.Windows.Forms.Label label275;
+        private System.Windows.Forms.Label label276;
+        private System.Windows.Forms.Label label277;
+        private System.Windows.Forms.Label label278;
+        private System.Windows.Forms.Label label279;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label280;
+        private System.Windows.Forms.Label label281;
+        private System.Windows.Forms.Label label282;
+        private System.Windows.Forms.Label label283;
+        private System.Windows.Forms.Label label284;
+        private System.Windows.Forms.Label label285;
+        private System.Windows.Forms.Label label286;
+        private System.Windows.Forms.Label label287;
+        private System.Windows.Forms.Label label288;
+        private System.Windows.Forms.Label label289;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label290;
+        private System.Windows.Forms.Label label291;
+        private System.Windows.Forms.Label label292;
+        private System.Windows.Forms.Label label293;
+        private System.Windows.Forms.Label label294;
+        private System.Windows.Forms.Label label295;
+        private System.Windows.Forms.Label label296;
+        private System.Windows.Forms.Label label297;
+        private System.Windows.Forms.Label label298;
+        private System.Windows.Forms.Label label299;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label300;
+        private System.Windows.Forms.Label label301;
+        private System.Windows.Forms.Label label302;
+        private System.Windows.Forms.Label label303;
+        private System.Windows.Forms.Label label304;
+        private System.Windows.Forms.Label label305;
+        private System.Windows.Forms.Label label306;
+        private System.Windows.Forms.Label label307;
+        private System.Windows.Forms.Label label308;
+        private System.Windows.Forms.Label label309;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label310;
+        private System.Windows.Forms.Label label311;
+        private System.Windows.Forms.Label label312;
+        private System.Windows.Forms.Label label313;
+        private System.Windows.Forms.Label label314;
+        private System.Windows.Forms.Label label315;
+        private System.Windows.Forms.Label label316;
+        private System.Windows.Forms.Label label317;
+        private System.Windows.Forms.Label label318;
+        private System.Windows.Forms.Label label319;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label320;
+        private System.Windows.Forms.Label label321;
+        private System.Windows.Forms.Label label322;
+        private System.Windows.Forms.Label label323;
+        private System.Windows.Forms.Label label324;
+        private System.Windows.Forms.Label label325;
+        private System.Windows.Forms.Label label326;
+        private System.Windows.Forms.Label label327;
+        private System.Windows.Forms.Label label328;
+        private System.Windows.Forms.Label label329;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label330;
+        private System.Windows.Forms.Label label331;
+        private System.Windows.Forms.Label label332;
+        private System.Windows.Forms.Label label333;
+        private System.Windows.Forms.Label label334;
+        private System.Windows.Forms.Label label335;
+        private System.Windows.Forms.Label label336;
+        private System.Windows.Forms.Label label338;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.LinkLabel lbl_DetailAdjProfitSchedule;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkLabel10;
+        private System.Windows.Forms.LinkLabel linkLabel11;
+        private System.Windows.Forms.LinkLabel linkLabel12;
+        private System.Windows.Forms.LinkLabel linkLabel13;
+        private System.Windows.Forms.LinkLabel linkLabel14;
+        private System.Windows.Forms.LinkLabel linkLabel15;
+        private System.Windows.Forms.LinkLabel linkLabel16;
+        private System.Windows.Forms.LinkLabel linkLabel17;
+        private System.Windows.Forms.LinkLabel linkLabel18;
+        private System.Windows.Forms.LinkLabel linkLabel19;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.LinkLabel linkLabel3;
+        private System.Windows.Forms.LinkLabel linkLabel4;
+        private System.Windows.Forms.LinkLabel linkLabel5;
+        private System.Windows.Forms.LinkLabel linkLabel6;
+        private System.Windows.Forms.LinkLabel linkLabel7;
+        private System.Windows.Forms.LinkLabel linkLabel8;
+        private System.Windows.Forms.LinkLabel linkLabel9;
+        private System.Windows.Forms.LinkLabel lnklbl_CapitalAllowancesSchedule;
+        private DevExpress.XtraEditors.MemoEdit medit_additionalnotetext;
+        private DevExpress.XtraEditors.MemoEdit medit_tradedes;
+        private DevExpress.XtraEditors.MemoEdit mem_aggQualExpendDetail_cy;
+        private DevExpress.XtraEditors.MemoEdit mem_aggQualExpendDetail_ly;
+        private DevExpress.XtraEditors.MemoEdit mem_qualPremisesAddress_cy;
+        private DevExpress.XtraEditors.MemoEdit mem_qualPremisesAddress_ly;
+        private DevExpress.XtraEditors.TextEdit moretradnoself;
+        private DevExpress.XtraEditors.TextEdit moretradnospouse;
+        private System.Windows.Forms.OpenFileDialog opViz;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.Panel panel16;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.Panel panel18;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel20;
+        private System.Windows.Forms.Panel panel21;
+        private System.Windows.Forms.Panel panel23;
+        private System.Windows.Forms.Panel panel24;
+        private System.Windows.Forms.Panel panel25;
+        private System.Windows.Forms.Panel panel26;
+        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.Panel panel28;
+        private System.Windows.Forms.Panel panel29;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel30;
+        private System.Windows.Forms.Panel panel31;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Panel panel9;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.PanelControl panelControl10;
+        private DevExpress.XtraEditors.PanelControl panelControl11;
+        private DevExpress.XtraEditors.PanelControl panelControl12;
+        private DevExpress.XtraEditors.PanelControl panelControl13;
+        private DevExpress.XtraEditors.PanelControl panelControl14;
+        private DevExpress.XtraEditors.PanelControl panelControl15;
+        private DevExpress.XtraEditors.PanelControl panelControl16;
+        private DevExpress.XtraEditors.PanelControl panelControl17;
+        private DevExpress.XtraEditors.PanelControl panelControl18;
+        private DevExpress.XtraEditors.PanelControl panelControl19;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.PanelControl panelControl3;
+        private DevExpress.XtraEditors.PanelControl panelControl4;
+        private DevExpress.XtraEditors.PanelControl panelControl5;
+        private DevExpress.XtraEditors.PanelControl panelControl6;
+        private DevExpress.XtraEditors.PanelControl panelControl7;
+        private DevExpress.XtraEditors.PanelControl panelControl8;
+        private DevExpress.XtraEditors.PanelControl panelControl9;
+        private DevExpress.XtraEditors.PictureEdit pic1;
+        private DevExpress.XtraEditors.PictureEdit pic10;
+        private DevExpress.XtraEditors.PictureEdit pic110;
+        private DevExpress.XtraEditors.PictureEdit pic12;
+        private DevExpress.XtraEditors.PictureEdit pic122;
+        private DevExpress.XtraEditors.PictureEdit pic13;
+        private DevExpress.XtraEditors.PictureEdit pic133;
+        private DevExpress.XtraEditors.PictureEdit pic14;
+        private DevExpress.XtraEditors.PictureEdit pic15;
+        private DevExpress.XtraEditors.PictureEdit pic150;
+        private DevExpress.XtraEditors.PictureEdit pic16;
+        private DevExpress.XtraEditors.PictureEdit pic160;
+        private DevExpress.XtraEditors.PictureEdit pic19;
+        private DevExpress.XtraEditors.PictureEdit pic190;
+        private DevExpress.XtraEditors.PictureEdit pic2;
+        private DevExpress.XtraEditors.PictureEdit pic22;
+        private DevExpress.XtraEditors.PictureEdit pic3;
+        private DevExpress.XtraEditors.PictureEdit pic33;
+        private DevExpress.XtraEditors.PictureEdit pic4;
+        private DevExpress.XtraEditors.PictureEdit pic5;
+        private DevExpress.XtraEditors.PictureEdit pic55;
+        private DevExpress.XtraEditors.PictureEdit pic6;
+        private DevExpress.XtraEditors.PictureEdit pic7;
+        private DevExpress.XtraEditors.PictureEdit pic77;
+        private DevExpress.XtraEditors.PictureEdit pic8;
+        private DevExpress.XtraEditors.PictureEdit pic88;
+        private DevExpress.XtraEditors.PictureEdit pic9;
+        private DevExpress.XtraEditors.PictureEdit pic99;
+        private DevExpress.XtraEditors.PictureEdit pictureEdit1;
+        private DevExpress.XtraEditors.PictureEdit pictureEdit2;
+        private System.Windows.Forms.Panel pnl_AdditionalNotes;
+        private System.Windows.Forms.Panel pnl_Adjustments;
+        private System.Windows.Forms.Panel pnl_amountofprsipaid;
+        public System.Windows.Forms.Panel pnl_Body;
+        private DevExpress.XtraEditors.PanelControl pnl_Buttons;
+        private System.Windows.Forms.Panel pnl_CapitalAccountBalanceSheet;
+        private System.Windows.Forms.Panel pnl_CapitalAllowances2007;
+        private System.Windows.Forms.Panel pnl_ExpensesDeductions;
+        private System.Windows.Forms.Panel pnl_ExtractsAdjustedProfitComputation;
+        private System.Windows.Forms.Panel pnl_ExtractsFromAccounts;
+        private System.Windows.Forms.Panel pnl_Income;
+        public System.Windows.Forms.Panel pnl_Link;
+        private System.Windows.Forms.Panel pnl_Losses;
+        private System.Windows.Forms.Panel pnl_PrimaryTradeDetails;
+        private System.Windows.Forms.Panel pnl_ProfitAssessable2007;
+        private System.Windows.Forms.Panel pnl_ProfitGains;
+        private System.Windows.Forms.Panel pnl_PSWT;
+        private System.Windows.Forms.Panel pnl_ReviewIncomeTax2006;
+        private System.Windows.Forms.Panel pnl_SpecReliefCap;
+        private System.Windows.Forms.Panel pnl_TerminalLossRelief;
+        public DevExpress.XtraEditors.PanelControl pnl_TradeBrowse;
+        private System.Windows.Forms.Panel pnl_TradingAccountItems;
+        private System.Windows.Forms.Panel pnl_UnUsedLosses;
+        private System.Windows.Forms.ContextMenuStrip popupClearSchedule;
+        private System.Windows.Forms.ToolStripMenuItem PrintSchedule;
+        private DevExpress.XtraEditors.TextEdit textEdit3;
+        private DevExpress.XtraEditors.TextEdit txt_addunused_cy;
+        private DevExpress.XtraEditors.TextEdit txt_addunused_ly;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetprofit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetprofit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_adjustedprofits;
+        private DevExpress.XtraEditors.TextEdit txt_amountoflossrelief_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountofprsipaid_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountofprsipaid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountofunusedcapallw_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountofunusedloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountSpecReliefCap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountSpecReliefCap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_assets_cy;
+        private DevExpress.XtraEditors.TextEdit txt_assets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_assetsneg_cy;
+        private DevExpress.XtraEditors.TextEdit txt_assetsneg_ly;
+        private DevExpress.XtraEditors.TextEdit txt_balcharges_cy;
+        private DevExpress.XtraEditors.TextEdit txt_balcharges_ly;
+        private DevExpress.XtraEditors.TextEdit txt_balchargesnotrelusc_cy;
+        private DevExpress.XtraEditors.TextEdit txt_balchargesnotrelusc_ly;
+        private DevExpress.XtraEditors.TextEdit txt_bankcredit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_bankcredit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_bankdebit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_bankdebit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_CAotherspecreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_CAotherspecreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_capitalintroduced_cy;
+        private DevExpress.XtraEditors.TextEdit txt_capitalintroduced_ly;
+        private DevExpress.XtraEditors.TextEdit txt_CAspecreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_CAspecreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancecredit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancecredit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancedebit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancedebit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalance_cy;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalance_ly;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalanceneg_cy;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalanceneg_ly;
+        private DevExpress.XtraEditors.TextEdit txt_consproffees_cy;
+        private DevExpress.XtraEditors.TextEdit txt_consproffees_ly;
+        private DevExpress.XtraEditors.TextEdit txt_creditorsaccruals_cy;
+        private DevExpress.XtraEditors.TextEdit txt_creditorsaccruals_ly;
+        private DevExpress.XtraEditors.TextEdit txt_currentloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_currentloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_currentRelevantLoss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_currentRelevantLoss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_currentRelevantLossUsed_cy;
+        private DevExpress.XtraEditors.TextEdit txt_currentRelevantLossUsed_ly;
+        private DevExpress.XtraEditors.TextEdit txt_debtors_cy;
+        private DevExpress.XtraEditors.TextEdit txt_debtors_ly;
+        private DevExpress.XtraEditors.TextEdit txt_depreciation_cy;
+        private DevExpress.XtraEditors.TextEdit txt_depreciation_ly;
+        private DevExpress.XtraEditors.TextEdit txt_donation_cy;
+        private DevExpress.XtraEditors.TextEdit txt_donation_ly;
+        private DevExpress.XtraEditors.TextEdit txt_drawings_cy;
+        private DevExpress.XtraEditors.TextEdit txt_drawings_ly;
+        private DevExpress.XtraEditors.TextEdit txt_expensesother_cy;
+        private DevExpress.XtraEditors.TextEdit txt_expensesother_ly;
+        private DevExpress.XtraEditors.TextEdit txt_farmnitrates_cy;
+        private DevExpress.XtraEditors.TextEdit txt_farmnitrates_ly;
+        private DevExpress.XtraEditors.TextEdit txt_gainssaleassets_cy;
+        private DevExpress.XtraEditors.TextEdit txt_gainssaleassets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_govnreceipts_cy;
+        private DevExpress.XtraEditors.TextEdit txt_govnreceipts_ly;
+        private DevExpress.XtraEditors.TextEdit txt_greyhoundfees_cy;
+        private DevExpress.XtraEditors.TextEdit txt_greyhoundfees_ly;
+        private DevExpress.XtraEditors.TextEdit txt_industrial_cy;
+        private DevExpress.XtraEditors.TextEdit txt_industrial_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lightheatphoneless250_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lightheatphoneless250_ly;
+        private DevExpress.XtraEditors.TextEdit txt_livingCity_cy;
+        private DevExpress.XtraEditors.TextEdit txt_livingCity_ly;
+        private DevExpress.XtraEditors.TextEdit txt_livingCitySpecReliefCap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_livingCitySpecReliefCap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_loss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_loss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_losssaleassets_cy;
+        private DevExpress.XtraEditors.TextEdit txt_losssaleassets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_Lotherspecreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_Lotherspecreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_Lspecreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_Lspecreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_machinery_cy;
+        private DevExpress.XtraEditors.TextEdit txt_machinery_ly;
+        private DevExpress.XtraEditors.TextEdit txt_marketValuePrior_cy;
+        private DevExpress.XtraEditors.TextEdit txt_marketValuePrior_ly;
+        private DevExpress.XtraEditors.TextEdit txt_motorexpenseless250_cy;
+        private DevExpress.XtraEditors.TextEdit txt_motorexpenseless250_ly;
+        private DevExpress.XtraEditors.TextEdit txt_motortravelsubsist_cy;
+        private DevExpress.XtraEditors.TextEdit txt_motortravelsubsist_ly;
+        private DevExpress.XtraEditors.TextEdit txt_other_cy;
+        private DevExpress.XtraEditors.TextEdit txt_other_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherincome_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherincome_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherspecreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherspecreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherSpecReliefCap_Spec_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherSpecReliefCap_Spec_ly;
+        private DevExpress.XtraEditors.TextEdit txt_partnershipppsn;
+        private DevExpress.XtraEditors.TextEdit txt_priorloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_priorloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_profit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_profit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_profitsassessed;
+        private DevExpress.XtraEditors.TextEdit txt_profityear_cy;
+        private DevExpress.XtraEditors.TextEdit txt_profityear_ly;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebts_cy;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebts_ly;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebtsneg_cy;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebtsneg_ly;
+        private DevExpress.XtraEditors.TextEdit txt_pswt_cy;
+        private DevExpress.XtraEditors.TextEdit txt_pswt_ly;
+        private DevExpress.XtraEditors.TextEdit txt_purchases_cy;
+        private DevExpress.XtraEditors.TextEdit txt_purchases_ly;
+        private DevExpress.XtraEditors.TextEdit txt_repairsrenewals_cy;
+        private DevExpress.XtraEditors.TextEdit txt_repairsrenewals_ly;
+        private DevExpress.XtraEditors.TextEdit txt_rezoninggains;
+        private DevExpress.XtraEditors.TextEdit txt_sales_cy;
+        private DevExpress.XtraEditors.TextEdit txt_sales_ly;
+        private DevExpress.XtraEditors.TextEdit txt_specreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_specreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_staffcosts_cy;
+        private DevExpress.XtraEditors.TextEdit txt_staffcosts_ly;
+        private DevExpress.XtraEditors.TextEdit txt_stallionfees_cy;
+        private DevExpress.XtraEditors.TextEdit txt_stallionfees_ly;
+        private DevExpress.XtraEditors.TextEdit txt_stock_cy;
+        private DevExpress.XtraEditors.TextEdit txt_stock_ly;
+        private DevExpress.XtraEditors.TextEdit txt_stockrelief666_cy;
+        private DevExpress.XtraEditors.TextEdit txt_stockrelief666_ly;
+        private DevExpress.XtraEditors.TextEdit txt_stockrelief667B_cy;
+        private DevExpress.XtraEditors.TextEdit txt_stockrelief667B_ly;
+        private DevExpress.XtraEditors.TextEdit txt_stockrelief667C_cy;
+        private DevExpress.XtraEditors.TextEdit txt_stockrelief667C_ly;
+        private DevExpress.XtraEditors.TextEdit txt_subcontractors_cy;
+        private DevExpress.XtraEditors.TextEdit txt_subcontractors_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxcreditors_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxcreditors_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxcredloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxcredloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxpayloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxpayloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_totalloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_totalloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_tradeprofit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_tradeprofit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcapnotded_cy;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcapnotded_ly;
     }
 }
-#pragma warning restore 1591

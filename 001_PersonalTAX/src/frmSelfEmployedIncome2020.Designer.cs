@@ -1,595 +1,1777 @@
+using System.Windows.Forms;
+
 namespace Personal_TAX
 {
-    public partial class frmSelfEmployedIncome2020 : Personal_TAX.frm_Master
+    public partial class frmSelfEmployedIncome2020 : frm_Master
     {
-        PT_WinDataLayer.PTaxSelfEmployedIncomeDBL objSelfEmployedIncomeDBL = new PT_WinDataLayer.PTaxSelfEmployedIncomeDBL();
-        private int intTradeNo = 1;
-        public frmSelfEmployedIncome2020(frmPTaxDetails objPTaxDetails)
+        void InitializeComponent()
         {
-            InitializeComponent();
-
-            if (BriteRel.TaxYear == 2016)
-            {
-                linkLabel3.Text = "Capital Allowances for the year 2017";
-                linkLabel2.Text = "Profit assessable in 2017";
-                label24.Text = "Capital Allowances for the year 2017";
-                label58.Text = "Profit assessable in 2017";
-            }
-            if (BriteRel.TaxYear == 2018)
-            {
-                label281.Visible = true;
-                opt_isTradeRCTRelated.Visible = true;
-                label286.Text = "If you are employed by An Post as a sub-postmaster/postmistress, or by the\nDepartment of Social Protection as a Social Welfare Branch Manager tick the box.";
-                label42.Visible = false;
-                chk_rctacctperiodchange.Visible = false;
-
-
-                linkLabel3.Text = "Capital Allowances for the year 2018";
-                linkLabel2.Text = "Profit assessable in 2018";
-                label24.Text = "Capital Allowances for the year 2018";
-                label58.Text = "Profit assessable in 2018";
-                this.label10.Text = "If this source of income ceased during the year 2018 state the date of cessation (DD/MM/YYYY)";
-                this.label296.Text = "If this trade ceased in 2018 and you wish to claim terminal loss relief for the years 2017, 2016, and 2015 enter:";
-                this.label299.Text = "If you wish to wish to claim terminal loss relief for the year 2018 in respect of a loss made in a subsequent year:";
-                this.label301.Text = "Enter the amount of the loss relief available for 2018.";
-                label64.Text = "Gross withholding tax in the basis period for 2018 on fees for Professional Services";
-                this.label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year 2018 (other than a relevant loss as defined in S 381B) against your other income, enter the amount of the loss. Claim to be made on or before 31/12/2020.";
-                this.label325.Text = "If you wish to claim under S. 381 to set a relevant loss, as defined in S 381B, made in the year 2018 against your other income, enter the amount of the loss. Claim to be made on or before 31/12/2020(Note relief is restricted to a max of €31750)";
-                this.label244.Text = "If there are no/insufficient profits and you wish to claim unused current year Capital Allowances in computing a loss made in the trade in the year 2018 (S. 392), enter the amount of unused Capital Allowances. Claim to be made on or before 31/12/2020.";
-                this.label309.Text = "If you wish to elect to income averaging for the year 2018 (and subsequent years) tick this box.";
-                this.label311.Text = "If you wish to withdraw from income averaging for the year 2018 tick this box.";
-                this.label356.Text = "I confirm that no “successor” in this partnership was aged over 40 at the 1 January 2018";
-                this.label335.Text = "2) In respect of any Living City Initiative (S 372AAC) capital allowance enter the amount of capital allowances and provide the following:";
-                this.label330.Text = "2(a) The address of the qualifying premises in respect of which the qualifying expenditure was incurred";
-                this.label331.Text = "2(b) Details of the aggregate of all qualifying expenditure incurred by the individual in respect of the qualifying premises";
-                this.label313.Text = "2(c) A brief description of the nature of the retail or other service with is provided or is to be provided in the qualifying premises";
-                this.label339.Text = "3) In respect of any Aviation Services Facilities (S 268(1)(n)) accelerated capital allowances provided for under S 273(3)(k)(i) enter the amount of capital allowances and provide the following";
-                this.label346.Text = "3(a) The aggregate amount of specified capital expenditure incurred";
-                this.label347.Text = "3(b) The adddress of building or structure";
-                this.label293.Text = "If you are employed by An Post as a sub-postmaster/postmistress or by the Department of Social Protection as a social welfare branch manager enter the amount of PRSI, if any, paid direct to An Post/Dept. of Social Protection in respect of this income";
-                this.label20.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.label302.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.label285.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.label20.Text = " Balancing Charges";
-                this.label20.BackColor = LabelTheme();
-                this.label20.BringToFront();
-                this.label20.Size = new System.Drawing.Size(756, 18);
-                this.label20.Location = new System.Drawing.Point(this.label18.Location.X - 21, this.label23.Location.Y - 25);
-                this.label20.ForeColor = System.Drawing.Color.White;
-
-
-                this.label302.Text = " Start Your Own Business Relief";
-                this.label302.BackColor = LabelTheme();
-                this.label302.BringToFront();
-                this.label302.Size = new System.Drawing.Size(756, 18);
-                this.label302.Location = new System.Drawing.Point(this.label314.Location.X - 21, this.label314.Location.Y - 24);
-                this.label302.ForeColor = System.Drawing.Color.White;
-
-
-                this.label285.Text = " Unused Capital Allowances from a prior year:";
-                this.label285.BackColor = LabelTheme();
-                this.label285.BringToFront();
-                this.label285.Size = new System.Drawing.Size(756, 18);
-                this.label285.Location = new System.Drawing.Point(this.label35.Location.X - 21, this.label35.Location.Y - 24);
-                this.label285.ForeColor = System.Drawing.Color.White;
-
-                SetControlProperty();
-            }
-            else
-            {
-                label9.Location = new System.Drawing.Point(label9.Location.X - 1, label9.Location.Y + 12);
-                medit_tradedes.Location = new System.Drawing.Point(medit_tradedes.Location.X - 1, medit_tradedes.Location.Y + 12);
-            }
-
-            if (BriteRel.TaxYear >= 2019)
-            {
-                label281.Visible = true;
-                opt_isTradeRCTRelated.Visible = true;
-                label286.Text = "If you are employed by An Post as a sub-postmaster/postmistress, or by the\nDepartment of Social Protection as a Social Welfare Branch Manager tick the box.";
-                label42.Visible = false;
-                chk_rctacctperiodchange.Visible = false;
-
-
-                linkLabel3.Text = "Capital Allowances for the year " + BriteRel.TaxYear.ToString();
-                linkLabel2.Text = "Profit assessable in " + BriteRel.TaxYear.ToString();
-                label24.Text = "Capital Allowances for the year " + BriteRel.TaxYear.ToString();
-                label58.Text = "Profit assessable in " + BriteRel.TaxYear.ToString();
-                this.label10.Text = "If this source of income ceased during the year " + BriteRel.TaxYear.ToString() + " state the date of cessation (DD/MM/YYYY)";
-                this.label296.Text = "If this trade ceased in " + BriteRel.TaxYear.ToString() + " and you wish to claim terminal loss relief for the years " + (BriteRel.TaxYear - 1).ToString() + ", " + (BriteRel.TaxYear - 2).ToString() + ", and " + (BriteRel.TaxYear - 3).ToString() + " enter:";
-                this.label299.Text = "(b) If you wish to claim terminal loss relief / Covid-19 relief for the year " + (BriteRel.TaxYear - 1).ToString() + " in respect of a loss made in a subsequent year state the amount of the relief available for " + (BriteRel.TaxYear - 1).ToString();
-                label64.Text = "Gross withholding tax in the basis period for " + BriteRel.TaxYear.ToString() + " on fees for Professional Services";
-                this.label243.Text = "If you wish to claim under S. 381, to set any loss made in the trade in the year " + BriteRel.TaxYear.ToString() + " (other than a relevant loss as defined in S 381B) against your other income, enter the amount of the loss. Claim to be made on or before 31/12/" + (BriteRel.TaxYear + 2).ToString() + ".";
-                this.label325.Text = "If you wish to claim under S. 381 to set a relevant loss, as defined in S 381B, made in the year " + BriteRel.TaxYear.ToString() + " against your other income, enter the amount of the loss. Claim to be made on or before 31/12/" + (BriteRel.TaxYear + 2).ToString() + "(Note relief is restricted to a max of €31750)";
-                this.label244.Text = "If there are no/insufficient profits and you wish to claim unused current year Capital Allowances in computing a loss made in the trade in the year " + BriteRel.TaxYear.ToString() + " (S. 392), enter the amount of unused Capital Allowances. Claim to be made on or before 31/12/" + (BriteRel.TaxYear + 2).ToString() + ".";
-                this.label309.Text = "If you wish to elect to income averaging for the year " + BriteRel.TaxYear.ToString() + " (and subsequent years) tick this box.";
-                this.label311.Text = "If you wish to withdraw from income averaging for the year " + BriteRel.TaxYear.ToString() + " tick this box.";
-                this.label356.Text = "I confirm that no “successor” in this partnership was aged over 40 at the 1 January " + BriteRel.TaxYear.ToString();
-                this.label335.Text = "2) In respect of any Living City Initiative (S 372AAC) capital allowance enter the amount of capital allowances and provide the following:";
-                this.label330.Text = "2(a) The address of the qualifying premises in respect of which the qualifying expenditure was incurred";
-                this.label331.Text = "2(b) Details of the aggregate of all qualifying expenditure incurred by the individual in respect of the qualifying premises";
-                this.label313.Text = "2(c) A brief description of the nature of the retail or other service with is provided or is to be provided in the qualifying premises";
-                this.label339.Text = "3) In respect of any Aviation Services Facilities (S 268(1)(n)) accelerated capital allowances provided for under S 273(3)(k)(i) enter the amount of capital allowances and provide the following";
-                this.label346.Text = "3(a) The aggregate amount of specified capital expenditure incurred";
-                this.label347.Text = "3(b) The adddress of building or structure";
-                this.label293.Text = "If you are employed by An Post as a sub-postmaster/postmistress or by the Department of Social Protection as a social welfare branch manager enter the amount of PRSI, if any, paid direct to An Post/Dept. of Social Protection in respect of this income";
-                this.label400.Text = "(b)(iii)(ll) State the amount of the terminal loss relief available for " + BriteRel.TaxYear.ToString();
-                this.label303.Text = "(b)(iii)(l) Where the amount at (b) is a claim for terminal loss relief for the year " + BriteRel.TaxYear.ToString() + ", state the date the trade ceased";
-                this.label225.Text = "Terminal Loss arising in " + BriteRel.TaxYear.ToString();
-
-                this.label20.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.label302.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.label285.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.label20.Text = " Balancing Charges";
-                this.label20.BackColor = LabelTheme();
-                this.label20.BringToFront();
-                this.label20.Size = new System.Drawing.Size(756, 18);
-                this.label20.Location = new System.Drawing.Point(this.label18.Location.X - 21, this.label23.Location.Y - 25);
-                this.label20.ForeColor = System.Drawing.Color.White;
-
-
-                this.label302.Text = " Start Your Own Business Relief";
-                this.label302.BackColor = LabelTheme();
-                this.label302.BringToFront();
-                this.label302.Size = new System.Drawing.Size(756, 18);
-                this.label302.Location = new System.Drawing.Point(this.label314.Location.X - 21, this.label314.Location.Y - 24);
-                this.label302.ForeColor = System.Drawing.Color.White;
-
-
-                this.label285.Text = " Unused Capital Allowances from a prior year:";
-                this.label285.BackColor = LabelTheme();
-                this.label285.BringToFront();
-                this.label285.Size = new System.Drawing.Size(756, 18);
-                this.label285.Location = new System.Drawing.Point(this.label35.Location.X - 21, this.label35.Location.Y - 24);
-                this.label285.ForeColor = System.Drawing.Color.White;
-
-                this.label383.Text = "Note: This relief is only available to businesses which commenced on or before 31 December "+ (BriteRel.TaxYear-1).ToString();
-               
-
-
-                SetControlProperty();
-            }
-
-
-          if (BriteRel.TaxYear > 2020)
-            {
-
-                label11.Text = "Relief for partner in Registered Farm Partnerships under S. 667C used in " + BriteRel.TaxYear.ToString();
-                label434.Text = "Relief for partner in Registered Farm Partnerships under S. 667C used in " + (BriteRel.TaxYear - 1).ToString();
-                label227.Text = "Relief for partner in Registered Farm Partnerships under S. 667C used in " + (BriteRel.TaxYear - 2).ToString();
-                label6.Text = "Relief for qualifying farmer under S. 667B used in " + BriteRel.TaxYear.ToString();
-                this.label299.Text = "(b) If you wish to claim terminal loss relief / Covid-19 relief for the year " + BriteRel.TaxYear.ToString()+ " in respect of a loss made in a\n subsequent year state the amount of the relief available for " + BriteRel.TaxYear.ToString();
-
-
-                panel35.Visible = true;
-                label370.Visible = false;
-                label369.Visible = false;
-                txt_registeredFarmPartnerReliefPriorYears.Visible = false;
-
-                panel35.Location = new System.Drawing.Point(3, panel35.Location.Y - 20);
-                panel22.Location = new System.Drawing.Point(3, panel22.Location.Y - 20);
-                label259.Text = "Living City Initiative (372AAC)";
-
-                // Move labels for bottom section
-                System.Drawing.Point labelLoc=label368.Location;
-                label368.Location = new System.Drawing.Point(label307.Location.X, label307.Location.Y - 20);
-                label307.Location = new System.Drawing.Point(labelLoc.X, labelLoc.Y + 25);
-
-                label436.Visible = true;
-                chk_regfarmpartner.Location = new System.Drawing.Point(labelLoc.X + 650, labelLoc.Y + 25);
-                label435.Visible = true;
-
-            }
-            else
-            {
-                label359.Location = new System.Drawing.Point(label359.Location.X,label359.Location.Y-10);
-                txt_successortaxreference.Location= new System.Drawing.Point(txt_successortaxreference.Location.X,txt_successortaxreference.Location.Y - 10);
-                label370.Visible = true;
-                label369.Visible = true;
-                txt_registeredFarmPartnerReliefPriorYears.Visible = true;
-
-                panel22.Location = panel35.Location;
-                panel35.Visible = false;
-
-            }
-
-            if (RelateFunctions.GetStringFieldValue("PTaxSettings", "ExtractAccounts", "") == "Viztopia")
-            {
-                boolViztopia = true;
-                boolMELRILIXAccountsProduction = false;
-                boolBrightAccountsProduction = false;
-            }
-            else if (RelateFunctions.GetStringFieldValue("PTaxSettings", "ExtractAccounts", "") == "MELRILIX Accounts Production")
-            {
-                boolMELRILIXAccountsProduction = true;
-                boolBrightAccountsProduction = false;
-                boolViztopia = false;
-            }
-            else if (RelateFunctions.GetStringFieldValue("PTaxSettings", "ExtractAccounts", "") == "Bright Accounts Production")
-            {
-                boolBrightAccountsProduction = true;
-                boolMELRILIXAccountsProduction = false;
-                boolViztopia = false;
-            }
-            else
-            {
-                boolViztopia = false;
-                boolMELRILIXAccountsProduction = false;
-                boolBrightAccountsProduction = false;
-            }
-
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == 0)
-            {
-                chk_incomeforself.Enabled = true;
-                chk_incomeforspouse.Enabled = false;
-            }
-            else
-            {
-                chk_incomeforself.Enabled = true;
-                chk_incomeforspouse.Enabled = true;
-            }
-
-            this.objPTaxDetails = objPTaxDetails;
-
-            objSelfEmployedIncome1 = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();
-            objSelfEmployedIncome1.InitDatabaseField();
-
-            objSelfEmployedIncome2 = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();
-            objSelfEmployedIncome2.InitDatabaseField();
-
-            objSelfEmployedIncome3 = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();
-            objSelfEmployedIncome3.InitDatabaseField();
-
-            objSelfEmployedIncome4 = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();
-            objSelfEmployedIncome4.InitDatabaseField();
-
-            objSelfEmployedIncome5 = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();
-            objSelfEmployedIncome5.InitDatabaseField();
-
-            objSelfEmployedIncome6 = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();
-            objSelfEmployedIncome6.InitDatabaseField();
-
-            objSelfEmployedIncome7 = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();
-            objSelfEmployedIncome7.InitDatabaseField();
-            objSelfEmployedIncome8 = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();
-            objSelfEmployedIncome8.InitDatabaseField();
-
-            intNoofRAPAccounts = RelateFunctions.ISRapClient(BriteRel.ClientID);
-            if (intNoofRAPAccounts > 0)
-            {
-                btn_ExtractFromAccounts.Enabled = true;
-            }
-            else
-            {
-                btn_ExtractFromAccounts.Enabled = false;
-            }
-            // for the trade details load
-            LoadTradeDetails();
-            intTradeNo = 1;
-
-            if (BriteRel.LastYearDetails)
-            {
-                EnabledLastyearDetails();
-                if (BriteRel.LastYrPTaxYearID > 0)
-                {
-                    GetPrevYearData(1, "");
-                }
-            }
-            else
-            {
-                DisabledLastyearDetails();
-            }
-            GetData(1);
-            CheckStatus1();//medit_tradedes
-            CheckStatus2();//txt_adjustednetprofit_cy,txt_adjustednetloss_cy,txt_profityear_cy,txt_profityear_cy
-            CheckStatus22();
-            CheckStatus3();//txt_industrial_cy txt_farmnitrates_cy txt_other_cy txt_machinery_cy
-            CheckStatus33();
-            CheckStatus4();//txt_profitsassessed txt_adjustedprofits
-            CheckStatus5();//txt_pswt_cy
-            CheckStatus55();
-            CheckStatus6();
-            CheckStatus7();
-            CheckStatus77();
-            CheckStatus8();
-            CheckStatus88();
-            CheckStatus9();
-            CheckStatus99();
-            CheckStatus10();
-            CheckStatus110();
-            CheckStatus12();
-            CheckStatus122();
-            CheckStatus13();
-            CheckStatus133();
-            CheckStatus14();
-            CheckStatus15();
-            CheckStatus150();
-            CheckStatus16();
-            CheckStatus160();
-            CheckStatus19();
-            CheckStatus190();
-            CheckStatusTerminalLoss();
-
-            if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) == 0)
-            {
-                SpouseDisabled();
-            }
-            else
-            {
-                SpouseEnabled();
-            }
-            boolChange = false;
-            if (BriteRel.Status == "Submitted" || BriteRel.Status == "Assessment Received" || BriteRel.CheckOutStatus == "Yes")
-            {
-                pnl_Buttons.Enabled = false;
-                DisabledCurrentYearDetails();
-                btn_ExtractFromAccounts.Enabled = false;
-            }
-            txt_amountofprsipaid_cy.Properties.MaxLength = 8;
-            if (boolViztopia == true)
-            {
-                btn_ExtractFromAccounts.Enabled = true;
-                btn_ExtractFromAccounts.Location = new System.Drawing.Point(22, btn_ExtractFromAccounts.Location.Y - 2);
-                btn_ExtractFromAccounts.Width = btn_ExtractFromAccounts.Width + 80;
-                btn_ExtractFromAccounts.Text = "Extract Accounts From CSV/TXT File";
-
-            }
-            else if (boolMELRILIXAccountsProduction == true)
-            {
-                btn_ExtractFromAccounts.Enabled = true;
-                btn_ExtractFromAccounts.Location = new System.Drawing.Point(22, btn_ExtractFromAccounts.Location.Y - 2);
-                btn_ExtractFromAccounts.Width = btn_ExtractFromAccounts.Width + 200;
-                btn_ExtractFromAccounts.Text = "Extract Accounts of MELRILIX Accounts Production From CSV/TXT File";
-            }
-            else if (boolBrightAccountsProduction == true)
-            {
-                btn_ExtractFromAccounts.Enabled = true;
-                btn_ExtractFromAccounts.Location = new System.Drawing.Point(190, btn_ExtractFromAccounts.Location.Y);
-                btn_ExtractFromAccounts.Width = btn_ExtractFromAccounts.Width + 130;
-                btn_ExtractFromAccounts.Text = "Extract Accounts from Bright Accounts Production";
-            }
-            boolExtractAccountsChange = false;
-            cmb_spousepartnertradenum.MouseWheel += new System.Windows.Forms.MouseEventHandler(cmb_spousepartnertradenum_MouseWheel);
+            components = new System.ComponentModel.Container();
+            this.pnl_Body = new System.Windows.Forms.Panel();
+            this.pnl_Profitassessable = new System.Windows.Forms.Panel();
+            this.panel32 = new System.Windows.Forms.Panel();
+            this.label412 = new System.Windows.Forms.Label();
+            this.label413 = new System.Windows.Forms.Label();
+            this.label414 = new System.Windows.Forms.Label();
+            this.txt_amtadjustnetloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtadjustnetprofit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel33 = new System.Windows.Forms.Panel();
+            this.label415 = new System.Windows.Forms.Label();
+            this.label416 = new System.Windows.Forms.Label();
+            this.label417 = new System.Windows.Forms.Label();
+            this.txt_amtadjustnetloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amtadjustnetprofit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl23 = new DevExpress.XtraEditors.PanelControl();
+            this.label418 = new System.Windows.Forms.Label();
+            this.label419 = new System.Windows.Forms.Label();
+            this.label421 = new System.Windows.Forms.Label();
+            this.pnl_Farmer = new System.Windows.Forms.Panel();
+            this.label435 = new System.Windows.Forms.Label();
+            this.panel35 = new System.Windows.Forms.Panel();
+            this.label434 = new System.Windows.Forms.Label();
+            this.label433 = new System.Windows.Forms.Label();
+            this.txt_registeredFarmPartnerReliefPriorTwoYears = new DevExpress.XtraEditors.TextEdit();
+            this.txt_registeredFarmPartnerReliefPriorOneYear = new DevExpress.XtraEditors.TextEdit();
+            this.label226 = new System.Windows.Forms.Label();
+            this.label227 = new System.Windows.Forms.Label();
+            this.panel22 = new System.Windows.Forms.Panel();
+            this.label306 = new System.Windows.Forms.Label();
+            this.chk_wholeorpartsharefarm = new DevExpress.XtraEditors.CheckEdit();
+            this.label309 = new System.Windows.Forms.Label();
+            this.chk_electToIncomeAvg = new DevExpress.XtraEditors.CheckEdit();
+            this.label343 = new System.Windows.Forms.Label();
+            this.label310 = new System.Windows.Forms.Label();
+            this.chk_incomeAvgS657 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_assessableProfitForYear = new DevExpress.XtraEditors.CheckEdit();
+            this.label220 = new System.Windows.Forms.Label();
+            this.chk_withdrawFromIncomeAvg = new DevExpress.XtraEditors.CheckEdit();
+            this.label345 = new System.Windows.Forms.Label();
+            this.label348 = new System.Windows.Forms.Label();
+            this.label311 = new System.Windows.Forms.Label();
+            this.txt_netProfitAssessable = new DevExpress.XtraEditors.TextEdit();
+            this.txt_registeredFarmPartnerReliefPriorYears = new DevExpress.XtraEditors.TextEdit();
+            this.label369 = new System.Windows.Forms.Label();
+            this.label370 = new System.Windows.Forms.Label();
+            this.label368 = new System.Windows.Forms.Label();
+            this.txt_qualifyFarmerReliefPriorYears = new DevExpress.XtraEditors.TextEdit();
+            this.label315 = new System.Windows.Forms.Label();
+            this.label316 = new System.Windows.Forms.Label();
+            this.panelControl20 = new DevExpress.XtraEditors.PanelControl();
+            this.label357 = new System.Windows.Forms.Label();
+            this.label307 = new System.Windows.Forms.Label();
+            this.txt_shareofstockrelief667B = new DevExpress.XtraEditors.TextEdit();
+            this.label6 = new System.Windows.Forms.Label();
+            this.chk_regfarmpartner = new DevExpress.XtraEditors.CheckEdit();
+            this.txt_shareofstockrelief667C = new DevExpress.XtraEditors.TextEdit();
+            this.label234 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.pnl_SuccessionFarm = new System.Windows.Forms.Panel();
+            this.txt_profitsharepercentage = new DevExpress.XtraEditors.TextEdit();
+            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
+            this.label361 = new System.Windows.Forms.Label();
+            this.dt_datepartnershipentered = new DevExpress.XtraEditors.DateEdit();
+            this.txt_successortaxreference = new DevExpress.XtraEditors.TextEdit();
+            this.label362 = new System.Windows.Forms.Label();
+            this.label308 = new System.Windows.Forms.Label();
+            this.panelControl22 = new DevExpress.XtraEditors.PanelControl();
+            this.label355 = new System.Windows.Forms.Label();
+            this.txt_successiontaxcredit = new DevExpress.XtraEditors.TextEdit();
+            this.label356 = new System.Windows.Forms.Label();
+            this.label358 = new System.Windows.Forms.Label();
+            this.chk_confirmsuccessorage = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_successorbox = new DevExpress.XtraEditors.CheckEdit();
+            this.label359 = new System.Windows.Forms.Label();
+            this.label360 = new System.Windows.Forms.Label();
+            this.label363 = new System.Windows.Forms.Label();
+            this.chc_farmerbox = new DevExpress.XtraEditors.CheckEdit();
+            this.label365 = new System.Windows.Forms.Label();
+            this.pnl_FarmPartnership = new System.Windows.Forms.Panel();
+            this.linkLabel21 = new System.Windows.Forms.LinkLabel();
+            this.label354 = new System.Windows.Forms.Label();
+            this.txt_successiontaxcredit_Copy = new DevExpress.XtraEditors.TextEdit();
+            this.label353 = new System.Windows.Forms.Label();
+            this.label352 = new System.Windows.Forms.Label();
+            this.chk_incomeAvgS657_Copy = new DevExpress.XtraEditors.CheckEdit();
+            this.label349 = new System.Windows.Forms.Label();
+            this.label350 = new System.Windows.Forms.Label();
+            this.txt_netProfitAssessable_Copy = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl21 = new DevExpress.XtraEditors.PanelControl();
+            this.label351 = new System.Windows.Forms.Label();
+            this.pnl_SpecReliefCap = new System.Windows.Forms.Panel();
+            this.label380 = new System.Windows.Forms.Label();
+            this.label347 = new System.Windows.Forms.Label();
+            this.label346 = new System.Windows.Forms.Label();
+            this.label339 = new System.Windows.Forms.Label();
+            this.btnSpecRelief = new DevExpress.XtraEditors.SimpleButton();
+            this.label317 = new System.Windows.Forms.Label();
+            this.label313 = new System.Windows.Forms.Label();
+            this.panel30 = new System.Windows.Forms.Panel();
+            this.label382 = new System.Windows.Forms.Label();
+            this.txt_SpecReliefCap_childCareOrFitnessBuildCap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.mem_addressbuildingstruc_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.label342 = new System.Windows.Forms.Label();
+            this.txt_aggamountspeccapital_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label341 = new System.Windows.Forms.Label();
+            this.txt_aviationservicefacilitiescapallow_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label322 = new System.Windows.Forms.Label();
+            this.txt_otherSpecReliefCap_Spec_cy = new DevExpress.XtraEditors.TextEdit();
+            this.cmb_serviceDescription_cy = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.mem_aggQualExpendDetail_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.mem_qualPremisesAddress_cy = new DevExpress.XtraEditors.MemoEdit();
+            this.label312 = new System.Windows.Forms.Label();
+            this.label318 = new System.Windows.Forms.Label();
+            this.label320 = new System.Windows.Forms.Label();
+            this.txt_livingCitySpecReliefCap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountSpecReliefCap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel31 = new System.Windows.Forms.Panel();
+            this.label381 = new System.Windows.Forms.Label();
+            this.txt_SpecReliefCap_childCareOrFitnessBuildCap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.mem_addressbuildingstruc_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.label344 = new System.Windows.Forms.Label();
+            this.txt_aggamountspeccapital_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label340 = new System.Windows.Forms.Label();
+            this.txt_aviationservicefacilitiescapallow_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label319 = new System.Windows.Forms.Label();
+            this.txt_otherSpecReliefCap_Spec_ly = new DevExpress.XtraEditors.TextEdit();
+            this.cmb_serviceDescription_ly = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.mem_aggQualExpendDetail_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.mem_qualPremisesAddress_ly = new DevExpress.XtraEditors.MemoEdit();
+            this.label321 = new System.Windows.Forms.Label();
+            this.label327 = new System.Windows.Forms.Label();
+            this.label329 = new System.Windows.Forms.Label();
+            this.txt_livingCitySpecReliefCap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountSpecReliefCap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label330 = new System.Windows.Forms.Label();
+            this.label331 = new System.Windows.Forms.Label();
+            this.label335 = new System.Windows.Forms.Label();
+            this.panelControl19 = new DevExpress.XtraEditors.PanelControl();
+            this.label336 = new System.Windows.Forms.Label();
+            this.label338 = new System.Windows.Forms.Label();
+            this.pnl_amountofprsipaid = new System.Windows.Forms.Panel();
+            this.panel26 = new System.Windows.Forms.Panel();
+            this.txt_amountofprsipaid_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label287 = new System.Windows.Forms.Label();
+            this.label288 = new System.Windows.Forms.Label();
+            this.panel27 = new System.Windows.Forms.Panel();
+            this.label289 = new System.Windows.Forms.Label();
+            this.label290 = new System.Windows.Forms.Label();
+            this.txt_amountofprsipaid_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl15 = new DevExpress.XtraEditors.PanelControl();
+            this.panel29 = new System.Windows.Forms.Panel();
+            this.label291 = new System.Windows.Forms.Label();
+            this.label293 = new System.Windows.Forms.Label();
+            this.pnl_UnUsedLosses = new System.Windows.Forms.Panel();
+            this.panel25 = new System.Windows.Forms.Panel();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label34 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.txt_taxpayloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_priorloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_taxcredloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label41 = new System.Windows.Forms.Label();
+            this.panel28 = new System.Windows.Forms.Panel();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.txt_taxpayloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_priorloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_taxcredloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.panelControl16 = new DevExpress.XtraEditors.PanelControl();
+            this.label50 = new System.Windows.Forms.Label();
+            this.pnl_Losses = new System.Windows.Forms.Panel();
+            this.label332 = new System.Windows.Forms.Label();
+            this.label325 = new System.Windows.Forms.Label();
+            this.panel24 = new System.Windows.Forms.Panel();
+            this.label334 = new System.Windows.Forms.Label();
+            this.txt_currentRelevantLossUsed_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label328 = new System.Windows.Forms.Label();
+            this.txt_currentRelevantLoss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label272 = new System.Windows.Forms.Label();
+            this.label271 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label38 = new System.Windows.Forms.Label();
+            this.txt_currentloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Lotherspecreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Lspecreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_addunused_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label237 = new System.Windows.Forms.Label();
+            this.panel23 = new System.Windows.Forms.Panel();
+            this.label333 = new System.Windows.Forms.Label();
+            this.txt_currentRelevantLossUsed_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label326 = new System.Windows.Forms.Label();
+            this.txt_currentRelevantLoss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label167 = new System.Windows.Forms.Label();
+            this.label270 = new System.Windows.Forms.Label();
+            this.label269 = new System.Windows.Forms.Label();
+            this.label166 = new System.Windows.Forms.Label();
+            this.label164 = new System.Windows.Forms.Label();
+            this.txt_currentloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Lotherspecreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_Lspecreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_addunused_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_totalloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label239 = new System.Windows.Forms.Label();
+            this.label273 = new System.Windows.Forms.Label();
+            this.label268 = new System.Windows.Forms.Label();
+            this.label267 = new System.Windows.Forms.Label();
+            this.label266 = new System.Windows.Forms.Label();
+            this.label241 = new System.Windows.Forms.Label();
+            this.label243 = new System.Windows.Forms.Label();
+            this.label244 = new System.Windows.Forms.Label();
+            this.panelControl14 = new DevExpress.XtraEditors.PanelControl();
+            this.label238 = new System.Windows.Forms.Label();
+            this.pnl_TradeBrowse = new DevExpress.XtraEditors.PanelControl();
+            this.gridControl1 = new DevExpress.XtraGrid.GridControl();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.col_TradeDescription = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_AdjNetProfit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_AdjNetLoss = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_FromDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_ToDate = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_NetProfit = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_NetLoss = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.col_TradeNo = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.pnl_Buttons = new DevExpress.XtraEditors.PanelControl();
+            this.btnCapitalAllowances = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
+            this.btnEdit = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAdd = new DevExpress.XtraEditors.SimpleButton();
+            this.pnl_TerminalLossRelief = new System.Windows.Forms.Panel();
+            this.label225 = new System.Windows.Forms.Label();
+            this.label401 = new System.Windows.Forms.Label();
+            this.txt_amountofsubsequentlossrelief_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label400 = new System.Windows.Forms.Label();
+            this.chk_claiminterimreliefsubsequentyrtwo_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.label399 = new System.Windows.Forms.Label();
+            this.label398 = new System.Windows.Forms.Label();
+            this.chk_taxsec395bsubsequentyrtwo_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.label397 = new System.Windows.Forms.Label();
+            this.label396 = new System.Windows.Forms.Label();
+            this.txt_cacarriedbacksubsequentyrtwo_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label395 = new System.Windows.Forms.Label();
+            this.label394 = new System.Windows.Forms.Label();
+            this.txt_lossescarriedbacksubsequentyrtwo_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label393 = new System.Windows.Forms.Label();
+            this.chk_losssubsequentyrtwo_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.label392 = new System.Windows.Forms.Label();
+            this.label391 = new System.Windows.Forms.Label();
+            this.label390 = new System.Windows.Forms.Label();
+            this.chk_taxsec395bsubsequentyrone_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.label389 = new System.Windows.Forms.Label();
+            this.chk_claiminterimreliefsubsequentyrone_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.label388 = new System.Windows.Forms.Label();
+            this.label387 = new System.Windows.Forms.Label();
+            this.txt_cacarriedbacksubsequentyrone_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label386 = new System.Windows.Forms.Label();
+            this.label385 = new System.Windows.Forms.Label();
+            this.txt_lossescarriedbacksubsequentyrone_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label384 = new System.Windows.Forms.Label();
+            this.chk_losssubsequentyrone_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.label232 = new System.Windows.Forms.Label();
+            this.label231 = new System.Windows.Forms.Label();
+            this.dt_datetradeceased_cy = new DevExpress.XtraEditors.DateEdit();
+            this.label299 = new System.Windows.Forms.Label();
+            this.label296 = new System.Windows.Forms.Label();
+            this.label303 = new System.Windows.Forms.Label();
+            this.label298 = new System.Windows.Forms.Label();
+            this.label297 = new System.Windows.Forms.Label();
+            this.label301 = new System.Windows.Forms.Label();
+            this.label292 = new System.Windows.Forms.Label();
+            this.label300 = new System.Windows.Forms.Label();
+            this.txt_amountofunusedcapallw_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_amountoflossrelief_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label294 = new System.Windows.Forms.Label();
+            this.txt_amountofunusedloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl18 = new DevExpress.XtraEditors.PanelControl();
+            this.label295 = new System.Windows.Forms.Label();
+            this.pnl_ProfitGains = new System.Windows.Forms.Panel();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label163 = new System.Windows.Forms.Label();
+            this.txt_rezoninggains = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl17 = new DevExpress.XtraEditors.PanelControl();
+            this.label248 = new System.Windows.Forms.Label();
+            this.pnl_ProfitAssessable2007 = new System.Windows.Forms.Panel();
+            this.label383 = new System.Windows.Forms.Label();
+            this.label314 = new System.Windows.Forms.Label();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.label22 = new System.Windows.Forms.Label();
+            this.txt_unusedcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_otherspecreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_specreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_unusedcapnotded_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label257 = new System.Windows.Forms.Label();
+            this.label256 = new System.Windows.Forms.Label();
+            this.label250 = new System.Windows.Forms.Label();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.label158 = new System.Windows.Forms.Label();
+            this.txt_otherspecreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_specreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.textEdit3 = new DevExpress.XtraEditors.TextEdit();
+            this.txt_unusedcapnotded_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label255 = new System.Windows.Forms.Label();
+            this.label254 = new System.Windows.Forms.Label();
+            this.label249 = new System.Windows.Forms.Label();
+            this.txt_unusedcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.chk_unemployedfortwelvemonths_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.dt_newbusinesscommencementdate_cy = new DevExpress.XtraEditors.DateEdit();
+            this.label160 = new System.Windows.Forms.Label();
+            this.label284 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.txt_balchargesnotrelusc_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_balcharges_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label16 = new System.Windows.Forms.Label();
+            this.txt_greyhoundfees_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stallionfees_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_profityear_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label14 = new System.Windows.Forms.Label();
+            this.txt_adjustednetloss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label13 = new System.Windows.Forms.Label();
+            this.txt_adjustednetprofit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.label159 = new System.Windows.Forms.Label();
+            this.label283 = new System.Windows.Forms.Label();
+            this.label157 = new System.Windows.Forms.Label();
+            this.txt_balchargesnotrelusc_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_balcharges_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label156 = new System.Windows.Forms.Label();
+            this.txt_greyhoundfees_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stallionfees_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_profityear_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label154 = new System.Windows.Forms.Label();
+            this.txt_adjustednetloss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label1 = new System.Windows.Forms.Label();
+            this.txt_adjustednetprofit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label258 = new System.Windows.Forms.Label();
+            this.label253 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.label302 = new System.Windows.Forms.Label();
+            this.label282 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label305 = new System.Windows.Forms.Label();
+            this.label304 = new System.Windows.Forms.Label();
+            this.label285 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label246 = new System.Windows.Forms.Label();
+            this.label35 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label233 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.pnl_Link = new System.Windows.Forms.Panel();
+            this.pic20 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel20 = new System.Windows.Forms.LinkLabel();
+            this.pic190 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic19 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel16 = new System.Windows.Forms.LinkLabel();
+            this.pic14 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic133 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic13 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic122 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic12 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic110 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic10 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic99 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic9 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic88 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic8 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic77 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic7 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic6 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic55 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic5 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic4 = new DevExpress.XtraEditors.PictureEdit();
+            this.pictureEdit2 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic160 = new DevExpress.XtraEditors.PictureEdit();
+            this.pictureEdit1 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic16 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic150 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic15 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic33 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic3 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic22 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic2 = new DevExpress.XtraEditors.PictureEdit();
+            this.pic1 = new DevExpress.XtraEditors.PictureEdit();
+            this.linkLabel10 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel18 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel15 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel14 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel3 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel12 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel13 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel11 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel9 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel8 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel5 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel6 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel7 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel4 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel2 = new System.Windows.Forms.LinkLabel();
+            this.linkLabel1 = new System.Windows.Forms.LinkLabel();
+            this.pnl_AdditionalNotes = new System.Windows.Forms.Panel();
+            this.medit_additionalnotetext = new DevExpress.XtraEditors.MemoEdit();
+            this.label152 = new System.Windows.Forms.Label();
+            this.panelControl12 = new DevExpress.XtraEditors.PanelControl();
+            this.label151 = new System.Windows.Forms.Label();
+            this.pnl_Adjustments = new System.Windows.Forms.Panel();
+            this.label409 = new System.Windows.Forms.Label();
+            this.label406 = new System.Windows.Forms.Label();
+            this.label403 = new System.Windows.Forms.Label();
+            this.label402 = new System.Windows.Forms.Label();
+            this.lbl_DetailAdjProfitSchedule = new System.Windows.Forms.LinkLabel();
+            this.popupClearSchedule = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.PrintSchedule = new System.Windows.Forms.ToolStripMenuItem();
+            this.ClearSchedule = new System.Windows.Forms.ToolStripMenuItem();
+            this.panel21 = new System.Windows.Forms.Panel();
+            this.label411 = new System.Windows.Forms.Label();
+            this.txt_otherdeductions_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label408 = new System.Windows.Forms.Label();
+            this.txt_otheraddbacks_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label405 = new System.Windows.Forms.Label();
+            this.txt_deductionforincreasecarbontax_cy = new DevExpress.XtraEditors.TextEdit();
+            this.chk_norequiredajusttoprofit_cy = new DevExpress.XtraEditors.CheckEdit();
+            this.label219 = new System.Windows.Forms.Label();
+            this.label150 = new System.Windows.Forms.Label();
+            this.label277 = new System.Windows.Forms.Label();
+            this.label276 = new System.Windows.Forms.Label();
+            this.label149 = new System.Windows.Forms.Label();
+            this.label148 = new System.Windows.Forms.Label();
+            this.label147 = new System.Windows.Forms.Label();
+            this.label146 = new System.Windows.Forms.Label();
+            this.txt_lightheatphoneless250_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stockrelief667B_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stockrelief666_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losssaleassets_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_donation_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainssaleassets_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_motorexpenseless250_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.label410 = new System.Windows.Forms.Label();
+            this.txt_otherdeductions_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label407 = new System.Windows.Forms.Label();
+            this.txt_otheraddbacks_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label404 = new System.Windows.Forms.Label();
+            this.txt_deductionforincreasecarbontax_ly = new DevExpress.XtraEditors.TextEdit();
+            this.chk_norequiredajusttoprofit_ly = new DevExpress.XtraEditors.CheckEdit();
+            this.label218 = new System.Windows.Forms.Label();
+            this.label217 = new System.Windows.Forms.Label();
+            this.label274 = new System.Windows.Forms.Label();
+            this.label247 = new System.Windows.Forms.Label();
+            this.label216 = new System.Windows.Forms.Label();
+            this.label215 = new System.Windows.Forms.Label();
+            this.label214 = new System.Windows.Forms.Label();
+            this.label213 = new System.Windows.Forms.Label();
+            this.txt_lightheatphoneless250_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stockrelief667B_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stockrelief666_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_losssaleassets_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_donation_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_gainssaleassets_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_motorexpenseless250_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label145 = new System.Windows.Forms.Label();
+            this.label280 = new System.Windows.Forms.Label();
+            this.label279 = new System.Windows.Forms.Label();
+            this.label144 = new System.Windows.Forms.Label();
+            this.label143 = new System.Windows.Forms.Label();
+            this.panelControl11 = new DevExpress.XtraEditors.PanelControl();
+            this.label140 = new System.Windows.Forms.Label();
+            this.label142 = new System.Windows.Forms.Label();
+            this.label141 = new System.Windows.Forms.Label();
+            this.pnl_ExtractsAdjustedProfitComputation = new System.Windows.Forms.Panel();
+            this.panel20 = new System.Windows.Forms.Panel();
+            this.label211 = new System.Windows.Forms.Label();
+            this.label135 = new System.Windows.Forms.Label();
+            this.label131 = new System.Windows.Forms.Label();
+            this.txt_loss_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_profit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.label212 = new System.Windows.Forms.Label();
+            this.label210 = new System.Windows.Forms.Label();
+            this.label209 = new System.Windows.Forms.Label();
+            this.txt_loss_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_profit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl10 = new DevExpress.XtraEditors.PanelControl();
+            this.label126 = new System.Windows.Forms.Label();
+            this.label132 = new System.Windows.Forms.Label();
+            this.label138 = new System.Windows.Forms.Label();
+            this.label129 = new System.Windows.Forms.Label();
+            this.pnl_CapitalAccountBalanceSheet = new System.Windows.Forms.Panel();
+            this.panel19 = new System.Windows.Forms.Panel();
+            this.label208 = new System.Windows.Forms.Label();
+            this.label123 = new System.Windows.Forms.Label();
+            this.label139 = new System.Windows.Forms.Label();
+            this.label120 = new System.Windows.Forms.Label();
+            this.label137 = new System.Windows.Forms.Label();
+            this.label136 = new System.Windows.Forms.Label();
+            this.label134 = new System.Windows.Forms.Label();
+            this.label133 = new System.Windows.Forms.Label();
+            this.label115 = new System.Windows.Forms.Label();
+            this.txt_clientaccbalancedebit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_taxcreditors_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_bankcredit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_creditorsaccruals_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_assets_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_clientaccbalancecredit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label122 = new System.Windows.Forms.Label();
+            this.label119 = new System.Windows.Forms.Label();
+            this.txt_assetsneg_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label121 = new System.Windows.Forms.Label();
+            this.label118 = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.label116 = new System.Windows.Forms.Label();
+            this.txt_debtors_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_closingbalance_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stock_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_drawings_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_bankdebit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_closingbalanceneg_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_capitalintroduced_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label230 = new System.Windows.Forms.Label();
+            this.label229 = new System.Windows.Forms.Label();
+            this.label228 = new System.Windows.Forms.Label();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.label207 = new System.Windows.Forms.Label();
+            this.label206 = new System.Windows.Forms.Label();
+            this.label205 = new System.Windows.Forms.Label();
+            this.label204 = new System.Windows.Forms.Label();
+            this.label203 = new System.Windows.Forms.Label();
+            this.label202 = new System.Windows.Forms.Label();
+            this.label201 = new System.Windows.Forms.Label();
+            this.label200 = new System.Windows.Forms.Label();
+            this.label199 = new System.Windows.Forms.Label();
+            this.label198 = new System.Windows.Forms.Label();
+            this.label197 = new System.Windows.Forms.Label();
+            this.label196 = new System.Windows.Forms.Label();
+            this.label195 = new System.Windows.Forms.Label();
+            this.label194 = new System.Windows.Forms.Label();
+            this.label193 = new System.Windows.Forms.Label();
+            this.txt_clientaccbalancedebit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_debtors_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_taxcreditors_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_closingbalance_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_bankcredit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_assetsneg_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_stock_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_creditorsaccruals_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_drawings_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_bankdebit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_assets_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_closingbalanceneg_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_clientaccbalancecredit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_capitalintroduced_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl9 = new DevExpress.XtraEditors.PanelControl();
+            this.label105 = new System.Windows.Forms.Label();
+            this.label114 = new System.Windows.Forms.Label();
+            this.label113 = new System.Windows.Forms.Label();
+            this.label130 = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
+            this.label111 = new System.Windows.Forms.Label();
+            this.label128 = new System.Windows.Forms.Label();
+            this.label110 = new System.Windows.Forms.Label();
+            this.label127 = new System.Windows.Forms.Label();
+            this.label109 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
+            this.label125 = new System.Windows.Forms.Label();
+            this.label107 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
+            this.label106 = new System.Windows.Forms.Label();
+            this.pnl_ExpensesDeductions = new System.Windows.Forms.Panel();
+            this.label432 = new System.Windows.Forms.Label();
+            this.label427 = new System.Windows.Forms.Label();
+            this.label424 = new System.Windows.Forms.Label();
+            this.label420 = new System.Windows.Forms.Label();
+            this.panel18 = new System.Windows.Forms.Panel();
+            this.label431 = new System.Windows.Forms.Label();
+            this.txt_expensesothernegative_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label429 = new System.Windows.Forms.Label();
+            this.txt_rentpayable_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label426 = new System.Windows.Forms.Label();
+            this.txt_othersubcontractors_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label423 = new System.Windows.Forms.Label();
+            this.txt_additionalCosts_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label192 = new System.Windows.Forms.Label();
+            this.label104 = new System.Windows.Forms.Label();
+            this.label98 = new System.Windows.Forms.Label();
+            this.label92 = new System.Windows.Forms.Label();
+            this.label103 = new System.Windows.Forms.Label();
+            this.label97 = new System.Windows.Forms.Label();
+            this.label91 = new System.Windows.Forms.Label();
+            this.label102 = new System.Windows.Forms.Label();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label90 = new System.Windows.Forms.Label();
+            this.txt_expensesother_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_depreciation_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_consproffees_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_provisionbaddebtsneg_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_repairsrenewals_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_subcontractors_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_provisionbaddebts_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_motortravelsubsist_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_staffcosts_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.label430 = new System.Windows.Forms.Label();
+            this.txt_expensesothernegative_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label428 = new System.Windows.Forms.Label();
+            this.txt_rentpayable_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label425 = new System.Windows.Forms.Label();
+            this.txt_othersubcontractors_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label422 = new System.Windows.Forms.Label();
+            this.txt_additionalCosts_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label191 = new System.Windows.Forms.Label();
+            this.label190 = new System.Windows.Forms.Label();
+            this.label189 = new System.Windows.Forms.Label();
+            this.label188 = new System.Windows.Forms.Label();
+            this.label187 = new System.Windows.Forms.Label();
+            this.label186 = new System.Windows.Forms.Label();
+            this.label185 = new System.Windows.Forms.Label();
+            this.label184 = new System.Windows.Forms.Label();
+            this.label183 = new System.Windows.Forms.Label();
+            this.label182 = new System.Windows.Forms.Label();
+            this.txt_expensesother_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_depreciation_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_consproffees_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_provisionbaddebtsneg_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_repairsrenewals_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_subcontractors_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_provisionbaddebts_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_motortravelsubsist_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_staffcosts_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl8 = new DevExpress.XtraEditors.PanelControl();
+            this.label86 = new System.Windows.Forms.Label();
+            this.label101 = new System.Windows.Forms.Label();
+            this.label95 = new System.Windows.Forms.Label();
+            this.label89 = new System.Windows.Forms.Label();
+            this.label100 = new System.Windows.Forms.Label();
+            this.label94 = new System.Windows.Forms.Label();
+            this.label88 = new System.Windows.Forms.Label();
+            this.label99 = new System.Windows.Forms.Label();
+            this.label93 = new System.Windows.Forms.Label();
+            this.label87 = new System.Windows.Forms.Label();
+            this.pnl_TradingAccountItems = new System.Windows.Forms.Panel();
+            this.panel17 = new System.Windows.Forms.Panel();
+            this.label181 = new System.Windows.Forms.Label();
+            this.label85 = new System.Windows.Forms.Label();
+            this.label84 = new System.Windows.Forms.Label();
+            this.txt_tradeprofit_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_purchases_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label224 = new System.Windows.Forms.Label();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.label180 = new System.Windows.Forms.Label();
+            this.label179 = new System.Windows.Forms.Label();
+            this.label178 = new System.Windows.Forms.Label();
+            this.txt_tradeprofit_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_purchases_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label83 = new System.Windows.Forms.Label();
+            this.label82 = new System.Windows.Forms.Label();
+            this.panelControl7 = new DevExpress.XtraEditors.PanelControl();
+            this.label81 = new System.Windows.Forms.Label();
+            this.pnl_Income = new System.Windows.Forms.Panel();
+            this.btn_ExtractFromAccounts = new DevExpress.XtraEditors.SimpleButton();
+            this.panel16 = new System.Windows.Forms.Panel();
+            this.label176 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
+            this.txt_otherincome_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_govnreceipts_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sales_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label223 = new System.Windows.Forms.Label();
+            this.label222 = new System.Windows.Forms.Label();
+            this.label221 = new System.Windows.Forms.Label();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.label177 = new System.Windows.Forms.Label();
+            this.label175 = new System.Windows.Forms.Label();
+            this.label174 = new System.Windows.Forms.Label();
+            this.label173 = new System.Windows.Forms.Label();
+            this.txt_otherincome_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_govnreceipts_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_sales_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.panelControl6 = new DevExpress.XtraEditors.PanelControl();
+            this.label74 = new System.Windows.Forms.Label();
+            this.pnl_ExtractsFromAccounts = new System.Windows.Forms.Panel();
+            this.cmb_spousepartnertradenum = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.label275 = new System.Windows.Forms.Label();
+            this.label278 = new System.Windows.Forms.Label();
+            this.chk_submitixblviaros = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_wholeorpartsharefarm1 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_regfarmpartner1 = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_nonactivepartner = new DevExpress.XtraEditors.CheckEdit();
+            this.cmb_accountsyear = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.panelControl5 = new DevExpress.XtraEditors.PanelControl();
+            this.label68 = new System.Windows.Forms.Label();
+            this.dt_accountsto = new DevExpress.XtraEditors.DateEdit();
+            this.dt_accountsfrom = new DevExpress.XtraEditors.DateEdit();
+            this.txt_partnershipppsn = new DevExpress.XtraEditors.TextEdit();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.label245 = new System.Windows.Forms.Label();
+            this.label240 = new System.Windows.Forms.Label();
+            this.label252 = new System.Windows.Forms.Label();
+            this.label73 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.pnl_PSWT = new System.Windows.Forms.Panel();
+            this.panel15 = new System.Windows.Forms.Panel();
+            this.label171 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.txt_pswt_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel14 = new System.Windows.Forms.Panel();
+            this.label172 = new System.Windows.Forms.Label();
+            this.label170 = new System.Windows.Forms.Label();
+            this.txt_pswt_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.pnl_ReviewIncomeTax2006 = new System.Windows.Forms.Panel();
+            this.label59 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.txt_adjustedprofits = new DevExpress.XtraEditors.TextEdit();
+            this.txt_profitsassessed = new DevExpress.XtraEditors.TextEdit();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.chk_cessationoftrade = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_havechangedperiod = new DevExpress.XtraEditors.CheckEdit();
+            this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
+            this.label67 = new System.Windows.Forms.Label();
+            this.pnl_CapitalAllowances2007 = new System.Windows.Forms.Panel();
+            this.label377 = new System.Windows.Forms.Label();
+            this.label374 = new System.Windows.Forms.Label();
+            this.label371 = new System.Windows.Forms.Label();
+            this.label364 = new System.Windows.Forms.Label();
+            this.label236 = new System.Windows.Forms.Label();
+            this.label259 = new System.Windows.Forms.Label();
+            this.linkLabel19 = new System.Windows.Forms.LinkLabel();
+            this.lnklbl_CapitalAllowancesSchedule = new System.Windows.Forms.LinkLabel();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.txt_childCareOrFitnessBuildCap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label379 = new System.Windows.Forms.Label();
+            this.label376 = new System.Windows.Forms.Label();
+            this.txt_machinerygasrefuelcentreequip_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label373 = new System.Windows.Forms.Label();
+            this.txt_machinerychildfitnesscentreequip_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label366 = new System.Windows.Forms.Label();
+            this.txt_energyefficientequipment_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_aviationservicesfacility_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label337 = new System.Windows.Forms.Label();
+            this.label324 = new System.Windows.Forms.Label();
+            this.txt_livingCity_cy = new DevExpress.XtraEditors.TextEdit();
+            this.label169 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label265 = new System.Windows.Forms.Label();
+            this.label262 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label242 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.txt_other_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_CAotherspecreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_CAspecreliefcap_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_farmnitrates_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_machinery_cy = new DevExpress.XtraEditors.TextEdit();
+            this.txt_industrial_cy = new DevExpress.XtraEditors.TextEdit();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.txt_childCareOrFitnessBuildCap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label378 = new System.Windows.Forms.Label();
+            this.label375 = new System.Windows.Forms.Label();
+            this.txt_machinerygasrefuelcentreequip_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label372 = new System.Windows.Forms.Label();
+            this.txt_machinerychildfitnesscentreequip_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label367 = new System.Windows.Forms.Label();
+            this.txt_energyefficientequipment_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label235 = new System.Windows.Forms.Label();
+            this.txt_aviationservicesfacility_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label323 = new System.Windows.Forms.Label();
+            this.txt_livingCity_ly = new DevExpress.XtraEditors.TextEdit();
+            this.label168 = new System.Windows.Forms.Label();
+            this.label165 = new System.Windows.Forms.Label();
+            this.label264 = new System.Windows.Forms.Label();
+            this.label261 = new System.Windows.Forms.Label();
+            this.label162 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.label161 = new System.Windows.Forms.Label();
+            this.txt_other_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_CAotherspecreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_CAspecreliefcap_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_farmnitrates_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_machinery_ly = new DevExpress.XtraEditors.TextEdit();
+            this.txt_industrial_ly = new DevExpress.XtraEditors.TextEdit();
+            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label263 = new System.Windows.Forms.Label();
+            this.label260 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label251 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label27 = new System.Windows.Forms.Label();
+            this.chk_propertyincentive = new DevExpress.XtraEditors.CheckEdit();
+            this.pnl_PrimaryTradeDetails = new System.Windows.Forms.Panel();
+            this.opt_isTradeRCTRelated = new DevExpress.XtraEditors.RadioGroup();
+            this.label281 = new System.Windows.Forms.Label();
+            this.label286 = new System.Windows.Forms.Label();
+            this.chk_employeeofanpost = new DevExpress.XtraEditors.CheckEdit();
+            this.panelControl13 = new DevExpress.XtraEditors.PanelControl();
+            this.label155 = new System.Windows.Forms.Label();
+            this.dt_cease = new DevExpress.XtraEditors.DateEdit();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.medit_tradedes = new DevExpress.XtraEditors.MemoEdit();
+            this.label153 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.chk_incomeforspouse = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_rctacctperiodchange = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_incomeforself = new DevExpress.XtraEditors.CheckEdit();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.moretradnoself = new DevExpress.XtraEditors.TextEdit();
+            this.moretradnospouse = new DevExpress.XtraEditors.TextEdit();
+            this.linkLabel17 = new System.Windows.Forms.LinkLabel();
+            this.opViz = new System.Windows.Forms.OpenFileDialog();
+            this.label436 = new System.Windows.Forms.Label();
+            this.pnl_Body.SuspendLayout();
+            this.pnl_Profitassessable.SuspendLayout();
+            this.panel32.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amtadjustnetloss_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amtadjustnetprofit_cy.Properties)).BeginInit();
+            this.panel33.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amtadjustnetloss_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amtadjustnetprofit_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl23)).BeginInit();
+            this.panelControl23.SuspendLayout();
+            this.pnl_Farmer.SuspendLayout();
+            this.panel35.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_registeredFarmPartnerReliefPriorTwoYears.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_registeredFarmPartnerReliefPriorOneYear.Properties)).BeginInit();
+            this.panel22.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_wholeorpartsharefarm.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_electToIncomeAvg.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_incomeAvgS657.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_assessableProfitForYear.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_withdrawFromIncomeAvg.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_netProfitAssessable.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_registeredFarmPartnerReliefPriorYears.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_qualifyFarmerReliefPriorYears.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl20)).BeginInit();
+            this.panelControl20.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_shareofstockrelief667B.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_regfarmpartner.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_shareofstockrelief667C.Properties)).BeginInit();
+            this.pnl_SuccessionFarm.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_profitsharepercentage.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_datepartnershipentered.Properties.CalendarTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dt_datepartnershipentered.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_successortaxreference.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl22)).BeginInit();
+            this.panelControl22.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_successiontaxcredit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_confirmsuccessorage.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_successorbox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chc_farmerbox.Properties)).BeginInit();
+            this.pnl_FarmPartnership.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_successiontaxcredit_Copy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_incomeAvgS657_Copy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_netProfitAssessable_Copy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl21)).BeginInit();
+            this.panelControl21.SuspendLayout();
+            this.pnl_SpecReliefCap.SuspendLayout();
+            this.panel30.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SpecReliefCap_childCareOrFitnessBuildCap_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mem_addressbuildingstruc_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_aggamountspeccapital_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_aviationservicefacilitiescapallow_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherSpecReliefCap_Spec_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_serviceDescription_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mem_aggQualExpendDetail_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mem_qualPremisesAddress_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_livingCitySpecReliefCap_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountSpecReliefCap_cy.Properties)).BeginInit();
+            this.panel31.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_SpecReliefCap_childCareOrFitnessBuildCap_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mem_addressbuildingstruc_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_aggamountspeccapital_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_aviationservicefacilitiescapallow_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_otherSpecReliefCap_Spec_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_serviceDescription_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mem_aggQualExpendDetail_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mem_qualPremisesAddress_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_livingCitySpecReliefCap_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountSpecReliefCap_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl19)).BeginInit();
+            this.panelControl19.SuspendLayout();
+            this.pnl_amountofprsipaid.SuspendLayout();
+            this.panel26.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountofprsipaid_cy.Properties)).BeginInit();
+            this.panel27.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_amountofprsipaid_ly.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.panelControl15)).BeginInit();
+            this.panelControl15.SuspendLayout();
+            this.pnl_UnUsedLosses.SuspendLayout();
+            this.panel25.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_taxpayloss_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_priorloss_cy.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_taxcredloss_cy.Properties)).BeginInit();
+            this.panel28.SuspendLayout();
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+            this.InitializeComponentPart10();
+            this.InitializeComponentPart11();
+            this.InitializeComponentPart12();
+            this.InitializeComponentPart13();
+            this.InitializeComponentPart14();
+            this.InitializeComponentPart15();
+            this.InitializeComponentPart16();
+            this.InitializeComponentPart17();
+            this.InitializeComponentPart18();
         }
-        private void cmb_spousepartnertradenum_MouseWheel(object sender, System.Windows.Forms.MouseEventArgs e)
-        { DevExpress.Utils.DXMouseEventArgs.GetMouseArgs(e).Handled = true; }
-        public void CheckStatusFalse()
-        {
-            pic1.Visible = false;
-            pic10.Visible = false;
-            pic110.Visible = false;
-            pic12.Visible = false;
-            pic122.Visible = false;
-            pic13.Visible = false;
-            pic133.Visible = false;
-            pic14.Visible = false;
-            pic2.Visible = false;
-            pic22.Visible = false;
-            pic3.Visible = false;
-            pic33.Visible = false;
-            pic4.Visible = false;
-            pic5.Visible = false;
-            pic55.Visible = false;
-            pic6.Visible = false;
-            pic7.Visible = false;
-            pic77.Visible = false;
-            pic8.Visible = false;
-            pic88.Visible = false;
-            pic9.Visible = false;
-            pic99.Visible = false;
-            pic15.Visible = false;
-            pic150.Visible = false;
-            pic16.Visible = false;
-            pic160.Visible = false;
-        }
-
-        public void CheckStatusAsTrade()
-        {
-            CheckStatus1();//medit_tradedes
-            CheckStatus2();//txt_adjustednetprofit_cy,txt_adjustednetloss_cy,txt_profityear_cy,txt_profityear_cy
-            CheckStatus22();
-            CheckStatus3();//txt_industrial_cy txt_farmnitrates_cy txt_other_cy txt_machinery_cy
-            CheckStatus33();
-            CheckStatus4();//txt_profitsassessed txt_adjustedprofits
-            CheckStatus5();//txt_pswt_cy
-            CheckStatus55();
-            CheckStatus6();
-            CheckStatus7();
-            CheckStatus77();
-            CheckStatus8();
-            CheckStatus88();
-            CheckStatus9();
-            CheckStatus99();
-            CheckStatus10();
-            CheckStatus110();
-            CheckStatus12();
-            CheckStatus122();
-            CheckStatus13();
-            CheckStatus133();
-            CheckStatus14();
-            CheckStatus15();
-            CheckStatus150();
-            CheckStatus16();
-            CheckStatus160();
-            CheckStatus19();
-            CheckStatus190();
-
-            CheckStatusTerminalLoss();
-
-
-        }
-
-        public frmSelfEmployedIncome2020()
-        {
-            InitializeComponent();
-
-            if (BriteRel.TaxYear > 2015)
-            {
-                linkLabel3.Text = "Capital Allowances for the year 2016";
-                linkLabel2.Text = "Profit assessable in 2016";
-                label24.Text = "Capital Allowances for the year 2016";
-                label58.Text = "Profit assessable in 2016";
-            }
-
-            if (RelateFunctions.GetStringFieldValue("PTaxSettings", "ExtractAccounts", "") == "Viztopia")
-            {
-                boolViztopia = true;
-                boolMELRILIXAccountsProduction = false;
-                boolBrightAccountsProduction = false;
-            }
-            else if (RelateFunctions.GetStringFieldValue("PTaxSettings", "ExtractAccounts", "") == "MELRILIX Accounts Production")
-            {
-                boolMELRILIXAccountsProduction = true;
-                boolViztopia = false;
-                boolBrightAccountsProduction = false;
-            }
-            else if (RelateFunctions.GetStringFieldValue("PTaxSettings", "ExtractAccounts", "") == "Bright Accounts Production")
-            {
-                boolBrightAccountsProduction = true;
-                boolMELRILIXAccountsProduction = false;
-                boolViztopia = false;
-            }
-            else
-            {
-                boolViztopia = false;
-                boolMELRILIXAccountsProduction = false;
-                boolBrightAccountsProduction = false;
-            }
-
-            objSelfEmployedIncome1 = new PT_BusinessLayer.clsPTaxSelfEmployedIncome();
-            objSelfEmployedIncome1.InitDatabaseField();
-
-            GetData(1);
-            txt_amountofprsipaid_cy.Properties.MaxLength = 8;
-            if (boolViztopia == true)
-            {
-                btn_ExtractFromAccounts.Enabled = true;
-                btn_ExtractFromAccounts.Location = new System.Drawing.Point(22, btn_ExtractFromAccounts.Location.Y - 2);
-                btn_ExtractFromAccounts.Width = btn_ExtractFromAccounts.Width + 80;
-                btn_ExtractFromAccounts.Text = "Extract Accounts From CSV/TXT File";
-
-            }
-            else if (boolMELRILIXAccountsProduction == true)
-            {
-                btn_ExtractFromAccounts.Enabled = true;
-                btn_ExtractFromAccounts.Location = new System.Drawing.Point(22, btn_ExtractFromAccounts.Location.Y - 2);
-                btn_ExtractFromAccounts.Width = btn_ExtractFromAccounts.Width + 200;
-                btn_ExtractFromAccounts.Text = "Extract Accounts of MELRILIX Accounts Production From CSV/TXT File";
-            }
-            else if (boolBrightAccountsProduction == true)
-            {
-                btn_ExtractFromAccounts.Enabled = true;
-                btn_ExtractFromAccounts.Location = new System.Drawing.Point(190, btn_ExtractFromAccounts.Location.Y);
-                btn_ExtractFromAccounts.Width = btn_ExtractFromAccounts.Width + 130;
-                btn_ExtractFromAccounts.Text = "Extract Accounts from Bright Accounts Production";
-            }
-            boolExtractAccountsChange = false;
-        }
-
-
-        private void CheckStatus1()
-        {
-            if (medit_tradedes.Text.Trim().Length>1 || opt_isTradeRCTRelated.SelectedIndex ==1)
-            {
-                pic1.Visible = true;
-            }
-            else
-            {
-                pic1.Visible = false;
-            }
-        }
-
-        private void CheckStatus2()
-        {
-            if (SetDoubleValue(txt_adjustednetprofit_cy.Text.Trim()) > 0 || SetDoubleValue(txt_adjustednetloss_cy.Text.Trim()) > 0 || SetDoubleValue(txt_profityear_cy.Text.Trim()) > 0 || SetDoubleValue(txt_balcharges_cy.Text.Trim()) > 1 || SetDoubleValue(txt_unusedcap_cy.Text.Trim()) > 1)
-            {
-                pic2.Visible = true;
-                pic22.Visible = false;
-            }
-            else
-            {
-                pic2.Visible = false;
-            }
-        }
-
-        private void CheckStatus22()
-        {
-            if (pic2.Visible == false)
-            {
-                if (SetDoubleValue(txt_adjustednetprofit_ly.Text.Trim()) > 0 || SetDoubleValue(txt_adjustednetloss_ly.Text.Trim()) > 0 || SetDoubleValue(txt_profityear_ly.Text.Trim()) > 0 || SetDoubleValue(txt_balcharges_ly.Text.Trim()) > 0 || SetDoubleValue(txt_unusedcap_ly.Text.Trim()) > 0)
-                {
-                    pic22.Visible = true;
-                    pic22.Top = pic2.Top;
-                    pic22.Left = pic2.Left;
-                }
-            }
-        }
-
-        private void CheckStatus3()
-        {
-            if (SetDoubleValue(txt_industrial_cy.Text.Trim()) > 0 || SetDoubleValue(txt_farmnitrates_cy.Text.Trim()) > 0 || SetDoubleValue(txt_other_cy.Text.Trim()) > 0 || SetDoubleValue(txt_machinery_cy.Text.Trim()) > 0)
-            {
-                pic3.Visible = true;
-                pic33.Visible = false;
-            }
-            else if (chk_propertyincentive.Checked == true)
-            {
-                pic3.Visible = true;
-                pic33.Visible = false;
-            }
-            else
-            {
-                pic3.Visible = false;
-            }
-        }
-
-        private void CheckStatus33()
-        {
-            if (pic3.Visible == false)
-            {
-                if (SetDoubleValue(txt_industrial_ly.Text.Trim()) > 0 || SetDoubleValue(txt_farmnitrates_ly.Text.Trim()) > 0 || SetDoubleValue(txt_other_ly.Text.Trim()) > 0 || SetDoubleValue(txt_machinery_ly.Text.Trim()) > 0)
-                {
-                    pic33.Visible = true;
-                    pic33.Top = pic3.Top;
-                    pic33.Left = pic3.Left;
-                }
-            }
-        }
-
-        private void CheckStatus4()
-        {
-            if (SetDoubleValue(txt_profitsassessed.Text.Trim()) > 0 || SetDoubleValue(txt_adjustedprofits.Text.Trim()) > 0)
-            {
-                pic4.Visible = true;
-            }
-            else if (chk_havechangedperiod.Checked == true || chk_cessationoftrade.Checked == true)
-            {
-                pic4.Visible = true;
-            }
-            else
-            {
-                pic4.Visible = false;
-            }
-        }
-
-        private void CheckStatus5()
-        {
-            if (SetDoubleValue(txt_pswt_cy.Text.Trim()) > 0)
-            {
-                pic5.Visible = true;
-                pic55.Visible = false;
-            }
-            else
-            {
-                pic5.Visible = false;
-            }
-        }
-        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome1;
-        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome2;
-        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome3;
-        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome4;
-        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome5;
-        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome6;
-        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome7;
-        private PT_BusinessLayer.clsPTaxSelfEmployedIncome objSelfEmployedIncome8;
+        private DevExpress.XtraEditors.SimpleButton btn_ExtractFromAccounts;
+        private DevExpress.XtraEditors.SimpleButton btnAdd;
+        private DevExpress.XtraEditors.SimpleButton btnCapitalAllowances;
+        private DevExpress.XtraEditors.SimpleButton btnDelete;
+        private DevExpress.XtraEditors.SimpleButton btnEdit;
+        private DevExpress.XtraEditors.SimpleButton btnSpecRelief;
+        private DevExpress.XtraEditors.CheckEdit chc_farmerbox;
+        private DevExpress.XtraEditors.CheckEdit chk_assessableProfitForYear;
+        private DevExpress.XtraEditors.CheckEdit chk_cessationoftrade;
+        private DevExpress.XtraEditors.CheckEdit chk_claiminterimreliefsubsequentyrone_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_claiminterimreliefsubsequentyrtwo_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_confirmsuccessorage;
+        private DevExpress.XtraEditors.CheckEdit chk_electToIncomeAvg;
+        private DevExpress.XtraEditors.CheckEdit chk_employeeofanpost;
+        private DevExpress.XtraEditors.CheckEdit chk_incomeAvgS657;
+        private DevExpress.XtraEditors.CheckEdit chk_incomeAvgS657_Copy;
+        private DevExpress.XtraEditors.CheckEdit chk_incomeforself;
+        private DevExpress.XtraEditors.CheckEdit chk_incomeforspouse;
+        private DevExpress.XtraEditors.CheckEdit chk_losssubsequentyrone_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_losssubsequentyrtwo_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_nonactivepartner;
+        private DevExpress.XtraEditors.CheckEdit chk_norequiredajusttoprofit_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_norequiredajusttoprofit_ly;
+        private DevExpress.XtraEditors.CheckEdit chk_propertyincentive;
+        private DevExpress.XtraEditors.CheckEdit chk_rctacctperiodchange;
+        private DevExpress.XtraEditors.CheckEdit chk_regfarmpartner;
+        private DevExpress.XtraEditors.CheckEdit chk_regfarmpartner1;
+        private DevExpress.XtraEditors.CheckEdit chk_submitixblviaros;
+        private DevExpress.XtraEditors.CheckEdit chk_successorbox;
+        private DevExpress.XtraEditors.CheckEdit chk_taxsec395bsubsequentyrone_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_taxsec395bsubsequentyrtwo_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_unemployedfortwelvemonths_cy;
+        private DevExpress.XtraEditors.CheckEdit chk_wholeorpartsharefarm;
+        private DevExpress.XtraEditors.CheckEdit chk_wholeorpartsharefarm1;
+        private DevExpress.XtraEditors.CheckEdit chk_withdrawFromIncomeAvg;
+        private System.Windows.Forms.ToolStripMenuItem ClearSchedule;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_accountsyear;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_serviceDescription_cy;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_serviceDescription_ly;
+        private DevExpress.XtraEditors.ComboBoxEdit cmb_spousepartnertradenum;
+        private DevExpress.XtraGrid.Columns.GridColumn col_AdjNetLoss;
+        private DevExpress.XtraGrid.Columns.GridColumn col_AdjNetProfit;
+        private DevExpress.XtraGrid.Columns.GridColumn col_FromDate;
+        private DevExpress.XtraGrid.Columns.GridColumn col_NetLoss;
+        private DevExpress.XtraGrid.Columns.GridColumn col_NetProfit;
+        private DevExpress.XtraGrid.Columns.GridColumn col_ToDate;
+        private DevExpress.XtraGrid.Columns.GridColumn col_TradeDescription;
+        private DevExpress.XtraGrid.Columns.GridColumn col_TradeNo;
+        private DevExpress.XtraEditors.DateEdit dt_accountsto;
+        private DevExpress.XtraEditors.DateEdit dt_cease;
+        private DevExpress.XtraEditors.DateEdit dt_datepartnershipentered;
+        private DevExpress.XtraEditors.DateEdit dt_datetradeceased_cy;
+        private DevExpress.XtraEditors.DateEdit dt_newbusinesscommencementdate_cy;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.Label label109;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.Label label111;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.Label label118;
+        private System.Windows.Forms.Label label119;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label120;
+        private System.Windows.Forms.Label label121;
+        private System.Windows.Forms.Label label122;
+        private System.Windows.Forms.Label label123;
+        private System.Windows.Forms.Label label124;
+        private System.Windows.Forms.Label label125;
+        private System.Windows.Forms.Label label126;
+        private System.Windows.Forms.Label label127;
+        private System.Windows.Forms.Label label128;
+        private System.Windows.Forms.Label label129;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label130;
+        private System.Windows.Forms.Label label131;
+        private System.Windows.Forms.Label label132;
+        private System.Windows.Forms.Label label133;
+        private System.Windows.Forms.Label label134;
+        private System.Windows.Forms.Label label135;
+        private System.Windows.Forms.Label label136;
+        private System.Windows.Forms.Label label137;
+        private System.Windows.Forms.Label label138;
+        private System.Windows.Forms.Label label139;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label140;
+        private System.Windows.Forms.Label label141;
+        private System.Windows.Forms.Label label142;
+        private System.Windows.Forms.Label label143;
+        private System.Windows.Forms.Label label144;
+        private System.Windows.Forms.Label label145;
+        private System.Windows.Forms.Label label146;
+        private System.Windows.Forms.Label label147;
+        private System.Windows.Forms.Label label148;
+        private System.Windows.Forms.Label label149;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label150;
+        private System.Windows.Forms.Label label151;
+        private System.Windows.Forms.Label label152;
+        private System.Windows.Forms.Label label153;
+        private System.Windows.Forms.Label label154;
+        private System.Windows.Forms.Label label155;
+        private System.Windows.Forms.Label label156;
+        private System.Windows.Forms.Label label157;
+        private System.Windows.Forms.Label label158;
+        private System.Windows.Forms.Label label159;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label160;
+        private System.Windows.Forms.Label label161;
+        private System.Windows.Forms.Label label162;
+        private System.Windows.Forms.Label label163;
+        private System.Windows.Forms.Label label164;
+        private System.Windows.Forms.Label label165;
+        private System.Windows.Forms.Label label166;
+        private System.Windows.Forms.Label label167;
+        private System.Windows.Forms.Label label168;
+        private System.Windows.Forms.Label label169;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label170;
+        private System.Windows.Forms.Label label171;
+        private System.Windows.Forms.Label label172;
+        private System.Windows.Forms.Label label173;
+        private System.Windows.Forms.Label label174;
+        private System.Windows.Forms.Label label175;
+        private System.Windows.Forms.Label label176;
+        private System.Windows.Forms.Label label177;
+        private System.Windows.Forms.Label label178;
+        private System.Windows.Forms.Label label179;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label180;
+        private System.Windows.Forms.Label label181;
+        private System.Windows.Forms.Label label182;
+        private System.Windows.Forms.Label label183;
+        private System.Windows.Forms.Label label184;
+        private System.Windows.Forms.Label label185;
+        private System.Windows.Forms.Label label186;
+        private System.Windows.Forms.Label label187;
+        private System.Windows.Forms.Label label188;
+        private System.Windows.Forms.Label label189;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label190;
+        private System.Windows.Forms.Label label191;
+        private System.Windows.Forms.Label label192;
+        private System.Windows.Forms.Label label193;
+        private System.Windows.Forms.Label label194;
+        private System.Windows.Forms.Label label195;
+        private System.Windows.Forms.Label label196;
+        private System.Windows.Forms.Label label197;
+        private System.Windows.Forms.Label label198;
+        private System.Windows.Forms.Label label199;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label200;
+        private System.Windows.Forms.Label label201;
+        private System.Windows.Forms.Label label202;
+        private System.Windows.Forms.Label label203;
+        private System.Windows.Forms.Label label204;
+        private System.Windows.Forms.Label label205;
+        private System.Windows.Forms.Label label206;
+        private System.Windows.Forms.Label label207;
+        private System.Windows.Forms.Label label208;
+        private System.Windows.Forms.Label label209;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label210;
+        private System.Windows.Forms.Label label211;
+        private System.Windows.Forms.Label label212;
+        private System.Windows.Forms.Label label213;
+        private System.Windows.Forms.Label label214;
+        private System.Windows.Forms.Label label215;
+        private System.Windows.Forms.Label label216;
+        private System.Windows.Forms.Label label217;
+        private System.Windows.Forms.Label label218;
+        private System.Windows.Forms.Label label219;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label220;
+        private System.Windows.Forms.Label label221;
+        private System.Windows.Forms.Label label222;
+        private System.Windows.Forms.Label label223;
+        private System.Windows.Forms.Label label224;
+        private System.Windows.Forms.Label label225;
+        private System.Windows.Forms.Label label226;
+        private System.Windows.Forms.Label label227;
+        private System.Windows.Forms.Label label228;
+        private System.Windows.Forms.Label label229;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label230;
+        private System.Windows.Forms.Label label231;
+        private System.Windows.Forms.Label label232;
+        private System.Windows.Forms.Label label233;
+        private System.Windows.Forms.Label label234;
+        private System.Windows.Forms.Label label235;
+        private System.Windows.Forms.Label label236;
+        private System.Windows.Forms.Label label237;
+        private System.Windows.Forms.Label label238;
+        private System.Windows.Forms.Label label239;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label240;
+        private System.Windows.Forms.Label label241;
+        private System.Windows.Forms.Label label242;
+        private System.Windows.Forms.Label label243;
+        private System.Windows.Forms.Label label244;
+        private System.Windows.Forms.Label label245;
+        private System.Windows.Forms.Label label246;
+        private System.Windows.Forms.Label label247;
+        private System.Windows.Forms.Label label248;
+        private System.Windows.Forms.Label label249;
+        private System.Windows.Forms.Label label25;
+        private System.Windows.Forms.Label label250;
+        private System.Windows.Forms.Label label251;
+        private System.Windows.Forms.Label label252;
+        private System.Windows.Forms.Label label253;
+        private System.Windows.Forms.Label label254;
+        private System.Windows.Forms.Label label255;
+        private System.Windows.Forms.Label label256;
+        private System.Windows.Forms.Label label257;
+        private System.Windows.Forms.Label label258;
+        private System.Windows.Forms.Label label259;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.Label label260;
+        private System.Windows.Forms.Label label261;
+        private System.Windows.Forms.Label label262;
+        private System.Windows.Forms.Label label263;
+        private System.Windows.Forms.Label label264;
+        private System.Windows.Forms.Label label265;
+        private System.Windows.Forms.Label label266;
+        private System.Windows.Forms.Label label267;
+        private System.Windows.Forms.Label label268;
+        private System.Windows.Forms.Label label269;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label270;
+        private System.Windows.Forms.Label label271;
+        private System.Windows.Forms.Label label272;
+        private System.Windows.Forms.Label label273;
+        private System.Windows.Forms.Label label274;
+        private System.Windows.Forms.Label label275;
+        private System.Windows.Forms.Label label276;
+        private System.Windows.Forms.Label label277;
+        private System.Windows.Forms.Label label278;
+        private System.Windows.Forms.Label label279;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.Label label280;
+        private System.Windows.Forms.Label label281;
+        private System.Windows.Forms.Label label282;
+        private System.Windows.Forms.Label label283;
+        private System.Windows.Forms.Label label284;
+        private System.Windows.Forms.Label label285;
+        private System.Windows.Forms.Label label286;
+        private System.Windows.Forms.Label label287;
+        private System.Windows.Forms.Label label288;
+        private System.Windows.Forms.Label label289;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label290;
+        private System.Windows.Forms.Label label291;
+        private System.Windows.Forms.Label label292;
+        private System.Windows.Forms.Label label293;
+        private System.Windows.Forms.Label label294;
+        private System.Windows.Forms.Label label295;
+        private System.Windows.Forms.Label label296;
+        private System.Windows.Forms.Label label297;
+        private System.Windows.Forms.Label label298;
+        private System.Windows.Forms.Label label299;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label300;
+        private System.Windows.Forms.Label label301;
+        private System.Windows.Forms.Label label302;
+        private System.Windows.Forms.Label label303;
+        private System.Windows.Forms.Label label304;
+        private System.Windows.Forms.Label label305;
+        private System.Windows.Forms.Label label306;
+        private System.Windows.Forms.Label label307;
+        private System.Windows.Forms.Label label308;
+        private System.Windows.Forms.Label label309;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label310;
+        private System.Windows.Forms.Label label311;
+        private System.Windows.Forms.Label label312;
+        private System.Windows.Forms.Label label313;
+        private System.Windows.Forms.Label label314;
+        private System.Windows.Forms.Label label315;
+        private System.Windows.Forms.Label label316;
+        private System.Windows.Forms.Label label317;
+        private System.Windows.Forms.Label label318;
+        private System.Windows.Forms.Label label319;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label320;
+        private System.Windows.Forms.Label label321;
+        private System.Windows.Forms.Label label322;
+        private System.Windows.Forms.Label label323;
+        private System.Windows.Forms.Label label324;
+        private System.Windows.Forms.Label label325;
+        private System.Windows.Forms.Label label326;
+        private System.Windows.Forms.Label label327;
+        private System.Windows.Forms.Label label328;
+        private System.Windows.Forms.Label label329;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label330;
+        private System.Windows.Forms.Label label331;
+        private System.Windows.Forms.Label label332;
+        private System.Windows.Forms.Label label333;
+        private System.Windows.Forms.Label label334;
+        private System.Windows.Forms.Label label335;
+        private System.Windows.Forms.Label label336;
+        private System.Windows.Forms.Label label337;
+        private System.Windows.Forms.Label label338;
+        private System.Windows.Forms.Label label339;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label340;
+        private System.Windows.Forms.Label label341;
+        private System.Windows.Forms.Label label342;
+        private System.Windows.Forms.Label label343;
+        private System.Windows.Forms.Label label344;
+        private System.Windows.Forms.Label label345;
+        private System.Windows.Forms.Label label346;
+        private System.Windows.Forms.Label label347;
+        private System.Windows.Forms.Label label348;
+        private System.Windows.Forms.Label label349;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label350;
+        private System.Windows.Forms.Label label351;
+        private System.Windows.Forms.Label label352;
+        private System.Windows.Forms.Label label353;
+        private System.Windows.Forms.Label label354;
+        private System.Windows.Forms.Label label355;
+        private System.Windows.Forms.Label label356;
+        private System.Windows.Forms.Label label357;
+        private System.Windows.Forms.Label label358;
+        private System.Windows.Forms.Label label359;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label360;
+        private System.Windows.Forms.Label label361;
+        private System.Windows.Forms.Label label362;
+        private System.Windows.Forms.Label label363;
+        private System.Windows.Forms.Label label364;
+        private System.Windows.Forms.Label label365;
+        private System.Windows.Forms.Label label366;
+        private System.Windows.Forms.Label label367;
+        private System.Windows.Forms.Label label368;
+        private System.Windows.Forms.Label label369;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label370;
+        private System.Windows.Forms.Label label371;
+        private System.Windows.Forms.Label label372;
+        private System.Windows.Forms.Label label373;
+        private System.Windows.Forms.Label label374;
+        private System.Windows.Forms.Label label375;
+        private System.Windows.Forms.Label label376;
+        private System.Windows.Forms.Label label377;
+        private System.Windows.Forms.Label label378;
+        private System.Windows.Forms.Label label379;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label380;
+        private System.Windows.Forms.Label label381;
+        private System.Windows.Forms.Label label382;
+        private System.Windows.Forms.Label label383;
+        private System.Windows.Forms.Label label384;
+        private System.Windows.Forms.Label label385;
+        private System.Windows.Forms.Label label386;
+        private System.Windows.Forms.Label label387;
+        private System.Windows.Forms.Label label388;
+        private System.Windows.Forms.Label label389;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label390;
+        private System.Windows.Forms.Label label391;
+        private System.Windows.Forms.Label label392;
+        private System.Windows.Forms.Label label393;
+        private System.Windows.Forms.Label label394;
+        private System.Windows.Forms.Label label395;
+        private System.Windows.Forms.Label label396;
+        private System.Windows.Forms.Label label397;
+        private System.Windows.Forms.Label label398;
+        private System.Windows.Forms.Label label399;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label400;
+        private System.Windows.Forms.Label label401;
+        private System.Windows.Forms.Label label402;
+        private System.Windows.Forms.Label label403;
+        private System.Windows.Forms.Label label404;
+        private System.Windows.Forms.Label label405;
+        private System.Windows.Forms.Label label406;
+        private System.Windows.Forms.Label label407;
+        private System.Windows.Forms.Label label408;
+        private System.Windows.Forms.Label label409;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.Label label410;
+        private System.Windows.Forms.Label label411;
+        private System.Windows.Forms.Label label412;
+        private System.Windows.Forms.Label label413;
+        private System.Windows.Forms.Label label414;
+        private System.Windows.Forms.Label label415;
+        private System.Windows.Forms.Label label416;
+        private System.Windows.Forms.Label label417;
+        private System.Windows.Forms.Label label418;
+        private System.Windows.Forms.Label label419;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.Label label420;
+        private System.Windows.Forms.Label label421;
+        private System.Windows.Forms.Label label422;
+        private System.Windows.Forms.Label label423;
+        private System.Windows.Forms.Label label424;
+        private System.Windows.Forms.Label label425;
+        private System.Windows.Forms.Label label426;
+        private System.Windows.Forms.Label label427;
+        private System.Windows.Forms.Label label428;
+        private System.Windows.Forms.Label label429;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label430;
+        private System.Windows.Forms.Label label431;
+        private System.Windows.Forms.Label label432;
+        private System.Windows.Forms.Label label433;
+        private System.Windows.Forms.Label label434;
+        private System.Windows.Forms.Label label435;
+        private System.Windows.Forms.Label label436;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.Label label87;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.LinkLabel lbl_DetailAdjProfitSchedule;
+        private System.Windows.Forms.LinkLabel linkLabel1;
+        private System.Windows.Forms.LinkLabel linkLabel12;
+        private System.Windows.Forms.LinkLabel linkLabel13;
+        private System.Windows.Forms.LinkLabel linkLabel14;
+        private System.Windows.Forms.LinkLabel linkLabel15;
+        private System.Windows.Forms.LinkLabel linkLabel16;
+        private System.Windows.Forms.LinkLabel linkLabel17;
+        private System.Windows.Forms.LinkLabel linkLabel18;
+        private System.Windows.Forms.LinkLabel linkLabel19;
+        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.LinkLabel linkLabel20;
+        private System.Windows.Forms.LinkLabel linkLabel21;
+        private System.Windows.Forms.LinkLabel linkLabel3;
+        private System.Windows.Forms.LinkLabel linkLabel5;
+        private System.Windows.Forms.LinkLabel linkLabel6;
+        private System.Windows.Forms.LinkLabel linkLabel7;
+        private System.Windows.Forms.LinkLabel linkLabel8;
+        private System.Windows.Forms.LinkLabel linkLabel9;
+        private System.Windows.Forms.LinkLabel lnklbl_CapitalAllowancesSchedule;
+        private DevExpress.XtraEditors.MemoEdit medit_tradedes;
+        private DevExpress.XtraEditors.MemoEdit mem_addressbuildingstruc_cy;
+        private DevExpress.XtraEditors.MemoEdit mem_addressbuildingstruc_ly;
+        private DevExpress.XtraEditors.MemoEdit mem_aggQualExpendDetail_cy;
+        private DevExpress.XtraEditors.MemoEdit mem_aggQualExpendDetail_ly;
+        private DevExpress.XtraEditors.MemoEdit mem_qualPremisesAddress_cy;
+        private DevExpress.XtraEditors.MemoEdit mem_qualPremisesAddress_ly;
+        private DevExpress.XtraEditors.TextEdit moretradnoself;
+        private DevExpress.XtraEditors.TextEdit moretradnospouse;
+        private DevExpress.XtraEditors.RadioGroup opt_isTradeRCTRelated;
+        private System.Windows.Forms.OpenFileDialog opViz;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel10;
+        private System.Windows.Forms.Panel panel11;
+        private System.Windows.Forms.Panel panel12;
+        private System.Windows.Forms.Panel panel13;
+        private System.Windows.Forms.Panel panel14;
+        private System.Windows.Forms.Panel panel15;
+        private System.Windows.Forms.Panel panel16;
+        private System.Windows.Forms.Panel panel17;
+        private System.Windows.Forms.Panel panel18;
+        private System.Windows.Forms.Panel panel19;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Panel panel20;
+        private System.Windows.Forms.Panel panel21;
+        private System.Windows.Forms.Panel panel22;
+        private System.Windows.Forms.Panel panel23;
+        private System.Windows.Forms.Panel panel24;
+        private System.Windows.Forms.Panel panel25;
+        private System.Windows.Forms.Panel panel26;
+        private System.Windows.Forms.Panel panel27;
+        private System.Windows.Forms.Panel panel28;
+        private System.Windows.Forms.Panel panel29;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel30;
+        private System.Windows.Forms.Panel panel31;
+        private System.Windows.Forms.Panel panel32;
+        private System.Windows.Forms.Panel panel33;
+        private System.Windows.Forms.Panel panel35;
+        private System.Windows.Forms.Panel panel4;
+        private System.Windows.Forms.Panel panel5;
+        private System.Windows.Forms.Panel panel6;
+        private System.Windows.Forms.Panel panel7;
+        private System.Windows.Forms.Panel panel8;
+        private System.Windows.Forms.Panel panel9;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.PanelControl panelControl10;
+        private DevExpress.XtraEditors.PanelControl panelControl11;
+        private DevExpress.XtraEditors.PanelControl panelControl12;
+        private DevExpress.XtraEditors.PanelControl panelControl13;
+        private DevExpress.XtraEditors.PanelControl panelControl14;
+        private DevExpress.XtraEditors.PanelControl panelControl15;
+        private DevExpress.XtraEditors.PanelControl panelControl16;
+        private DevExpress.XtraEditors.PanelControl panelControl17;
+        private DevExpress.XtraEditors.PanelControl panelControl18;
+        private DevExpress.XtraEditors.PanelControl panelControl19;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
+        private DevExpress.XtraEditors.PanelControl panelControl20;
+        private DevExpress.XtraEditors.PanelControl panelControl21;
+        private DevExpress.XtraEditors.PanelControl panelControl22;
+        private DevExpress.XtraEditors.PanelControl panelControl23;
+        private DevExpress.XtraEditors.PanelControl panelControl3;
+        private DevExpress.XtraEditors.PanelControl panelControl4;
+        private DevExpress.XtraEditors.PanelControl panelControl5;
+        private DevExpress.XtraEditors.PanelControl panelControl6;
+        private DevExpress.XtraEditors.PanelControl panelControl7;
+        private DevExpress.XtraEditors.PanelControl panelControl8;
+        private DevExpress.XtraEditors.PanelControl panelControl9;
+        private DevExpress.XtraEditors.PictureEdit pic1;
+        private DevExpress.XtraEditors.PictureEdit pic10;
+        private DevExpress.XtraEditors.PictureEdit pic110;
+        private DevExpress.XtraEditors.PictureEdit pic12;
+        private DevExpress.XtraEditors.PictureEdit pic122;
+        private DevExpress.XtraEditors.PictureEdit pic13;
+        private DevExpress.XtraEditors.PictureEdit pic133;
+        private DevExpress.XtraEditors.PictureEdit pic14;
+        private DevExpress.XtraEditors.PictureEdit pic15;
+        private DevExpress.XtraEditors.PictureEdit pic150;
+        private DevExpress.XtraEditors.PictureEdit pic16;
+        private DevExpress.XtraEditors.PictureEdit pic160;
+        private DevExpress.XtraEditors.PictureEdit pic19;
+        private DevExpress.XtraEditors.PictureEdit pic190;
+        private DevExpress.XtraEditors.PictureEdit pic2;
+        private DevExpress.XtraEditors.PictureEdit pic20;
+        private DevExpress.XtraEditors.PictureEdit pic22;
+        private DevExpress.XtraEditors.PictureEdit pic3;
+        private DevExpress.XtraEditors.PictureEdit pic33;
+        private DevExpress.XtraEditors.PictureEdit pic4;
+        private DevExpress.XtraEditors.PictureEdit pic5;
+        private DevExpress.XtraEditors.PictureEdit pic55;
+        private DevExpress.XtraEditors.PictureEdit pic6;
+        private DevExpress.XtraEditors.PictureEdit pic7;
+        private DevExpress.XtraEditors.PictureEdit pic77;
+        private DevExpress.XtraEditors.PictureEdit pic8;
+        private DevExpress.XtraEditors.PictureEdit pic88;
+        private DevExpress.XtraEditors.PictureEdit pic9;
+        private DevExpress.XtraEditors.PictureEdit pic99;
+        private DevExpress.XtraEditors.PictureEdit pictureEdit1;
+        private DevExpress.XtraEditors.PictureEdit pictureEdit2;
+        private DevExpress.XtraEditors.PanelControl pnl_Buttons;
+        private System.Windows.Forms.Panel pnl_CapitalAllowances2007;
+        private System.Windows.Forms.Panel pnl_ExpensesDeductions;
+        private System.Windows.Forms.Panel pnl_Farmer;
+        private System.Windows.Forms.Panel pnl_FarmPartnership;
+        private System.Windows.Forms.Panel pnl_Income;
+        private System.Windows.Forms.Panel pnl_Losses;
+        private System.Windows.Forms.Panel pnl_PrimaryTradeDetails;
+        private System.Windows.Forms.Panel pnl_ProfitAssessable2007;
+        private System.Windows.Forms.Panel pnl_ProfitGains;
+        private System.Windows.Forms.Panel pnl_ReviewIncomeTax2006;
+        private System.Windows.Forms.Panel pnl_SpecReliefCap;
+        private System.Windows.Forms.Panel pnl_SuccessionFarm;
+        private System.Windows.Forms.Panel pnl_TradingAccountItems;
+        private System.Windows.Forms.Panel pnl_UnUsedLosses;
+        private System.Windows.Forms.ContextMenuStrip popupClearSchedule;
+        private System.Windows.Forms.ToolStripMenuItem PrintSchedule;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
+        private DevExpress.XtraEditors.TextEdit textEdit3;
+        private DevExpress.XtraEditors.TextEdit txt_additionalCosts_cy;
+        private DevExpress.XtraEditors.TextEdit txt_additionalCosts_ly;
+        private DevExpress.XtraEditors.TextEdit txt_addunused_cy;
+        private DevExpress.XtraEditors.TextEdit txt_addunused_ly;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetprofit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_adjustednetprofit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_adjustedprofits;
+        private DevExpress.XtraEditors.TextEdit txt_aggamountspeccapital_cy;
+        private DevExpress.XtraEditors.TextEdit txt_aggamountspeccapital_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountoflossrelief_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountofprsipaid_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amountofsubsequentlossrelief_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountofunusedcapallw_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountSpecReliefCap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amountSpecReliefCap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtadjustnetloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtadjustnetloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_amtadjustnetprofit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_amtadjustnetprofit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_assets_cy;
+        private DevExpress.XtraEditors.TextEdit txt_assets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_assetsneg_cy;
+        private DevExpress.XtraEditors.TextEdit txt_assetsneg_ly;
+        private DevExpress.XtraEditors.TextEdit txt_aviationservicefacilitiescapallow_cy;
+        private DevExpress.XtraEditors.TextEdit txt_aviationservicefacilitiescapallow_ly;
+        private DevExpress.XtraEditors.TextEdit txt_aviationservicesfacility_cy;
+        private DevExpress.XtraEditors.TextEdit txt_aviationservicesfacility_ly;
+        private DevExpress.XtraEditors.TextEdit txt_balcharges_cy;
+        private DevExpress.XtraEditors.TextEdit txt_balcharges_ly;
+        private DevExpress.XtraEditors.TextEdit txt_balchargesnotrelusc_cy;
+        private DevExpress.XtraEditors.TextEdit txt_balchargesnotrelusc_ly;
+        private DevExpress.XtraEditors.TextEdit txt_bankcredit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_bankcredit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_bankdebit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_bankdebit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_cacarriedbacksubsequentyrone_cy;
+        private DevExpress.XtraEditors.TextEdit txt_cacarriedbacksubsequentyrtwo_cy;
+        private DevExpress.XtraEditors.TextEdit txt_CAotherspecreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_CAotherspecreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_capitalintroduced_ly;
+        private DevExpress.XtraEditors.TextEdit txt_CAspecreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_CAspecreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_childCareOrFitnessBuildCap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_childCareOrFitnessBuildCap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancecredit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancecredit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancedebit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_clientaccbalancedebit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalance_cy;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalance_ly;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalanceneg_cy;
+        private DevExpress.XtraEditors.TextEdit txt_closingbalanceneg_ly;
+        private DevExpress.XtraEditors.TextEdit txt_consproffees_cy;
+        private DevExpress.XtraEditors.TextEdit txt_consproffees_ly;
+        private DevExpress.XtraEditors.TextEdit txt_creditorsaccruals_cy;
+        private DevExpress.XtraEditors.TextEdit txt_creditorsaccruals_ly;
+        private DevExpress.XtraEditors.TextEdit txt_currentloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_currentloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_currentRelevantLoss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_currentRelevantLoss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_currentRelevantLossUsed_cy;
+        private DevExpress.XtraEditors.TextEdit txt_currentRelevantLossUsed_ly;
+        private DevExpress.XtraEditors.TextEdit txt_debtors_cy;
+        private DevExpress.XtraEditors.TextEdit txt_debtors_ly;
+        private DevExpress.XtraEditors.TextEdit txt_deductionforincreasecarbontax_cy;
+        private DevExpress.XtraEditors.TextEdit txt_deductionforincreasecarbontax_ly;
+        private DevExpress.XtraEditors.TextEdit txt_depreciation_cy;
+        private DevExpress.XtraEditors.TextEdit txt_depreciation_ly;
+        private DevExpress.XtraEditors.TextEdit txt_donation_cy;
+        private DevExpress.XtraEditors.TextEdit txt_donation_ly;
+        private DevExpress.XtraEditors.TextEdit txt_drawings_cy;
+        private DevExpress.XtraEditors.TextEdit txt_drawings_ly;
+        private DevExpress.XtraEditors.TextEdit txt_energyefficientequipment_cy;
+        private DevExpress.XtraEditors.TextEdit txt_energyefficientequipment_ly;
+        private DevExpress.XtraEditors.TextEdit txt_expensesother_cy;
+        private DevExpress.XtraEditors.TextEdit txt_expensesother_ly;
+        private DevExpress.XtraEditors.TextEdit txt_expensesothernegative_cy;
+        private DevExpress.XtraEditors.TextEdit txt_expensesothernegative_ly;
+        private DevExpress.XtraEditors.TextEdit txt_farmnitrates_cy;
+        private DevExpress.XtraEditors.TextEdit txt_farmnitrates_ly;
+        private DevExpress.XtraEditors.TextEdit txt_gainssaleassets_cy;
+        private DevExpress.XtraEditors.TextEdit txt_gainssaleassets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_govnreceipts_cy;
+        private DevExpress.XtraEditors.TextEdit txt_govnreceipts_ly;
+        private DevExpress.XtraEditors.TextEdit txt_greyhoundfees_cy;
+        private DevExpress.XtraEditors.TextEdit txt_greyhoundfees_ly;
+        private DevExpress.XtraEditors.TextEdit txt_industrial_cy;
+        private DevExpress.XtraEditors.TextEdit txt_industrial_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lightheatphoneless250_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lightheatphoneless250_ly;
+        private DevExpress.XtraEditors.TextEdit txt_livingCity_cy;
+        private DevExpress.XtraEditors.TextEdit txt_livingCity_ly;
+        private DevExpress.XtraEditors.TextEdit txt_livingCitySpecReliefCap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_livingCitySpecReliefCap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_loss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_loss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_lossescarriedbacksubsequentyrone_cy;
+        private DevExpress.XtraEditors.TextEdit txt_lossescarriedbacksubsequentyrtwo_cy;
+        private DevExpress.XtraEditors.TextEdit txt_losssaleassets_cy;
+        private DevExpress.XtraEditors.TextEdit txt_losssaleassets_ly;
+        private DevExpress.XtraEditors.TextEdit txt_Lotherspecreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_Lotherspecreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_Lspecreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_Lspecreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_machinery_cy;
+        private DevExpress.XtraEditors.TextEdit txt_machinery_ly;
+        private DevExpress.XtraEditors.TextEdit txt_machinerychildfitnesscentreequip_cy;
+        private DevExpress.XtraEditors.TextEdit txt_machinerychildfitnesscentreequip_ly;
+        private DevExpress.XtraEditors.TextEdit txt_machinerygasrefuelcentreequip_cy;
+        private DevExpress.XtraEditors.TextEdit txt_machinerygasrefuelcentreequip_ly;
+        private DevExpress.XtraEditors.TextEdit txt_motorexpenseless250_ly;
+        private DevExpress.XtraEditors.TextEdit txt_motortravelsubsist_cy;
+        private DevExpress.XtraEditors.TextEdit txt_motortravelsubsist_ly;
+        private DevExpress.XtraEditors.TextEdit txt_netProfitAssessable;
+        private DevExpress.XtraEditors.TextEdit txt_netProfitAssessable_Copy;
+        private DevExpress.XtraEditors.TextEdit txt_other_cy;
+        private DevExpress.XtraEditors.TextEdit txt_other_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otheraddbacks_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otheraddbacks_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherdeductions_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherdeductions_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherincome_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherincome_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherspecreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherspecreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_otherSpecReliefCap_Spec_cy;
+        private DevExpress.XtraEditors.TextEdit txt_otherSpecReliefCap_Spec_ly;
+        private DevExpress.XtraEditors.TextEdit txt_othersubcontractors_cy;
+        private DevExpress.XtraEditors.TextEdit txt_othersubcontractors_ly;
+        private DevExpress.XtraEditors.TextEdit txt_partnershipppsn;
+        private DevExpress.XtraEditors.TextEdit txt_priorloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_priorloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_profit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_profitsassessed;
+        private DevExpress.XtraEditors.TextEdit txt_profitsharepercentage;
+        private DevExpress.XtraEditors.TextEdit txt_profityear_cy;
+        private DevExpress.XtraEditors.TextEdit txt_profityear_ly;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebts_cy;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebts_ly;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebtsneg_cy;
+        private DevExpress.XtraEditors.TextEdit txt_provisionbaddebtsneg_ly;
+        private DevExpress.XtraEditors.TextEdit txt_pswt_ly;
+        private DevExpress.XtraEditors.TextEdit txt_purchases_cy;
+        private DevExpress.XtraEditors.TextEdit txt_purchases_ly;
+        private DevExpress.XtraEditors.TextEdit txt_qualifyFarmerReliefPriorYears;
+        private DevExpress.XtraEditors.TextEdit txt_registeredFarmPartnerReliefPriorOneYear;
+        private DevExpress.XtraEditors.TextEdit txt_registeredFarmPartnerReliefPriorTwoYears;
+        private DevExpress.XtraEditors.TextEdit txt_registeredFarmPartnerReliefPriorYears;
+        private DevExpress.XtraEditors.TextEdit txt_rentpayable_cy;
+        private DevExpress.XtraEditors.TextEdit txt_rentpayable_ly;
+        private DevExpress.XtraEditors.TextEdit txt_repairsrenewals_cy;
+        private DevExpress.XtraEditors.TextEdit txt_repairsrenewals_ly;
+        private DevExpress.XtraEditors.TextEdit txt_sales_cy;
+        private DevExpress.XtraEditors.TextEdit txt_sales_ly;
+        private DevExpress.XtraEditors.TextEdit txt_shareofstockrelief667B;
+        private DevExpress.XtraEditors.TextEdit txt_shareofstockrelief667C;
+        private DevExpress.XtraEditors.TextEdit txt_SpecReliefCap_childCareOrFitnessBuildCap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_SpecReliefCap_childCareOrFitnessBuildCap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_specreliefcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_specreliefcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_staffcosts_cy;
+        private DevExpress.XtraEditors.TextEdit txt_staffcosts_ly;
+        private DevExpress.XtraEditors.TextEdit txt_stallionfees_cy;
+        private DevExpress.XtraEditors.TextEdit txt_stallionfees_ly;
+        private DevExpress.XtraEditors.TextEdit txt_stock_cy;
+        private DevExpress.XtraEditors.TextEdit txt_stock_ly;
+        private DevExpress.XtraEditors.TextEdit txt_stockrelief666_cy;
+        private DevExpress.XtraEditors.TextEdit txt_stockrelief666_ly;
+        private DevExpress.XtraEditors.TextEdit txt_stockrelief667B_cy;
+        private DevExpress.XtraEditors.TextEdit txt_stockrelief667B_ly;
+        private DevExpress.XtraEditors.TextEdit txt_subcontractors_cy;
+        private DevExpress.XtraEditors.TextEdit txt_subcontractors_ly;
+        private DevExpress.XtraEditors.TextEdit txt_successiontaxcredit;
+        private DevExpress.XtraEditors.TextEdit txt_successiontaxcredit_Copy;
+        private DevExpress.XtraEditors.TextEdit txt_successortaxreference;
+        private DevExpress.XtraEditors.TextEdit txt_taxcreditors_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxcreditors_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxcredloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxcredloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_taxpayloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_taxpayloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_totalloss_cy;
+        private DevExpress.XtraEditors.TextEdit txt_totalloss_ly;
+        private DevExpress.XtraEditors.TextEdit txt_tradeprofit_cy;
+        private DevExpress.XtraEditors.TextEdit txt_tradeprofit_ly;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcap_cy;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcap_ly;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcapnotded_cy;
+        private DevExpress.XtraEditors.TextEdit txt_unusedcapnotded_ly;
     }
 }

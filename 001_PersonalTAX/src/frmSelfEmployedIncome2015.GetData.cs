@@ -1,0 +1,1801 @@
+#pragma warning disable 1591
+
+using System;
+
+namespace Personal_TAX
+{
+    partial class frmSelfEmployedIncome2015
+    {
+        public void GetData(int intTradeNo)
+        {
+            if (intTradeNo == 1)
+            {
+                objSelfEmployedIncome1.InitDatabaseField();
+                objSelfEmployedIncome1 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
+
+                if (objSelfEmployedIncome1.accountsyear == 0)
+                    cmb_accountsyear.Text = "";
+                else
+                    cmb_accountsyear.Text = objSelfEmployedIncome1.accountsyear.ToString();
+
+                txt_addunused_cy.Text = objSelfEmployedIncome1.addunused.ToString("#,###,###,##0").ToString();
+                txt_adjustednetloss_cy.Text = objSelfEmployedIncome1.adjustednetloss.ToString("#,###,###,##0").ToString();
+                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome1.adjustednetprofit.ToString("#,###,###,##0").ToString();
+                txt_adjustedprofits.Text = objSelfEmployedIncome1.adjustedprofits.ToString("#,###,###,##0").ToString();
+
+                txt_assets_cy.Text = objSelfEmployedIncome1.assets.ToString("#,###,###,##0").ToString();
+                txt_assetsneg_cy.Text = objSelfEmployedIncome1.assetsneg.ToString("#,###,###,##0").ToString();
+                txt_balcharges_cy.Text = objSelfEmployedIncome1.balcharges.ToString("#,###,###,##0").ToString();
+                txt_bankcredit_cy.Text = objSelfEmployedIncome1.bankcredit.ToString("#,###,###,##0").ToString();
+                txt_bankdebit_cy.Text = objSelfEmployedIncome1.bankdebit.ToString("#,###,###,##0").ToString();
+                txt_capitalintroduced_cy.Text = objSelfEmployedIncome1.capitalintroduced.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome1.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome1.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
+                txt_closingbalance_cy.Text = objSelfEmployedIncome1.closingbalance.ToString("#,###,###,##0").ToString();
+                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome1.closingbalanceneg.ToString("#,###,###,##0").ToString();
+                txt_consproffees_cy.Text = objSelfEmployedIncome1.consproffees.ToString("#,###,###,##0").ToString();
+                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome1.creditorsaccruals.ToString("#,###,###,##0").ToString();
+                txt_currentloss_cy.Text = objSelfEmployedIncome1.currentloss.ToString("#,###,###,##0").ToString();
+                txt_debtors_cy.Text = objSelfEmployedIncome1.debtors.ToString("#,###,###,##0").ToString();
+                txt_depreciation_cy.Text = objSelfEmployedIncome1.depreciation.ToString("#,###,###,##0").ToString();
+                txt_donation_cy.Text = objSelfEmployedIncome1.donation.ToString("#,###,###,##0").ToString();
+                txt_drawings_cy.Text = objSelfEmployedIncome1.drawings.ToString("#,###,###,##0").ToString();
+                txt_expensesother_cy.Text = objSelfEmployedIncome1.expensesother.ToString("#,###,###,##0").ToString();
+                txt_gainssaleassets_cy.Text = objSelfEmployedIncome1.gainssaleassets.ToString("#,###,###,##0").ToString();
+                txt_govnreceipts_cy.Text = objSelfEmployedIncome1.govnreceipts.ToString("#,###,###,##0").ToString();
+                txt_machinery_cy.Text = objSelfEmployedIncome1.machinery.ToString("#,###,###,##0").ToString();
+
+                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome1.lightheatphoneless250.ToString("#,###,###,##0").ToString();
+
+                txt_loss_cy.Text = objSelfEmployedIncome1.loss.ToString("#,###,###,##0").ToString();
+                txt_losssaleassets_cy.Text = objSelfEmployedIncome1.losssaleassets.ToString("#,###,###,##0").ToString();
+                txt_industrial_cy.Text = objSelfEmployedIncome1.industrial.ToString("#,###,###,##0").ToString();
+                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome1.motorexpenseless250.ToString("#,###,###,##0").ToString();
+
+                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome1.motortravelsubsist.ToString("#,###,###,##0").ToString();
+
+                txt_other_cy.Text = objSelfEmployedIncome1.other.ToString("#,###,###,##0").ToString();
+                txt_farmnitrates_cy.Text = objSelfEmployedIncome1.farmnitrates.ToString("#,###,###,##0").ToString();
+                txt_rezoninggains.Text = objSelfEmployedIncome1.rezoninggains.ToString("#,###,###,##0").ToString();
+                txt_otherincome_cy.Text = objSelfEmployedIncome1.otherincome.ToString("#,###,###,##0").ToString();
+                txt_partnershipppsn.Text = objSelfEmployedIncome1.partnershipppsn.ToString();
+                txt_priorloss_cy.Text = objSelfEmployedIncome1.priorloss.ToString("#,###,###,##0").ToString();
+                txt_profit_cy.Text = objSelfEmployedIncome1.profit.ToString("#,###,###,##0").ToString();
+                txt_profitsassessed.Text = objSelfEmployedIncome1.profitsassessed.ToString("#,###,###,##0").ToString();
+                txt_profityear_cy.Text = objSelfEmployedIncome1.profityear.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome1.provisionbaddebts.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome1.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
+                txt_pswt_cy.Text = objSelfEmployedIncome1.pswt.ToString("#,###,###,###0.##").ToString();
+                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome1.amountofprsipaid.ToString("#,###,##,#0").ToString();
+
+                txt_purchases_cy.Text = objSelfEmployedIncome1.purchases.ToString("#,###,###,##0").ToString();
+
+
+                txt_repairsrenewals_cy.Text = objSelfEmployedIncome1.repairsrenewals.ToString("#,###,###,##0").ToString();
+                txt_sales_cy.Text = objSelfEmployedIncome1.sales.ToString("#,###,###,##0").ToString();
+                txt_staffcosts_cy.Text = objSelfEmployedIncome1.staffcosts.ToString("#,###,###,##0").ToString();
+                txt_stock_cy.Text = objSelfEmployedIncome1.stock.ToString("#,###,###,##0").ToString();
+                txt_subcontractors_cy.Text = objSelfEmployedIncome1.subcontractors.ToString("#,###,###,##0").ToString();
+                txt_taxcreditors_cy.Text = objSelfEmployedIncome1.taxcreditors.ToString("#,###,###,##0").ToString();
+                txt_tradeprofit_cy.Text = objSelfEmployedIncome1.tradeprofit.ToString("#,###,###,##0").ToString();
+                txt_unusedcap_cy.Text = objSelfEmployedIncome1.unusedcap.ToString("#,###,###,##0").ToString();
+                txt_taxcredloss_cy.Text = objSelfEmployedIncome1.taxcredloss.ToString("#,###,###,##0").ToString();
+                txt_taxpayloss_cy.Text = objSelfEmployedIncome1.taxpayloss.ToString("#,###,###,##0").ToString();
+                txt_totalloss_cy.Text = objSelfEmployedIncome1.totalloss.ToString("#,###,###,##0").ToString();
+                medit_additionalnotetext.Text = objSelfEmployedIncome1.additionalnotetext.ToString();
+                medit_tradedes.Text = objSelfEmployedIncome1.tradedes.ToString();
+
+                if (objSelfEmployedIncome1.incomeforself.ToUpper() == "YES")
+                { chk_incomeforself.Checked = true; }
+                else
+                { chk_incomeforself.Checked = false; }
+                if (objSelfEmployedIncome1.incomeforspouse.ToUpper() == "YES")
+                { chk_incomeforspouse.Checked = true; }
+                else
+                { chk_incomeforspouse.Checked = false; }
+                if (objSelfEmployedIncome1.cessationoftrade.ToUpper() == "YES")
+                { chk_cessationoftrade.Checked = true; }
+                else
+                { chk_cessationoftrade.Checked = false; }
+                if (objSelfEmployedIncome1.havechangedperiod.ToUpper() == "YES")
+                { chk_havechangedperiod.Checked = true; }
+                else
+                { chk_havechangedperiod.Checked = false; }
+                if (objSelfEmployedIncome1.propertyincentive.ToUpper() == "YES")
+                { chk_propertyincentive.Checked = true; }
+                else
+                { chk_propertyincentive.Checked = false; }
+
+                if (objSelfEmployedIncome1.accountsfrom != Convert.ToDateTime(null))
+                    dt_accountsfrom.Text = objSelfEmployedIncome1.accountsfrom.Date.ToShortDateString();
+                else
+                    dt_accountsfrom.Text = "";
+
+                if (objSelfEmployedIncome1.accountsto != Convert.ToDateTime(null))
+                    dt_accountsto.Text = objSelfEmployedIncome1.accountsto.Date.ToShortDateString();
+                else
+                    dt_accountsto.Text = "";
+
+                if (objSelfEmployedIncome1.cease != Convert.ToDateTime(null))
+                    dt_cease.Text = objSelfEmployedIncome1.cease.Date.ToShortDateString();
+                else
+                    dt_cease.Text = "";
+
+                txt_stallionfees_cy.Text = objSelfEmployedIncome1.stallionfees.ToString("#,###,###,##0").ToString();
+                txt_greyhoundfees_cy.Text = objSelfEmployedIncome1.greyhoundfees.ToString("#,###,###,##0").ToString();
+                if (objSelfEmployedIncome1.nonactivepartner.ToUpper() == "YES")
+                { chk_nonactivepartner.Checked = true; }
+                else
+                { chk_nonactivepartner.Checked = false; }
+                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome1.unusedcapnotded.ToString("#,###,###,##0").ToString();
+
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome1.specreliefcap.ToString("#,###,###,##0").ToString();
+                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome1.otherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome1.rctacctperiodchange.ToUpper() == "YES")
+                { chk_rctacctperiodchange.Checked = true; }
+                else
+                { chk_rctacctperiodchange.Checked = false; }
+
+
+                if (objSelfEmployedIncome1.employeeofanpost.ToUpper() == "YES")
+                { chk_employeeofanpost.Checked = true; }
+                else
+                { chk_employeeofanpost.Checked = false; }
+
+
+                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome1.CAspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome1.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome1.Lspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome1.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome1.submitixblviaros.ToUpper() == "YES")
+                { chk_submitixblviaros.Checked = true; }
+                else
+                { chk_submitixblviaros.Checked = false; }
+
+                if (objSelfEmployedIncome1.regfarmpartner.ToUpper() == "YES")
+                { chk_regfarmpartner.Checked = true; }
+                else
+                { chk_regfarmpartner.Checked = false; }
+
+                if (objSelfEmployedIncome1.wholeorpartsharefarm.ToUpper() == "YES")
+                { chk_wholeorpartsharefarm.Checked = true; }
+                else
+                { chk_wholeorpartsharefarm.Checked = false; }
+
+                txt_stockrelief666_cy.Text = objSelfEmployedIncome1.stockrelief666.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667B_cy.Text = objSelfEmployedIncome1.stockrelief667B.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667C_cy.Text = objSelfEmployedIncome1.stockrelief667C.ToString("#,###,###,##0").ToString();
+                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome1.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome1.amountofunusedloss.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome1.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
+                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome1.amountoflossrelief.ToString("#,###,###,##0").ToString();
+
+                if (objSelfEmployedIncome1.datetradeceased != Convert.ToDateTime(null))
+                    dt_datetradeceased_cy.Text = objSelfEmployedIncome1.datetradeceased.Date.ToShortDateString();
+                else
+                    dt_datetradeceased_cy.Text = "";
+
+                if (objSelfEmployedIncome1.newbusinesscommencementdate != Convert.ToDateTime(null))
+                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome1.newbusinesscommencementdate.Date.ToShortDateString();
+                else
+                    dt_newbusinesscommencementdate_cy.Text = "";
+
+                if (objSelfEmployedIncome1.unemployedfortwelvemonths.ToUpper() == "YES")
+                { chk_unemployedfortwelvemonths_cy.Checked = true; }
+                else
+                { chk_unemployedfortwelvemonths_cy.Checked = false; }
+
+                if (objSelfEmployedIncome1.electToIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_electToIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_electToIncomeAvg.Checked = false;
+                }
+
+                if (objSelfEmployedIncome1.assessableProfitForYear.ToUpper() == "YES")
+                {
+                    chk_assessableProfitForYear.Checked = true;
+                }
+                else
+                {
+                    chk_assessableProfitForYear.Checked = false;
+                }
+
+                if (objSelfEmployedIncome1.withdrawFromIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_withdrawFromIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_withdrawFromIncomeAvg.Checked = false;
+                }
+
+                txt_livingCity_cy.Text = objSelfEmployedIncome1.livingCity.ToString("#,###,###,##0").ToString();
+                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome1.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
+                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome1.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
+                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome1.qualPremisesAddress;
+                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome1.aggQualExpendDetail;
+                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome1.serviceDescription);
+                txt_marketValuePrior_cy.Text = objSelfEmployedIncome1.marketValuePrior.ToString("#,###,###,##0").ToString();
+                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome1.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
+
+               
+
+
+                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome1.currentRelevantLoss.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome1.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
+
+
+                GetPrevYearData(intTradeNo, objSelfEmployedIncome1.tradedes);
+
+            }
+            else if (intTradeNo == 2)
+            {
+                objSelfEmployedIncome2.InitDatabaseField();
+                objSelfEmployedIncome2 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
+
+
+                if (objSelfEmployedIncome2.accountsyear == 0)
+                    cmb_accountsyear.Text = "";
+                else
+                    cmb_accountsyear.Text = objSelfEmployedIncome2.accountsyear.ToString();
+
+
+                txt_addunused_cy.Text = objSelfEmployedIncome2.addunused.ToString("#,###,###,##0").ToString();
+
+                txt_adjustednetloss_cy.Text = objSelfEmployedIncome2.adjustednetloss.ToString("#,###,###,##0").ToString();
+                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome2.adjustednetprofit.ToString("#,###,###,##0").ToString();
+                txt_adjustedprofits.Text = objSelfEmployedIncome2.adjustedprofits.ToString("#,###,###,##0").ToString();
+                txt_assets_cy.Text = objSelfEmployedIncome2.assets.ToString("#,###,###,##0").ToString();
+                txt_assetsneg_cy.Text = objSelfEmployedIncome2.assetsneg.ToString("#,###,###,##0").ToString();
+                txt_balcharges_cy.Text = objSelfEmployedIncome2.balcharges.ToString("#,###,###,##0").ToString();
+                txt_bankcredit_cy.Text = objSelfEmployedIncome2.bankcredit.ToString("#,###,###,##0").ToString();
+                txt_bankdebit_cy.Text = objSelfEmployedIncome2.bankdebit.ToString("#,###,###,##0").ToString();
+                txt_capitalintroduced_cy.Text = objSelfEmployedIncome2.capitalintroduced.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome2.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome2.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
+                txt_closingbalance_cy.Text = objSelfEmployedIncome2.closingbalance.ToString("#,###,###,##0").ToString();
+                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome2.closingbalanceneg.ToString("#,###,###,##0").ToString();
+                txt_consproffees_cy.Text = objSelfEmployedIncome2.consproffees.ToString("#,###,###,##0").ToString();
+                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome2.creditorsaccruals.ToString("#,###,###,##0").ToString();
+                txt_currentloss_cy.Text = objSelfEmployedIncome2.currentloss.ToString("#,###,###,##0").ToString();
+                txt_debtors_cy.Text = objSelfEmployedIncome2.debtors.ToString("#,###,###,##0").ToString();
+                txt_depreciation_cy.Text = objSelfEmployedIncome2.depreciation.ToString("#,###,###,##0").ToString();
+                txt_donation_cy.Text = objSelfEmployedIncome2.donation.ToString("#,###,###,##0").ToString();
+                txt_drawings_cy.Text = objSelfEmployedIncome2.drawings.ToString("#,###,###,##0").ToString();
+                txt_expensesother_cy.Text = objSelfEmployedIncome2.expensesother.ToString("#,###,###,##0").ToString();
+                txt_gainssaleassets_cy.Text = objSelfEmployedIncome2.gainssaleassets.ToString("#,###,###,##0").ToString();
+                txt_govnreceipts_cy.Text = objSelfEmployedIncome2.govnreceipts.ToString("#,###,###,##0").ToString();
+                txt_machinery_cy.Text = objSelfEmployedIncome2.machinery.ToString("#,###,###,##0").ToString();
+                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome2.lightheatphoneless250.ToString("#,###,###,##0").ToString();
+                txt_loss_cy.Text = objSelfEmployedIncome2.loss.ToString("#,###,###,##0").ToString();
+                txt_losssaleassets_cy.Text = objSelfEmployedIncome2.losssaleassets.ToString("#,###,###,##0").ToString();
+                txt_industrial_cy.Text = objSelfEmployedIncome2.industrial.ToString("#,###,###,##0").ToString();
+                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome2.motorexpenseless250.ToString("#,###,###,##0").ToString();
+                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome2.motortravelsubsist.ToString("#,###,###,##0").ToString();
+                txt_other_cy.Text = objSelfEmployedIncome2.other.ToString("#,###,###,##0").ToString();
+                txt_farmnitrates_cy.Text = objSelfEmployedIncome2.farmnitrates.ToString("#,###,###,##0").ToString();
+                txt_rezoninggains.Text = objSelfEmployedIncome2.rezoninggains.ToString("#,###,###,##0").ToString();
+                txt_otherincome_cy.Text = objSelfEmployedIncome2.otherincome.ToString("#,###,###,##0").ToString();
+                txt_partnershipppsn.Text = objSelfEmployedIncome2.partnershipppsn.ToString();
+                txt_priorloss_cy.Text = objSelfEmployedIncome2.priorloss.ToString("#,###,###,##0").ToString();
+                txt_profit_cy.Text = objSelfEmployedIncome2.profit.ToString("#,###,###,##0").ToString();
+                txt_profitsassessed.Text = objSelfEmployedIncome2.profitsassessed.ToString("#,###,###,##0").ToString();
+                txt_profityear_cy.Text = objSelfEmployedIncome2.profityear.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome2.provisionbaddebts.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome2.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
+                txt_pswt_cy.Text = objSelfEmployedIncome2.pswt.ToString("#,###,###,###0.##").ToString();
+                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome2.amountofprsipaid.ToString("#,###,##,#0").ToString();
+                txt_purchases_cy.Text = objSelfEmployedIncome2.purchases.ToString("#,###,###,##0").ToString();
+                txt_repairsrenewals_cy.Text = objSelfEmployedIncome2.repairsrenewals.ToString("#,###,###,##0").ToString();
+                txt_sales_cy.Text = objSelfEmployedIncome2.sales.ToString("#,###,###,##0").ToString();
+                txt_staffcosts_cy.Text = objSelfEmployedIncome2.staffcosts.ToString("#,###,###,##0").ToString();
+                txt_stock_cy.Text = objSelfEmployedIncome2.stock.ToString("#,###,###,##0").ToString();
+                txt_subcontractors_cy.Text = objSelfEmployedIncome2.subcontractors.ToString("#,###,###,##0").ToString();
+                txt_taxcreditors_cy.Text = objSelfEmployedIncome2.taxcreditors.ToString("#,###,###,##0").ToString();
+                txt_tradeprofit_cy.Text = objSelfEmployedIncome2.tradeprofit.ToString("#,###,###,##0").ToString();
+
+                txt_unusedcap_cy.Text = objSelfEmployedIncome2.unusedcap.ToString("#,###,###,##0").ToString();
+
+                txt_taxcredloss_cy.Text = objSelfEmployedIncome2.taxcredloss.ToString("#,###,###,##0").ToString();
+                txt_taxpayloss_cy.Text = objSelfEmployedIncome2.taxpayloss.ToString("#,###,###,##0").ToString();
+                txt_totalloss_cy.Text = objSelfEmployedIncome2.totalloss.ToString("#,###,###,##0").ToString();
+                medit_additionalnotetext.Text = objSelfEmployedIncome2.additionalnotetext.ToString();
+                medit_tradedes.Text = objSelfEmployedIncome2.tradedes.ToString();
+
+                if (objSelfEmployedIncome2.incomeforself.ToUpper() == "YES")
+                { chk_incomeforself.Checked = true; }
+                else
+                { chk_incomeforself.Checked = false; }
+                if (objSelfEmployedIncome2.incomeforspouse.ToUpper() == "YES")
+                { chk_incomeforspouse.Checked = true; }
+                else
+                { chk_incomeforspouse.Checked = false; }
+                if (objSelfEmployedIncome2.cessationoftrade.ToUpper() == "YES")
+                { chk_cessationoftrade.Checked = true; }
+                else
+                { chk_cessationoftrade.Checked = false; }
+                if (objSelfEmployedIncome2.havechangedperiod.ToUpper() == "YES")
+                { chk_havechangedperiod.Checked = true; }
+                else
+                { chk_havechangedperiod.Checked = false; }
+                if (objSelfEmployedIncome2.propertyincentive.ToUpper() == "YES")
+                { chk_propertyincentive.Checked = true; }
+                else
+                { chk_propertyincentive.Checked = false; }
+
+
+                if (objSelfEmployedIncome2.accountsfrom != Convert.ToDateTime(null))
+                    dt_accountsfrom.Text = objSelfEmployedIncome2.accountsfrom.Date.ToShortDateString();
+                else
+                    dt_accountsfrom.Text = "";
+
+
+                if (objSelfEmployedIncome2.accountsto != Convert.ToDateTime(null))
+                    dt_accountsto.Text = objSelfEmployedIncome2.accountsto.Date.ToShortDateString();
+                else
+                    dt_accountsto.Text = "";
+
+
+                if (objSelfEmployedIncome2.cease != Convert.ToDateTime(null))
+                    dt_cease.Text = objSelfEmployedIncome2.cease.Date.ToShortDateString();
+                else
+                    dt_cease.Text = "";
+
+                txt_stallionfees_cy.Text = objSelfEmployedIncome2.stallionfees.ToString("#,###,###,##0").ToString();
+                txt_greyhoundfees_cy.Text = objSelfEmployedIncome2.greyhoundfees.ToString("#,###,###,##0").ToString();
+                if (objSelfEmployedIncome2.nonactivepartner.ToUpper() == "YES")
+                { chk_nonactivepartner.Checked = true; }
+                else
+                { chk_nonactivepartner.Checked = false; }
+                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome2.unusedcapnotded.ToString("#,###,###,##0").ToString();
+
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome1.specreliefcap.ToString("#,###,###,##0").ToString();
+                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome1.otherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome1.rctacctperiodchange.ToUpper() == "YES")
+                { chk_rctacctperiodchange.Checked = true; }
+                else
+                { chk_rctacctperiodchange.Checked = false; }
+
+
+                if (objSelfEmployedIncome2.employeeofanpost.ToUpper() == "YES")
+                { chk_employeeofanpost.Checked = true; }
+                else
+                { chk_employeeofanpost.Checked = false; }
+
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome2.specreliefcap.ToString("#,###,###,##0").ToString();
+                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome2.otherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome2.rctacctperiodchange.ToUpper() == "YES")
+                { chk_rctacctperiodchange.Checked = true; }
+                else
+                { chk_rctacctperiodchange.Checked = false; }
+
+
+
+                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome2.CAspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome2.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome2.Lspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome2.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome2.submitixblviaros.ToUpper() == "YES")
+                { chk_submitixblviaros.Checked = true; }
+                else
+                { chk_submitixblviaros.Checked = false; }
+
+                if (objSelfEmployedIncome2.regfarmpartner.ToUpper() == "YES")
+                { chk_regfarmpartner.Checked = true; }
+                else
+                { chk_regfarmpartner.Checked = false; }
+
+                if (objSelfEmployedIncome2.wholeorpartsharefarm.ToUpper() == "YES")
+                { chk_wholeorpartsharefarm.Checked = true; }
+                else
+                { chk_wholeorpartsharefarm.Checked = false; }
+
+                txt_stockrelief666_cy.Text = objSelfEmployedIncome2.stockrelief666.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667B_cy.Text = objSelfEmployedIncome2.stockrelief667B.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667C_cy.Text = objSelfEmployedIncome2.stockrelief667C.ToString("#,###,###,##0").ToString();
+                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome2.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome2.amountofunusedloss.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome2.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
+                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome2.amountoflossrelief.ToString("#,###,###,##0").ToString();
+
+                if (objSelfEmployedIncome2.datetradeceased != Convert.ToDateTime(null))
+                    dt_datetradeceased_cy.Text = objSelfEmployedIncome2.datetradeceased.Date.ToShortDateString();
+                else
+                    dt_datetradeceased_cy.Text = "";
+
+                if (objSelfEmployedIncome2.newbusinesscommencementdate != Convert.ToDateTime(null))
+                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome2.newbusinesscommencementdate.Date.ToShortDateString();
+                else
+                    dt_newbusinesscommencementdate_cy.Text = "";
+
+                if (objSelfEmployedIncome2.unemployedfortwelvemonths.ToUpper() == "YES")
+                { chk_unemployedfortwelvemonths_cy.Checked = true; }
+                else
+                { chk_unemployedfortwelvemonths_cy.Checked = false; }
+
+
+                if (objSelfEmployedIncome2.electToIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_electToIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_electToIncomeAvg.Checked = false;
+                }
+
+                if (objSelfEmployedIncome2.assessableProfitForYear.ToUpper() == "YES")
+                {
+                    chk_assessableProfitForYear.Checked = true;
+                }
+                else
+                {
+                    chk_assessableProfitForYear.Checked = false;
+                }
+
+                if (objSelfEmployedIncome2.withdrawFromIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_withdrawFromIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_withdrawFromIncomeAvg.Checked = false;
+                }
+
+
+                txt_livingCity_cy.Text = objSelfEmployedIncome2.livingCity.ToString("#,###,###,##0").ToString();
+                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome2.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
+                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome2.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
+
+                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome2.qualPremisesAddress;
+                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome2.aggQualExpendDetail;
+                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome2.serviceDescription);
+                txt_marketValuePrior_cy.Text = objSelfEmployedIncome2.marketValuePrior.ToString("#,###,###,##0").ToString();
+                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome2.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome2.currentRelevantLoss.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome2.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
+
+
+            
+                 GetPrevYearData(intTradeNo, objSelfEmployedIncome2.tradedes);
+            }
+            else if (intTradeNo == 3)
+            {
+                objSelfEmployedIncome3.InitDatabaseField();
+                objSelfEmployedIncome3 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
+
+                if (objSelfEmployedIncome3.accountsyear == 0)
+                    cmb_accountsyear.Text = "";
+                else
+                    cmb_accountsyear.Text = objSelfEmployedIncome3.accountsyear.ToString();
+
+                txt_addunused_cy.Text = objSelfEmployedIncome3.addunused.ToString("#,###,###,##0").ToString();
+                txt_adjustednetloss_cy.Text = objSelfEmployedIncome3.adjustednetloss.ToString("#,###,###,##0").ToString();
+                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome3.adjustednetprofit.ToString("#,###,###,##0").ToString();
+                txt_adjustedprofits.Text = objSelfEmployedIncome3.adjustedprofits.ToString("#,###,###,##0").ToString();
+                txt_assets_cy.Text = objSelfEmployedIncome3.assets.ToString("#,###,###,##0").ToString();
+                txt_assetsneg_cy.Text = objSelfEmployedIncome3.assetsneg.ToString("#,###,###,##0").ToString();
+                txt_balcharges_cy.Text = objSelfEmployedIncome3.balcharges.ToString("#,###,###,##0").ToString();
+                txt_bankcredit_cy.Text = objSelfEmployedIncome3.bankcredit.ToString("#,###,###,##0").ToString();
+                txt_bankdebit_cy.Text = objSelfEmployedIncome3.bankdebit.ToString("#,###,###,##0").ToString();
+                txt_capitalintroduced_cy.Text = objSelfEmployedIncome3.capitalintroduced.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome3.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome3.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
+                txt_closingbalance_cy.Text = objSelfEmployedIncome3.closingbalance.ToString("#,###,###,##0").ToString();
+                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome3.closingbalanceneg.ToString("#,###,###,##0").ToString();
+                txt_consproffees_cy.Text = objSelfEmployedIncome3.consproffees.ToString("#,###,###,##0").ToString();
+                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome3.creditorsaccruals.ToString("#,###,###,##0").ToString();
+                txt_currentloss_cy.Text = objSelfEmployedIncome3.currentloss.ToString("#,###,###,##0").ToString();
+                txt_debtors_cy.Text = objSelfEmployedIncome3.debtors.ToString("#,###,###,##0").ToString();
+                txt_depreciation_cy.Text = objSelfEmployedIncome3.depreciation.ToString("#,###,###,##0").ToString();
+                txt_donation_cy.Text = objSelfEmployedIncome3.donation.ToString("#,###,###,##0").ToString();
+                txt_drawings_cy.Text = objSelfEmployedIncome3.drawings.ToString("#,###,###,##0").ToString();
+                txt_expensesother_cy.Text = objSelfEmployedIncome3.expensesother.ToString("#,###,###,##0").ToString();
+                txt_gainssaleassets_cy.Text = objSelfEmployedIncome3.gainssaleassets.ToString("#,###,###,##0").ToString();
+                txt_govnreceipts_cy.Text = objSelfEmployedIncome3.govnreceipts.ToString("#,###,###,##0").ToString();
+                txt_machinery_cy.Text = objSelfEmployedIncome3.machinery.ToString("#,###,###,##0").ToString();
+                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome3.lightheatphoneless250.ToString("#,###,###,##0").ToString();
+                txt_loss_cy.Text = objSelfEmployedIncome3.loss.ToString("#,###,###,##0").ToString();
+                txt_losssaleassets_cy.Text = objSelfEmployedIncome3.losssaleassets.ToString("#,###,###,##0").ToString();
+                txt_industrial_cy.Text = objSelfEmployedIncome3.industrial.ToString("#,###,###,##0").ToString();
+                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome3.motorexpenseless250.ToString("#,###,###,##0").ToString();
+                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome3.motortravelsubsist.ToString("#,###,###,##0").ToString();
+                txt_other_cy.Text = objSelfEmployedIncome3.other.ToString("#,###,###,##0").ToString();
+                txt_farmnitrates_cy.Text = objSelfEmployedIncome3.farmnitrates.ToString("#,###,###,##0").ToString();
+                txt_rezoninggains.Text = objSelfEmployedIncome3.rezoninggains.ToString("#,###,###,##0").ToString();
+                txt_otherincome_cy.Text = objSelfEmployedIncome3.otherincome.ToString("#,###,###,##0").ToString();
+                txt_partnershipppsn.Text = objSelfEmployedIncome3.partnershipppsn.ToString();
+                txt_priorloss_cy.Text = objSelfEmployedIncome3.priorloss.ToString("#,###,###,##0").ToString();
+                txt_profit_cy.Text = objSelfEmployedIncome3.profit.ToString("#,###,###,##0").ToString();
+                txt_profitsassessed.Text = objSelfEmployedIncome3.profitsassessed.ToString("#,###,###,##0").ToString();
+                txt_profityear_cy.Text = objSelfEmployedIncome3.profityear.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome3.provisionbaddebts.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome3.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
+
+                txt_pswt_cy.Text = objSelfEmployedIncome3.pswt.ToString("#,###,###,###0.##").ToString();
+                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome3.amountofprsipaid.ToString("#,###,##,#0").ToString();
+                txt_purchases_cy.Text = objSelfEmployedIncome3.purchases.ToString("#,###,###,##0").ToString();
+                txt_repairsrenewals_cy.Text = objSelfEmployedIncome3.repairsrenewals.ToString("#,###,###,##0").ToString();
+                txt_sales_cy.Text = objSelfEmployedIncome3.sales.ToString("#,###,###,##0").ToString();
+                txt_staffcosts_cy.Text = objSelfEmployedIncome3.staffcosts.ToString("#,###,###,##0").ToString();
+                txt_stock_cy.Text = objSelfEmployedIncome3.stock.ToString("#,###,###,##0").ToString();
+                txt_subcontractors_cy.Text = objSelfEmployedIncome3.subcontractors.ToString("#,###,###,##0").ToString();
+                txt_taxcreditors_cy.Text = objSelfEmployedIncome3.taxcreditors.ToString("#,###,###,##0").ToString();
+                txt_tradeprofit_cy.Text = objSelfEmployedIncome3.tradeprofit.ToString("#,###,###,##0").ToString();
+
+                txt_unusedcap_cy.Text = objSelfEmployedIncome3.unusedcap.ToString("#,###,###,##0").ToString();
+
+                txt_taxcredloss_cy.Text = objSelfEmployedIncome3.taxcredloss.ToString("#,###,###,##0").ToString();
+                txt_taxpayloss_cy.Text = objSelfEmployedIncome3.taxpayloss.ToString("#,###,###,##0").ToString();
+                txt_totalloss_cy.Text = objSelfEmployedIncome3.totalloss.ToString("#,###,###,##0").ToString();
+                medit_additionalnotetext.Text = objSelfEmployedIncome3.additionalnotetext.ToString();
+                medit_tradedes.Text = objSelfEmployedIncome3.tradedes.ToString();
+
+                if (objSelfEmployedIncome3.incomeforself.ToUpper() == "YES")
+                { chk_incomeforself.Checked = true; }
+                else
+                { chk_incomeforself.Checked = false; }
+                if (objSelfEmployedIncome3.incomeforspouse.ToUpper() == "YES")
+                { chk_incomeforspouse.Checked = true; }
+                else
+                { chk_incomeforspouse.Checked = false; }
+                if (objSelfEmployedIncome3.cessationoftrade.ToUpper() == "YES")
+                { chk_cessationoftrade.Checked = true; }
+                else
+                { chk_cessationoftrade.Checked = false; }
+                if (objSelfEmployedIncome3.havechangedperiod.ToUpper() == "YES")
+                { chk_havechangedperiod.Checked = true; }
+                else
+                { chk_havechangedperiod.Checked = false; }
+                if (objSelfEmployedIncome3.propertyincentive.ToUpper() == "YES")
+                { chk_propertyincentive.Checked = true; }
+                else
+                { chk_propertyincentive.Checked = false; }
+
+                if (objSelfEmployedIncome3.accountsfrom != Convert.ToDateTime(null))
+                    dt_accountsfrom.Text = objSelfEmployedIncome3.accountsfrom.Date.ToShortDateString();
+                else
+                    dt_accountsfrom.Text = "";
+
+                if (objSelfEmployedIncome3.accountsto != Convert.ToDateTime(null))
+                    dt_accountsto.Text = objSelfEmployedIncome3.accountsto.Date.ToShortDateString();
+                else
+                    dt_accountsto.Text = "";
+
+                if (objSelfEmployedIncome3.cease != Convert.ToDateTime(null))
+                    dt_cease.Text = objSelfEmployedIncome3.cease.Date.ToShortDateString();
+                else
+                    dt_cease.Text = "";
+
+                txt_stallionfees_cy.Text = objSelfEmployedIncome3.stallionfees.ToString("#,###,###,##0").ToString();
+                txt_greyhoundfees_cy.Text = objSelfEmployedIncome3.greyhoundfees.ToString("#,###,###,##0").ToString();
+                if (objSelfEmployedIncome3.nonactivepartner.ToUpper() == "YES")
+                { chk_nonactivepartner.Checked = true; }
+                else
+                { chk_nonactivepartner.Checked = false; }
+                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome3.unusedcapnotded.ToString("#,###,###,##0").ToString();
+
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome3.specreliefcap.ToString("#,###,###,##0").ToString();
+                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome3.otherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome3.rctacctperiodchange.ToUpper() == "YES")
+                { chk_rctacctperiodchange.Checked = true; }
+                else
+                { chk_rctacctperiodchange.Checked = false; }
+
+
+                if (objSelfEmployedIncome3.employeeofanpost.ToUpper() == "YES")
+                { chk_employeeofanpost.Checked = true; }
+                else
+                { chk_employeeofanpost.Checked = false; }
+
+
+                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome3.CAspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome3.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome3.Lspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome3.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome3.submitixblviaros.ToUpper() == "YES")
+                { chk_submitixblviaros.Checked = true; }
+                else
+                { chk_submitixblviaros.Checked = false; }
+
+                if (objSelfEmployedIncome3.regfarmpartner.ToUpper() == "YES")
+                { chk_regfarmpartner.Checked = true; }
+                else
+                { chk_regfarmpartner.Checked = false; }
+
+                if (objSelfEmployedIncome3.wholeorpartsharefarm.ToUpper() == "YES")
+                { chk_wholeorpartsharefarm.Checked = true; }
+                else
+                { chk_wholeorpartsharefarm.Checked = false; }
+
+                txt_stockrelief666_cy.Text = objSelfEmployedIncome3.stockrelief666.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667B_cy.Text = objSelfEmployedIncome3.stockrelief667B.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667C_cy.Text = objSelfEmployedIncome3.stockrelief667C.ToString("#,###,###,##0").ToString();
+                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome3.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome3.amountofunusedloss.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome3.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
+                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome3.amountoflossrelief.ToString("#,###,###,##0").ToString();
+
+                if (objSelfEmployedIncome3.datetradeceased != Convert.ToDateTime(null))
+                    dt_datetradeceased_cy.Text = objSelfEmployedIncome3.datetradeceased.Date.ToShortDateString();
+                else
+                    dt_datetradeceased_cy.Text = "";
+
+                if (objSelfEmployedIncome3.newbusinesscommencementdate != Convert.ToDateTime(null))
+                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome3.newbusinesscommencementdate.Date.ToShortDateString();
+                else
+                    dt_newbusinesscommencementdate_cy.Text = "";
+
+                if (objSelfEmployedIncome3.unemployedfortwelvemonths.ToUpper() == "YES")
+                { chk_unemployedfortwelvemonths_cy.Checked = true; }
+                else
+                { chk_unemployedfortwelvemonths_cy.Checked = false; }
+
+
+
+                if (objSelfEmployedIncome3.electToIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_electToIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_electToIncomeAvg.Checked = false;
+                }
+
+                if (objSelfEmployedIncome3.assessableProfitForYear.ToUpper() == "YES")
+                {
+                    chk_assessableProfitForYear.Checked = true;
+                }
+                else
+                {
+                    chk_assessableProfitForYear.Checked = false;
+                }
+
+                if (objSelfEmployedIncome3.withdrawFromIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_withdrawFromIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_withdrawFromIncomeAvg.Checked = false;
+                }
+
+                txt_livingCity_cy.Text = objSelfEmployedIncome3.livingCity.ToString("#,###,###,##0").ToString();
+                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome3.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
+                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome3.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
+                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome3.qualPremisesAddress;
+                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome3.aggQualExpendDetail;
+                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome3.serviceDescription);
+                txt_marketValuePrior_cy.Text = objSelfEmployedIncome3.marketValuePrior.ToString("#,###,###,##0").ToString();
+                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome3.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome3.currentRelevantLoss.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome3.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
+
+
+
+                GetPrevYearData(intTradeNo, objSelfEmployedIncome3.tradedes);
+            }
+            else if (intTradeNo == 4)
+            {
+                objSelfEmployedIncome4.InitDatabaseField();
+                objSelfEmployedIncome4 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
+
+                if (objSelfEmployedIncome4.accountsyear == 0)
+                    cmb_accountsyear.Text = "";
+                else
+                    cmb_accountsyear.Text = objSelfEmployedIncome4.accountsyear.ToString();
+
+                txt_addunused_cy.Text = objSelfEmployedIncome4.addunused.ToString("#,###,###,##0").ToString();
+                txt_adjustednetloss_cy.Text = objSelfEmployedIncome4.adjustednetloss.ToString("#,###,###,##0").ToString();
+                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome4.adjustednetprofit.ToString("#,###,###,##0").ToString();
+                txt_adjustedprofits.Text = objSelfEmployedIncome4.adjustedprofits.ToString("#,###,###,##0").ToString();
+                txt_assets_cy.Text = objSelfEmployedIncome4.assets.ToString("#,###,###,##0").ToString();
+                txt_assetsneg_cy.Text = objSelfEmployedIncome4.assetsneg.ToString("#,###,###,##0").ToString();
+                txt_balcharges_cy.Text = objSelfEmployedIncome4.balcharges.ToString("#,###,###,##0").ToString();
+                txt_bankcredit_cy.Text = objSelfEmployedIncome4.bankcredit.ToString("#,###,###,##0").ToString();
+                txt_bankdebit_cy.Text = objSelfEmployedIncome4.bankdebit.ToString("#,###,###,##0").ToString();
+                txt_capitalintroduced_cy.Text = objSelfEmployedIncome4.capitalintroduced.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome4.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome4.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
+                txt_closingbalance_cy.Text = objSelfEmployedIncome4.closingbalance.ToString("#,###,###,##0").ToString();
+                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome4.closingbalanceneg.ToString("#,###,###,##0").ToString();
+                txt_consproffees_cy.Text = objSelfEmployedIncome4.consproffees.ToString("#,###,###,##0").ToString();
+                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome4.creditorsaccruals.ToString("#,###,###,##0").ToString();
+                txt_currentloss_cy.Text = objSelfEmployedIncome4.currentloss.ToString("#,###,###,##0").ToString();
+                txt_debtors_cy.Text = objSelfEmployedIncome4.debtors.ToString("#,###,###,##0").ToString();
+                txt_depreciation_cy.Text = objSelfEmployedIncome4.depreciation.ToString("#,###,###,##0").ToString();
+                txt_donation_cy.Text = objSelfEmployedIncome4.donation.ToString("#,###,###,##0").ToString();
+                txt_drawings_cy.Text = objSelfEmployedIncome4.drawings.ToString("#,###,###,##0").ToString();
+                txt_expensesother_cy.Text = objSelfEmployedIncome4.expensesother.ToString("#,###,###,##0").ToString();
+                txt_gainssaleassets_cy.Text = objSelfEmployedIncome4.gainssaleassets.ToString("#,###,###,##0").ToString();
+                txt_govnreceipts_cy.Text = objSelfEmployedIncome4.govnreceipts.ToString("#,###,###,##0").ToString();
+
+                txt_machinery_cy.Text = objSelfEmployedIncome4.machinery.ToString("#,###,###,##0").ToString();
+
+
+                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome4.lightheatphoneless250.ToString("#,###,###,##0").ToString();
+
+
+                txt_loss_cy.Text = objSelfEmployedIncome4.loss.ToString("#,###,###,##0").ToString();
+                txt_losssaleassets_cy.Text = objSelfEmployedIncome4.losssaleassets.ToString("#,###,###,##0").ToString();
+                txt_industrial_cy.Text = objSelfEmployedIncome4.industrial.ToString("#,###,###,##0").ToString();
+                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome4.motorexpenseless250.ToString("#,###,###,##0").ToString();
+
+
+                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome4.motortravelsubsist.ToString("#,###,###,##0").ToString();
+                txt_other_cy.Text = objSelfEmployedIncome4.other.ToString("#,###,###,##0").ToString();
+                txt_farmnitrates_cy.Text = objSelfEmployedIncome4.farmnitrates.ToString("#,###,###,##0").ToString();
+                txt_rezoninggains.Text = objSelfEmployedIncome4.rezoninggains.ToString("#,###,###,##0").ToString();
+                txt_otherincome_cy.Text = objSelfEmployedIncome4.otherincome.ToString("#,###,###,##0").ToString();
+                txt_partnershipppsn.Text = objSelfEmployedIncome4.partnershipppsn.ToString();
+                txt_priorloss_cy.Text = objSelfEmployedIncome4.priorloss.ToString("#,###,###,##0").ToString();
+                txt_profit_cy.Text = objSelfEmployedIncome4.profit.ToString("#,###,###,##0").ToString();
+                txt_profitsassessed.Text = objSelfEmployedIncome4.profitsassessed.ToString("#,###,###,##0").ToString();
+                txt_profityear_cy.Text = objSelfEmployedIncome4.profityear.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome4.provisionbaddebts.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome4.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
+
+
+
+
+                txt_pswt_cy.Text = objSelfEmployedIncome4.pswt.ToString("#,###,###,###0.##").ToString();
+                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome4.amountofprsipaid.ToString("#,###,##,#0").ToString();
+
+                txt_purchases_cy.Text = objSelfEmployedIncome4.purchases.ToString("#,###,###,##0").ToString();
+
+
+
+
+                txt_repairsrenewals_cy.Text = objSelfEmployedIncome4.repairsrenewals.ToString("#,###,###,##0").ToString();
+                txt_sales_cy.Text = objSelfEmployedIncome4.sales.ToString("#,###,###,##0").ToString();
+                txt_staffcosts_cy.Text = objSelfEmployedIncome4.staffcosts.ToString("#,###,###,##0").ToString();
+
+                txt_stock_cy.Text = objSelfEmployedIncome4.stock.ToString("#,###,###,##0").ToString();
+
+                txt_subcontractors_cy.Text = objSelfEmployedIncome4.subcontractors.ToString("#,###,###,##0").ToString();
+                txt_taxcreditors_cy.Text = objSelfEmployedIncome4.taxcreditors.ToString("#,###,###,##0").ToString();
+                txt_tradeprofit_cy.Text = objSelfEmployedIncome4.tradeprofit.ToString("#,###,###,##0").ToString();
+
+                txt_unusedcap_cy.Text = objSelfEmployedIncome4.unusedcap.ToString("#,###,###,##0").ToString();
+
+                txt_taxcredloss_cy.Text = objSelfEmployedIncome4.taxcredloss.ToString("#,###,###,##0").ToString();
+                txt_taxpayloss_cy.Text = objSelfEmployedIncome4.taxpayloss.ToString("#,###,###,##0").ToString();
+                txt_totalloss_cy.Text = objSelfEmployedIncome4.totalloss.ToString("#,###,###,##0").ToString();
+                medit_additionalnotetext.Text = objSelfEmployedIncome4.additionalnotetext.ToString();
+                medit_tradedes.Text = objSelfEmployedIncome4.tradedes.ToString();
+
+                if (objSelfEmployedIncome4.incomeforself.ToUpper() == "YES")
+                { chk_incomeforself.Checked = true; }
+                else
+                { chk_incomeforself.Checked = false; }
+                if (objSelfEmployedIncome4.incomeforspouse.ToUpper() == "YES")
+                { chk_incomeforspouse.Checked = true; }
+                else
+                { chk_incomeforspouse.Checked = false; }
+                if (objSelfEmployedIncome4.cessationoftrade.ToUpper() == "YES")
+                { chk_cessationoftrade.Checked = true; }
+                else
+                { chk_cessationoftrade.Checked = false; }
+                if (objSelfEmployedIncome4.havechangedperiod.ToUpper() == "YES")
+                { chk_havechangedperiod.Checked = true; }
+                else
+                { chk_havechangedperiod.Checked = false; }
+                if (objSelfEmployedIncome4.propertyincentive.ToUpper() == "YES")
+                { chk_propertyincentive.Checked = true; }
+                else
+                { chk_propertyincentive.Checked = false; }
+
+                if (objSelfEmployedIncome4.accountsfrom != Convert.ToDateTime(null))
+                    dt_accountsfrom.Text = objSelfEmployedIncome4.accountsfrom.Date.ToShortDateString();
+                else
+                    dt_accountsfrom.Text = "";
+
+                if (objSelfEmployedIncome4.accountsto != Convert.ToDateTime(null))
+                    dt_accountsto.Text = objSelfEmployedIncome4.accountsto.Date.ToShortDateString();
+                else
+                    dt_accountsto.Text = "";
+
+                if (objSelfEmployedIncome4.cease != Convert.ToDateTime(null))
+                    dt_cease.Text = objSelfEmployedIncome4.cease.Date.ToShortDateString();
+                else
+                    dt_cease.Text = "";
+
+
+
+                txt_stallionfees_cy.Text = objSelfEmployedIncome4.stallionfees.ToString("#,###,###,##0").ToString();
+                txt_greyhoundfees_cy.Text = objSelfEmployedIncome4.greyhoundfees.ToString("#,###,###,##0").ToString();
+                if (objSelfEmployedIncome4.nonactivepartner.ToUpper() == "YES")
+                { chk_nonactivepartner.Checked = true; }
+                else
+                { chk_nonactivepartner.Checked = false; }
+                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome4.unusedcapnotded.ToString("#,###,###,##0").ToString();
+
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome4.specreliefcap.ToString("#,###,###,##0").ToString();
+                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome4.otherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome4.rctacctperiodchange.ToUpper() == "YES")
+                { chk_rctacctperiodchange.Checked = true; }
+                else
+                { chk_rctacctperiodchange.Checked = false; }
+
+
+                if (objSelfEmployedIncome4.employeeofanpost.ToUpper() == "YES")
+                { chk_employeeofanpost.Checked = true; }
+                else
+                { chk_employeeofanpost.Checked = false; }
+
+
+
+                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome4.CAspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome4.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome4.Lspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome4.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome4.submitixblviaros.ToUpper() == "YES")
+                { chk_submitixblviaros.Checked = true; }
+                else
+                { chk_submitixblviaros.Checked = false; }
+
+                if (objSelfEmployedIncome4.regfarmpartner.ToUpper() == "YES")
+                { chk_regfarmpartner.Checked = true; }
+                else
+                { chk_regfarmpartner.Checked = false; }
+
+                if (objSelfEmployedIncome4.wholeorpartsharefarm.ToUpper() == "YES")
+                { chk_wholeorpartsharefarm.Checked = true; }
+                else
+                { chk_wholeorpartsharefarm.Checked = false; }
+
+                txt_stockrelief666_cy.Text = objSelfEmployedIncome4.stockrelief666.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667B_cy.Text = objSelfEmployedIncome4.stockrelief667B.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667C_cy.Text = objSelfEmployedIncome4.stockrelief667C.ToString("#,###,###,##0").ToString();
+                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome4.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome4.amountofunusedloss.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome4.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
+                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome4.amountoflossrelief.ToString("#,###,###,##0").ToString();
+
+                if (objSelfEmployedIncome4.datetradeceased != Convert.ToDateTime(null))
+                    dt_datetradeceased_cy.Text = objSelfEmployedIncome4.datetradeceased.Date.ToShortDateString();
+                else
+                    dt_datetradeceased_cy.Text = "";
+
+                if (objSelfEmployedIncome4.newbusinesscommencementdate != Convert.ToDateTime(null))
+                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome4.newbusinesscommencementdate.Date.ToShortDateString();
+                else
+                    dt_newbusinesscommencementdate_cy.Text = "";
+
+                if (objSelfEmployedIncome4.unemployedfortwelvemonths.ToUpper() == "YES")
+                { chk_unemployedfortwelvemonths_cy.Checked = true; }
+                else
+                { chk_unemployedfortwelvemonths_cy.Checked = false; }
+
+                if (objSelfEmployedIncome4.electToIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_electToIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_electToIncomeAvg.Checked = false;
+                }
+
+                if (objSelfEmployedIncome4.assessableProfitForYear.ToUpper() == "YES")
+                {
+                    chk_assessableProfitForYear.Checked = true;
+                }
+                else
+                {
+                    chk_assessableProfitForYear.Checked = false;
+                }
+
+                if (objSelfEmployedIncome4.withdrawFromIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_withdrawFromIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_withdrawFromIncomeAvg.Checked = false;
+                }
+
+                txt_livingCity_cy.Text = objSelfEmployedIncome4.livingCity.ToString("#,###,###,##0").ToString();
+                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome4.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
+                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome4.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
+                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome4.qualPremisesAddress;
+                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome4.aggQualExpendDetail;
+                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome4.serviceDescription);
+                txt_marketValuePrior_cy.Text = objSelfEmployedIncome4.marketValuePrior.ToString("#,###,###,##0").ToString();
+                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome4.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
+               
+                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome4.currentRelevantLoss.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome4.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
+
+
+
+                GetPrevYearData(intTradeNo, objSelfEmployedIncome4.tradedes);
+            }
+
+            else if (intTradeNo == 5)
+            {
+                objSelfEmployedIncome5.InitDatabaseField();
+                objSelfEmployedIncome5 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
+
+
+                if (objSelfEmployedIncome5.accountsyear == 0)
+                    cmb_accountsyear.Text = "";
+                else
+                    cmb_accountsyear.Text = objSelfEmployedIncome5.accountsyear.ToString();
+                txt_addunused_cy.Text = objSelfEmployedIncome5.addunused.ToString("#,###,###,##0").ToString();
+                txt_adjustednetloss_cy.Text = objSelfEmployedIncome5.adjustednetloss.ToString("#,###,###,##0").ToString();
+                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome5.adjustednetprofit.ToString("#,###,###,##0").ToString();
+                txt_adjustedprofits.Text = objSelfEmployedIncome5.adjustedprofits.ToString("#,###,###,##0").ToString();
+                txt_assets_cy.Text = objSelfEmployedIncome5.assets.ToString("#,###,###,##0").ToString();
+                txt_assetsneg_cy.Text = objSelfEmployedIncome5.assetsneg.ToString("#,###,###,##0").ToString();
+                txt_balcharges_cy.Text = objSelfEmployedIncome5.balcharges.ToString("#,###,###,##0").ToString();
+                txt_bankcredit_cy.Text = objSelfEmployedIncome5.bankcredit.ToString("#,###,###,##0").ToString();
+                txt_bankdebit_cy.Text = objSelfEmployedIncome5.bankdebit.ToString("#,###,###,##0").ToString();
+                txt_capitalintroduced_cy.Text = objSelfEmployedIncome5.capitalintroduced.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome5.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome5.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
+                txt_closingbalance_cy.Text = objSelfEmployedIncome5.closingbalance.ToString("#,###,###,##0").ToString();
+                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome5.closingbalanceneg.ToString("#,###,###,##0").ToString();
+                txt_consproffees_cy.Text = objSelfEmployedIncome5.consproffees.ToString("#,###,###,##0").ToString();
+                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome5.creditorsaccruals.ToString("#,###,###,##0").ToString();
+                txt_currentloss_cy.Text = objSelfEmployedIncome5.currentloss.ToString("#,###,###,##0").ToString();
+                txt_debtors_cy.Text = objSelfEmployedIncome5.debtors.ToString("#,###,###,##0").ToString();
+                txt_depreciation_cy.Text = objSelfEmployedIncome5.depreciation.ToString("#,###,###,##0").ToString();
+                txt_donation_cy.Text = objSelfEmployedIncome5.donation.ToString("#,###,###,##0").ToString();
+                txt_drawings_cy.Text = objSelfEmployedIncome5.drawings.ToString("#,###,###,##0").ToString();
+                txt_expensesother_cy.Text = objSelfEmployedIncome5.expensesother.ToString("#,###,###,##0").ToString();
+                txt_gainssaleassets_cy.Text = objSelfEmployedIncome5.gainssaleassets.ToString("#,###,###,##0").ToString();
+                txt_govnreceipts_cy.Text = objSelfEmployedIncome5.govnreceipts.ToString("#,###,###,##0").ToString();
+                txt_machinery_cy.Text = objSelfEmployedIncome5.machinery.ToString("#,###,###,##0").ToString();
+
+                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome5.lightheatphoneless250.ToString("#,###,###,##0").ToString();
+
+                txt_loss_cy.Text = objSelfEmployedIncome5.loss.ToString("#,###,###,##0").ToString();
+                txt_losssaleassets_cy.Text = objSelfEmployedIncome5.losssaleassets.ToString("#,###,###,##0").ToString();
+                txt_industrial_cy.Text = objSelfEmployedIncome5.industrial.ToString("#,###,###,##0").ToString();
+                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome5.motorexpenseless250.ToString("#,###,###,##0").ToString();
+
+                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome5.motortravelsubsist.ToString("#,###,###,##0").ToString();
+                txt_other_cy.Text = objSelfEmployedIncome5.other.ToString("#,###,###,##0").ToString();
+                txt_farmnitrates_cy.Text = objSelfEmployedIncome5.farmnitrates.ToString("#,###,###,##0").ToString();
+                txt_rezoninggains.Text = objSelfEmployedIncome5.rezoninggains.ToString("#,###,###,##0").ToString();
+                txt_otherincome_cy.Text = objSelfEmployedIncome5.otherincome.ToString("#,###,###,##0").ToString();
+                txt_partnershipppsn.Text = objSelfEmployedIncome5.partnershipppsn.ToString();
+                txt_priorloss_cy.Text = objSelfEmployedIncome5.priorloss.ToString("#,###,###,##0").ToString();
+                txt_profit_cy.Text = objSelfEmployedIncome5.profit.ToString("#,###,###,##0").ToString();
+                txt_profitsassessed.Text = objSelfEmployedIncome5.profitsassessed.ToString("#,###,###,##0").ToString();
+                txt_profityear_cy.Text = objSelfEmployedIncome5.profityear.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome5.provisionbaddebts.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome5.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
+
+
+                txt_pswt_cy.Text = objSelfEmployedIncome5.pswt.ToString("#,###,###,###0.##").ToString();
+                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome5.amountofprsipaid.ToString("#,###,##,#0").ToString();
+                txt_purchases_cy.Text = objSelfEmployedIncome5.purchases.ToString("#,###,###,##0").ToString();
+                txt_repairsrenewals_cy.Text = objSelfEmployedIncome5.repairsrenewals.ToString("#,###,###,##0").ToString();
+                txt_sales_cy.Text = objSelfEmployedIncome5.sales.ToString("#,###,###,##0").ToString();
+                txt_staffcosts_cy.Text = objSelfEmployedIncome5.staffcosts.ToString("#,###,###,##0").ToString();
+                txt_stock_cy.Text = objSelfEmployedIncome5.stock.ToString("#,###,###,##0").ToString();
+                txt_subcontractors_cy.Text = objSelfEmployedIncome5.subcontractors.ToString("#,###,###,##0").ToString();
+                txt_taxcreditors_cy.Text = objSelfEmployedIncome5.taxcreditors.ToString("#,###,###,##0").ToString();
+                txt_tradeprofit_cy.Text = objSelfEmployedIncome5.tradeprofit.ToString("#,###,###,##0").ToString();
+                txt_unusedcap_cy.Text = objSelfEmployedIncome5.unusedcap.ToString("#,###,###,##0").ToString();
+                txt_taxcredloss_cy.Text = objSelfEmployedIncome5.taxcredloss.ToString("#,###,###,##0").ToString();
+                txt_taxpayloss_cy.Text = objSelfEmployedIncome5.taxpayloss.ToString("#,###,###,##0").ToString();
+                txt_totalloss_cy.Text = objSelfEmployedIncome5.totalloss.ToString("#,###,###,##0").ToString();
+                medit_additionalnotetext.Text = objSelfEmployedIncome5.additionalnotetext.ToString();
+                medit_tradedes.Text = objSelfEmployedIncome5.tradedes.ToString();
+
+                if (objSelfEmployedIncome5.incomeforself.ToUpper() == "YES")
+                { chk_incomeforself.Checked = true; }
+                else
+                { chk_incomeforself.Checked = false; }
+                if (objSelfEmployedIncome5.incomeforspouse.ToUpper() == "YES")
+                { chk_incomeforspouse.Checked = true; }
+                else
+                { chk_incomeforspouse.Checked = false; }
+                if (objSelfEmployedIncome5.cessationoftrade.ToUpper() == "YES")
+                { chk_cessationoftrade.Checked = true; }
+                else
+                { chk_cessationoftrade.Checked = false; }
+                if (objSelfEmployedIncome5.havechangedperiod.ToUpper() == "YES")
+                { chk_havechangedperiod.Checked = true; }
+                else
+                { chk_havechangedperiod.Checked = false; }
+                if (objSelfEmployedIncome5.propertyincentive.ToUpper() == "YES")
+                { chk_propertyincentive.Checked = true; }
+                else
+                { chk_propertyincentive.Checked = false; }
+
+                if (objSelfEmployedIncome5.accountsfrom != Convert.ToDateTime(null))
+                    dt_accountsfrom.Text = objSelfEmployedIncome5.accountsfrom.Date.ToShortDateString();
+                else
+                    dt_accountsfrom.Text = "";
+
+                if (objSelfEmployedIncome5.accountsto != Convert.ToDateTime(null))
+                    dt_accountsto.Text = objSelfEmployedIncome5.accountsto.Date.ToShortDateString();
+                else
+                    dt_accountsto.Text = "";
+
+                if (objSelfEmployedIncome5.cease != Convert.ToDateTime(null))
+                    dt_cease.Text = objSelfEmployedIncome5.cease.Date.ToShortDateString();
+                else
+                    dt_cease.Text = "";
+
+                txt_stallionfees_cy.Text = objSelfEmployedIncome5.stallionfees.ToString("#,###,###,##0").ToString();
+                txt_greyhoundfees_cy.Text = objSelfEmployedIncome5.greyhoundfees.ToString("#,###,###,##0").ToString();
+                if (objSelfEmployedIncome5.nonactivepartner.ToUpper() == "YES")
+                { chk_nonactivepartner.Checked = true; }
+                else
+                { chk_nonactivepartner.Checked = false; }
+                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome5.unusedcapnotded.ToString("#,###,###,##0").ToString();
+
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome5.specreliefcap.ToString("#,###,###,##0").ToString();
+                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome5.otherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome5.rctacctperiodchange.ToUpper() == "YES")
+                { chk_rctacctperiodchange.Checked = true; }
+                else
+                { chk_rctacctperiodchange.Checked = false; }
+
+
+                if (objSelfEmployedIncome5.employeeofanpost.ToUpper() == "YES")
+                { chk_employeeofanpost.Checked = true; }
+                else
+                { chk_employeeofanpost.Checked = false; }
+
+
+                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome5.CAspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome5.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome5.Lspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome5.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome5.submitixblviaros.ToUpper() == "YES")
+                { chk_submitixblviaros.Checked = true; }
+                else
+                { chk_submitixblviaros.Checked = false; }
+
+                if (objSelfEmployedIncome5.regfarmpartner.ToUpper() == "YES")
+                { chk_regfarmpartner.Checked = true; }
+                else
+                { chk_regfarmpartner.Checked = false; }
+
+                if (objSelfEmployedIncome5.wholeorpartsharefarm.ToUpper() == "YES")
+                { chk_wholeorpartsharefarm.Checked = true; }
+                else
+                { chk_wholeorpartsharefarm.Checked = false; }
+
+                txt_stockrelief666_cy.Text = objSelfEmployedIncome5.stockrelief666.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667B_cy.Text = objSelfEmployedIncome5.stockrelief667B.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667C_cy.Text = objSelfEmployedIncome5.stockrelief667C.ToString("#,###,###,##0").ToString();
+                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome5.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome5.amountofunusedloss.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome5.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
+                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome5.amountoflossrelief.ToString("#,###,###,##0").ToString();
+
+                if (objSelfEmployedIncome5.datetradeceased != Convert.ToDateTime(null))
+                    dt_datetradeceased_cy.Text = objSelfEmployedIncome5.datetradeceased.Date.ToShortDateString();
+                else
+                    dt_datetradeceased_cy.Text = "";
+
+                if (objSelfEmployedIncome5.newbusinesscommencementdate != Convert.ToDateTime(null))
+                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome5.newbusinesscommencementdate.Date.ToShortDateString();
+                else
+                    dt_newbusinesscommencementdate_cy.Text = "";
+
+                if (objSelfEmployedIncome5.unemployedfortwelvemonths.ToUpper() == "YES")
+                { chk_unemployedfortwelvemonths_cy.Checked = true; }
+                else
+                { chk_unemployedfortwelvemonths_cy.Checked = false; }
+
+                if (objSelfEmployedIncome5.electToIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_electToIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_electToIncomeAvg.Checked = false;
+                }
+
+                if (objSelfEmployedIncome5.assessableProfitForYear.ToUpper() == "YES")
+                {
+                    chk_assessableProfitForYear.Checked = true;
+                }
+                else
+                {
+                    chk_assessableProfitForYear.Checked = false;
+                }
+
+                if (objSelfEmployedIncome5.withdrawFromIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_withdrawFromIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_withdrawFromIncomeAvg.Checked = false;
+                }
+
+                txt_livingCity_cy.Text = objSelfEmployedIncome5.livingCity.ToString("#,###,###,##0").ToString();
+                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome5.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
+                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome5.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
+                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome5.qualPremisesAddress;
+                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome5.aggQualExpendDetail;
+                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome5.serviceDescription);
+                txt_marketValuePrior_cy.Text = objSelfEmployedIncome5.marketValuePrior.ToString("#,###,###,##0").ToString();
+                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome5.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome5.currentRelevantLoss.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome5.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
+
+
+
+                GetPrevYearData(intTradeNo, objSelfEmployedIncome5.tradedes);
+            }
+            else if (intTradeNo == 6)
+            {
+                objSelfEmployedIncome6.InitDatabaseField();
+                objSelfEmployedIncome6 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
+
+                if (objSelfEmployedIncome6.accountsyear == 0)
+                    cmb_accountsyear.Text = "";
+                else
+                    cmb_accountsyear.Text = objSelfEmployedIncome6.accountsyear.ToString();
+
+                txt_addunused_cy.Text = objSelfEmployedIncome6.addunused.ToString("#,###,###,##0").ToString();
+                txt_adjustednetloss_cy.Text = objSelfEmployedIncome6.adjustednetloss.ToString("#,###,###,##0").ToString();
+                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome6.adjustednetprofit.ToString("#,###,###,##0").ToString();
+                txt_adjustedprofits.Text = objSelfEmployedIncome6.adjustedprofits.ToString("#,###,###,##0").ToString();
+                txt_assets_cy.Text = objSelfEmployedIncome6.assets.ToString("#,###,###,##0").ToString();
+                txt_assetsneg_cy.Text = objSelfEmployedIncome6.assetsneg.ToString("#,###,###,##0").ToString();
+                txt_balcharges_cy.Text = objSelfEmployedIncome6.balcharges.ToString("#,###,###,##0").ToString();
+                txt_bankcredit_cy.Text = objSelfEmployedIncome6.bankcredit.ToString("#,###,###,##0").ToString();
+                txt_bankdebit_cy.Text = objSelfEmployedIncome6.bankdebit.ToString("#,###,###,##0").ToString();
+                txt_capitalintroduced_cy.Text = objSelfEmployedIncome6.capitalintroduced.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome6.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome6.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
+                txt_closingbalance_cy.Text = objSelfEmployedIncome6.closingbalance.ToString("#,###,###,##0").ToString();
+                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome6.closingbalanceneg.ToString("#,###,###,##0").ToString();
+                txt_consproffees_cy.Text = objSelfEmployedIncome6.consproffees.ToString("#,###,###,##0").ToString();
+                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome6.creditorsaccruals.ToString("#,###,###,##0").ToString();
+                txt_currentloss_cy.Text = objSelfEmployedIncome6.currentloss.ToString("#,###,###,##0").ToString();
+                txt_debtors_cy.Text = objSelfEmployedIncome6.debtors.ToString("#,###,###,##0").ToString();
+                txt_depreciation_cy.Text = objSelfEmployedIncome6.depreciation.ToString("#,###,###,##0").ToString();
+                txt_donation_cy.Text = objSelfEmployedIncome6.donation.ToString("#,###,###,##0").ToString();
+                txt_drawings_cy.Text = objSelfEmployedIncome6.drawings.ToString("#,###,###,##0").ToString();
+                txt_expensesother_cy.Text = objSelfEmployedIncome6.expensesother.ToString("#,###,###,##0").ToString();
+                txt_gainssaleassets_cy.Text = objSelfEmployedIncome6.gainssaleassets.ToString("#,###,###,##0").ToString();
+                txt_govnreceipts_cy.Text = objSelfEmployedIncome6.govnreceipts.ToString("#,###,###,##0").ToString();
+
+                txt_machinery_cy.Text = objSelfEmployedIncome6.machinery.ToString("#,###,###,##0").ToString();
+
+                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome6.lightheatphoneless250.ToString("#,###,###,##0").ToString();
+
+                txt_loss_cy.Text = objSelfEmployedIncome6.loss.ToString("#,###,###,##0").ToString();
+                txt_losssaleassets_cy.Text = objSelfEmployedIncome6.losssaleassets.ToString("#,###,###,##0").ToString();
+                txt_industrial_cy.Text = objSelfEmployedIncome6.industrial.ToString("#,###,###,##0").ToString();
+                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome6.motorexpenseless250.ToString("#,###,###,##0").ToString();
+
+                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome6.motortravelsubsist.ToString("#,###,###,##0").ToString();
+                txt_other_cy.Text = objSelfEmployedIncome6.other.ToString("#,###,###,##0").ToString();
+                txt_farmnitrates_cy.Text = objSelfEmployedIncome6.farmnitrates.ToString("#,###,###,##0").ToString();
+                txt_rezoninggains.Text = objSelfEmployedIncome6.rezoninggains.ToString("#,###,###,##0").ToString();
+                txt_otherincome_cy.Text = objSelfEmployedIncome6.otherincome.ToString("#,###,###,##0").ToString();
+                txt_partnershipppsn.Text = objSelfEmployedIncome6.partnershipppsn.ToString();
+                txt_priorloss_cy.Text = objSelfEmployedIncome6.priorloss.ToString("#,###,###,##0").ToString();
+                txt_profit_cy.Text = objSelfEmployedIncome6.profit.ToString("#,###,###,##0").ToString();
+                txt_profitsassessed.Text = objSelfEmployedIncome6.profitsassessed.ToString("#,###,###,##0").ToString();
+                txt_profityear_cy.Text = objSelfEmployedIncome6.profityear.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome6.provisionbaddebts.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome6.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
+
+
+                txt_pswt_cy.Text = objSelfEmployedIncome6.pswt.ToString("#,###,###,###0.##").ToString();
+                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome6.amountofprsipaid.ToString("#,###,##,#0").ToString();
+                txt_purchases_cy.Text = objSelfEmployedIncome6.purchases.ToString("#,###,###,##0").ToString();
+                txt_repairsrenewals_cy.Text = objSelfEmployedIncome6.repairsrenewals.ToString("#,###,###,##0").ToString();
+                txt_sales_cy.Text = objSelfEmployedIncome6.sales.ToString("#,###,###,##0").ToString();
+                txt_staffcosts_cy.Text = objSelfEmployedIncome6.staffcosts.ToString("#,###,###,##0").ToString();
+                txt_stock_cy.Text = objSelfEmployedIncome6.stock.ToString("#,###,###,##0").ToString();
+                txt_subcontractors_cy.Text = objSelfEmployedIncome6.subcontractors.ToString("#,###,###,##0").ToString();
+                txt_taxcreditors_cy.Text = objSelfEmployedIncome6.taxcreditors.ToString("#,###,###,##0").ToString();
+                txt_tradeprofit_cy.Text = objSelfEmployedIncome6.tradeprofit.ToString("#,###,###,##0").ToString();
+                txt_unusedcap_cy.Text = objSelfEmployedIncome6.unusedcap.ToString("#,###,###,##0").ToString();
+                txt_taxcredloss_cy.Text = objSelfEmployedIncome6.taxcredloss.ToString("#,###,###,##0").ToString();
+                txt_taxpayloss_cy.Text = objSelfEmployedIncome6.taxpayloss.ToString("#,###,###,##0").ToString();
+                txt_totalloss_cy.Text = objSelfEmployedIncome6.totalloss.ToString("#,###,###,##0").ToString();
+                medit_additionalnotetext.Text = objSelfEmployedIncome6.additionalnotetext.ToString();
+                medit_tradedes.Text = objSelfEmployedIncome6.tradedes.ToString();
+
+                if (objSelfEmployedIncome6.incomeforself.ToUpper() == "YES")
+                { chk_incomeforself.Checked = true; }
+                else
+                { chk_incomeforself.Checked = false; }
+                if (objSelfEmployedIncome6.incomeforspouse.ToUpper() == "YES")
+                { chk_incomeforspouse.Checked = true; }
+                else
+                { chk_incomeforspouse.Checked = false; }
+                if (objSelfEmployedIncome6.cessationoftrade.ToUpper() == "YES")
+                { chk_cessationoftrade.Checked = true; }
+                else
+                { chk_cessationoftrade.Checked = false; }
+                if (objSelfEmployedIncome6.havechangedperiod.ToUpper() == "YES")
+                { chk_havechangedperiod.Checked = true; }
+                else
+                { chk_havechangedperiod.Checked = false; }
+                if (objSelfEmployedIncome6.propertyincentive.ToUpper() == "YES")
+                { chk_propertyincentive.Checked = true; }
+                else
+                { chk_propertyincentive.Checked = false; }
+
+                if (objSelfEmployedIncome6.accountsfrom != Convert.ToDateTime(null))
+                    dt_accountsfrom.Text = objSelfEmployedIncome6.accountsfrom.Date.ToShortDateString();
+                else
+                    dt_accountsfrom.Text = "";
+
+                if (objSelfEmployedIncome6.accountsto != Convert.ToDateTime(null))
+                    dt_accountsto.Text = objSelfEmployedIncome6.accountsto.Date.ToShortDateString();
+                else
+                    dt_accountsto.Text = "";
+
+                if (objSelfEmployedIncome6.cease != Convert.ToDateTime(null))
+                    dt_cease.Text = objSelfEmployedIncome6.cease.Date.ToShortDateString();
+                else
+                    dt_cease.Text = "";
+
+                txt_stallionfees_cy.Text = objSelfEmployedIncome6.stallionfees.ToString("#,###,###,##0").ToString();
+                txt_greyhoundfees_cy.Text = objSelfEmployedIncome6.greyhoundfees.ToString("#,###,###,##0").ToString();
+                if (objSelfEmployedIncome6.nonactivepartner.ToUpper() == "YES")
+                { chk_nonactivepartner.Checked = true; }
+                else
+                { chk_nonactivepartner.Checked = false; }
+                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome6.unusedcapnotded.ToString("#,###,###,##0").ToString();
+
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome6.specreliefcap.ToString("#,###,###,##0").ToString();
+                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome6.otherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome6.rctacctperiodchange.ToUpper() == "YES")
+                { chk_rctacctperiodchange.Checked = true; }
+                else
+                { chk_rctacctperiodchange.Checked = false; }
+
+
+                if (objSelfEmployedIncome6.employeeofanpost.ToUpper() == "YES")
+                { chk_employeeofanpost.Checked = true; }
+                else
+                { chk_employeeofanpost.Checked = false; }
+
+
+                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome6.CAspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome6.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome6.Lspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome6.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome6.submitixblviaros.ToUpper() == "YES")
+                { chk_submitixblviaros.Checked = true; }
+                else
+                { chk_submitixblviaros.Checked = false; }
+
+                if (objSelfEmployedIncome6.regfarmpartner.ToUpper() == "YES")
+                { chk_regfarmpartner.Checked = true; }
+                else
+                { chk_regfarmpartner.Checked = false; }
+
+                if (objSelfEmployedIncome6.wholeorpartsharefarm.ToUpper() == "YES")
+                { chk_wholeorpartsharefarm.Checked = true; }
+                else
+                { chk_wholeorpartsharefarm.Checked = false; }
+
+                txt_stockrelief666_cy.Text = objSelfEmployedIncome6.stockrelief666.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667B_cy.Text = objSelfEmployedIncome6.stockrelief667B.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667C_cy.Text = objSelfEmployedIncome6.stockrelief667C.ToString("#,###,###,##0").ToString();
+                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome6.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome6.amountofunusedloss.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome6.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
+                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome6.amountoflossrelief.ToString("#,###,###,##0").ToString();
+
+                if (objSelfEmployedIncome6.datetradeceased != Convert.ToDateTime(null))
+                    dt_datetradeceased_cy.Text = objSelfEmployedIncome6.datetradeceased.Date.ToShortDateString();
+                else
+                    dt_datetradeceased_cy.Text = "";
+
+                if (objSelfEmployedIncome6.newbusinesscommencementdate != Convert.ToDateTime(null))
+                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome6.newbusinesscommencementdate.Date.ToShortDateString();
+                else
+                    dt_newbusinesscommencementdate_cy.Text = "";
+
+                if (objSelfEmployedIncome6.unemployedfortwelvemonths.ToUpper() == "YES")
+                { chk_unemployedfortwelvemonths_cy.Checked = true; }
+                else
+                { chk_unemployedfortwelvemonths_cy.Checked = false; }
+
+                if (objSelfEmployedIncome6.electToIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_electToIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_electToIncomeAvg.Checked = false;
+                }
+
+                if (objSelfEmployedIncome6.assessableProfitForYear.ToUpper() == "YES")
+                {
+                    chk_assessableProfitForYear.Checked = true;
+                }
+                else
+                {
+                    chk_assessableProfitForYear.Checked = false;
+                }
+
+                if (objSelfEmployedIncome6.withdrawFromIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_withdrawFromIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_withdrawFromIncomeAvg.Checked = false;
+                }
+
+                txt_livingCity_cy.Text = objSelfEmployedIncome6.livingCity.ToString("#,###,###,##0").ToString();
+                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome6.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
+                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome6.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
+                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome6.qualPremisesAddress;
+                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome6.aggQualExpendDetail;
+                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome6.serviceDescription);
+                txt_marketValuePrior_cy.Text = objSelfEmployedIncome6.marketValuePrior.ToString("#,###,###,##0").ToString();
+                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome6.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome6.currentRelevantLoss.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome6.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
+
+
+                GetPrevYearData(intTradeNo, objSelfEmployedIncome6.tradedes);
+            }
+            else if (intTradeNo == 7)
+            {
+                objSelfEmployedIncome7.InitDatabaseField();
+                objSelfEmployedIncome7 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
+
+
+                if (objSelfEmployedIncome7.accountsyear == 0)
+                    cmb_accountsyear.Text = "";
+                else
+                    cmb_accountsyear.Text = objSelfEmployedIncome7.accountsyear.ToString();
+
+                txt_addunused_cy.Text = objSelfEmployedIncome7.addunused.ToString("#,###,###,##0").ToString();
+                txt_adjustednetloss_cy.Text = objSelfEmployedIncome7.adjustednetloss.ToString("#,###,###,##0").ToString();
+                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome7.adjustednetprofit.ToString("#,###,###,##0").ToString();
+                txt_adjustedprofits.Text = objSelfEmployedIncome7.adjustedprofits.ToString("#,###,###,##0").ToString();
+                txt_assets_cy.Text = objSelfEmployedIncome7.assets.ToString("#,###,###,##0").ToString();
+                txt_assetsneg_cy.Text = objSelfEmployedIncome7.assetsneg.ToString("#,###,###,##0").ToString();
+                txt_balcharges_cy.Text = objSelfEmployedIncome7.balcharges.ToString("#,###,###,##0").ToString();
+                txt_bankcredit_cy.Text = objSelfEmployedIncome7.bankcredit.ToString("#,###,###,##0").ToString();
+                txt_bankdebit_cy.Text = objSelfEmployedIncome7.bankdebit.ToString("#,###,###,##0").ToString();
+                txt_capitalintroduced_cy.Text = objSelfEmployedIncome7.capitalintroduced.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome7.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome7.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
+                txt_closingbalance_cy.Text = objSelfEmployedIncome7.closingbalance.ToString("#,###,###,##0").ToString();
+                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome7.closingbalanceneg.ToString("#,###,###,##0").ToString();
+                txt_consproffees_cy.Text = objSelfEmployedIncome7.consproffees.ToString("#,###,###,##0").ToString();
+                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome7.creditorsaccruals.ToString("#,###,###,##0").ToString();
+                txt_currentloss_cy.Text = objSelfEmployedIncome7.currentloss.ToString("#,###,###,##0").ToString();
+                txt_debtors_cy.Text = objSelfEmployedIncome7.debtors.ToString("#,###,###,##0").ToString();
+                txt_depreciation_cy.Text = objSelfEmployedIncome7.depreciation.ToString("#,###,###,##0").ToString();
+                txt_donation_cy.Text = objSelfEmployedIncome7.donation.ToString("#,###,###,##0").ToString();
+                txt_drawings_cy.Text = objSelfEmployedIncome7.drawings.ToString("#,###,###,##0").ToString();
+                txt_expensesother_cy.Text = objSelfEmployedIncome7.expensesother.ToString("#,###,###,##0").ToString();
+                txt_gainssaleassets_cy.Text = objSelfEmployedIncome7.gainssaleassets.ToString("#,###,###,##0").ToString();
+                txt_govnreceipts_cy.Text = objSelfEmployedIncome7.govnreceipts.ToString("#,###,###,##0").ToString();
+                txt_machinery_cy.Text = objSelfEmployedIncome7.machinery.ToString("#,###,###,##0").ToString();
+
+                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome7.lightheatphoneless250.ToString("#,###,###,##0").ToString();
+
+                txt_loss_cy.Text = objSelfEmployedIncome7.loss.ToString("#,###,###,##0").ToString();
+                txt_losssaleassets_cy.Text = objSelfEmployedIncome7.losssaleassets.ToString("#,###,###,##0").ToString();
+                txt_industrial_cy.Text = objSelfEmployedIncome7.industrial.ToString("#,###,###,##0").ToString();
+                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome7.motorexpenseless250.ToString("#,###,###,##0").ToString();
+
+                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome7.motortravelsubsist.ToString("#,###,###,##0").ToString();
+                txt_other_cy.Text = objSelfEmployedIncome7.other.ToString("#,###,###,##0").ToString();
+                txt_farmnitrates_cy.Text = objSelfEmployedIncome7.farmnitrates.ToString("#,###,###,##0").ToString();
+                txt_rezoninggains.Text = objSelfEmployedIncome7.rezoninggains.ToString("#,###,###,##0").ToString();
+                txt_otherincome_cy.Text = objSelfEmployedIncome7.otherincome.ToString("#,###,###,##0").ToString();
+                txt_partnershipppsn.Text = objSelfEmployedIncome7.partnershipppsn.ToString();
+                txt_priorloss_cy.Text = objSelfEmployedIncome7.priorloss.ToString("#,###,###,##0").ToString();
+                txt_profit_cy.Text = objSelfEmployedIncome7.profit.ToString("#,###,###,##0").ToString();
+                txt_profitsassessed.Text = objSelfEmployedIncome7.profitsassessed.ToString("#,###,###,##0").ToString();
+                txt_profityear_cy.Text = objSelfEmployedIncome7.profityear.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome7.provisionbaddebts.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome7.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
+
+
+                txt_pswt_cy.Text = objSelfEmployedIncome7.pswt.ToString("#,###,###,###0.##").ToString();
+                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome7.amountofprsipaid.ToString("#,###,##,#0").ToString();
+                txt_purchases_cy.Text = objSelfEmployedIncome7.purchases.ToString("#,###,###,##0").ToString();
+                txt_repairsrenewals_cy.Text = objSelfEmployedIncome7.repairsrenewals.ToString("#,###,###,##0").ToString();
+                txt_sales_cy.Text = objSelfEmployedIncome7.sales.ToString("#,###,###,##0").ToString();
+                txt_staffcosts_cy.Text = objSelfEmployedIncome7.staffcosts.ToString("#,###,###,##0").ToString();
+                txt_stock_cy.Text = objSelfEmployedIncome7.stock.ToString("#,###,###,##0").ToString();
+                txt_subcontractors_cy.Text = objSelfEmployedIncome7.subcontractors.ToString("#,###,###,##0").ToString();
+                txt_taxcreditors_cy.Text = objSelfEmployedIncome7.taxcreditors.ToString("#,###,###,##0").ToString();
+                txt_tradeprofit_cy.Text = objSelfEmployedIncome7.tradeprofit.ToString("#,###,###,##0").ToString();
+                txt_unusedcap_cy.Text = objSelfEmployedIncome7.unusedcap.ToString("#,###,###,##0").ToString();
+                txt_taxcredloss_cy.Text = objSelfEmployedIncome7.taxcredloss.ToString("#,###,###,##0").ToString();
+                txt_taxpayloss_cy.Text = objSelfEmployedIncome7.taxpayloss.ToString("#,###,###,##0").ToString();
+                txt_totalloss_cy.Text = objSelfEmployedIncome7.totalloss.ToString("#,###,###,##0").ToString();
+                medit_additionalnotetext.Text = objSelfEmployedIncome7.additionalnotetext.ToString();
+                medit_tradedes.Text = objSelfEmployedIncome7.tradedes.ToString();
+                if (objSelfEmployedIncome7.cessationoftrade.ToUpper() == "YES")
+                { chk_cessationoftrade.Checked = true; }
+                else
+                { chk_cessationoftrade.Checked = false; }
+                if (objSelfEmployedIncome7.havechangedperiod.ToUpper() == "YES")
+                { chk_havechangedperiod.Checked = true; }
+                else
+                { chk_havechangedperiod.Checked = false; }
+                if (objSelfEmployedIncome7.propertyincentive.ToUpper() == "YES")
+                { chk_propertyincentive.Checked = true; }
+                else
+                { chk_propertyincentive.Checked = false; }
+
+                if (objSelfEmployedIncome7.accountsfrom != Convert.ToDateTime(null))
+                    dt_accountsfrom.Text = objSelfEmployedIncome7.accountsfrom.Date.ToShortDateString();
+                else
+                    dt_accountsfrom.Text = "";
+
+                if (objSelfEmployedIncome7.accountsto != Convert.ToDateTime(null))
+                    dt_accountsto.Text = objSelfEmployedIncome7.accountsto.Date.ToShortDateString();
+                else
+                    dt_accountsto.Text = "";
+
+                if (objSelfEmployedIncome7.cease != Convert.ToDateTime(null))
+                    dt_cease.Text = objSelfEmployedIncome7.cease.Date.ToShortDateString();
+                else
+                    dt_cease.Text = "";
+
+                txt_stallionfees_cy.Text = objSelfEmployedIncome7.stallionfees.ToString("#,###,###,##0").ToString();
+                txt_greyhoundfees_cy.Text = objSelfEmployedIncome7.greyhoundfees.ToString("#,###,###,##0").ToString();
+                moretradnoself.Text = objSelfEmployedIncome7.moretradnoself.ToString();
+                moretradnospouse.Text = objSelfEmployedIncome7.moretradnospouse.ToString();
+                if (objSelfEmployedIncome7.nonactivepartner.ToUpper() == "YES")
+                { chk_nonactivepartner.Checked = true; }
+                else
+                { chk_nonactivepartner.Checked = false; }
+                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome7.unusedcapnotded.ToString("#,###,###,##0").ToString();
+
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome7.specreliefcap.ToString("#,###,###,##0").ToString();
+                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome7.otherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome7.rctacctperiodchange.ToUpper() == "YES")
+                { chk_rctacctperiodchange.Checked = true; }
+                else
+                { chk_rctacctperiodchange.Checked = false; }
+
+
+                if (objSelfEmployedIncome7.employeeofanpost.ToUpper() == "YES")
+                { chk_employeeofanpost.Checked = true; }
+                else
+                { chk_employeeofanpost.Checked = false; }
+
+
+                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome7.CAspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome7.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome7.Lspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome7.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome7.submitixblviaros.ToUpper() == "YES")
+                { chk_submitixblviaros.Checked = true; }
+                else
+                { chk_submitixblviaros.Checked = false; }
+
+                if (objSelfEmployedIncome7.regfarmpartner.ToUpper() == "YES")
+                { chk_regfarmpartner.Checked = true; }
+                else
+                { chk_regfarmpartner.Checked = false; }
+
+                if (objSelfEmployedIncome7.wholeorpartsharefarm.ToUpper() == "YES")
+                { chk_wholeorpartsharefarm.Checked = true; }
+                else
+                { chk_wholeorpartsharefarm.Checked = false; }
+
+                txt_stockrelief666_cy.Text = objSelfEmployedIncome7.stockrelief666.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667B_cy.Text = objSelfEmployedIncome7.stockrelief667B.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667C_cy.Text = objSelfEmployedIncome7.stockrelief667C.ToString("#,###,###,##0").ToString();
+                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome7.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome7.amountofunusedloss.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome7.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
+                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome7.amountoflossrelief.ToString("#,###,###,##0").ToString();
+
+                if (objSelfEmployedIncome7.datetradeceased != Convert.ToDateTime(null))
+                    dt_datetradeceased_cy.Text = objSelfEmployedIncome7.datetradeceased.Date.ToShortDateString();
+                else
+                    dt_datetradeceased_cy.Text = "";
+
+                if (objSelfEmployedIncome7.newbusinesscommencementdate != Convert.ToDateTime(null))
+                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome7.newbusinesscommencementdate.Date.ToShortDateString();
+                else
+                    dt_newbusinesscommencementdate_cy.Text = "";
+
+                if (objSelfEmployedIncome7.unemployedfortwelvemonths.ToUpper() == "YES")
+                { chk_unemployedfortwelvemonths_cy.Checked = true; }
+                else
+                { chk_unemployedfortwelvemonths_cy.Checked = false; }
+
+                if (objSelfEmployedIncome7.electToIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_electToIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_electToIncomeAvg.Checked = false;
+                }
+
+                if (objSelfEmployedIncome7.assessableProfitForYear.ToUpper() == "YES")
+                {
+                    chk_assessableProfitForYear.Checked = true;
+                }
+                else
+                {
+                    chk_assessableProfitForYear.Checked = false;
+                }
+
+                if (objSelfEmployedIncome7.withdrawFromIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_withdrawFromIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_withdrawFromIncomeAvg.Checked = false;
+                }
+
+                txt_livingCity_cy.Text = objSelfEmployedIncome7.livingCity.ToString("#,###,###,##0").ToString();
+                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome7.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
+                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome7.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
+                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome7.qualPremisesAddress;
+                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome7.aggQualExpendDetail;
+                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome7.serviceDescription);
+                txt_marketValuePrior_cy.Text = objSelfEmployedIncome7.marketValuePrior.ToString("#,###,###,##0").ToString();
+                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome7.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome7.currentRelevantLoss.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome7.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
+
+
+
+                GetPrevYearData(intTradeNo, objSelfEmployedIncome7.tradedes);
+            }
+            else if (intTradeNo == 8)
+            {
+                objSelfEmployedIncome8.InitDatabaseField();
+                objSelfEmployedIncome8 = objSelfEmployedIncomeDBL.FetchSelfEmployedIncomeRecord(BriteRel.ConnectionString, BriteRel.ClientID, BriteRel.PTaxYearID, intTradeNo, BriteRel.TaxYear);
+
+
+                if (objSelfEmployedIncome8.accountsyear == 0)
+                    cmb_accountsyear.Text = "";
+                else
+                    cmb_accountsyear.Text = objSelfEmployedIncome8.accountsyear.ToString();
+
+                txt_addunused_cy.Text = objSelfEmployedIncome8.addunused.ToString("#,###,###,##0").ToString();
+                txt_adjustednetloss_cy.Text = objSelfEmployedIncome8.adjustednetloss.ToString("#,###,###,##0").ToString();
+                txt_adjustednetprofit_cy.Text = objSelfEmployedIncome8.adjustednetprofit.ToString("#,###,###,##0").ToString();
+                txt_adjustedprofits.Text = objSelfEmployedIncome8.adjustedprofits.ToString("#,###,###,##0").ToString();
+                txt_assets_cy.Text = objSelfEmployedIncome8.assets.ToString("#,###,###,##0").ToString();
+                txt_assetsneg_cy.Text = objSelfEmployedIncome8.assetsneg.ToString("#,###,###,##0").ToString();
+                txt_balcharges_cy.Text = objSelfEmployedIncome8.balcharges.ToString("#,###,###,##0").ToString();
+                txt_bankcredit_cy.Text = objSelfEmployedIncome8.bankcredit.ToString("#,###,###,##0").ToString();
+                txt_bankdebit_cy.Text = objSelfEmployedIncome8.bankdebit.ToString("#,###,###,##0").ToString();
+                txt_capitalintroduced_cy.Text = objSelfEmployedIncome8.capitalintroduced.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancecredit_cy.Text = objSelfEmployedIncome8.clientaccbalancecredit.ToString("#,###,###,##0").ToString();
+                txt_clientaccbalancedebit_cy.Text = objSelfEmployedIncome8.clientaccbalancedebit.ToString("#,###,###,##0").ToString();
+                txt_closingbalance_cy.Text = objSelfEmployedIncome8.closingbalance.ToString("#,###,###,##0").ToString();
+                txt_closingbalanceneg_cy.Text = objSelfEmployedIncome8.closingbalanceneg.ToString("#,###,###,##0").ToString();
+                txt_consproffees_cy.Text = objSelfEmployedIncome8.consproffees.ToString("#,###,###,##0").ToString();
+                txt_creditorsaccruals_cy.Text = objSelfEmployedIncome8.creditorsaccruals.ToString("#,###,###,##0").ToString();
+                txt_currentloss_cy.Text = objSelfEmployedIncome8.currentloss.ToString("#,###,###,##0").ToString();
+                txt_debtors_cy.Text = objSelfEmployedIncome8.debtors.ToString("#,###,###,##0").ToString();
+                txt_depreciation_cy.Text = objSelfEmployedIncome8.depreciation.ToString("#,###,###,##0").ToString();
+                txt_donation_cy.Text = objSelfEmployedIncome8.donation.ToString("#,###,###,##0").ToString();
+                txt_drawings_cy.Text = objSelfEmployedIncome8.drawings.ToString("#,###,###,##0").ToString();
+                txt_expensesother_cy.Text = objSelfEmployedIncome8.expensesother.ToString("#,###,###,##0").ToString();
+                txt_gainssaleassets_cy.Text = objSelfEmployedIncome8.gainssaleassets.ToString("#,###,###,##0").ToString();
+                txt_govnreceipts_cy.Text = objSelfEmployedIncome8.govnreceipts.ToString("#,###,###,##0").ToString();
+                txt_machinery_cy.Text = objSelfEmployedIncome8.machinery.ToString("#,###,###,##0").ToString();
+                txt_lightheatphoneless250_cy.Text = objSelfEmployedIncome8.lightheatphoneless250.ToString("#,###,###,##0").ToString();
+                txt_loss_cy.Text = objSelfEmployedIncome8.loss.ToString("#,###,###,##0").ToString();
+                txt_losssaleassets_cy.Text = objSelfEmployedIncome8.losssaleassets.ToString("#,###,###,##0").ToString();
+                txt_industrial_cy.Text = objSelfEmployedIncome8.industrial.ToString("#,###,###,##0").ToString();
+                txt_motorexpenseless250_cy.Text = objSelfEmployedIncome8.motorexpenseless250.ToString("#,###,###,##0").ToString();
+                txt_motortravelsubsist_cy.Text = objSelfEmployedIncome8.motortravelsubsist.ToString("#,###,###,##0").ToString();
+                txt_other_cy.Text = objSelfEmployedIncome8.other.ToString("#,###,###,##0").ToString();
+                txt_farmnitrates_cy.Text = objSelfEmployedIncome8.farmnitrates.ToString("#,###,###,##0").ToString();
+                txt_rezoninggains.Text = objSelfEmployedIncome8.rezoninggains.ToString("#,###,###,##0").ToString();
+                txt_otherincome_cy.Text = objSelfEmployedIncome8.otherincome.ToString("#,###,###,##0").ToString();
+                txt_partnershipppsn.Text = objSelfEmployedIncome8.partnershipppsn.ToString();
+                txt_priorloss_cy.Text = objSelfEmployedIncome8.priorloss.ToString("#,###,###,##0").ToString();
+                txt_profit_cy.Text = objSelfEmployedIncome8.profit.ToString("#,###,###,##0").ToString();
+                txt_profitsassessed.Text = objSelfEmployedIncome8.profitsassessed.ToString("#,###,###,##0").ToString();
+                txt_profityear_cy.Text = objSelfEmployedIncome8.profityear.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebts_cy.Text = objSelfEmployedIncome8.provisionbaddebts.ToString("#,###,###,##0").ToString();
+                txt_provisionbaddebtsneg_cy.Text = objSelfEmployedIncome8.provisionbaddebtsneg.ToString("#,###,###,##0").ToString();
+                txt_pswt_cy.Text = objSelfEmployedIncome8.pswt.ToString("#,###,###,###0.##").ToString();
+                txt_amountofprsipaid_cy.Text = objSelfEmployedIncome8.amountofprsipaid.ToString("#,###,##,#0").ToString();
+                txt_purchases_cy.Text = objSelfEmployedIncome8.purchases.ToString("#,###,###,##0").ToString();
+                txt_repairsrenewals_cy.Text = objSelfEmployedIncome8.repairsrenewals.ToString("#,###,###,##0").ToString();
+                txt_sales_cy.Text = objSelfEmployedIncome8.sales.ToString("#,###,###,##0").ToString();
+                txt_staffcosts_cy.Text = objSelfEmployedIncome8.staffcosts.ToString("#,###,###,##0").ToString();
+                txt_stock_cy.Text = objSelfEmployedIncome8.stock.ToString("#,###,###,##0").ToString();
+                txt_subcontractors_cy.Text = objSelfEmployedIncome8.subcontractors.ToString("#,###,###,##0").ToString();
+                txt_taxcreditors_cy.Text = objSelfEmployedIncome8.taxcreditors.ToString("#,###,###,##0").ToString();
+                txt_tradeprofit_cy.Text = objSelfEmployedIncome8.tradeprofit.ToString("#,###,###,##0").ToString();
+                txt_unusedcap_cy.Text = objSelfEmployedIncome8.unusedcap.ToString("#,###,###,##0").ToString();
+                txt_taxcredloss_cy.Text = objSelfEmployedIncome8.taxcredloss.ToString("#,###,###,##0").ToString();
+                txt_taxpayloss_cy.Text = objSelfEmployedIncome8.taxpayloss.ToString("#,###,###,##0").ToString();
+                txt_totalloss_cy.Text = objSelfEmployedIncome8.totalloss.ToString("#,###,###,##0").ToString();
+                medit_additionalnotetext.Text = objSelfEmployedIncome8.additionalnotetext.ToString();
+                medit_tradedes.Text = objSelfEmployedIncome8.tradedes.ToString();
+                if (objSelfEmployedIncome8.cessationoftrade.ToUpper() == "YES")
+                { chk_cessationoftrade.Checked = true; }
+                else
+                { chk_cessationoftrade.Checked = false; }
+                if (objSelfEmployedIncome8.havechangedperiod.ToUpper() == "YES")
+                { chk_havechangedperiod.Checked = true; }
+                else
+                { chk_havechangedperiod.Checked = false; }
+                if (objSelfEmployedIncome8.propertyincentive.ToUpper() == "YES")
+                { chk_propertyincentive.Checked = true; }
+                else
+                { chk_propertyincentive.Checked = false; }
+
+                if (objSelfEmployedIncome8.accountsfrom != Convert.ToDateTime(null))
+                    dt_accountsfrom.Text = objSelfEmployedIncome8.accountsfrom.Date.ToShortDateString();
+                else
+                    dt_accountsfrom.Text = "";
+
+                if (objSelfEmployedIncome8.accountsto != Convert.ToDateTime(null))
+                    dt_accountsto.Text = objSelfEmployedIncome8.accountsto.Date.ToShortDateString();
+                else
+                    dt_accountsto.Text = "";
+
+                if (objSelfEmployedIncome8.cease != Convert.ToDateTime(null))
+                    dt_cease.Text = objSelfEmployedIncome8.cease.Date.ToShortDateString();
+                else
+                    dt_cease.Text = "";
+
+                txt_stallionfees_cy.Text = objSelfEmployedIncome8.stallionfees.ToString("#,###,###,##0").ToString();
+                txt_greyhoundfees_cy.Text = objSelfEmployedIncome8.greyhoundfees.ToString("#,###,###,##0").ToString();
+                moretradnoself.Text = objSelfEmployedIncome8.moretradnoself.ToString();
+                moretradnospouse.Text = objSelfEmployedIncome8.moretradnospouse.ToString();
+                if (objSelfEmployedIncome8.nonactivepartner.ToUpper() == "YES")
+                { chk_nonactivepartner.Checked = true; }
+                else
+                { chk_nonactivepartner.Checked = false; }
+                txt_unusedcapnotded_cy.Text = objSelfEmployedIncome8.unusedcapnotded.ToString("#,###,###,##0").ToString();
+
+                txt_specreliefcap_cy.Text = objSelfEmployedIncome8.specreliefcap.ToString("#,###,###,##0").ToString();
+                txt_otherspecreliefcap_cy.Text = objSelfEmployedIncome8.otherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome8.rctacctperiodchange.ToUpper() == "YES")
+                { chk_rctacctperiodchange.Checked = true; }
+                else
+                { chk_rctacctperiodchange.Checked = false; }
+
+
+                if (objSelfEmployedIncome8.employeeofanpost.ToUpper() == "YES")
+                { chk_employeeofanpost.Checked = true; }
+                else
+                { chk_employeeofanpost.Checked = false; }
+
+
+                txt_CAspecreliefcap_cy.Text = objSelfEmployedIncome8.CAspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_CAotherspecreliefcap_cy.Text = objSelfEmployedIncome8.CAotherspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lspecreliefcap_cy.Text = objSelfEmployedIncome8.Lspecreliefcap.ToString("#,###,###,##0").ToString();
+                txt_Lotherspecreliefcap_cy.Text = objSelfEmployedIncome8.Lotherspecreliefcap.ToString("#,###,###,##0").ToString();
+
+
+                if (objSelfEmployedIncome8.submitixblviaros.ToUpper() == "YES")
+                { chk_submitixblviaros.Checked = true; }
+                else
+                { chk_submitixblviaros.Checked = false; }
+
+                if (objSelfEmployedIncome8.regfarmpartner.ToUpper() == "YES")
+                { chk_regfarmpartner.Checked = true; }
+                else
+                { chk_regfarmpartner.Checked = false; }
+
+                if (objSelfEmployedIncome8.wholeorpartsharefarm.ToUpper() == "YES")
+                { chk_wholeorpartsharefarm.Checked = true; }
+                else
+                { chk_wholeorpartsharefarm.Checked = false; }
+
+                txt_stockrelief666_cy.Text = objSelfEmployedIncome8.stockrelief666.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667B_cy.Text = objSelfEmployedIncome8.stockrelief667B.ToString("#,###,###,##0").ToString();
+                txt_stockrelief667C_cy.Text = objSelfEmployedIncome8.stockrelief667C.ToString("#,###,###,##0").ToString();
+                txt_balchargesnotrelusc_cy.Text = objSelfEmployedIncome8.balchargesnotrelusc.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedloss_cy.Text = objSelfEmployedIncome8.amountofunusedloss.ToString("#,###,###,##0").ToString();
+                txt_amountofunusedcapallw_cy.Text = objSelfEmployedIncome8.amountofunusedcapallw.ToString("#,###,###,##0").ToString();
+                txt_amountoflossrelief_cy.Text = objSelfEmployedIncome8.amountoflossrelief.ToString("#,###,###,##0").ToString();
+
+                if (objSelfEmployedIncome8.datetradeceased != Convert.ToDateTime(null))
+                    dt_datetradeceased_cy.Text = objSelfEmployedIncome8.datetradeceased.Date.ToShortDateString();
+                else
+                    dt_datetradeceased_cy.Text = "";
+
+                if (objSelfEmployedIncome8.newbusinesscommencementdate != Convert.ToDateTime(null))
+                    dt_newbusinesscommencementdate_cy.Text = objSelfEmployedIncome8.newbusinesscommencementdate.Date.ToShortDateString();
+                else
+                    dt_newbusinesscommencementdate_cy.Text = "";
+
+                if (objSelfEmployedIncome8.unemployedfortwelvemonths.ToUpper() == "YES")
+                { chk_unemployedfortwelvemonths_cy.Checked = true; }
+                else
+                { chk_unemployedfortwelvemonths_cy.Checked = false; }
+
+                if (objSelfEmployedIncome8.electToIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_electToIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_electToIncomeAvg.Checked = false;
+                }
+
+                if (objSelfEmployedIncome8.assessableProfitForYear.ToUpper() == "YES")
+                {
+                    chk_assessableProfitForYear.Checked = true;
+                }
+                else
+                {
+                    chk_assessableProfitForYear.Checked = false;
+                }
+
+                if (objSelfEmployedIncome8.withdrawFromIncomeAvg.ToUpper() == "YES")
+                {
+                    chk_withdrawFromIncomeAvg.Checked = true;
+                }
+                else
+                {
+                    chk_withdrawFromIncomeAvg.Checked = false;
+                }
+
+                txt_livingCity_cy.Text = objSelfEmployedIncome8.livingCity.ToString("#,###,###,##0").ToString();
+                txt_amountSpecReliefCap_cy.Text = objSelfEmployedIncome8.amountSpecReliefCap.ToString("#,###,###,##0").ToString();
+                txt_livingCitySpecReliefCap_cy.Text = objSelfEmployedIncome8.livingCitySpecReliefCap.ToString("#,###,###,##0").ToString();
+                mem_qualPremisesAddress_cy.Text = objSelfEmployedIncome8.qualPremisesAddress;
+                mem_aggQualExpendDetail_cy.Text = objSelfEmployedIncome8.aggQualExpendDetail;
+                cmb_serviceDescription_cy.Text = GetServiceDesc(objSelfEmployedIncome8.serviceDescription);
+                txt_marketValuePrior_cy.Text = objSelfEmployedIncome8.marketValuePrior.ToString("#,###,###,##0").ToString();
+                txt_otherSpecReliefCap_Spec_cy.Text = objSelfEmployedIncome8.otherSpecReliefCap_Spec.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLoss_cy.Text = objSelfEmployedIncome8.currentRelevantLoss.ToString("#,###,###,##0").ToString();
+                txt_currentRelevantLossUsed_cy.Text = objSelfEmployedIncome8.currentRelevantLossUsed.ToString("#,###,###,##0").ToString();
+
+
+
+                GetPrevYearData(intTradeNo, objSelfEmployedIncome8.tradedes);
+            }
+            boolChange = false;
+        }
+    }
+}
+#pragma warning restore 1591
