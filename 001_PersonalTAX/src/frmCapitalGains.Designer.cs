@@ -6,7 +6,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Personal_TAX
 {
-    // Designer code of frmCapitalGains that no piece holds any more, rebuilt from the sibling years (frmCapitalGains2009, frmCapitalGains2010, frmCapitalGains2011, frmCapitalGains2012, frmCapitalGains2013).
+    // Designer code of frmCapitalGains, built from the sibling years (frmCapitalGains2009,
+    // frmCapitalGains2010, frmCapitalGains2011, frmCapitalGains2012, frmCapitalGains2013).
     public partial class frmCapitalGains
     {
         private DevExpress.XtraEditors.CheckEdit chk_disposalconnectpartiesself;

@@ -6,7 +6,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Personal_TAX
 {
-    // Designer code of frmCapitalGains2010 that no piece holds any more, rebuilt from the sibling years (frmCapitalGains2009, frmCapitalGains2011, frmCapitalGains2012, frmCapitalGains, frmCapitalGains2013).
+    // Designer code of frmCapitalGains2010, built from the sibling years (frmCapitalGains2009,
+    // frmCapitalGains2011, frmCapitalGains2012, frmCapitalGains, frmCapitalGains2013).
     public partial class frmCapitalGains2010
     {
         private DevExpress.XtraEditors.CheckEdit chk_disposalconnectpartiesself;

@@ -6,7 +6,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Personal_TAX
 {
-    // Designer code of frmCapitalGains2011 that no piece holds any more, rebuilt from the sibling years (frmCapitalGains2010, frmCapitalGains2012, frmCapitalGains2009, frmCapitalGains2013, frmCapitalGains).
+    // Designer code of frmCapitalGains2011, built from the sibling years (frmCapitalGains2010,
+    // frmCapitalGains2012, frmCapitalGains2009, frmCapitalGains2013, frmCapitalGains).
     public partial class frmCapitalGains2011
     {
         private DevExpress.XtraEditors.CheckEdit chk_disposalconnectpartiesself;

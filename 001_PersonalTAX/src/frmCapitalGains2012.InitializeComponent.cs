@@ -6,7 +6,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Personal_TAX
 {
-    // Designer code of frmCapitalGains2012 that no piece holds any more, rebuilt from the sibling years (frmCapitalGains2011, frmCapitalGains2013, frmCapitalGains2010, frmCapitalGains2009, frmCapitalGains2017).
+    // Designer code of frmCapitalGains2012, built from the sibling years (frmCapitalGains2011,
+    // frmCapitalGains2013, frmCapitalGains2010, frmCapitalGains2009, frmCapitalGains2017).
     public partial class frmCapitalGains2012
     {
         private DevExpress.XtraEditors.DateEdit dt_chargeacpodatedisposalself_ly;

@@ -6,7 +6,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Personal_TAX
 {
-    // Designer code of frmCapitalGains2013 that no piece holds any more, rebuilt from the sibling years (frmCapitalGains2012, frmCapitalGains2017, frmCapitalGains2018, frmCapitalGains2011, frmCapitalGains2021).
+    // Designer code of frmCapitalGains2013, built from the sibling years (frmCapitalGains2012,
+    // frmCapitalGains2017, frmCapitalGains2018, frmCapitalGains2011, frmCapitalGains2021).
     public partial class frmCapitalGains2013
     {
         private void InitializeComponentPart2()

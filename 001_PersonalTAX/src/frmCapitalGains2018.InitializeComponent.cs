@@ -6,7 +6,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Personal_TAX
 {
-    // Designer code of frmCapitalGains2018 that no piece holds any more, rebuilt from the sibling years (frmCapitalGains2017, frmCapitalGains2021, frmCapitalGains2025, frmCapitalGains2013).
+    // Designer code of frmCapitalGains2018, built from the sibling years (frmCapitalGains2017,
+    // frmCapitalGains2021, frmCapitalGains2025, frmCapitalGains2013).
     public partial class frmCapitalGains2018
     {
         private DevExpress.XtraEditors.SimpleButton btnAdd;

@@ -6,7 +6,8 @@ using DevExpress.XtraEditors.Controls;
 
 namespace Personal_TAX
 {
-    // Designer code of frmCapitalGains2025 that no piece holds any more, rebuilt from the sibling years (frmCapitalGains2021, frmCapitalGains2018, frmCapitalGains2017).
+    // Designer code of frmCapitalGains2025, built from the sibling years (frmCapitalGains2021,
+    // frmCapitalGains2018, frmCapitalGains2017).
     public partial class frmCapitalGains2025
     {
         private void InitializeComponentPart9()

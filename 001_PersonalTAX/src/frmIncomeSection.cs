@@ -4,7 +4,7 @@ using System.Reflection;
 namespace Personal_TAX
 {
     /// <summary>
-    /// Base of the income sections written for issue 11 (Irish rental income, Irish other income,
+    /// Base of the income sections (Irish rental income, Irish other income,
     /// foreign income, exempt income, capital acquisitions): frmFigureSection with the checks those
     /// sections' callers run before saving. A failed check shows its message, opens the figures page
     /// and sets ValidateAll and BriteRel.Validate, as ValidateNotNegative does.

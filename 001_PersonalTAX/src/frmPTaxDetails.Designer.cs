@@ -1,9 +1,9 @@
 namespace Personal_TAX
 {
     /// <summary>
-    /// Layout of the return window (its designer piece was missing): a tool bar with the
-    /// navigation and return commands, a status bar with the client name, the section list on
-    /// the left and the section body (caption over pnl_Body) filling the rest.
+    /// Layout of the return window: a tool bar with the navigation and return commands, a status
+    /// bar with the client name, the section list on the left and the section body (caption over
+    /// pnl_Body) filling the rest.
     /// </summary>
     public partial class frmPTaxDetails : frm_Master
     {

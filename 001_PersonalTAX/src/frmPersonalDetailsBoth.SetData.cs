@@ -1,5 +1,5 @@
-// Members of the frmPersonalDetailsBoth page that no surviving piece declared, taken from its sibling page
-// frmPersonalDetailsBoth2008 (same controls and record); statements for controls this page does not have are left out.
+// Members of the frmPersonalDetailsBoth page, taken from its sibling page frmPersonalDetailsBoth2008
+// (same controls and record); statements for controls this page does not have are left out.
 using System;
 using System.Collections;
 using System.Data;

@@ -1,6 +1,6 @@
-// Constructor of the frmPersonalDetailsBoth2008 page (no surviving piece held one): it loads the stored record
-// into the page as the 2017 page's constructor does; statements for controls this page does not
-// have are left out, and the previous year's figures are read into their own object.
+// Constructor of the frmPersonalDetailsBoth2008 page: it loads the stored record into the page as the
+// 2017 page's constructor does; statements for controls this page does not have are left out, and the
+// previous year's figures are read into their own object.
 using System;
 using System.Collections;
 using System.Data;

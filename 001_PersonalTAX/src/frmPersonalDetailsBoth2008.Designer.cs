@@ -1,6 +1,5 @@
-// Restored layout: no designer piece of this page survived, so this is the layout of the 2010
-// personal details page (its nearest sibling with a complete layout) under this form's name.
-// Resource look-ups are left out (no resources ship with the code).
+// Layout of the page: the layout of the 2010 personal details page, under this form's name. Resource
+// look-ups are left out (no resources ship with the code).
 using System;
 using System.Drawing;
 using System.Windows.Forms;

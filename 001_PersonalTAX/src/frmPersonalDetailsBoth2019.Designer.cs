@@ -1,6 +1,5 @@
-// Restored layout: no designer piece of the 2019 page survived, so this is the layout of the
-// 2020 page (its nearest sibling, same controls) with the 2019 form's name. Resource look-ups are
-// left out (no resources ship with the code).
+// Layout of the page: the layout of the 2020 page (same controls), under this form's name. Resource
+// look-ups are left out (no resources ship with the code).
 using System;
 using System.Drawing;
 using System.Windows.Forms;

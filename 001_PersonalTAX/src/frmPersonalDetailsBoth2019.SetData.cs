@@ -1,5 +1,6 @@
-// Members of the frmPersonalDetailsBoth2019 page that no surviving piece declared, taken from its sibling page
-// frmPersonalDetailsBoth2024 (same controls and record); statements for controls this page does not have are left out.
+// Members of the frmPersonalDetailsBoth2019 page, taken from its sibling page
+// frmPersonalDetailsBoth2024 (same controls and record); statements for controls this page does not
+// have are left out.
 using System;
 using System.Collections;
 using System.Data;

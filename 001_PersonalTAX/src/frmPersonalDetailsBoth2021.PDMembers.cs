@@ -1,6 +1,6 @@
-// Members of the frmPersonalDetailsBoth2021 page that its pieces use but no surviving piece declared:
-// fields, helpers (copied from sibling pages where one has them), the page navigation (links,
-// Next/Back, status markers) and the designer's event handlers.
+// Members of the frmPersonalDetailsBoth2021 page that its other pieces use: fields, helpers (copied
+// from sibling pages where one has them), the page navigation (links, Next/Back, status markers) and
+// the designer's event handlers.
 using System;
 using System.Data;
 using System.Data.SqlClient;

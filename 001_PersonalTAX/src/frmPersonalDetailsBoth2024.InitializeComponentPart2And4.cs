@@ -1,6 +1,6 @@
-// Restored layout (designer parts 2 and 4 were missing): the statements for the controls that
-// no surviving part configures or places, taken from the 2021 layout of the same page, plus the
-// 2024-only de minimis page. Resource look-ups are left out (no resources ship with the code).
+// Layout statements for the controls that the page's other designer parts do not configure or place,
+// taken from the 2021 layout of the same page, plus the 2024-only de minimis page. Resource look-ups
+// are left out (no resources ship with the code).
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,7 +1,7 @@
-// Restored layout: the designer piece InitializeComponentPart4 of this page did not survive. It is rebuilt
-// from the same controls' settings in the nearest tax year's page that has them (noted per control,
-// year figures in texts moved to this year), and the link list (links, their groups and markers)
-// is laid out as the sibling years' link lists are. Resource look-ups are left out.
+// Designer code InitializeComponentPart4 of this page: built from the same controls' settings in the
+// nearest tax year's page that has them (noted per control, year figures in texts moved to this year),
+// and the link list (links, their groups and markers) is laid out as the sibling years' link lists are.
+// Resource look-ups are left out.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -1,9 +1,9 @@
-// Restored layout: the designer pieces InitializeComponent (the controls' creation, which calls the
-// other pieces) and InitializeComponentPart5 of this page did not survive; the controls are declared
-// in frmPersonalTaxCredits2015.CheckStatus40.cs. It is rebuilt
-// from the same controls' settings in the nearest tax year's page that has them (noted per control,
-// year figures in texts moved to this year), and the link list (links, their groups and markers)
-// is laid out as the sibling years' link lists are. Resource look-ups are left out.
+// Designer code InitializeComponent (the controls' creation, which calls the other pieces) and
+// InitializeComponentPart5 of this page; the controls are declared in
+// frmPersonalTaxCredits2015.CheckStatus40.cs. They are built from the same controls' settings in the
+// nearest tax year's page that has them (noted per control, year figures in texts moved to this year),
+// and the link list (links, their groups and markers) is laid out as the sibling years' link lists are.
+// Resource look-ups are left out.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

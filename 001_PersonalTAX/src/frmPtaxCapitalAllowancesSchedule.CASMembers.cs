@@ -1,7 +1,7 @@
-// Members of the trade capital allowances schedule that its pieces use but no surviving piece
-// declared: the fields, the constructor that loads the schedule of one trade, the grid table and
-// the grid/form handlers named by the designer. Written after the other schedules of the program
-// (frmPtaxIrishRentalSchedule has the same layout of table, blank rows and handlers).
+// Members of the trade capital allowances schedule that its other pieces use: the fields, the
+// constructor that loads the schedule of one trade, the grid table and the grid/form handlers named by
+// the designer. It follows the other schedules of the program (frmPtaxIrishRentalSchedule has the same
+// layout of table, blank rows and handlers).
 using System;
 using System.Data;
 using System.Data.SqlClient;
