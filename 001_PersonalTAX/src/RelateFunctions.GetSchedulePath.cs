@@ -455,9 +455,11 @@ namespace Personal_TAX
                 // Days run from completion of the Information Requested task to completion of the
                 // Submitted task. TimeSpan.Days truncates toward zero, so a gap of 10.9 days adds
                 // 10. If Submitted was completed before Information Requested, a negative number
-                // is added.
-                elapsedSubTime = ReturnDateByStatus(intClientID, intPTaxYearID, "Submitted") - completedDate;
-                daysTaken = elapsedSubTime.Days;
+                // is added. A return with either task not completed (year 1) adds nothing.
+                DateTime submittedDate = ReturnDateByStatus(intClientID, intPTaxYearID, "Submitted");
+                elapsedSubTime = submittedDate - completedDate;
+                if (completedDate.Year > 1 && submittedDate.Year > 1)
+                    daysTaken = elapsedSubTime.Days;
                 totalDaysTaken = totalDaysTaken + daysTaken;
             }
 

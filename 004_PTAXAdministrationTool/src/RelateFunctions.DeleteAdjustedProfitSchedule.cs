@@ -320,6 +320,7 @@ namespace PTAXAdministrationTool
                 // Each return adds the days from its completed 'Information Requested' task to its
                 // completed 'Submitted' task. For example, 3 March to 17 March adds 14.
                 // TimeSpan.Days drops partial days and is negative when submission comes first.
+                // A return with either task not completed (year 1) adds nothing.
                 intNumDay = 0;
                 intClientID = SetIntegerValue(rdr["clientid"].ToString());
                 intPTaxYearID = SetIntegerValue(rdr["ptaxyearid"].ToString());
@@ -328,7 +329,8 @@ namespace PTAXAdministrationTool
                 dtInfo = ReturnDateByStatus(intClientID, intPTaxYearID, "Information Requested");
                 dtSub = ReturnDateByStatus(intClientID, intPTaxYearID, "Submitted");
                 ts = dtSub - dtInfo;
-                intNumDay = ts.Days;
+                if (dtInfo.Year > 1 && dtSub.Year > 1)
+                    intNumDay = ts.Days;
                 intSumDay = intSumDay + intNumDay;
             }
             rdr.Close();
