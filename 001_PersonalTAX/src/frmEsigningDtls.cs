@@ -178,8 +178,8 @@ namespace Personal_TAX
         }
         /// <summary>
         /// Requests the signed document and writes it into a folder the user picks, replacing an
-        /// existing file of the same name. Returns true when the service reports no errors and
-        /// nothing throws, even if the user cancels the folder dialog.
+        /// existing file of the same name. Returns true only when the file has been written; a
+        /// cancelled folder dialog returns false.
         /// </summary>
         private bool GetSignedDoc(string strRequestID)
         {
@@ -241,9 +241,8 @@ namespace Personal_TAX
                         // reported as a save failure.
                         System.IO.File.WriteAllBytes(strFilePath, Convert.FromBase64String(retDoc.Document));
                         RelateMessage.MsgInformation("Signed F11 downloaded to " + strFilePath);
+                        bValue = true;
                     }
-                  
-                    bValue = true;
                 }
                 catch (Exception ex)
                 {
@@ -288,7 +287,7 @@ namespace Personal_TAX
                 if (boolDownload)
                 {
                     // The download date is saved only after a successful GetSignedDoc, so a
-                    // cancelled folder dialog still stamps ReceivedDate.
+                    // cancelled folder dialog does not stamp ReceivedDate.
                     if (GetSignedDoc(strRequestID))
                     {
                         this.UpdateData();
