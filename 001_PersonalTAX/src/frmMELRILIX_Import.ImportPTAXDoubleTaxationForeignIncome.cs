@@ -447,8 +447,9 @@ namespace Personal_TAX
 
                         // The parameter chain below must pick the same parameter name that the
                         // statement chain above put into strSql. Otherwise the command references
-                        // a parameter that was never added. Its branches are listed in a different
-                        // order from the statement chain.
+                        // a parameter that was never added. Its branches are listed in the same
+                        // order as the statement chain, so a row whose description and type code
+                        // point at different branches takes the same branch in both.
                         objCommand.Parameters.Clear();
                         objCommand.CommandText = strSql;
                         AddIntParameter(objCommand, "@ClientID", intPTAXClientID);
@@ -470,18 +471,9 @@ namespace Personal_TAX
                             {
                                 AddDblParameter(objCommand, "@incomereceivedself", SetDoubleValue(dr["Income"].ToString()));
                             }
-                            else if (dr["Description"].ToString() == "Greyhound stud fees")
+                            else if (dr["Description"].ToString() == "Other exempt income" || SetIntegerValue(dr["ExemptIncomeType"].ToString()) == 2)
                             {
-                                // The sign test is repeated here so the parameter name matches the
-                                // fee-or-loss choice made in the SQL text.
-                                if (SetDoubleValue(dr["Income"].ToString()) >= 0)
-                                {
-                                    AddDblParameter(objCommand, "@greyhoundfeeself", SetDoubleValue(dr["Income"].ToString()));
-                                }
-                                else
-                                {
-                                    AddDblParameter(objCommand, "@greyhoundlosses", SetDoubleValue(dr["Income"].ToString()));
-                                }
+                                AddDblParameter(objCommand, "@otherexemptincomeself", SetDoubleValue(dr["Income"].ToString()));
                             }
                             else if (dr["Description"].ToString() == "Woodlands" || SetIntegerValue(dr["ExemptIncomeType"].ToString()) == 4)
                             {
@@ -505,9 +497,18 @@ namespace Personal_TAX
                                     AddDblParameter(objCommand, "@stallionlosses", SetDoubleValue(dr["Income"].ToString()));
                                 }
                             }
-                            else if (dr["Description"].ToString() == "Other exempt income" || SetIntegerValue(dr["ExemptIncomeType"].ToString()) == 2)
+                            else if (dr["Description"].ToString() == "Greyhound stud fees")
                             {
-                                AddDblParameter(objCommand, "@otherexemptincomeself", SetDoubleValue(dr["Income"].ToString()));
+                                // The sign test is repeated here so the parameter name matches the
+                                // fee-or-loss choice made in the SQL text.
+                                if (SetDoubleValue(dr["Income"].ToString()) >= 0)
+                                {
+                                    AddDblParameter(objCommand, "@greyhoundfeeself", SetDoubleValue(dr["Income"].ToString()));
+                                }
+                                else
+                                {
+                                    AddDblParameter(objCommand, "@greyhoundlosses", SetDoubleValue(dr["Income"].ToString()));
+                                }
                             }
                         }
                         else
@@ -524,15 +525,19 @@ namespace Personal_TAX
                             {
                                 AddDblParameter(objCommand, "@incomereceivedspouse", SetDoubleValue(dr["Income"].ToString()));
                             }
-                            else if (dr["Description"].ToString() == "Greyhound stud fees")
+                            else if (dr["Description"].ToString() == "Other exempt income" || SetIntegerValue(dr["ExemptIncomeType"].ToString()) == 2)
+                            {
+                                AddDblParameter(objCommand, "@otherexemptincomespouse", SetDoubleValue(dr["Income"].ToString()));
+                            }
+                            else if (dr["Description"].ToString() == "Woodlands" || SetIntegerValue(dr["ExemptIncomeType"].ToString()) == 4)
                             {
                                 if (SetDoubleValue(dr["Income"].ToString()) >= 0)
                                 {
-                                    AddDblParameter(objCommand, "@greyhoundfeespouse", SetDoubleValue(dr["Income"].ToString()));
+                                    AddDblParameter(objCommand, "@woodlandspouse", SetDoubleValue(dr["Income"].ToString()));
                                 }
                                 else
                                 {
-                                    AddDblParameter(objCommand, "@greyhoundlossesspouse", SetDoubleValue(dr["Income"].ToString()));
+                                    AddDblParameter(objCommand, "@woodlandslossesspouse", SetDoubleValue(dr["Income"].ToString()));
                                 }
                             }
                             else if (dr["Description"].ToString() == "Stallion fees")
@@ -546,20 +551,16 @@ namespace Personal_TAX
                                     AddDblParameter(objCommand, "@stallionlossesspouse", SetDoubleValue(dr["Income"].ToString()));
                                 }
                             }
-                            else if (dr["Description"].ToString() == "Woodlands" || SetIntegerValue(dr["ExemptIncomeType"].ToString()) == 4)
+                            else if (dr["Description"].ToString() == "Greyhound stud fees")
                             {
                                 if (SetDoubleValue(dr["Income"].ToString()) >= 0)
                                 {
-                                    AddDblParameter(objCommand, "@woodlandspouse", SetDoubleValue(dr["Income"].ToString()));
+                                    AddDblParameter(objCommand, "@greyhoundfeespouse", SetDoubleValue(dr["Income"].ToString()));
                                 }
                                 else
                                 {
-                                    AddDblParameter(objCommand, "@woodlandslossesspouse", SetDoubleValue(dr["Income"].ToString()));
+                                    AddDblParameter(objCommand, "@greyhoundlossesspouse", SetDoubleValue(dr["Income"].ToString()));
                                 }
-                            }
-                            else if (dr["Description"].ToString() == "Other exempt income" || SetIntegerValue(dr["ExemptIncomeType"].ToString()) == 2)
-                            {
-                                AddDblParameter(objCommand, "@otherexemptincomespouse", SetDoubleValue(dr["Income"].ToString()));
                             }
                         }
                         // The statement and its parameters are built fresh for each source row, so
