@@ -215,7 +215,7 @@ namespace Personal_TAX
                                 strSQL += " sectionnorestrictionspouse=sectionnorestrictionspouse+@sectionnorestrictionspouse, lossspouse=lossspouse+@lossspouse, capitalspousea=capitalspousea+@capitalspousea, ";
                                 strSQL += " capitalspouseB= capitalspouseB + @capitalspouseB, rentspouse=rentspouse + @rentspouse, restenanciesactspouse=@restenanciesactspouse, ";
                                 strSQL += " claimpropertyspouse=@claimpropertyspouse, noaceragespouse=noaceragespouse+@noaceragespouse "+
-                                    ",specreliefcapspouseA =@specreliefcapspouseA , otherspecreliefcapspouseA =@otherspecreliefcapspouseA , specreliefcapspouseB =@specreliefcapspouseB "+
+                                    ",specreliefcapspouseA =@specreliefcapspouseA , otherspecreliefcapspouseA =@otherspecreliefcapspouseA , specreliefcapspouseB =@specreliefcapspouseB , otherspecreliefcapspouseB =@otherspecreliefcapspouseB "+
                                     ", norestrictionspecreliefcapspouse =@norestrictionspecreliefcapspouse , norestrictionotherspecreliefcapspouse =@norestrictionotherspecreliefcapspouse"+
                                     ", restrictionspecreliefcapspouse =@restrictionspecreliefcapspouse , restrictionotherspecreliefcapspouse =@restrictionotherspecreliefcapspouse "+
                                     ", lossspecreliefspouse = lossspecreliefspouse + @lossspecreliefspouse "+
@@ -241,9 +241,9 @@ namespace Personal_TAX
                             else
                             {
                                 strSQL = " Insert into PTaxIrishRentalIncome (ClientID,PTaxYearID,sectionrestrictionspouse,sectionnorestrictionspouse, lossspouse, capitalspousea, ";
-                                strSQL += " capitalspouseB, rentspouse, restenanciesactspouse,claimpropertyspouse, noaceragespouse ,specreliefcapspouseA,otherspecreliefcapspouseA,specreliefcapspouseB,norestrictionspecreliefcapspouse,norestrictionotherspecreliefcapspouse,restrictionspecreliefcapspouse,restrictionotherspecreliefcapspouse,lossspecreliefspouse)";
+                                strSQL += " capitalspouseB, rentspouse, restenanciesactspouse,claimpropertyspouse, noaceragespouse ,specreliefcapspouseA,otherspecreliefcapspouseA,specreliefcapspouseB,otherspecreliefcapspouseB,norestrictionspecreliefcapspouse,norestrictionotherspecreliefcapspouse,restrictionspecreliefcapspouse,restrictionotherspecreliefcapspouse,lossspecreliefspouse)";
                                 strSQL += " Values(@ClientID,@PTaxYearID,@sectionrestrictionspouse,@sectionnorestrictionspouse, @lossspouse, @capitalspousea, ";
-                                strSQL += " @capitalspouseB, @rentspouse, @restenanciesactspouse,@claimpropertyspouse, @noaceragespouse,@specreliefcapspouseA,@otherspecreliefcapspouseA,@specreliefcapspouseB,@norestrictionspecreliefcapspouse,@norestrictionotherspecreliefcapspouse,@restrictionspecreliefcapspouse,@restrictionotherspecreliefcapspouse,@lossspecreliefspouse)";
+                                strSQL += " @capitalspouseB, @rentspouse, @restenanciesactspouse,@claimpropertyspouse, @noaceragespouse,@specreliefcapspouseA,@otherspecreliefcapspouseA,@specreliefcapspouseB,@otherspecreliefcapspouseB,@norestrictionspecreliefcapspouse,@norestrictionotherspecreliefcapspouse,@restrictionspecreliefcapspouse,@restrictionotherspecreliefcapspouse,@lossspecreliefspouse)";
                                 strSQL += " SELECT @@IDENTITY as ID";
                             }
                         }
@@ -311,7 +311,7 @@ namespace Personal_TAX
                             AddDblParameter(myCommand, "@specreliefcapspouseA", SetDoubleValue(dr["CapitalAllowancesBFwd_SPR"]));
                             AddDblParameter(myCommand, "@otherspecreliefcapspouseA", SetDoubleValue(dr["CapitalAllowancesBFwd_OPR"]));
                             AddDblParameter(myCommand, "@specreliefcapspouseB", SetDoubleValue(dr["CapitalAllowances_SPR"]));
-                            AddDblParameter(myCommand, "@otherspecreliefcapselfB", SetDoubleValue(dr["CapitalAllowances_OPR"]));
+                            AddDblParameter(myCommand, "@otherspecreliefcapspouseB", SetDoubleValue(dr["CapitalAllowances_OPR"]));
                             AddDblParameter(myCommand, "@norestrictionspecreliefcapspouse", SetDoubleValue(dr["OffsetUnusedCANonS409A_SPR"]));
                             AddDblParameter(myCommand, "@norestrictionotherspecreliefcapspouse", SetDoubleValue(dr["OffsetUnusedCANonS409A_OPR"]));
                             AddDblParameter(myCommand, "@restrictionspecreliefcapspouse", SetDoubleValue(dr["OffsetUnusedCAS409A_SPR"]));
