@@ -1356,7 +1356,7 @@ namespace Personal_TAX
                     frmCD2011.pnl_Link.Visible = true;  //Home Button
                     frmCD2011.boolHome = true;
                 }
-                else if (intTaxYear == 2012)
+                else if (intTaxYear == 2012 || intTaxYear == 2013)
                 {
                     frmCD2012.SaveData();
                     frmCD2012.PanelVisibleFalse();

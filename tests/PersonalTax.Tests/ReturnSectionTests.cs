@@ -596,6 +596,28 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void ChargesAndDeductionsOf2013AreSavedByHome()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "CD13", 2013);
+            Dialogs.OnOwnThread(() =>
+            {
+                using (new Dialogs("OK"))
+                using (var details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No"))
+                {
+                    details.Show();
+                    // The section as its link in the navigation bar opens it.
+                    typeof(frmPTaxDetails).GetMethod("InvokeChargesDeduction", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(details, null);
+                    Field<Control>(details, "lbl_Header").Text = "Charges & Deductions";
+                    var table = AllControls(Field<Control>(Field(details, "frmCD2012"), "pnl_Body")).OfType<TableLayoutPanel>().First();
+                    table.GetControlFromPosition(1, table.GetRow(table.Controls.OfType<Label>().First(l => l.Text == "Rent paid"))).Text = "1200";
+                    details.InvokeHome(null, null);
+                }
+            });
+            Assert.Equal(1200, new PTaxChargesDeductionDBL().FetchChargesDeductionRecord(intClientID, 1, strConnection, 2013).rentpayself);
+        }
+
+        [Fact]
         public void EmploymentsOf2019KeepTwentyWhenATwentyFirstIsLeftTypedOnSave()
         {
             string strConnection = TestDatabase.Upgraded();
