@@ -111,9 +111,9 @@ namespace Personal_TAX
 
         /// <summary>
         /// When the latest year has fewer than two saved rows, it fills row 0 with that year and
-        /// row 1 with the next year. All paid amounts start at zero and Balance Paid starts from
-        /// the calculation's total liability. Otherwise it loads the saved rows. Either path ends
-        /// with the form marked unchanged.
+        /// row 1 with the next year. All paid amounts start at zero and each row's Balance Paid
+        /// starts from its own year's total liability in the calculation. Otherwise it loads the
+        /// saved rows. Either path ends with the form marked unchanged.
         /// </summary>
         private void SetData()
         {
@@ -134,7 +134,7 @@ namespace Personal_TAX
                     grdView_Payment.SetRowCellValue(0, col_PrelimTaxPaid, 0.00);
                     grdView_Payment.SetRowCellValue(1, col_PrelimTaxPaid, 0.00);
                     grdView_Payment.SetRowCellValue(0, col_BalPaid, dblBalPaid);
-                    grdView_Payment.SetRowCellValue(1, col_BalPaid, dblBalPaid);
+                    grdView_Payment.SetRowCellValue(1, col_BalPaid, dblBalPaid1);
                     grdView_Payment.SetRowCellValue(0, col_PensionPaid, 0.00);
                     grdView_Payment.SetRowCellValue(1, col_PensionPaid, 0.00);
                     grdView_Payment.SetRowCellValue(0, col_CGT1Liability, 0.00);

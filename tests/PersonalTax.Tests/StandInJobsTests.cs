@@ -49,14 +49,14 @@ namespace PersonalTax.Tests
             int intClientID = Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT MAX(ID) FROM Client"));
             TestDatabase.Execute(strConnection, "INSERT INTO PTAXAccountingYear (ClientID, PTaxYearID, PTAXDescription, PeriodFrom, PeriodTo, Status, Staff, StaffID, Password, CheckOut) VALUES ("
                 + intClientID + ", 1, 'Tax Year 2019', '2019-01-01', '2019-12-31', '', 'ADMIN', 1, '', 'No')");
-            TestDatabase.Execute(strConnection, "INSERT INTO PTaxCalculations (ClientID, PTaxYearID, SummaryCalculationtotalliability) VALUES (" + intClientID + ", 1, 0)");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxCalculations (ClientID, PTaxYearID, SummaryCalculationtotalliability) VALUES (" + intClientID + ", 1, 4200)");
             BriteRel.ClientID = intClientID;
             BriteRel.ClientCode = "PM01";
             BriteRel.ClientName = "Sean Kelly";
             BriteRel.CheckOutStatus = "No";
 
             Action<frmPTaxClientPaymentBrowse> saveAndClose = form => form.GetType().GetMethod("btn_Save_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
-            object[] shown = null;
+            object[] shown = null, first = null;
             Dialogs.OnOwnThread(() =>
             {
                 // "No": the reopened screen keeps its balance paid rather than the calculation's.
@@ -65,6 +65,8 @@ namespace PersonalTax.Tests
                     using (var payment = new frmPTaxClientPaymentBrowse())
                     {
                         var view = (GridView)Field(payment, "grdView_Payment");
+                        // Each year's balance paid starts from its own calculation: 2020 has none.
+                        first = new[] { 0, 1 }.Select(r => view.GetRowCellValue(r, (GridColumn)Field(payment, "col_BalPaid"))).ToArray();
                         view.SetRowCellValue(0, (GridColumn)Field(payment, "col_PrelimTaxPaid"), 2500.0);
                         view.SetRowCellValue(0, (GridColumn)Field(payment, "col_BalPaid"), 800.0);
                         saveAndClose(payment);
@@ -77,6 +79,7 @@ namespace PersonalTax.Tests
                     }
                 }
             });
+            Assert.Equal(new object[] { 4200.0, 0.0 }, first);
             Assert.Equal(new object[] { 2019, 2500.0, 800.0 }, shown);
             Assert.Equal(2, Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT COUNT(*) FROM PTaxClientPayment WHERE ClientID = " + intClientID)));
             Assert.Equal(2500.0, Convert.ToDouble(TestDatabase.Scalar(strConnection, "SELECT SummaryCalculationprelimtaxliability FROM PTaxCalculations WHERE ClientID = " + intClientID)));
