@@ -167,6 +167,7 @@ namespace Personal_TAX
             txt_lossspouse_cy.TabIndex = 23;
             txt_lossspouse_cy.Leave += new EventHandler(txt_lossspouse_cy_Leave);
             txt_lossspouse_cy.KeyPress += new KeyPressEventHandler(txt_agricultural_cy_KeyPress);
+            txt_lossspouse_cy.KeyDown += new KeyEventHandler(txt_lossspouse_cy_KeyDown);
             txt_lossspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(txt_sharesquotedaggconsid_cy_Spin);
             txt_lossspouse_cy.TextChanged += new EventHandler(txt_sharesquotedaggconsid_cy_TextChanged);
             txt_previousgainsrolledoverspouse_cy.Location = new Point(1, 30);

@@ -198,6 +198,20 @@ namespace Personal_TAX
             }
         }
 
+        private bool lossspouseCaptured = false;
+
+        /// <summary>
+        /// The spouse loss is kept in intspouse the same way, for Cancel in the spouse Leave handler.
+        /// </summary>
+        private void txt_lossspouse_cy_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (!lossspouseCaptured)
+            {
+                intspouse = SetValue(txt_lossspouse_cy.Text.ToString());
+                lossspouseCaptured = true;
+            }
+        }
+
         private void btn_Calculate_Click(object sender, EventArgs e)
         {
             // Empty or unparsable consideration fields add 0, so a partly filled page still
@@ -563,7 +577,7 @@ namespace Personal_TAX
                 txt_lossspouse_cy.Focus();
             }
 
-            // On the spouse side, OK clears the spouse carry forward, and Cancel writes intself
+            // On the spouse side, OK clears the spouse carry forward, and Cancel writes intspouse
             // back into the spouse loss.
             if ((SetValue(txt_lossspouse_cy.Text.ToString()) <= 0) && (SetValue(txt_losscarriedforwardspouse_cy.Text.ToString()) != 0))
             {
@@ -575,11 +589,12 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    txt_lossspouse_cy.Text = Convert.ToString(intself);
+                    txt_lossspouse_cy.Text = Convert.ToString(intspouse);
                     txt_lossspouse_cy.Focus();
                 }
 
             }
+            lossspouseCaptured = false;
         }
 
         private void txt_losscarriedforwardspouse_cy_Leave(object sender, EventArgs e)

@@ -333,6 +333,20 @@ namespace Personal_TAX
             }
         }
 
+        private bool lossspouseCaptured = false;
+
+        /// <summary>
+        /// The same for the spouse loss, kept in intspouse for Cancel in its Leave handler.
+        /// </summary>
+        private void txt_lossspouse_cy_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (!this.lossspouseCaptured)
+            {
+                this.intspouse = this.SetValue(this.txt_lossspouse_cy.Text.ToString());
+                this.lossspouseCaptured = true;
+            }
+        }
+
         /// <summary>
         /// Adds the ten aggregate consideration fields into the total. Blank fields count as
         /// whatever SetValue returns for them.

@@ -14,7 +14,7 @@ namespace Personal_TAX
         public int count;
         public bool boolHome;
         private frmPTaxDetails objPTaxDetails;
-        int intself;
+        int intself, intspouse;
         public PT_BusinessLayer.clsPTaxCapitalGains objCapitalGains;
         PT_WinDataLayer.PTaxCapitalGainsDBL objCapitalGainsDBL = new PT_WinDataLayer.PTaxCapitalGainsDBL();
 

@@ -337,7 +337,7 @@ namespace Personal_TAX
             if ((SetValue(this.txt_lossspouse_cy.Text.ToString()) <= 0) && (SetValue(this.txt_losscarriedforwardspouse_cy.Text.ToString()) != 0))
             {
                 BriteRel.Validate = true;
-                // OK zeroes the carried-forward value. Cancel puts intself back into the loss
+                // OK zeroes the carried-forward value. Cancel puts intspouse back into the loss
                 // field and returns focus there, so no loss is dropped silently.
                 if (DialogResult.OK == MessageBox.Show("If you delete this value then ‘Unused Losses Carry Forward 2008’ value will be zero", "", MessageBoxButtons.OKCancel))
                 {
@@ -346,10 +346,11 @@ namespace Personal_TAX
                 }
                 else
                 {
-                    this.txt_lossspouse_cy.Text = Convert.ToString(this.intself);
+                    this.txt_lossspouse_cy.Text = Convert.ToString(this.intspouse);
                     this.txt_lossspouse_cy.Focus();
                 }
             }
+            this.lossspouseCaptured = false;
         }
 
         /// <summary>

@@ -352,6 +352,7 @@ namespace Personal_TAX
             this.txt_lossspouse_cy.TabIndex = 23;
             this.txt_lossspouse_cy.Leave += new EventHandler(this.txt_lossspouse_cy_Leave);
             this.txt_lossspouse_cy.KeyPress += new KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+            this.txt_lossspouse_cy.KeyDown += new KeyEventHandler(this.txt_lossspouse_cy_KeyDown);
             this.txt_lossspouse_cy.Spin += new SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
             this.txt_lossspouse_cy.TextChanged += new EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
             this.txt_previousgainsrolledoverspouse_cy.Location = new System.Drawing.Point(1, 30);

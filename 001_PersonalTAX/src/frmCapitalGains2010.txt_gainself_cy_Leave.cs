@@ -173,6 +173,19 @@ namespace Personal_TAX
                 lossselfCaptured = true;
             }
         }
+        private bool lossspouseCaptured = false;
+
+        /// <summary>
+        /// The same for the spouse loss, kept in intspouse for Cancel in its Leave handler.
+        /// </summary>
+        private void txt_lossspouse_cy_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (!lossspouseCaptured)
+            {
+                intspouse = SetValue(txt_lossspouse_cy.Text.ToString());
+                lossspouseCaptured = true;
+            }
+        }
         /// <summary>
         /// Totals eleven considerations into an int. In the default unchecked context, totals above
         /// 2,147,483,647 wrap to negative.

@@ -70,14 +70,15 @@ namespace Personal_TAX
 
                     else
                     {
-                        // On Cancel, the loss takes the value of intself and focus returns to it,
+                        // On Cancel, the loss takes the value of intspouse and focus returns to it,
                         // so the user stays on this field.
-                        txt_lossspouse_cy.Text = Convert.ToString(intself);
+                        txt_lossspouse_cy.Text = Convert.ToString(intspouse);
                         txt_lossspouse_cy.Focus();
 
                     }
                 }
             }
+            lossspouseCaptured = false;
 
 
         }

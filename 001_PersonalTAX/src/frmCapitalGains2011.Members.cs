@@ -16,7 +16,7 @@ namespace Personal_TAX
         public bool ValidateAll;
         private frmPTaxDetails objPTaxDetails;
         public bool boolChange;
-        int intself;
+        int intself, intspouse;
         public PT_BusinessLayer.clsPTaxCapitalGains objCapitalGains;
         PT_WinDataLayer.PTaxCapitalGainsDBL objCapitalGainsDBL = new PT_WinDataLayer.PTaxCapitalGainsDBL();
 

@@ -215,6 +215,20 @@ namespace Personal_TAX
             }
         }
 
+        private bool lossspouseCaptured = false;
+
+        /// <summary>
+        /// The same for the spouse loss, kept in intspouse for Cancel in its Leave handler.
+        /// </summary>
+        private void txt_lossspouse_cy_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        {
+            if (!lossspouseCaptured)
+            {
+                intspouse = SetValue(txt_lossspouse_cy.Text.ToString());
+                lossspouseCaptured = true;
+            }
+        }
+
         /// <summary>
         /// Adds up eleven aggregate-consideration boxes and writes the total with thousands
         /// separators. The venture-fund box is part of this sum.

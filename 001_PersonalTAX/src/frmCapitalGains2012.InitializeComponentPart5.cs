@@ -742,6 +742,7 @@ namespace Personal_TAX
             this.txt_lossspouse_cy.TabIndex = 23;
             this.txt_lossspouse_cy.Leave += new System.EventHandler(this.txt_lossspouse_cy_Leave);
             this.txt_lossspouse_cy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_agricultural_cy_KeyPress);
+            this.txt_lossspouse_cy.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_lossspouse_cy_KeyDown);
             this.txt_lossspouse_cy.Spin += new DevExpress.XtraEditors.Controls.SpinEventHandler(this.txt_sharesquotedaggconsid_cy_Spin);
             this.txt_lossspouse_cy.TextChanged += new System.EventHandler(this.txt_sharesquotedaggconsid_cy_TextChanged);
             // 

@@ -17,7 +17,7 @@ namespace Personal_TAX
         public bool ValidateAll;
         private frmPTaxDetails objPTaxDetails;
         public bool boolChange;
-        int intself;
+        int intself, intspouse;
 
         /// <summary>
         /// Builds the section for the current return, in the order the later years use: last-year
@@ -343,7 +343,7 @@ namespace Personal_TAX
                 {
                     BriteRel.Validate = true;
                     // OK clears the carried-forward value, while Cancel puts the loss field back
-                    // to intself and keeps focus there so the user can re-enter it.
+                    // to intspouse and keeps focus there so the user can re-enter it.
                     if (System.Windows.Forms.DialogResult.OK == MessageBox.Show("If you delete this value then ‘Unused Losses Carry Forward 2008’ value will be zero", "", MessageBoxButtons.OKCancel))
                     {
                         // The field ends this branch holding "0", not an empty string.
@@ -352,12 +352,13 @@ namespace Personal_TAX
                     }
                     else
                     {
-                        // The loss is restored from intself, so the text shown after Cancel is
-                        // whatever intself holds at that moment.
-                        this.txt_lossspouse_cy.Text = System.Convert.ToString(intself);
+                        // The loss is restored from intspouse, so the text shown after Cancel is
+                        // whatever intspouse holds at that moment.
+                        this.txt_lossspouse_cy.Text = System.Convert.ToString(intspouse);
                         txt_lossspouse_cy.Focus();
                     }
                 }
+                lossspouseCaptured = false;
         }
 
     }

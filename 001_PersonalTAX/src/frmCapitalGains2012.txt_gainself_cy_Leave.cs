@@ -266,6 +266,20 @@ namespace Personal_TAX
                }
            }
 
+           private bool lossspouseCaptured = false;
+
+           /// <summary>
+           /// The same for the spouse loss, kept in intspouse for Cancel in its Leave handler.
+           /// </summary>
+           private void txt_lossspouse_cy_KeyDown(object sender, KeyEventArgs e)
+           {
+               if (!lossspouseCaptured)
+               {
+                   intspouse = SetValue(txt_lossspouse_cy.Text.ToString());
+                   lossspouseCaptured = true;
+               }
+           }
+
 
 
 

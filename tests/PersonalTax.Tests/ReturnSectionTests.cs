@@ -95,6 +95,31 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void CapitalGainsOf2008PutsBackTheSpousesOwnLossWhenItsClearingIsCancelled()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "CL08", 2008);
+            MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            MethodInfo leave = typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (var dialogs = new Dialogs("Cancel"))
+            using (var form = new frmCapitalGains(null))
+            {
+                Control self = Field<Control>(form, "txt_lossself_cy"), spouse = Field<Control>(form, "txt_lossspouse_cy");
+                Field<Control>(form, "txt_losscarriedforwardspouse_cy").Text = "1500";
+                self.Text = "9000";
+                spouse.Text = "4000";
+                // The self loss of 9,000 is passed through, then the spouse's 4,000 is deleted and the question cancelled.
+                keyDown.Invoke(self, new object[] { new KeyEventArgs(Keys.Tab) });
+                leave.Invoke(self, new object[] { EventArgs.Empty });
+                keyDown.Invoke(spouse, new object[] { new KeyEventArgs(Keys.Delete) });
+                spouse.Text = "";
+                leave.Invoke(spouse, new object[] { EventArgs.Empty });
+                Assert.Contains(dialogs.Seen, strText => strText.Contains("Unused Losses Carry Forward"));
+                Assert.Equal(4000.0, Convert.ToDouble(spouse.Text.Replace(",", "")));
+            }
+        }
+
+        [Fact]
         public void RentTaxCreditOf2024AddsAFirstRowThroughItsAddAndSave()
         {
             string strConnection = TestDatabase.Upgraded();
