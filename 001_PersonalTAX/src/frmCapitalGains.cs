@@ -136,7 +136,12 @@ namespace Personal_TAX
         {
             if (!pic3.Visible)
             {
-                if (SetValue(txt_residentreliefamountspouse_ly.Text.Trim()) > 0 || //2
+                if (SetValue(txt_residentreliefamount_ly.Text.Trim()) > 0 ||
+               SetValue(txt_retirementrelieffamilyamount_ly.Text.Trim()) > 0 ||
+               SetValue(txt_retirementreliefotheramount_ly.Text.Trim()) > 0 ||
+               SetValue(txt_disposalsitechildself_ly.Text.Trim()) > 0 ||
+               SetValue(txt_amountconsiderationself_ly.Text.Trim()) > 0 ||
+               SetValue(txt_residentreliefamountspouse_ly.Text.Trim()) > 0 || //2
                SetValue(txt_retirementrelieffamilyamountspouse_ly.Text.Trim()) > 0 || //3
                SetValue(txt_retirementreliefotheramountspouse_ly.Text.Trim()) > 0 || //4
                SetValue(txt_disposalsitechildspouse_ly.Text.Trim()) > 0 || //5

@@ -113,7 +113,12 @@ namespace Personal_TAX
             {
                 // Any prior-year relief or gain/loss figure above zero, for self or spouse, marks
                 // the section as holding prior-year data.
-                if (SetValue(txt_residentreliefamountspouse_ly.Text.Trim()) > 0 ||
+                if (SetValue(txt_residentreliefamount_ly.Text.Trim()) > 0 ||
+                SetValue(txt_retirementrelieffamilyamount_ly.Text.Trim()) > 0 ||
+                SetValue(txt_retirementreliefotheramount_ly.Text.Trim()) > 0 ||
+                SetValue(txt_disposalsitechildself_ly.Text.Trim()) > 0 ||
+                SetValue(txt_amountconsiderationself_ly.Text.Trim()) > 0 ||
+                SetValue(txt_residentreliefamountspouse_ly.Text.Trim()) > 0 ||
                 SetValue(txt_retirementrelieffamilyamountspouse_ly.Text.Trim()) > 0 ||
                 SetValue(txt_retirementreliefotheramountspouse_ly.Text.Trim()) > 0 ||
                 SetValue(txt_disposalsitechildspouse_ly.Text.Trim()) > 0 ||

@@ -424,7 +424,7 @@ namespace Personal_TAX
             // for this to see the current state.
             if (pic3.Visible == false)
             { 
-                if (SetValue(txt_residentreliefamountspouse_ly.Text.Trim()) > 0)
+                if (SetValue(txt_residentreliefamount_ly.Text.Trim()) > 0 || SetValue(txt_retirementrelieffamilyamount_ly.Text.Trim()) > 0 || SetValue(txt_retirementreliefotheramount_ly.Text.Trim()) > 0 || SetValue(txt_disposalsitechildself_ly.Text.Trim()) > 0 || SetValue(txt_amountconsiderationself_ly.Text.Trim()) > 0 || SetValue(txt_residentreliefamountspouse_ly.Text.Trim()) > 0)
                 {
                     pic33.Visible = true;
                     // The prior-year mark is moved onto the current-year mark's spot, so either

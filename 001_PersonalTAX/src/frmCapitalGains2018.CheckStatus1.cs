@@ -155,9 +155,9 @@ namespace Personal_TAX
 
         private void CheckStatus33()
         {
-            // The prior-year test for section 3 looks at the five spouse relief fields only.
-            // Prior-year taxpayer amounts alone never show this indicator.
-            if (this.pic3.Visible || SetValue(this.txt_residentreliefamountspouse_ly.Text.Trim()) <= 0 && SetValue(this.txt_retirementrelieffamilyamountspouse_ly.Text.Trim()) <= 0 && SetValue(this.txt_retirementreliefotheramountspouse_ly.Text.Trim()) <= 0 && SetValue(this.txt_disposalsitechildspouse_ly.Text.Trim()) <= 0 && SetValue(this.txt_amountconsiderationspouse_ly.Text.Trim()) <= 0)
+            // The prior-year test for section 3 looks at the five self and five spouse relief
+            // fields only.
+            if (this.pic3.Visible || SetValue(this.txt_residentreliefamount_ly.Text.Trim()) <= 0 && SetValue(this.txt_retirementrelieffamilyamount_ly.Text.Trim()) <= 0 && SetValue(this.txt_retirementreliefotheramount_ly.Text.Trim()) <= 0 && SetValue(this.txt_disposalsitechildself_ly.Text.Trim()) <= 0 && SetValue(this.txt_amountconsiderationself_ly.Text.Trim()) <= 0 && SetValue(this.txt_residentreliefamountspouse_ly.Text.Trim()) <= 0 && SetValue(this.txt_retirementrelieffamilyamountspouse_ly.Text.Trim()) <= 0 && SetValue(this.txt_retirementreliefotheramountspouse_ly.Text.Trim()) <= 0 && SetValue(this.txt_disposalsitechildspouse_ly.Text.Trim()) <= 0 && SetValue(this.txt_amountconsiderationspouse_ly.Text.Trim()) <= 0)
                 return;
             this.pic33.Visible = true;
             this.pic33.Top = this.pic3.Top;

@@ -120,6 +120,30 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void CapitalGainsOf2008MarksTheReliefSectionForLastYearsReliefOfSelfAlone()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "CM08", 2008);
+            // Last year's return (year 2 here) claimed a retirement relief for self alone.
+            BriteRel.PTaxYearID = 2;
+            using (var last = new frmCapitalGains(null))
+            {
+                Field<Control>(last, "txt_residentreliefamount_cy").Text = "5000";
+                last.SaveData();
+            }
+            BriteRel.PTaxYearID = 1;
+            BriteRel.LastYearDetails = true;
+            BriteRel.LastYrPTaxYearID = 2;
+            using (var form = new frmCapitalGains(null))
+            {
+                form.Show();
+                Assert.Equal(5000.0, Convert.ToDouble(Field<Control>(form, "txt_residentreliefamount_ly").Text.Replace(",", "")));
+                Assert.True(Field<Control>(form, "pic33").Visible);
+            }
+            BriteRel.LastYearDetails = false;
+        }
+
+        [Fact]
         public void RentTaxCreditOf2024AddsAFirstRowThroughItsAddAndSave()
         {
             string strConnection = TestDatabase.Upgraded();
