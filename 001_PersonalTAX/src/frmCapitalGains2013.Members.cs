@@ -169,10 +169,10 @@ namespace Personal_TAX
         {
             if (!pic6.Visible)
             {
-                if (SetValue(txt_countryself_cy.Text.Trim()) > 0 || SetValue(txt_amountofgainself_cy.Text.Trim()) > 0 ||
-                    SetValue(txt_amountforeigntaxreliefself_cy.Text.Trim()) > 0 ||
-                    SetValue(txt_countryspouse_cy.Text.Trim()) > 0 || SetValue(txt_amountofgainspouse_cy.Text.Trim()) > 0 ||
-                    SetValue(txt_amountforeigntaxreliefspouse_cy.Text.Trim()) > 0)
+                if (SetValue(txt_countryself_ly.Text.Trim()) > 0 || SetValue(txt_amountofgainself_ly.Text.Trim()) > 0 ||
+                    SetValue(txt_amountforeigntaxreliefself_ly.Text.Trim()) > 0 ||
+                    SetValue(txt_countryspouse_ly.Text.Trim()) > 0 || SetValue(txt_amountofgainspouse_ly.Text.Trim()) > 0 ||
+                    SetValue(txt_amountforeigntaxreliefspouse_ly.Text.Trim()) > 0)
                 {
                     pic66.Visible = true;
                     pic66.Top = pic6.Top;

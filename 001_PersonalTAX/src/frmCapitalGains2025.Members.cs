@@ -96,10 +96,10 @@ namespace Personal_TAX
 
         private void CheckStatus66()
         {
-            // This test reads current-year fields only, and it checks the country fields through
+            // This test reads prior-year fields only, and it checks the country fields through
             // SetValue, so they count only when they parse to a number above zero. When pic6 is
             // visible the method returns without changing anything.
-            if (this.pic6.Visible || SetValue(this.txt_countryself_cy.Text.Trim()) <= 0 && SetValue(this.txt_amountofgainself_cy.Text.Trim()) <= 0 && SetValue(this.txt_amountforeigntaxreliefself_cy.Text.Trim()) <= 0 && SetValue(this.txt_countryspouse_cy.Text.Trim()) <= 0 && SetValue(this.txt_amountofgainspouse_cy.Text.Trim()) <= 0 && SetValue(this.txt_amountforeigntaxreliefspouse_cy.Text.Trim()) <= 0)
+            if (this.pic6.Visible || SetValue(this.txt_countryself_ly.Text.Trim()) <= 0 && SetValue(this.txt_amountofgainself_ly.Text.Trim()) <= 0 && SetValue(this.txt_amountforeigntaxreliefself_ly.Text.Trim()) <= 0 && SetValue(this.txt_countryspouse_ly.Text.Trim()) <= 0 && SetValue(this.txt_amountofgainspouse_ly.Text.Trim()) <= 0 && SetValue(this.txt_amountforeigntaxreliefspouse_ly.Text.Trim()) <= 0)
                 return;
             // As in the other prior-year methods, this one only ever shows pic66 and never hides
             // it. Clearing a field leaves it visible until it is hidden somewhere else.

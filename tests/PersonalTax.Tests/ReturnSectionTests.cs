@@ -144,6 +144,23 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void CapitalGainsOf2017MarksDoubleTaxationReliefOfLastYearAlone()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "CD17", 2017);
+            using (var form = new frmCapitalGains2017(null))
+            {
+                form.Show();
+                Field<Control>(form, "txt_countryself_ly").Text = "France";
+                Field<Control>(form, "txt_amountofgainself_ly").Text = "2000";
+                Field<Control>(form, "txt_amountforeigntaxreliefself_ly").Text = "300";
+                form.CallCheckStatus();
+                Assert.False(Field<Control>(form, "pic6").Visible);
+                Assert.True(Field<Control>(form, "pic66").Visible);
+            }
+        }
+
+        [Fact]
         public void RentTaxCreditOf2024AddsAFirstRowThroughItsAddAndSave()
         {
             string strConnection = TestDatabase.Upgraded();
