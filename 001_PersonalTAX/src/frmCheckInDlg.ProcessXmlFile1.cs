@@ -621,19 +621,17 @@ namespace Personal_TAX
                                                     {
                                                         if (rentalReliefSectionNode.LocalName.ToUpper() == "RESIDENTTENANCYDETAILS")
                                                         {
+                                                            objPTaxRentalReliefSectionS97 = new clsPTaxRentalReliefSectionS97();
+                                                            objPTaxRentalReliefSectionS97.InitDatabaseField();
                                                             foreach (XmlAttribute attributeRentalReliefSection in rentalReliefSectionNode.Attributes)
                                                             {
-                                                                objPTaxRentalReliefSectionS97 = new clsPTaxRentalReliefSectionS97();
-                                                                objPTaxRentalReliefSectionS97.InitDatabaseField();
                                                                 AddRentalReliefSectionS97Table(attributeRentalReliefSection.Name, attributeRentalReliefSection.Value);
-                                                                objPTaxRentalReliefSectionS97.ClientID = BriteRel.ClientID;
-                                                                objPTaxRentalReliefSectionS97.PTaxYearID = BriteRel.PTaxYearID;
-                                                                objPTaxRentalReliefSectionS97DBL.SavePTaxRentalReliefSectionS97DBL(objPTaxRentalReliefSectionS97, rrpCounter, BriteRel.ConnectionString, BriteRel.TaxYear);
-
-                                                                rrpCounter = rrpCounter + 1;
-
-
                                                             }
+                                                            objPTaxRentalReliefSectionS97.ClientID = BriteRel.ClientID;
+                                                            objPTaxRentalReliefSectionS97.PTaxYearID = BriteRel.PTaxYearID;
+                                                            objPTaxRentalReliefSectionS97DBL.SavePTaxRentalReliefSectionS97DBL(objPTaxRentalReliefSectionS97, rrpCounter, BriteRel.ConnectionString, BriteRel.TaxYear);
+
+                                                            rrpCounter = rrpCounter + 1;
                                                         }
                                                     }
                                                 }
