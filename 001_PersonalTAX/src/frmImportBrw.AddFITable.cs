@@ -29,6 +29,7 @@ namespace Personal_TAX
             {
                 attributeCount += 1;
             }
+            if (fvalue.Trim() == "") { return; }
 
             // This runs before any field is set, so every text field receives "Yes" or "No" rather
             // than "true" or "false", whatever case the import used. Leading or trailing spaces
@@ -295,8 +296,8 @@ namespace Personal_TAX
                 objFI.irishtaxdedencashspouse = Convert.ToDouble(fvalue.Trim());
             }
             
-            // Text fields keep the trimmed value as given. An empty import sets the stored text to
-            // "" rather than leaving the earlier value in place.
+            // Text fields keep the trimmed value as given. An empty import leaves the stored text
+            // as it was, since empty values return at the top.
             if (fname.ToUpper() == "SPOUSELP")
             {
                 objFI.spouselp = fvalue.Trim();
@@ -317,8 +318,8 @@ namespace Personal_TAX
                 objFI.spouseforeignacct = fvalue.Trim();
             }
             
-            // This is a whole-number field. "3" gives 3, but "3.0" or an empty value throws
-            // FormatException, and a value outside the Int32 range throws OverflowException.
+            // This is a whole-number field. "3" gives 3, but "3.0" throws FormatException, and a
+            // value outside the Int32 range throws OverflowException.
             if (fname.ToUpper() == "NOFORPROPSLETSELF")
             {
                 objFI.noforpropsletself = Convert.ToInt32( fvalue.Trim());
@@ -530,7 +531,7 @@ namespace Personal_TAX
             }
                         
             // This is stored as Int32 like the property counts above, so a value with a decimal
-            // part, or an empty value, throws instead of being rounded or skipped.
+            // part throws instead of being rounded.
             if (fname.ToUpper() == "SRCOFINCOMEFRGNTAX")
             {
                 objFI.srcOfIncomeFrgnTax = Convert.ToInt32( fvalue.Trim());
@@ -634,8 +635,8 @@ namespace Personal_TAX
             }
 
             // Convert.ToDateTime reads the value by the current culture, so the day and month
-            // order depends on the machine's settings. Unlike the split-year dates further down,
-            // an empty value is not skipped here and throws FormatException.
+            // order depends on the machine's settings. Like every field here, an empty value is
+            // skipped at the top.
             if (fname.ToUpper() == "DATEOFFPARRANGESELF")
             {
                 objFI.dateOfFPArrangeself = Convert.ToDateTime(fvalue.Trim());
