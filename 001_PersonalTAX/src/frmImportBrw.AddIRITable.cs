@@ -20,11 +20,12 @@ namespace Personal_TAX
             // includes unknown names and values that later fail to convert. A whitespace-only
             // value is counted, because only the exact empty string is skipped. A null value also
             // passes this test and increments the count, then throws NullReferenceException at the
-            // ToUpper call below.
+            // Trim call below.
             if (fvalue != "")
             {
                 attributeCount = attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             // The match is case-insensitive ("True", "TRUE" and "true" all map) but happens before
             // trimming. A padded value such as " true " is not mapped and is later stored trimmed
             // as "true".
@@ -42,8 +43,8 @@ namespace Personal_TAX
             // upper-case to the key written here and would then match nothing.
             if (fname.ToUpper() == "CLAIMPROPERTYSELF")
             {
-                // Text fields take the trimmed value as-is, so they also accept an empty string
-                // and the Yes/No produced above.
+                // Text fields take the trimmed value as-is, so they also accept the Yes/No
+                // produced above.
                 objIRI.claimpropertyself = fvalue.Trim();
             }
             if (fname.ToUpper() == "CLAIMPROPERTYSPOUSE")
