@@ -658,11 +658,12 @@ namespace Personal_TAX
         private void AddEITable(string fname, string fvalue)
         {
             // Counted before matching and converting. A null value increments the count and then
-            // throws NullReferenceException at the ToUpper below.
+            // throws NullReferenceException at the Trim below.
             if (fvalue != "")
             {
                 attributeCount = attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -672,8 +673,8 @@ namespace Personal_TAX
                 fvalue = "No";
             }
 
-            // Amounts parse with the current thread culture, and an empty value throws
-            // FormatException after it has been skipped by the count.
+            // Amounts parse with the current thread culture. An empty value never reaches them:
+            // it is skipped by the count and returns above.
             if (fname.ToUpper() == "ARTINCOMESELF")
             {
                 objEI.artincomeself = Convert.ToDouble(fvalue.Trim());
@@ -775,7 +776,7 @@ namespace Personal_TAX
             {
                 objEI.rentaroomspouse = fvalue.Trim();
             }
-            // Detail fields are text and accept an empty string without error.
+            // Detail fields are text and take the trimmed value as given.
             if (fname.ToUpper() == "OTHEREXEMPTINCOMEDETAILSELF")
             {
                 objEI.otherexemptincomedetailself = fvalue.Trim();
