@@ -17,7 +17,8 @@ namespace Personal_TAX
             {
                 attributeCount += 1;
             }
-            // fvalue must not be null: the empty check above lets null through and ToUpper then
+            if (fvalue.Trim() == "") { return; }
+            // fvalue must not be null: the empty check above lets null through and Trim then
             // throws. The match is on the untrimmed value, so " true" is not mapped and is stored
             // as "true".
             if (fvalue.ToUpper() == "TRUE")
@@ -30,8 +31,7 @@ namespace Personal_TAX
             }
             if (fname.ToUpper() == "AMOUNT")
             {
-                // Amount and spouse are kept as text here, so a blank value is stored as ""
-                // without error.
+                // Amount and spouse are kept as text here, so no conversion can fail.
                 objBCERT.amount = fvalue.Trim();
             }
             if (fname.ToUpper() == "SPOUSE")
@@ -40,8 +40,8 @@ namespace Personal_TAX
             }
             if (fname.ToUpper() == "POSITIONNO")
             {
-                // The value must be integer text. A blank value, or "Yes"/"No" from the mapping
-                // above, makes Convert.ToInt32 throw FormatException.
+                // The value must be integer text. "Yes"/"No" from the mapping above makes
+                // Convert.ToInt32 throw FormatException.
                 objBCERT.positionno = Convert.ToInt32(fvalue.Trim());
             }                                  
         }
@@ -52,6 +52,7 @@ namespace Personal_TAX
             {
                 attributeCount += 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -118,6 +119,7 @@ namespace Personal_TAX
             {
                 attributeCount += 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -132,7 +134,7 @@ namespace Personal_TAX
             }
             if (fname.ToUpper() == "AMOUNTPERCOURSE")
             {
-                // The only numeric field besides positionno. A blank amount per course throws.
+                // The only numeric field besides positionno.
                 objTFees.amountpercourse = Convert.ToDouble(fvalue.Trim());
             }
             if (fname.ToUpper() == "PARTTIMECOURSE")
@@ -159,6 +161,7 @@ namespace Personal_TAX
             {
                 attributeCount += 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -224,6 +227,7 @@ namespace Personal_TAX
             {
                 attributeCount += 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -293,8 +297,7 @@ namespace Personal_TAX
                 objPTaxSinglePersonChildCredit.relinquisherppsn = fvalue.Trim();
             }
             // Dates are read with Convert.ToDateTime under the current culture, so "03/04/2020" is
-            // day-first or month-first depending on the machine. A blank date throws
-            // FormatException.
+            // day-first or month-first depending on the machine.
             if (fname.ToUpper() == "CHILDDOB")
             {
                 objPTaxSinglePersonChildCredit.childdob = Convert.ToDateTime(fvalue.Trim());
