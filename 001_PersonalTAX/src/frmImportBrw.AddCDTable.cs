@@ -29,9 +29,10 @@ namespace Personal_TAX
                 // This count happens before any conversion and whatever fname is. So it includes
                 // values for unknown field names, whitespace-only values, and values that later
                 // make a Convert call throw. A null fvalue is counted too, since null != "" is
-                // true, just before ToUpper throws NullReferenceException.
+                // true, just before Trim throws NullReferenceException.
                 attributeCount++;
             }
+            if (fvalue.Trim() == "") { return; }
 
             // This must run before the field branches so that text fields store "Yes" or "No"
             // rather than "true" or "false". The match ignores case but not spaces: "True" becomes
@@ -216,8 +217,7 @@ namespace Personal_TAX
                 objCD.isSportpersonspouse = fvalue.Trim();
             }
             // Dates go through Convert.ToDateTime with the current culture, so the same digits can
-            // read day-first or month-first depending on the machine's settings. A blank value
-            // throws FormatException.
+            // read day-first or month-first depending on the machine's settings.
             if (fname.ToUpper() == "RETRELIEFDATESELF")
             {
                 objCD.retreliefdateself = Convert.ToDateTime(fvalue.Trim());
