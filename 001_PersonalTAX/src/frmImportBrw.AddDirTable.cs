@@ -65,6 +65,7 @@ namespace Personal_TAX
             {
                 attributeCount = attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -76,8 +77,7 @@ namespace Personal_TAX
             if (fname.ToUpper() == "INCAPACITATEDCHILDDOB")
             {
                 // Convert.ToDateTime reads the trimmed text with the current culture, so the day
-                // and month order in the file must match the machine's settings. An empty value
-                // throws.
+                // and month order in the file must match the machine's settings.
                 objTempPersonalCreditChild.incapacitatedchilddob = System.Convert.ToDateTime(fvalue.Trim());
             }
             if (fname.ToUpper() == "INCAPACITATEDCHILDPPSN")
@@ -96,6 +96,7 @@ namespace Personal_TAX
             {
                 attributeCount = attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -358,6 +359,7 @@ namespace Personal_TAX
             {
                 attributeCount = attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -418,6 +420,7 @@ namespace Personal_TAX
             {
                 attributeCount = attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -478,6 +481,7 @@ namespace Personal_TAX
             {
                 attributeCount = attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -650,6 +654,7 @@ namespace Personal_TAX
             {
                 attributeCount = attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -706,8 +711,7 @@ namespace Personal_TAX
             {
                 objDP.amttaxduespouse = System.Convert.ToDouble(fvalue.Trim());
             }
-            // Both share option dates are parsed with the current culture, and an empty value
-            // throws instead of leaving the date unset.
+            // Both share option dates are parsed with the current culture.
             if (fname.ToUpper() == "DATESHAREOPTIONEXCERCISEDSELF")
             {
                 objDP.dateshareoptionexcercisedself = System.Convert.ToDateTime(fvalue.Trim());
@@ -728,6 +732,7 @@ namespace Personal_TAX
             {
                 attributeCount = attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
