@@ -26,7 +26,7 @@ namespace Personal_TAX
         /// whole and case-insensitively, and a name that matches no branch changes nothing but
         /// still counts toward attributeCount. If the same name arrives twice, the later value
         /// overwrites the earlier one and both are counted. fvalue must not be null: the count
-        /// still increments, then ToUpper throws NullReferenceException.
+        /// still increments, then Trim throws NullReferenceException.
         /// </summary>
         private void AddIOITable(string fname, string fvalue)
         {
@@ -36,6 +36,7 @@ namespace Personal_TAX
             {
                 this.attributeCount++;
             }
+            if (fvalue.Trim() == "") { return; }
             // This runs before any assignment, so text fields such as typepay or qualifynonresself
             // store "Yes"/"No", not "true"/"false". The untrimmed value is compared, so " true" is
             // left as it is. On an amount field, "true" becomes "Yes" and then fails to parse.
@@ -97,7 +98,7 @@ namespace Personal_TAX
             {
                 this.objIOI.feeamountspouse = Convert.ToDouble(fvalue.Trim());
             }
-            // Descriptions are only trimmed, and an empty value is accepted here and stored as "".
+            // Descriptions are only trimmed.
             if (fname.ToUpper() == "DESCRIPTION")
             {
                 this.objIOI.description = fvalue.Trim();
