@@ -18,11 +18,12 @@ namespace Personal_TAX
 			// The test is an exact comparison with "", so a value of only spaces is counted even
 			// though it trims to nothing. The count happens before any conversion, so a value that
 			// later fails to parse has already been counted. A null value passes this test, is
-			// counted, then throws at ToUpper.
+			// counted, then throws at Trim.
 			if (fvalue != "")
 			{
 				attributeCount++;
 			}
+			if (fvalue.Trim() == "") return;
 			if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
 			if (fvalue.ToUpper() == "FALSE") fvalue = "No";
 			
@@ -41,7 +42,7 @@ namespace Personal_TAX
 
 		/// <summary>
 		/// Maps one named field into objSELFIT. CCE-prefixed and SELF-prefixed names set separate
-		/// members. Every numeric field needs a parseable value, because an empty one throws.
+		/// members. Every numeric field needs a parseable value; an empty one is skipped.
 		/// </summary>
 		private void AddSelfITTable(string fname, string fvalue)
 		{
@@ -49,6 +50,7 @@ namespace Personal_TAX
 			{
 				attributeCount++;
 			}
+			if (fvalue.Trim() == "") return;
 			if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
 			if (fvalue.ToUpper() == "FALSE") fvalue = "No";
 
@@ -109,6 +111,7 @@ namespace Personal_TAX
 			{
 				attributeCount++;
 			}
+			if (fvalue.Trim() == "") return;
 			if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
 			if (fvalue.ToUpper() == "FALSE") fvalue = "No";
 
@@ -136,10 +139,11 @@ namespace Personal_TAX
 			{
 				attributeCount++;
 			}
+			if (fvalue.Trim() == "") return;
 			if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
 			if (fvalue.ToUpper() == "FALSE") fvalue = "No";
 
-			// COUNTRY and the day counts must be whole numbers. Values like "12.5" or "" throw
+			// COUNTRY and the day counts must be whole numbers. Values like "12.5" throw
 			// FormatException, and leading or trailing spaces are removed first.
 			if (fname.ToUpper() == "COUNTRY") objForeignCountry.country = Convert.ToInt32(fvalue.Trim());
 			if (fname.ToUpper() == "DAYSSELF") objForeignCountry.daysSelf = Convert.ToInt32(fvalue.Trim());
@@ -250,6 +254,7 @@ namespace Personal_TAX
 			{
 				attributeCount++;
 			}
+			if (fvalue.Trim() == "") return;
 			if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
 			if (fvalue.ToUpper() == "FALSE") fvalue = "No";
 
@@ -271,6 +276,7 @@ namespace Personal_TAX
 			{
 				attributeCount++;
 			}
+			if (fvalue.Trim() == "") return;
 			if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
 			if (fvalue.ToUpper() == "FALSE") fvalue = "No";
 
@@ -334,13 +340,14 @@ namespace Personal_TAX
 			{
 				attributeCount++;
 			}
+			if (fvalue.Trim() == "") return;
 			if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
 			if (fvalue.ToUpper() == "FALSE") fvalue = "No";
 
 			if (fname.ToUpper() == "CERTNUMBERSELF") objclsPTaxCertsthreeyearsbefore.certnumberself = fvalue.Trim();
 			if (fname.ToUpper() == "CERTNUMBERSPOUSE") objclsPTaxCertsthreeyearsbefore.certnumberspouse = fvalue.Trim();
 			// Convert.ToDateTime reads the date with the current culture, so "03/04/2015" can
-			// become either 3 April or 4 March. An empty value throws FormatException.
+			// become either 3 April or 4 March.
 			if (fname.ToUpper() == "CERTDATESELF") objclsPTaxCertsthreeyearsbefore.certdateself = Convert.ToDateTime(fvalue.Trim());
 			if (fname.ToUpper() == "CERTDATESPOUSE") objclsPTaxCertsthreeyearsbefore.certdatespouse = Convert.ToDateTime(fvalue.Trim());
 		}
@@ -355,6 +362,7 @@ namespace Personal_TAX
 			{
 				attributeCount++;
 			}
+			if (fvalue.Trim() == "") return;
 			if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
 			if (fvalue.ToUpper() == "FALSE") fvalue = "No";
 
@@ -364,8 +372,7 @@ namespace Personal_TAX
 			if (fname.ToUpper() == "TAXREFERENCESELF") objclsPTaxSharesissuedincurrentyear.taxreferenceself = fvalue.Trim();
 			if (fname.ToUpper() == "TAXREFERENCESPOUSE") objclsPTaxSharesissuedincurrentyear.taxreferencespouse = fvalue.Trim();
 			// These dates are parsed with the current culture, as in
-			// AddCertsthreeyearsbeforeTable. A blank date throws instead of leaving the member
-			// unset.
+			// AddCertsthreeyearsbeforeTable.
 			if (fname.ToUpper() == "STATEQUALYDATESELF") objclsPTaxSharesissuedincurrentyear.statequalydateself = Convert.ToDateTime(fvalue.Trim());
 			if (fname.ToUpper() == "STATEQUALYDATESPOUSE") objclsPTaxSharesissuedincurrentyear.statequalydatespouse = Convert.ToDateTime(fvalue.Trim());
 			if (fname.ToUpper() == "AMTINVESTUNDER502ASELF") objclsPTaxSharesissuedincurrentyear.amtinvestunder502aself = Convert.ToDouble(fvalue.Trim());
