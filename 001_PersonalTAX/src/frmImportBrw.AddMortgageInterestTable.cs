@@ -27,6 +27,7 @@ namespace Personal_TAX
             {
                 this.attributeCount = this.attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             // The TRUE/FALSE check uses the untrimmed value, so " true" is not turned into "Yes".
             // Trimming only happens when the value is stored.
             if (fvalue.ToUpper() == "TRUE")
@@ -106,8 +107,8 @@ namespace Personal_TAX
 
             }
 
-            // Amounts are parsed with the current culture's number format. An empty value, or one
-            // already turned into "Yes" or "No", throws FormatException to the caller.
+            // Amounts are parsed with the current culture's number format. A value already turned
+            // into "Yes" or "No" throws FormatException to the caller.
             if (fname.ToUpper() == "LOANVALUEPREVYEARSELF")
             {
 
@@ -403,8 +404,7 @@ namespace Personal_TAX
 
         /// <summary>
         /// Maps paired self and spouse values into objclsPTaxRRPRInfoList. The same rules apply:
-        /// non-empty values are counted, TRUE/FALSE become Yes/No, and numeric or date fields throw
-        /// on empty input.
+        /// non-empty values are counted, empty ones are skipped, and TRUE/FALSE become Yes/No.
         /// </summary>
         private void AddPTaxRRPRInfoList(string fname, string fvalue)
         {
@@ -413,6 +413,7 @@ namespace Personal_TAX
             {
                 this.attributeCount = this.attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -622,7 +623,7 @@ namespace Personal_TAX
 
         /// <summary>
         /// Maps foreign account, life policy and offshore fund amounts for self and spouse. Every
-        /// listed field is numeric, so an empty or boolean value throws FormatException.
+        /// listed field is numeric, so a boolean value throws FormatException.
         /// </summary>
         private void AddForeignAccountDetails(string fname, string fvalue)
         {
@@ -631,6 +632,7 @@ namespace Personal_TAX
             {
                 this.attributeCount = this.attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -847,7 +849,7 @@ namespace Personal_TAX
 
         /// <summary>
         /// Maps the qualifying certificate number as text and the amount claimed as a number. An
-        /// empty amount throws, while an empty certificate number is stored as an empty string.
+        /// empty value of either is skipped.
         /// </summary>
         private void AddFoodMarineAgricultureQualyCert(string fname, string fvalue)
         {
@@ -856,6 +858,7 @@ namespace Personal_TAX
             {
                 this.attributeCount = this.attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -895,6 +898,7 @@ namespace Personal_TAX
             {
                 this.attributeCount = this.attributeCount + 1;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -909,9 +913,9 @@ namespace Personal_TAX
             if (fname.ToUpper() == "FLATRATESELF")
             {
 
-                // The type must be a whole number in invariant integer form. An empty string or
-                // "1.5" throws FormatException, which reaches the caller because this assignment
-                // sits outside the try blocks.
+                // The type must be a whole number in invariant integer form. "1.5" throws
+                // FormatException, which reaches the caller because this assignment sits outside
+                // the try blocks.
                 objclsPTaxFlatRateExpense.FlatRateTypeSelf = Convert.ToInt32(fvalue.Trim());
 
             }
