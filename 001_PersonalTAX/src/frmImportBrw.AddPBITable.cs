@@ -14,7 +14,7 @@ namespace Personal_TAX
         /// <summary>
         /// Copies one imported name/value pair onto the matching field of objPBI and counts it in
         /// attributeCount. Neither argument may be null. A null value is counted and then throws at
-        /// ToUpper, and a null name throws at the first comparison below. A name that matches no
+        /// Trim, and a null name throws at the first comparison below. A name that matches no
         /// branch changes no field, but it is still counted if its value is non-empty.
         /// </summary>
         private void AddPBITable(string fname, string fvalue)
@@ -27,6 +27,7 @@ namespace Personal_TAX
             {
                 attributeCount++;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -88,8 +89,8 @@ namespace Personal_TAX
             { objPBI.residentialotherpropertyinvestorself = Convert.ToDouble(fvalue.Trim()); }
             if (fname.ToUpper() == "RESIDENTIALOTHERPROPERTYINVESTORSPOUSE")
             { objPBI.residentialotherpropertyinvestorspouse = Convert.ToDouble(fvalue.Trim()); }
-            // These two names are kept as trimmed text rather than parsed. They accept any value,
-            // including the "Yes"/"No" produced above, and an empty value is stored as "".
+            // These two names are kept as trimmed text rather than parsed. They accept any
+            // non-empty value, including the "Yes"/"No" produced above.
             if (fname.ToUpper() == "RESIDENTIALOTHERPROPERTYINCENTIVESELF")
             { objPBI.residentialotherpropertyincentiveself = fvalue.Trim(); }
             if (fname.ToUpper() == "RESIDENTIALOTHERPROPERTYINCENTIVESPOUSE")
@@ -262,7 +263,7 @@ namespace Personal_TAX
             { objPBI.industrialotherpropertyinvestorspouse = Convert.ToDouble(fvalue.Trim()); }
             // Like the residential pair above, these are stored as trimmed text without
             // conversion. This is the only branch type in the industrial group that cannot throw
-            // on an empty or non-numeric value.
+            // on a non-numeric value.
             if (fname.ToUpper() == "INDUSTRIALOTHERPROPERTYINCENTIVESELF")
             { objPBI.industrialotherpropertyincentiveself = fvalue.Trim(); }
             if (fname.ToUpper() == "INDUSTRIALOTHERPROPERTYINCENTIVESPOUSE")
