@@ -36,11 +36,12 @@ namespace Personal_TAX
             // The count is raised before any conversion or parsing, so it stays raised even when a
             // later Convert call throws or when fname matches no block. Whitespace-only text such
             // as "  " is not equal to "", so it is counted too. A null fvalue also passes this
-            // test and then throws NullReferenceException on ToUpper below.
+            // test and then throws NullReferenceException on Trim below.
             if (fvalue != "")
             {
                 attributeCount++;
             }
+            if (fvalue.Trim() == "") { return; }
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -95,9 +96,8 @@ namespace Personal_TAX
                 objPBP.amtchargeabletaxspouse = Convert.ToDouble(fvalue.Trim());
             }
 
-            // Text fields are stored trimmed and never parsed, so an empty value is stored as an
-            // empty string rather than throwing. A "true" or "false" sent here is stored as "Yes"
-            // or "No" because of the conversion above.
+            // Text fields are stored trimmed and never parsed, so they never throw. A "true" or
+            // "false" sent here is stored as "Yes" or "No" because of the conversion above.
             if (fname.ToUpper() == "NATUREOFPAYMENTSELF")
             {
                 objPBP.natureofpaymentself = fvalue.Trim();
@@ -385,8 +385,7 @@ namespace Personal_TAX
             }
 
             // Date fields are parsed with Convert.ToDateTime under the current culture, so whether
-            // a value is read day-first or month-first depends on the machine's settings. An empty
-            // value throws FormatException instead of storing a default date.
+            // a value is read day-first or month-first depends on the machine's settings.
             if (fname.ToUpper() == "DATESHAREOPTIONEXCERCISEDSELF")
             {
                 objPBP.dateshareoptionexcercisedself = Convert.ToDateTime(fvalue.Trim());
@@ -794,7 +793,7 @@ namespace Personal_TAX
             }
 
             // Day counts are stored as double, so "45" stores 45.0 and a fractional "12.5" is
-            // accepted as it stands. An empty value throws like any other numeric field.
+            // accepted as it stands.
             if (fname.ToUpper() == "BRAZILDAYSSELF")
             {
                 objPBP.brazildaysself = Convert.ToDouble(fvalue.Trim());
@@ -1242,8 +1241,8 @@ namespace Personal_TAX
 
             if (fname.ToUpper() == "DAYSWORKEDREMOTESELF")
             {
-                // Remote days are held as a double. "0" stores 0.0, while an empty value throws
-                // instead of defaulting to zero.
+                // Remote days are held as a double. "0" stores 0.0, while an empty value leaves
+                // the field as it was.
                 objPBP.daysworkedremoteself = Convert.ToDouble(fvalue.Trim());
             }
 
