@@ -27,11 +27,12 @@ namespace Personal_TAX
             // mapping. A value of only spaces therefore counts, and so does a value whose name
             // matches no branch below. The increment also comes before any conversion, so a value
             // that later throws has already been counted. A null value passes this test, is
-            // counted, and then throws NullReferenceException at the ToUpper call below.
+            // counted, and then throws NullReferenceException at the Trim call below.
             if (fvalue != "")
             {
                 attributeCount++;
             }
+            if (fvalue.Trim() == "") { return; }
 
             // The flag mapping is case-insensitive ("true", "True" and "TRUE" all become "Yes"),
             // but the value is not trimmed first. " true " is left unchanged and is later stored
@@ -75,8 +76,8 @@ namespace Personal_TAX
             {
                 objPTC.approvedsportbodiesspouse = Convert.ToDouble(fvalue.Trim());
             }
-            // Text fields take the trimmed value as it is, so an empty value is stored as an empty
-            // string without error. A true/false flag arrives here as "Yes" or "No".
+            // Text fields take the trimmed value as it is. A true/false flag arrives here as "Yes"
+            // or "No".
             if (fname.ToUpper() == "BLINDALLOWSELF")
             {
                 objPTC.blindallowself = fvalue.Trim();
@@ -540,8 +541,7 @@ namespace Personal_TAX
             {
                 objPTC.rentconfirmationspouse = fvalue.Trim();
             }
-            // These name-and-address fields are text, so a "Yes"/"No" mapping or an empty value is
-            // stored as given.
+            // These name-and-address fields are text, so a "Yes"/"No" mapping is stored as given.
             if (fname.ToUpper() == "APPROVEDSPORTSBODIESNAMEADDRESS")
             {
                 objPTC.approvedsportsbodiesnameaddress = fvalue.Trim();
@@ -688,8 +688,7 @@ namespace Personal_TAX
                 objPTC.SureAllowance_taxnumberspouse = fvalue.Trim();
             }
             // Dates are parsed with Convert.ToDateTime in the current culture, so "03/04/2015"
-            // reads as March 4 under en-US and as April 3 under en-GB. An empty value throws
-            // FormatException.
+            // reads as March 4 under en-US and as April 3 under en-GB.
             if (fname.ToUpper() == "SUREDATESELF")
             {
                 objPTC.SureAllowance_suredateself = Convert.ToDateTime(fvalue.Trim());
@@ -816,8 +815,7 @@ namespace Personal_TAX
             {
                 objPTC.ssTotalClaimSpouse = Convert.ToDouble(fvalue.Trim());
             }
-            // An empty spouse death date throws FormatException rather than leaving the field
-            // unset.
+            // An empty spouse death date leaves the field unset.
             if (fname.ToUpper() == "SPOUSEDEATH")
             {
                 objPTC.spousedeath = Convert.ToDateTime(fvalue.Trim());
