@@ -20,8 +20,9 @@ namespace Personal_TAX
         {
             // Counts the raw value before trimming or matching. Whitespace-only values, "false"
             // flags and names with no branch below all add to attributeCount. A null fvalue passes
-            // this test and then throws on ToUpper, so the value must be a non-null string.
+            // this test and then throws on Trim, so the value must be a non-null string.
             if (fvalue != "") attributeCount++;
+            if (fvalue.Trim() == "") return;
             // Flags become "Yes"/"No" before matching, so string properties hold that wording,
             // e.g. "True" -> "Yes". The test runs on the untrimmed value, so " true" is not mapped
             // and is stored trimmed as "true".
@@ -32,8 +33,7 @@ namespace Personal_TAX
              // order does not matter. A name with no branch is ignored apart from the count above.
              if (fname.ToUpper() == "COMPANYNAMESELF")
             {
-                // Text values are trimmed, and a blank value is stored as an empty string rather
-                // than skipped.
+                // Text values are trimmed, and a blank value is skipped above.
                 objclsPTaxSharesissuedincurrentyearafterbudget.companynameself = fvalue.Trim();
 
             }
@@ -55,8 +55,8 @@ namespace Personal_TAX
             if (fname.ToUpper() == "EII5DATESELF")
             {
                 // Convert.ToDateTime parses with the current culture, so "03/04/2023" reads as
-                // day/month or month/day depending on the machine's settings. An empty or blank
-                // value throws FormatException, so date fields must carry a parseable date.
+                // day/month or month/day depending on the machine's settings. A value that is not a
+                // date throws FormatException.
                 objclsPTaxSharesissuedincurrentyearafterbudget.eii5dateself = Convert.ToDateTime(fvalue.Trim());
 
             }
@@ -135,6 +135,7 @@ namespace Personal_TAX
         {
             // The raw value counts as filled whether or not a branch below matches it.
             if (fvalue != "") attributeCount++;
+            if (fvalue.Trim() == "") return;
             if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
             if (fvalue.ToUpper() == "FALSE") fvalue = "No";
             // AMTSHARES* fields exist only in the two SCI mappers, so those names are dropped by
@@ -227,6 +228,7 @@ namespace Personal_TAX
             // Counting, flag mapping and the non-null requirement are the same as in the other
             // mappers.
             if (fvalue != "") attributeCount++;
+            if (fvalue.Trim() == "") return;
             if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
             if (fvalue.ToUpper() == "FALSE") fvalue = "No";
             if (fname.ToUpper() == "COUNTRYSELF")
@@ -291,7 +293,7 @@ namespace Personal_TAX
             }
           if(fname.ToUpper() == "AMOUNTFOREIGNTAXSELF") 
             {
-                // Amounts use the current culture, as in the other mappers; an empty value throws.
+                // Amounts use the current culture, as in the other mappers.
                 objclsPTaxForeignEmpTransBorder.amountforeigntaxself = Convert.ToDouble(fvalue.Trim());
                 
             }
@@ -321,6 +323,7 @@ namespace Personal_TAX
         {
             // A raw non-empty value counts even if the field name matches no branch.
             if (fvalue != "") attributeCount++;
+            if (fvalue.Trim() == "") return;
             if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
             if (fvalue.ToUpper() == "FALSE") fvalue = "No";
             if (fname.ToUpper() == "BUSINESSNAME")
@@ -355,6 +358,7 @@ namespace Personal_TAX
         {
             // Same counting and flag rules as the other mappers; fvalue must not be null.
             if (fvalue != "") attributeCount++;
+            if (fvalue.Trim() == "") return;
             if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
             if (fvalue.ToUpper() == "FALSE") fvalue = "No";
              if (fname.ToUpper() == "COMPANYNAMESELF")
@@ -379,7 +383,7 @@ namespace Personal_TAX
             }
             if (fname.ToUpper() == "EII5DATESELF")
             {
-                // Dates parse with the current culture and throw on an empty value.
+                // Dates parse with the current culture.
                 objSharesissuedincurrentyearsheldminsevenyears.eii5dateself = Convert.ToDateTime(fvalue.Trim());
 
             }
@@ -458,6 +462,7 @@ namespace Personal_TAX
         {
             // The raw value counts as filled before any name is matched.
             if (fvalue != "") attributeCount++;
+            if (fvalue.Trim() == "") return;
             if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
             if (fvalue.ToUpper() == "FALSE") fvalue = "No";
             if (fname.ToUpper() == "TAXDEDUCTIONCOUNTRYSELF")
@@ -474,7 +479,7 @@ namespace Personal_TAX
             }
             if (fname.ToUpper() == "INTERESTAMOUNTPAIDSELF")
             {
-                // Amounts parse with the current culture; an empty value throws FormatException.
+                // Amounts parse with the current culture.
                 objInterestPaidTaxDeduction.interestamountpaidself = Convert.ToDouble(fvalue.Trim());
 
             }
@@ -523,6 +528,7 @@ namespace Personal_TAX
         {
             // Same counting and flag rules as the other mappers.
             if (fvalue != "") attributeCount++;
+            if (fvalue.Trim() == "") return;
             if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
             if (fvalue.ToUpper() == "FALSE") fvalue = "No";
             if (fname.ToUpper() == "AMTELIGIBLESHARESSELF")
@@ -614,6 +620,7 @@ namespace Personal_TAX
         {
             // A raw non-empty value counts even when no branch matches it.
             if (fvalue != "") attributeCount++;
+            if (fvalue.Trim() == "") return;
             if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
             if (fvalue.ToUpper() == "FALSE") fvalue = "No";
             if (fname.ToUpper() == "AMTSHARESSELF")
@@ -703,6 +710,7 @@ namespace Personal_TAX
             // Counting and flag rules are the same as in the other mappers. A blank-but-present
             // text field still counts.
             if (fvalue != "") attributeCount++;
+            if (fvalue.Trim() == "") return;
             if (fvalue.ToUpper() == "TRUE") fvalue = "Yes";
             if (fvalue.ToUpper() == "FALSE") fvalue = "No";
             if (fname.ToUpper() == "RTBREGISTRATIONNUMSELF")
@@ -757,7 +765,7 @@ namespace Personal_TAX
             }
             if (fname.ToUpper() == "TENANCYSTARTDATESELF")
             {
-                // Start dates parse with the current culture and throw on an empty value.
+                // Start dates parse with the current culture.
                 objRenttaxAddrlist.tenancyStartDateSelf = Convert.ToDateTime(fvalue.Trim());
 
             }
