@@ -24,10 +24,11 @@ namespace Personal_TAX
                 // across every call of an import.
                 attributeCount++;
             }
+            if (fvalue.Trim() == "") { return; }
 
             // This runs before the name is looked at, so it applies to every field, numeric and
             // date fields included. The test is on the untrimmed value, so " true " stays as it
-            // is. A null value throws NullReferenceException here.
+            // is. A null value throws NullReferenceException at the Trim above.
             if (fvalue.ToUpper() == "TRUE")
             {
                 fvalue = "Yes";
@@ -56,8 +57,8 @@ namespace Personal_TAX
             if (fname.ToUpper() == "DOBSELF")
             {
                 // Date and number fields go through Convert, which parses with the current thread
-                // culture. An empty value throws FormatException, and that exception leaves the
-                // method.
+                // culture. A value that does not parse throws FormatException, and that exception
+                // leaves the method.
                 objPINFO.dobself = System.Convert.ToDateTime(fvalue);
             }
 
