@@ -22,11 +22,12 @@ namespace Personal_TAX
             // The count uses the raw value, before trimming and before the name is matched.
             // Whitespace-only values and values for unrecognised names are counted too. A value
             // whose conversion throws further down has already been counted. A null value passes
-            // this test and then throws NullReferenceException at ToUpper below.
+            // this test and then throws NullReferenceException at Trim below.
             if (fvalue != "")
             {
                 attributeCount++;
             }
+            if (fvalue.Trim() == "") { return; }
             // This mapping runs before any field is matched and applies to every field. A "true"
             // or "false" sent for a numeric or date field becomes "Yes" or "No" and then throws
             // FormatException in Convert. The test ignores case but does not trim, so " true" is
@@ -72,8 +73,8 @@ namespace Personal_TAX
             if (fname.ToUpper() == "CEASE")
             {
                 // Convert.ToDateTime follows the current culture's day and month order, so the
-                // same text can give different dates under different regional settings. Empty text
-                // throws FormatException. The other date fields parse the same way: accountsfrom,
+                // same text can give different dates under different regional settings. The other
+                // date fields parse the same way: accountsfrom,
                 // accountsto, datetradeceased, newbusinesscommencementdate and
                 // datepartnershipentered.
                 objSEMPI.cease = Convert.ToDateTime(fvalue.Trim());
@@ -104,8 +105,8 @@ namespace Personal_TAX
             }
             if (fname.ToUpper() == "UTIFABSTRACT40")
             {
-                // This value is stored as text, so no parsing happens and any content is accepted,
-                // including an empty string.
+                // This value is stored as text, so no parsing happens and any non-empty content is
+                // accepted.
                 objSEMPI.utifabstract40 = fvalue.Trim();
             }
             if (fname.ToUpper() == "ADDUNUSED")
@@ -449,8 +450,7 @@ namespace Personal_TAX
             }
             if (fname.ToUpper() == "DATETRADECEASED")
             {
-                // This date parses like the other date fields. Empty text throws FormatException
-                // instead of leaving the field unset.
+                // This date parses like the other date fields.
                 objSEMPI.datetradeceased = Convert.ToDateTime(fvalue.Trim());
             }
             if (fname.ToUpper() == "NEWBUSINESSCOMMENCEMENTDATE")
