@@ -12,7 +12,7 @@ namespace Personal_TAX
         /// Maps one imported field onto objCG, or onto the current foreign tax relief entry, by its
         /// name. It is called once per field. A name that matches no branch changes nothing except
         /// the count below. Every branch is a plain assignment, so if a field arrives twice the
-        /// last value wins. fvalue must not be null, because the first ToUpper call would throw.
+        /// last value wins. fvalue must not be null, because the first Trim call would throw.
         /// </summary>
         private void AddCGTable(string fname,string fvalue)
         {
@@ -20,6 +20,7 @@ namespace Personal_TAX
             // no branch, and business asset fields skipped before 2016.
             if (fvalue != "")
                 attributeCount++;
+            if (fvalue.Trim() == "") return;
 
             // This runs before any name is matched, so it applies to every field, not only yes/no
             // ones. The comparison is not trimmed, so " true" with spaces keeps its text and does
