@@ -185,7 +185,7 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
-        public void RosImportOfAnF11FileWithABlankDirectorshipPercentSavesTheReturn()
+        public void RosImportOfAnF11FileWithBlankFiguresSavesTheReturn()
         {
             string strConnection = TestDatabase.Upgraded();
             string strCode = Code();
@@ -196,7 +196,8 @@ namespace PersonalTax.Tests
                 + "<Form11 xmlns=\"http://www.ros.ie/schemas/form11/v25/\" periodstart=\"01/01/2024\" periodend=\"31/12/2024\" currency=\"E\" formversion=\"25\" language=\"E\">"
                 + "<Personal><Details firstname=\"Mary\" ppsnself=\"" + strCode + "A\" surname=\"Kelly\"/><Marital assessment=\"0\" status=\"1\"/></Personal>"
                 + "<PAYE><Directorship directorshipregistration=\"654321\" directorshippercent=\"\"/></PAYE>"
-                + "<Rental><Land netrentself=\"9000\" properties=\"1\" rentself=\"15500\"/></Rental></Form11>");
+                + "<Rental><Land netrentself=\"9000\" properties=\"\" rentself=\"15500\"/></Rental>"
+                + "<UkForeign><ForeignRents noforpropsletself=\"\" rentgrossself=\"4000\"/></UkForeign></Form11>");
             Registry.CurrentUser.CreateSubKey(BriteRel.REG_KEY + @"\PTaxImport\PTaxFilePath").SetValue("PTaxFilePath", strFolder);
             Run(() =>
             {
@@ -208,54 +209,7 @@ namespace PersonalTax.Tests
             Directory.Delete(strFolder, true);
             Assert.Equal("654321", Convert.ToString(TestDatabase.Scalar(strConnection, "SELECT directorshipregistration FROM PTaxDirectorships WHERE ClientID = " + intClientID)).Trim());
             Assert.Equal(15500, Rent(strConnection, intClientID));
-        }
-
-        [Fact]
-        public void RosImportOfAnF11FileWithABlankRentalFigureSavesTheReturn()
-        {
-            string strConnection = TestDatabase.Upgraded();
-            string strCode = Code();
-            int intClientID = NewClient(strConnection, strCode, "Mary Kelly");
-            string strFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), strCode)).FullName;
-            string strFile = Path.Combine(strFolder, "Mary Kelly.f11");
-            File.WriteAllText(strFile, "<?xml version=\"1.0\" encoding=\"utf-8\"?>"
-                + "<Form11 xmlns=\"http://www.ros.ie/schemas/form11/v25/\" periodstart=\"01/01/2024\" periodend=\"31/12/2024\" currency=\"E\" formversion=\"25\" language=\"E\">"
-                + "<Personal><Details firstname=\"Mary\" ppsnself=\"" + strCode + "A\" surname=\"Kelly\"/><Marital assessment=\"0\" status=\"1\"/></Personal>"
-                + "<Rental><Land netrentself=\"9000\" properties=\"\" rentself=\"15500\"/></Rental></Form11>");
-            Registry.CurrentUser.CreateSubKey(BriteRel.REG_KEY + @"\PTaxImport\PTaxFilePath").SetValue("PTaxFilePath", strFolder);
-            Run(() =>
-            {
-                using (new Dialogs("OK"))
-                using (var import = new frmImportBrw(null))
-                    import.GetType().GetMethod("ProcessXmlFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(import, new object[] { strFile, intClientID, strCode, true });
-            });
-            Directory.Delete(strFolder, true);
-            Assert.Equal(15500, Rent(strConnection, intClientID));
-        }
-
-        [Fact]
-        public void RosImportOfAnF11FileWithABlankForeignRentFigureSavesTheReturn()
-        {
-            string strConnection = TestDatabase.Upgraded();
-            string strCode = Code();
-            int intClientID = NewClient(strConnection, strCode, "Mary Kelly");
-            string strFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), strCode)).FullName;
-            string strFile = Path.Combine(strFolder, "Mary Kelly.f11");
-            File.WriteAllText(strFile, "<?xml version=\"1.0\" encoding=\"utf-8\"?>"
-                + "<Form11 xmlns=\"http://www.ros.ie/schemas/form11/v25/\" periodstart=\"01/01/2024\" periodend=\"31/12/2024\" currency=\"E\" formversion=\"25\" language=\"E\">"
-                + "<Personal><Details firstname=\"Mary\" ppsnself=\"" + strCode + "A\" surname=\"Kelly\"/><Marital assessment=\"0\" status=\"1\"/></Personal>"
-                + "<Rental><Land netrentself=\"9000\" properties=\"1\" rentself=\"15500\"/></Rental>"
-                + "<UkForeign><ForeignRents noforpropsletself=\"\" rentgrossself=\"4000\"/></UkForeign></Form11>");
-            Registry.CurrentUser.CreateSubKey(BriteRel.REG_KEY + @"\PTaxImport\PTaxFilePath").SetValue("PTaxFilePath", strFolder);
-            Run(() =>
-            {
-                using (new Dialogs("OK"))
-                using (var import = new frmImportBrw(null))
-                    import.GetType().GetMethod("ProcessXmlFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(import, new object[] { strFile, intClientID, strCode, true });
-            });
-            Directory.Delete(strFolder, true);
             Assert.Equal(4000, Convert.ToDouble(TestDatabase.Scalar(strConnection, "SELECT rentgrossself FROM PTaxForeignIncome WHERE ClientID = " + intClientID)));
-            Assert.Equal(15500, Rent(strConnection, intClientID));
         }
 
         [Fact]
