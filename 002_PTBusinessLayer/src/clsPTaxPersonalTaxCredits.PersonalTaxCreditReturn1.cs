@@ -770,7 +770,7 @@ namespace PT_BusinessLayer
                         // date of birth is written.
                         if (TaxYear >= 2014)
                         {
-                            // Only the first pass through the loop prefixes " >", which closes the
+                            // Only the first child written prefixes " >", which closes the
                             // IncapacitatedChildAllow tag left open above. Later rows append a
                             // bare child element. Reordering these branches would either leave the
                             // start tag unclosed or close it twice.
@@ -808,12 +808,12 @@ namespace PT_BusinessLayer
                                 strXml = strXml + "  <IncapacitatedChilds incapacitatedchilddob=\"" + GlobalFunction.SetDateTimeValue(dr["incapacitatedchilddob"]).ToShortDateString() + "\"/>";
                             }
                         }
+                        // Set only when a child was written, so the " >" prefix appears exactly once.
+                        boolchanged = true;
                     }
-                    // This is set after every row, so the " >" prefix can appear at most once.
-                    boolchanged = true;
                 }
-                // If any row was seen, the element has children and needs an end tag. If the table
-                // is empty, the still-open start tag is self-closed instead.
+                // If any child was written, the element has children and needs an end tag. If none
+                // was, the still-open start tag is self-closed instead.
                 if (boolchanged)
                 {
                     strXml += " </IncapacitatedChildAllow>";
