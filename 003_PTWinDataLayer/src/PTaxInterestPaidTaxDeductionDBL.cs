@@ -223,7 +223,7 @@ namespace PT_WinDataLayer
                 CommonFunc.AddIntParameter(cmd, "@OrderNo", intOrderno);
 
                 CommonFunc.AddCharParameter(cmd, "@taxdeductioncountryself", _objPTaxInterestPaidTaxDeduction.taxdeductioncountryself);
-                CommonFunc.AddCharParameter(cmd, "@taxdeductioncountryspouse ", _objPTaxInterestPaidTaxDeduction.taxdeductioncountryspouse);
+                CommonFunc.AddCharParameter(cmd, "@taxdeductioncountryspouse", _objPTaxInterestPaidTaxDeduction.taxdeductioncountryspouse);
                 CommonFunc.AddDblParameter(cmd, "@interestamountpaidself", _objPTaxInterestPaidTaxDeduction.interestamountpaidself);
                 CommonFunc.AddDblParameter(cmd, "@interestamountpaidspouse", _objPTaxInterestPaidTaxDeduction.interestamountpaidspouse);
                 CommonFunc.AddDblParameter(cmd, "@incometaxdeductedself", _objPTaxInterestPaidTaxDeduction.incometaxdeductedself);

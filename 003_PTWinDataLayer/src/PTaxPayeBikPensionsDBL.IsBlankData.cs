@@ -336,8 +336,8 @@ public partial class PTaxPayeBikPensionsDBL
 			CommonFunc.AddDblParameter(sqlCommand, "@senegaldaysspouse", 0.0);
 			CommonFunc.AddDblParameter(sqlCommand, "@tanzaniadaysself", 0.0);
 			CommonFunc.AddDblParameter(sqlCommand, "@tanzaniadaysspouse", 0.0);
-			CommonFunc.AddDblParameter(sqlCommand, "@s825cAfterDedSelf ", clsPTaxPayeBikPensions.s825cAfterDedSelf);
-			CommonFunc.AddDblParameter(sqlCommand, "@s825cAfterDedSpouse ", clsPTaxPayeBikPensions.s825cAfterDedSpouse);
+			CommonFunc.AddDblParameter(sqlCommand, "@s825cAfterDedSelf", clsPTaxPayeBikPensions.s825cAfterDedSelf);
+			CommonFunc.AddDblParameter(sqlCommand, "@s825cAfterDedSpouse", clsPTaxPayeBikPensions.s825cAfterDedSpouse);
 			// The s825c yes and no indicators are copied as separate columns, so both values carry
 			// over exactly as they were stored.
 			CommonFunc.AddCharParameter(sqlCommand, "@s825cIndicatorSelfYes", clsPTaxPayeBikPensions.s825cIndicatorSelfYes);

@@ -368,10 +368,10 @@ namespace PT_WinDataLayer
                 CommonFunc.AddDblParameter(objCommand, "@tanzaniadaysspouse", _objPTaxPayeBikPensions.tanzaniadaysspouse);
                 // These names carry a trailing space, unlike the rest. They must still match the
                 // @rdunused and @s825cAfterDed placeholders in the SQL.
-                CommonFunc.AddDblParameter(objCommand, "@rdunusedself ", _objPTaxPayeBikPensions.rdunusedself);
-                CommonFunc.AddDblParameter(objCommand, "@rdunusedspouse ", _objPTaxPayeBikPensions.rdunusedspouse);
-                CommonFunc.AddDblParameter(objCommand, "@s825cAfterDedSelf ", _objPTaxPayeBikPensions.s825cAfterDedSelf);
-                CommonFunc.AddDblParameter(objCommand, "@s825cAfterDedSpouse ", _objPTaxPayeBikPensions.s825cAfterDedSpouse);
+                CommonFunc.AddDblParameter(objCommand, "@rdunusedself", _objPTaxPayeBikPensions.rdunusedself);
+                CommonFunc.AddDblParameter(objCommand, "@rdunusedspouse", _objPTaxPayeBikPensions.rdunusedspouse);
+                CommonFunc.AddDblParameter(objCommand, "@s825cAfterDedSelf", _objPTaxPayeBikPensions.s825cAfterDedSelf);
+                CommonFunc.AddDblParameter(objCommand, "@s825cAfterDedSpouse", _objPTaxPayeBikPensions.s825cAfterDedSpouse);
                 // The Yes and No flags for self and spouse are four separate text columns. Nothing
                 // here keeps them consistent with each other or with s825cindicator.
                 CommonFunc.AddCharParameter(objCommand, "@s825cIndicatorSelfYes", _objPTaxPayeBikPensions.s825cIndicatorSelfYes);

@@ -389,8 +389,8 @@ namespace PT_WinDataLayer
                 CommonFunc.AddDblParameter(sqlCmd, "@tanzaniadaysself", 0.00);
                 CommonFunc.AddDblParameter(sqlCmd, "@tanzaniadaysspouse", 0.00);
                 // These two names end with a space. They are added exactly as written here.
-                CommonFunc.AddDblParameter(sqlCmd, "@s825cAfterDedSelf ", _objPTaxPayeBikPensions.s825cAfterDedSelf);
-                CommonFunc.AddDblParameter(sqlCmd, "@s825cAfterDedSpouse ", _objPTaxPayeBikPensions.s825cAfterDedSpouse);
+                CommonFunc.AddDblParameter(sqlCmd, "@s825cAfterDedSelf", _objPTaxPayeBikPensions.s825cAfterDedSelf);
+                CommonFunc.AddDblParameter(sqlCmd, "@s825cAfterDedSpouse", _objPTaxPayeBikPensions.s825cAfterDedSpouse);
                 // The Yes and No indicators for self and spouse are stored as separate fields, and
                 // each one is copied from the object independently.
                 CommonFunc.AddCharParameter(sqlCmd, "@s825cIndicatorSelfYes", _objPTaxPayeBikPensions.s825cIndicatorSelfYes);

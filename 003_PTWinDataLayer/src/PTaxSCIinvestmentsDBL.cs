@@ -227,7 +227,7 @@ namespace PT_WinDataLayer
                 CommonFunc.AddIntParameter(cmd, "@PTaxYearID", _objPTaxSCIinvestments.PTaxYearID);
                 CommonFunc.AddIntParameter(cmd, "@OrderNo", intOrderno);
                 CommonFunc.AddCharParameter(cmd, "@companynameself", _objPTaxSCIinvestments.companynameself);
-                CommonFunc.AddCharParameter(cmd, "@companynamespouse ", _objPTaxSCIinvestments.companynamespouse);
+                CommonFunc.AddCharParameter(cmd, "@companynamespouse", _objPTaxSCIinvestments.companynamespouse);
                 CommonFunc.AddCharParameter(cmd, "@taxnumberself", _objPTaxSCIinvestments.taxnumberself);
                 CommonFunc.AddCharParameter(cmd, "@taxnumberspouse", _objPTaxSCIinvestments.taxnumberspouse);
                 CommonFunc.AddDateParameter(cmd, "@dateofqualificationself", _objPTaxSCIinvestments.dateofqualificationself);

@@ -264,7 +264,7 @@ namespace PT_WinDataLayer
                 CommonFunc.AddDblParameter(SQLCommand, "@amtSharesself", _objPTaxSCIinvestmentssevenyears.amtSharesself);
                 CommonFunc.AddDblParameter(SQLCommand, "@amtSharesspouse", _objPTaxSCIinvestmentssevenyears.amtSharesspouse);
                 CommonFunc.AddCharParameter(SQLCommand, "@companynameself", _objPTaxSCIinvestmentssevenyears.companynameself);
-                CommonFunc.AddCharParameter(SQLCommand, "@companynamespouse ", _objPTaxSCIinvestmentssevenyears.companynamespouse);
+                CommonFunc.AddCharParameter(SQLCommand, "@companynamespouse", _objPTaxSCIinvestmentssevenyears.companynamespouse);
                 CommonFunc.AddCharParameter(SQLCommand, "@taxnumberself", _objPTaxSCIinvestmentssevenyears.taxnumberself);
                 CommonFunc.AddCharParameter(SQLCommand, "@taxnumberspouse", _objPTaxSCIinvestmentssevenyears.taxnumberspouse);
                 CommonFunc.AddDateParameter(SQLCommand, "@dateofqualificationself", _objPTaxSCIinvestmentssevenyears.dateofqualificationself);

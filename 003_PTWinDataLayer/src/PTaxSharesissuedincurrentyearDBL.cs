@@ -288,7 +288,7 @@ namespace PT_WinDataLayer
                 CommonFunc.AddCharParameter(oCmd, "@companynameself", _objPTaxSharesissuedincurrentyear.companynameself);
                 // The parameter name carries a trailing space; the SQL text refers to
                 // @companynamespouse without one.
-                CommonFunc.AddCharParameter(oCmd, "@companynamespouse ", _objPTaxSharesissuedincurrentyear.companynamespouse);
+                CommonFunc.AddCharParameter(oCmd, "@companynamespouse", _objPTaxSharesissuedincurrentyear.companynamespouse);
                 CommonFunc.AddCharParameter(oCmd, "@taxreferenceself", _objPTaxSharesissuedincurrentyear.taxreferenceself);
                 CommonFunc.AddCharParameter(oCmd, "@taxreferencespouse", _objPTaxSharesissuedincurrentyear.taxreferencespouse);
                 CommonFunc.AddDateParameter(oCmd, "@statequalydateself", _objPTaxSharesissuedincurrentyear.statequalydateself);

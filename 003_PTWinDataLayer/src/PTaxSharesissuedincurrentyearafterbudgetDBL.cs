@@ -223,7 +223,7 @@ namespace PT_WinDataLayer
                 CommonFunc.AddIntParameter(objCommand, "@OrderNo", intOrderno);
 
                 CommonFunc.AddCharParameter(objCommand, "@companynameself", _objPTaxSharesissuedincurrentyearafterbudget.companynameself);
-                CommonFunc.AddCharParameter(objCommand, "@companynamespouse ", _objPTaxSharesissuedincurrentyearafterbudget.companynamespouse);
+                CommonFunc.AddCharParameter(objCommand, "@companynamespouse", _objPTaxSharesissuedincurrentyearafterbudget.companynamespouse);
                 CommonFunc.AddCharParameter(objCommand, "@taxreferenceself", _objPTaxSharesissuedincurrentyearafterbudget.taxreferenceself);
                 CommonFunc.AddCharParameter(objCommand, "@taxreferencespouse", _objPTaxSharesissuedincurrentyearafterbudget.taxreferencespouse);
                 CommonFunc.AddDateParameter(objCommand, "@statequalydateself", _objPTaxSharesissuedincurrentyearafterbudget.statequalydateself);

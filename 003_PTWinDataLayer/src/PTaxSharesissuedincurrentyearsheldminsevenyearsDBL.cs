@@ -254,7 +254,7 @@ namespace PT_WinDataLayer
                 // different order number.
                 CommonFunc.AddIntParameter(objCommand, "@OrderNo", intOrderno);
                 CommonFunc.AddCharParameter(objCommand, "@companynameself", _objPTaxSharesissuedincurrentyearsheldminsevenyears.companynameself);
-                CommonFunc.AddCharParameter(objCommand, "@companynamespouse ", _objPTaxSharesissuedincurrentyearsheldminsevenyears.companynamespouse);
+                CommonFunc.AddCharParameter(objCommand, "@companynamespouse", _objPTaxSharesissuedincurrentyearsheldminsevenyears.companynamespouse);
                 CommonFunc.AddCharParameter(objCommand, "@taxreferenceself", _objPTaxSharesissuedincurrentyearsheldminsevenyears.taxreferenceself);
                 CommonFunc.AddCharParameter(objCommand, "@taxreferencespouse", _objPTaxSharesissuedincurrentyearsheldminsevenyears.taxreferencespouse);
                 CommonFunc.AddDateParameter(objCommand, "@statequalydateself", _objPTaxSharesissuedincurrentyearsheldminsevenyears.statequalydateself);

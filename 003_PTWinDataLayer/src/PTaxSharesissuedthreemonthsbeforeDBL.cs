@@ -245,7 +245,7 @@ namespace PT_WinDataLayer
                 CommonFunc.AddIntParameter(objSQLCmd, "@PTaxYearID", _objPTaxSharesissuedthreemonthsbefore.PTaxYearID);
                 CommonFunc.AddIntParameter(objSQLCmd, "@OrderNo", intOrderno);
                 CommonFunc.AddCharParameter(objSQLCmd, "@companynameself", _objPTaxSharesissuedthreemonthsbefore.companynameself);
-                CommonFunc.AddCharParameter(objSQLCmd, "@companynamespouse ", _objPTaxSharesissuedthreemonthsbefore.companynamespouse);
+                CommonFunc.AddCharParameter(objSQLCmd, "@companynamespouse", _objPTaxSharesissuedthreemonthsbefore.companynamespouse);
                 CommonFunc.AddCharParameter(objSQLCmd, "@taxreferenceself", _objPTaxSharesissuedthreemonthsbefore.taxreferenceself);
                 CommonFunc.AddCharParameter(objSQLCmd, "@taxreferencespouse", _objPTaxSharesissuedthreemonthsbefore.taxreferencespouse);
                 CommonFunc.AddDateParameter(objSQLCmd, "@statequalydateself", _objPTaxSharesissuedthreemonthsbefore.statequalydateself);
