@@ -377,23 +377,22 @@ namespace Personal_TAX
 		/// </summary>
 		public void SaveDataSelf()
 		{
-			// SetDataSelf always fills objSelfEmployedIncome1, and this method always saves that
+			// SetDataSelf always fills objSelfEmployedIncome1, and this method saves that
 			// record under the current intTradeNo, whichever trade is shown. The client and
 			// tax-year keys are stamped after the form copy, so they always come from
 			// BriteRel and not from the form.
 			SetDataSelf();
 
-			objSelfEmployedIncome1.ClientID = BriteRel.ClientID;
-			objSelfEmployedIncome1.PTaxYearID = BriteRel.PTaxYearID;
-			objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome1, BriteRel.ConnectionString, intTradeNo, BriteRel.TaxYear);
-
-			// The trade-number check runs only after the record has been written. The return that
-			// follows does not undo the save.
+			// The trade number is validated before the record is written.
 			ValidateTradeNo();
 			if(ValidateAll)
 			{
 				return;
 			}
+
+			objSelfEmployedIncome1.ClientID = BriteRel.ClientID;
+			objSelfEmployedIncome1.PTaxYearID = BriteRel.PTaxYearID;
+			objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome1, BriteRel.ConnectionString, intTradeNo, BriteRel.TaxYear);
 
 		}
 

@@ -403,9 +403,8 @@ namespace Personal_TAX
             }
             
             /// <summary>
-            /// Saves objSelfEmployedIncome1 under the current intTradeNo. ValidateTradeNo runs only
-            /// after the record has been written, so a failed check here does not stop or roll back
-            /// this save.
+            /// Saves objSelfEmployedIncome1 under the current intTradeNo. ValidateTradeNo runs
+            /// before the record is written, so a failed check stops this save.
             /// </summary>
             public void SaveDataSelf()
             {
@@ -413,18 +412,18 @@ namespace Personal_TAX
                 // written.
                 SetDataSelf();
 
-                // The client and tax year are set just before the save so the record goes under
-                // the currently open return.
-                objSelfEmployedIncome1.ClientID = BriteRel.ClientID;
-                objSelfEmployedIncome1.PTaxYearID = BriteRel.PTaxYearID;
-                objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome1, BriteRel.ConnectionString, intTradeNo, BriteRel.TaxYear);
-
                 ValidateTradeNo();
 
                 if (ValidateAll == true)
                 {
                     return;
                 }
+
+                // The client and tax year are set just before the save so the record goes under
+                // the currently open return.
+                objSelfEmployedIncome1.ClientID = BriteRel.ClientID;
+                objSelfEmployedIncome1.PTaxYearID = BriteRel.PTaxYearID;
+                objSelfEmployedIncomeDBL.SaveSelfEmployedIncomeRecords(objSelfEmployedIncome1, BriteRel.ConnectionString, intTradeNo, BriteRel.TaxYear);
             }
 
         /// <summary>

@@ -382,6 +382,30 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void SelfEmployedTradeOf2020And2024SavedForOnePersonIsNotWrittenUnderAnInvalidAccountsTrade()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            foreach (int intTaxYear in new[] { 2020, 2024 })
+            {
+                int intClientID = NewReturn(strConnection, "ST" + intTaxYear, intTaxYear);
+                using (var dialogs = new Dialogs("OK"))
+                using (Form form = intTaxYear == 2020 ? (Form)new frmSelfEmployedIncome2020(null) : new frmSelfEmployedIncome2024(null))
+                {
+                    MethodInfo saveSelf = form.GetType().GetMethod("SaveDataSelf");
+                    Field<Control>(form, "medit_tradedes").Text = "Carpentry";
+                    // Trade 3 is named as the accounts trade while trade 1 is the only trade: the check refuses it.
+                    Field<Control>(form, "cmb_spousepartnertradenum").Text = "Trade 3";
+                    saveSelf.Invoke(form, null);
+                    Assert.Contains(dialogs.Seen, strText => strText.Contains("Invalid Trade"));
+                    Assert.Equal(0, Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT COUNT(*) FROM PTaxSelfEmployedIncome WHERE ClientID = " + intClientID)));
+                    Field<Control>(form, "cmb_spousepartnertradenum").Text = "Trade 1";
+                    saveSelf.Invoke(form, null);
+                    Assert.Equal(1, Convert.ToInt32(TestDatabase.Scalar(strConnection, "SELECT COUNT(*) FROM PTaxSelfEmployedIncome WHERE ClientID = " + intClientID)));
+                }
+            }
+        }
+
+        [Fact]
         public void SelfEmployedProfitShareOf2024ThatIsNoWholeNumberFailsItsCheck()
         {
             string strConnection = TestDatabase.Upgraded();
