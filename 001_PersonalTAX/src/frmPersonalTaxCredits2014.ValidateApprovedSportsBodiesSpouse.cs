@@ -371,13 +371,16 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Before a new blank child is opened, any child still pending on screen is saved as a new
-        /// row. Then the entry panels are shown, with a limit of 40 children in the grid.
+        /// Before a new blank child is opened, any child still pending on screen is saved under its
+        /// own order number. Then the entry panels are shown, with a limit of 40 children in the grid.
         /// </summary>
         private void btn_ChildAdd_Click(object sender, EventArgs e)
         {
             if (boolChildUnsaved == true)
             {
+                // The pending entry keeps its order number: the stored one for a child opened by
+                // Edit, the next free one (set when Add opened the form) for a new child.
+                int intOrderNo = objPTaxSinglePersonChildCredit.OrderNo;
                 // Reset the object before copying the fields in, so that values from a previously
                 // fetched record do not carry into the new row.
                 objPTaxSinglePersonChildCredit.initialValue();
@@ -385,15 +388,7 @@ namespace Personal_TAX
 
                 try
                 {
-                    // The new row takes the next order number after the highest stored one. For
-                    // example, stored numbers 1, 2 and 5 give 6. Gaps left by deletes are not
-                    // reused.
-                    objPTaxSinglePersonChildCredit.OrderNo = objSinglePersonChildCreditDBL.
-                        GetMaxOrderNo(
-                        BriteRel.ClientID, 
-                        BriteRel.PTaxYearID,
-                        BriteRel.ConnectionString,
-                        BriteRel.TaxYear) + 1;
+                    objPTaxSinglePersonChildCredit.OrderNo = intOrderNo;
                     objPTaxSinglePersonChildCredit.ClientID = BriteRel.ClientID;
                     objPTaxSinglePersonChildCredit.PTaxYearID = BriteRel.PTaxYearID;
 
@@ -468,8 +463,8 @@ namespace Personal_TAX
                 objPTaxSinglePersonChildCredit.ClientID = BriteRel.ClientID;
                 objPTaxSinglePersonChildCredit.PTaxYearID = BriteRel.PTaxYearID;
 
-                // This save reuses the OrderNo of the record already open. Unlike Add, it writes
-                // over that row rather than creating a new one.
+                // This save reuses the OrderNo of the record already open, as Add does, so it
+                // writes over that row rather than creating a new one.
                 objSinglePersonChildCreditDBL.SaveSinglePersonTaxCreditChild(objPTaxSinglePersonChildCredit, objPTaxSinglePersonChildCredit.OrderNo,
                     BriteRel.ConnectionString,
                     BriteRel.TaxYear);

@@ -359,22 +359,23 @@ namespace Personal_TAX
         }
 
         /// <summary>
-        /// Saves any pending child entry as a new record, then opens a blank child form if the grid
-        /// holds fewer than 40 rows.
+        /// Saves any pending child entry under its own order number, then opens a blank child form
+        /// if the grid holds fewer than 40 rows.
         /// </summary>
         private void btn_ChildAdd_Click(object sender, EventArgs e)
         {
             if (boolChildUnsaved)
             {
+                // The pending entry keeps its order number: the stored one for a child opened by
+                // Edit, the next free one (set when Add opened the form) for a new child.
+                int intOrderNo = objPTaxSinglePersonChildCredit.OrderNo;
                 // Resets the object before filling it, so no values from a previously loaded
                 // record leak into the new one.
                 objPTaxSinglePersonChildCredit.initialValue();
                 SetSinglePersonChildTaxCredit();
                 try
                 {
-                    // The new record takes the next order number after the highest one saved for
-                    // this client and year. For example, with a highest of 3 it is saved as 4.
-                    objPTaxSinglePersonChildCredit.OrderNo = objSinglePersonChildCreditDBL.GetMaxOrderNo(BriteRel.ClientID, BriteRel.PTaxYearID, BriteRel.ConnectionString, BriteRel.TaxYear) + 1;
+                    objPTaxSinglePersonChildCredit.OrderNo = intOrderNo;
                     objPTaxSinglePersonChildCredit.ClientID = BriteRel.ClientID;
                     objPTaxSinglePersonChildCredit.PTaxYearID = BriteRel.PTaxYearID;
                     objSinglePersonChildCreditDBL.SaveSinglePersonTaxCreditChild(objPTaxSinglePersonChildCredit, objPTaxSinglePersonChildCredit.OrderNo, BriteRel.ConnectionString, BriteRel.TaxYear);

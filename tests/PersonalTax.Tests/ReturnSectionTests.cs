@@ -199,22 +199,29 @@ namespace PersonalTax.Tests
             }
         }
 
-        [Fact]
-        public void SinglePersonChildCarerOf2014KeepsAChildAddedAndTheNextLeftPendingOnSave()
+        [Theory]
+        [InlineData(2014)]
+        [InlineData(2015)]
+        public void SinglePersonChildCarerKeepsAChildAddedAndTheNextLeftPendingOnSaveAndAnEditedChildInItsOwnRow(int intTaxYear)
         {
             string strConnection = TestDatabase.Upgraded();
-            int intClientID = NewReturn(strConnection, "SP14", 2014);
+            int intClientID = NewReturn(strConnection, "SP" + intTaxYear, intTaxYear);
             using (new Dialogs("OK"))
-            using (var form = new frmPersonalTaxCredits2014(null))
+            using (Form form = intTaxYear == 2014 ? (Form)new frmPersonalTaxCredits2014(null) : new frmPersonalTaxCredits2015(null))
             {
                 Click(form, "btn_ChildAdd");
                 Field<Control>(form, "txt_childfirstname").Text = "Aoife";
                 Click(form, "btn_ChildAdd");
                 Field<Control>(form, "txt_childfirstname").Text = "Brian";
-                form.SaveData();
+                form.GetType().GetMethod("SaveData").Invoke(form, null);
+                // The first child is opened by Edit and renamed, then Add is pressed for the next child.
+                Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewSinglePerson").FocusedRowHandle = 0;
+                Click(form, "btn_ChildEdit");
+                Field<Control>(form, "txt_childfirstname").Text = "Aoibhinn";
+                Click(form, "btn_ChildAdd");
             }
-            DataTable children = new PTaxSinglePersonChildCreditDBL().FetchSinglePersontaxCreditAll(intClientID, 1, strConnection, 2014);
-            Assert.Equal(new[] { "Aoife", "Brian" }, children.Rows.Cast<DataRow>().Select(row => row["childfirstname"].ToString()));
+            DataTable children = new PTaxSinglePersonChildCreditDBL().FetchSinglePersontaxCreditAll(intClientID, 1, strConnection, intTaxYear);
+            Assert.Equal(new[] { "Aoibhinn", "Brian" }, children.Rows.Cast<DataRow>().Select(row => row["childfirstname"].ToString()));
         }
 
         [Theory]
