@@ -77,7 +77,7 @@ namespace Personal_TAX
 
 		private bool ValidateSharesHeldMinSevenYearsEntry(Control eligibleShares, Control companyName, Control taxReference, Control qualifyDate, Control investUnder502a, Control deductionUnder502a, Control carriedForward)
 		{
-			if (this.SetDoubleValue(eligibleShares.Text.Trim()) < 0.0)
+			if (this.SetDoubleValue(eligibleShares.Text.Trim()) <= 0.0)
 			{
 				this.ShowSharesHeldMinSevenYearsError("Amount Subscribed is required.", eligibleShares);
 				return true;

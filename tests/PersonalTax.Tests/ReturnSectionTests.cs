@@ -273,6 +273,23 @@ namespace PersonalTax.Tests
         [Theory]
         [InlineData(2023)]
         [InlineData(2024)]
+        public void SharesHeldSevenYearsAskForTheAmountSubscribedLeftBlank(int intTaxYear)
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "SS" + intTaxYear, intTaxYear);
+            using (var dialogs = new Dialogs("OK"))
+            using (Form form = intTaxYear == 2023 ? (Form)new frmPersonalTaxCredits2023(null) : new frmPersonalTaxCredits2024(null))
+            {
+                Field<Control>(form, "txt_Sharescurrentyearsheldminsevenyearcompanynameself").Text = "Egan Software Ltd";
+                form.GetType().GetMethod("ValidateSharesCurrentYearsheldminSevenYear").Invoke(form, null);
+                Assert.True(BriteRel.Validate);
+                Assert.Contains("Amount Subscribed is required.", dialogs.Seen);
+            }
+        }
+
+        [Theory]
+        [InlineData(2023)]
+        [InlineData(2024)]
         public void IncapacitatedChildAllowanceAsksForTheNumberOfChildren(int intTaxYear)
         {
             string strConnection = TestDatabase.Upgraded();
