@@ -132,10 +132,8 @@ namespace Personal_TAX
             // The widowed parent amount is read from its own box apart from the main credit amount
             // above, so both can hold values at once.
             objPersonalTaxCredits.amtwidowedparentcredit = SetDoubleValue(txt_Widowedamount.Text.Trim()); //-- amtwidowedparentcredit
-            // This amount reads the box that also supplies nameself3 in the medical insurance rows
-            // below, so both fields get the same trimmed text, one converted to a number and one
-            // kept as text.
-            objPersonalTaxCredits.amtmedcontribself = SetDoubleValue(txt_mednameself3_cy.Text.Trim()); //-- amtmedcontribself reference
+            // No box holds this amount: medical insurance is entered per policy in the rows below.
+            objPersonalTaxCredits.amtmedcontribself = 0.0; //-- amtmedcontribself
 
             objPersonalTaxCredits.amtnursingexpenses = SetDoubleValue(txt_amtnursingexpenses_cy.Text.Trim()); //-- amtnursingexpenses
             // The second set of expense totals, ending in O, reads the same boxes as the
@@ -203,8 +201,6 @@ namespace Personal_TAX
             objPTaxMedicalInsuranceRelief.amtpaidspouse2 = SetDoubleValue(txt_medamtpaidspouse2_cy.Text.Trim()); //-- amtpaidspouse2
             objPTaxMedicalInsuranceRelief.monthsself2 = SetDoubleValue(txt_medmonthsself2_cy.Text.Trim()); //-- monthsself2
             objPTaxMedicalInsuranceRelief.monthsspouse2 = SetDoubleValue(txt_medmonthsspouse2_cy.Text.Trim()); //-- monthsspouse2
-            // nameself3 reads the same box that supplied amtmedcontribself above. Editing this box
-            // affects both fields.
             objPTaxMedicalInsuranceRelief.nameself3 = txt_mednameself3_cy.Text.Trim(); //-- nameself3
             objPTaxMedicalInsuranceRelief.namespouse3 = txt_mednamespouse3_cy.Text.Trim(); //-- namespouse3
             objPTaxMedicalInsuranceRelief.amtgrosspremiumself3 = SetDoubleValue(txt_medamtgrosspremiumself3_cy.Text.Trim()); //-- amtgrosspremiumself3

@@ -24,9 +24,8 @@ namespace Personal_TAX
             objPersonalTaxCredits.amtjobclaimself = SetDoubleValue(txt_amtjobclaimself_cy.Text.Trim());
             objPersonalTaxCredits.amtjobclaimspouse = 0.0;
             objPersonalTaxCredits.amtmedexpenses = SetDoubleValue(txt_amtmedexpenses_cy.Text.Trim());
-            // Medical insurance for self is read from txt_mednameself1_cy, not from a control
-            // named after the amount. Keep this mapping if the layout changes.
-            objPersonalTaxCredits.amtmedinsuranceself = SetDoubleValue(txt_mednameself1_cy.Text.Trim());
+            // No box holds this amount: medical insurance is entered per policy on this form.
+            objPersonalTaxCredits.amtmedinsuranceself = 0.0;
             objPersonalTaxCredits.amtmedinsurancespouse = 0.0;
             objPersonalTaxCredits.amtrepaymentclaimedself = SetDoubleValue(txt_amtrepaymentclaimedself_cy.Text.Trim());
             objPersonalTaxCredits.amtrepaymentclaimedspouse = 0.0;
@@ -151,7 +150,7 @@ namespace Personal_TAX
             objPersonalTaxCredits.servicecertamountspouse = "";
             objPersonalTaxCredits.amtwidowedparentcredit = SetDoubleValue(txt_Widowedamount.Text.Trim());       
             objPersonalTaxCredits.approvedcharitiesspouse = 0.0;
-            objPersonalTaxCredits.amtmedcontribself = SetDoubleValue(txt_mednameself3_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedcontribself = 0.0;
             objPersonalTaxCredits.amtmedcontribspouse = 0.0;
             objPersonalTaxCredits.amtnursingexpenses = SetDoubleValue(txt_amtnursingexpenses_cy.Text.Trim());
             objPersonalTaxCredits.totaldeductionsO = SetDoubleValue(txt_totaldeductionsO_cy.Text.Trim());

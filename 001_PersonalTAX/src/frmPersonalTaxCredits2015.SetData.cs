@@ -102,7 +102,7 @@ namespace Personal_TAX {
             if(chk_yomrelief_cy.Checked) { objPersonalTaxCredits.yomrelief = "Yes"; } else { objPersonalTaxCredits.yomrelief = "No"; }
             if(chk_claimfamilytaxcredit_cy.Checked) { objPersonalTaxCredits.claimfamilytaxcredit = "Yes"; } else { objPersonalTaxCredits.claimfamilytaxcredit = "No"; }
             objPersonalTaxCredits.amtwidowedparentcredit = SetDoubleValue(txt_Widowedamount.Text.Trim());
-            objPersonalTaxCredits.amtmedcontribself = SetDoubleValue(txt_mednameself3_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedcontribself = 0;
             objPersonalTaxCredits.amtnursingexpenses = SetDoubleValue(txt_amtnursingexpenses_cy.Text.Trim());
             // These four fields repeat reads that already filled physioexpenses,
             // orthopticexpenses, diagnosticexpenses and drugsexpenses above. Changing the source

@@ -170,7 +170,7 @@ namespace Personal_TAX
             // From here more amounts follow the flag block. They use the same trimmed conversion
             // as the amounts at the top.
             objPersonalTaxCredits.amtwidowedparentcredit = SetDoubleValue(txt_Widowedamount.Text.Trim());
-            objPersonalTaxCredits.amtmedcontribself = SetDoubleValue(txt_mednameself3_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedcontribself = 0;
             objPersonalTaxCredits.amtnursingexpenses = SetDoubleValue(txt_amtnursingexpenses_cy.Text.Trim());
             objPersonalTaxCredits.totaldeductionsO = SetDoubleValue(txt_totaldeductionsO_cy.Text.Trim());
             objPersonalTaxCredits.compensationO = SetDoubleValue(txt_compensationO_cy.Text.Trim());

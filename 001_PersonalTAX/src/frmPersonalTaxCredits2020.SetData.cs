@@ -176,7 +176,7 @@ namespace Personal_TAX
             }
             
             objPersonalTaxCredits.amtwidowedparentcredit = SetDoubleValue(this.txt_Widowedamount.Text.Trim());
-            objPersonalTaxCredits.amtmedcontribself = SetDoubleValue(this.txt_mednameself3_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedcontribself = 0.00;
             objPersonalTaxCredits.amtnursingexpenses = SetDoubleValue(this.txt_amtnursingexpenses_cy.Text.Trim());
             objPersonalTaxCredits.totaldeductionsO = SetDoubleValue(this.txt_totaldeductionsO_cy.Text.Trim());
             objPersonalTaxCredits.compensationO = SetDoubleValue(this.txt_compensationO_cy.Text.Trim());

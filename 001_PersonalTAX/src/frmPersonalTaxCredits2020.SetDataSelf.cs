@@ -28,7 +28,7 @@ namespace Personal_TAX
             objPersonalTaxCredits.amtjobclaimself = SetDoubleValue(txt_amtjobclaimself_cy.Text.Trim());
             objPersonalTaxCredits.amtjobclaimspouse = 0.00;
             objPersonalTaxCredits.amtmedexpenses = SetDoubleValue(txt_amtmedexpenses_cy.Text.Trim());
-            objPersonalTaxCredits.amtmedinsuranceself = SetDoubleValue(txt_mednameself1_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedinsuranceself = 0.00;
             objPersonalTaxCredits.amtmedinsurancespouse = 0.00;
             objPersonalTaxCredits.amtrepaymentclaimedself = SetDoubleValue(txt_amtrepaymentclaimedself_cy.Text.Trim());
             objPersonalTaxCredits.amtrepaymentclaimedspouse = 0.00;
@@ -153,7 +153,7 @@ namespace Personal_TAX
             objPersonalTaxCredits.servicecertamountspouse = "";
             objPersonalTaxCredits.amtwidowedparentcredit = SetDoubleValue(txt_Widowedamount.Text.Trim());
             objPersonalTaxCredits.approvedcharitiesspouse = 0.00;
-            objPersonalTaxCredits.amtmedcontribself = SetDoubleValue(txt_mednameself3_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedcontribself = 0.00;
             objPersonalTaxCredits.amtmedcontribspouse = 0.00;
             objPersonalTaxCredits.amtnursingexpenses = SetDoubleValue(txt_amtnursingexpenses_cy.Text.Trim());
             objPersonalTaxCredits.totaldeductionsO = SetDoubleValue(txt_totaldeductionsO_cy.Text.Trim());

@@ -191,7 +191,7 @@ namespace Personal_TAX
             // picker text without trimming. Its conversion is left to SetDateTimeValue.
             objPersonalTaxCredits.spousedeath = SetDateTimeValue(dt_spousedeath.Text);
 
-            objPersonalTaxCredits.amtmedcontribself = SetDoubleValue(txt_mednameself3_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedcontribself = 0;
             objPersonalTaxCredits.amtnursingexpenses = SetDoubleValue(txt_amtnursingexpenses_cy.Text.Trim());
             // These four "O" fields reread boxes already used for diagnosticexpenses,
             // drugsexpenses, orthopticexpenses and physioexpenses. Each pair gets the same value,

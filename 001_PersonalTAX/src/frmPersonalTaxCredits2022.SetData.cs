@@ -184,7 +184,7 @@ namespace Personal_TAX
             // Like the SureAllowance dates, this is parsed from the displayed Text rather than the
             // editor's value. A blank box goes to SetDateTimeValue as an empty string.
             objPersonalTaxCredits.spousedeath = this.SetDateTimeValue(this.dt_spousedeath.Text);
-            objPersonalTaxCredits.amtmedcontribself = this.SetDoubleValue(this.txt_mednameself3_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedcontribself = 0;
             objPersonalTaxCredits.amtnursingexpenses = this.SetDoubleValue(this.txt_amtnursingexpenses_cy.Text.Trim());
             objPersonalTaxCredits.totaldeductionsO = this.SetDoubleValue(this.txt_totaldeductionsO_cy.Text.Trim());
             objPersonalTaxCredits.compensationO = this.SetDoubleValue(this.txt_compensationO_cy.Text.Trim());

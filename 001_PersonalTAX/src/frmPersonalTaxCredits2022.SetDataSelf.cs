@@ -28,7 +28,7 @@ namespace Personal_TAX
             this.objPersonalTaxCredits.amtjobclaimself = SetDoubleValue(this.txt_amtjobclaimself_cy.Text.Trim());
             this.objPersonalTaxCredits.amtjobclaimspouse = 0;
             this.objPersonalTaxCredits.amtmedexpenses = SetDoubleValue(this.txt_amtmedexpenses_cy.Text.Trim());
-            this.objPersonalTaxCredits.amtmedinsuranceself = SetDoubleValue(this.txt_mednameself1_cy.Text.Trim());
+            this.objPersonalTaxCredits.amtmedinsuranceself = 0;
             this.objPersonalTaxCredits.amtmedinsurancespouse = 0;
             this.objPersonalTaxCredits.amtrepaymentclaimedself = SetDoubleValue(this.txt_amtrepaymentclaimedself_cy.Text.Trim());
             this.objPersonalTaxCredits.amtrepaymentclaimedspouse = 0;
@@ -156,7 +156,7 @@ namespace Personal_TAX
             // A blank or unreadable date is stored as 1 Jan 0001, not as null.
             this.objPersonalTaxCredits.spousedeath = SetDateTimeValue(this.dt_spousedeath.Text);
             this.objPersonalTaxCredits.approvedcharitiesspouse = 0;
-            this.objPersonalTaxCredits.amtmedcontribself = SetDoubleValue(this.txt_mednameself3_cy.Text.Trim());
+            this.objPersonalTaxCredits.amtmedcontribself = 0;
             this.objPersonalTaxCredits.amtmedcontribspouse = 0;
             this.objPersonalTaxCredits.amtnursingexpenses = SetDoubleValue(this.txt_amtnursingexpenses_cy.Text.Trim());
             this.objPersonalTaxCredits.totaldeductionsO = SetDoubleValue(this.txt_totaldeductionsO_cy.Text.Trim());

@@ -187,7 +187,7 @@ namespace Personal_TAX
             // Like the other dates, the date of death is parsed from the editor's displayed text
             // rather than a date property.
             objPersonalTaxCredits.spousedeath = SetDateTimeValue(dt_spousedeath.Text);
-            objPersonalTaxCredits.amtmedcontribself = SetDoubleValue(txt_mednameself3_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedcontribself = 0;
             objPersonalTaxCredits.amtnursingexpenses = SetDoubleValue(txt_amtnursingexpenses_cy.Text.Trim());
             // These four fields read the same boxes as the expense fields near the top of the
             // method. Changing a box here without changing its partner there would make the two

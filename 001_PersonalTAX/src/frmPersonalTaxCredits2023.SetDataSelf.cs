@@ -30,7 +30,7 @@ namespace Personal_TAX
             objPersonalTaxCredits.amtjobclaimself = SetDoubleValue(txt_amtjobclaimself_cy.Text.Trim());
             objPersonalTaxCredits.amtjobclaimspouse = 0;
             objPersonalTaxCredits.amtmedexpenses = SetDoubleValue(txt_amtmedexpenses_cy.Text.Trim());
-            objPersonalTaxCredits.amtmedinsuranceself = SetDoubleValue(txt_mednameself1_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedinsuranceself = 0;
             objPersonalTaxCredits.amtmedinsurancespouse = 0;
             objPersonalTaxCredits.amtrepaymentclaimedself = SetDoubleValue(txt_amtrepaymentclaimedself_cy.Text.Trim());
             objPersonalTaxCredits.amtrepaymentclaimedspouse = 0;
@@ -122,7 +122,7 @@ namespace Personal_TAX
             objPersonalTaxCredits.spousedeath = SetDateTimeValue(dt_spousedeath.Text);
             objPersonalTaxCredits.approvedcharitiesspouse = 0;
             //------MED CONTRIB-----------
-            objPersonalTaxCredits.amtmedcontribself = SetDoubleValue(txt_mednameself3_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedcontribself = 0;
             objPersonalTaxCredits.amtmedcontribspouse = 0;
             objPersonalTaxCredits.amtnursingexpenses = SetDoubleValue(txt_amtnursingexpenses_cy.Text.Trim());
             objPersonalTaxCredits.totaldeductionsO = SetDoubleValue(txt_totaldeductionsO_cy.Text.Trim());

@@ -132,7 +132,7 @@ namespace Personal_TAX
             objPersonalTaxCredits.amtwidowedparentcredit = SetDoubleValue(txt_Widowedamount.Text.Trim());
             objPersonalTaxCredits.spousedeath = SetDateTimeValue(dt_spousedeath.Text);
             #endregion
-            objPersonalTaxCredits.amtmedcontribself = SetDoubleValue(txt_mednameself3_cy.Text.Trim());
+            objPersonalTaxCredits.amtmedcontribself = 0;
             objPersonalTaxCredits.amtnursingexpenses = SetDoubleValue(txt_amtnursingexpenses_cy.Text.Trim());
             // These four fields read the same boxes as physioexpenses, orthopticexpenses,
             // diagnosticexpenses and drugsexpenses above, so each pair is saved with equal values.

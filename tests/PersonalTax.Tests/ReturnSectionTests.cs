@@ -213,6 +213,9 @@ namespace PersonalTax.Tests
                 Field<Control>(form, "txt_childfirstname").Text = "Aoife";
                 Click(form, "btn_ChildAdd");
                 Field<Control>(form, "txt_childfirstname").Text = "Brian";
+                // Insurers whose names read as numbers are no medical insurance or contribution amount.
+                Field<Control>(form, "txt_mednameself1_cy").Text = "2024";
+                Field<Control>(form, "txt_mednameself3_cy").Text = "2024";
                 form.GetType().GetMethod("SaveData").Invoke(form, null);
                 // The first child is opened by Edit and renamed, then Add is pressed for the next child.
                 Field<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewSinglePerson").FocusedRowHandle = 0;
@@ -222,6 +225,11 @@ namespace PersonalTax.Tests
             }
             DataTable children = new PTaxSinglePersonChildCreditDBL().FetchSinglePersontaxCreditAll(intClientID, 1, strConnection, intTaxYear);
             Assert.Equal(new[] { "Aoibhinn", "Brian" }, children.Rows.Cast<DataRow>().Select(row => row["childfirstname"].ToString()));
+            Assert.Equal(0, new PTaxPersonalTaxCreditsDBL().FetchPersonalTaxCreditsRecord(intClientID, 1, strConnection, intTaxYear).amtmedcontribself);
+            using (Form form = intTaxYear == 2014 ? (Form)new frmPersonalTaxCredits2014(null) : new frmPersonalTaxCredits2015(null))
+                form.GetType().GetMethod("SaveDataSelf").Invoke(form, null);
+            clsPTaxPersonalTaxCredits credits = new PTaxPersonalTaxCreditsDBL().FetchPersonalTaxCreditsRecord(intClientID, 1, strConnection, intTaxYear);
+            Assert.Equal(new[] { 0.0, 0.0 }, new[] { credits.amtmedinsuranceself, credits.amtmedcontribself });
         }
 
         [Theory]
