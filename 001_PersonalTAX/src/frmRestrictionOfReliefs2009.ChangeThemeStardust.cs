@@ -441,13 +441,10 @@ namespace Personal_TAX
 			txt1 = (TextEdit)sender;
 			txt1.Text = (txt1.Text);
 			txt1.SelectAll();
-			this.calculate();
-
-		
-			// calculate runs first and the maximum relief is copied into the y computation
-			// afterwards. That calculate pass therefore reads whatever the y field held before
-			// this copy.
+			// The maximum relief is copied into the y computation before calculate runs, so the
+			// recalculated taxable income t + (s - y) uses the value just left.
 			this.txt_ycomputationself_cy.EditValue = this.txt_maxreliefallowself_cy.EditValue;
+			this.calculate();
 		}
 
 		private void txt_maxreliefallowspouse_cy_Leave(object sender, System.EventArgs e)
@@ -456,10 +453,10 @@ namespace Personal_TAX
 			txt1 = (TextEdit)sender;
 			txt1.Text = (txt1.Text);
 			txt1.SelectAll();
-			this.calculate();
-			// Same order as for the applicant: recalculate first, then copy the spouse's maximum
-			// relief into the y computation.
+			// Same order as for the applicant: copy the spouse's maximum relief into the y
+			// computation, then recalculate.
 			this.txt_ycomputationspouse_cy.EditValue = this.txt_maxreliefallowspouse_cy.EditValue;
+			this.calculate();
 			
 		}
 		private void txt_taxableincomeself_cy_Leave(object sender, System.EventArgs e)

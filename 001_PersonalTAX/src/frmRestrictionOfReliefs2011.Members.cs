@@ -840,8 +840,8 @@ namespace Personal_TAX
             TextEdit txt = (TextEdit)sender;
             txt.Text = txt.Text;
             txt.SelectAll();
-            calculate();
             txt_ycomputationself_cy.EditValue = txt_maxreliefallowself_cy.EditValue;
+            calculate();
         }
 
         // From frmRestrictionOfReliefs2012.CalculatrThresholdamount.cs.
@@ -851,8 +851,8 @@ namespace Personal_TAX
             TextEdit txt = (TextEdit)sender;
             txt.Text = txt.Text;
             txt.SelectAll();
-            calculate();
             txt_ycomputationspouse_cy.EditValue = txt_maxreliefallowspouse_cy.EditValue;
+            calculate();
         }
 
         // From frmRestrictionOfReliefs2012.CalculatrThresholdamount.cs.

@@ -41,8 +41,8 @@ namespace Personal_TAX
             TextEdit txt = (TextEdit)sender;
             txt.Text = txt.Text;
             txt.SelectAll();
-            calculate();
             txt_ycomputationself_cy.EditValue = txt_maxreliefallowself_cy.EditValue;
+            calculate();
         }
 
         private void txt_maxreliefallowspouse_cy_Leave(object sender, System.EventArgs e)
@@ -51,8 +51,8 @@ namespace Personal_TAX
             TextEdit txt = (TextEdit)sender;
             txt.Text = txt.Text;
             txt.SelectAll();
-            calculate();
             txt_ycomputationspouse_cy.EditValue = txt_maxreliefallowspouse_cy.EditValue;
+            calculate();
         }
 
         private void txt_taxableincomeself_cy_Leave(object sender, System.EventArgs e)

@@ -378,6 +378,31 @@ namespace PersonalTax.Tests
             Assert.Equal(0, new PTaxRestrictionofReliefsDBL().FetchRestrictionofReliefsRecord(intClientID, 1, strConnection, 2012).thresholdamtringfenceself);
         }
 
+        [Theory]
+        [InlineData(2009)]
+        [InlineData(2011)]
+        [InlineData(2012)]
+        public void RestrictionOfReliefsRecalculateWithTheMaximumReliefJustLeft(int intTaxYear)
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "RM" + intTaxYear, intTaxYear);
+            MethodInfo leave = typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (var form = (Form)Activator.CreateInstance(typeof(frmRestrictionOfReliefs2009).Assembly.GetType("Personal_TAX.frmRestrictionOfReliefs" + intTaxYear)))
+            {
+                foreach (string strWho in new[] { "self", "spouse" })
+                {
+                    // An adjusted income of 500,000 allows 100,000 of reliefs: t + (s - y) is 100,000 + (150,000 - 100,000).
+                    Field<Control>(form, "txt_adjustedincome" + strWho + "_cy").Text = "500000";
+                    Field<Control>(form, "txt_tcomputation" + strWho + "_cy").Text = "100000";
+                    Field<Control>(form, "txt_scomputation" + strWho + "_cy").Text = "150000";
+                    Control max = Field<Control>(form, "txt_maxreliefallow" + strWho + "_cy");
+                    max.Text = "100000";
+                    leave.Invoke(max, new object[] { EventArgs.Empty });
+                    Assert.Equal("150000", Field<Control>(form, "txt_recalctaxableincome" + strWho + "_cy").Text.Replace(",", ""));
+                }
+            }
+        }
+
         [Fact]
         public void SelfEmployedTradeOf2024KeepsItsRctAnswerAdjustmentsAndAdjustedProfitInTheReturn()
         {
