@@ -465,10 +465,10 @@ namespace Personal_TAX
 			txt1 = (TextEdit)sender;
 			txt1.Text = (txt1.Text);
 			txt1.SelectAll();			
-			this.calculate();			
-			// The taxable income is copied into the t computation only after calculate has run.
-			// That pass therefore reads the t field's previous value.
+			// The taxable income is copied into the t computation before calculate runs, so the
+			// recalculated taxable income uses the value just left.
 			this.txt_tcomputationself_cy.EditValue = this.txt_taxableincomeself_cy.EditValue;
+			this.calculate();			
 			
 		}
 
@@ -478,10 +478,10 @@ namespace Personal_TAX
 			txt1 = (TextEdit)sender;
 			txt1.Text = (txt1.Text);
 			txt1.SelectAll();
-			this.calculate();			
-			// Same order as for the applicant: recalculate first, then copy the spouse's taxable
-			// income into the t computation.
+			// Same order as for the applicant: copy the spouse's taxable income into the t
+			// computation, then recalculate.
 			this.txt_tcomputationspouse_cy.EditValue = this.txt_taxableincomespouse_cy.EditValue;
+			this.calculate();			
 		}
 
 		

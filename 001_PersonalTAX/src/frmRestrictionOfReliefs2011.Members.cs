@@ -862,8 +862,8 @@ namespace Personal_TAX
             TextEdit txt = (TextEdit)sender;
             txt.Text = txt.Text;
             txt.SelectAll();
-            calculate();
             txt_tcomputationself_cy.EditValue = txt_taxableincomeself_cy.EditValue;
+            calculate();
         }
 
         // From frmRestrictionOfReliefs2012.CalculatrThresholdamount.cs.
@@ -873,8 +873,8 @@ namespace Personal_TAX
             TextEdit txt = (TextEdit)sender;
             txt.Text = txt.Text;
             txt.SelectAll();
-            calculate();
             txt_tcomputationspouse_cy.EditValue = txt_taxableincomespouse_cy.EditValue;
+            calculate();
         }
 
     }

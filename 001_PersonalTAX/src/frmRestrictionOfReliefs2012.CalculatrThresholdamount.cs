@@ -61,8 +61,8 @@ namespace Personal_TAX
             TextEdit txt = (TextEdit)sender;
             txt.Text = txt.Text;
             txt.SelectAll();
-            calculate();
             txt_tcomputationself_cy.EditValue = txt_taxableincomeself_cy.EditValue;
+            calculate();
         }
 
         private void txt_taxableincomespouse_cy_Leave(object sender, System.EventArgs e)
@@ -71,8 +71,8 @@ namespace Personal_TAX
             TextEdit txt = (TextEdit)sender;
             txt.Text = txt.Text;
             txt.SelectAll();
-            calculate();
             txt_tcomputationspouse_cy.EditValue = txt_taxableincomespouse_cy.EditValue;
+            calculate();
         }
 
         private void CalculateadjustedincomeSelf()

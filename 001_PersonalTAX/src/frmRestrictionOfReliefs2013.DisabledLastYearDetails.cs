@@ -218,10 +218,9 @@ namespace Personal_TAX
             txt = (DevExpress.XtraEditors.TextEdit)sender;
             txt.Text = txt.Text;
             txt.SelectAll();
-            calculate();
-
             txt_tcomputationself_cy.EditValue = txt_taxableincomeself_cy.EditValue;
             txt_taxableincome2anotapplyself_cy.EditValue = txt_taxableincomeself_cy.EditValue;
+            calculate();
         }
 
         private void txt_taxableincomespouse_cy_Leave(object sender, EventArgs e)
@@ -230,10 +229,9 @@ namespace Personal_TAX
             txt = (DevExpress.XtraEditors.TextEdit)sender;
             txt.Text = txt.Text;
             txt.SelectAll();
-            calculate();
-
             txt_tcomputationspouse_cy.EditValue = txt_taxableincomespouse_cy.EditValue;
             txt_taxableincome2anotapplyspouse_cy.EditValue = txt_taxableincomespouse_cy.EditValue;
+            calculate();
         }
 
         private void CalculateadjustedincomeSelf()

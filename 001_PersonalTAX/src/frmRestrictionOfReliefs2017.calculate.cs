@@ -352,9 +352,9 @@ namespace Personal_TAX
             txt.Text = txt.Text;
             txt.SelectAll();
             // tcomputation and taxableincome2anotapply mirror the taxable income just entered.
-            calculate();
             txt_tcomputationself_cy.EditValue = txt_taxableincomeself_cy.EditValue;
             txt_taxableincome2anotapplyself_cy.EditValue = txt_taxableincomeself_cy.EditValue;
+            calculate();
         }
 
         private void txt_taxableincomespouse_cy_Leave(object sender, EventArgs e)
@@ -363,9 +363,9 @@ namespace Personal_TAX
             txt = (TextEdit)sender;
             txt.Text = txt.Text;
             txt.SelectAll();
-            calculate();
             txt_tcomputationspouse_cy.EditValue = txt_taxableincomespouse_cy.EditValue;
             txt_taxableincome2anotapplyspouse_cy.EditValue = txt_taxableincomespouse_cy.EditValue;
+            calculate();
         }
 
         /// <summary>

@@ -403,6 +403,30 @@ namespace PersonalTax.Tests
             }
         }
 
+        [Theory]
+        [InlineData(2009)]
+        [InlineData(2011)]
+        [InlineData(2012)]
+        [InlineData(2013)]
+        [InlineData(2017)]
+        public void RestrictionOfReliefsRecalculateWithTheTaxableIncomeJustLeft(int intTaxYear)
+        {
+            string strConnection = TestDatabase.Upgraded();
+            NewReturn(strConnection, "RT" + intTaxYear, intTaxYear);
+            MethodInfo leave = typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic);
+            using (var form = (Form)Activator.CreateInstance(typeof(frmRestrictionOfReliefs2009).Assembly.GetType("Personal_TAX.frmRestrictionOfReliefs" + intTaxYear)))
+            {
+                foreach (string strWho in new[] { "self", "spouse" })
+                {
+                    // The taxable income becomes t; with no s or y the recalculated taxable income is t itself.
+                    Control taxable = Field<Control>(form, "txt_taxableincome" + strWho + "_cy");
+                    taxable.Text = "100000";
+                    leave.Invoke(taxable, new object[] { EventArgs.Empty });
+                    Assert.Equal("100000", Field<Control>(form, "txt_recalctaxableincome" + strWho + "_cy").Text.Replace(",", ""));
+                }
+            }
+        }
+
         [Fact]
         public void SelfEmployedTradeOf2024KeepsItsRctAnswerAdjustmentsAndAdjustedProfitInTheReturn()
         {
