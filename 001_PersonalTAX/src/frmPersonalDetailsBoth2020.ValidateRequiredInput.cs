@@ -15,8 +15,8 @@ namespace Personal_TAX
         /// Checks run in a fixed order and stop at the first failure. Each failure shows one
         /// message, sets BriteRel.Validate to true, lays out the spouse panels the same way,
         /// re-enables the parent form's buttons and returns false. A true result means no rule
-        /// failed, or that a COVID-19 date outside the tax year was let through because TaxYear is
-        /// later than SchemaYear.
+        /// failed; a COVID-19 date outside the tax year is no failure when TaxYear is later than
+        /// SchemaYear.
         /// </summary>
         bool ValidateRequiredInput()
         {
@@ -462,12 +462,13 @@ namespace Personal_TAX
                             // This checks the end date on its own. The start and end dates are not
                             // compared to each other, so an end date before the start date within
                             // the same year passes.
-                            if (Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear)
+                            if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear))
                             {
                                 if (BriteRel.TaxYear > BriteRel.SchemaYear)
                                 {
-                                    // Same early success as for the start date. Returning here
-                                    // skips every spouse COVID-19 check that follows.
+                                    // As for the start date, the outer condition excludes a
+                                    // later TaxYear than SchemaYear, so every spouse COVID-19
+                                    // check that follows still runs.
                                     return true;
                                 }
 
@@ -553,11 +554,12 @@ namespace Personal_TAX
 
                         if (chk_forcemajeureconcessionspouse.Checked == true)
                         {
-                            if (Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear)
+                            if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear))
                             {
                                 if (BriteRel.TaxYear > BriteRel.SchemaYear)
                                 {
-                                    // Returning true here skips the spouse end-date check below.
+                                    // The outer condition excludes this case, so the spouse
+                                    // end-date check below still runs.
                                     return true;
                                 }
 
@@ -765,11 +767,12 @@ namespace Personal_TAX
 
                 if (chk_forcemajeureconcessionself.Checked == true)
                 {
-                    if (Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear)
+                    if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear))
                     {
                         if (BriteRel.TaxYear > BriteRel.SchemaYear)
                         {
-                            // Returning here skips all of the spouse's COVID-19 checks below.
+                            // The outer condition excludes this case, so all of the spouse's
+                            // COVID-19 checks below still run.
                             return true;
                         }
 
@@ -851,11 +854,12 @@ namespace Personal_TAX
 
                 if (chk_forcemajeureconcessionspouse.Checked == true)
                 {
-                    if (Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear)
+                    if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear))
                     {
                         if (BriteRel.TaxYear > BriteRel.SchemaYear)
                         {
-                            // Returning true here skips the spouse end-date check below.
+                            // The outer condition excludes this case, so the spouse end-date
+                            // check below still runs.
                             return true;
                         }
 

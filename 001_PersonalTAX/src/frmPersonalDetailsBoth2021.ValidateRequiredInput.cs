@@ -12,8 +12,8 @@ namespace Personal_TAX
         /// under joint assessment, for the spouse, followed by the COVID-19 residency dates. It
         /// stops at the first failure. On a failure it shows a message, sets
         /// BriteRel.Validate to true, lays out the spouse remittance and non-resident
-        /// panels, re-enables the buttons and returns false. It returns true when no check fails or
-        /// when an out-of-year COVID-19 date is accepted by the schema-year rule.
+        /// panels, re-enables the buttons and returns false. It returns true when no check fails; an
+        /// out-of-year COVID-19 date is no failure when TaxYear is later than SchemaYear.
         /// </summary>
         private bool ValidateRequiredInput()
         {
@@ -436,12 +436,12 @@ namespace Personal_TAX
                 if (chk_forcemajeureconcessionself.Checked == true)
                 {
                     // A start date outside the tax year is handled by schema year. When TaxYear is
-                    // later than SchemaYear the method returns true at once, so the end-date check
-                    // and every spouse COVID-19 check after it are not run. Otherwise the date is
-                    // rejected with a message. For example, with TaxYear 2021 and SchemaYear 2021,
-                    // a start date in 2020 is rejected, but with TaxYear 2022 and SchemaYear 2021
-                    // it ends validation as passed.
-                    if (Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear)
+                    // later than SchemaYear the outer condition lets the date through, and the
+                    // end-date check and every spouse COVID-19 check after it still run. Otherwise
+                    // the date is rejected with a message. For example, with TaxYear 2021 and
+                    // SchemaYear 2021, a start date in 2020 is rejected, but with TaxYear 2022 and
+                    // SchemaYear 2021 it is accepted.
+                    if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear))
                     {
                         if (BriteRel.TaxYear > BriteRel.SchemaYear)
                         {
@@ -474,9 +474,9 @@ namespace Personal_TAX
 
                 if (chk_forcemajeureconcessionself.Checked == true)
                 {
-                    // Same schema-year rule for the self end date. Returning true here skips all
-                    // the spouse COVID-19 checks that follow.
-                    if (Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear)
+                    // Same schema-year rule for the self end date; the spouse COVID-19 checks that
+                    // follow still run.
+                    if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear))
                     {
                         if (BriteRel.TaxYear > BriteRel.SchemaYear)
                         {
@@ -578,9 +578,9 @@ namespace Personal_TAX
 
                 if (chk_forcemajeureconcessionspouse.Checked == true)
                 {
-                    // Same schema-year rule for the spouse start date. Returning true here also
-                    // skips the spouse end-date check below.
-                    if (Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear)
+                    // Same schema-year rule for the spouse start date; the spouse end-date check
+                    // below still runs.
+                    if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear))
                     {
                         if (BriteRel.TaxYear > BriteRel.SchemaYear)
                         {
@@ -771,9 +771,9 @@ namespace Personal_TAX
             else if (chk_forcemajeureconcessionself.Checked == true)
             {
                 // Start-date range check for self when the form is not in the joint-assessment
-                // branch. As above, a later TaxYear than SchemaYear makes the method return true
-                // immediately and skips the remaining self and spouse checks.
-                if (Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear)
+                // branch. As above, a later TaxYear than SchemaYear lets the date through, and the
+                // remaining self and spouse checks still run.
+                if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromself.DateTime).Year > BriteRel.TaxYear))
                 {
                     if (BriteRel.TaxYear > BriteRel.SchemaYear)
                     {
@@ -809,7 +809,7 @@ namespace Personal_TAX
                 // This self end-date range check sits outside the else-if chain above. It
                 // therefore also runs after the self start date passed its own range check,
                 // because the chain's last branch falls through instead of returning.
-                if (Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear)
+                if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear))
                 {
                     if (BriteRel.TaxYear > BriteRel.SchemaYear)
                     {
@@ -913,9 +913,9 @@ namespace Personal_TAX
 
             if (chk_forcemajeureconcessionspouse.Checked == true)
             {
-                // Spouse start-date range check outside the joint branch. Returning true here
-                // bypasses only the spouse end-date check that follows.
-                if (Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear)
+                // Spouse start-date range check outside the joint branch. A later TaxYear than
+                // SchemaYear lets the date through, and the spouse end-date check still runs.
+                if (BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear))
                 {
                     if (BriteRel.TaxYear > BriteRel.SchemaYear)
                     {
@@ -981,7 +981,7 @@ namespace Personal_TAX
                 }
             }
 
-            // Reached when no check failed and no schema-year early return was taken.
+            // Reached when no check failed.
             return true;
         }
     }

@@ -359,7 +359,7 @@ namespace Personal_TAX
                 {
                     // This end-date check for self only runs when the start-date check above
                     // passed, because it sits in that check's else branch.
-                    if (this.chk_forcemajeureconcessionself.Checked && (Convert.ToDateTime(this.dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear))
+                    if (this.chk_forcemajeureconcessionself.Checked && BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(this.dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear))
                     {
                         if (BriteRel.TaxYear > BriteRel.SchemaYear)
                         {
@@ -430,7 +430,7 @@ namespace Personal_TAX
                         objPTaxDetails.btnEnabledTrue();
                         return false;
                     }
-                    if (this.chk_forcemajeureconcessionspouse.Checked && (Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear))
+                    if (this.chk_forcemajeureconcessionspouse.Checked && BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear))
                     {
                         if (BriteRel.TaxYear > BriteRel.SchemaYear)
                         {
@@ -600,7 +600,7 @@ namespace Personal_TAX
                     objPTaxDetails.btnEnabledTrue();
                     return false;
                 }
-                else if (this.chk_forcemajeureconcessionself.Checked && (Convert.ToDateTime(this.dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear))
+                else if (this.chk_forcemajeureconcessionself.Checked && BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(this.dt_fmcdatetoself.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatetoself.DateTime).Year > BriteRel.TaxYear))
                 {
                     if (BriteRel.TaxYear > BriteRel.SchemaYear)
                     {
@@ -670,7 +670,7 @@ namespace Personal_TAX
                         objPTaxDetails.btnEnabledTrue();
                         return false;
                     }
-                    if (this.chk_forcemajeureconcessionspouse.Checked && (Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear))
+                    if (this.chk_forcemajeureconcessionspouse.Checked && BriteRel.TaxYear <= BriteRel.SchemaYear && (Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year < BriteRel.TaxYear || Convert.ToDateTime(this.dt_fmcdatefromspouse.DateTime).Year > BriteRel.TaxYear))
                     {
                         if (BriteRel.TaxYear > BriteRel.SchemaYear)
                         {

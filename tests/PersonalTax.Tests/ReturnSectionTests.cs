@@ -711,6 +711,31 @@ namespace PersonalTax.Tests
             });
         }
 
+        [Fact]
+        public void PersonalDetailsOfALaterYearThanTheSchemaStillCheckTheSpouseCovidDatesAfterAnOutOfYearSelfDate()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewReturn(strConnection, "CV26", 2026);
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxPersonalInfo (ClientID, PTaxYearID, Status, assessment, prevstatus) VALUES (" + intClientID + ", 1, 2, 1, 0)");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxResedentCountry (ClientID, PTaxYearID, OrderNo, countrynationalself, countrynationalspouse) VALUES (" + intClientID + ", 1, 1, 1, 1)");
+            Dialogs.OnOwnThread(() =>
+            {
+                using (var dialogs = new Dialogs("OK"))
+                using (var details = new frmPTaxDetails(null, intClientID, 1, "Sean Egan", "", "", "No"))
+                {
+                    // 2026 opens the 2024 form: a jointly assessed couple, both resident, both with COVID-19 circumstances ticked.
+                    object page = Field(details, "frmPDB2024");
+                    foreach (string strBox in new[] { "residentself", "ordinaryresidentself", "domiciledself", "residentspouse", "ordinaryresidentspouse", "domiciledspouse", "forcemajeureconcessionself", "forcemajeureconcessionspouse" })
+                        Field<DevExpress.XtraEditors.CheckEdit>(page, "chk_" + strBox).Checked = true;
+                    // Self's end date is outside 2026, which a year after the schema year accepts; the spouse's dates are missing.
+                    Field<DevExpress.XtraEditors.DateEdit>(page, "dt_fmcdatefromself").DateTime = new DateTime(2026, 3, 1);
+                    Field<DevExpress.XtraEditors.DateEdit>(page, "dt_fmcdatetoself").DateTime = new DateTime(2027, 2, 1);
+                    Assert.False((bool)page.GetType().GetMethod("ValidateRequiredInput", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(page, null));
+                    Assert.Contains("Spouse - Start Date for COVID-19 circumstances is required.", dialogs.Seen);
+                }
+            });
+        }
+
         [Theory]
         [InlineData("+353 87 1234567")]
         [InlineData("+353 87 123 4567")]
