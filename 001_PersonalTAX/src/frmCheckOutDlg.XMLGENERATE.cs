@@ -634,11 +634,11 @@ namespace Personal_TAX
                 if ((BriteRel.ClientAssessment == 1 && BriteRel.Clientstatus == 2 && BriteRel.ClientPrevStatus == 0) || (objpersonalinfo.prevstatus == 2 && objpersonalinfo.previousassessment == 1 &&
                     objpersonalinfo.wereassessspouse.Trim().ToUpper() == "YES"))
                 {
-                    restrictionreliefs = objrestrictionofreliefs.RestrictionofReliefsReturn1_2007(BriteRel.TaxYear);
+                    restrictionreliefs = objrestrictionofreliefs.RestrictionofReliefsReturn_2007(BriteRel.TaxYear);
                 }
                 else
                 {
-                    restrictionreliefs = objrestrictionofreliefs.RestrictionofReliefsReturn_2007(BriteRel.TaxYear);
+                    restrictionreliefs = objrestrictionofreliefs.RestrictionofReliefsReturn1_2007(BriteRel.TaxYear);
                 }
                 restrictionreliefs = restrictionreliefs.Replace("&", "&amp;");
                 // The HighIncome section is filled only when a relief-restriction record exists

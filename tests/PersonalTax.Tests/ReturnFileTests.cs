@@ -90,11 +90,16 @@ namespace PersonalTax.Tests
             BriteRel.TaxYear = 2025;
             BriteRel.ClientName = "Ann Byrne";
 
+            Assert.Matches("<Land [^>]*rentspouse=\"8000\"", CheckedOutReturn(intClientID));
+        }
+
+        /// <summary>Checks out the session's return and gives the return XML, the archive's first entry.</summary>
+        static string CheckedOutReturn(int intClientID)
+        {
             string strReturn = "";
             Run(() =>
             {
                 string strFile = Transfer(intClientID, "CheckOut");
-                // The return is the archive's first entry.
                 using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(File.OpenRead(strFile)) { Password = "password" })
                 {
                     zip.GetNextEntry();
@@ -102,7 +107,23 @@ namespace PersonalTax.Tests
                 }
                 File.Delete(strFile);
             });
-            Assert.Matches("<Land [^>]*rentspouse=\"8000\"", strReturn);
+            return strReturn;
+        }
+
+        [Fact]
+        public void CheckOutOfA2007JointReturnWritesTheSpousesRestrictionOfReliefs()
+        {
+            string strConnection = TestDatabase.Upgraded();
+            int intClientID = NewClient(strConnection, Code(), "Ann Byrne");
+            NewYear(strConnection, intClientID, 1, 2007);
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxPersonalInfo (ClientID, PTaxYearID, ppsnself, Status, assessment, prevstatus, Previousassessment, wereassessspouse, highearner) VALUES ("
+                + intClientID + ", 1, '1234567TA', 2, 1, 2, 1, 'Yes', 'Yes')");
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxRestrictionofReliefs (ClientID, PTaxYearID, recalculatedincomespouse) VALUES (" + intClientID + ", 1, 1200)");
+            BriteRel.ClientID = intClientID;
+            BriteRel.PTaxYearID = 1;
+            BriteRel.TaxYear = 2007;
+            BriteRel.ClientName = "Ann Byrne";
+            Assert.Contains("recalculatedincomespouse=\"1200\"", CheckedOutReturn(intClientID));
         }
 
         [Fact]
