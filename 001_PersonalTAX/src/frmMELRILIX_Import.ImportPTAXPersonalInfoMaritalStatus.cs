@@ -68,9 +68,10 @@ namespace Personal_TAX
             }
             catch (Exception etr)
             {
-                // Errors are swallowed. The tables keep whatever rows were filled before the
-                // failure, and the update step still runs.
+                // A failed read writes nothing, so the stored status is not reset to the
+                // defaults below.
                 string strMessage; strMessage = etr.Message;
+                return 0;
             }
             finally
             {
