@@ -564,8 +564,9 @@ namespace Personal_TAX
                             }
                         }
                         // The statement and its parameters are built fresh for each source row, so
-                        // each row is a separate round trip.
-                        objCommand.ExecuteNonQuery();
+                        // each row is a separate round trip. A row that matched no branch has no
+                        // statement and is skipped.
+                        if (strSql != "") objCommand.ExecuteNonQuery();
                     }
                 }
                 // This is reached only when every row has been written without an exception. A
