@@ -678,11 +678,9 @@ namespace Personal_TAX
                       dblBalanceOfE = 115000.0 - SetDoubleValue(dblSelfNetEmpIocome);
                    }
 
-                   // dblMaxRelSelf has already been clamped to the range 0 to 115000, so this
-                   // branch is taken for every value except exactly 115000. The headroom value set
-                   // just above therefore survives only when the deduction-based figure reaches
-                   // the cap.
-                   if (dblMaxRelSelf >= 0.0 && dblMaxRelSelf < 115000.0)
+                   // The lower of the deduction-based figure and the headroom set just above is
+                   // kept, so net earnings never exceed the headroom under the ceiling.
+                   if (dblMaxRelSelf >= 0.0 && dblMaxRelSelf < dblBalanceOfE)
                    {
                        dblBalanceOfE = dblMaxRelSelf;
                    }
@@ -692,7 +690,7 @@ namespace Personal_TAX
                    // at or above 115000.0, the stored balance was set to 0, so netearnings ends up
                    // as 0 even if the deduction-based figure is positive. Example: gross 120000
                    // gives balance 0 and netearnings 0. Gross 100000 with dblMaxRelSelf 40000
-                   // gives balance 15000 and netearnings 40000.
+                   // gives balance 15000 and netearnings 15000.
                    if (SetDoubleValue(dblSelfBalance) == 0.0)
                    {
                        dblBalanceOfE = 0.0;
@@ -731,7 +729,7 @@ namespace Personal_TAX
                        dblSpouseBalanceOfE = 115000.0 - SetDoubleValue(dblSpouseNetEmpIocome);
                    }
 
-                   if (dblMaxRelSpouse >= 0.0 && dblMaxRelSpouse < 115000.0)
+                   if (dblMaxRelSpouse >= 0.0 && dblMaxRelSpouse < dblSpouseBalanceOfE)
                    {
                        dblSpouseBalanceOfE = dblMaxRelSpouse;
                    }
