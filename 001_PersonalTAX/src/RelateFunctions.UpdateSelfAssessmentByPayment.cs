@@ -258,7 +258,10 @@ namespace Personal_TAX
                 Conn.Dispose();
 
             }
-            catch { }
+            catch (Exception Ex)
+            {
+                RelateMessage.MsgError("Error in updating Payment " + Ex.Message);
+            }
         }
 
         /// <summary>

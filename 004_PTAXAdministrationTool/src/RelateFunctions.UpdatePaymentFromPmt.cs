@@ -25,7 +25,7 @@ namespace PTAXAdministrationTool
         /// <summary>
         /// Records the preliminary tax paid for a client, tax year record and calendar year in
         /// PTaxClientPayment, inserting when no row matches and updating PrelimTaxPaid otherwise.
-        /// All errors are swallowed, so a failed write leaves no trace for the caller.
+        /// A failed write is shown to the user.
         /// </summary>
         public static void UpdatePaymentFromPmt(int intClientID, int PTaxYearID, double dblCal, double dblPmt, int Year)
         {
@@ -111,8 +111,9 @@ namespace PTAXAdministrationTool
 
                 
             }
-            catch
+            catch (Exception Ex)
             {
+                RelateMessage.MsgError("Error in updating Payment " + Ex.Message);
             }
         }
 
