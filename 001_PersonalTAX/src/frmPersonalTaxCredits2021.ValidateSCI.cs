@@ -160,7 +160,7 @@ namespace Personal_TAX
                             return;
                         }
                     }
-                    if (SetDoubleValue((txt_SCI_amtinvestunder502aself.Text.Trim())) < 0)
+                    if (SetDoubleValue((txt_SCI_amtinvestunder502aself.Text.Trim())) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");
@@ -359,7 +359,7 @@ namespace Personal_TAX
                                 return;
                             }
                         }
-                        if (SetDoubleValue((txt_SCI_amtinvestunder502aspouse.Text.Trim())) < 0)
+                        if (SetDoubleValue((txt_SCI_amtinvestunder502aspouse.Text.Trim())) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");

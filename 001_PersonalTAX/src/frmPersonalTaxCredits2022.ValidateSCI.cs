@@ -199,7 +199,7 @@ public partial class frmPersonalTaxCredits2022 : frm_Master
 							return;
 						}
 					}
-					if (SetDoubleValue(txt_SCI_amtinvestunder502aself.Text.Trim()) < 0.0)
+					if (SetDoubleValue(txt_SCI_amtinvestunder502aself.Text.Trim()) <= 0.0)
 					{
 						BriteRel.Validate = true;
 						RelateMessage.MsgInformation("Amount of investment is required.");
@@ -395,7 +395,7 @@ public partial class frmPersonalTaxCredits2022 : frm_Master
 						return;
 					}
 				}
-				if (SetDoubleValue(txt_SCI_amtinvestunder502aspouse.Text.Trim()) < 0.0)
+				if (SetDoubleValue(txt_SCI_amtinvestunder502aspouse.Text.Trim()) <= 0.0)
 				{
 					BriteRel.Validate = true;
 					RelateMessage.MsgInformation("Amount of investment is required.");

@@ -193,7 +193,7 @@ namespace Personal_TAX
                         }
                     }
 
-                    if (SetDoubleValue(txt_SCI_amtinvestunder502aself.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_SCI_amtinvestunder502aself.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");
@@ -410,7 +410,7 @@ namespace Personal_TAX
                             }
                         }
 
-                        if (SetDoubleValue(txt_SCI_amtinvestunder502aspouse.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_SCI_amtinvestunder502aspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");

@@ -279,20 +279,31 @@ namespace PersonalTax.Tests
         }
 
         [Theory]
-        [InlineData(2023)]
-        [InlineData(2024)]
-        public void SharesHeldSevenYearsAskForTheAmountSubscribedLeftBlank(int intTaxYear)
+        [InlineData(2023, "ValidateSharesCurrentYearsheldminSevenYear", "Sharescurrentyearsheldminsevenyear", false, "Amount Subscribed is required.")]
+        [InlineData(2024, "ValidateSharesCurrentYearsheldminSevenYear", "Sharescurrentyearsheldminsevenyear", false, "Amount Subscribed is required.")]
+        [InlineData(2021, "ValidateSCI", "SCI_", true, "Amount of investment is required.")]
+        public void StartedShareRowsAskForTheAmountLeftBlank(int intTaxYear, string strValidate, string strRow, bool boolUpToInvestment, string strMessage)
         {
             string strConnection = TestDatabase.Upgraded();
             NewReturn(strConnection, "SS" + intTaxYear, intTaxYear);
-            using (var dialogs = new Dialogs("OK"))
-            using (Form form = intTaxYear == 2023 ? (Form)new frmPersonalTaxCredits2023(null) : new frmPersonalTaxCredits2024(null))
+            ClientAndYearTests.Run(() =>
             {
-                Field<Control>(form, "txt_Sharescurrentyearsheldminsevenyearcompanynameself").Text = "Egan Software Ltd";
-                form.GetType().GetMethod("ValidateSharesCurrentYearsheldminSevenYear").Invoke(form, null);
-                Assert.True(BriteRel.Validate);
-                Assert.Contains("Amount Subscribed is required.", dialogs.Seen);
-            }
+                using (var dialogs = new Dialogs("OK"))
+                using (Form form = (Form)Activator.CreateInstance(typeof(frmPersonalTaxCredits2021).Assembly.GetType("Personal_TAX.frmPersonalTaxCredits" + intTaxYear), new object[] { null }))
+                {
+                    Field<Control>(form, "txt_" + strRow + "companynameself").Text = "Egan Software Ltd";
+                    if (boolUpToInvestment)
+                    {
+                        // Every field before the investment is filled; the investment is left blank.
+                        Field<Control>(form, "txt_" + strRow + "amteligiblesharesself").Text = "10000";
+                        Field<Control>(form, "txt_" + strRow + "taxreferenceself").Text = "1234567T";
+                        Field<DevExpress.XtraEditors.DateEdit>(form, "dt_" + strRow + "statequalydateself").DateTime = new DateTime(intTaxYear, 3, 1);
+                    }
+                    form.GetType().GetMethod(strValidate).Invoke(form, null);
+                    Assert.True(BriteRel.Validate);
+                    Assert.Contains(strMessage, dialogs.Seen);
+                }
+            });
         }
 
         [Theory]
