@@ -275,8 +275,8 @@ namespace Personal_TAX
                         }
                     }
 
-                    // Unlike the amount subscribed test, this rejects only a negative value.
-                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) < 0)
+                    // Like the amount subscribed test, this rejects a blank or zero amount.
+                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");
@@ -307,8 +307,8 @@ namespace Personal_TAX
                     }
 
                     // The sign test runs before the arithmetic, so a negative carried-forward
-                    // figure shows this message and not the (viii) mismatch. Like the other amount
-                    // tests, only a value below zero is rejected.
+                    // figure shows this message and not the (viii) mismatch. Unlike the amount
+                    // subscribed and investment tests, only a value below zero is rejected.
                     if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamttobecarriedfwdself.Text.Trim()) < 0)
                     {
                         BriteRel.Validate = true;
@@ -627,7 +627,7 @@ namespace Personal_TAX
                             }
                         }
 
-                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");

@@ -248,7 +248,7 @@ namespace Personal_TAX
 						// The amount checks sit inside the date branch. They are reached only
 						// after the date has parsed and fallen within range, because every date
 						// failure returns first.
-						if (this.SetDoubleValue(this.txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) < 0.0)
+						if (this.SetDoubleValue(this.txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) <= 0.0)
 						{
 							BriteRel.Validate = true;
 							RelateMessage.MsgInformation("Amount of investment is required.");
@@ -554,7 +554,7 @@ namespace Personal_TAX
 							this.dt_Sharescurrentyearsheldminsevenyearstatequalydatespouse.Focus();
 							return;
 						}
-						if (this.SetDoubleValue(this.txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim()) < 0.0)
+						if (this.SetDoubleValue(this.txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim()) <= 0.0)
 						{
 							BriteRel.Validate = true;
 							RelateMessage.MsgInformation("Amount of investment is required.");

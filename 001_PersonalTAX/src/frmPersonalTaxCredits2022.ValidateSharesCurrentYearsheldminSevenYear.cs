@@ -325,7 +325,7 @@ namespace Personal_TAX
                     }
                     // Focus goes to the investment field, which the (ix) rule and the cap below
                     // also read.
-                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) < 0.0)
+                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) <= 0.0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");
@@ -753,7 +753,7 @@ namespace Personal_TAX
                         }
                         // Focus goes to the spouse investment field, which the spouse (ix) rule
                         // and cap also read.
-                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim()) < 0.0)
+                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim()) <= 0.0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");

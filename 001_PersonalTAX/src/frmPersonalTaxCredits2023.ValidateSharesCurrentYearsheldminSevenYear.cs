@@ -115,7 +115,7 @@ namespace Personal_TAX
 				this.ShowSharesHeldMinSevenYearsError("Invalid Date. Date must be entered as DD/MM/YYYY.", qualifyDate);
 				return true;
 			}
-			if (this.SetDoubleValue(investUnder502a.Text.Trim()) < 0.0)
+			if (this.SetDoubleValue(investUnder502a.Text.Trim()) <= 0.0)
 			{
 				this.ShowSharesHeldMinSevenYearsError("Amount of investment is required.", investUnder502a);
 				return true;

@@ -281,9 +281,9 @@ namespace Personal_TAX
                             return;
                         }
                     }
-                    // This rule fires only when the parsed investment is below zero. Its upper
-                    // limit is checked last.
-                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) < 0)
+                    // This rule fires when the parsed investment is zero or below, so a blank
+                    // amount fails. Its upper limit is checked last.
+                    if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aself.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");
@@ -638,9 +638,9 @@ namespace Personal_TAX
                                 return;
                             }
                         }
-                        // This is the same below-zero rule as the taxpayer's, applied to the
+                        // This is the same zero-or-below rule as the taxpayer's, applied to the
                         // spouse investment.
-                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_Sharescurrentyearsheldminsevenyearamtinvestunder502aspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");

@@ -281,6 +281,7 @@ namespace PersonalTax.Tests
         [Theory]
         [InlineData(2023, "ValidateSharesCurrentYearsheldminSevenYear", "Sharescurrentyearsheldminsevenyear", false, "Amount Subscribed is required.")]
         [InlineData(2024, "ValidateSharesCurrentYearsheldminSevenYear", "Sharescurrentyearsheldminsevenyear", false, "Amount Subscribed is required.")]
+        [InlineData(2022, "ValidateSharesCurrentYearsheldminSevenYear", "Sharescurrentyearsheldminsevenyear", true, "Amount of investment is required.")]
         [InlineData(2021, "ValidateSCI", "SCI_", true, "Amount of investment is required.")]
         public void StartedShareRowsAskForTheAmountLeftBlank(int intTaxYear, string strValidate, string strRow, bool boolUpToInvestment, string strMessage)
         {
