@@ -42,7 +42,7 @@ namespace Personal_TAX
                     // reference, qualification date (first present, then in range), investment,
                     // carried forward, the (v) - (vi) identity, and the cap. Reordering them
                     // changes which message a user with several problems sees first.
-                    if (SetDoubleValue(txt_amteligiblesharesself.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_amteligiblesharesself.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -242,7 +242,7 @@ namespace Personal_TAX
                         }
                     }
                     // Same layout as every other failure. Focus goes to the investment field (v).
-                    if (SetDoubleValue(txt_amtinvestunder502aself.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_amtinvestunder502aself.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");
@@ -383,7 +383,7 @@ namespace Personal_TAX
                         // The same sequence of checks as the taxpayer's, in the same order and
                         // with the same messages. Each branch focuses the spouse field, so the
                         // user can tell which column failed only by where the caret lands.
-                        if (SetDoubleValue(txt_amteligiblesharesspouse.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_amteligiblesharesspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -563,7 +563,7 @@ namespace Personal_TAX
                                 return;
                             }
                         }
-                        if (SetDoubleValue(txt_amtinvestunder502aspouse.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_amtinvestunder502aspouse.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");

@@ -25,7 +25,7 @@ namespace Personal_TAX
             {
                 if (SetDoubleValue(txt_amteligiblesharesself.Text.Trim()) > 0 || txt_companynameself.Text.Trim().Length > 0 || txt_taxreferenceself.Text.Trim().Length > 0 || dt_statequalydateself.Text.Trim().Length > 0 || dt_eii5dateself.Text.Trim().Length > 0 || SetDoubleValue(txt_amtinvestunder502aself.Text.Trim()) > 0 || SetDoubleValue(txt_amttobecarriedfwdself.Text.Trim()) > 0) // frmPersonalTaxCredits2020
                 {
-                    if (SetDoubleValue(txt_amteligiblesharesself.Text.Trim()) < 0) // frmPersonalTaxCredits2020
+                    if (SetDoubleValue(txt_amteligiblesharesself.Text.Trim()) <= 0) // frmPersonalTaxCredits2020
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -208,7 +208,7 @@ namespace Personal_TAX
                         }
                     }
 
-                    if (SetDoubleValue(txt_amtinvestunder502aself.Text.Trim()) < 0) // frmPersonalTaxCredits2020
+                    if (SetDoubleValue(txt_amtinvestunder502aself.Text.Trim()) <= 0) // frmPersonalTaxCredits2020
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");
@@ -329,7 +329,7 @@ namespace Personal_TAX
                 {
                     if (SetDoubleValue(txt_amteligiblesharesspouse.Text.Trim()) > 0 || txt_companynamespouse.Text.Trim().Length > 0 || txt_taxreferencespouse.Text.Trim().Length > 0 || dt_statequalydatespouse.Text.Trim().Length > 0 || dt_eii5datespouse.Text.Trim().Length > 0 || SetDoubleValue(txt_amtinvestunder502aspouse.Text.Trim()) > 0 || SetDoubleValue(txt_amttobecarriedfwdspouse.Text.Trim()) > 0) //frmPersonalTaxCredits2020
                     {
-                        if (SetDoubleValue(txt_amteligiblesharesspouse.Text.Trim()) < 0) // frmPersonalTaxCredits2020
+                        if (SetDoubleValue(txt_amteligiblesharesspouse.Text.Trim()) <= 0) // frmPersonalTaxCredits2020
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -511,7 +511,7 @@ namespace Personal_TAX
                             }
                         }
 
-                        if (SetDoubleValue(txt_amtinvestunder502aspouse.Text.Trim()) < 0) // frmPersonalTaxCredits2020
+                        if (SetDoubleValue(txt_amtinvestunder502aspouse.Text.Trim()) <= 0) // frmPersonalTaxCredits2020
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");

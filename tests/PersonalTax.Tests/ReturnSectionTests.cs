@@ -279,11 +279,13 @@ namespace PersonalTax.Tests
         }
 
         [Theory]
-        [InlineData(2023, "ValidateSharesCurrentYearsheldminSevenYear", "Sharescurrentyearsheldminsevenyear", false, "Amount Subscribed is required.")]
-        [InlineData(2024, "ValidateSharesCurrentYearsheldminSevenYear", "Sharescurrentyearsheldminsevenyear", false, "Amount Subscribed is required.")]
-        [InlineData(2022, "ValidateSharesCurrentYearsheldminSevenYear", "Sharescurrentyearsheldminsevenyear", true, "Amount of investment is required.")]
-        [InlineData(2021, "ValidateSCI", "SCI_", true, "Amount of investment is required.")]
-        public void StartedShareRowsAskForTheAmountLeftBlank(int intTaxYear, string strValidate, string strRow, bool boolUpToInvestment, string strMessage)
+        [InlineData(2023, "ValidateSharesCurrentYearsheldminSevenYear", "txt_Sharescurrentyearsheldminsevenyearcompanynameself", false, "Amount Subscribed is required.")]
+        [InlineData(2024, "ValidateSharesCurrentYearsheldminSevenYear", "txt_Sharescurrentyearsheldminsevenyearcompanynameself", false, "Amount Subscribed is required.")]
+        [InlineData(2022, "ValidateSharesCurrentYearsheldminSevenYear", "txt_Sharescurrentyearsheldminsevenyearcompanynameself", true, "Amount of investment is required.")]
+        [InlineData(2021, "ValidateSCI", "txt_SCI_companynameself", true, "Amount of investment is required.")]
+        [InlineData(2019, "ValidateSharesIssues", "txt_companynameself", false, "Amount Subscribed is required.")]
+        [InlineData(2020, "ValidateSharesIssues", "txt_companynameself", true, "Amount of investment is required.")]
+        public void StartedShareRowsAskForTheAmountLeftBlank(int intTaxYear, string strValidate, string strCompanyName, bool boolUpToInvestment, string strMessage)
         {
             string strConnection = TestDatabase.Upgraded();
             NewReturn(strConnection, "SS" + intTaxYear, intTaxYear);
@@ -292,13 +294,13 @@ namespace PersonalTax.Tests
                 using (var dialogs = new Dialogs("OK"))
                 using (Form form = (Form)Activator.CreateInstance(typeof(frmPersonalTaxCredits2021).Assembly.GetType("Personal_TAX.frmPersonalTaxCredits" + intTaxYear), new object[] { null }))
                 {
-                    Field<Control>(form, "txt_" + strRow + "companynameself").Text = "Egan Software Ltd";
+                    Field<Control>(form, strCompanyName).Text = "Egan Software Ltd";
                     if (boolUpToInvestment)
                     {
                         // Every field before the investment is filled; the investment is left blank.
-                        Field<Control>(form, "txt_" + strRow + "amteligiblesharesself").Text = "10000";
-                        Field<Control>(form, "txt_" + strRow + "taxreferenceself").Text = "1234567T";
-                        Field<DevExpress.XtraEditors.DateEdit>(form, "dt_" + strRow + "statequalydateself").DateTime = new DateTime(intTaxYear, 3, 1);
+                        Field<Control>(form, strCompanyName.Replace("companyname", "amteligibleshares")).Text = "10000";
+                        Field<Control>(form, strCompanyName.Replace("companyname", "taxreference")).Text = "1234567T";
+                        Field<DevExpress.XtraEditors.DateEdit>(form, strCompanyName.Replace("txt_", "dt_").Replace("companyname", "statequalydate")).DateTime = new DateTime(intTaxYear, 3, 1);
                     }
                     form.GetType().GetMethod(strValidate).Invoke(form, null);
                     Assert.True(BriteRel.Validate);
