@@ -40,8 +40,8 @@ namespace Personal_TAX
                 // rules below reads it.
                 if (SetDoubleValue(txt_amteligiblesharesself2.Text.Trim()) > 0 || txt_companynameself2.Text.Trim().Length > 0 || txt_taxreferenceself2.Text.Trim().Length > 0 || dt_statequalydateself2.Text.Trim().Length > 0 || dt_eii5dateself2.Text.Trim().Length > 0 || SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) > 0 || SetDoubleValue(txt_amttobecarriedfwdself2.Text.Trim()) > 0)
                 {
-                    // An amount of zero does not fail this test; only a value below zero does.
-                    if (SetDoubleValue(txt_amteligiblesharesself2.Text.Trim()) < 0)
+                    // A blank or zero amount fails this test, as does a value below zero.
+                    if (SetDoubleValue(txt_amteligiblesharesself2.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -237,10 +237,10 @@ namespace Personal_TAX
                     // This starts a new chain because the date block returns only on failure. A
                     // valid date falls through to the amount rules, which run in this order:
                     // investment, carried forward, balance, then cap.
-                    if (SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) <= 0)
                     {
-                        // As with the subscribed amount, zero is allowed here; only a value below
-                        // zero fails.
+                        // As with the subscribed amount, a blank or zero amount fails here, as does
+                        // a value below zero.
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");
                         ValidateAll = true;
@@ -374,7 +374,7 @@ namespace Personal_TAX
                         // From here the spouse's rules mirror the taxpayer's in the same order and
                         // with the same messages. Only the focused control differs, so the message
                         // alone does not say whose entry failed.
-                        if (SetDoubleValue(txt_amteligiblesharesspouse2.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_amteligiblesharesspouse2.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -548,7 +548,7 @@ namespace Personal_TAX
                         }
                         // This chain runs only once the spouse's date has parsed and fallen inside
                         // the window.
-                        if (SetDoubleValue(txt_amtinvestunder502aspouse2.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_amtinvestunder502aspouse2.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");

@@ -34,9 +34,8 @@ namespace Personal_TAX
 				// toward starting the checks, but no check below reads it.
 				if (SetDoubleValue(((Control)txt_amteligiblesharesself2).Text.Trim()) > 0.0 || ((Control)txt_companynameself2).Text.Trim().Length > 0 || ((Control)txt_taxreferenceself2).Text.Trim().Length > 0 || ((Control)dt_statequalydateself2).Text.Trim().Length > 0 || ((Control)dt_eii5dateself2).Text.Trim().Length > 0 || SetDoubleValue(((Control)txt_amtinvestunder502aself2).Text.Trim()) > 0.0 || SetDoubleValue(((Control)txt_amttobecarriedfwdself2).Text.Trim()) > 0.0)
 				{
-					// Only a negative value fails this step. Zero passes, despite the wording of
-					// the message.
-					if (SetDoubleValue(((Control)txt_amteligiblesharesself2).Text.Trim()) < 0.0)
+					// A blank, zero or negative value fails this step.
+					if (SetDoubleValue(((Control)txt_amteligiblesharesself2).Text.Trim()) <= 0.0)
 					{
 						// Validate is set before the message is shown, so the failure state is
 						// already recorded while the message box is open.
@@ -258,7 +257,7 @@ namespace Personal_TAX
 					// This is a new if, not part of the chain above. It is reached once the date
 					// has been found present, parseable and in range, because every date failure
 					// returns earlier.
-					if (SetDoubleValue(((Control)txt_amtinvestunder502aself2).Text.Trim()) < 0.0)
+					if (SetDoubleValue(((Control)txt_amtinvestunder502aself2).Text.Trim()) <= 0.0)
 					{
 						BriteRel.Validate = true;
 						RelateMessage.MsgInformation("Amount of investment is required.");
@@ -285,8 +284,8 @@ namespace Personal_TAX
 						((Control)pnl_Body).Height = ((Control)pnl_Sharesissuedincurrentyearsheldminsevenyears).Top + ((Control)pnl_Sharesissuedincurrentyearsheldminsevenyears).Height;
 						boolHome = false;
 						((Control)txt_amtinvestunder502aself2).Focus();
-						// The investment amount is checked before the carry-forward. A negative
-						// investment is reported even when the carry-forward is also wrong.
+						// The investment amount is checked before the carry-forward. A blank, zero or
+						// negative investment is reported even when the carry-forward is also wrong.
 						return;
 					}
 					else if (SetDoubleValue(((Control)txt_amttobecarriedfwdself2).Text.Trim()) < 0.0)
@@ -392,8 +391,8 @@ namespace Personal_TAX
 				// order match the taxpayer block.
 				if (RelateFunctions.MaritalStatus(BriteRel.ClientID, BriteRel.PTaxYearID) != 0 && (SetDoubleValue(((Control)txt_amteligiblesharesspouse2).Text.Trim()) > 0.0 || ((Control)txt_companynamespouse2).Text.Trim().Length > 0 || ((Control)txt_taxreferencespouse2).Text.Trim().Length > 0 || ((Control)dt_statequalydatespouse2).Text.Trim().Length > 0 || ((Control)dt_eii5datespouse2).Text.Trim().Length > 0 || SetDoubleValue(((Control)txt_amtinvestunder502aspouse2).Text.Trim()) > 0.0 || SetDoubleValue(((Control)txt_amttobecarriedfwdspouse2).Text.Trim()) > 0.0))
 				{
-					// Same rule as the taxpayer amount check: only a negative value fails.
-					if (SetDoubleValue(((Control)txt_amteligiblesharesspouse2).Text.Trim()) < 0.0)
+					// Same rule as the taxpayer amount check: a blank, zero or negative value fails.
+					if (SetDoubleValue(((Control)txt_amteligiblesharesspouse2).Text.Trim()) <= 0.0)
 					{
 						BriteRel.Validate = true;
 						RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -580,7 +579,7 @@ namespace Personal_TAX
 					}
 					// Reached only when the spouse date has passed. Every spouse date failure
 					// returns above.
-					if (SetDoubleValue(((Control)txt_amtinvestunder502aspouse2).Text.Trim()) < 0.0)
+					if (SetDoubleValue(((Control)txt_amtinvestunder502aspouse2).Text.Trim()) <= 0.0)
 					{
 						BriteRel.Validate = true;
 						RelateMessage.MsgInformation("Amount of investment is required.");

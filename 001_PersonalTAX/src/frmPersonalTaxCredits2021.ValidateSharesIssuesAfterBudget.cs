@@ -66,7 +66,7 @@ namespace Personal_TAX
                     // (vi)-(vii) balance, then the yearly cap. The user therefore sees the
                     // earliest problem first, and reordering these blocks changes which message
                     // appears.
-                    if (SetDoubleValue(txt_amteligiblesharesself2.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_amteligiblesharesself2.Text.Trim()) <= 0)
                     {
 
                         // Both flags are set before the message box is shown and stay true after
@@ -373,7 +373,7 @@ namespace Personal_TAX
 
                     // This check and the carry-forward check below run only after the date has
                     // passed both its presence and range checks.
-                    if (SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) <= 0)
                     {
 
                         BriteRel.Validate = true;
@@ -582,7 +582,7 @@ namespace Personal_TAX
                         // The messages here are the same as in the taxpayer section and do not say
                         // which person the error belongs to. The focused spouse field is what
                         // shows the user where to look.
-                        if (SetDoubleValue(txt_amteligiblesharesspouse2.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_amteligiblesharesspouse2.Text.Trim()) <= 0)
                         {
 
                             BriteRel.Validate = true;
@@ -863,7 +863,7 @@ namespace Personal_TAX
 
                         // The investment amount is checked on its own before it is used in the
                         // balance and cap checks below.
-                        if (SetDoubleValue(txt_amtinvestunder502aspouse2.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_amtinvestunder502aspouse2.Text.Trim()) <= 0)
                         {
 
                             BriteRel.Validate = true;

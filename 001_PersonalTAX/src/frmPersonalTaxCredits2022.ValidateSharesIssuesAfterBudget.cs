@@ -39,7 +39,7 @@ namespace Personal_TAX
                 // entries.
                 if (SetDoubleValue(txt_amteligiblesharesself2.Text.Trim()) > 0 || txt_companynameself2.Text.Trim().Length > 0 || txt_taxreferenceself2.Text.Trim().Length > 0 || dt_statequalydateself2.Text.Trim().Length > 0 || dt_eii5dateself2.Text.Trim().Length > 0 || SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) > 0 || SetDoubleValue(txt_amtinvestedprevself.Text.Trim()) > 0 || SetDoubleValue(txt_amttobecarriedfwdself2.Text.Trim()) > 0)
                 {
-                    if (SetDoubleValue(txt_amteligiblesharesself2.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_amteligiblesharesself2.Text.Trim()) <= 0)
                     {
                         // Every failure branch below follows the same sequence. It raises both
                         // flags, shows the message, rebuilds the layout, clears boolHome, focuses
@@ -261,8 +261,8 @@ namespace Personal_TAX
                         }
                     }
                     // As with the other amounts, the entry is read through SetDoubleValue. The
-                    // test only fails when that returns a value below zero.
-                    if (SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) < 0)
+                    // test fails when that returns zero or less, so a blank entry fails.
+                    if (SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");
@@ -431,7 +431,7 @@ namespace Personal_TAX
                         // The checks below follow the self checks one for one, in the same order
                         // and with the same messages. They read the spouse controls and focus the
                         // spouse field at fault.
-                        if (SetDoubleValue(txt_amteligiblesharesspouse2.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_amteligiblesharesspouse2.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -620,7 +620,7 @@ namespace Personal_TAX
                                 dt_statequalydatespouse2.Focus(); return;
                             }
                         }
-                        if (SetDoubleValue(txt_amtinvestunder502aspouse2.Text.Trim()) < 0)
+                        if (SetDoubleValue(txt_amtinvestunder502aspouse2.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");

@@ -35,7 +35,7 @@ namespace Personal_TAX
                 {
                     // The checks run in this order, and the first one that fails decides which
                     // message and which field the user sees.
-                    if (SetDoubleValue(txt_amteligiblesharesself2.Text.Trim()) < 0.0)
+                    if (SetDoubleValue(txt_amteligiblesharesself2.Text.Trim()) <= 0.0)
                     {
                         // Every failure block has the same shape. It sets the flags, shows the
                         // message, re-lays the panels, clears boolHome, focuses the offending
@@ -252,9 +252,9 @@ namespace Personal_TAX
                             return;
                         }
                     }
-                    // Like the other amount checks, this one stops only when SetDoubleValue
-                    // returns a value below zero.
-                    if (SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) < 0.0)
+                    // Like the amount subscribed check, this one stops when SetDoubleValue
+                    // returns zero or less, so a blank entry stops it.
+                    if (SetDoubleValue(txt_amtinvestunder502aself2.Text.Trim()) <= 0.0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");
@@ -284,7 +284,7 @@ namespace Personal_TAX
                         return;
                     }
                     // The message for this field states what the amount is, not that it is
-                    // required. The condition is the same below-zero test as the other amounts.
+                    // required. The condition is the same below-zero test as the carry-forward.
                     if (SetDoubleValue(txt_amtinvestedprevself.Text.Trim()) < 0.0)
                     {
                         BriteRel.Validate = true;
@@ -431,7 +431,7 @@ namespace Personal_TAX
                 {
                     // The spouse checks repeat the taxpayer checks in the same order and with the
                     // same messages. Only the controls read and focused differ.
-                    if (SetDoubleValue(txt_amteligiblesharesspouse2.Text.Trim()) < 0.0)
+                    if (SetDoubleValue(txt_amteligiblesharesspouse2.Text.Trim()) <= 0.0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -622,7 +622,7 @@ namespace Personal_TAX
                             return;
                         }
                     }
-                    if (SetDoubleValue(txt_amtinvestunder502aspouse2.Text.Trim()) < 0.0)
+                    if (SetDoubleValue(txt_amtinvestunder502aspouse2.Text.Trim()) <= 0.0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");

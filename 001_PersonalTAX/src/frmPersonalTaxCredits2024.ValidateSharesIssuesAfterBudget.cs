@@ -49,7 +49,7 @@ namespace Personal_TAX {
                 // field (vii) is not part of this test.
                 if (SetDoubleValue(this.txt_amteligiblesharesself2.Text.Trim()) > 0 || this.txt_companynameself2.Text.Trim().Length > 0 || this.txt_taxreferenceself2.Text.Trim().Length > 0 || this.dt_statequalydateself2.Text.Trim().Length > 0 || this.dt_eii5dateself2.Text.Trim().Length > 0 || SetDoubleValue(this.txt_amtinvestunder502aself2.Text.Trim()) > 0 || SetDoubleValue(this.txt_amtinvestedprevself.Text.Trim()) > 0 || SetDoubleValue(this.txt_amttobecarriedfwdself2.Text.Trim()) > 0)
                 {
-                    if (SetDoubleValue(this.txt_amteligiblesharesself2.Text.Trim()) < 0)
+                    if (SetDoubleValue(this.txt_amteligiblesharesself2.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -281,7 +281,7 @@ namespace Personal_TAX {
                                     // This is reached only when the statement date parsed and fell
                                     // inside the allowed window. Both the out-of-range and the
                                     // parse-failure branches return before this line.
-                                    if (SetDoubleValue(this.txt_amtinvestunder502aself2.Text.Trim()) < 0)
+                                    if (SetDoubleValue(this.txt_amtinvestunder502aself2.Text.Trim()) <= 0)
                                     {
                                         BriteRel.Validate = true;
                                         RelateMessage.MsgInformation("Amount of investment is required.");
@@ -484,7 +484,7 @@ namespace Personal_TAX {
                     {
                         // The spouse checks follow the same order as the taxpayer's. The nested
                         // else chain ensures only the first failing field is reported and focused.
-                        if (SetDoubleValue(this.txt_amteligiblesharesspouse2.Text.Trim()) < 0)
+                        if (SetDoubleValue(this.txt_amteligiblesharesspouse2.Text.Trim()) <= 0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount Subscribed is required.");
@@ -685,7 +685,7 @@ namespace Personal_TAX {
                                         // This is reached only when the spouse statement date
                                         // parsed and was in range, because both date failure
                                         // branches return.
-                                        if (SetDoubleValue(this.txt_amtinvestunder502aspouse2.Text.Trim()) < 0)
+                                        if (SetDoubleValue(this.txt_amtinvestunder502aspouse2.Text.Trim()) <= 0)
                                         {
                                             BriteRel.Validate = true;
                                             RelateMessage.MsgInformation("Amount of investment is required.");

@@ -285,6 +285,8 @@ namespace PersonalTax.Tests
         [InlineData(2021, "ValidateSCI", "txt_SCI_companynameself", true, "Amount of investment is required.")]
         [InlineData(2019, "ValidateSharesIssues", "txt_companynameself", false, "Amount Subscribed is required.")]
         [InlineData(2020, "ValidateSharesIssues", "txt_companynameself", true, "Amount of investment is required.")]
+        [InlineData(2022, "ValidateSharesIssuesAfterBudget", "txt_companynameself2", false, "Amount Subscribed is required.")]
+        [InlineData(2024, "ValidateSharesIssuesAfterBudget", "txt_companynameself2", true, "Amount of investment is required.")]
         public void StartedShareRowsAskForTheAmountLeftBlank(int intTaxYear, string strValidate, string strCompanyName, bool boolUpToInvestment, string strMessage)
         {
             string strConnection = TestDatabase.Upgraded();
