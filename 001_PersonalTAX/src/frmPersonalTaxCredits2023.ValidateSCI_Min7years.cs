@@ -209,7 +209,7 @@ namespace Personal_TAX
                             return;
                         }
                     }
-                    if (SetDoubleValue(txt_SCI_Sh_amtinvestunder502aself.Text.Trim()) < 0)
+                    if (SetDoubleValue(txt_SCI_Sh_amtinvestunder502aself.Text.Trim()) <= 0)
                     {
                         BriteRel.Validate = true;
                         RelateMessage.MsgInformation("Amount of investment is required.");

@@ -163,7 +163,7 @@ namespace Personal_TAX
                         }
                         // This is reached only after the date has parsed and fallen inside the
                         // allowed window.
-                        if (SetDoubleValue(this.txt_SCI_Sh_amtinvestunder502aself.Text.Trim()) < 0.0)
+                        if (SetDoubleValue(this.txt_SCI_Sh_amtinvestunder502aself.Text.Trim()) <= 0.0)
                         {
                             BriteRel.Validate = true;
                             RelateMessage.MsgInformation("Amount of investment is required.");
