@@ -602,9 +602,9 @@ namespace PT_BusinessLayer
                 {
                     strlifepolicies = strlifepolicies + " premiumspay=\"" + GlobalFunction.SetIntegerValue(dr["premiumspay"]).ToString() + "\"";
                 }
-                if (GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlp"]) > 0)
+                if (GlobalFunction.SetIntegerValue(dr["relevanttaxable"]) > 0)
                 {
-                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlp"]).ToString() + "\"";
+                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxable"]).ToString() + "\"";
                 }
 
                 // This closes the taxpayer element. The spouse element that follows starts without
@@ -684,9 +684,9 @@ namespace PT_BusinessLayer
                 {
                     strlifepolicies = strlifepolicies + " premiumspay=\"" + GlobalFunction.SetIntegerValue(dr["premiumspay"]).ToString() + "\"";
                 }
-                if (GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlp"]) > 0)
+                if (GlobalFunction.SetIntegerValue(dr["relevanttaxable"]) > 0)
                 {
-                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlp"]).ToString() + "\"";
+                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxable"]).ToString() + "\"";
                 }
 
                 // After this line the spouse element of the same row begins. It reads the columns
@@ -727,11 +727,9 @@ namespace PT_BusinessLayer
                 {
                     strlifepolicies = strlifepolicies + " nameintermediary=\"" + GlobalFunction.SetString(dr["nameintermediaryspouse"]).Trim() + "\"";
                 }
-                // This reads the column "nonrelevanttaxable", the same column read for the
-                // taxpayer element above.
-                if (GlobalFunction.SetIntegerValue(dr["nonrelevanttaxable"]) > 0)
+                if (GlobalFunction.SetIntegerValue(dr["nonrelevanttaxablespouse"]) > 0)
                 {
-                    strlifepolicies = strlifepolicies + " nonrelevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["nonrelevanttaxable"]).ToString() + "\"";
+                    strlifepolicies = strlifepolicies + " nonrelevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["nonrelevanttaxablespouse"]).ToString() + "\"";
                 }
                 if (GlobalFunction.SetIntegerValue(dr["nonrelevanttaxablegainrtspouse"]) > 0)
                 {
@@ -748,9 +746,9 @@ namespace PT_BusinessLayer
                 {
                     strlifepolicies = strlifepolicies + " premiumspay=\"" + GlobalFunction.SetIntegerValue(dr["premiumspayspouse"]).ToString() + "\"";
                 }
-                if (GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlpspouse"]) > 0)
+                if (GlobalFunction.SetIntegerValue(dr["relevanttaxablespouse"]) > 0)
                 {
-                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlpspouse"]).ToString() + "\"";
+                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxablespouse"]).ToString() + "\"";
                 }
                 strlifepolicies = strlifepolicies + " spouse=\"true\"/>";
 
@@ -830,11 +828,9 @@ namespace PT_BusinessLayer
                 {
                     strlifepolicies = strlifepolicies + " premiumspay=\"" + GlobalFunction.SetIntegerValue(dr["premiumspay"]).ToString() + "\"";
                 }
-                // The value comes from the column "relevanttaxableForeignlp" but is written as the
-                // attribute "relevanttaxable".
-                if (GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlp"]) > 0)
+                if (GlobalFunction.SetIntegerValue(dr["relevanttaxable"]) > 0)
                 {
-                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlp"]).ToString() + "\"";
+                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxable"]).ToString() + "\"";
                 }
 
                 strlifepolicies = strlifepolicies + " spouse=\"false\"/>";
@@ -917,9 +913,9 @@ namespace PT_BusinessLayer
                 {
                     strlifepolicies = strlifepolicies + " premiumspay=\"" + GlobalFunction.SetIntegerValue(dr["premiumspay"]).ToString() + "\"";
                 }
-                if (GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlp"]) > 0)
+                if (GlobalFunction.SetIntegerValue(dr["relevanttaxable"]) > 0)
                 {
-                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlp"]).ToString() + "\"";
+                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxable"]).ToString() + "\"";
                 }
                 // This closes the taxpayer element. The spouse element of the same row is built
                 // next from the columns that end in "spouse".
@@ -957,9 +953,9 @@ namespace PT_BusinessLayer
                 //nonrelevanttaxable field not in use from 2015.
                 if (TaxYear < 2015)
                 {
-                    if (GlobalFunction.SetIntegerValue(dr["nonrelevanttaxable"]) > 0)
+                    if (GlobalFunction.SetIntegerValue(dr["nonrelevanttaxablespouse"]) > 0)
                     {
-                        strlifepolicies = strlifepolicies + " nonrelevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["nonrelevanttaxable"]).ToString() + "\"";
+                        strlifepolicies = strlifepolicies + " nonrelevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["nonrelevanttaxablespouse"]).ToString() + "\"";
                     }
                 }
 
@@ -980,9 +976,9 @@ namespace PT_BusinessLayer
                 {
                     strlifepolicies = strlifepolicies + " premiumspay=\"" + GlobalFunction.SetIntegerValue(dr["premiumspayspouse"]).ToString() + "\"";
                 }
-                if (GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlpspouse"]) > 0)
+                if (GlobalFunction.SetIntegerValue(dr["relevanttaxablespouse"]) > 0)
                 {
-                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxableForeignlpspouse"]).ToString() + "\"";
+                    strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["relevanttaxablespouse"]).ToString() + "\"";
                 }
                 strlifepolicies = strlifepolicies + " spouse=\"true\"/>";
 
@@ -1080,8 +1076,6 @@ namespace PT_BusinessLayer
                 {
                     strlifepolicies = strlifepolicies + " premiumspay=\"" + GlobalFunction.SetIntegerValue(dr["premiumspay"]).ToString() + "\"";
                 }
-                // In this layout the attribute relevanttaxable comes from the column
-                // "relevanttaxable", not from "relevanttaxableForeignlp".
                 if (GlobalFunction.SetDoubleValue(dr["relevanttaxable"]) > 0)
                 {
                     strlifepolicies = strlifepolicies + " relevanttaxable=\"" + GlobalFunction.SetDoubleValue(dr["relevanttaxable"]).ToString() + "\"";
@@ -1138,9 +1132,9 @@ namespace PT_BusinessLayer
                 //nonrelevanttaxable field not in use from 2015.
                 if (TaxYear < 2015)
                 {
-                    if (GlobalFunction.SetIntegerValue(dr["nonrelevanttaxable"]) > 0)
+                    if (GlobalFunction.SetIntegerValue(dr["nonrelevanttaxablespouse"]) > 0)
                     {
-                        strlifepolicies = strlifepolicies + " nonrelevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["nonrelevanttaxable"]).ToString() + "\"";
+                        strlifepolicies = strlifepolicies + " nonrelevanttaxable=\"" + GlobalFunction.SetIntegerValue(dr["nonrelevanttaxablespouse"]).ToString() + "\"";
                     }
                 }
 

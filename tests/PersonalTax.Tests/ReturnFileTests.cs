@@ -111,19 +111,34 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
-        public void CheckOutOfA2007JointReturnWritesTheSpousesRestrictionOfReliefs()
+        public void CheckOutOfJointReturnsWritesTheSpousesRestrictionOfReliefsAndLifePolicyGains()
         {
+            // One client (the registration bounds their number), a joint return for each year.
             string strConnection = TestDatabase.Upgraded();
             int intClientID = NewClient(strConnection, Code(), "Ann Byrne");
-            NewYear(strConnection, intClientID, 1, 2007);
-            TestDatabase.Execute(strConnection, "INSERT INTO PTaxPersonalInfo (ClientID, PTaxYearID, ppsnself, Status, assessment, prevstatus, Previousassessment, wereassessspouse, highearner) VALUES ("
-                + intClientID + ", 1, '1234567TA', 2, 1, 2, 1, 'Yes', 'Yes')");
+            JointReturn(strConnection, intClientID, 1, 2007);
             TestDatabase.Execute(strConnection, "INSERT INTO PTaxRestrictionofReliefs (ClientID, PTaxYearID, recalculatedincomespouse) VALUES (" + intClientID + ", 1, 1200)");
-            BriteRel.ClientID = intClientID;
-            BriteRel.PTaxYearID = 1;
-            BriteRel.TaxYear = 2007;
-            BriteRel.ClientName = "Ann Byrne";
             Assert.Contains("recalculatedincomespouse=\"1200\"", CheckedOutReturn(intClientID));
+            // The 2008 builders and those of 2009-2014 write the spouse's non-relevant gain of a foreign life policy.
+            foreach (int intTaxYear in new[] { 2008, 2010 })
+            {
+                int intYearID = intTaxYear - 2006;
+                JointReturn(strConnection, intClientID, intYearID, intTaxYear);
+                TestDatabase.Execute(strConnection, "INSERT INTO PTaxForeignLifePolicies (ClientID, PTaxYearID, nonrelevanttaxable, nonrelevanttaxablespouse) VALUES (" + intClientID + ", " + intYearID + ", 500, 700)");
+                Assert.Contains("nonrelevanttaxable=\"700\"", CheckedOutReturn(intClientID));
+            }
+        }
+
+        /// <summary>Adds the client's return for the year, married and jointly assessed last year (a joint return), opened as the session's.</summary>
+        static void JointReturn(string strConnection, int intClientID, int intYearID, int intTaxYear)
+        {
+            NewYear(strConnection, intClientID, intYearID, intTaxYear);
+            TestDatabase.Execute(strConnection, "INSERT INTO PTaxPersonalInfo (ClientID, PTaxYearID, ppsnself, Status, assessment, prevstatus, Previousassessment, wereassessspouse, highearner) VALUES ("
+                + intClientID + ", " + intYearID + ", '1234567TA', 2, 1, 2, 1, 'Yes', 'Yes')");
+            BriteRel.ClientID = intClientID;
+            BriteRel.PTaxYearID = intYearID;
+            BriteRel.TaxYear = intTaxYear;
+            BriteRel.ClientName = "Ann Byrne";
         }
 
         [Fact]
