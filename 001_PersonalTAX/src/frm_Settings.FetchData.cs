@@ -104,10 +104,12 @@ namespace Personal_TAX
                         cmb_SystemDesc.Text  = Convert.ToString(reader["ClientSystemDesc"]);
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Cursor.Current = Cursors.Default;
+                    RelateMessage.MsgError("Error in opening Settings Data " + ex.Message);
                 }
-                // This close runs even when the inner catch swallowed an error, so a failed read
+                // This close runs even when the inner catch reported an error, so a failed read
                 // still releases the reader before the address load.
                 if (reader != null)
                     reader.Close();
@@ -229,8 +231,10 @@ namespace Personal_TAX
                       
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    Cursor.Current = Cursors.Default;
+                    RelateMessage.MsgError("Error in opening PTaxSettings Data " + ex.Message);
                 }
                 if (reader != null)
                     reader.Close();

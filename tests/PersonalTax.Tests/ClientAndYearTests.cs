@@ -416,6 +416,29 @@ namespace PersonalTax.Tests
         }
 
         [Fact]
+        public void SettingsSaysSoWhenItsDataCannotBeRead()
+        {
+            TestDatabase.Upgraded();
+            // The session's connection points at a port where no server answers.
+            BriteRel.Conn = new System.Data.SqlClient.SqlConnection("Data Source=127.0.0.1,1;Connect Timeout=2;User ID=sa;Password=none");
+            var seen = new List<string>();
+            Run(() =>
+            {
+                using (var dialogs = new Dialogs("OK"))
+                using (var dlg = new frm_Settings(0, 0, ""))
+                {
+                    dlg.Show();
+                    dlg.GetType().GetField("boolChanged", All).SetValue(dlg, false); // close without the save prompt
+                    dlg.Close();
+                    seen = dialogs.Seen;
+                }
+            });
+            TestDatabase.Upgraded();
+            Assert.Contains(seen, s => s.StartsWith("Error in opening Settings Data "));
+            Assert.Contains(seen, s => s.StartsWith("Error in opening PTaxSettings Data "));
+        }
+
+        [Fact]
         public void ClearingACodeWidthBoxInSettingsThrowsNothing()
         {
             TestDatabase.Upgraded();
