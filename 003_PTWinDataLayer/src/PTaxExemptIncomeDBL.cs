@@ -165,9 +165,10 @@ namespace PT_WinDataLayer
             SqlCommand mySqlCommand = null;
             SqlDataReader myReader = null;
 
-            // Unlike the current-year fetch, the defaults are applied only in the else branch. If
-            // the query throws, the returned object has not had InitDatabaseField called.
+            // As in the current-year fetch, the defaults are set before the try block, so the
+            // caller gets this initialised object when any step below throws.
             clsPTaxExemptIncome _objPTaxExemptIncome = new clsPTaxExemptIncome();
+            _objPTaxExemptIncome.InitDatabaseField();
 
             try
             {
