@@ -256,9 +256,9 @@ namespace Personal_TAX
             }
             catch (System.Exception ex)
             {
-                // Any failure while writing ends the loop here and is not reported to the caller.
+                // Any failure while writing ends the loop here and is written to the import log.
                 string strErrorMessage = ex.Message;
-
+                WriteToLogFile("Deeds and Maintenance import failed: " + strErrorMessage);
             }
             finally
             {
@@ -504,7 +504,7 @@ namespace Personal_TAX
             catch (System.Exception ex)
             {
                 string strErrorMessage = ex.Message;
-
+                WriteToLogFile("Claw Back import failed: " + strErrorMessage);
             }
             finally
             {
@@ -654,7 +654,7 @@ namespace Personal_TAX
             catch (System.Exception ex)
             {
                 string strErrorMessage = ex.Message;
-
+                WriteToLogFile("Sports Person import failed: " + strErrorMessage);
             }
             finally
             {
@@ -780,7 +780,7 @@ namespace Personal_TAX
             catch (System.Exception ex)
             {
                 string strErrorMessage = ex.Message;
-
+                WriteToLogFile("Significant Building import failed: " + strErrorMessage);
             }
             finally
             {

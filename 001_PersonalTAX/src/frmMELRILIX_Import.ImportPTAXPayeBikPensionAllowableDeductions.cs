@@ -277,8 +277,9 @@ namespace Personal_TAX
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                WriteToLogFile("PAYE/BIK/Pension allowable deductions import failed: " + ex.Message);
             }
             finally
             {
@@ -432,8 +433,9 @@ namespace Personal_TAX
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                WriteToLogFile("PAYE/BIK/Pension annuity import failed: " + ex.Message);
             }
             finally
             {
@@ -619,8 +621,9 @@ namespace Personal_TAX
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                WriteToLogFile("Share option disposal import failed: " + ex.Message);
             }
             finally
             {
