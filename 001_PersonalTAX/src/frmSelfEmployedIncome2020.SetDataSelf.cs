@@ -623,12 +623,12 @@ namespace Personal_TAX
 			// An empty or zero year skips the range check entirely.
 			if(SetDoubleValue(cmb_accountsyear.Text.ToString())>0)
 			{
-				// Years from 2001 to 2007 inclusive pass. For example, 2000 and 2008 are both
-				// rejected, and the field is set back to "0".
-				if (SetDoubleValue(cmb_accountsyear.Text.ToString()) > 2007 || SetDoubleValue(cmb_accountsyear.Text.ToString()) < 2001)
+				// Years from 2001 to the current tax year inclusive pass. For example, 2000 and
+				// any year after the tax year are both rejected, and the field is set back to "0".
+				if (SetDoubleValue(cmb_accountsyear.Text.ToString()) > BriteRel.TaxYear || SetDoubleValue(cmb_accountsyear.Text.ToString()) < 2001)
 				{
 					BriteRel.Validate=true;
-					RelateMessage.MsgInformation("Value in this field must be between 2001 and 2007");
+					RelateMessage.MsgInformation("Value in this field must be between 2001 and " + BriteRel.TaxYear);
 					// Resetting the year to "0" means it passes this check on the next leave,
 					// because zero skips the range test.
 					cmb_accountsyear.Text="0";
