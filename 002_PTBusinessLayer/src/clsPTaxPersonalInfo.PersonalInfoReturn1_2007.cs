@@ -800,6 +800,7 @@ namespace PT_BusinessLayer
             {
                 strField = strField + " nonresident=" + '"' + "false" + '"' + "";
             }
+            strField = strField + "/>";
 
             return strField;
         }
