@@ -620,8 +620,8 @@ namespace Personal_TAX
                     {
                         (objControl as DevExpress.XtraEditors.DateEdit).Enabled = false;
                         DevExpress.XtraEditors.DateEdit objDateEdit = objControl as DevExpress.XtraEditors.DateEdit;
-                        // Clearing the buttons removes them from the editor; nothing in this class
-                        // adds them back.
+                        // Clearing the buttons removes them from the editor; MakeEnable puts the
+                        // default buttons back.
                         objDateEdit.Properties.Buttons.Clear();
                         objControl = objDateEdit;
                     }
@@ -735,7 +735,7 @@ namespace Personal_TAX
                     {
                         (objControl as DevExpress.XtraEditors.DateEdit).Enabled = true;
                         DevExpress.XtraEditors.DateEdit objDateEdit = objControl as DevExpress.XtraEditors.DateEdit;
-                        objDateEdit.Properties.Buttons.Clear();
+                        if (objDateEdit.Properties.Buttons.Count == 0) objDateEdit.Properties.CreateDefaultButton();
                         objControl = objDateEdit;
                     }
                     if (strType == "MemoEdit")
@@ -767,14 +767,14 @@ namespace Personal_TAX
                     {
                         (objControl as DevExpress.XtraEditors.CalcEdit).Enabled = true;
                         DevExpress.XtraEditors.CalcEdit objDateEdit = objControl as DevExpress.XtraEditors.CalcEdit;
-                        objDateEdit.Properties.Buttons.Clear();
+                        if (objDateEdit.Properties.Buttons.Count == 0) objDateEdit.Properties.CreateDefaultButton();
                         objControl = objDateEdit;
                     }
                     if (strType == "SpinEdit")
                     {
                         (objControl as DevExpress.XtraEditors.SpinEdit).Enabled = true;
                         DevExpress.XtraEditors.SpinEdit objDateEdit = objControl as DevExpress.XtraEditors.SpinEdit;
-                        objDateEdit.Properties.Buttons.Clear();
+                        if (objDateEdit.Properties.Buttons.Count == 0) objDateEdit.Properties.CreateDefaultButton();
                         objControl = objDateEdit;
                     }
                     MakeEnable(objControl);
